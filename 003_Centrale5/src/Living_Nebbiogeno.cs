@@ -1,0 +1,53 @@
+using System.Windows.Forms;
+using FirebirdSql.Data.FirebirdClient;
+using System.Media;
+using Emailer;
+using Infragistics.Win.UltraWinTabControl;
+using myLib;
+using Prime;
+using Infragistics.Win.UltraWinTree;
+using Prime.SimpleInput;
+using Battery;
+using System.IO.Ports;
+using WebCentrale;
+using System.Drawing.Imaging;
+using System.Data.Common;
+using Personal;
+using CrystalDecisions.Shared;
+using Prime.Mail;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.Printing;
+using MapsLibrary;
+using SpatialAnalysisLibrary;
+using System.Data.SqlClient;
+using Infragistics.Win.UltraWinListView;
+using Infragistics.Win.UltraWinListView.DragDrop;
+using onvif.services;
+using Infragistics.Win.UltraWinListView.Filters;
+using Infragistics.Win.UltraWinListView.Layouts;
+using Drawing = System.Drawing;
+using PersonalView;
+
+namespace Centrale5
+{
+    public partial class Living_Nebbiogeno : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Value type: assigning or passing a T_PrgMap copies the fields, but PrgArray is a
+        /// reference, so copies share the same byte buffer. A default instance has PrgArray null
+        /// until it is assigned.
+        /// </summary>
+        public struct T_PrgMap
+        {
+            /// <summary>
+            /// Raw programming bytes of the device; length is not fixed by this struct.
+            /// </summary>
+            public byte[] PrgArray;
+            public byte TipoDispositivo;
+            public byte SottoTipoDispositivo;
+        }
+    }
+}

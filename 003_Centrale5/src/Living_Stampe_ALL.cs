@@ -1,0 +1,52 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+
+namespace Centrale5
+{
+    public partial class Living_Stampe_ALL : System.Windows.Forms.Form
+    {
+        #region " Dichiarazioni variabili "
+        /// <summary>
+        /// Shared program state passed in by the caller, not created here.
+        /// </summary>
+        protected globaldef.globaldatatype _DatiGlobali;            // Dichiarazione di Dato Globale Locale
+        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
+
+        private general.Tag_RAM_Globale _Tag_Ram;
+
+        /// <summary>
+        /// Report type passed by the caller, kept unchanged for the life of the form.
+        /// </summary>
+        private string _RPT_TYPE;
+
+        private string _Par;
+
+        private System.ComponentModel.IContainer components;
+        private CrystalDecisions.Windows.Forms.CrystalReportViewer CRViewer;
+        private Infragistics.Win.UltraWinEditors.UltraPictureBox pictureBox1;
+        #endregion
+
+        #region " Dichiarazioni funzioni "
+        /// <summary>
+        /// Stores the caller's state, customer details, parameter and report type before
+        /// InitializeComponent, so the fields are already set when the designer code builds the
+        /// viewer and picture box.
+        /// </summary>
+        public Living_Stampe_ALL(general.Tag_RAM_Globale RamGlobale, globaldef.globaldatatype DatiGlob, globaldef.globaldatatype.DatiAnagrafici Cliente, string Par, string RptType)
+        {
+            _Tag_Ram = RamGlobale;
+
+            _DatiGlobali = DatiGlob;
+            _Cliente = Cliente;
+
+            _RPT_TYPE = RptType;
+
+            _Par = Par;
+
+            InitializeComponent();
+        }
+        #endregion
+    }
+}

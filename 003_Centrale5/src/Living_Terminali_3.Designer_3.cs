@@ -1,0 +1,4 @@
+namespace Centrale5 {
+	partial class Living_Terminali_3 {
+	}
+}

@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+
+using myLib;
+using myInterface;
+using DLLLinkBusAutom;
+
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
+
+using Senario = Sol.DatiSenario;
+
+
+
+namespace Centrale5
+{
+    public partial class Living_Wizard : Form
+    {
+        /// <summary>
+        /// Releases the designer-created components only on an explicit dispose, then lets the base
+        /// form release its own resources.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+    } // chiude Living_Wizard
+
+
+} // chiude namespace

@@ -1,0 +1,7 @@
+namespace Centrale5
+{
+    public partial class Living_Zone : System.Windows.Forms.Form
+    {
+
+    }
+}

@@ -1,0 +1,1479 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Shared;
+using Infragistics.Win;
+using Infragistics.Win.AppStyling;
+using Infragistics.Win.AppStyling.Runtime;
+using Infragistics.Win.CalcEngine;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinChart;
+using Infragistics.Win.UltraWinDataSource;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinListView;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinTabs;
+using Infragistics.Win.UltraWinToolTip;
+using Infragistics.Win.UltraWinTree;
+
+
+
+using System.Security.Cryptography;
+using myLib;
+
+using Prime.Utility;
+
+using System.Drawing.Imaging;
+
+using System.Xml.XPath;
+
+using System.ServiceModel.Discovery;
+using Microsoft.VisualBasic;
+
+namespace Centrale6
+{
+    public partial class Living_Monitoring_NEW
+    {
+        private System.ComponentModel.IContainer components;
+
+        private System.Windows.Forms.Label lblTX15_Info;
+
+        private System.Windows.Forms.Label lblTX14_Info;
+
+        private System.Windows.Forms.Label lblTX13_Info;
+
+        private System.Windows.Forms.Label lblTX12_Info;
+
+        private System.Windows.Forms.Label lblTX11_Info;
+
+        private System.Windows.Forms.Label lblTX10_Info;
+
+        private System.Windows.Forms.Label lblTX9_Info;
+
+        private System.Windows.Forms.Label lblTX8_Info;
+
+        private System.Windows.Forms.Label lblTX7_Info;
+
+        private System.Windows.Forms.Label lblTX6_Info;
+
+        private System.Windows.Forms.Label lblTX5_Info;
+
+        private System.Windows.Forms.Label lblTX4_Info;
+
+        private System.Windows.Forms.Label lblTX3_Info;
+
+        private System.Windows.Forms.Label lblTX2_Info;
+
+        private System.Windows.Forms.Label lblTX1_Info;
+
+        private System.Windows.Forms.Label lblTX15;
+
+        private System.Windows.Forms.Label lblTX14;
+
+        private System.Windows.Forms.Label lblTX13;
+
+        private System.Windows.Forms.Label lblTX12;
+
+        private System.Windows.Forms.Label lblTX11;
+
+        private System.Windows.Forms.Label lblTX10;
+
+        private System.Windows.Forms.Label lblTX9;
+
+        private System.Windows.Forms.Label lblTX8;
+
+        private System.Windows.Forms.Label lblTX7;
+
+        private System.Windows.Forms.Label lblTX6;
+
+        private System.Windows.Forms.Label lblTX5;
+
+        private System.Windows.Forms.Label lblTX4;
+
+        private System.Windows.Forms.Label lblTX3;
+
+        private System.Windows.Forms.Label lblTX2;
+
+        private System.Windows.Forms.Label lblTX1;
+
+        private System.Windows.Forms.PictureBox pbTX15;
+
+        private System.Windows.Forms.PictureBox pbTX14;
+
+        private System.Windows.Forms.PictureBox pbTX13;
+
+        private System.Windows.Forms.PictureBox pbTX12;
+
+        private System.Windows.Forms.PictureBox pbTX11;
+
+        private System.Windows.Forms.PictureBox pbTX10;
+
+        private System.Windows.Forms.PictureBox pbTX9;
+
+        private System.Windows.Forms.PictureBox pbTX8;
+
+        private System.Windows.Forms.PictureBox pbTX7;
+
+        private System.Windows.Forms.PictureBox pbTX6;
+
+        private System.Windows.Forms.PictureBox pbTX5;
+
+        private System.Windows.Forms.PictureBox pbTX4;
+
+        private System.Windows.Forms.PictureBox pbTX3;
+
+        private System.Windows.Forms.PictureBox pbTX2;
+
+        private System.Windows.Forms.PictureBox pbTX1;
+
+        private System.Windows.Forms.Label lblTX30;
+
+        private System.Windows.Forms.Label lblTX29;
+
+        private System.Windows.Forms.Label lblTX28;
+
+        private System.Windows.Forms.Label lblTX27;
+
+        private System.Windows.Forms.Label lblTX26;
+
+        private System.Windows.Forms.Label lblTX25;
+
+        private System.Windows.Forms.Label lblTX24;
+
+        private System.Windows.Forms.Label lblTX23;
+
+        private System.Windows.Forms.Label lblTX22;
+
+        private System.Windows.Forms.Label lblTX21;
+
+        private System.Windows.Forms.Label lblTX20;
+
+        private System.Windows.Forms.Label lblTX19;
+
+        private System.Windows.Forms.Label lblTX18;
+
+        private System.Windows.Forms.Label lblTX17;
+
+        private System.Windows.Forms.Label lblTX16;
+
+        private System.Windows.Forms.Label lblTX30_Info;
+
+        private System.Windows.Forms.Label lblTX29_Info;
+
+        private System.Windows.Forms.Label lblTX28_Info;
+
+        private System.Windows.Forms.Label lblTX27_Info;
+
+        private System.Windows.Forms.Label lblTX26_Info;
+
+        private System.Windows.Forms.Label lblTX25_Info;
+
+        private System.Windows.Forms.Label lblTX24_Info;
+
+        private System.Windows.Forms.Label lblTX23_Info;
+
+        private System.Windows.Forms.Label lblTX22_Info;
+
+        private System.Windows.Forms.Label lblTX21_Info;
+
+        private System.Windows.Forms.Label lblTX20_Info;
+
+        private System.Windows.Forms.Label lblTX19_Info;
+
+        private System.Windows.Forms.Label lblTX18_Info;
+
+        private System.Windows.Forms.Label lblTX17_Info;
+
+        private System.Windows.Forms.Label lblTX16_Info;
+
+        private System.Windows.Forms.PictureBox pbTX30;
+
+        private System.Windows.Forms.PictureBox pbTX28;
+
+        private System.Windows.Forms.PictureBox pbTX27;
+
+        private System.Windows.Forms.PictureBox pbTX26;
+
+        private System.Windows.Forms.PictureBox pbTX25;
+
+        private System.Windows.Forms.PictureBox pbTX24;
+
+        private System.Windows.Forms.PictureBox pbTX23;
+
+        private System.Windows.Forms.PictureBox pbTX29;
+
+        private System.Windows.Forms.PictureBox pbTX22;
+
+        private System.Windows.Forms.PictureBox pbTX21;
+
+        private System.Windows.Forms.PictureBox pbTX20;
+
+        private System.Windows.Forms.PictureBox pbTX19;
+
+        private System.Windows.Forms.PictureBox pbTX18;
+
+        private System.Windows.Forms.PictureBox pbTX17;
+
+        private System.Windows.Forms.PictureBox pbTX16;
+
+        private System.Windows.Forms.PictureBox pbTX_SC1;
+
+        private System.Windows.Forms.PictureBox pbTX_SA1;
+
+        private System.Windows.Forms.PictureBox pbTX_AT1;
+
+        private System.Windows.Forms.Panel pnlLineHTX4;
+
+        private System.Windows.Forms.Panel pnlLineHTX1;
+
+        private System.Windows.Forms.Panel pnlLineVTX6;
+
+        private System.Windows.Forms.Panel pnlLineVTX5;
+
+        private System.Windows.Forms.Panel pnlLineVTX4;
+
+        private System.Windows.Forms.Panel pnlLineVTX3;
+
+        private System.Windows.Forms.Panel pnlLineVTX2;
+
+        private System.Windows.Forms.Panel pnlLineVTX1;
+
+        private System.Windows.Forms.Panel pnlLineHTX3;
+
+        private System.Windows.Forms.Panel pnlLineHTX2;
+
+        private System.Windows.Forms.CheckBox chkAutoLett;
+
+        private System.Windows.Forms.Button btnRefreshLett;
+
+        private void InitializeComponentPart4()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_NEW));
+            this.GrpTastierePER.Controls.Add(this.lblTX17_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX16_Info);
+            this.GrpTastierePER.Controls.Add(this.pbTX30);
+            this.GrpTastierePER.Controls.Add(this.pbTX28);
+            this.GrpTastierePER.Controls.Add(this.pbTX27);
+            this.GrpTastierePER.Controls.Add(this.pbTX26);
+            this.GrpTastierePER.Controls.Add(this.pbTX25);
+            this.GrpTastierePER.Controls.Add(this.pbTX24);
+            this.GrpTastierePER.Controls.Add(this.pbTX23);
+            this.GrpTastierePER.Controls.Add(this.pbTX29);
+            this.GrpTastierePER.Controls.Add(this.pbTX22);
+            this.GrpTastierePER.Controls.Add(this.pbTX21);
+            this.GrpTastierePER.Controls.Add(this.pbTX20);
+            this.GrpTastierePER.Controls.Add(this.pbTX19);
+            this.GrpTastierePER.Controls.Add(this.pbTX18);
+            this.GrpTastierePER.Controls.Add(this.pbTX17);
+            this.GrpTastierePER.Controls.Add(this.pbTX16);
+            this.GrpTastierePER.Controls.Add(this.lblTX15_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX14_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX13_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX12_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX11_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX10_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX9_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX8_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX7_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX6_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX5_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX4_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX3_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX2_Info);
+            this.GrpTastierePER.Controls.Add(this.lblTX1_Info);
+            this.GrpTastierePER.Controls.Add(this.pbTX_AT1);
+            this.GrpTastierePER.Controls.Add(this.pbTX_SA1);
+            this.GrpTastierePER.Controls.Add(this.pbTX_SC1);
+            this.GrpTastierePER.Controls.Add(this.lblTX15);
+            this.GrpTastierePER.Controls.Add(this.lblTX14);
+            this.GrpTastierePER.Controls.Add(this.lblTX13);
+            this.GrpTastierePER.Controls.Add(this.lblTX12);
+            this.GrpTastierePER.Controls.Add(this.lblTX11);
+            this.GrpTastierePER.Controls.Add(this.lblTX10);
+            this.GrpTastierePER.Controls.Add(this.lblTX9);
+            this.GrpTastierePER.Controls.Add(this.lblTX8);
+            this.GrpTastierePER.Controls.Add(this.lblTX7);
+            this.GrpTastierePER.Controls.Add(this.lblTX6);
+            this.GrpTastierePER.Controls.Add(this.lblTX5);
+            this.GrpTastierePER.Controls.Add(this.lblTX4);
+            this.GrpTastierePER.Controls.Add(this.lblTX3);
+            this.GrpTastierePER.Controls.Add(this.lblTX2);
+            this.GrpTastierePER.Controls.Add(this.lblTX1);
+            this.GrpTastierePER.Controls.Add(this.pbTX15);
+            this.GrpTastierePER.Controls.Add(this.pbTX14);
+            this.GrpTastierePER.Controls.Add(this.pbTX13);
+            this.GrpTastierePER.Controls.Add(this.pbTX12);
+            this.GrpTastierePER.Controls.Add(this.pbTX11);
+            this.GrpTastierePER.Controls.Add(this.pbTX10);
+            this.GrpTastierePER.Controls.Add(this.pbTX9);
+            this.GrpTastierePER.Controls.Add(this.pbTX8);
+            this.GrpTastierePER.Controls.Add(this.pbTX7);
+            this.GrpTastierePER.Controls.Add(this.pbTX6);
+            this.GrpTastierePER.Controls.Add(this.pbTX5);
+            this.GrpTastierePER.Controls.Add(this.pbTX4);
+            this.GrpTastierePER.Controls.Add(this.pbTX3);
+            this.GrpTastierePER.Controls.Add(this.pbTX2);
+            this.GrpTastierePER.Controls.Add(this.pbTX1);
+            this.GrpTastierePER.Location = new Point(0, 0);
+            this.GrpTastierePER.Name = "GrpTastierePER";
+            this.GrpTastierePER.Size = new Size(881, 775);
+            this.GrpTastierePER.TabIndex = 66;
+            this.GrpTastierePER.Text = "_Tastiere";
+            // 
+            // pnlLineHTX3
+            // 
+            this.pnlLineHTX3.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineHTX3.Location = new Point(7, 219);
+            this.pnlLineHTX3.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineHTX3.Name = "pnlLineHTX3";
+            this.pnlLineHTX3.Size = new Size(862, 1);
+            this.pnlLineHTX3.TabIndex = 523;
+            // 
+            // pnlLineHTX2
+            // 
+            this.pnlLineHTX2.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineHTX2.Location = new Point(7, 149);
+            this.pnlLineHTX2.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineHTX2.Name = "pnlLineHTX2";
+            this.pnlLineHTX2.Size = new Size(862, 1);
+            this.pnlLineHTX2.TabIndex = 522;
+            // 
+            // pnlLineHTX4
+            // 
+            this.pnlLineHTX4.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineHTX4.Location = new Point(7, 290);
+            this.pnlLineHTX4.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineHTX4.Name = "pnlLineHTX4";
+            this.pnlLineHTX4.Size = new Size(862, 1);
+            this.pnlLineHTX4.TabIndex = 521;
+            // 
+            // pnlLineHTX1
+            // 
+            this.pnlLineHTX1.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineHTX1.Location = new Point(7, 77);
+            this.pnlLineHTX1.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineHTX1.Name = "pnlLineHTX1";
+            this.pnlLineHTX1.Size = new Size(862, 1);
+            this.pnlLineHTX1.TabIndex = 520;
+            // 
+            // pnlLineVTX6
+            // 
+            this.pnlLineVTX6.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineVTX6.Location = new Point(744, 15);
+            this.pnlLineVTX6.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineVTX6.Name = "pnlLineVTX6";
+            this.pnlLineVTX6.Size = new Size(1, 752);
+            this.pnlLineVTX6.TabIndex = 519;
+            // 
+            // pnlLineVTX5
+            // 
+            this.pnlLineVTX5.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineVTX5.Location = new Point(620, 15);
+            this.pnlLineVTX5.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineVTX5.Name = "pnlLineVTX5";
+            this.pnlLineVTX5.Size = new Size(1, 752);
+            this.pnlLineVTX5.TabIndex = 518;
+            // 
+            // pnlLineVTX4
+            // 
+            this.pnlLineVTX4.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineVTX4.Location = new Point(497, 15);
+            this.pnlLineVTX4.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineVTX4.Name = "pnlLineVTX4";
+            this.pnlLineVTX4.Size = new Size(1, 752);
+            this.pnlLineVTX4.TabIndex = 517;
+            // 
+            // pnlLineVTX3
+            // 
+            this.pnlLineVTX3.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineVTX3.Location = new Point(373, 15);
+            this.pnlLineVTX3.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineVTX3.Name = "pnlLineVTX3";
+            this.pnlLineVTX3.Size = new Size(1, 752);
+            this.pnlLineVTX3.TabIndex = 516;
+            // 
+            // pnlLineVTX2
+            // 
+            this.pnlLineVTX2.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineVTX2.Location = new Point(248, 15);
+            this.pnlLineVTX2.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineVTX2.Name = "pnlLineVTX2";
+            this.pnlLineVTX2.Size = new Size(1, 752);
+            this.pnlLineVTX2.TabIndex = 515;
+            // 
+            // pnlLineVTX1
+            // 
+            this.pnlLineVTX1.BackColor = Color.FromArgb(235, 235, 235);
+            this.pnlLineVTX1.Location = new Point(124, 15);
+            this.pnlLineVTX1.Margin = new System.Windows.Forms.Padding(2);
+            this.pnlLineVTX1.Name = "pnlLineVTX1";
+            this.pnlLineVTX1.Size = new Size(1, 752);
+            this.pnlLineVTX1.TabIndex = 514;
+            // 
+            // lblTX30
+            // 
+            this.lblTX30.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX30.Location = new Point(131, 338);
+            this.lblTX30.Name = "lblTX30";
+            this.lblTX30.Size = new Size(112, 12);
+            this.lblTX30.TabIndex = 222;
+            this.lblTX30.Text = "label1";
+            this.lblTX30.Visible = false;
+            // 
+            // lblTX29
+            // 
+            this.lblTX29.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX29.Location = new Point(7, 338);
+            this.lblTX29.Name = "lblTX29";
+            this.lblTX29.Size = new Size(112, 12);
+            this.lblTX29.TabIndex = 221;
+            this.lblTX29.Text = "label1";
+            this.lblTX29.Visible = false;
+            // 
+            // lblTX28
+            // 
+            this.lblTX28.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX28.Location = new Point(751, 268);
+            this.lblTX28.Name = "lblTX28";
+            this.lblTX28.Size = new Size(112, 12);
+            this.lblTX28.TabIndex = 220;
+            this.lblTX28.Text = "label1";
+            this.lblTX28.Visible = false;
+            // 
+            // lblTX27
+            // 
+            this.lblTX27.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX27.Location = new Point(627, 268);
+            this.lblTX27.Name = "lblTX27";
+            this.lblTX27.Size = new Size(112, 12);
+            this.lblTX27.TabIndex = 219;
+            this.lblTX27.Text = "label1";
+            this.lblTX27.Visible = false;
+            // 
+            // lblTX26
+            // 
+            this.lblTX26.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX26.Location = new Point(503, 268);
+            this.lblTX26.Name = "lblTX26";
+            this.lblTX26.Size = new Size(112, 12);
+            this.lblTX26.TabIndex = 218;
+            this.lblTX26.Text = "label1";
+            this.lblTX26.Visible = false;
+            // 
+            // lblTX25
+            // 
+            this.lblTX25.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX25.Location = new Point(379, 268);
+            this.lblTX25.Name = "lblTX25";
+            this.lblTX25.Size = new Size(112, 12);
+            this.lblTX25.TabIndex = 217;
+            this.lblTX25.Text = "label1";
+            this.lblTX25.Visible = false;
+            // 
+            // lblTX24
+            // 
+            this.lblTX24.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX24.Location = new Point(255, 268);
+            this.lblTX24.Name = "lblTX24";
+            this.lblTX24.Size = new Size(112, 12);
+            this.lblTX24.TabIndex = 216;
+            this.lblTX24.Text = "label1";
+            this.lblTX24.Visible = false;
+            // 
+            // lblTX23
+            // 
+            this.lblTX23.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX23.Location = new Point(131, 268);
+            this.lblTX23.Name = "lblTX23";
+            this.lblTX23.Size = new Size(112, 12);
+            this.lblTX23.TabIndex = 215;
+            this.lblTX23.Text = "label1";
+            this.lblTX23.Visible = false;
+            // 
+            // lblTX22
+            // 
+            this.lblTX22.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX22.Location = new Point(7, 268);
+            this.lblTX22.Name = "lblTX22";
+            this.lblTX22.Size = new Size(112, 12);
+            this.lblTX22.TabIndex = 214;
+            this.lblTX22.Text = "label1";
+            this.lblTX22.Visible = false;
+            // 
+            // lblTX21
+            // 
+            this.lblTX21.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX21.Location = new Point(751, 198);
+            this.lblTX21.Name = "lblTX21";
+            this.lblTX21.Size = new Size(112, 12);
+            this.lblTX21.TabIndex = 213;
+            this.lblTX21.Text = "label1";
+            this.lblTX21.Visible = false;
+            // 
+            // lblTX20
+            // 
+            this.lblTX20.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX20.Location = new Point(627, 198);
+            this.lblTX20.Name = "lblTX20";
+            this.lblTX20.Size = new Size(112, 12);
+            this.lblTX20.TabIndex = 212;
+            this.lblTX20.Text = "label1";
+            this.lblTX20.Visible = false;
+            // 
+            // lblTX19
+            // 
+            this.lblTX19.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX19.Location = new Point(503, 198);
+            this.lblTX19.Name = "lblTX19";
+            this.lblTX19.Size = new Size(112, 12);
+            this.lblTX19.TabIndex = 211;
+            this.lblTX19.Text = "label1";
+            this.lblTX19.Visible = false;
+            // 
+            // lblTX18
+            // 
+            this.lblTX18.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX18.Location = new Point(379, 198);
+            this.lblTX18.Name = "lblTX18";
+            this.lblTX18.Size = new Size(112, 12);
+            this.lblTX18.TabIndex = 210;
+            this.lblTX18.Text = "label1";
+            this.lblTX18.Visible = false;
+            // 
+            // lblTX17
+            // 
+            this.lblTX17.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX17.Location = new Point(255, 198);
+            this.lblTX17.Name = "lblTX17";
+            this.lblTX17.Size = new Size(112, 12);
+            this.lblTX17.TabIndex = 209;
+            this.lblTX17.Text = "label1";
+            this.lblTX17.Visible = false;
+            // 
+            // lblTX16
+            // 
+            this.lblTX16.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX16.Location = new Point(131, 198);
+            this.lblTX16.Name = "lblTX16";
+            this.lblTX16.Size = new Size(112, 12);
+            this.lblTX16.TabIndex = 208;
+            this.lblTX16.Text = "label1";
+            this.lblTX16.Visible = false;
+            // 
+            // lblTX30_Info
+            // 
+            this.lblTX30_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX30_Info.Location = new Point(172, 324);
+            this.lblTX30_Info.Name = "lblTX30_Info";
+            this.lblTX30_Info.Size = new Size(76, 14);
+            this.lblTX30_Info.TabIndex = 207;
+            this.lblTX30_Info.Text = "label1";
+            this.lblTX30_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX30_Info.Visible = false;
+            // 
+            // lblTX29_Info
+            // 
+            this.lblTX29_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX29_Info.Location = new Point(49, 324);
+            this.lblTX29_Info.Name = "lblTX29_Info";
+            this.lblTX29_Info.Size = new Size(76, 14);
+            this.lblTX29_Info.TabIndex = 206;
+            this.lblTX29_Info.Text = "label1";
+            this.lblTX29_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX29_Info.Visible = false;
+            // 
+            // lblTX28_Info
+            // 
+            this.lblTX28_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX28_Info.Location = new Point(792, 254);
+            this.lblTX28_Info.Name = "lblTX28_Info";
+            this.lblTX28_Info.Size = new Size(76, 14);
+            this.lblTX28_Info.TabIndex = 205;
+            this.lblTX28_Info.Text = "label1";
+            this.lblTX28_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX28_Info.Visible = false;
+            // 
+            // lblTX27_Info
+            // 
+            this.lblTX27_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX27_Info.Location = new Point(668, 254);
+            this.lblTX27_Info.Name = "lblTX27_Info";
+            this.lblTX27_Info.Size = new Size(76, 14);
+            this.lblTX27_Info.TabIndex = 204;
+            this.lblTX27_Info.Text = "label1";
+            this.lblTX27_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX27_Info.Visible = false;
+            // 
+            // lblTX26_Info
+            // 
+            this.lblTX26_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX26_Info.Location = new Point(544, 254);
+            this.lblTX26_Info.Name = "lblTX26_Info";
+            this.lblTX26_Info.Size = new Size(76, 14);
+            this.lblTX26_Info.TabIndex = 203;
+            this.lblTX26_Info.Text = "label1";
+            this.lblTX26_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX26_Info.Visible = false;
+            // 
+            // lblTX25_Info
+            // 
+            this.lblTX25_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX25_Info.Location = new Point(422, 254);
+            this.lblTX25_Info.Name = "lblTX25_Info";
+            this.lblTX25_Info.Size = new Size(76, 14);
+            this.lblTX25_Info.TabIndex = 202;
+            this.lblTX25_Info.Text = "label1";
+            this.lblTX25_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX25_Info.Visible = false;
+            // 
+            // lblTX24_Info
+            // 
+            this.lblTX24_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX24_Info.Location = new Point(297, 254);
+            this.lblTX24_Info.Name = "lblTX24_Info";
+            this.lblTX24_Info.Size = new Size(76, 14);
+            this.lblTX24_Info.TabIndex = 201;
+            this.lblTX24_Info.Text = "label1";
+            this.lblTX24_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX24_Info.Visible = false;
+            // 
+            // lblTX23_Info
+            // 
+            this.lblTX23_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX23_Info.Location = new Point(172, 254);
+            this.lblTX23_Info.Name = "lblTX23_Info";
+            this.lblTX23_Info.Size = new Size(76, 14);
+            this.lblTX23_Info.TabIndex = 200;
+            this.lblTX23_Info.Text = "label1";
+            this.lblTX23_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX23_Info.Visible = false;
+            // 
+            // lblTX22_Info
+            // 
+            this.lblTX22_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX22_Info.Location = new Point(49, 254);
+            this.lblTX22_Info.Name = "lblTX22_Info";
+            this.lblTX22_Info.Size = new Size(76, 14);
+            this.lblTX22_Info.TabIndex = 199;
+            this.lblTX22_Info.Text = "label1";
+            this.lblTX22_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX22_Info.Visible = false;
+            // 
+            // lblTX21_Info
+            // 
+            this.lblTX21_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX21_Info.Location = new Point(792, 184);
+            this.lblTX21_Info.Name = "lblTX21_Info";
+            this.lblTX21_Info.Size = new Size(76, 14);
+            this.lblTX21_Info.TabIndex = 198;
+            this.lblTX21_Info.Text = "label1";
+            this.lblTX21_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX21_Info.Visible = false;
+            // 
+            // lblTX20_Info
+            // 
+            this.lblTX20_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX20_Info.Location = new Point(668, 184);
+            this.lblTX20_Info.Name = "lblTX20_Info";
+            this.lblTX20_Info.Size = new Size(76, 14);
+            this.lblTX20_Info.TabIndex = 197;
+            this.lblTX20_Info.Text = "label1";
+            this.lblTX20_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX20_Info.Visible = false;
+            // 
+            // lblTX19_Info
+            // 
+            this.lblTX19_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX19_Info.Location = new Point(544, 184);
+            this.lblTX19_Info.Name = "lblTX19_Info";
+            this.lblTX19_Info.Size = new Size(76, 14);
+            this.lblTX19_Info.TabIndex = 196;
+            this.lblTX19_Info.Text = "label1";
+            this.lblTX19_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX19_Info.Visible = false;
+            // 
+            // lblTX18_Info
+            // 
+            this.lblTX18_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX18_Info.Location = new Point(422, 184);
+            this.lblTX18_Info.Name = "lblTX18_Info";
+            this.lblTX18_Info.Size = new Size(76, 14);
+            this.lblTX18_Info.TabIndex = 195;
+            this.lblTX18_Info.Text = "label1";
+            this.lblTX18_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX18_Info.Visible = false;
+            // 
+            // lblTX17_Info
+            // 
+            this.lblTX17_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX17_Info.Location = new Point(297, 184);
+            this.lblTX17_Info.Name = "lblTX17_Info";
+            this.lblTX17_Info.Size = new Size(76, 14);
+            this.lblTX17_Info.TabIndex = 194;
+            this.lblTX17_Info.Text = "label1";
+            this.lblTX17_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX17_Info.Visible = false;
+            // 
+            // lblTX16_Info
+            // 
+            this.lblTX16_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX16_Info.Location = new Point(172, 184);
+            this.lblTX16_Info.Name = "lblTX16_Info";
+            this.lblTX16_Info.Size = new Size(76, 14);
+            this.lblTX16_Info.TabIndex = 193;
+            this.lblTX16_Info.Text = "label1";
+            this.lblTX16_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX16_Info.Visible = false;
+            // 
+            // pbTX30
+            // 
+            this.pbTX30.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX30.BackgroundImage")));
+            this.pbTX30.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX30.Location = new Point(131, 298);
+            this.pbTX30.Name = "pbTX30";
+            this.pbTX30.Size = new Size(40, 40);
+            this.pbTX30.TabIndex = 192;
+            this.pbTX30.TabStop = false;
+            this.pbTX30.Tag = "14";
+            this.pbTX30.Visible = false;
+            // 
+            // pbTX28
+            // 
+            this.pbTX28.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX28.BackgroundImage")));
+            this.pbTX28.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX28.Location = new Point(751, 228);
+            this.pbTX28.Name = "pbTX28";
+            this.pbTX28.Size = new Size(40, 40);
+            this.pbTX28.TabIndex = 191;
+            this.pbTX28.TabStop = false;
+            this.pbTX28.Tag = "14";
+            this.pbTX28.Visible = false;
+            // 
+            // pbTX27
+            // 
+            this.pbTX27.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX27.BackgroundImage")));
+            this.pbTX27.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX27.Location = new Point(627, 228);
+            this.pbTX27.Name = "pbTX27";
+            this.pbTX27.Size = new Size(40, 40);
+            this.pbTX27.TabIndex = 190;
+            this.pbTX27.TabStop = false;
+            this.pbTX27.Tag = "14";
+            this.pbTX27.Visible = false;
+            // 
+            // pbTX26
+            // 
+            this.pbTX26.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX26.BackgroundImage")));
+            this.pbTX26.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX26.Location = new Point(503, 228);
+            this.pbTX26.Name = "pbTX26";
+            this.pbTX26.Size = new Size(40, 40);
+            this.pbTX26.TabIndex = 189;
+            this.pbTX26.TabStop = false;
+            this.pbTX26.Tag = "14";
+            this.pbTX26.Visible = false;
+            // 
+            // pbTX25
+            // 
+            this.pbTX25.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX25.BackgroundImage")));
+            this.pbTX25.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX25.Location = new Point(379, 228);
+            this.pbTX25.Name = "pbTX25";
+            this.pbTX25.Size = new Size(40, 40);
+            this.pbTX25.TabIndex = 188;
+            this.pbTX25.TabStop = false;
+            this.pbTX25.Tag = "14";
+            this.pbTX25.Visible = false;
+            // 
+            // pbTX24
+            // 
+            this.pbTX24.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX24.BackgroundImage")));
+            this.pbTX24.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX24.Location = new Point(255, 228);
+            this.pbTX24.Name = "pbTX24";
+            this.pbTX24.Size = new Size(40, 40);
+            this.pbTX24.TabIndex = 187;
+            this.pbTX24.TabStop = false;
+            this.pbTX24.Tag = "14";
+            this.pbTX24.Visible = false;
+            // 
+            // pbTX23
+            // 
+            this.pbTX23.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX23.BackgroundImage")));
+            this.pbTX23.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX23.Location = new Point(131, 228);
+            this.pbTX23.Name = "pbTX23";
+            this.pbTX23.Size = new Size(40, 40);
+            this.pbTX23.TabIndex = 186;
+            this.pbTX23.TabStop = false;
+            this.pbTX23.Tag = "14";
+            this.pbTX23.Visible = false;
+            // 
+            // pbTX29
+            // 
+            this.pbTX29.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX29.BackgroundImage")));
+            this.pbTX29.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX29.Location = new Point(7, 298);
+            this.pbTX29.Name = "pbTX29";
+            this.pbTX29.Size = new Size(40, 40);
+            this.pbTX29.TabIndex = 185;
+            this.pbTX29.TabStop = false;
+            this.pbTX29.Tag = "14";
+            this.pbTX29.Visible = false;
+            // 
+            // pbTX22
+            // 
+            this.pbTX22.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX22.BackgroundImage")));
+            this.pbTX22.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX22.Location = new Point(7, 228);
+            this.pbTX22.Name = "pbTX22";
+            this.pbTX22.Size = new Size(40, 40);
+            this.pbTX22.TabIndex = 184;
+            this.pbTX22.TabStop = false;
+            this.pbTX22.Tag = "14";
+            this.pbTX22.Visible = false;
+            // 
+            // pbTX21
+            // 
+            this.pbTX21.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX21.BackgroundImage")));
+            this.pbTX21.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX21.Location = new Point(751, 158);
+            this.pbTX21.Name = "pbTX21";
+            this.pbTX21.Size = new Size(40, 40);
+            this.pbTX21.TabIndex = 183;
+            this.pbTX21.TabStop = false;
+            this.pbTX21.Tag = "14";
+            this.pbTX21.Visible = false;
+            // 
+            // pbTX20
+            // 
+            this.pbTX20.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX20.BackgroundImage")));
+            this.pbTX20.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX20.Location = new Point(627, 158);
+            this.pbTX20.Name = "pbTX20";
+            this.pbTX20.Size = new Size(40, 40);
+            this.pbTX20.TabIndex = 182;
+            this.pbTX20.TabStop = false;
+            this.pbTX20.Tag = "14";
+            this.pbTX20.Visible = false;
+            // 
+            // pbTX19
+            // 
+            this.pbTX19.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX19.BackgroundImage")));
+            this.pbTX19.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX19.Location = new Point(503, 158);
+            this.pbTX19.Name = "pbTX19";
+            this.pbTX19.Size = new Size(40, 40);
+            this.pbTX19.TabIndex = 181;
+            this.pbTX19.TabStop = false;
+            this.pbTX19.Tag = "14";
+            this.pbTX19.Visible = false;
+            // 
+            // pbTX18
+            // 
+            this.pbTX18.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX18.BackgroundImage")));
+            this.pbTX18.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX18.Location = new Point(379, 158);
+            this.pbTX18.Name = "pbTX18";
+            this.pbTX18.Size = new Size(40, 40);
+            this.pbTX18.TabIndex = 180;
+            this.pbTX18.TabStop = false;
+            this.pbTX18.Tag = "14";
+            this.pbTX18.Visible = false;
+            // 
+            // pbTX17
+            // 
+            this.pbTX17.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX17.BackgroundImage")));
+            this.pbTX17.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX17.Location = new Point(255, 158);
+            this.pbTX17.Name = "pbTX17";
+            this.pbTX17.Size = new Size(40, 40);
+            this.pbTX17.TabIndex = 179;
+            this.pbTX17.TabStop = false;
+            this.pbTX17.Tag = "14";
+            this.pbTX17.Visible = false;
+            // 
+            // pbTX16
+            // 
+            this.pbTX16.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX16.BackgroundImage")));
+            this.pbTX16.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX16.Location = new Point(131, 158);
+            this.pbTX16.Name = "pbTX16";
+            this.pbTX16.Size = new Size(40, 40);
+            this.pbTX16.TabIndex = 178;
+            this.pbTX16.TabStop = false;
+            this.pbTX16.Tag = "14";
+            this.pbTX16.Visible = false;
+            // 
+            // lblTX15_Info
+            // 
+            this.lblTX15_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX15_Info.Location = new Point(49, 184);
+            this.lblTX15_Info.Name = "lblTX15_Info";
+            this.lblTX15_Info.Size = new Size(76, 14);
+            this.lblTX15_Info.TabIndex = 177;
+            this.lblTX15_Info.Text = "label1";
+            this.lblTX15_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX15_Info.Visible = false;
+            // 
+            // lblTX14_Info
+            // 
+            this.lblTX14_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX14_Info.Location = new Point(792, 114);
+            this.lblTX14_Info.Name = "lblTX14_Info";
+            this.lblTX14_Info.Size = new Size(76, 14);
+            this.lblTX14_Info.TabIndex = 176;
+            this.lblTX14_Info.Text = "label1";
+            this.lblTX14_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX14_Info.Visible = false;
+            // 
+            // lblTX13_Info
+            // 
+            this.lblTX13_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX13_Info.Location = new Point(668, 114);
+            this.lblTX13_Info.Name = "lblTX13_Info";
+            this.lblTX13_Info.Size = new Size(76, 14);
+            this.lblTX13_Info.TabIndex = 175;
+            this.lblTX13_Info.Text = "label1";
+            this.lblTX13_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX13_Info.Visible = false;
+            // 
+            // lblTX12_Info
+            // 
+            this.lblTX12_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX12_Info.Location = new Point(544, 114);
+            this.lblTX12_Info.Name = "lblTX12_Info";
+            this.lblTX12_Info.Size = new Size(76, 14);
+            this.lblTX12_Info.TabIndex = 174;
+            this.lblTX12_Info.Text = "label1";
+            this.lblTX12_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX12_Info.Visible = false;
+            // 
+            // lblTX11_Info
+            // 
+            this.lblTX11_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX11_Info.Location = new Point(422, 114);
+            this.lblTX11_Info.Name = "lblTX11_Info";
+            this.lblTX11_Info.Size = new Size(76, 14);
+            this.lblTX11_Info.TabIndex = 173;
+            this.lblTX11_Info.Text = "label1";
+            this.lblTX11_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX11_Info.Visible = false;
+            // 
+            // lblTX10_Info
+            // 
+            this.lblTX10_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX10_Info.Location = new Point(297, 114);
+            this.lblTX10_Info.Name = "lblTX10_Info";
+            this.lblTX10_Info.Size = new Size(76, 14);
+            this.lblTX10_Info.TabIndex = 172;
+            this.lblTX10_Info.Text = "label1";
+            this.lblTX10_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX10_Info.Visible = false;
+            // 
+            // lblTX9_Info
+            // 
+            this.lblTX9_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX9_Info.Location = new Point(172, 114);
+            this.lblTX9_Info.Name = "lblTX9_Info";
+            this.lblTX9_Info.Size = new Size(76, 14);
+            this.lblTX9_Info.TabIndex = 171;
+            this.lblTX9_Info.Text = "label1";
+            this.lblTX9_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX9_Info.Visible = false;
+            // 
+            // lblTX8_Info
+            // 
+            this.lblTX8_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX8_Info.Location = new Point(49, 114);
+            this.lblTX8_Info.Name = "lblTX8_Info";
+            this.lblTX8_Info.Size = new Size(76, 14);
+            this.lblTX8_Info.TabIndex = 170;
+            this.lblTX8_Info.Text = "label1";
+            this.lblTX8_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX8_Info.Visible = false;
+            // 
+            // lblTX7_Info
+            // 
+            this.lblTX7_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX7_Info.Location = new Point(792, 44);
+            this.lblTX7_Info.Name = "lblTX7_Info";
+            this.lblTX7_Info.Size = new Size(76, 14);
+            this.lblTX7_Info.TabIndex = 169;
+            this.lblTX7_Info.Text = "label1";
+            this.lblTX7_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX7_Info.Visible = false;
+            // 
+            // lblTX6_Info
+            // 
+            this.lblTX6_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX6_Info.Location = new Point(668, 44);
+            this.lblTX6_Info.Name = "lblTX6_Info";
+            this.lblTX6_Info.Size = new Size(76, 14);
+            this.lblTX6_Info.TabIndex = 168;
+            this.lblTX6_Info.Text = "label1";
+            this.lblTX6_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX6_Info.Visible = false;
+            // 
+            // lblTX5_Info
+            // 
+            this.lblTX5_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX5_Info.Location = new Point(544, 44);
+            this.lblTX5_Info.Name = "lblTX5_Info";
+            this.lblTX5_Info.Size = new Size(76, 14);
+            this.lblTX5_Info.TabIndex = 167;
+            this.lblTX5_Info.Text = "label1";
+            this.lblTX5_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX5_Info.Visible = false;
+            // 
+            // lblTX4_Info
+            // 
+            this.lblTX4_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX4_Info.Location = new Point(422, 44);
+            this.lblTX4_Info.Name = "lblTX4_Info";
+            this.lblTX4_Info.Size = new Size(76, 14);
+            this.lblTX4_Info.TabIndex = 166;
+            this.lblTX4_Info.Text = "label1";
+            this.lblTX4_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX4_Info.Visible = false;
+            // 
+            // lblTX3_Info
+            // 
+            this.lblTX3_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX3_Info.Location = new Point(297, 44);
+            this.lblTX3_Info.Name = "lblTX3_Info";
+            this.lblTX3_Info.Size = new Size(76, 14);
+            this.lblTX3_Info.TabIndex = 165;
+            this.lblTX3_Info.Text = "label1";
+            this.lblTX3_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX3_Info.Visible = false;
+            // 
+            // lblTX2_Info
+            // 
+            this.lblTX2_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX2_Info.Location = new Point(172, 44);
+            this.lblTX2_Info.Name = "lblTX2_Info";
+            this.lblTX2_Info.Size = new Size(76, 14);
+            this.lblTX2_Info.TabIndex = 164;
+            this.lblTX2_Info.Text = "label1";
+            this.lblTX2_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX2_Info.Visible = false;
+            // 
+            // lblTX1_Info
+            // 
+            this.lblTX1_Info.Font = new Font("Microsoft Sans Serif", 6F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX1_Info.Location = new Point(49, 44);
+            this.lblTX1_Info.Name = "lblTX1_Info";
+            this.lblTX1_Info.Size = new Size(76, 14);
+            this.lblTX1_Info.TabIndex = 163;
+            this.lblTX1_Info.Text = "label1";
+            this.lblTX1_Info.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblTX1_Info.Visible = false;
+            // 
+            // pbTX_AT1
+            // 
+            this.pbTX_AT1.Image = ((System.Drawing.Image)(resources.GetObject("pbTX_AT1.Image")));
+            this.pbTX_AT1.InitialImage = null;
+            this.pbTX_AT1.Location = new Point(94, 24);
+            this.pbTX_AT1.Name = "pbTX_AT1";
+            this.pbTX_AT1.Size = new Size(18, 18);
+            this.pbTX_AT1.TabIndex = 115;
+            this.pbTX_AT1.TabStop = false;
+            this.pbTX_AT1.Visible = false;
+            // 
+            // pbTX_SA1
+            // 
+            this.pbTX_SA1.Image = ((System.Drawing.Image)(resources.GetObject("pbTX_SA1.Image")));
+            this.pbTX_SA1.InitialImage = null;
+            this.pbTX_SA1.Location = new Point(71, 24);
+            this.pbTX_SA1.Name = "pbTX_SA1";
+            this.pbTX_SA1.Size = new Size(18, 18);
+            this.pbTX_SA1.TabIndex = 113;
+            this.pbTX_SA1.TabStop = false;
+            this.pbTX_SA1.Visible = false;
+            // 
+            // pbTX_SC1
+            // 
+            this.pbTX_SC1.Image = ((System.Drawing.Image)(resources.GetObject("pbTX_SC1.Image")));
+            this.pbTX_SC1.InitialImage = null;
+            this.pbTX_SC1.Location = new Point(51, 24);
+            this.pbTX_SC1.Name = "pbTX_SC1";
+            this.pbTX_SC1.Size = new Size(16, 18);
+            this.pbTX_SC1.TabIndex = 98;
+            this.pbTX_SC1.TabStop = false;
+            this.pbTX_SC1.Visible = false;
+            // 
+            // lblTX15
+            // 
+            this.lblTX15.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX15.Location = new Point(7, 198);
+            this.lblTX15.Name = "lblTX15";
+            this.lblTX15.Size = new Size(112, 12);
+            this.lblTX15.TabIndex = 29;
+            this.lblTX15.Text = "label1";
+            this.lblTX15.Visible = false;
+            // 
+            // lblTX14
+            // 
+            this.lblTX14.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX14.Location = new Point(751, 128);
+            this.lblTX14.Name = "lblTX14";
+            this.lblTX14.Size = new Size(112, 12);
+            this.lblTX14.TabIndex = 28;
+            this.lblTX14.Text = "label1";
+            this.lblTX14.Visible = false;
+            // 
+            // lblTX13
+            // 
+            this.lblTX13.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX13.Location = new Point(627, 128);
+            this.lblTX13.Name = "lblTX13";
+            this.lblTX13.Size = new Size(112, 12);
+            this.lblTX13.TabIndex = 27;
+            this.lblTX13.Text = "label1";
+            this.lblTX13.Visible = false;
+            // 
+            // lblTX12
+            // 
+            this.lblTX12.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX12.Location = new Point(503, 128);
+            this.lblTX12.Name = "lblTX12";
+            this.lblTX12.Size = new Size(112, 12);
+            this.lblTX12.TabIndex = 26;
+            this.lblTX12.Text = "label1";
+            this.lblTX12.Visible = false;
+            // 
+            // lblTX11
+            // 
+            this.lblTX11.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX11.Location = new Point(379, 128);
+            this.lblTX11.Name = "lblTX11";
+            this.lblTX11.Size = new Size(112, 12);
+            this.lblTX11.TabIndex = 25;
+            this.lblTX11.Text = "label1";
+            this.lblTX11.Visible = false;
+            // 
+            // lblTX10
+            // 
+            this.lblTX10.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX10.Location = new Point(255, 128);
+            this.lblTX10.Name = "lblTX10";
+            this.lblTX10.Size = new Size(112, 12);
+            this.lblTX10.TabIndex = 24;
+            this.lblTX10.Text = "label1";
+            this.lblTX10.Visible = false;
+            // 
+            // lblTX9
+            // 
+            this.lblTX9.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX9.Location = new Point(131, 128);
+            this.lblTX9.Name = "lblTX9";
+            this.lblTX9.Size = new Size(112, 12);
+            this.lblTX9.TabIndex = 23;
+            this.lblTX9.Text = "label1";
+            this.lblTX9.Visible = false;
+            // 
+            // lblTX8
+            // 
+            this.lblTX8.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX8.Location = new Point(7, 128);
+            this.lblTX8.Name = "lblTX8";
+            this.lblTX8.Size = new Size(112, 12);
+            this.lblTX8.TabIndex = 22;
+            this.lblTX8.Text = "label1";
+            this.lblTX8.Visible = false;
+            // 
+            // lblTX7
+            // 
+            this.lblTX7.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX7.Location = new Point(751, 58);
+            this.lblTX7.Name = "lblTX7";
+            this.lblTX7.Size = new Size(112, 14);
+            this.lblTX7.TabIndex = 21;
+            this.lblTX7.Text = "label1";
+            this.lblTX7.Visible = false;
+            // 
+            // lblTX6
+            // 
+            this.lblTX6.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX6.Location = new Point(627, 58);
+            this.lblTX6.Name = "lblTX6";
+            this.lblTX6.Size = new Size(112, 14);
+            this.lblTX6.TabIndex = 20;
+            this.lblTX6.Text = "label1";
+            this.lblTX6.Visible = false;
+            // 
+            // lblTX5
+            // 
+            this.lblTX5.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX5.Location = new Point(503, 58);
+            this.lblTX5.Name = "lblTX5";
+            this.lblTX5.Size = new Size(112, 14);
+            this.lblTX5.TabIndex = 19;
+            this.lblTX5.Text = "label1";
+            this.lblTX5.Visible = false;
+            // 
+            // lblTX4
+            // 
+            this.lblTX4.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX4.Location = new Point(379, 58);
+            this.lblTX4.Name = "lblTX4";
+            this.lblTX4.Size = new Size(112, 14);
+            this.lblTX4.TabIndex = 18;
+            this.lblTX4.Text = "label1";
+            this.lblTX4.Visible = false;
+            // 
+            // lblTX3
+            // 
+            this.lblTX3.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX3.Location = new Point(255, 58);
+            this.lblTX3.Name = "lblTX3";
+            this.lblTX3.Size = new Size(112, 14);
+            this.lblTX3.TabIndex = 17;
+            this.lblTX3.Text = "label1";
+            this.lblTX3.Visible = false;
+            // 
+            // lblTX2
+            // 
+            this.lblTX2.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX2.Location = new Point(131, 58);
+            this.lblTX2.Name = "lblTX2";
+            this.lblTX2.Size = new Size(112, 14);
+            this.lblTX2.TabIndex = 16;
+            this.lblTX2.Text = "label1";
+            this.lblTX2.Visible = false;
+            // 
+            // lblTX1
+            // 
+            this.lblTX1.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTX1.Location = new Point(7, 58);
+            this.lblTX1.Name = "lblTX1";
+            this.lblTX1.Size = new Size(112, 14);
+            this.lblTX1.TabIndex = 15;
+            this.lblTX1.Text = "label1";
+            this.lblTX1.Visible = false;
+            // 
+            // pbTX15
+            // 
+            this.pbTX15.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX15.BackgroundImage")));
+            this.pbTX15.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX15.Location = new Point(7, 158);
+            this.pbTX15.Name = "pbTX15";
+            this.pbTX15.Size = new Size(40, 40);
+            this.pbTX15.TabIndex = 14;
+            this.pbTX15.TabStop = false;
+            this.pbTX15.Tag = "14";
+            this.pbTX15.Visible = false;
+            // 
+            // pbTX14
+            // 
+            this.pbTX14.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX14.BackgroundImage")));
+            this.pbTX14.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX14.Location = new Point(751, 88);
+            this.pbTX14.Name = "pbTX14";
+            this.pbTX14.Size = new Size(40, 40);
+            this.pbTX14.TabIndex = 13;
+            this.pbTX14.TabStop = false;
+            this.pbTX14.Tag = "13";
+            this.pbTX14.Visible = false;
+            // 
+            // pbTX13
+            // 
+            this.pbTX13.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX13.BackgroundImage")));
+            this.pbTX13.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX13.Location = new Point(627, 88);
+            this.pbTX13.Name = "pbTX13";
+            this.pbTX13.Size = new Size(40, 40);
+            this.pbTX13.TabIndex = 12;
+            this.pbTX13.TabStop = false;
+            this.pbTX13.Tag = "12";
+            this.pbTX13.Visible = false;
+            // 
+            // pbTX12
+            // 
+            this.pbTX12.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX12.BackgroundImage")));
+            this.pbTX12.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX12.Location = new Point(503, 88);
+            this.pbTX12.Name = "pbTX12";
+            this.pbTX12.Size = new Size(40, 40);
+            this.pbTX12.TabIndex = 11;
+            this.pbTX12.TabStop = false;
+            this.pbTX12.Tag = "11";
+            this.pbTX12.Visible = false;
+            // 
+            // pbTX11
+            // 
+            this.pbTX11.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX11.BackgroundImage")));
+            this.pbTX11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX11.Location = new Point(379, 88);
+            this.pbTX11.Name = "pbTX11";
+            this.pbTX11.Size = new Size(40, 40);
+            this.pbTX11.TabIndex = 10;
+            this.pbTX11.TabStop = false;
+            this.pbTX11.Tag = "10";
+            this.pbTX11.Visible = false;
+            // 
+            // pbTX10
+            // 
+            this.pbTX10.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX10.BackgroundImage")));
+            this.pbTX10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX10.Location = new Point(255, 88);
+            this.pbTX10.Name = "pbTX10";
+            this.pbTX10.Size = new Size(40, 40);
+            this.pbTX10.TabIndex = 9;
+            this.pbTX10.TabStop = false;
+            this.pbTX10.Tag = "9";
+            this.pbTX10.Visible = false;
+            // 
+            // pbTX9
+            // 
+            this.pbTX9.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX9.BackgroundImage")));
+            this.pbTX9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX9.Location = new Point(131, 88);
+            this.pbTX9.Name = "pbTX9";
+            this.pbTX9.Size = new Size(40, 40);
+            this.pbTX9.TabIndex = 8;
+            this.pbTX9.TabStop = false;
+            this.pbTX9.Tag = "8";
+            this.pbTX9.Visible = false;
+            // 
+            // pbTX8
+            // 
+            this.pbTX8.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX8.BackgroundImage")));
+            this.pbTX8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX8.Location = new Point(7, 88);
+            this.pbTX8.Name = "pbTX8";
+            this.pbTX8.Size = new Size(40, 40);
+            this.pbTX8.TabIndex = 7;
+            this.pbTX8.TabStop = false;
+            this.pbTX8.Tag = "7";
+            this.pbTX8.Visible = false;
+            // 
+            // pbTX7
+            // 
+            this.pbTX7.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX7.BackgroundImage")));
+            this.pbTX7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX7.Location = new Point(751, 18);
+            this.pbTX7.Name = "pbTX7";
+            this.pbTX7.Size = new Size(40, 40);
+            this.pbTX7.TabIndex = 6;
+            this.pbTX7.TabStop = false;
+            this.pbTX7.Tag = "6";
+            this.pbTX7.Visible = false;
+            // 
+            // pbTX6
+            // 
+            this.pbTX6.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX6.BackgroundImage")));
+            this.pbTX6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX6.Location = new Point(627, 18);
+            this.pbTX6.Name = "pbTX6";
+            this.pbTX6.Size = new Size(40, 40);
+            this.pbTX6.TabIndex = 5;
+            this.pbTX6.TabStop = false;
+            this.pbTX6.Tag = "5";
+            this.pbTX6.Visible = false;
+            // 
+            // pbTX5
+            // 
+            this.pbTX5.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX5.BackgroundImage")));
+            this.pbTX5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX5.Location = new Point(503, 18);
+            this.pbTX5.Name = "pbTX5";
+            this.pbTX5.Size = new Size(40, 40);
+            this.pbTX5.TabIndex = 4;
+            this.pbTX5.TabStop = false;
+            this.pbTX5.Tag = "4";
+            this.pbTX5.Visible = false;
+            // 
+            // pbTX4
+            // 
+            this.pbTX4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX4.BackgroundImage")));
+            this.pbTX4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX4.Location = new Point(379, 18);
+            this.pbTX4.Name = "pbTX4";
+            this.pbTX4.Size = new Size(40, 40);
+            this.pbTX4.TabIndex = 3;
+            this.pbTX4.TabStop = false;
+            this.pbTX4.Tag = "3";
+            this.pbTX4.Visible = false;
+            // 
+            // pbTX3
+            // 
+            this.pbTX3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX3.BackgroundImage")));
+            this.pbTX3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX3.Location = new Point(255, 18);
+            this.pbTX3.Name = "pbTX3";
+            this.pbTX3.Size = new Size(40, 40);
+            this.pbTX3.TabIndex = 2;
+            this.pbTX3.TabStop = false;
+            this.pbTX3.Tag = "2";
+            this.pbTX3.Visible = false;
+            // 
+            // pbTX2
+            // 
+            this.pbTX2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX2.BackgroundImage")));
+            this.pbTX2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX2.Location = new Point(131, 18);
+            this.pbTX2.Name = "pbTX2";
+            this.pbTX2.Size = new Size(40, 40);
+            this.pbTX2.TabIndex = 1;
+            this.pbTX2.TabStop = false;
+            this.pbTX2.Tag = "1";
+            this.pbTX2.Visible = false;
+            // 
+            // pbTX1
+            // 
+            this.pbTX1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbTX1.BackgroundImage")));
+            this.pbTX1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbTX1.Location = new Point(7, 18);
+            this.pbTX1.Name = "pbTX1";
+            this.pbTX1.Size = new Size(40, 40);
+            this.pbTX1.TabIndex = 0;
+            this.pbTX1.TabStop = false;
+            this.pbTX1.Tag = "0";
+            this.pbTX1.Visible = false;
+            // 
+            // UP_Lettori
+            // 
+            this.UP_Lettori.AutoScroll = true;
+            this.UP_Lettori.Controls.Add(this.chkAutoLett);
+            this.UP_Lettori.Controls.Add(this.btnRefreshLett);
+            this.UP_Lettori.Controls.Add(this.GrpProxyPER);
+            this.UP_Lettori.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.UP_Lettori.Location = new Point(-10000, -10000);
+            this.UP_Lettori.Name = "UP_Lettori";
+            this.UP_Lettori.Size = new Size(1056, 904);
+            // 
+            // chkAutoLett
+            // 
+            this.chkAutoLett.Appearance = System.Windows.Forms.Appearance.Button;
+            this.chkAutoLett.Location = new Point(881, 29);
+            this.chkAutoLett.Name = "chkAutoLett";
+            this.chkAutoLett.Size = new Size(75, 24);
+            this.chkAutoLett.TabIndex = 189;
+            this.chkAutoLett.Text = "_Continuo";
+            this.chkAutoLett.TextAlign = ContentAlignment.MiddleCenter;
+            this.chkAutoLett.UseVisualStyleBackColor = true;
+            this.chkAutoLett.Visible = false;
+            this.chkAutoLett.CheckedChanged += new System.EventHandler(this.chkAutoLett_CheckedChanged);
+            // 
+            // btnRefreshLett
+            // 
+            this.btnRefreshLett.Location = new Point(881, 2);
+            this.btnRefreshLett.Name = "btnRefreshLett";
+            this.btnRefreshLett.Size = new Size(75, 23);
+            this.btnRefreshLett.TabIndex = 186;
+            this.btnRefreshLett.Text = "_Aggiorna";
+            this.btnRefreshLett.UseVisualStyleBackColor = true;
+            this.btnRefreshLett.Visible = false;
+            this.btnRefreshLett.Click += new System.EventHandler(this.btnRefreshLett_Click);
+            // 
+            // GrpProxyPER
+            // 
+            this.GrpProxyPER.Controls.Add(this.pnlLineHPR8);
+        }
+    }
+}
