@@ -1,0 +1,43 @@
+using System.Drawing;
+using System.Windows.Forms;
+using CustomCheckBox;
+using Xunit;
+
+namespace Tests
+{
+    public class CustomCheckBoxTests
+    {
+        static Bitmap Paint(CustomCheckBoxControl box)
+        {
+            var parent = new Panel { BackColor = Color.White, Size = new Size(100, 40) };
+            box.Size = new Size(45, 20);
+            parent.Controls.Add(box);
+            var bmp = new Bitmap(45, 20);
+            box.DrawToBitmap(bmp, new Rectangle(0, 0, 45, 20));
+            return bmp;
+        }
+
+        [Fact]
+        public void The_knob_sits_left_when_off_and_right_when_on_in_the_state_colours()
+        {
+            var box = new CustomCheckBoxControl { OnToggleColor = Color.Red, OffToggleColor = Color.Blue };
+            var off = Paint(box);
+            Assert.Equal(Color.Blue.ToArgb(), off.GetPixel(9, 10).ToArgb());
+            Assert.Equal(Color.White.ToArgb(), off.GetPixel(33, 10).ToArgb());
+
+            box.Checked = true;
+            var on = Paint(box);
+            Assert.Equal(Color.Red.ToArgb(), on.GetPixel(33, 10).ToArgb());
+            Assert.NotEqual(Color.Red.ToArgb(), on.GetPixel(9, 10).ToArgb());
+        }
+
+        [Fact]
+        public void A_disabled_box_uses_the_disable_colours_and_ignores_text()
+        {
+            var box = new CustomCheckBoxControl { Checked = true, Enabled = false, OnToggleColor = Color.Red, DisableToggleColor = Color.Green };
+            box.Text = "label";
+            Assert.Equal("", box.Text);
+            Assert.Equal(Color.Green.ToArgb(), Paint(box).GetPixel(33, 10).ToArgb());
+        }
+    }
+}
