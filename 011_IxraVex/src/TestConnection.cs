@@ -1,6 +1,4 @@
 using myLib;
-using Stream;
-using Frame;
 
 namespace IxraVex
 {

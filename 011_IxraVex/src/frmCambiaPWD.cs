@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using globaldef;
-using mJob;
-using Resources;
 
 namespace IxraVex
 {
@@ -80,7 +78,7 @@ namespace IxraVex
                 // cleared and focus returns to the first, while the old password is kept.
                 if (txtNuovaPWD.Text == txtConfermaPWD.Text)
                     {
-                        Comm_SmartLiving c = new Comm_SmartLiving(_fwcentrale, _ModelloCentrale, _DatiGlobali, _TipoComm, 0, _IPAddress, "", _PasswordTCP, _fwcentrale);
+                        Comm_SmartLiving c = new Comm_SmartLiving(_fwcentrale, _ModelloCentrale, _DatiGlobali, _TipoComm, 0, _IPAddress, "", _PasswordTCP, _fwcentrale, "", false);
                         // The panel is switched into programming mode before the password change
                         // and back out after it; the change is only sent between the two calls. No
                         // try/finally wraps them, so an exception from CambioPassword leaves the

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using static global::globaldef;
 
 namespace IxraVex
 {

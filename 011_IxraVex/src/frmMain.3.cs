@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using myLib;
 using Centrale6;
-using Media;
-using Reports;
 
 
 namespace IxraVex

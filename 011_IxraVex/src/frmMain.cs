@@ -9,15 +9,6 @@ using System.Data;
 using FirebirdSql.Data.FirebirdClient;
 using globaldef;
 
-using TipoValore.TipoValore;
-using PasswordValore.PasswordValore;
-using MenuValore.MenuValore;
-using SceltaDoubleValOpzValore.SceltaDoubleValOpzValore;
-using TestoValore.TestoValore;
-using RangeSceltaValore.RangeSceltaValore;
-using SceltaTPlusValore.SceltaTPlusValore;
-using SivarClass.SivarClass;
-using RangeNumerico.RangeNumerico;
 using System.Collections.Generic;
 using System.Collections;
 using Infragistics.Win;
