@@ -574,7 +574,7 @@ namespace IxraVex
             // run after InitializeComponent has created the controls.
             ImpostaLingua();
             //Carico lo sking.
-            Centrale6.UpdateDatabase Db6 = new Centrale6.UpdateDatabase(DatiGlobali);
+            IxraVex.UpdateDatabase Db6 = new IxraVex.UpdateDatabase(DatiGlobali);
             // The skin has to be loaded before ApplicaSkin, which reads the general.Skin_* values
             // to build every colour.
             Db6.CaricaSkin();

@@ -301,7 +301,7 @@ namespace IxraVex
             MyCloud myCloud = new MyCloud();
             // A return of 0 means login succeeded. The token is then stored per user name, so each
             // cloud account keeps its own token, quota and panel list in the global data.
-            if (myCloud.Login(pers.prime_Url_Api_Cloud, txtNomeUtenteCloud.Text, txtPasswordCloud.Text, ClientID, out TokenCloud) == 0)
+            if (myCloud.Login(pers.prime_Url_Api_Cloud, txtNomeUtenteCloud.Text, txtPasswordCloud.Text, ClientID, ref TokenCloud) == 0)
             {
                 if (_DatiGlobali.TokenCloud.ContainsKey(txtNomeUtenteCloud.Text))
                 {
@@ -312,8 +312,8 @@ namespace IxraVex
                     _DatiGlobali.TokenCloud.Add(txtNomeUtenteCloud.Text, TokenCloud);
                 }
 
-                myCloud.LeggiTutteCentraliCliente(pers.prime_Url_Api_Cloud, ClientID, TokenCloud, out ListaCentraliCloud);
-                myCloud.LeggiQuotaInstallatore(pers.prime_Url_Data_Cloud, ClientID, TokenCloud, out iQuotaAssigned, out iQuotaUsed);
+                myCloud.LeggiTutteCentraliCliente(pers.prime_Url_Api_Cloud, ClientID, TokenCloud, ref ListaCentraliCloud);
+                myCloud.LeggiQuotaInstallatore(pers.prime_Url_Data_Cloud, ClientID, TokenCloud, ref iQuotaAssigned, ref iQuotaUsed);
 
                 if (_DatiGlobali.QuotaAssigned.ContainsKey(txtNomeUtenteCloud.Text))
                 {

@@ -8,9 +8,8 @@ using System.Linq;
 using System.Data.SqlTypes;
 using System.IO;
 using myLib;
-using myLib.Logger;
+using general = myLib.general;
 using System.Media;
-using IxraVexNsi;
 
 namespace IxraVex
 {
