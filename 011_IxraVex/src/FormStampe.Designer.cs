@@ -60,7 +60,9 @@ namespace IxraVex
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "_Stampe";
+            this.KeyPreview = true;
             this.Load += new System.EventHandler(this.FormStampe_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmStampe_KeyPress);
             this.ResumeLayout(false);
         }
 

@@ -253,8 +253,7 @@ namespace IxraVex
         }
 
         /// <summary>
-        /// Escape closes the preview. This only runs if the handler is wired to KeyPress, and the
-        /// designer here does not wire it.
+        /// Escape closes the preview; KeyPreview is on, so it arrives from the viewer too.
         /// </summary>
         private void FrmStampe_KeyPress(object sender, KeyPressEventArgs e)
         {

@@ -445,6 +445,7 @@ namespace IxraVex
 			this.ultraDayView1.Name = "ultraDayView1";
 			this.ultraDayView1.Size = new System.Drawing.Size(790, 599);
 			this.ultraDayView1.TabIndex = 22;
+			this.ultraDayView1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ultraDayView1_MouseDown);
 			this.ultraDayView1.Text = "UltraDayView1";
 			// 
 			// ultraMonthViewSingle1
@@ -453,6 +454,7 @@ namespace IxraVex
 			this.ultraMonthViewSingle1.Name = "ultraMonthViewSingle1";
 			this.ultraMonthViewSingle1.Size = new System.Drawing.Size(176, 128);
 			this.ultraMonthViewSingle1.TabIndex = 23;
+			this.ultraMonthViewSingle1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ultraMonthViewSingle1_MouseDown);
 			// 
 			// ultraWeekView1
 			// 
@@ -460,6 +462,7 @@ namespace IxraVex
 			this.ultraWeekView1.Name = "ultraWeekView1";
 			this.ultraWeekView1.Size = new System.Drawing.Size(469, 220);
 			this.ultraWeekView1.TabIndex = 24;
+			this.ultraWeekView1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ultraWeekView1_MouseDown);
 			// 
 			// pnlAppuntamenti
 			// 
