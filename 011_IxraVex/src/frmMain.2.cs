@@ -297,7 +297,7 @@ namespace IxraVex
                 DatiGlobali.CommSettings[count].TimeOut = Convert.ToInt32(r.Read("TimeOut", DatiGlobali.CommSettings[count].TimeOut));
 
                 DatiGlobali.CommSettings[count].IPAddress = Convert.ToString(r.Read("IPAddress", DatiGlobali.CommSettings[count].IPAddress));
-                DatiGlobali.CommSettings[count].UserNameTCP = Convert.ToString(r.Read("UsernameTCP", DatiGlobali.CommSettings[count].UserNameTCP));
+                DatiGlobali.CommSettings[count].UserNameTCP = Convert.ToString(r.Read("UserNameTCP", DatiGlobali.CommSettings[count].UserNameTCP));
                 // Decrypt password
                 DatiGlobali.CommSettings[count].PasswordTCP = general.DecryptString(Convert.ToString(r.Read("PasswordTCP", DatiGlobali.CommSettings[count].PasswordTCP))).Trim();
 
