@@ -6,7 +6,6 @@ using myLib;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinListView;
 using ZXing;
-using ZXing.Common;
 using AForge.Video;
 using AForge.Video.DirectShow;
 using System.Threading;
@@ -181,7 +180,7 @@ namespace Centrale5
             // AutoRotate and TryHarder let labels held at an angle or in poor light still decode,
             // at the cost of more time per frame.
             reader.AutoRotate = true;
-            reader.TryHarder = true;
+            reader.Options.TryHarder = true;
 
             ZXing.Result result = reader.Decode(img);
 

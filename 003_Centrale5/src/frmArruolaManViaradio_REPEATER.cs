@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 using System.Drawing;
 using System.Threading;
 using myLib;
-using FirebirdSql.Data.FirebirdClient;
 using ZXing;
 
 namespace Centrale5
@@ -407,7 +405,7 @@ namespace Centrale5
 
             BarcodeReader reader = new BarcodeReader();
             reader.AutoRotate = true;
-            reader.TryHarder = true;
+            reader.Options.TryHarder = true;
 
             Result result = reader.Decode(bmp);
             if (result != null)

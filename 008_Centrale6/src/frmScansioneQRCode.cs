@@ -172,7 +172,7 @@ namespace Centrale6
 
             BarcodeReader barcodeReader = new BarcodeReader();
             barcodeReader.AutoRotate = true;
-            barcodeReader.TryHarder = true;
+            barcodeReader.Options.TryHarder = true;
 
             Result result = null;
 
