@@ -6,6 +6,12 @@ export MONO_IOMAP=all
 # The projects in the build (each one that compiles joins this list).
 projects=(
   004_CustomCheckBox/CustomCheckBox.csproj
+  stubs/CrystalDecisions/CrystalDecisions.csproj
+  stubs/AForge/AForge.csproj
+  stubs/aejw/aejw.csproj
+  stubs/FTPClient/FTPClient.csproj
+  stubs/SpeechLib/SpeechLib.csproj
+  stubs/Charting/Charting.csproj
   tests/Tests.csproj
 )
 for p in "${projects[@]}"; do
