@@ -15,7 +15,6 @@ using System.Threading.Tasks;
 using Personal;
 using TALMENEX;
 using TALMENEX.Cloud;
-using ICSharpCode.SharpZipLib.Zip;
 using IxraVex;
 
 namespace myLib

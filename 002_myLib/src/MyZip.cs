@@ -1,7 +1,6 @@
 namespace myLib
 {
     using ICSharpCode.SharpZipLib.Zip;
-    using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
     using IxraVex;
     using System;
     using System.Collections.Generic;

@@ -22,7 +22,6 @@ using Centrale5.CGestioneCentrale._Database;
 using Centrale5._comun.cs_nuova_var;
 using Centrale5._comun.INTEGRA_BUS;
 using Inim.G5.G5CommManager.ModulesDriver.Message;
-using System.Windows.Forms.DataVisualization.Charting;
 
 using global::System.ServiceModel.Discovery;
 

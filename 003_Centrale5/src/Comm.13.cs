@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using CustomSocket;
 using System.Net.Sockets;
 using System.IO.Ports;
-using FirebirdSql.Data.FirebirdClient;
-using ZXing;
 
 namespace Centrale5
 {

@@ -1,5 +1,4 @@
 using Centrale5.Properties;
-using FirebirdSql.Data.FirebirdClient;
 using Talmenex.Centrale;
 using TALMENEX.DriverPortSK;
 using System;

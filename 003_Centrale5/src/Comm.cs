@@ -5,7 +5,6 @@ using System.IO.Ports;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using Centrale5.Properties;
 using TalmenexGestioneDB;
 using myLib;

@@ -1,16 +1,10 @@
 using System;
 using System.Windows.Forms;
-using AForge.Controls;
-using AForge.Video.DirectShow;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
 using Prime;
 using Prime.ServiziRete;
 using System.ServiceModel;
-using System.Windows.Forms.DataVisualization.Charting;
 using Inim_Maps_Library;
 using Microsoft.Web.Services3;
 

@@ -1,6 +1,5 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using Infragistics.Documents.Excel;
 using myLib;
 using System.Media;
@@ -8,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Prime;
 using Infragistics.Win;
 using Talmenex.Model;
-using CrystalDecisions.Shared;
 using ProgressBar = Talmenex.Nexus.clsProgressbar;
 using Talmenex.C5.Nexus.Form;
 using Talmenex.C5.Nexus.Model;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using Centrale5.Properties;
 using Infragistics.Win;
 using myLib;
@@ -9,7 +8,6 @@ using Service25;
 using general;
 using Personal;
 using StandardLib;
-using System.Windows.Forms.DataVisualization.Charting;
 using general.TVCC;
 
 namespace Centrale5

@@ -8,7 +8,6 @@ using System.Net.Mail;
 using System.Windows.Forms;
 using WS_Events.DiscBase;
 using static Centrale5.CronologiaReplay;
-using ZXing;
 using UsefullFunctions;
 using Utility;
 using Talmenex;

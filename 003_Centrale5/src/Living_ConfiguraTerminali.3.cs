@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
 using myLib;

@@ -1,4 +1,3 @@
-using AForge;
 using Centrale5.Programmazione;
 using disable_control;
 using Infragistics.Win.UltraWinEditors;

@@ -3,7 +3,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using general = myLib.general;
 using globaldef = myLib.globaldef;
 using StringheFunct = myLib.StringheFunct;

@@ -1,4 +1,3 @@
-using System.Data.OleDb;
 
 using myLib;
 using System;

@@ -5,7 +5,6 @@ using System.Resources;
 using System.Drawing.Drawing2D;
 using myLib;
 using Personal;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTree;
 using myLib.EnumClass;
 using Resources;

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.IO.Compression;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Xml.Serialization;
 
 namespace Centrale5

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Resources;
 

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
-using CrystalDecisions.CrystalReports.Engine;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 
 namespace Centrale5

@@ -12,8 +12,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinChart;
 using myLib;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Inim_Maps_Library;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;

@@ -4,8 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Talmenex.Multischermo;
 using Talmenex.Multischermo.Classi;
 using Infragistics.Win;

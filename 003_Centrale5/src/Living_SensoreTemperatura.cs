@@ -11,9 +11,6 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinTabControl;
 
 using Inim_Maps_Library;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using System.Data.SqlClient;
 using Onvif;
 
 namespace Centrale5

@@ -1,8 +1,6 @@
 using System;
 using System.Data.Common;
-using System.Data.SqlClient;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 using Infragistics.Win.UltraWinGrid;
 

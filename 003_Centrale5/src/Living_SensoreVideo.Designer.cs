@@ -1,13 +1,10 @@
 using System;
-using System.Data.SqlClient;
 using System.Windows.Forms;
-using System.Data.Odbc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using System.Runtime.InteropServices;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace Centrale5
 {

@@ -5,10 +5,6 @@ namespace Centrale5
     using System.Drawing.Imaging;
     using System.Net.NetworkInformation;
     using System.Windows.Forms;
-    using AForge.Controls;
-    using AForge.Video;
-    using AForge.Video.DirectShow;
-    using FirebirdSql.Data.FirebirdClient;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinChart;

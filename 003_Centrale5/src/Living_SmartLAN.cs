@@ -7,7 +7,6 @@ using General = myLib.general;
 using Infragistics.Win.UltraWinEditors;
 using myLib;
 using Infragistics.Win.UltraWinGrid;
-using AForge.Video;
 using System.Net;
 using System.Net.Sockets;
 using Talmenex_Maps_Library;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
-using CrystalDecisions.Windows.Forms;
 
 
 using Infragistics.Win.UltraWinEditors;

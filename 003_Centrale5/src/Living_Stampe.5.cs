@@ -1,19 +1,13 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Threading;
 using System.Windows.Forms;
 
-using FirebirdSql.Data.FirebirdClient;
 
 using Infragistics.Win;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Core.Primitives;
 
-using ZXing;
-using AForge.Video;
-using AForge.Video.DirectShow;
-using AForge.Controls;
 
 using common;
 using Personal;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using myLib;
 using Personal;
 

@@ -2,10 +2,6 @@ using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using AForge.Video.DirectShow;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 using Talmenex.LoadApplet;
 using Talmenex.LoadDxp;
 using Infragistics.Win;
@@ -36,8 +32,6 @@ using Personal;
 using PersonalInterfaces;
 using Prime;
 using PrimeInterfaces;
-using zxing;
-using zxing.common;
 
 namespace Centrale5
 {

@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Linq;
-using ZXing;
 
 namespace Centrale5
 {   

@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using myUtility;
 using globaldef;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinTree;
 
 namespace Centrale5

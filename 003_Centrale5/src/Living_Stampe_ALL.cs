@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace Centrale5
 {

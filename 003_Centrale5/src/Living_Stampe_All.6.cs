@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 using myLib;
 using static general;
 using static globaldef;

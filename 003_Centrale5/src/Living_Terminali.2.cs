@@ -7,7 +7,6 @@ using Personal;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTabControl;
-using ZXing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using System.IO;

@@ -1,6 +1,5 @@
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using System.Windows.Forms.VisualStyles;
 using Prime;
 

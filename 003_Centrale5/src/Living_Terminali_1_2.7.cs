@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using general = myLib.general;
-using System.Data.OleDb;
 using System.Linq;
 using myLib;
 using globaldef = myLib.globaldef;

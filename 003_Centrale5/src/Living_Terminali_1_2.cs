@@ -6,7 +6,6 @@
  FirebirdSQL.Data.FirebirdClient
  */
 using System;
-using FirebirdSql.Data.FirebirdClient;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics;
-using FirebirdSql.Data.FirebirdClient;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinChart;
 using Talmenex_Maps_Library;
@@ -29,7 +28,6 @@ using Talmenex.xCore;
 using Microsoft.VisualBasic.Logging;
 using Infragistics.Win.ValueEditors;
 using System.Diagnostics.Eventing.Reader;
-using CrystalDecisions.Shared;
 
 namespace Centrale5
 {

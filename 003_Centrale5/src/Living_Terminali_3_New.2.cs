@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinProgressBar;
 using System.Collections.Generic;

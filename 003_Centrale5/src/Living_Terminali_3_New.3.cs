@@ -1,15 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Data.SqlClient;
-using System.Data.OleDb;
 using myExtender;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Win32;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win.AppStyling.Runtime;
-using FirebirdSql.Data.FirebirdClient;
 
 using myLocalFunction;
 using globaldef;

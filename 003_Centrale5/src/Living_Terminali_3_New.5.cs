@@ -10,10 +10,7 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
-using CrystalDecisions.CrystalReports.Engine;
 
-using CrystalDecisions.CrystalReports;
-using CrystalDecisions.Windows.Forms;
 
 using ONVIF_WS_ClientV1;
 using Inim.LinearLR;

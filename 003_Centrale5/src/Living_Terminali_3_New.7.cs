@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Resources;
 
-using FirebirdSql.Data.FirebirdClient;
 
 using Infragistics.Win.UltraWinTabControl;
 

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win;
-using FirebirdSql.Data.FirebirdClient;
 using System.IO.Ports;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
-using System.Data.SqlClient;
 using System.Data.Common;
 using System.Media;
 

@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinTabControl;
 using System.Windows.Forms;
 using System.Threading;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace Centrale5
 {

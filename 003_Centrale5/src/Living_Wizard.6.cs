@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using myLib;
 using InimOnvif;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace Centrale5
 {

@@ -1,6 +1,3 @@
-using AForge.Video;
-using AForge.Video.DirectShow;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -10,10 +10,6 @@ namespace Centrale5
     using Infragistics.Win.UltraWinToolbars;
     using System.Runtime.Serialization.Json;
     using System.Drawing.Drawing2D;
-    using AForge.Video;
-    using AForge.Video.DirectShow;
-    using ZXing;
-    using ZXing.Common;
     using System.Security.Cryptography;
     using classi = myLib;
 

@@ -11,7 +11,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using AForge.Video;
 
 namespace Centrale5
 {

@@ -1,6 +1,5 @@
 using Centrale5.MyClass;
 using Centrale5.MyUserControl;
-using FirebirdSql.Data.FirebirdClient;
 using globaldef;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

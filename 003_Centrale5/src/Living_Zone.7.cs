@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using Infragistics.Shared;
 using Infragistics.Win;

@@ -2,7 +2,6 @@ using Infragistics.Win.UltraWinGrid;
 using Inim.RadioTransceiver;
 using Microsoft.VisualBasic;
 using System;
-using System.Data.OleDb;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Xml.Serialization;

@@ -1,10 +1,8 @@
 using System;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using FirebirdSql.Data.FirebirdClient;
 using Inim.Linear;
 using DorraLia;
 using myLib;
@@ -18,7 +16,6 @@ using InimPDLL;
 using Inim.BusinessLogic.Rules.LinkTo.Generator;
 using Inim.BusinessLogic.Rules.LinkTo;
 using System.Security.Cryptography;
-using Microsoft.Reporting.WinForms;
 
 #endregion
 

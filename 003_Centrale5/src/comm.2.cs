@@ -1,7 +1,6 @@
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 namespace Centrale5
 {
 public partial class Comm

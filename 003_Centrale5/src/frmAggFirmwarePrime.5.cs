@@ -1,4 +1,3 @@
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinToolTip;
 using myUC;
 using Prime;

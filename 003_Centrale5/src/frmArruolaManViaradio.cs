@@ -8,8 +8,6 @@ using System.Drawing;
 using System.Linq;
 using Infragistics.Win;
 using System.Net.Sockets;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 using System.Drawing.Imaging;

@@ -3,7 +3,6 @@ using ConfigManager;
 using DLL_Trasferimenti_COM;
 using DLL_LETTURE_SCRITTURE;
 using System;
-using System.Data.OleDb;
 using System.Drawing.Imaging;
 using System.IO.Ports;
 using System.Runtime.InteropServices;

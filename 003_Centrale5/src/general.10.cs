@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Centrale5;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using myLib;

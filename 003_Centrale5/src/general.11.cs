@@ -1,7 +1,6 @@
 namespace Centrale5 {
 	using System.IO.Ports;
 	using System.Runtime.Remoting.Messaging;
-	using AForge.Video.DirectShow;
 	using Infragistics.Win.UltraWinTree;
 	using Inim_Maps_Library;
 	using Microsoft.VisualBasic;

@@ -10,8 +10,6 @@ using System.Resources;
 using myLib;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using FirebirdSql.Data.FirebirdClient;
-using System.Data.SqlClient;
 using Centrale5.Properties;
 using Infragistics.Win.UltraWinTree;
 #endregion

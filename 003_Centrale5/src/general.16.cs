@@ -5,13 +5,9 @@ using System.Xml.Serialization;
 using myLib.Formatters;
 using System.Security.Policy;
 using System.Security.Permissions;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using AForge.Video.DirectShow;
 using Talmenex_ResizeControl;
 using Onvif_Source.isapi;
 using Infragistics.Win.UltraWinGrid;
-using System.Data.OleDb;
 using System.IO.Ports;
 
 namespace Centrale5

@@ -1,5 +1,3 @@
-using System.Data.OleDb;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
@@ -10,11 +8,7 @@ using System.Windows.Forms;
 
 using System.Drawing.Drawing2D;
 using Centrale5;
-using AForge.Video.DirectShow;
-using AForge.Video;
 using Infragistics.Win.UltraWinChart;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 using System.Net.NetworkInformation;
 using DorraLia;

@@ -1,6 +1,5 @@
 using Centrale5;
 using Centrale5.LIMITI;
-using FirebirdSql.Data.FirebirdClient;
 using globaldef;
 using Infragistics.UltraChart.Shared.Styles;
 using Inim.Display;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using System.Data.Odbc;
 using System.Data.Common;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;

@@ -16,7 +16,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.ServiceModel.Description;
 using System.Xml.Serialization;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace Centrale5
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Data.OleDb;
 using System.Drawing.Imaging;
 using System.Resources;
 using System.Security.Cryptography;

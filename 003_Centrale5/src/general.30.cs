@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 
@@ -20,8 +19,6 @@ using Talmenex.Utility;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Script;
-using AForge.Video.DirectShow;
-using AForge.Video;
 using Prime.WLS;
 using Personal;
 using Prime;

@@ -4,7 +4,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
-using AForge.Video.DirectShow;
 
 namespace Centrale5
 {

@@ -13,7 +13,6 @@ using System.ServiceModel.Channels;
 using System.Text;
 using System.Threading;
 using System.Timers;
-using Telerik.WinControls.UI;
 using static myLib.general;
 
 namespace Centrale6

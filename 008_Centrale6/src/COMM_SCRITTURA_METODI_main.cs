@@ -1,5 +1,4 @@
 using System;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 using System.Threading;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using FirebirdSql.Data.FirebirdClient;
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;

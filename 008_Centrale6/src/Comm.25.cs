@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.OleDb;
-using FirebirdSql.Data.FirebirdClient;
 using globaldef.globaldatatype;
 
 

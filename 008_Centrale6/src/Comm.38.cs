@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Net.NetworkInformation;
-using FirebirdSql.Data.FirebirdClient;
 using IxraVex;
 
 using general;

@@ -1,4 +1,3 @@
-using FirebirdSql.Data.FirebirdClient;
 using System;
 using System.Web;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using FirebirdSql.Data.FirebirdClient;
 using myAMS;
 using Personal;
 using Prime;
@@ -10,7 +9,6 @@ using TalmenexPrime;
 using myLib;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace Centrale6
 {

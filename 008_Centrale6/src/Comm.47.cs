@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Timers;
 
-using FirebirdSql.Data.FirebirdClient;
 using TalmenexDevices;
 using TalmenexSecurity;
 using TalmenexInet;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using myLib;
 using Personal;
 using globaldef;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Diagnostics;
 using System.ServiceModel;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using myLib;
 
 using appccThread = System.Threading.Thread;

@@ -6,9 +6,7 @@ using DorraLia;
 using System.Text;
 using System.Resources;
 using Personal;
-using FirebirdSql.Data.FirebirdClient;
 using System.Linq;
-using ZXing;
 
 
 namespace Centrale6

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using FirebirdSql.Data.FirebirdClient;
-using CrystalDecisions.Shared;
 
 using manage_comm_port;
 

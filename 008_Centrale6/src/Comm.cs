@@ -8,7 +8,6 @@ using IxraVex;
 using System.Runtime.InteropServices;
 using System.Threading;
 using myLib;
-using System.Data.SqlClient;
 
 using globaldef;
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using myLib;
 using Microsoft.Win32;
 

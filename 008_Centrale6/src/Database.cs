@@ -8,8 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Data;
 using globaldef;
-using System.Data.SqlClient;
-using System.Data.Odbc;
 using Infragistics.Win;
 
 namespace Centrale6

@@ -9,8 +9,6 @@ using Inim;
 
 
 using System.Drawing.Drawing2D;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.Drawing.Imaging;
 using Infragistics.Win.UltraWinEditors;
 using Inim.Coder;

@@ -1,4 +1,3 @@
-using FirebirdSql.Data.FirebirdClient;
 using Microsoft.VisualBasic;
 using myLib;
 using Personal;

@@ -6,7 +6,6 @@ using System.IO.Ports;
 using System.IO;
 using System.Threading.Tasks;
 using System.Threading;
-using FirebirdSql.Data.FirebirdClient;
 using Prime;
 using Talmenex_Maps_Library;
 using myMAIL;

@@ -6,8 +6,6 @@ using myLib;
 using StructSend;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics;
-using FirebirdSql.Data.FirebirdClient;
-using FirebirdSql.Data;
 
 
 namespace Centrale6

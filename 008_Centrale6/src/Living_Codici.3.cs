@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using myLib;
-using FirebirdSql.Data.FirebirdClient;
-using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Microsoft.CSharp;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Centrale6.My;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;

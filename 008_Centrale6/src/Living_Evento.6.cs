@@ -1,4 +1,3 @@
-using FirebirdSql.Data.FirebirdClient;
 using Prime.Manager;
 using System;
 using System.Drawing;

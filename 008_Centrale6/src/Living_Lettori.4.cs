@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using m_array;
 using Inim_Maps_Library;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 
 namespace Centrale6

@@ -11,16 +11,10 @@ using IxraVex;
 using Inim_Maps_Library;
 using Inim.Linear;
 using Inim.LinearLR;
-using AForge.Video.DirectShow;
-using AForge.Video;
-using AForge.Controls;
 using Microsoft.Web.Services3;
 using DorraLia;
 using System.ServiceModel;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using System.ServiceModel.Discovery;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 
 namespace Centrale6

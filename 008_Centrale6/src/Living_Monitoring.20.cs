@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using Talmenex_Maps_Library;
 using myUtility;
 using WriteLog;

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 
 using Talmenex_Maps_Library;
 

@@ -1,4 +1,3 @@
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;

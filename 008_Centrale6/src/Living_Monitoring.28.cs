@@ -1,10 +1,8 @@
 using Centrale6.Classi;
-using CrystalDecisions.CrystalReports.Engine;
 using myLib;
 using onvif.services;
 using System;
 using System.ComponentModel;
-using System.Data.OleDb;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;

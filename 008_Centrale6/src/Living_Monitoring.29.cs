@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinEditors;

@@ -11,12 +11,9 @@ using Centrale;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors.TextControls;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Media;
-using CrystalDecisions.Windows.Forms;
 using onvif.services;
 using DorraLia;
-using AForge.Video.DirectShow;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 

@@ -16,8 +16,6 @@ using Onvif.Device.Management;
 using Onvif.Media;
 using Onvif.Ptz;
 using DorraLia;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Prime.Utility.TracciamentoLog;
 using TalmenexPrimaLib;
 using TalmenexPrimaLib.Commands;
@@ -27,7 +25,6 @@ using System.Collections.Concurrent;
 using Infragistics.Win.UltraWinGrid;
 using Centrale6.Log;
 using System.Drawing.Imaging;
-using com.google.zxing;
 using System.ServiceModel;
 namespace Centrale6
 {

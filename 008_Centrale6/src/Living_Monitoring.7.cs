@@ -4,7 +4,6 @@ using System.Resources;
 using System.IO.Ports;
 using System.Data.Common;
 
-using FirebirdSql.Data.FirebirdClient;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

@@ -6,11 +6,6 @@ namespace Centrale6
     using System.Resources;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using AForge.Video;
-    using AForge.Video.DirectShow;
-    using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.ReportSource;
-    using CrystalDecisions.Shared;
     using Infragistics.Shared;
     using Infragistics.Win;
     using Infragistics.Win.Misc;

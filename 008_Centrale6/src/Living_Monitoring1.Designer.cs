@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using System.Data.SqlClient;
 using System.IO.Ports;
 
 namespace Centrale6

@@ -1,6 +1,4 @@
 using Centrale6.Library;
-using CrystalDecisions.Shared;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

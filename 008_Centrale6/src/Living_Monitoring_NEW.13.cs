@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinListView;
 using InimOnvifCTRL.Classes.UI;
 using InimOnvifCTRL.Classes;
 using IniM_Onvif.onvif;
-using AForge.Video.DirectShow;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Centrale6

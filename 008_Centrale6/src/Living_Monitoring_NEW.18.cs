@@ -11,15 +11,11 @@ using Inim.LinearLR;
 using TALMENEX.Multislider;
 using System.Threading;
 using Infragistics.Win.UltraWinTabControl;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 using System.Linq.Expressions;
 using System.Runtime.Serialization.Json;
 using CustomCheckBox;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
 using Inim.Display;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Security.Cryptography;
 using Infragistics.Win.UltraWinChart;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Net.Sockets;
-using System.Data.SqlClient;
 using System.Data.Sql;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -11,10 +10,7 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
-using CrystalDecisions.CrystalReports.Engine;
 using Microsoft.Win32;
-using AForge.Video;
-using AForge.Video.DirectShow;
 
 namespace Centrale6
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO.Ports;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using Inim.LinearLR;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;

@@ -13,11 +13,6 @@ using Infragistics.Win.UltraWinListView;
 using Control = System.Windows.Forms.Control;
 using System.Drawing.Drawing2D;
 
-using AForge;
-using AForge.Controls;
-using AForge.Video;
-using AForge.Video.DirectShow;
-using ZXing;
 using System.Drawing.Imaging;
 using DorraLia;
 using ServiceContract;

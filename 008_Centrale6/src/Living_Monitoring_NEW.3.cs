@@ -1,6 +1,3 @@
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -21,9 +18,6 @@ using System.ServiceModel;
 using System.ServiceModel.Discovery;
 using System.Net.WebSockets;
 using onvif.services;
-using AForge.Video.DirectShow;
-using AForge.Controls;
-using AForge.Video;
 
 namespace Centrale6
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Centrale6.behaviors;
 using Centrale6.Properties;
-using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;
 using Inim.Display;

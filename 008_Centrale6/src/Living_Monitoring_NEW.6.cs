@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Win32;
-using CrystalDecisions.CrystalReports.Engine;
 using exdll;
 using Network_Management;
 using Talmenex.Model;

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 

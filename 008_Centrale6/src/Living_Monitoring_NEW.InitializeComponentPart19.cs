@@ -6,8 +6,6 @@ using myLib;
 using Talmenex_Maps_Library;
 using Talmenex_ResizeControl;
 using Talmenex;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -1,5 +1,4 @@
 using Centrale6.Properties;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTabControl;
 using Inim.Display;
 using Inim.Linear;
@@ -10,7 +9,6 @@ using System;
 using System.Drawing;
 using System.ServiceModel;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 
 namespace Centrale6
 {

@@ -1,11 +1,8 @@
 using System.ComponentModel;
-using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 using System.Runtime;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;        // for firebird connection (this tells app which database to talk to)
-using CrystalDecisions.Windows.Forms;
 using System.Media;
 
 

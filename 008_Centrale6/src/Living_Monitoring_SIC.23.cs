@@ -10,10 +10,7 @@ using Inim_ResizeControl;
 using System.ServiceModel.Discovery;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using INIM.LivingIPM;
-using ZXing;
 
 
 namespace Centrale6

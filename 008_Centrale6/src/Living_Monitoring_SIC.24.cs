@@ -1,15 +1,11 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Centrale6.Properties;
-using FirebirdSql.Data.Isql;
-using CrystalDecisions.Shared;
 using ESATTOMatric;
 using TALMENEX.Messages;
-using FirebirdSql.Data.FirebirdClient;
 using System.Net.Sockets;
 using Talmenex.Display;
 using Talmenex.Printer;

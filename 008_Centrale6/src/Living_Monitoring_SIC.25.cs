@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using ZXing;
-using ZXing.Datamatrix;
 using myLib;
 
 namespace Centrale6

@@ -6,9 +6,7 @@ namespace Centrale6 {
   using System.ComponentModel;
   using System.Drawing;
   using System.Windows.Forms;
-  using AForge.Video.DirectShow;
   using CustomCheckBox;
-  using FirebirdSql.Data.FirebirdClient;
   using Infragistics.Win;
   using Infragistics.Win.Misc;
   using Infragistics.Win.UltraWinGrid;

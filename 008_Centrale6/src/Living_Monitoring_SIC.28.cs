@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 using Infragistics.Win;
 using Microsoft.Win32;

@@ -6,9 +6,6 @@ using Personal;
 using Microsoft.VisualBasic;
 using Centrale6;
 // dichiaro i namespace necessari.
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 
 using Prime;
 using Infragistics.Win;

@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
 using Centrale6.Properties;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Prime;
 
 namespace Centrale6

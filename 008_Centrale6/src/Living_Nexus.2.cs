@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using myLib;
-using FirebirdSql.Data.FirebirdClient;
 using globaldef;
 namespace Centrale6
 {

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using myLib;
 using System;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient; 
 #endregion
 
 namespace Centrale6

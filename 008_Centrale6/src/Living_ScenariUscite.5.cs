@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using FirebirdSql.Data.FirebirdClient;
 using System.Security.Cryptography;
 
 namespace Centrale6

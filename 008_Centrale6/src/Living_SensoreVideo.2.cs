@@ -13,10 +13,6 @@ using System.Xml.Schema;
 using Prime.Classes;
 using myLib;
 using genNT = myLib.NuoviTerminali;
-using FirebirdSql.Data.FirebirdClient;
-using AForge.Controls;
-using AForge.Video.DirectShow;
-using AForge.Video;
 
 namespace Centrale6
 {

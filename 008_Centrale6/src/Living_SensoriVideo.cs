@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using AForge.Video.DirectShow;
 using Infragistics.Win.UltraWinGrid;
 using myLib;
 using Infragistics.Win.UltraWinTabs;

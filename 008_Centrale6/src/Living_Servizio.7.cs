@@ -10,11 +10,6 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinDataSource;
 
 using myLib;
-using AForge;
-using AForge.Controls;
-using AForge.Video;
-using AForge.Video.DirectShow;
-using ZXing;
 using Talmenex_Maps_Library;
 using Centrale6_Lingua;
 using globaldef;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using myLib;
 using Infragistics.Win.UltraWinDataSource;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace Centrale6
 {

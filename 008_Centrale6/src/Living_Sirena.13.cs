@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;
 using Inim.Display;
 using System.Net.Sockets;

@@ -1,5 +1,4 @@
 using System;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;

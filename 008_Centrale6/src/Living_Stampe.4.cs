@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Microsoft.VisualBasic;
 
 namespace Centrale6

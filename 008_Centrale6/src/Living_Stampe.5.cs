@@ -6,9 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using myLib;
-using AForge.Controls;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace Centrale6
     {

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGridAdd;
 using Inim_Maps_Library;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 namespace Centrale6
 {

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
-using CrystalDecisions.CrystalReports.Engine;
 
 using myLib;
 

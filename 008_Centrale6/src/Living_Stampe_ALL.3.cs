@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Data.Common;
-using FirebirdSql.Data.FirebirdClient;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Windows;
 using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.ReportSource;
 using Personal;
 
 namespace Centrale6

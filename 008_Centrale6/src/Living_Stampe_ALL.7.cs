@@ -1,12 +1,8 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.Diagnostics.Eventing.Reader;
-using FirebirdSql.Data.FirebirdClient;
 using Personalizzazioni;
 using Utilities;
 using Inim.VideoServices;

@@ -7,9 +7,7 @@ using myLib;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 
 
 namespace Centrale6

@@ -14,9 +14,6 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.AppStyling.Runtime;
 
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 
 using System.IO.Compression;
 

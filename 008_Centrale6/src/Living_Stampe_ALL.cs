@@ -1,9 +1,7 @@
 using System.ComponentModel;
-using System.Data.OleDb;
 using System.Windows.Forms;
 
 using System.Resources;
-using CrystalDecisions.Shared;
 
 namespace Centrale6
 {

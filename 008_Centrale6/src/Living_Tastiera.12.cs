@@ -2,7 +2,6 @@ using DorraLia;
 using System;
 using System.Text;
 using System.Windows.Forms;
-using Org.Onvif.Ver20.Imaging.Wsdl;
 using Onvif.Services.ImageService;
 using Onvif.Services.DeviceManagementService;
 using Onvif.Services.PtzService;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
 using System.Collections.Generic;
-using FirebirdSql.Data.FirebirdClient;
 
 using STRINGhEX;
 using Infragistics.Win.UltraWinTabControl;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using IrisSecurityEntities;
 using static Centrale6.LibV5.ConfigReading;
 using libMAPs;

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Centrale6;
 using Infragistics.Win.UltraWinGrid;
 using Rectangle = System.Drawing.Rectangle;
-using System.Data.SqlClient;
 
 
 namespace Centrale6

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using Centrale6.InterfacceAnubi;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTabControl;
 using TALMENEX.Multislider;
 using myLib;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Personal;
@@ -9,9 +8,6 @@ using Infragistics.Win.UltraWinTree;
 using System.IO.Compression;
 using System.Net.Sockets;
 using Centrale6.Properties;
-using ZXing;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System.Drawing.Drawing2D;
 using System.Net.NetworkInformation;
 using INIM;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using CustomCheckBox;

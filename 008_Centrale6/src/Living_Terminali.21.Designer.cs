@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
 
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace Centrale6
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.OleDb;
 using System.IO.Ports;
 using myLib;
 using Microsoft.Win32;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;
 using Inim.Keyboards.LLR;
 using MESSAGGI;

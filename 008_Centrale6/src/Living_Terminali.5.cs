@@ -5,7 +5,6 @@ using System.Resources;
 using System.Windows.Forms;
 
 
-using FirebirdSql.Data.FirebirdClient;
 using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -17,10 +16,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using Talmenex_Maps_Library;
-using AForge.Video.DirectShow;
-using AForge.Controls;
-using zxing;
-using AForge.Video;
 using CustomChecBox;
 using TALMENEX.Multislider;
 using Talmenex.Linear;

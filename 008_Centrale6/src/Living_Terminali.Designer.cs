@@ -2,7 +2,6 @@ namespace Centrale6
 {
   using System.Windows.Forms;
   using System.Security.Permissions;
-  using System.Data.SqlClient;
   using System.Drawing.Text;
   using Infragistics.Win;
   using Infragistics.Shared;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using System.Net.Sockets;
 using TALMENEX;
 using Personal;

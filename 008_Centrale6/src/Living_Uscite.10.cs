@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinDataSource;
 using globaldef;
 using Personal;

@@ -7,8 +7,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlTypes;
 using Infragistics.Win.UltraWinTabControl;
-using System.Data.Odbc;
-using FirebirdSql.Data.FirebirdClient;
 using System.IO.Ports;
 using Infragistics.Win.UltraWinDataSource;
 using century;

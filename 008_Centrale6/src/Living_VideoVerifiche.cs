@@ -10,9 +10,7 @@ using Infragistics.Win.UltraWinTree;
 using System.IO;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using AForge.Video.DirectShow;
 using System.Drawing.Imaging;
-using CrystalDecisions.CrystalReports.Engine;
 using myLib.onvif;
 // >>> CUSTOM SECTION END
 namespace Centrale6

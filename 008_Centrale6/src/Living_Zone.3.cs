@@ -20,8 +20,6 @@ using System.ServiceModel.Discovery;
 using Infragistics.Shared;
 using Talmenex;
 using Infragistics.Win;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Centrale6

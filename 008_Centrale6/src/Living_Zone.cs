@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using System.Data.OleDb;               // x provider ole db
 
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;

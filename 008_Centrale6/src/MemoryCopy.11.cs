@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using myLib;
-using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace Centrale6

@@ -1,6 +1,5 @@
 using System;
 using System.IO.Ports;
-using System.Data.OleDb;
 
 namespace Centrale6
 {

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using FirebirdSql.Data.FirebirdClient;
 using System.Runtime;
 using Desktop;
 using Video;

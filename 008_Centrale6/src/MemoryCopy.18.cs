@@ -5,7 +5,6 @@ using Prime.Classi;
 using ClassSlave;
 using ClassMaster;
 using ClassVodafone;
-using System.Data.Odbc;
 using System.Windows.Forms;
 using QuickSilver;
 using QuickSilverUtil;
@@ -13,7 +12,6 @@ using MemWork;
 using System.Net.Sockets;
 using NOTIFICA;
 using WebActions;
-using AlexPilotti.FTPS.Client;
 using MANUTENZIONE;
 using ESEGUI_PRG;
 

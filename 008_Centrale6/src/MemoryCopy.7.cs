@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using FirebirdSql.Data.FirebirdClient;
 using SharedMappe;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -8,7 +8,6 @@ using general;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Discovery;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace Centrale6
 {

@@ -9,8 +9,6 @@ using globaldef;
 using myLib;
 using General;
 using System.Linq;
-using AForge.Video.DirectShow;
-using FirebirdSql.Data.FirebirdClient;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ServiceModel.Discovery;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 
-using ZXing;
 using Prime;
 using Microsoft.Win32;
 using System.Security.AccessControl;
@@ -11,22 +10,10 @@ using System.Security.Cryptography;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
 using System.Xml.Serialization;
-using System.Data.SqlClient;
 using System.Security.Principal;
-using ZXing.Common;
 using System.Data.Common;
 using System.Data.SqlTypes;
-using ZXing.Aztec;
-using ZXing.Datamatrix;
-using ZXing.Maxicode;
-using ZXing.PDF417;
-using ZXing.OneD;
-using ZXing.QrCode;
-using ZXing.QrCode.Internal;
-using ZXing.Datamatrix.Encoder;
-using ZXing.PDF417.Internal;
 using System.Drawing.Imaging;
-using FirebirdSql.Data.FirebirdClient;
 namespace Centrale6
 {
     public partial class frmAggiungiDispositiviBus : System.Windows.Forms.Form

@@ -1,7 +1,6 @@
 namespace Centrale6
 {
     using Centrale6.Properties;
-    using FirebirdSql.Data.FirebirdClient;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinDataSource;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win;
-using System.Data.OleDb;
 using myLib;
 using CustomCheckBox;
 

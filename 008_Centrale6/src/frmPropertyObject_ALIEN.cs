@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabs;
-using FirebirdSql.Data.FirebirdClient;
 using Microsoft.VisualBasic;
 using myLib;
 using Infragistics.Win;

@@ -1,5 +1,4 @@
 using aejw;
-using FirebirdSql.Data.FirebirdClient;
 using FTPClient;
 using Infragistics.Shared;
 using Infragistics.Win.Misc;

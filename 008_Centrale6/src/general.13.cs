@@ -11,7 +11,6 @@ using Encoder = System.Drawing.Imaging.Encoder;
 using Talmenex.SbusPageInterface;
 
 using static Centrale6._general;
-using CrystalDecisions.Windows.Forms;
 using Talmenex.TechFunctions;
 
 using static Talmenex.TechFunctions.TechRead;

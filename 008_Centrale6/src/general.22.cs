@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using System.Drawing.Drawing2D;
 using Win32IniFile;
 using InterroAC_30;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using FirebirdSql.Data.FirebirdClient;
 using Smrt;
 using System.IO.Ports;
 

@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using AForge.Video.DirectShow;
 using Talmenex.FormMappe;
 using Talmenex.DbGest;
 using Infragistics.Win.UltraWinTree;
@@ -13,9 +12,7 @@ using Talmenex.Classi;
 using Multislider;
 using CustomCheckBox;
 using System.Security.Cryptography;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Xml.Serialization;
-using CrystalDecisions.Shared;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Centrale6

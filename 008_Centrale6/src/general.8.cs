@@ -1,19 +1,13 @@
 using System;
-using System.Data.OleDb;
 using System.Windows;
 using System.Windows.Forms;
 
 using Infragistics.Win;
 
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.Windows.Forms;
 
 using DevProject = Talmenex.Centrale;
 using GestioneCollegamenti;
 using System.Security.Cryptography;
-using System.Data.SqlClient;
 
 using System.Runtime.InteropServices.ComTypes;
 

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Net.Mail;
 using System.Resources;
 using System.Security.Cryptography;
-using Microsoft.SqlServer.Server;
-using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using myLib;
 

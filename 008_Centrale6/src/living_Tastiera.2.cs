@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Talmenex_ResizeControl;
 using Infragistics.Win.UltraWinEditors;
-using CrystalDecisions;
 using Infragistics.Win.UltraWinChart;
 using TALMENEX.Multislider;
 using Infragistics.Win.UltraWinProgressBar;

@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.Shared;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace Centrale6
 {

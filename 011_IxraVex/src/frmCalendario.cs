@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using myLib;
 using System.IO;
-using FirebirdSql.Data.FirebirdClient;
 using Microsoft.VisualBasic;
 using System.Xml.Serialization;
 using System.Xml.XPath;

@@ -2,7 +2,6 @@ using myLib;
 using Personal;
 using System;
 using System.ComponentModel;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using static global::globaldef;

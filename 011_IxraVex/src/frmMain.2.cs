@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Centrale5;
 using Centrale6;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Data.SqlTypes;
 using System.IO;
