@@ -2048,7 +2048,7 @@ namespace myLib
 			{
 				for (int i = 0; i < ex.Errors.Count; i++)
 				{
-					MessageBox.Show(ex.Errors[i].Message);
+					MessageBox.Show(ex.Errors.ElementAt(i).Message);
 				}
 			}
 			return dataSet;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using System.Linq;
 using FirebirdSql.Data.FirebirdClient;
 using myLib;
 using globaldef;
@@ -45,7 +46,7 @@ namespace IxraVex
                     // produce several dialogs.
                     for (int p = 0; p < ex.Errors.Count; p++)
                     {
-                        MessageBox.Show(ex.Errors[p].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(p).Message);
                     }
                     // fbTrans is a form-level field shared by every step, so this rolls back
                     // whatever transaction this method last assigned to it.
@@ -62,7 +63,7 @@ namespace IxraVex
                 // Only FbException is handled here. Other exception types propagate to the caller.
                 for (int p = 0; p < ex.Errors.Count; p++)
                 {
-                    MessageBox.Show(ex.Errors[p].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(p).Message);
                 }
                 return false;
             }
@@ -144,7 +145,7 @@ namespace IxraVex
                 {
                     for (int p = 0; p < ex.Errors.Count; p++)
                     {
-                        MessageBox.Show(ex.Errors[p].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(p).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -157,7 +158,7 @@ namespace IxraVex
             {
                 for (int p = 0; p < ex.Errors.Count; p++)
                 {
-                    MessageBox.Show(ex.Errors[p].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(p).Message);
                 }
                 return false;
             }
@@ -240,7 +241,7 @@ namespace IxraVex
                 {
                     for (int p = 0; p < ex.Errors.Count; p++)
                     {
-                        MessageBox.Show(ex.Errors[p].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(p).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -255,7 +256,7 @@ namespace IxraVex
             {
                 for (int p = 0; p < ex.Errors.Count; p++)
                 {
-                    MessageBox.Show(ex.Errors[p].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(p).Message);
                 }
                 return false;
             }
@@ -320,7 +321,7 @@ namespace IxraVex
                 {
                     for (int p = 0; p < ex.Errors.Count; p++)
                     {
-                        MessageBox.Show(ex.Errors[p].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(p).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -333,7 +334,7 @@ namespace IxraVex
             {
                 for (int p = 0; p < ex.Errors.Count; p++)
                 {
-                    MessageBox.Show(ex.Errors[p].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(p).Message);
                 }
                 return false;
             }
@@ -408,7 +409,7 @@ namespace IxraVex
                 {
                     for (int p = 0; p < ex.Errors.Count; p++)
                     {
-                        MessageBox.Show(ex.Errors[p].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(p).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -421,7 +422,7 @@ namespace IxraVex
             {
                 for (int p = 0; p < ex.Errors.Count; p++)
                 {
-                    MessageBox.Show(ex.Errors[p].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(p).Message);
                 }
                 return false;
             }
@@ -485,7 +486,7 @@ namespace IxraVex
                 {
                     for (int p = 0; p < ex.Errors.Count; p++)
                     {
-                        MessageBox.Show(ex.Errors[p].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(p).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -498,7 +499,7 @@ namespace IxraVex
             {
                 for (int p = 0; p < ex.Errors.Count; p++)
                 {
-                    MessageBox.Show(ex.Errors[p].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(p).Message);
                 }
                 return false;
             }
@@ -562,7 +563,7 @@ namespace IxraVex
                 {
                     for (int p = 0; p < ex.Errors.Count; p++)
                     {
-                        MessageBox.Show(ex.Errors[p].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(p).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -575,7 +576,7 @@ namespace IxraVex
             {
                 for (int p = 0; p < ex.Errors.Count; p++)
                 {
-                    MessageBox.Show(ex.Errors[p].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(p).Message);
                 }
                 return false;
             }
@@ -649,7 +650,7 @@ namespace IxraVex
                 {
                     for (int p = 0; p < ex.Errors.Count; p++)
                     {
-                        MessageBox.Show(ex.Errors[p].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(p).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -662,7 +663,7 @@ namespace IxraVex
             {
                 for (int p = 0; p < ex.Errors.Count; p++)
                 {
-                    MessageBox.Show(ex.Errors[p].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(p).Message);
                 }
                 return false;
             }
@@ -738,7 +739,7 @@ namespace IxraVex
                 {
                     for (int p = 0; p < ex.Errors.Count; p++)
                     {
-                        MessageBox.Show(ex.Errors[p].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(p).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -751,7 +752,7 @@ namespace IxraVex
             {
                 for (int p = 0; p < ex.Errors.Count; p++)
                 {
-                    MessageBox.Show(ex.Errors[p].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(p).Message);
                 }
                 return false;
             }

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
+using System.Linq;
 using FirebirdSql.Data.FirebirdClient;
 using myLib;
 using globaldef;
@@ -323,7 +324,7 @@ namespace IxraVex
 					// own dialog.
 					for(int i=0;i<myex.Errors.Count;i++)
 					{
-						MessageBox.Show(myex.Errors[i].Message);
+						MessageBox.Show(myex.Errors.ElementAt(i).Message);
 					}
 					if (fbTrans != null) {fbTrans.Rollback();}
 				}
@@ -337,7 +338,7 @@ namespace IxraVex
 			{
 				for(int i=0;i<myex.Errors.Count;i++)
 				{
-					MessageBox.Show(myex.Errors[i].Message);
+					MessageBox.Show(myex.Errors.ElementAt(i).Message);
 				}
 				return false;
 			}
@@ -510,7 +511,7 @@ namespace IxraVex
 				{
 					for(int i=0;i<myex.Errors.Count;i++)
 					{
-						MessageBox.Show(myex.Errors[i].Message);
+						MessageBox.Show(myex.Errors.ElementAt(i).Message);
 					}
 					if (fbTrans != null) {fbTrans.Rollback();}
 				}
@@ -522,7 +523,7 @@ namespace IxraVex
 			{
 				for(int i=0;i<myex.Errors.Count;i++)
 				{
-					MessageBox.Show(myex.Errors[i].Message);
+					MessageBox.Show(myex.Errors.ElementAt(i).Message);
 				}
 				return false;
 			}
@@ -601,7 +602,7 @@ namespace IxraVex
                 {
                     for (int i = 0; i < myex.Errors.Count; i++)
                     {
-                        MessageBox.Show(myex.Errors[i].Message);
+                        MessageBox.Show(myex.Errors.ElementAt(i).Message);
                     }
                     if (fbTrans != null) { fbTrans.Rollback(); }
                 }
@@ -615,7 +616,7 @@ namespace IxraVex
             {
                 for (int i = 0; i < myex.Errors.Count; i++)
                 {
-                    MessageBox.Show(myex.Errors[i].Message);
+                    MessageBox.Show(myex.Errors.ElementAt(i).Message);
                 }
                 return false;
             }
@@ -693,7 +694,7 @@ namespace IxraVex
                 {
                     for (int i = 0; i < myex.Errors.Count; i++)
                     {
-                        MessageBox.Show(myex.Errors[i].Message);
+                        MessageBox.Show(myex.Errors.ElementAt(i).Message);
                     }
                     if (fbTrans != null) { fbTrans.Rollback(); }
                 }
@@ -707,7 +708,7 @@ namespace IxraVex
             {
                 for (int i = 0; i < myex.Errors.Count; i++)
                 {
-                    MessageBox.Show(myex.Errors[i].Message);
+                    MessageBox.Show(myex.Errors.ElementAt(i).Message);
                 }
                 return false;
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Data ;
 using System.Windows.Forms;
+using System.Linq;
 using FirebirdSql.Data.FirebirdClient ;
 using Centrale5;
 using Centrale6;
@@ -306,7 +307,7 @@ namespace IxraVex
                 {
                     for (Int32 i = 0; i < ex.Errors.Count; i++)
                     {
-                        MessageBox.Show(ex.Errors[i].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(i).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -322,7 +323,7 @@ namespace IxraVex
             {
                 for (Int32 i = 0; i < ex.Errors.Count; i++)
                 {
-                    MessageBox.Show(ex.Errors[i].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(i).Message);
                 }
                 // Reached only when an FbException escapes the inner try. Failures inside the step
                 // methods are already handled there.
@@ -401,7 +402,7 @@ namespace IxraVex
                 {
                     for (Int32 i = 0; i < ex.Errors.Count; i++)
                     {
-                        MessageBox.Show(ex.Errors[i].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(i).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -416,7 +417,7 @@ namespace IxraVex
             {
                 for (Int32 i = 0; i < ex.Errors.Count; i++)
                 {
-                    MessageBox.Show(ex.Errors[i].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(i).Message);
                 }
                 return false;
             }
@@ -512,7 +513,7 @@ DATABASE_VER numero 236
                 {
                     for (Int32 i = 0; i < ex.Errors.Count; i++)
                     {
-                        MessageBox.Show(ex.Errors[i].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(i).Message);
                     }
                     if (fbTrans != null)
                     {
@@ -526,7 +527,7 @@ DATABASE_VER numero 236
             {
                 for (Int32 i = 0; i < ex.Errors.Count; i++)
                 {
-                    MessageBox.Show(ex.Errors[i].Message);
+                    MessageBox.Show(ex.Errors.ElementAt(i).Message);
                 }
                 return false;
             }

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
+using System.Linq;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace IxraVex
@@ -59,7 +60,7 @@ namespace IxraVex
                     {
                         for (int i = 0; i < ex.Errors.Count; i++)
                         {
-                            MessageBox.Show(ex.Errors[i].Message);
+                            MessageBox.Show(ex.Errors.ElementAt(i).Message);
                         }
                     }
                     // The null check covers a failure in BeginTransaction, when no transaction was
@@ -82,7 +83,7 @@ namespace IxraVex
                     // own message box, one after the other.
                     for (int i = 0; i < ex.Errors.Count; i++)
                     {
-                        MessageBox.Show(ex.Errors[i].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(i).Message);
                     }
                 }
                // false is returned only when an FbException reaches this outer catch, which means
@@ -204,7 +205,7 @@ namespace IxraVex
                     {
                         for (int i = 0; i < ex.Errors.Count; i++)
                         {
-                            MessageBox.Show(ex.Errors[i].Message);
+                            MessageBox.Show(ex.Errors.ElementAt(i).Message);
                         }
                     }
                     if (fbTrans != null)
@@ -221,7 +222,7 @@ namespace IxraVex
                 {
                     for (int i = 0; i < ex.Errors.Count; i++)
                     {
-                        MessageBox.Show(ex.Errors[i].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(i).Message);
                     }
                 }
                 return (false);
@@ -322,7 +323,7 @@ namespace IxraVex
                     {
                         for (int i = 0; i < ex.Errors.Count; i++)
                         {
-                            MessageBox.Show(ex.Errors[i].Message);
+                            MessageBox.Show(ex.Errors.ElementAt(i).Message);
                         }
                     }
                     if (fbTrans != null)
@@ -339,7 +340,7 @@ namespace IxraVex
                 {
                     for (int i = 0; i < ex.Errors.Count; i++)
                     {
-                        MessageBox.Show(ex.Errors[i].Message);
+                        MessageBox.Show(ex.Errors.ElementAt(i).Message);
                     }
                 }
                 return (false);

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 
 using FirebirdSql.Data.FirebirdClient;
 using Microsoft.VisualBasic;
@@ -95,7 +96,7 @@ namespace IxraVex
 					int i;
 					for(i = 0; i < a.Errors.Count; i++)
 					{
-						System.Windows.Forms.MessageBox.Show(a.Errors[i].Message) ;
+						System.Windows.Forms.MessageBox.Show(a.Errors.ElementAt(i).Message) ;
 					}
 					if(fbTrans != null)
 					{
@@ -109,7 +110,7 @@ namespace IxraVex
 				int i;
 				for(i = 0; i < e.Errors.Count; i++)
 				{
-					System.Windows.Forms.MessageBox.Show(e.Errors[i].Message) ;
+					System.Windows.Forms.MessageBox.Show(e.Errors.ElementAt(i).Message) ;
 				}
 				// Returns false only when an FbException escapes the calls above. Each step
 				// handles its own errors.
@@ -259,7 +260,7 @@ namespace IxraVex
 					int i;
 					for(i = 0; i < a.Errors.Count; i++)
 					{
-						System.Windows.Forms.MessageBox.Show(a.Errors[i].Message) ;
+						System.Windows.Forms.MessageBox.Show(a.Errors.ElementAt(i).Message) ;
 					}
 					if(fbTrans != null)
 					{
@@ -273,7 +274,7 @@ namespace IxraVex
 				int i;
 				for(i = 0; i < e.Errors.Count; i++)
 				{
-					System.Windows.Forms.MessageBox.Show(e.Errors[i].Message) ;
+					System.Windows.Forms.MessageBox.Show(e.Errors.ElementAt(i).Message) ;
 				}
 				return false;
 			}
@@ -335,7 +336,7 @@ namespace IxraVex
 					int i;
 					for(i = 0; i < a.Errors.Count; i++)
 					{
-						System.Windows.Forms.MessageBox.Show(a.Errors[i].Message) ;
+						System.Windows.Forms.MessageBox.Show(a.Errors.ElementAt(i).Message) ;
 					}
 					if(fbTrans != null)
 					{
@@ -349,7 +350,7 @@ namespace IxraVex
 				int i;
 				for(i = 0; i < e.Errors.Count; i++)
 				{
-					System.Windows.Forms.MessageBox.Show(e.Errors[i].Message) ;
+					System.Windows.Forms.MessageBox.Show(e.Errors.ElementAt(i).Message) ;
 				}
 				return false;
 			}

@@ -8,6 +8,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
+using System.Linq;
 using FirebirdSql.Data.FirebirdClient;
 using globaldef;
 using Infragistics.Win.UltraWinDataSource;
@@ -631,7 +632,7 @@ namespace IxraVex
 								// tables were filled.
 								for (int x = 0; x < exception.Errors.Count; x++)
 								{
-                                    System.Windows.Forms.MessageBox.Show(exception.Errors[x].Message);
+                                    System.Windows.Forms.MessageBox.Show(exception.Errors.ElementAt(x).Message);
 								}
 							}
 						}
@@ -889,7 +890,7 @@ namespace IxraVex
 										{
 											for (int x = 0; x < exception.Errors.Count; x++)
 											{
-                                                System.Windows.Forms.MessageBox.Show(exception.Errors[x].Message);
+                                                System.Windows.Forms.MessageBox.Show(exception.Errors.ElementAt(x).Message);
 											}
 										}
 										RecCount++;

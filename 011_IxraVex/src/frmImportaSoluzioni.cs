@@ -10,6 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.XPath;
+using System.Linq;
 using myLib;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
@@ -1219,7 +1220,7 @@ namespace IxraVex
                                             {
                                                 for (int z = 0; z < exception.Errors.Count; z++)
                                                 {
-                                                    MessageBox.Show(exception.Errors[z].Message);
+                                                    MessageBox.Show(exception.Errors.ElementAt(z).Message);
                                                 }
                                                 myTran.Rollback();
                                                 miaConn.Close();
@@ -1477,7 +1478,7 @@ namespace IxraVex
                                         {
                                             for (int z = 0; z < exception.Errors.Count; z++)
                                             {
-                                                MessageBox.Show(exception.Errors[z].Message);
+                                                MessageBox.Show(exception.Errors.ElementAt(z).Message);
                                             }
                                             if (myTran != null)
                                                 myTran.Rollback();
