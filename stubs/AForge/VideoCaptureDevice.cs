@@ -83,10 +83,14 @@ namespace AForge.Video.DirectShow
                 thread.Join();
         }
 
+        /// <summary>The hard stop: ends the frame thread at once, even while a frame handler waits on the UI thread.</summary>
         public void Stop()
         {
-            SignalToStop();
-            WaitForStop();
+            if (IsRunning)
+            {
+                thread.Abort();
+                WaitForStop();
+            }
         }
 
         /// <summary>The pictures of the source: the file itself, or the pictures of the folder in name order.</summary>
