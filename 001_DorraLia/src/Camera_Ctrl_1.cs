@@ -15,6 +15,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using onvif.services;
 using Talmenex_Joystick;
+using Centrale6;
 
 namespace DorraLia
 {

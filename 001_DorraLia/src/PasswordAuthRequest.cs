@@ -30,6 +30,10 @@ namespace Centrale6
             Password = password;
             Opzioni = opzioni;
         }
+        /// <summary>The camera control's form: the password always goes out as a digest (Opzioni "1").</summary>
+        public PasswordDigestBehavior(string username, string password) : this(username, password, "1")
+        {
+        }
         public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters)
         { }
 
