@@ -16,7 +16,7 @@ using Personal;
 
 using Talmenex_Maps_Library;
 
-using Talmenex.Display;
+using Inim.Display;
 
 namespace Centrale5
 {

@@ -9,7 +9,6 @@ using myLib;
 using Prime;
 using Inim.Display;
 using Inim.Linear;
-using Inim.LinearLR;
 using System.IO.Ports;
 
 namespace Centrale5

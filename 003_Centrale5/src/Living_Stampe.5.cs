@@ -19,7 +19,6 @@ using common;
 using Personal;
 using myLib;
 using ExpLib;
-using CustomCheckbox;
 using Performer;
 using Btnfly;
 using ResizeContrListNS.ResizeContrList;

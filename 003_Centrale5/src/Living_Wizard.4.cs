@@ -3,13 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using OnvifDiscovery;
-using onvifServices;
 using myLib;
 using SimpleService;
 using Centrale5.Utility;
 using System.Net;
 using Centrale.Progressbar;
-using Talmenex.Display;
+using Inim.Display;
 
 namespace Centrale5
 {

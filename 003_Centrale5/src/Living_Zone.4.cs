@@ -18,9 +18,9 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Shared;
 using TALMENEX.Multislider;
 using Talmenex.Squadre;
-using Talmenex.Linear;
+using Inim.Linear;
 using Talmenex.LinearLR;
-using Talmenex.Display;
+using Inim.Display;
 namespace Centrale5
 {
     public partial class Living_Zone : Form

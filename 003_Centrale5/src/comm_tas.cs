@@ -6,7 +6,7 @@ using globaldef;
 using myLib;
 using Messaggi;
 
-using Inim_Maps_Library;
+using Talmenex_Maps_Library;
 
 namespace Centrale5
 {

@@ -4,7 +4,7 @@ using System.IO.Compression;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Drawing;
-using Talmenex.Linear;
+using Inim.Linear;
 using Talmenex.LinearLR;
 using Prime;
 using Talmenex_ResizeControl;

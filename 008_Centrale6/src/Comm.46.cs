@@ -10,7 +10,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using INI_ONVIF_CTRL;
 using INI_ONVIF_CTRL__2010_;
 using onvif.services;
-using Inim.LinearLR;
 using Inim.Linear;
 using CrystalDecisions.Shared;
 

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using myLib;
 using Personal;
-using Talmenex.Display;
+using Inim.Display;
 
 namespace Centrale6 {
     public partial class Living_Monitoring : Form {

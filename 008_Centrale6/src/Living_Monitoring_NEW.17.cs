@@ -5,16 +5,14 @@ using System.Windows.Forms;
 using myLib;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
-using Inim_ResizeControl;
+using Talmenex_ResizeControl;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using OnvifDeviceTest;
 using WindowsFormsApplication3.NetworkVideoPlayer;
 
-using onvifdeviceServices_27;
 using Microsoft.Web.Services3;
 using onvif.services;
-using onvif.services.oasis.wss02_2004;
 using System.Security.Cryptography.X509Certificates;
 
 namespace Centrale6

@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinListView;
 using Inim.Display;
 using System.Net.Sockets;
 using Inim.Linear;
-using Inim.LinearLR;
 using Infragistics.Win.UltraWinTree;
 using System.Linq.Expressions;
 

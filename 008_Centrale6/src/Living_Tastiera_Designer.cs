@@ -1,4 +1,4 @@
-using Talmenex.Display;
+using Inim.Display;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

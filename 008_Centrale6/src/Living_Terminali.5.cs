@@ -21,13 +21,12 @@ using AForge.Video.DirectShow;
 using AForge.Controls;
 using zxing;
 using AForge.Video;
-using CustomChecBox;
 using TALMENEX.Multislider;
-using Talmenex.Linear;
+using Inim.Linear;
 using onvif.services;
 using Talmenex.onvif;
 using Talmenex.Onvif;
-using Talmenex.Display;
+using Inim.Display;
 
 namespace Centrale6
 {

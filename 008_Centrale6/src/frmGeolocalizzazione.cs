@@ -1,4 +1,4 @@
-using TalmenexMap;
+using Talmenex_Maps_Library;
 using Prime;
 using System;
 using System.ComponentModel;

@@ -9,7 +9,6 @@ using com_centrale;
 using DAL;
 using Inim.Alarm;
 using Inim.Linear;
-using Inim.LinearLR;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;

@@ -25,7 +25,6 @@ using Prime;
 
 using onvif.services;
 using DorraLia;
-using DorraLia.services;
 
 using general = Talmenex.Living.general;
 

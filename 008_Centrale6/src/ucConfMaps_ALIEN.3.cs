@@ -494,7 +494,7 @@ namespace Centrale6
                 for (int i = 0; i < pbMonitor.Controls.Count; i++)
                 {
                     // The resize handle is itself a child of pbMonitor and must not be selected.
-                    if(!(pbMonitor.Controls[i] is Inim_ResizeControl.ResizeControl))
+                    if(!(pbMonitor.Controls[i] is Talmenex_ResizeControl.ResizeControl))
                     {
                     Rectangle controlRect = pbMonitor.Controls[i].RectangleToScreen(pbMonitor.Controls[i].ClientRectangle);
                     if (MyIntersectsWith(controlRect, theRectangle))

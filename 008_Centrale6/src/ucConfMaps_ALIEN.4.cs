@@ -11,9 +11,9 @@ using System.Data.OleDb;
 using System.Text;
 using FirebirdSql.Data.FirebirdClient;
 using Centrale.Local;
-using Inim_Maps_Library;
+using Talmenex_Maps_Library;
 using Prg;
-using Inim_ResizeControl;
+using Talmenex_ResizeControl;
 
 namespace Centrale6
 {
