@@ -7,7 +7,17 @@ export MONO_IOMAP=all
 projects=(
   004_CustomCheckBox/CustomCheckBox.csproj
   tests/Tests.csproj
+  010_TALMENEXMultislider/TALMENEX.Multislider.csproj
+  stubs/Microsoft.Web.Services3/Microsoft.Web.Services3.csproj
+  Talmenex_Joystick/Talmenex_Joystick.csproj
+  Inim.Display/Inim.Display.csproj
+  Inim.Linear/Inim.Linear.csproj
+  Talmenex_Maps_Library/Talmenex_Maps_Library.csproj
+  Talmenex_ResizeControl/Talmenex_ResizeControl.csproj
+  INIM.Cloud.Models/INIM.Cloud.Models.csproj
 )
+# DorraLia needs the Infragistics stand-in (tests/Tests.csproj takes it in on the same condition).
+[[ -f stubs/Infragistics/Infragistics.csproj ]] && projects+=(001_DorraLia/DorraLia.csproj)
 for p in "${projects[@]}"; do
   dotnet build "$p" -nologo -v q -clp:NoSummary
 done
