@@ -10,7 +10,7 @@ using Talmenex_ResizeControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGridAdd;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using FirebirdSql.Data.FirebirdClient;
 using myLib;
 namespace Centrale6
