@@ -14,6 +14,7 @@ using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using Personal;
 using TALMENEX;
+using TALMENEX.Cloud;
 using ICSharpCode.SharpZipLib.Zip;
 using IxraVex;
 

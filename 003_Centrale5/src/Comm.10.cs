@@ -2,7 +2,7 @@ using System;
 using myLib;
 using globaldef;
 using static globaldef.globaldatatype;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using onvif.services;
 using DorraLia;
 using System.Windows.Forms;

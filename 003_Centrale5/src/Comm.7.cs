@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 
 namespace Centrale5
 {

@@ -11,7 +11,7 @@ using Prime;
 using Prime.ServiziRete;
 using System.ServiceModel;
 using System.Windows.Forms.DataVisualization.Charting;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using Microsoft.Web.Services3;
 
 namespace Centrale5

@@ -10,7 +10,7 @@ using myLib;
 using System.Resources;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 
 
 namespace Centrale5

@@ -2,7 +2,7 @@ using AForge;
 using Centrale5.Programmazione;
 using disable_control;
 using Infragistics.Win.UltraWinEditors;
-using Inim.Linear;
+using Talmenex.Linear;
 using Talmenex_ResizeControl;
 using myLib;
 using Personal;

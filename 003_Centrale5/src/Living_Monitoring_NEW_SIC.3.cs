@@ -1,3 +1,4 @@
+using DorraLia.onvifDevice;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO.Compression;

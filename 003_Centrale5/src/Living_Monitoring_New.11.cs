@@ -16,7 +16,7 @@ using Personal;
 
 using Talmenex_Maps_Library;
 
-using Inim.Display;
+using Talmenex.Display;
 
 namespace Centrale5
 {

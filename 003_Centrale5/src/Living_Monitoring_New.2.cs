@@ -2,7 +2,7 @@
 using Centrale5.Pannelli;
 using Centrale5.Pannelli.Diagnostica_Service.Calibration;
 using Inim.Cifra;
-using Talmenex_Maps_Library;
+using Inim.Inim_Maps_Library;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
@@ -14,6 +14,7 @@ using System.ServiceModel.Discovery;
 using Inim.Display;
 using Microsoft.VisualBasic;
 using Inim.Linear;
+using Inim.LinearLR;
 #endregion
 
 namespace Centrale5

@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinChart;
 using myLib;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
 using Inim.Linear;

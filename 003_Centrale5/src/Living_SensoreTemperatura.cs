@@ -6,11 +6,11 @@ using Inim.Display;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using TALMENEX.Multislider;
+using Inim.Multislider;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinTabControl;
 
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;

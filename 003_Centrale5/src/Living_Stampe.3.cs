@@ -9,6 +9,7 @@ using myLib;
 using Prime;
 using Inim.Display;
 using Inim.Linear;
+using Inim.LinearLR;
 using System.IO.Ports;
 
 namespace Centrale5

@@ -19,6 +19,7 @@ using common;
 using Personal;
 using myLib;
 using ExpLib;
+using CustomCheckbox;
 using Performer;
 using Btnfly;
 using ResizeContrListNS.ResizeContrList;

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using System.IO.Ports;
 using System.Net.Sockets;
-using Inim.Display;
+using Talmenex.Display;
 
 namespace Centrale5
 {

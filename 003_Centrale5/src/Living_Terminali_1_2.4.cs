@@ -6,7 +6,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinDataSource;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using Inim.Display;
 
 using System.Drawing.Imaging;

@@ -19,7 +19,7 @@ using System.Xml.Serialization;
 using Talmenex.Globals;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.FileIO;
-using Inim.Linear;
+using Talmenex.Linear;
 using Talmenex.Entities;
 using Talmenex.Onvif;
 using Talmenex.Globals.Commands;

@@ -16,6 +16,7 @@ using CrystalDecisions.CrystalReports;
 using CrystalDecisions.Windows.Forms;
 
 using ONVIF_WS_ClientV1;
+using Inim.LinearLR;
 
 namespace Centrale5
 {

@@ -3,12 +3,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using OnvifDiscovery;
+using onvifServices;
 using myLib;
 using SimpleService;
 using Centrale5.Utility;
 using System.Net;
 using Centrale.Progressbar;
-using Inim.Display;
+using Talmenex.Display;
 
 namespace Centrale5
 {

@@ -4,11 +4,13 @@ using Infragistics.Win.UltraWinGrid;
 using myLib;
 using TALMENEX.Multislider;
 using Inim.Linear;
+using Inim.LinearLR;
 
 using System.ServiceModel;
 using Microsoft.Web.Services3;
 using onvif.services;
 using DorraLia;
+using onvif.services.wsdl;
 using System.ServiceModel.Discovery;
 using Microsoft.VisualBasic;
 

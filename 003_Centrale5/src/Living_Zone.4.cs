@@ -18,9 +18,9 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Shared;
 using TALMENEX.Multislider;
 using Talmenex.Squadre;
-using Inim.Linear;
+using Talmenex.Linear;
 using Talmenex.LinearLR;
-using Inim.Display;
+using Talmenex.Display;
 namespace Centrale5
 {
     public partial class Living_Zone : Form

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Inim.LinearLR;
 using TALMENEX.Multislider;
 
 namespace Centrale5

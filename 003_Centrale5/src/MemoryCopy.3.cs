@@ -3,7 +3,7 @@ using System.Text;
 using System.Timers;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using Inim.Display;
+using Talmenex.Display;
 using System.Runtime.CompilerServices;
 using myLib;
 

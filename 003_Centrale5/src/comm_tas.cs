@@ -6,7 +6,7 @@ using globaldef;
 using myLib;
 using Messaggi;
 
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 
 namespace Centrale5
 {

@@ -4,7 +4,7 @@ using System.IO.Compression;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Drawing;
-using Inim.Linear;
+using Talmenex.Linear;
 using Talmenex.LinearLR;
 using Prime;
 using Talmenex_ResizeControl;

@@ -1,7 +1,7 @@
 using FirebirdSql.Data.FirebirdClient;
 using globaldef;
 using Inim;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using myLib;
 using System;
 using System.Net;

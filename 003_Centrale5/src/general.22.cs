@@ -5,6 +5,7 @@ using globaldef;
 using Infragistics.UltraChart.Shared.Styles;
 using Inim.Display;
 using Inim.Linear;
+using Inim.LinearLR;
 using myLib;
 using Personal;
 using Prime;

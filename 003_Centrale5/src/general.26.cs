@@ -10,7 +10,7 @@ using System.Data.Common;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;
 using Ini;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using static Centrale5.general;
 using System.Runtime.Remoting.Contexts;
 

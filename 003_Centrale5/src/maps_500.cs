@@ -1,6 +1,7 @@
 using Inim.Linear;
 using Inim_Linear_500;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
+using Inim_Maps_Library._500;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;

@@ -7,7 +7,7 @@ using myUtilLib;
 using myLib;
 using Inim.Extenders;
 using CentraleIP;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using static Centrale5.Form1;
 using Infragistics.Win.UltraWinGrid;
 using System.Net.Sockets;

@@ -6,7 +6,7 @@ using StringIO = System.IO;
 using Infragistics.Win.UltraWinDataSource;
 using myLib;
 using Infragistics.Win.UltraWinTree;
-using Inim.Display;
+using Talmenex.Display;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using onvif.services;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using myLib;
 using Living_Monitoring;
+using DorraLia.Living.ServerBus;
 
 namespace Centrale6
 {

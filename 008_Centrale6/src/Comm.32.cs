@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using myLib;
 using System.Windows.Forms;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 
 namespace Centrale6
 {

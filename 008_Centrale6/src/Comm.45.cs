@@ -5,6 +5,7 @@ using Prime;
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
+using DorraLia.Onvif10.Device;
 using TalmenexPrime;
 using myLib;
 using System.Xml.Serialization;

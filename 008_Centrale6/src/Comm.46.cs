@@ -10,6 +10,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using INI_ONVIF_CTRL;
 using INI_ONVIF_CTRL__2010_;
 using onvif.services;
+using Inim.LinearLR;
 using Inim.Linear;
 using CrystalDecisions.Shared;
 

@@ -1,7 +1,7 @@
 using System;
 using System.IO.Ports;
 using myLib;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using System.ServiceModel.Discovery;
 
 namespace Centrale6

@@ -9,7 +9,7 @@ using System.Data.Common;
 using Infragistics.Win.UltraWinGrid;
 using System.Net.NetworkInformation;
 using TALMENEX.Multislider;
-using Inim.Linear;
+using Talmenex.Linear;
 using Talmenex.MCBail;
 
 namespace Centrale6

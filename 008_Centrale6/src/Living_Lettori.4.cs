@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using m_array;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using FirebirdSql.Data.FirebirdClient;
 using myLib;
 

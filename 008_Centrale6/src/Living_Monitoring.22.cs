@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using myLib;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using ZXing;
 
 namespace Centrale6

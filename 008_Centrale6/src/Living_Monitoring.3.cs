@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Inim.Display;
 using Inim.Linear;
+using Inim.LinearLR;
 using myLib;
 using Prime;
 

@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using myLib;
 using Inim.Linear;
+using Inim.LinearLR;
 
 using DorraLia;
 

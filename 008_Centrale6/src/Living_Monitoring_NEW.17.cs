@@ -5,14 +5,16 @@ using System.Windows.Forms;
 using myLib;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
-using Talmenex_ResizeControl;
+using Inim_ResizeControl;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using OnvifDeviceTest;
 using WindowsFormsApplication3.NetworkVideoPlayer;
 
+using onvifdeviceServices_27;
 using Microsoft.Web.Services3;
 using onvif.services;
+using onvif.services.oasis.wss02_2004;
 using System.Security.Cryptography.X509Certificates;
 
 namespace Centrale6

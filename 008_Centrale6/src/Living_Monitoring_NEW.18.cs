@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Inim.Linear;
+using Inim.LinearLR;
 using TALMENEX.Multislider;
 using System.Threading;
 using Infragistics.Win.UltraWinTabControl;

@@ -23,6 +23,7 @@ using DorraLia;
 using ServiceContract;
 using System.Security.Cryptography;
 using PrimeTransparentLabel;
+using Microsoft.Web.Services3.Addressing;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 

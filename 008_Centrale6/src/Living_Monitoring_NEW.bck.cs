@@ -1,5 +1,6 @@
 using Centrale6.AppLib;
 using Centrale6.Store;
+using Inim_Maps_Library.WorldMap;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;

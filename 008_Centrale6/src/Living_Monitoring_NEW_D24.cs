@@ -13,6 +13,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
+using Microsoft.Web.Services3.Addressing;
+using Microsoft.Web.Services3.Messaging;
 
 namespace Centrale6
 {

@@ -3,6 +3,7 @@ using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTabControl;
 using Inim.Display;
 using Inim.Linear;
+using Inim.LinearLR;
 using myLib;
 using Prime;
 using System;

@@ -21,7 +21,7 @@ namespace Centrale6 {
   using Inim.Analisi;
   using MITCamera;
   using DorraLia;
-  using Talmenex_Maps_Library;
+  using Inim_Maps_Library;
   using Prime;
 
   public partial class Living_Monitoring_SIC : System.Windows.Forms.Form {

@@ -1,6 +1,8 @@
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using Inim.Linear.Serial;
+using Inim.LinearLR.DataChecker;
 using System.ComponentModel;
 using System.ServiceModel.Discovery;
 using Infragistics.Win.UltraWinGrid;

@@ -4,7 +4,7 @@ using System.IO.Compression;
 using System.Windows.Forms;
 using System.Drawing;
 using Prime;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using System.ServiceModel.Description;
 using System.ServiceModel.Discovery;
 using System.Xml.Serialization;

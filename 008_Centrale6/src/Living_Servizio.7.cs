@@ -18,7 +18,7 @@ using ZXing;
 using Talmenex_Maps_Library;
 using Centrale6_Lingua;
 using globaldef;
-using TALMENEX.Multislider;
+using Talmenex.Multislider;
 
 namespace Centrale6
 {

@@ -4,6 +4,7 @@ using Infragistics.Win.UltraWinListView;
 using Inim.Display;
 using System.Net.Sockets;
 using Inim.Linear;
+using Inim.LinearLR;
 using Infragistics.Win.UltraWinTree;
 using System.Linq.Expressions;
 

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using DorraLia;
 using onvif.services;
 

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using ONVIF_Prog;
 using System.Net;
-using Talmenex_ResizeControl;
+using Inim_ResizeControl;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Resources;
 
 using Inim.Linear;
+using Inim.LinearLR;
 
 using Infragistics.Win.Misc;
 using Infragistics.Win;

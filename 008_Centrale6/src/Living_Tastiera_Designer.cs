@@ -1,4 +1,4 @@
-using Inim.Display;
+using Talmenex.Display;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Inim.Display;
+using Talmenex.Display;
 namespace Centrale6
 {
     public partial class Living_Terminali: Form

@@ -7,6 +7,7 @@ using CrystalDecisions.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using CustomCheckBox;
+using Inim.Display.Value;
 using Inim.Apparecchi;
 using static myLib.WindowSupport;
 using static myLib.GestioneDB;

@@ -21,12 +21,13 @@ using AForge.Video.DirectShow;
 using AForge.Controls;
 using zxing;
 using AForge.Video;
+using CustomChecBox;
 using TALMENEX.Multislider;
-using Inim.Linear;
+using Talmenex.Linear;
 using onvif.services;
 using Talmenex.onvif;
 using Talmenex.Onvif;
-using Inim.Display;
+using Talmenex.Display;
 
 namespace Centrale6
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using global;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using FirebirdSql.Data.FirebirdClient;
 using System.Collections;
 using Infragistics.Win.UltraWinTree;

@@ -1,4 +1,4 @@
-using Talmenex_Maps_Library;
+using TalmenexMap;
 using Prime;
 using System;
 using System.ComponentModel;

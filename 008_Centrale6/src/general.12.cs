@@ -17,7 +17,7 @@ using Infragistics.Win.Misc;
 using CustomCheckBox;
 using System.Net.NetworkInformation;
 using System.ServiceModel.Security.Tokens;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using System.Security.Cryptography;
 using CrystalDecisions.ReportSource;
 using System.Net.Configuration;

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Talmenex.Classi;
-using TALMENEX.Multislider;
+using Multislider;
 using CustomCheckBox;
 using System.Security.Cryptography;
 using CrystalDecisions.CrystalReports.Engine;

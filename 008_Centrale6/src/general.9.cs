@@ -9,6 +9,7 @@ using com_centrale;
 using DAL;
 using Inim.Alarm;
 using Inim.Linear;
+using Inim.LinearLR;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;

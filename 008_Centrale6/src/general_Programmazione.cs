@@ -25,7 +25,7 @@ using Centrale6;
 using Centrale6.DLL.Reader;
 using Prime;
 
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 
 namespace Centrale6
 {

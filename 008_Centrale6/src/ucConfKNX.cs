@@ -25,6 +25,7 @@ using Prime;
 
 using onvif.services;
 using DorraLia;
+using DorraLia.services;
 
 using general = Talmenex.Living.general;
 

@@ -11,9 +11,9 @@ using System.Data.OleDb;
 using System.Text;
 using FirebirdSql.Data.FirebirdClient;
 using Centrale.Local;
-using Talmenex_Maps_Library;
+using Inim_Maps_Library;
 using Prg;
-using Talmenex_ResizeControl;
+using Inim_ResizeControl;
 
 namespace Centrale6
 {
