@@ -21,7 +21,7 @@ namespace INIM.Cloud
     /// of the code at offset 5 (offset 2 for a code shorter than 11 characters);</item>
     /// <item>any other device gets the lowest number free within its class.</item>
     /// </list>
-    /// A code already on the panel or scanned twice, a device of unknown class (0), a key code
+    /// A missing code, a code already on the panel or scanned twice, a device of unknown class (0), a key code
     /// too short for a serial and a zone device with no terminal left are errors: GetErrorList
     /// lists them and the device gets no address.
     /// </summary>
@@ -52,7 +52,12 @@ namespace INIM.Cloud
             {
                 if (c.Action != "add")
                     continue;
-                if (string.IsNullOrEmpty(c.QRCode) || !visti.Add(c.QRCode))
+                if (string.IsNullOrEmpty(c.QRCode))
+                {
+                    errori.Add("Codice QR mancante");
+                    continue;
+                }
+                if (!visti.Add(c.QRCode))
                 {
                     errori.Add("Codice QR già presente: " + c.QRCode);
                     continue;

@@ -39,5 +39,15 @@ namespace Tests
             Assert.Equal("", box.Text);
             Assert.Equal(Color.Green.ToArgb(), Paint(box).GetPixel(33, 10).ToArgb());
         }
+
+        class OwnBackground : Control, Checkbox { }
+
+        [Fact]
+        public void Shapes_counts_a_Checkbox_as_transparent_whatever_its_back_colour()
+        {
+            Assert.True(Shapes.IsControlTransparent(new OwnBackground { BackColor = Color.Red }));
+            Assert.False(Shapes.IsControlTransparent(new Panel { BackColor = Color.Red }));
+            Assert.True(Shapes.IsControlTransparent(new Label { BackColor = Color.Transparent }));
+        }
     }
 }
