@@ -55,7 +55,7 @@ namespace Inim.Display
             using (var font = new Font(FontFamily.GenericMonospace, System.Math.Max(6f, Height * 0.5f), FontStyle.Bold, GraphicsUnit.Pixel))
             using (var brush = new SolidBrush(ForeColor))
             using (var format = new StringFormat { Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center })
-                e.Graphics.DrawString(Text, font, brush, ClientRectangle, format);
+                e.Graphics.DrawString(Text, font, brush, new RectangleF(2, 0, Width - 8, Height), format);
         }
     }
 }
