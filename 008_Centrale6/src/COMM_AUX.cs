@@ -1,8 +1,4 @@
-using GestioneRegoleAntincendio;
-using Global_Common_Resources;
-using Ini_.CommunicationDrivers.Versions;
 using myLib;
-using myLib.Ray;
 using Personal;
 using System;
 using System.Data;
@@ -13,7 +9,6 @@ using System.ServiceModel.Channels;
 using System.Text;
 using System.Threading;
 using System.Timers;
-using Telerik.WinControls.UI;
 using static myLib.general;
 
 namespace Centrale6

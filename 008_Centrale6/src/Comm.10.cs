@@ -9,7 +9,6 @@ using myLib;
 using FirebirdSql.Data.Isql;
 using System.Security.Cryptography;
 using onvif.services;
-using Inim.ONVIF;
 using Microsoft.Web.Services3;
 using System.ServiceModel;
 

@@ -3,7 +3,6 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using General = myLib.general;
-using myclssnp;
 
 namespace Centrale6
 {

@@ -4,14 +4,9 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using myLib;
-using Prime;
 
-using Instrument;
 using Personal;
 using System.Windows.Forms;
-using general;
-using EvolutionTypeDefs;
-using Evo_p4série_TypeDefs;
 using Microsoft.VisualBasic;
 using globaldef;
 

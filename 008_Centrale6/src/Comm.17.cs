@@ -6,7 +6,6 @@ using StringIO = System.IO;
 using Infragistics.Win.UltraWinDataSource;
 using myLib;
 using Infragistics.Win.UltraWinTree;
-using Talmenex.Display;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using onvif.services;

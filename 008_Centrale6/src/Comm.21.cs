@@ -7,8 +7,6 @@ namespace Centrale6
 {
 	public partial class Comm
 	{
-		[System.Runtime.InteropServices.DllImport("libdriver.dll", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		private static extern int get_events_fm_terminals_50x(Byte[] vett_prg_terminali, Byte[] vett_smart_read);
 
 		public bool ScriviEventi_50_FAST(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
 		{

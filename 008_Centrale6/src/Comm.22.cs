@@ -1,4 +1,3 @@
-using Centrale6.Properties;
 using globaldef;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

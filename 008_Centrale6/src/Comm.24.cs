@@ -1,4 +1,4 @@
-using EquipComm;
+using EquipComm = Centrale6;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;
@@ -7,8 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
-using SerialCommunication;
-using static Centrale6.Program.MyTexts;
 
 namespace Centrale6
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Inim_Maps_Library;
 using myLib;
 
 namespace Centrale6

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using myLib;
-using Living_Monitoring;
-using DorraLia.Living.ServerBus;
 
 namespace Centrale6
 {

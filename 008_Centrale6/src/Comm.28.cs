@@ -1,6 +1,5 @@
 using Microsoft.Win32;
 using myLib;
-using Serial;
 using System;
 using System.Data;
 using System.IO.Ports;
@@ -65,7 +64,7 @@ namespace Centrale6
                     dato[i * general.MAX_NUM_DATI_PROXI + 18] = (byte)_ram.proxi[i].mod_ins_blu.parametro;// parametro segnalatore in caso di inserimento blu
                     dato[i * general.MAX_NUM_DATI_PROXI + 19] = (byte)(_ram.proxi[i].mod_ins_blu.parametro >> 8);
                 }
-                ris = Serial.Serial.write_d_d(dato, mappaRam.MAX_NUM_STRUCT_PROXI, mappaRam.exf_prg_proxi, mappaRam.MAX_NUM_STRUCT_PROXI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(dato, mappaRam.MAX_NUM_STRUCT_PROXI, mappaRam.exf_prg_proxi, mappaRam.MAX_NUM_STRUCT_PROXI, 0xFF,0, PortaSeriale);
 
                 pb1.Value = 2;
                 if (ris == 0)
@@ -110,7 +109,7 @@ namespace Centrale6
                 pb1.Value = 1;
                 // A single reader's record sits at exf_prg_proxi plus its index times the record
                 // size. With a record size of 20, reader 3 starts 60 bytes into the table.
-                ris = Serial.Serial.write_d_d(dato, general.MAX_NUM_DATI_PROXI, mappaRam.exf_prg_proxi + general.MAX_NUM_DATI_PROXI * quale, general.MAX_NUM_DATI_PROXI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(dato, general.MAX_NUM_DATI_PROXI, mappaRam.exf_prg_proxi + general.MAX_NUM_DATI_PROXI * quale, general.MAX_NUM_DATI_PROXI, 0xFF,0, PortaSeriale);
                 pb1.Value = 2;
                 if (ris == 0)
                 {
@@ -148,8 +147,8 @@ namespace Centrale6
             // succeed before either copy is stored.
             int indirizzo_scomparsi = mappaRam.disp_scomparsi + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI;
             int indirizzo_sabotati = mappaRam.disp_sabotati + mappaRam.MAX_NUM_STRUCT_PROXI_SABOTATI;
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, indirizzo_scomparsi, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, 0, 0, PortaSeriale);
-            ris2 = Serial.Serial.read_d_d(DatiLetti2, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, indirizzo_sabotati, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, 0, 0, PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, indirizzo_scomparsi, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, 0, 0, PortaSeriale);
+            ris2 = read_d_d(DatiLetti2, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, indirizzo_sabotati, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, 0, 0, PortaSeriale);
             if ((ris == 0)&&(ris2==0))
             {
                 for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI; i++)
@@ -186,7 +185,7 @@ namespace Centrale6
             // is used in ScriviConfigurazioneExpander, so both must change together.
             int indirizzo = mappaRam.eep_disp_presenti + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI;
 
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0,PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0,PortaSeriale);
             if (ris == 0)
             {
                 for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI; i++)
@@ -218,7 +217,7 @@ namespace Centrale6
                 byte[] Datiprx = new byte[mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI];
                 for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI; i++)
                     Datiprx[i] = _ram.DevPresenti.Expander[i];
-                ris = Serial.Serial.write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF, 0,PortaSeriale);
+                ris = write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF, 0,PortaSeriale);
                 pb1.Value = 2;
 
                 if (ris == 0)
@@ -241,7 +240,7 @@ namespace Centrale6
                 pb1.Maximum = 2;
                 pb1.Value = 0;
                 pb1.Value = 1;
-                ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
+                ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
                 if (ris == 0)
                 {
                     // This only sets the bit, so this path can add an expander but never clear
@@ -257,7 +256,7 @@ namespace Centrale6
                 }
                 // The write happens only if the read above succeeded, so a failed read never sends
                 // a partly built buffer.
-                ris = Serial.Serial.write_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
                 pb1.Value = 2;
 
                 if (ris == 0)
@@ -299,7 +298,7 @@ namespace Centrale6
                            + mappaRam.MAX_NUM_STRUCT_FLEX010R_PRESENTI
                            + mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI;
 
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
             if (ris == 0)
             {
                 // The bitmask is taken from the first two bytes, so
@@ -351,7 +350,7 @@ namespace Centrale6
                 // little-endian Windows. For example 0x0105 gives bytes 05 01.
                 Datiprx[0] = (byte)(_ram.DevPresenti.Stazioni & 0x00FF);
                 Datiprx[1] = (byte)((_ram.DevPresenti.Stazioni & 0xFF00) >> 8);
-                ris = Serial.Serial.write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
                 pb1.Value = 2;
 
                 if (ris == 0)
@@ -377,7 +376,7 @@ namespace Centrale6
                 pb1.Maximum = 2;
                 pb1.Value = 0;
                 pb1.Value = 1;
-                ris = Serial.Serial.read_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
+                ris = read_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
                 ushort temp = 0;
                 if (ris == 0)
                 {
@@ -399,7 +398,7 @@ namespace Centrale6
                 // GetBytes returns two bytes, so this copy also assumes a block size of 2.
                 for (byte k = 0; k < mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI; k++)
                 { Datiprx[k] = DatiLetti[k]; }
-                ris = Serial.Serial.write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
                 pb1.Value = 2;
 
                 if (ris == 0)
@@ -440,7 +439,7 @@ namespace Centrale6
                            + mappaRam.MAX_NUM_STRUCT_SONDETEMPERATURA_PRESENTI
                            + mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE_PRESENTI
                            + mappaRam.MAX_NUM_STRUCT_FLEX010R_PRESENTI;
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, 0xFF,0, PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, 0xFF,0, PortaSeriale);
             if (ris == 0)
             {
                 // The fog-generator presence is a 16-bit mask taken from the first two bytes of
@@ -480,7 +479,7 @@ namespace Centrale6
             // Low byte first, the same layout the reader decodes with BitConverter.ToUInt16.
             Datiprx[0] = (byte)(_ram.DevPresenti.Nebbiogeni & 0x00FF);
             Datiprx[1] = (byte)((_ram.DevPresenti.Nebbiogeni & 0xFF00) >> 8);
-            ris = Serial.Serial.write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI,0xFF, 0, PortaSeriale);
+            ris = write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI,0xFF, 0, PortaSeriale);
             if (ris == 0)
             {
                 return true;

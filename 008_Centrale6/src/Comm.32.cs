@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using myLib;
 using System.Windows.Forms;
-using Inim_Maps_Library;
 
 namespace Centrale6
 {

@@ -1,17 +1,15 @@
 using globaldef;
-using general;
+using static Centrale6.general;
 using System;
 using System.Windows.Forms;
 using System.Text;
 
 
 using myLib;
-using myLib.Translator;
 using Personal;
 
 
 using static globaldef.globaldatatype;
-using static general.TranslatedStrings;
 
 
 namespace Centrale6

@@ -1,4 +1,3 @@
-using Centrale;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
 using Personal;

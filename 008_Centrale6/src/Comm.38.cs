@@ -9,8 +9,7 @@ using System.Net.NetworkInformation;
 using FirebirdSql.Data.FirebirdClient;
 using IxraVex;
 
-using general;
-using comm;
+using static Centrale6.general;
 
 namespace Centrale6
 {

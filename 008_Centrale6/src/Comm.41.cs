@@ -3,15 +3,7 @@ using System;
 using System.Web;
 using System.Runtime.CompilerServices;
 using myLib;
-using SocketLib;
-using SerialLib;
-using serial_con;
-using UsbLib;
-using display;
-using display_Assemblies;
-using Talmenex_Map;
 using globaldef;
-using globaldef.MultilanguageDLL;
 using System.Windows.Forms;
 
 using Personal;

@@ -5,16 +5,12 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using Living_Monitoring;
 using globaldef;
 using myLib;
 using Personal;
 
 using System.IO.Ports;
 
-using Communication;
-using Communication.ExtendedModbus;
-using Communication.Devices;
 using System.Security.AccessControl;
 using System.Net.Sockets;
 using System.IO.Pipes;
@@ -280,7 +276,7 @@ namespace Centrale6
         /// <summary>
         /// Lettura delle informazioni dell'isolatore
         /// </summary>
-        public bool LeggiInfoIsolatori(byte IndiceIsolatore, ref InfoDevices Info)
+        public bool LeggiInfoIsolatori(byte IndiceIsolatore, ref Living_Monitoring.InfoDevices Info)
         {
             byte ErroreVersione = 0xFF;
             byte ErroreTensione = 0xFF;
@@ -374,7 +370,7 @@ namespace Centrale6
         /// <summary>
         /// Lettura delle informazioni del Nexus
         /// </summary>
-        public bool LeggiInfoNexus(ref InfoDevices Info)
+        public bool LeggiInfoNexus(ref Living_Monitoring.InfoDevices Info)
         {
             byte ErroreVersione = 0xFF;
             byte[] TempFabbrica = new byte[22];
@@ -881,7 +877,7 @@ namespace Centrale6
         /// <summary>
         /// Lettura delle informazioni del nexus (aggiuntive)
         /// </summary>
-        public bool LeggiInfoNexus_Aggiuntive(ref InfoDevices Info)
+        public bool LeggiInfoNexus_Aggiuntive(ref Living_Monitoring.InfoDevices Info)
         {
             byte ErroreFW = 0xFF;
             byte ErroreIMEI = 0xFF;
@@ -1080,7 +1076,7 @@ namespace Centrale6
         /// <summary>
         /// Lettura delle informazioni della sirena filare
         /// </summary>
-        public bool LeggiInfoSireneVR(byte IndiceSirena, ref InfoDevices Info)
+        public bool LeggiInfoSireneVR(byte IndiceSirena, ref Living_Monitoring.InfoDevices Info)
         {
             byte ErroreGenerale = 0xFF;
             byte[] Temp = new byte[7];
@@ -1262,7 +1258,7 @@ namespace Centrale6
         /// <summary>
         /// Lettura delle informazioni della sirena filare
         /// </summary>
-        public bool LeggiInfoSirene(byte IndiceSirena, ref InfoDevices Info)
+        public bool LeggiInfoSirene(byte IndiceSirena, ref Living_Monitoring.InfoDevices Info)
         {
             byte ErroreVersione = 0xFF;
             byte ErroreTensione = 0xFF;

@@ -1,12 +1,8 @@
 using FirebirdSql.Data.FirebirdClient;
-using myAMS;
 using Personal;
-using Prime;
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
-using DorraLia.Onvif10.Device;
-using TalmenexPrime;
 using myLib;
 using System.Xml.Serialization;
 using System.ServiceModel;

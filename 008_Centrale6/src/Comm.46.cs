@@ -1,17 +1,12 @@
 using System;
 using System.Windows.Forms;
 using myLib;
-using Prime;
 using Personal;
 using System.Threading;
 using AForge.Controls;
 using AForge.Video;
 using CrystalDecisions.CrystalReports.Engine;
-using INI_ONVIF_CTRL;
-using INI_ONVIF_CTRL__2010_;
 using onvif.services;
-using Inim.LinearLR;
-using Inim.Linear;
 using CrystalDecisions.Shared;
 
 namespace Centrale6

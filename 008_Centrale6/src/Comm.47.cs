@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using System.Timers;
 
 using FirebirdSql.Data.FirebirdClient;
-using TalmenexDevices;
-using TalmenexSecurity;
-using TalmenexInet;
-using general = TalmenexDevices.general;
 using system = System;
 using strlib = myLib.StringheFunct;
 using IxraVex;

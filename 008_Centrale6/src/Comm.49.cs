@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using myLib;
 using Personal;
-using Centrale6.Properties;
 using Microsoft.VisualBasic;
 using Infragistics.Win.UltraWinTree;
 using System.Text;

@@ -4,13 +4,10 @@ using globaldef;
 using myLib;
 using System.Net.Sockets;
 using Infragistics.Win.UltraWinTabControl;
-using AutomazioneGI;
-using Raccolta_Cloud;
 using System.Globalization;
 using System.Drawing.Drawing2D;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
-using Variabili;
 using Personal;
 
 namespace Centrale6

@@ -9,12 +9,9 @@ using static myLib.general;
 using System.Text;
 using System.Threading;
 using static Infragistics.Win.UltraWinToolTip.UltraToolTipInfo;
-using static Talmenex.Comandi;
 using Personal;
-using static Prime.FrmPrincipale;
 using static globaldef.globaldatatype;
 using static System.Net.Mime.MediaTypeNames;
-using Centrale6.Properties;
 
 
 namespace Centrale6

@@ -155,8 +155,8 @@ namespace Centrale6
         public bool ArruolamentoManuale(general.Tag_RAM_Globale _ram, frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde Dispositivo, String sAree, frmMain Mainform)
         {
             Byte[] arrTipoOggetto = new Byte[2];
-            global::general.t_InfoDispositivo_Ricevitore tMyDevice;
-            tMyDevice = new global::general.t_InfoDispositivo_Ricevitore();
+            general.t_InfoDispositivo_Ricevitore tMyDevice;
+            tMyDevice = new general.t_InfoDispositivo_Ricevitore();
             bool retVal = false;
             bool myFlag;
             Byte PrimaPosizioneLibera = 0;

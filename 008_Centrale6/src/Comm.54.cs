@@ -1,4 +1,3 @@
-using Centrale6.newgui;
 using System;
 using System.Windows.Forms;
 

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel.Security;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using DorraLia;
 using System.Text;
 using System.Resources;
 using Personal;

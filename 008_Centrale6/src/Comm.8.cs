@@ -7,10 +7,7 @@ namespace Centrale6
 {
     public partial class Comm
     {
-        private general.Tag_RAM_Globale _ram;
         private Map mappaRam = null;
-        private byte PortaSeriale;
-        private globaldef.globaldatatype.DatiAnagrafici _cliente;
 
         /// <summary>
         /// Reads the bitmap of radio receivers present, then the firmware release of every receiver

@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinGrid;
 using FirebirdSql.Data.FirebirdClient;
 using CrystalDecisions.Shared;
 
-using manage_comm_port;
 
 namespace Centrale6
 {

@@ -561,7 +561,6 @@ namespace Centrale6
         private globaldatatype.DatiAnagrafici _cliente;
         private byte _ShowPopup;
         private MemoryStream MyMemoryStream = new MemoryStream();
-        private Map mappaRam;
 
         #region Gestione REV (VERSIONI FIRMWARE)
         //************************************

@@ -1,7 +1,6 @@
 using System;
 using System.IO.Ports;
 using myLib;
-using Inim_Maps_Library;
 using System.ServiceModel.Discovery;
 
 namespace Centrale6

@@ -3,18 +3,14 @@ using System.Text;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using System.Data;
-using TALMENEX_Build_BCD;
 using myLib;
 using System.Data.Common;
 using Infragistics.Win.UltraWinGrid;
 using System.Net.NetworkInformation;
-using TALMENEX.Multislider;
-using Talmenex.Linear;
-using Talmenex.MCBail;
 
 namespace Centrale6
 {
-    public class Database
+    public partial class Database
     {
         #region Messaggi
 

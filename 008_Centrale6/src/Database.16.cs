@@ -4,7 +4,6 @@ namespace Centrale6
     using System.Data;
     using FirebirdSql.Data.FirebirdClient;
     using myLib;
-    using Prime;
     using System.ServiceModel;
     using System.Windows.Forms;
     using System.Net.NetworkInformation;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using FirebirdSql.Data.FirebirdClient;
 using myLib;
-using Inim.Linear;
 
 namespace Centrale6
 {

@@ -1,6 +1,5 @@
 using System;
 using myLib;
-using Talmenex;
 using System.Data;
 using FirebirdSql.Data.FirebirdClient;
 using globaldef;

@@ -1,17 +1,11 @@
-using Centrale6.globaldef;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using myLib.parameters;
-using myLib.parametri_talmenex;
 using myLib;
 using FirebirdSql.Data.FirebirdClient;
 using Personal;
 using System.ServiceModel.Discovery;
 using System.ServiceModel;
-using DorraLia;
-using Talmenex_Maps_Library;
-using myLib.telnet;
 
 namespace Centrale6
 {

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using system_library;        // Libreria : Database e portabilit√† di alcuni controlli win
 
 
 namespace Centrale6

@@ -1,9 +1,6 @@
 using System.IO.Ports;
 using System.Windows.Forms;
 using static Centrale6.frmAggFirmwarePrime;
-using static Centrale6.ModelInterface;
-using static Centrale6.PrimeManagement;
-using static Centrale6.RemoteDevice;
 
 namespace Centrale6 {
     public partial class frmAggFirmwarePrime : Form {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using general;
+using static Centrale6.general;
 
 namespace Centrale6
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-using Inim.Sistem;
 using System.IO.Ports;
-using Cripto;
 using System.Runtime.Serialization.Formatters.Binary;
-using Inim;
 
 
 using System.Drawing.Drawing2D;
@@ -13,8 +10,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Drawing.Imaging;
 using Infragistics.Win.UltraWinEditors;
-using Inim.Coder;
-using Inim.Linear;
 
 namespace Centrale6
 {

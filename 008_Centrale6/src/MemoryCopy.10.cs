@@ -1,4 +1,3 @@
-using Talmenex.Maps;
 using System;
 using System.Text;
 

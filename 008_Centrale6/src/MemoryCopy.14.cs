@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using INIM_Interazione_seriale;
 
 
 namespace Centrale6

@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using FirebirdSql.Data.FirebirdClient;
 using System.Runtime;
-using Desktop;
-using Video;
 using myLib;
-using General;
 
 namespace Centrale6
 {

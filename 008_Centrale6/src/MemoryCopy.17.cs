@@ -2,10 +2,8 @@ using System;
 using System.Data.OleDb;
 using Infragistics.Win;
 using myLib;
-using Prime.Properties;
 using FirebirdSql.Data.FirebirdClient;
 using System.Security.Cryptography;
-using Prime.Talmenex;
 
 namespace Centrale6
 {

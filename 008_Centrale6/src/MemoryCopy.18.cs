@@ -1,21 +1,8 @@
 using System;
 using System.Linq;
-using InimEF;
-using Prime.Classi;
-using ClassSlave;
-using ClassMaster;
-using ClassVodafone;
 using System.Data.Odbc;
 using System.Windows.Forms;
-using QuickSilver;
-using QuickSilverUtil;
-using MemWork;
 using System.Net.Sockets;
-using NOTIFICA;
-using WebActions;
-using AlexPilotti.FTPS.Client;
-using MANUTENZIONE;
-using ESEGUI_PRG;
 
 namespace Centrale6
 {

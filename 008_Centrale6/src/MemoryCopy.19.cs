@@ -1,5 +1,4 @@
 using Centrale6;
-using general;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinDataSource;

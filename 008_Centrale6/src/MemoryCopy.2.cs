@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
 using myLib;
-using Centrale6.model;
-using Centrale6.Programmazione;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Talmenex.Model;
 using Infragistics.Win.UltraWinChart;
 
 

@@ -1,8 +1,7 @@
 using System;
 using Microsoft.VisualBasic;
 using myLib;
-using general;
-using Prog_5_0;
+using static Centrale6.general;
 
 namespace Centrale6
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using FirebirdSql.Data.FirebirdClient;
-using SharedMappe;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace Centrale6

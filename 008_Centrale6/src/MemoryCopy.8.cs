@@ -1,4 +1,3 @@
-using Centrale6.myLib;
 using System;
 
 namespace Centrale6

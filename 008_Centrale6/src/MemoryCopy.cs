@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Centrale6
 {
-    public class MemoryCopy
+    public partial class MemoryCopy
     {
         general.Tag_RAM_Globale _ram;
 

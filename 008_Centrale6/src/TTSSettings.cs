@@ -1,5 +1,4 @@
 using globaldef;
-using Prime;
 using Personal;
 using myLib;
 using System;

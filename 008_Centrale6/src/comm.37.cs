@@ -4,9 +4,6 @@ using System.Text;
 using System.IO;
 using System.Net.Sockets;
 using System.Data;
-using Prime;
-using Centrale;
-using StatoComunicazione;
 using System.Xml;
 using System.Text.RegularExpressions;
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Threading;
 using myLib;
 using globaldef;
-using general;
+using static Centrale6.general;
 
 using System.ServiceModel;
 using System.ServiceModel.Description;

@@ -1,10 +1,8 @@
-using general;
-using GestioneFW;
+using static Centrale6.general;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using myLib;
-using StrutturaDati.centrale;
 using System;
 using System.Data;
 using System.Text;

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using globaldef;
 using myLib;
-using General;
 using System.Linq;
 using AForge.Video.DirectShow;
 using FirebirdSql.Data.FirebirdClient;
@@ -17,7 +16,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Xml.Serialization;
 using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Security.Tokens;
-using myLibPrimeCfg;
 using System.ServiceModel;
 
 namespace Centrale6

@@ -1,5 +1,4 @@
 using Infragistics.Win.Misc;
-using Prime;
 using System;
 using System.ComponentModel;
 using System.Drawing;

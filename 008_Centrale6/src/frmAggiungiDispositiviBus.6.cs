@@ -1,10 +1,8 @@
-using Centrale6.Properties;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTree;
 using myLib;
-using Prime;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 
 using ZXing;
-using Prime;
 using Microsoft.Win32;
 using System.Security.AccessControl;
 using System.Security.Cryptography;

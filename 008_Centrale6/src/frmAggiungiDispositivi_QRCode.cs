@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using myLib;
 using Infragistics.Win.UltraWinTree;
-using Centrale6.Utilita;
 using System.Threading.Tasks;
 using System.Net.WebSockets;
 using System.Threading;

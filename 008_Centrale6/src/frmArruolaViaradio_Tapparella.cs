@@ -1,6 +1,5 @@
 namespace Centrale6
 {
-    using Centrale6.Properties;
     using FirebirdSql.Data.FirebirdClient;
     using Infragistics.Win;
     using Infragistics.Win.Misc;

@@ -1,4 +1,4 @@
-using static general;
+using static Centrale6.general;
 using globaldef;
 using myLib;
 using System;

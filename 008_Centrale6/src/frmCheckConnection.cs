@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Threading;
-using IxraVex = TALMENEX.MDIPrg.DorraLia;
 
 namespace Centrale6
 {

@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinTabControl;
-using Prime;
 using System;
 using System.ComponentModel;
 using System.Drawing;

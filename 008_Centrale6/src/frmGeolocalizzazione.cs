@@ -1,5 +1,4 @@
-using TalmenexMap;
-using Prime;
+using Talmenex_Maps_Library;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using myLib;
-using MyStringhe;
 
 namespace Centrale6
 {

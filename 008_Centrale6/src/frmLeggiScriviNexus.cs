@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using globaldef;
 using myLib;
-using MyStringhe;
 
 namespace Centrale6
 {

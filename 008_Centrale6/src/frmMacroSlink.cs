@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Talmenex.Centrale;
 using myLib;
 using Infragistics.Win.UltraWinEditors;
 

@@ -1,7 +1,7 @@
 using System;
 using Infragistics.Win.UltraWinEditors;
 using myLib;
-using general;
+using static Centrale6.general;
 using globaldef;
 using System.Windows.Forms;
 using System.Drawing;

@@ -1,16 +1,6 @@
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using CentraleRF_Spa;
-using Inim.Linear;
-using INIMBEA.Lib;
-using INIMBEA.Model;
-using Pisa;
-using PisaLibrary;
 using Margin_INI = System.Windows.Forms.Padding;
-using Mario;
-using INIM.BusCan;
-using INIMRiVrl;
-using std = Personal.Common2012;
 
 namespace Centrale6
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Drawing;
 using System.Windows.Forms;
-using Centrale6.Properties;
 using Infragistics.Win.UltraWinProgressBar;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
@@ -16,8 +15,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabs;
 
 using myLib;
-using GestBinario;
-using LibSetting;
 using globaldef;
 
 using IxraVex;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using IxraVex;
 using myLib;
-using general;
 using globaldef;
 using Personal;
 using System.Runtime.InteropServices;

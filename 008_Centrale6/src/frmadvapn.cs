@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win;
 using myLib;
-using general;
 using globaldef;
 
 namespace Centrale6

@@ -1,11 +1,9 @@
 using aejw;
 using FirebirdSql.Data.FirebirdClient;
-using FTPClient;
 using Infragistics.Shared;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Talmenex_Maps_Library;
 using myLib;
 using Personal;
 using System;
@@ -21,7 +19,7 @@ namespace Centrale6
 {
 	public partial class general
 	{
-		public static void ImpostaParametriForm(Control control, cIni myIni, string section)
+		public static void ImpostaParametriForm(Control control, aejw.cIni myIni, string section)
 		{
 			// Labels are shown when their Tag key reads "1". Other control types are handled
 			// below. Controls are only ever made visible here, never hidden, so their starting

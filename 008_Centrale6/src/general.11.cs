@@ -10,12 +10,9 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTabControl;
 using myLib;
 
-using Talmenex.Display.Classi;
 
-using LibreriaXML;
 
 using globaldef;
-using logicdef;
 
 namespace Centrale6 {
 	public partial class general {

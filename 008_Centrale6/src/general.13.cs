@@ -8,22 +8,13 @@ using Infragistics.Win.UltraWinChart;
 using System.Net.Mail;
 using System.Text;
 using Encoder = System.Drawing.Imaging.Encoder;
-using Talmenex.SbusPageInterface;
 
-using static Centrale6._general;
 using CrystalDecisions.Windows.Forms;
-using Talmenex.TechFunctions;
 
-using static Talmenex.TechFunctions.TechRead;
-using static Talmenex.TechFunctions.TechWrite;
-using static Talmenex.TechFunctions.TechUtility;
-using Talmenex.DBMS;
 
-using static Talmenex.Sender;
 using System.Security.Policy;
 using System.Security.Cryptography;
 using Infragistics.Win.UltraWinEditors;
-using static Talmenex.SbusPageInterface.CustomPage;
 
 using Microsoft.VisualBasic.Logging;
 using Microsoft.VisualBasic.ApplicationServices;

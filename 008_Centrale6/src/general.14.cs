@@ -7,74 +7,23 @@ namespace Centrale6
     /// and DeterminaLUBound1_NoMSC compare against. All fields are mutable statics shared by every
     /// caller.
     /// </summary>
-    public class general
+    public partial class general
     {
         /// <summary>
         /// Per-category limits used as upper bounds. They hold 0 until assigned, so a category read
         /// before they are set gets the range 0..0.
         /// </summary>
-        public static byte MAX_NUM_PARTIZIONI_EVENTI;
-        public static ushort MAX_NUM_CODICI_EVENTI;
-        public static ushort MAX_NUM_CHIAVI_EVENTI;
-        public static byte MAX_NUM_TASTIERE_EVENTI;
-        public static byte MAX_NUM_TERMOSTATO_EVENTI;
-        public static byte MAX_NUM_PROXI_EVENTI;
-        public static byte MAX_NUM_TELEFONO_EVENTI;
-        public static byte MAX_NUM_TIMERS_EVENTI;
-        public static byte MAX_NUM_MODI_INS_EVENTI;
-        public static byte MAX_NUM_PROGRAMMABILE_EVENTI;
-        public static ushort MAX_NUM_ZONE;
-        public static ushort MAX_NUM_ZONE_DOUBLING;
-        public static byte MAX_NUM_EV_MISCELANNEA;
-        public static byte MAX_NUM_EV_MISCELANNEA_VIDEO;
 
         #region Dettaglio dell'Evento
         /// <summary>
         /// Category indexes compared against the dettaglio argument. Unassigned int fields are all
         /// 0, so several categories match the same value until distinct indexes are assigned.
         /// </summary>
-        public static int IDX_ALLARME_ZONA;
-        public static int IDX_SABOTAGGIO_TERMINALE;
-        public static int IDX_ALLARME_PARTIZIONE_INS_TOTALE;
-        public static int IDX_ALLARME_PARTIZIONE_INS_PERIMETRALE;
-        public static int IDX_SABOTAGGIO_PARTIZIONE;
-        public static int IDX_ESCLUSIONE_ZONA;
-        public static int IDX_PARTIZIONE_NON_PRONTA_INS;
-        public static int IDX_RICHIESTA_INS_PARTIZIONE;
-        public static int IDX_RICHIESTA_INS_PARTIZIONE_STAY;
-        public static int IDX_INSERIMENTO_EFF_PART;
-        public static int IDX_INSERIMENTO_EFF_PART_STAY;
-        public static int IDX_RESET_PARTIZIONE;
-        public static int IDX_TEMPO_DI_USCITA_PARTIZIONE;
-        public static int IDX_TEMPO_DI_INGRESSO_PARTIZIONE;
-        public static int IDX_TEMPO_DI_PREAVVISO_PARTIZIONE;
-        public static int IDX_RICHIESTA_STRAORDINARIO_PARTIZIONE;
-        public static int IDX_CAMPANELLO_PARTIZIONE;
 
-        public static int IDX_RICONOSCIMENTO_CODICE_UTENTE;
-        public static int IDX_RICONOSCIMENTO_CHIAVE_VALIDA;
-        public static int IDX_RICONOSCIMENTO_CODICE_SU_TASTIERA;
-        public static int IDX_RICONOSCIMENTO_CHIAVE_SU_LETTORE;
-        public static int IDX_RICONOSCIMENTO_CODICE_SU_PARTIZIONE;
-        public static int IDX_RICONOSCIMENTO_CHIAVE_SU_PARTIZIONE;
-        public static int IDX_TELEFONATA_FALLITA;
-        public static int IDX_TIMER;
-        public static int IDX_SUPERTASTO;
-        public static int IDX_TEMPOREALE_ZONE;
-        public static int IDX_FORZINS_PARTIZIONE;
-        public static int IDX_TERMOSTATO_TASTIERA;
-        public static int IDX_SCENARIO;
-        public static int IDX_TEST_PERIODICI;
-        public static int IDX_PANICO;
-        public static int IDX_MANCATO_INS_AREA;
-        public static int IDX_PROGRAMMABILE;
-        public static int IDX_DISARM_AREA;
         /// <summary>
         /// The two miscellaneous indexes are only handled by DeterminaLUBound1, never by
         /// DeterminaLUBound1_NoMSC.
         /// </summary>
-        public static int IDX_MISCELANNEA;
-        public static int IDX_MISCELANNEA_VIDEO;
         #endregion
 
         /// <summary>

@@ -1,23 +1,9 @@
 using System;
-using TalmenexBrand;
-using Talmenex_Maps_Library;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
-using Centrale6Online;
-using OCL;
-using Centrale6.Classi.clsTB_BLC_Scenari;
-using Centrale6.Classi.Scenari.Struc;
-using Centrale6.gestioneScenari;
-using Centrale6.gestioneProgrammabili;
-using Centrale6.Classi.clsCodici;
-using Centrale6.Classi.Chiavi.Classi;
-using Centrale6.Classi.clsNFC;
-using Centrale6.Classi.Codici.Classi;
-using Centrale6.gestioneCodiciUtente;
-using Centrale6.Classi.Store;
 
 namespace Centrale6
 {

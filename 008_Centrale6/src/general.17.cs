@@ -1,10 +1,5 @@
-using static myLib.Ausiliari;
 using static myLib.StringheFunct;
-using static myLib.Invio;
-using static myLib.Logger;
 using static myLib.general;
-using static myLib.generalDB;
-using static myLib.enumerazioni;
 using System.Windows.Forms;
 
 namespace Centrale6

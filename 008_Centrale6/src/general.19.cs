@@ -6,19 +6,9 @@ using System.ServiceModel.Discovery;
 using System.IO;
 using System.ServiceModel.Channels;
 using FirebirdSql.Data.FirebirdClient;
-using myUtil;
 using myLib;
 using Microsoft.Web.Services3.Security;
-using WSSecurityLib.Dime.Messages;
-using myHtmlParser;
-using RemManager.MYWSPxySrvVs_2010.Proxy;
-using Load_Nolo.RemWSSrvTest2010;
-using myRijndael;
-using TalmenexPrint;
-using TalmenexPrint.Param;
 using globaldef;
-using DocumentInterface;
-using FileIOPck;
 #pragma warning disable 8632
 
 namespace Centrale6

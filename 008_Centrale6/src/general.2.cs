@@ -3,7 +3,6 @@ using myLib;
 using globaldef;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using InimSysDefs;
 
 namespace Centrale6
 {

@@ -2,16 +2,8 @@ using System;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using System.Drawing.Drawing2D;
-using Win32IniFile;
-using InterroAC_30;
 using myLib;
-using Talmenex.Model;
-using Talmenex.Settings;
-using AluLib;
 
-using globalLib;
-using Talmenex_Configuration;
-using Talmenex.Download;
 
 namespace Centrale6
 {

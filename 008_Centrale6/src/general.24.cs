@@ -15,7 +15,7 @@ namespace Centrale6
     /// Static helpers for the configuration screens. The method below holds the whole peripheral
     /// code-to-display table in one switch.
     /// </summary>
-    public class general
+    public partial class general
     {
         /// <summary>
         /// Fills the six ref outputs for one peripheral from its type code TipoPerif and hardware

@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 using FirebirdSql.Data.FirebirdClient;
-using Smrt;
 using System.IO.Ports;
 
 using globaldef;
 
-using DataBaseManager;
 using myLib;
 
 namespace Centrale6

@@ -1,4 +1,3 @@
-using Talmenex.Display.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using System;
@@ -8,15 +7,9 @@ using System.IO.Ports;
 using System.Net;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
-using static globaldef;
-using static InStarLib.DESCRIZIONI;
-using static InStarLib.EXPANDER_OPTIONS;
-using static InStarLib.GENERIC_DEF;
-using static InStarLib.GRAPH_DEF;
-using static myLib.Funzioni;
+using globaldef;
 using static myLib.general;
 using static myLib.StringheFunct;
-using static MyLib.HwDef;
 
 namespace Centrale6
 {

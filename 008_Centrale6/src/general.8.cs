@@ -10,8 +10,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Windows.Forms;
 
-using DevProject = Talmenex.Centrale;
-using GestioneCollegamenti;
 using System.Security.Cryptography;
 using System.Data.SqlClient;
 

@@ -1,15 +1,4 @@
   using aejw;
-using AUTOMAZIONE;
-using AUTOMAZIONE._6;
-using Centrale6.Utility;
-using CommunicationProtocol;
-using Communicator.CP_Commands;
-using Communicator.CP_Commands.DevicesManagement;
-using com_centrale;
-using DAL;
-using Inim.Alarm;
-using Inim.Linear;
-using Inim.LinearLR;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
@@ -17,9 +6,6 @@ using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.Win32;
 using myLib;
-using mySQLCms;
-using nsGlobalDef;
-using nsTraduzioni;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -35,17 +21,6 @@ namespace Centrale6
 {
     public partial class general
     {
-        public static byte TIPO_CENTRALE_SELEZIONATA;
-		public const int LEGGI_TUTTI = 0xffff;
-		public const int SIZE_DATAMESS = 10;
-		public static byte MAX_NUM_SIRENE;
-		public static byte MAX_NUM_SENSORIVIDEO;
-		public static string FIRMWARE_CENTRALE_SELEZIONATA;
-		public static byte MAX_NUM_TEMPORIZZATORI;
-        public static int MAX_MAPS;
-        public static int MAX_MAP_OBJECTS;
-        public static int N_OUT_DIMMER;
-        public static int N_DIMMER_STRUCTS;
 
 
 		public static void InizializzaVariabili(byte TipoCentrale, string Firmware)

@@ -18,14 +18,9 @@ using System.Data.Common;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinGrid;
 using System.Threading;
-using myLib.Reader;
-using Centrale6.DLL;
 using Centrale6;
 
-using Centrale6.DLL.Reader;
-using Prime;
 
-using Inim_Maps_Library;
 
 namespace Centrale6
 {

@@ -1,4 +1,3 @@
-using Inim;
 
 namespace Centrale6
 {

@@ -1,11 +1,9 @@
 using Infragistics.Win.UltraWinGrid;
 using myLib;
-using Prime;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using general;
 using globaldef;
 
 namespace Centrale6

@@ -19,15 +19,10 @@ using zxing;
 using zxing.common;
 using zxing.qrcode;
 using System.Drawing.Imaging;
-using Talmenex.VideoLib;
 using System.Net.NetworkInformation;
-using Prime;
 
 using onvif.services;
-using DorraLia;
-using DorraLia.services;
 
-using general = Talmenex.Living.general;
 
 namespace Centrale6
 {
@@ -175,8 +170,8 @@ namespace Centrale6
         {
             // Both colours come from the global skin RGB values, and each component must be in
             // 0..255 or FromArgb throws.
-            System.Drawing.Color colore = System.Drawing.Color.FromArgb(Talmenex.Living.general.Skin_Gen_R, Talmenex.Living.general.Skin_Gen_G, Talmenex.Living.general.Skin_Gen_B);
-            System.Drawing.Color colore2 = System.Drawing.Color.FromArgb(Talmenex.Living.general.Skin_Font_R, Talmenex.Living.general.Skin_Font_G, Talmenex.Living.general.Skin_Font_B);
+            System.Drawing.Color colore = System.Drawing.Color.FromArgb(myLib.general.Skin_Gen_R, myLib.general.Skin_Gen_G, myLib.general.Skin_Gen_B);
+            System.Drawing.Color colore2 = System.Drawing.Color.FromArgb(myLib.general.Skin_Font_R, myLib.general.Skin_Font_G, myLib.general.Skin_Font_B);
 
             btnAddCentraleKnx.BackColor = colore;
             btnAddCentraleKnx.ForeColor = colore2;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using static general;
+using static Centrale6.general;
 using globaldef;
 using myLib;
 using System.IO;
@@ -10,10 +10,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Text;
 using FirebirdSql.Data.FirebirdClient;
-using Centrale.Local;
-using Inim_Maps_Library;
-using Prg;
-using Inim_ResizeControl;
 
 namespace Centrale6
 {

@@ -1,5 +1,4 @@
-using DLLED_NameSpace;
-using general;
+using static Centrale6.general;
 using globaldef;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;

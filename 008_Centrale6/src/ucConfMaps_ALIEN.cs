@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Talmenex_ResizeControl;
-using myLib.Maps;
 using Personal;
 using myLib;
 

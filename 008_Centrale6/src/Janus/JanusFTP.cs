@@ -1,6 +1,5 @@
 using System;
 
-using FTPClient;
 
 namespace Janus {
     /// <summary>
