@@ -43,7 +43,7 @@ namespace Centrale6
                     // 178–199 plus 600–653 for model names.
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 178);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 129);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._000;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._000;
                     // IndiceImmagine rises by one per case in switch order, and a code with HW
                     // variants takes one index per variant. Worked: 000–004 take 0–4 and 005 takes
                     // 5 and 6, so 006 gets 7, 009 gets 10 and 00A gets 11. Every index is a
@@ -61,7 +61,7 @@ namespace Centrale6
                 case "001":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 179);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 130);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._001;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._001;
                     IndiceImmagine = 1;
                     GruppoDispositivoRet = "lettore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 115);
@@ -69,14 +69,14 @@ namespace Centrale6
                 case "002":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 180);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 131);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._002;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._002;
                     IndiceImmagine = 2;
                     GruppoDispositivoRet = "lettore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 115);
                     break;
                 case "003":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 181);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._003;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._003;
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 132);
                     IndiceImmagine = 3;
                     GruppoDispositivoRet = "tastiera";
@@ -85,7 +85,7 @@ namespace Centrale6
                 case "004":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 182);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 133);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._004;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._004;
                     IndiceImmagine = 4;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -100,14 +100,14 @@ namespace Centrale6
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 183);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 134);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._005_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._005_1;
                         IndiceImmagine = 5;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 184);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 135);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._005_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._005_2;
                         IndiceImmagine = 6;
                     }
 
@@ -121,7 +121,7 @@ namespace Centrale6
                 case "006":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 185);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 136);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._006;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._006;
                     IndiceImmagine = 7;
                     GruppoDispositivoRet = "comunicatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 118);
@@ -129,7 +129,7 @@ namespace Centrale6
                 case "007":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 186);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 137);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._007;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._007;
                     IndiceImmagine = 8;
                     GruppoDispositivoRet = "comunicatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 118);
@@ -140,7 +140,7 @@ namespace Centrale6
                     // instead of a lookup. The same holds for 00B, 00D, 00J, 00M, R02, I13 and
                     // every two-digit code.
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._008;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._008;
                     IndiceImmagine = 9;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -148,7 +148,7 @@ namespace Centrale6
                 case "009":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 188);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 138);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._009;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._009;
                     IndiceImmagine = 10;
                     GruppoDispositivoRet = "sonda";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 120);
@@ -156,7 +156,7 @@ namespace Centrale6
                 case "00A":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 189);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 139);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00A;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00A;
                     IndiceImmagine = 11;
                     GruppoDispositivoRet = "domotico";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121);
@@ -164,7 +164,7 @@ namespace Centrale6
                 case "00B":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 190);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00B;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00B;
                     IndiceImmagine = 12;
                     GruppoDispositivoRet = "espansione";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121);
@@ -173,7 +173,7 @@ namespace Centrale6
                 case "00C":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 191);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 140);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00C;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00C;
                     IndiceImmagine = 13;
                     GruppoDispositivoRet = "espansione";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121);
@@ -181,7 +181,7 @@ namespace Centrale6
                 case "00D":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 192);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00D;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00D;
                     IndiceImmagine = 14;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -196,7 +196,7 @@ namespace Centrale6
                     // keys.
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00E;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00E;
                     IndiceImmagine = 15;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -204,7 +204,7 @@ namespace Centrale6
                 case "00F":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 193);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 141);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00F;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00F;
                     IndiceImmagine = 16;
                     // 00F is the only "stazione" entry, with display string 122.
                     GruppoDispositivoRet = "stazione";
@@ -213,7 +213,7 @@ namespace Centrale6
                 case "00G":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 194);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 142);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00G;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00G;
                     IndiceImmagine = 17;
                     GruppoDispositivoRet = "espansione";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 114);
@@ -221,7 +221,7 @@ namespace Centrale6
                 case "00H":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 195);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 143);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00H;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00H;
                     IndiceImmagine = 18;
                     GruppoDispositivoRet = "lettore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 115);
@@ -229,7 +229,7 @@ namespace Centrale6
                 case "00I":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 196);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 144);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00I;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00I;
                     IndiceImmagine = 19;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117);
@@ -237,7 +237,7 @@ namespace Centrale6
                 case "00J":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 197);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00J;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00J;
                     IndiceImmagine = 20;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -245,7 +245,7 @@ namespace Centrale6
                 case "00K":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 198);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 145);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00K;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00K;
                     IndiceImmagine = 21;
                     GruppoDispositivoRet = "comunicatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 118);
@@ -253,7 +253,7 @@ namespace Centrale6
                 case "00L":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 199);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 146);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00L;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00L;
                     IndiceImmagine = 22;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -263,7 +263,7 @@ namespace Centrale6
                     // Group key "centrale" and display string 123 are used by this code alone.
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 600);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00M;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00M;
                     IndiceImmagine = 23;
                     GruppoDispositivoRet = "centrale";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 123);
@@ -277,21 +277,21 @@ namespace Centrale6
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 601);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 147);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00N_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00N_1;
                         IndiceImmagine = 24;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 602);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 148);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00N_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00N_2;
                         IndiceImmagine = 25;
                     }
                     else if (HW == "2")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 603);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 149);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00N_3;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00N_3;
                         IndiceImmagine = 26;
                     }
 
@@ -307,14 +307,14 @@ namespace Centrale6
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 604);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 150);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00O_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00O_1;
                         IndiceImmagine = 27;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 605);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 151);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00O_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00O_2;
                         IndiceImmagine = 28;
                     }
 
@@ -325,7 +325,7 @@ namespace Centrale6
                 case "00P":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 606);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 152);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00P;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00P;
                     IndiceImmagine = 29;
                     GruppoDispositivoRet = "comunicatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 118);
@@ -333,7 +333,7 @@ namespace Centrale6
                 case "00Q":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 607);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 153);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00Q;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Q;
                     IndiceImmagine = 30;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -341,7 +341,7 @@ namespace Centrale6
                 case "00R":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 608);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 154);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00R;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00R;
                     IndiceImmagine = 31;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -349,7 +349,7 @@ namespace Centrale6
                 case "00S":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 609);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 155);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00S;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00S;
                     IndiceImmagine = 32;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -357,7 +357,7 @@ namespace Centrale6
                 case "00T":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 610);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 155);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00T;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00T;
                     IndiceImmagine = 33;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -366,7 +366,7 @@ namespace Centrale6
                 case "00U":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 611);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 156);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00U;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00U;
                     IndiceImmagine = 34;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -375,7 +375,7 @@ namespace Centrale6
                 case "00V":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 612);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 157);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00V;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00V;
                     IndiceImmagine = 35;
                     GruppoDispositivoRet = "espansione";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121);
@@ -383,7 +383,7 @@ namespace Centrale6
                 case "00W":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 613);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 158);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._00W;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00W;
                     IndiceImmagine = 36;
                     // 00W is the only "isolatore" entry, with display string 125.
                     GruppoDispositivoRet = "isolatore";
@@ -398,14 +398,14 @@ namespace Centrale6
                         // and index differ between them.
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 614);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 159);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00X_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00X_1;
                         IndiceImmagine = 37;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 615);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 160);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00X_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00X_2;
                         IndiceImmagine = 38;
                     }
 
@@ -419,14 +419,14 @@ namespace Centrale6
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 616);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 159);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00Y_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Y_1;
                         IndiceImmagine = 39;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 617);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 160);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00Y_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Y_2;
                         IndiceImmagine = 40;
                     }
 
@@ -440,14 +440,14 @@ namespace Centrale6
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 618);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 159);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00Z_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Z_1;
                         IndiceImmagine = 41;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 619);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 160);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._00Z_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Z_2;
                         IndiceImmagine = 42;
                     }
 
@@ -464,14 +464,14 @@ namespace Centrale6
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 620);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 159);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._010_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._010_1;
                         IndiceImmagine = 43;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 621);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 160);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex._010_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._010_2;
                         IndiceImmagine = 44;
                     }
 
@@ -483,7 +483,7 @@ namespace Centrale6
                 case "011":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._011;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._011;
                     IndiceImmagine = 45;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -491,7 +491,7 @@ namespace Centrale6
                 case "012":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._012;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._012;
                     IndiceImmagine = 46;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -499,7 +499,7 @@ namespace Centrale6
                 case "013":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._013;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._013;
                     IndiceImmagine = 47;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -507,7 +507,7 @@ namespace Centrale6
                 case "014":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex._014;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._014;
                     IndiceImmagine = 48;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -521,14 +521,14 @@ namespace Centrale6
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 622);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 150);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex.R01_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R01_1;
                         IndiceImmagine = 50;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 623);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 151);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex.R01_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R01_2;
                         IndiceImmagine = 51;
                     }
 
@@ -539,7 +539,7 @@ namespace Centrale6
                 case "R02":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 624);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R02;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R02;
                     IndiceImmagine = 52;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -552,7 +552,7 @@ namespace Centrale6
                 case "02":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 624);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R02;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R02;
                     IndiceImmagine = 52;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -560,7 +560,7 @@ namespace Centrale6
                 case "R03":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 625);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 161);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R03;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R03;
                     IndiceImmagine = 53;                    
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -571,7 +571,7 @@ namespace Centrale6
                 case "03":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 626);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R03;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R03;
                     IndiceImmagine = 53;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -585,21 +585,21 @@ namespace Centrale6
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 627);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 162);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex.R04_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R04_1;
                         IndiceImmagine = 54;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 628);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 163);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex.R04_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R04_2;
                         IndiceImmagine = 55;
                     }
                     else if (HW == "2")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 629);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 164);
-                        imgDispositivo = Resources.ImmaginiDevicesTalmenex.R04_3;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R04_3;
                         IndiceImmagine = 56;
                     }
 
@@ -612,7 +612,7 @@ namespace Centrale6
                 case "04":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 630);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R04_1;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R04_1;
                     IndiceImmagine = 54;
                     GruppoDispositivoRet = "radiocomando";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 127);
@@ -620,7 +620,7 @@ namespace Centrale6
                 case "R05":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 631);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 165);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R05;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R05;
                     IndiceImmagine = 57;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117);
@@ -628,7 +628,7 @@ namespace Centrale6
                 case "05":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 631);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R05;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R05;
                     IndiceImmagine = 57;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117);
@@ -636,7 +636,7 @@ namespace Centrale6
                 case "R06":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 632);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 166);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R06;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R06;
                     IndiceImmagine = 58;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -644,7 +644,7 @@ namespace Centrale6
                 case "06":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 632);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R06;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R06;
                     IndiceImmagine = 58;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116);
@@ -652,7 +652,7 @@ namespace Centrale6
                 case "R07":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 633);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 167);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R07;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R07;
                     IndiceImmagine = 59;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117);
@@ -660,7 +660,7 @@ namespace Centrale6
                 case "07":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 633);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R07;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R07;
                     IndiceImmagine = 59;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117);
@@ -668,7 +668,7 @@ namespace Centrale6
                 case "R08":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 634);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 168);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R08;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R08;
                     IndiceImmagine = 60;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -677,7 +677,7 @@ namespace Centrale6
                 case "08":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 635);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R08;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R08;
                     IndiceImmagine = 60;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -686,7 +686,7 @@ namespace Centrale6
                 case "R09":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 636);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 169);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R09;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R09;
                     IndiceImmagine = 61;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -694,7 +694,7 @@ namespace Centrale6
                 case "09":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 637);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R09;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R09;
                     IndiceImmagine = 61;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -702,7 +702,7 @@ namespace Centrale6
                 case "R0A":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 638);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 170);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0A;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0A;
                     IndiceImmagine = 62;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -712,7 +712,7 @@ namespace Centrale6
                 case "10":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 639);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0A;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0A;
                     IndiceImmagine = 62;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -720,7 +720,7 @@ namespace Centrale6
                 case "R0B":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 640);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 171);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0B;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0B;
                     IndiceImmagine = 63;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -728,7 +728,7 @@ namespace Centrale6
                 case "11":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 641);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0B;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0B;
                     IndiceImmagine = 63;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -736,7 +736,7 @@ namespace Centrale6
                 case "R0C":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 642);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 172);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0C;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0C;
                     IndiceImmagine = 64;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -744,7 +744,7 @@ namespace Centrale6
                 case "12":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 643);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0C;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0C;
                     IndiceImmagine = 64;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -752,7 +752,7 @@ namespace Centrale6
                 case "R0D":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 644);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 171);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0D;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0D;
                     IndiceImmagine = 65;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -760,7 +760,7 @@ namespace Centrale6
                 case "13":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 645);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0D;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0D;
                     IndiceImmagine = 65;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -768,7 +768,7 @@ namespace Centrale6
                 case "R0E":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 646);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 173);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0E;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0E;
                     IndiceImmagine = 66;
                     GruppoDispositivoRet = "sonda";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 120);
@@ -776,7 +776,7 @@ namespace Centrale6
                 case "14":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 647);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0E;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0E;
                     IndiceImmagine = 66;
                     GruppoDispositivoRet = "sonda";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 120);
@@ -784,7 +784,7 @@ namespace Centrale6
                 case "R0F":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 648);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 174);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0F;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0F;
                     IndiceImmagine = 67;
                     GruppoDispositivoRet = "sonda";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 120);
@@ -794,7 +794,7 @@ namespace Centrale6
                 case "R0G":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0G;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0G;
                     IndiceImmagine = 68;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -802,7 +802,7 @@ namespace Centrale6
                 case "R0H":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0H;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0H;
                     IndiceImmagine = 69;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -810,7 +810,7 @@ namespace Centrale6
                 case "R0I":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0I;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0I;
                     IndiceImmagine = 70;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -818,7 +818,7 @@ namespace Centrale6
                 case "R0J":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0J;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0J;
                     IndiceImmagine = 71;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -826,7 +826,7 @@ namespace Centrale6
                 case "R0K":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0K;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0K;
                     IndiceImmagine = 72;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -834,7 +834,7 @@ namespace Centrale6
                 case "R0L":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0L;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0L;
                     IndiceImmagine = 73;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -842,7 +842,7 @@ namespace Centrale6
                 case "R0M":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0M;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0M;
                     IndiceImmagine = 74;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -850,7 +850,7 @@ namespace Centrale6
                 case "R0N":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0N;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0N;
                     IndiceImmagine = 75;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -858,7 +858,7 @@ namespace Centrale6
                 case "R0O":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0O;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0O;
                     IndiceImmagine = 76;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -866,7 +866,7 @@ namespace Centrale6
                 case "R0P":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0P;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0P;
                     IndiceImmagine = 77;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -874,7 +874,7 @@ namespace Centrale6
                 case "R0Q":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0Q;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0Q;
                     IndiceImmagine = 78;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -882,7 +882,7 @@ namespace Centrale6
                 case "R0R":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0R;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0R;
                     IndiceImmagine = 79;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -890,7 +890,7 @@ namespace Centrale6
                 case "R0S":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0S;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0S;
                     IndiceImmagine = 80;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -898,7 +898,7 @@ namespace Centrale6
                 case "R0T":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0T;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0T;
                     IndiceImmagine = 81;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -906,7 +906,7 @@ namespace Centrale6
                 case "R0U":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0U;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0U;
                     IndiceImmagine = 82;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -914,7 +914,7 @@ namespace Centrale6
                 case "R0V":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0V;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0V;
                     IndiceImmagine = 83;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -922,7 +922,7 @@ namespace Centrale6
                 case "R0W":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0W;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0W;
                     IndiceImmagine = 84;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -930,7 +930,7 @@ namespace Centrale6
                 case "R0X":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0X;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0X;
                     IndiceImmagine = 85;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -938,7 +938,7 @@ namespace Centrale6
                 case "R0Y":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0Y;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0Y;
                     IndiceImmagine = 86;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -946,7 +946,7 @@ namespace Centrale6
                 case "R0Z":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R0Z;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0Z;
                     IndiceImmagine = 87;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -954,7 +954,7 @@ namespace Centrale6
                 case "R10":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 649);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 175);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R10;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R10;
                     IndiceImmagine = 88;
                     GruppoDispositivoRet = "domotico";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121);
@@ -964,7 +964,7 @@ namespace Centrale6
                 case "16":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 649);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R10;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R10;
                     IndiceImmagine = 88;
                     GruppoDispositivoRet = "domotico";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121);
@@ -972,7 +972,7 @@ namespace Centrale6
                 case "R11":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 650);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 176);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R11;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R11;
                     IndiceImmagine = 89;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117);
@@ -980,7 +980,7 @@ namespace Centrale6
                 case "17":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 651);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R11;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R11;
                     IndiceImmagine = 89;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117);
@@ -988,7 +988,7 @@ namespace Centrale6
                 case "R12":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 652);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 177);
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R12;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R12;
                     IndiceImmagine = 90;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -996,7 +996,7 @@ namespace Centrale6
                 case "18":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 652);
                     sHWDispositivo = "--";    
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R12;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R12;
                     IndiceImmagine = 90;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119);
@@ -1004,7 +1004,7 @@ namespace Centrale6
                 case "R13":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R13;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R13;
                     IndiceImmagine = 91;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -1012,7 +1012,7 @@ namespace Centrale6
                 case "R14":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R14;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R14;
                     IndiceImmagine = 92;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -1020,7 +1020,7 @@ namespace Centrale6
                 case "R15":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R15;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R15;
                     IndiceImmagine = 93;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -1028,7 +1028,7 @@ namespace Centrale6
                 case "R16":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R16;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R16;
                     IndiceImmagine = 94;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -1036,7 +1036,7 @@ namespace Centrale6
                 case "R17":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.R17;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R17;
                     IndiceImmagine = 95;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -1046,7 +1046,7 @@ namespace Centrale6
                 case "I13":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 653);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesTalmenex.I13;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.I13;
                     IndiceImmagine = 96;
                     GruppoDispositivoRet = "nebbiogeno";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 128);

@@ -16,7 +16,7 @@ namespace Centrale6
 	/// <summary>
 	/// Descrizione di riepilogo per general.
 	/// </summary>
-	public partial class general
+	public partial class general : myLib.general
 	{
 		//# costruttore
 
