@@ -373,7 +373,7 @@ namespace Centrale6
                 // example, "4.10" becomes 410. A string that is not all digits after removing the
                 // dots makes Convert.ToInt32 throw, which ends up in the catch below and returns
                 // 1.
-                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= general.FWEventi_gen)
+                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= FWEventi_gen)
                 {
                     // Event limits are read only on firmware at or above general.FWEventi_gen. On
                     // older firmware the group goes on without them.
@@ -692,7 +692,7 @@ namespace Centrale6
                 // The fog-generator group, including its progress increment, runs only on firmware
                 // at or above general.FWNebbiogeni. On older firmware toolStripProgressBar2
                 // therefore ends one step lower.
-                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= general.FWNebbiogeni)
+                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= FWNebbiogeni)
                 {
                     _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30190, _datiglob.StringheGlobali, 168, true);
                     _Mainform.toolStrip1.Refresh();
@@ -876,7 +876,7 @@ namespace Centrale6
                 // PrimeLAN/PrimeX parameters and HTTP output commands are read only on firmware at
                 // or above general.FWServizi, and only when VerificaBloccoPrimeLanPrimeX returns
                 // true.
-                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= general.FWServizi)
+                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= FWServizi)
                 {
                     _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30178, _datiglob.StringheGlobali, 130, true);
                     _Mainform.toolStrip1.Refresh();

@@ -67,7 +67,7 @@ namespace Centrale6
 
                 // Each group of reads is announced through a localized status string, and the tool
                 // strip is refreshed so the text shows before the blocking reads start.
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 116, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 116, false);
                 _Mainform.toolStrip1.Refresh();
 
                 // From here on, every read that takes toolStripProgressBar1 by reference drives
@@ -134,7 +134,7 @@ namespace Centrale6
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 117, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 117, false);
                 _Mainform.toolStrip1.Refresh();
                 // UInt16.MaxValue is the same index argument given to every indexed read in this
                 // method.
@@ -161,7 +161,7 @@ namespace Centrale6
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 118, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 118, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiModiInserimento(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -183,7 +183,7 @@ namespace Centrale6
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 119, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 119, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiMacro(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -197,7 +197,7 @@ namespace Centrale6
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 120, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 120, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiCodici(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -239,7 +239,7 @@ namespace Centrale6
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 121, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 121, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiChiavi(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -287,7 +287,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 122, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 122, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTimer(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -314,7 +314,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 125, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 125, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTerminali(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -377,7 +377,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 123, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 123, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiEventi(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -429,7 +429,7 @@ namespace Centrale6
 
                 // The generic event limits exist only from firmware general.FWEventi_gen onward,
                 // so older panels skip this read.
-                if (general.Convert_Vers(_ram.firmware) >= general.FWEventi_gen) // EVENTI GEN
+                if (general.Convert_Vers(_ram.firmware) >= FWEventi_gen) // EVENTI GEN
                 {
                     if (!LeggiEventLim(ref _ram, ref _Mainform.toolStripProgressBar1))
                     {
@@ -446,7 +446,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 124, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 124, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTelefono(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -470,7 +470,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 126, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 126, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiIcone(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -488,7 +488,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 127, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 127, false);
                 _Mainform.toolStrip1.Refresh();
 
                 if (!LeggiTastiereConfigurate(ref _ram, ref _Mainform.toolStripProgressBar1))
@@ -572,7 +572,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 128, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 128, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiProxiScomparsi(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -606,7 +606,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 129, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 129, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiExpanderScomparsi(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -648,7 +648,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 130, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 130, false);
                 _Mainform.toolStrip1.Refresh();
 
                 if (!LeggiSireneConfigurate(ref _ram))
@@ -715,7 +715,7 @@ namespace Centrale6
 
                 // From here on, the status strings come from other string tables (30083, 30129,
                 // 30190 and so on) rather than 30053.
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30083, _datiglob.StringheGlobali, 100, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30083, _datiglob.StringheGlobali, 100, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTapparelleConfigurate(ref _ram))
                 {
@@ -758,7 +758,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30083, _datiglob.StringheGlobali, 102, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30083, _datiglob.StringheGlobali, 102, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiSensoriTemperaturaConfigurati(ref _ram))
                 {
@@ -792,7 +792,7 @@ namespace Centrale6
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30129, _datiglob.StringheGlobali, 102, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30129, _datiglob.StringheGlobali, 102, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiStazioniConfigurate(ref _ram))
                 {
@@ -818,9 +818,9 @@ namespace Centrale6
 
                 // Fog generators exist only from firmware general.FWNebbiogeni onward. The outer
                 // bar advances inside this block, so older firmware finishes with one fewer step.
-                if (general.Convert_Vers(_ram.firmware) >= general.FWNebbiogeni)
+                if (general.Convert_Vers(_ram.firmware) >= FWNebbiogeni)
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30190, _datiglob.StringheGlobali, 168, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30190, _datiglob.StringheGlobali, 168, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiNebbiogeniConfigurati(ref _ram))
                     {
@@ -865,7 +865,7 @@ namespace Centrale6
                     Application.DoEvents();
                 }
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30087, _datiglob.StringheGlobali, 100, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30087, _datiglob.StringheGlobali, 100, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiUsciteSuTermostati(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -924,7 +924,7 @@ namespace Centrale6
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 131, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 131, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiPresenzaNexus(ref _ram))
                 {
@@ -1039,9 +1039,9 @@ namespace Centrale6
                 {
                     // The service parameters exist only from firmware general.FWServizi onward,
                     // and are read only when VerificaBloccoPrimeLanPrimeX returns true.
-                    if (general.Convert_Vers(_ram.firmware) >= general.FWServizi)
+                    if (general.Convert_Vers(_ram.firmware) >= FWServizi)
                     {
-                        _Mainform.lblInfoProgresso.Text = general.CercaStringa(30178, _datiglob.StringheGlobali, 130, false);
+                        _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30178, _datiglob.StringheGlobali, 130, false);
                         _Mainform.toolStrip1.Refresh();
                         if (VerificaBloccoPrimeLanPrimeX())
                         {
@@ -1068,7 +1068,7 @@ namespace Centrale6
 
                 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30193, _datiglob.StringheGlobali, 114, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30193, _datiglob.StringheGlobali, 114, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiZoneAND(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -1088,7 +1088,7 @@ namespace Centrale6
                 // the total is two steps shorter.
                 if (general.IsBitSet64(_ram.Centrale.Opzioni, 59))
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30197, _datiglob.StringheGlobali, 101, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30197, _datiglob.StringheGlobali, 101, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiNVR(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                     {
@@ -1105,7 +1105,7 @@ namespace Centrale6
                 
                 if (general.IsBitSet64(_ram.Centrale.Opzioni, 59))
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30197, _datiglob.StringheGlobali, 103, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30197, _datiglob.StringheGlobali, 103, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiVideoverifica(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                     {

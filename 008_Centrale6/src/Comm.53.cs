@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Linq;
 using static myLib.general;
+using static Centrale6.general;
 using System.IO;
 using Personal;
 using System.Xml.Serialization;

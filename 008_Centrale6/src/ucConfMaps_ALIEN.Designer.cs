@@ -681,5 +681,62 @@ namespace Centrale6
             this.ResumeLayout(false);
 
         }
+
+        // Controls created in InitializeComponent.
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.TreeView treeMaps;
+        private System.Windows.Forms.ImageList imageListMenu;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.PictureBox pbMonitor;
+        private System.Windows.Forms.PictureBox pcbNoImage;
+        private System.Windows.Forms.PictureBox pcbImageSD;
+        private System.Windows.Forms.GroupBox grbInfoMap;
+        private System.Windows.Forms.TextBox txtImgMap;
+        private System.Windows.Forms.Label lblImgMap;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.ToolStrip toolStrip2;
+        private System.Windows.Forms.ToolStripButton tsMenu;
+        private System.Windows.Forms.ToolStripButton tsArea;
+        private System.Windows.Forms.ToolStripButton tsZona;
+        private System.Windows.Forms.ToolStripButton tsOut;
+        private System.Windows.Forms.ToolStripButton tsMappa;
+        private System.Windows.Forms.ToolStripButton tsScenario;
+        private System.Windows.Forms.ToolStripButton tsListaGuasti;
+        private System.Windows.Forms.ToolStripButton tsClima;
+        private System.Windows.Forms.ToolStripButton tsResetAree;
+        private System.Windows.Forms.ToolStripButton tsCancTelefonate;
+        private System.Windows.Forms.ToolStripButton tsStopAllarmi;
+        private System.Windows.Forms.ToolStripButton tsListaLogger;
+        private System.Windows.Forms.ToolStripButton tsDataOra;
+        private System.Windows.Forms.ToolStripButton tsBuzzer;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton tsRicevi;
+        private System.Windows.Forms.ToolStripButton tsInvia;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripButton tsExpand;
+        private System.Windows.Forms.ToolStripButton tsNewMap;
+        private System.Windows.Forms.ToolStripButton tsImage;
+        private System.Windows.Forms.ToolStripButton tsEliminaMenu;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton tsAlignmentSX;
+        private System.Windows.Forms.ToolStripButton tsAlignmentDX;
+        private System.Windows.Forms.ToolStripButton tsAlignmentUp;
+        private System.Windows.Forms.ToolStripButton tsAlignmentBottom;
+        private System.Windows.Forms.ToolStripButton tsSameW;
+        private System.Windows.Forms.ToolStripButton tsSameH;
+        private System.Windows.Forms.ToolStripButton tsResize;
+        private System.Windows.Forms.ToolStripButton ts4_3_1;
+        private System.Windows.Forms.ToolStripButton ts4_3_2;
+        private System.Windows.Forms.ToolStripButton ts4_3_3;
+        private System.Windows.Forms.ToolStripButton ts4_3_4;
+        private System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem tsProperty;
+        private System.Windows.Forms.ToolStripMenuItem tsVaiAMappa;
+        private System.Windows.Forms.ToolStripMenuItem tsElimina;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.ImageList ImgCursors;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.OpenFileDialog openFileDialog;
     }
 }

@@ -1,0 +1,35 @@
+namespace Centrale6
+{
+    public partial class general
+    {
+        // Members the module's callers use that no other piece of general holds, written from
+        // those callers (the value of each comes from the code named beside it).
+
+        /// <summary>Result of a block transfer: read_d_d / write_d_d return 0 when it succeeded.</summary>
+        public const byte FLAG_FALSE = 0;
+        public const byte FLAG_TRUE = 1;
+        /// <summary>Progress-bar steps of the NVR reads and writes (Minimum OFF, one step ON).</summary>
+        public const byte FLAG_OFF = 0;
+        public const byte FLAG_ON = 1;
+        /// <summary>PortaSeriale when no port could be opened (the other Comm pieces test 0xFF).</summary>
+        public const byte FLAG_ERRORE = 0xFF;
+
+        /// <summary>Device number of the panel's EEPROM (Comm.11 reads eep_options with 0xFF).</summary>
+        public const byte RAM_EEPROM = 0xFF;
+        /// <summary>Device number for the delayed EEPROM write (Comm.14 writes eep_options with 0xFF).</summary>
+        public const byte RAM_WITH_DELAY = 0xFF;
+        /// <summary>Peripheral number of the panel itself (Comm.C6 reads exf_video_trigger with 0).</summary>
+        public const byte device_i2c_ExtInDevAddress = 0;
+        /// <summary>Bit of options byte 7 mirrored by Opzioni bit 59 (MemoryCopy.5: opzioni[7] bit 3).</summary>
+        public const byte OPTION_NVROUT_MAP = 3;
+        /// <summary>Length of one terminal description (Comm4 reads them 16 bytes apart).</summary>
+        public const byte MAX_NUM_DESCRIZIONI = 16;
+        /// <summary>Length of one device record of a radio receiver (Comm.52 allocates 65 bytes).</summary>
+        public const byte LUNGHEZZA_MESSAGGIO_DISPOSITIVO = 65;
+        /// <summary>Brand flags, false unless the brand sets them (as ISGUARDAL / ISGUARDALSOFTWARE).</summary>
+        public static bool ISVALROTRA = false;
+        public static bool ISVALROTRASOFTWARE = false;
+        /// <summary>Authorisation flag read beside AUTH_GALVARIO; false until set.</summary>
+        public static bool AUTH_GR = false;
+    }
+}
