@@ -31,5 +31,18 @@ namespace Centrale6
         public static bool ISVALROTRASOFTWARE = false;
         /// <summary>Authorisation flag read beside AUTH_GALVARIO; false until set.</summary>
         public static bool AUTH_GR = false;
+
+        /// <summary>
+        /// Index in t_prg_terminals.soglie of each threshold (frmAggiungiDispositiviBus.2 writes the same
+        /// defaults 16, 56, 91, 125, 180 to soglie[0..4]).
+        /// </summary>
+        public enum SOGLIE_TERMINALE
+        {
+            SogliaTapparellaGiu = 0,
+            SogliaTapparellaStop = 1,
+            SogliaTapparellaSu = 2,
+            SogliaProtezioneTamper = 3,
+            SogliaOvercurrent = 4,
+        }
     }
 }
