@@ -8,5 +8,11 @@ namespace Centrale6
         /// </summary>
         public int LetturaParziale = 0;
         public string DescrLetturaParz = "";
+
+        /// <summary>Connection type (TipoComm) of the cloud link, case 4 of Comm.3.</summary>
+        public enum enum_cloudSerialPort
+        {
+            CloudPort = 4,
+        }
     }
 }

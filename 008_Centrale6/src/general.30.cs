@@ -44,5 +44,12 @@ namespace Centrale6
             SogliaProtezioneTamper = 3,
             SogliaOvercurrent = 4,
         }
+
+        /// <summary>Connection types (TipoComm) as Comm.3 switches on them: 0 serial port, 4 cloud.</summary>
+        public enum tipoComunicazione : byte
+        {
+            SERIALE = 0,
+            PRIME = 4,
+        }
     }
 }
