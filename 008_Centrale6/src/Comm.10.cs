@@ -6,7 +6,6 @@ using System.Threading;
 using myLib;
 using System.Security.Cryptography;
 using onvif.services;
-using Inim.ONVIF;
 using Microsoft.Web.Services3;
 using System.ServiceModel;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using globaldef.globaldatatype;
+using static globaldef.globaldatatype;
 
 
 namespace Centrale6

@@ -8,8 +8,7 @@ using System.Threading;
 using System.Net.NetworkInformation;
 using IxraVex;
 
-using general;
-using comm;
+using static Centrale6.general;
 
 namespace Centrale6
 {

@@ -3,10 +3,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Timers;
 
-using TalmenexDevices;
-using TalmenexSecurity;
-using TalmenexInet;
-using general = TalmenexDevices.general;
 using system = System;
 using strlib = myLib.StringheFunct;
 using IxraVex;

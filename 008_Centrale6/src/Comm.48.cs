@@ -2,37 +2,22 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Talmenex.Comunicatore;
 using System.Xml.Serialization;
-using Talmenex.Linear;
-using Talmenex.LinearLR;  
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
-using LyncInformer;
 using System.Security.Cryptography;
 using System.Security;
-using ArduinoInstall;
-using ExtGnCrypt;
 using System.Linq.Expressions;
 using System.Diagnostics.Eventing.Reader;
 using System.ServiceModel;
 using Infragistics.Shared;
 using Personal;
-using MultiTCHS;
 using System.Runtime.InteropServices.ComTypes;
 using System.Globalization;
 using myLib;
-using NOVA_PROTOCOL_LIB;
-using Talmenex.Communication;
-using Talmenex.Communication.RouterPoll;
 using System.Net.Sockets;
-using Talmenex.Communication.Poller;
-using TalmenexMaps.ViewRouterPoll;
 using static Centrale6.general;
-using ServiceContractSipRtpClass;
-using SipRtpClientApp;
-using ServiceContractSipRtpClass_old;
 
 namespace Centrale6
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
-using manage_comm_port;
 
 namespace Centrale6
 {

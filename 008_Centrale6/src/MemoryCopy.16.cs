@@ -3,10 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Runtime;
-using Desktop;
-using Video;
 using myLib;
-using General;
 
 namespace Centrale6
 {

@@ -1,19 +1,7 @@
 using System;
 using System.Linq;
-using InimEF;
-using Prime.Classi;
-using ClassSlave;
-using ClassMaster;
-using ClassVodafone;
 using System.Windows.Forms;
-using QuickSilver;
-using QuickSilverUtil;
-using MemWork;
 using System.Net.Sockets;
-using NOTIFICA;
-using WebActions;
-using MANUTENZIONE;
-using ESEGUI_PRG;
 
 namespace Centrale6
 {

@@ -1,16 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Win32IniFile;
-using InterroAC_30;
 using myLib;
-using Talmenex.Model;
-using Talmenex.Settings;
-using AluLib;
 
-using globalLib;
-using Talmenex_Configuration;
-using Talmenex.Download;
 
 namespace Centrale6
 {

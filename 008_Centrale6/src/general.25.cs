@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
-using Smrt;
 using System.IO.Ports;
 
 using globaldef;
 
-using DataBaseManager;
 using myLib;
 
 namespace Centrale6

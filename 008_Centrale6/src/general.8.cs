@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 
 
-using DevProject = Talmenex.Centrale;
-using GestioneCollegamenti;
 using System.Security.Cryptography;
 
 using System.Runtime.InteropServices.ComTypes;

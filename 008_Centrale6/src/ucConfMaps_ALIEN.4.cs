@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using static general;
+using static Centrale6.general;
 using globaldef;
 using myLib;
 using System.IO;
 using System.Data;
 using System.Text;
-using Centrale.Local;
-using Inim_Maps_Library;
-using Prg;
-using Inim_ResizeControl;
 
 namespace Centrale6
 {
