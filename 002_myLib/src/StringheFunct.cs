@@ -5,7 +5,7 @@ namespace myLib
     using System.IO;
     using System.Text;
     using System.Windows.Forms;
-    using globaldef.globaldatatype;
+    using static globaldef.globaldatatype;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinToolTip;
@@ -32,7 +32,7 @@ namespace myLib
         /// key; 100 and above searches forward for the record whose argomento equals qualestringa
         /// minus an offset.
         /// </summary>
-        public static string CercaStringa(int quale, StringheGlobaliType StringheGlobali, int qualestringa, bool okEmpty)
+        public static string CercaStringa(int quale, StringheGlobaliType StringheGlobali, int qualestringa = 0, bool okEmpty = true)
         {
             try
             {

@@ -8,7 +8,7 @@ using Centrale5._comun.CommThread;
 
 using onvif.services;
 using globaldef;
-using globaldef.globaldatatype;
+using static globaldef.globaldatatype;
 using globaldef.centrale;
 using globaldef.messaggistica;
 using globaldef.messaggistica.Messaggi;

@@ -5,7 +5,7 @@ using TALMENEX.DriverPortSK;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using static globaldef;
+using globaldef;
 using static globaldef.globaldatatype;
 
 namespace Centrale5

@@ -51,7 +51,7 @@ namespace Centrale5
 			{
 				// The LAN model uses 10 areas. Only bits 0 to 9 are written, so only columns
 				// _AREA1 to _AREA10 need to exist in the grid.
-				case (short)globaldef.general.eModelloCentrale.CENTRALE_LAN:
+				case (short)globaldef.globaldatatype.eModelloCentrale.CENTRALE_LAN:
 					for (byte idxLettori = 0; idxLettori < dgLettori.Rows.Count; idxLettori++)
 					{
 						// This id indexes both _ram.Descrizioni.proxi and _ram.proxi, so it has to
@@ -75,7 +75,7 @@ namespace Centrale5
 					break;
 				// The two-line wireless model uses 30 areas, bits 0 to 29. The grid must provide
 				// _AREA1 to _AREA30, or the cell lookup by name fails.
-				case (short)globaldef.general.eModelloCentrale.CENTRALE_WIRELESS_2L:
+				case (short)globaldef.globaldatatype.eModelloCentrale.CENTRALE_WIRELESS_2L:
 					for (byte idxLettori = 0; idxLettori < dgLettori.Rows.Count; idxLettori++)
 					{
 						id = Convert.ToInt32(dgLettori.Rows[idxLettori].Cells["_IDLETTORE"].Value);
@@ -118,8 +118,8 @@ namespace Centrale5
 					break;
 				// MAXI and ENTERPRISE share one branch because both have the same 30-area layout.
 				// If a new model has a different area count, it needs its own case.
-				case (short)globaldef.general.eModelloCentrale.CENTRALE_MAXI:
-				case (short)globaldef.general.eModelloCentrale.CENTRALE_ENTERPRISE:
+				case (short)globaldef.globaldatatype.eModelloCentrale.CENTRALE_MAXI:
+				case (short)globaldef.globaldatatype.eModelloCentrale.CENTRALE_ENTERPRISE:
 					for (byte idxLettori = 0; idxLettori < dgLettori.Rows.Count; idxLettori++)
 					{
 						id = Convert.ToInt32(dgLettori.Rows[idxLettori].Cells["_IDLETTORE"].Value);

@@ -50,7 +50,7 @@ namespace Centrale5
 		private byte[] AggiungiLogo()
 		{
 			System.Drawing.Image image = null;
-			myLib.gestprinter.stampa_param Configurazione = _DatiGlobali.PrinterSettings;
+			globaldef.globaldatatype.PrintSettings Configurazione = _DatiGlobali.PrinterSettings;
 			var path = Configurazione.printimage;
 			
 			// The embedded resource is used only when no path is set or the file is missing. A

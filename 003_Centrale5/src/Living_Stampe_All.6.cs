@@ -6,7 +6,7 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using myLib;
 using static general;
-using static globaldef;
+using globaldef;
   
 
 namespace Centrale5

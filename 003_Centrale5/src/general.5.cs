@@ -586,27 +586,27 @@ namespace Centrale5
                 // Slots 7 and 22 take their own strings only when FirmwareMaggioreDi is true for
                 // FIRMWARE_3_0. Otherwise they fall through to the default name, like any other
                 // slot.
-                if (i == 7 && myLib.general.FirmwareMaggioreDi(Cliente, globaldef.FIRMWARE_3_0))
+                if (i == 7 && myLib.general.FirmwareMaggioreDi(Cliente, globaldef.globaldatatype.FIRMWARE_3_0))
                 {
-                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.STR_MACRO_PRIME_4_ID, datiglob.StringheGlobali, 100, true).ToString();
+                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.globaldatatype.STR_MACRO_PRIME_4_ID, datiglob.StringheGlobali, 100, true).ToString();
                 }
                 else if (i == 15)
                 {
-                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.STR_LOGIN_FUNZIONI_ID, datiglob.StringheGlobali, 0, true).ToString();
+                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.globaldatatype.STR_LOGIN_FUNZIONI_ID, datiglob.StringheGlobali, 0, true).ToString();
                 }
                 else if (i == 16)
                 {
-                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.STR_PRIMEWEBLOGIN_ID, datiglob.StringheGlobali, 0, true).ToString();
+                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.globaldatatype.STR_PRIMEWEBLOGIN_ID, datiglob.StringheGlobali, 0, true).ToString();
                 }
-                else if (i == 22 && myLib.general.FirmwareMaggioreDi(Cliente, globaldef.FIRMWARE_3_0))
+                else if (i == 22 && myLib.general.FirmwareMaggioreDi(Cliente, globaldef.globaldatatype.FIRMWARE_3_0))
                 {
-                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.STR_MACRO_PRIME_4_ID, datiglob.StringheGlobali, 101, true).ToString();
+                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.globaldatatype.STR_MACRO_PRIME_4_ID, datiglob.StringheGlobali, 101, true).ToString();
                 }
                 else
                 {
                     // The sub-index is 100 + i, so slot 0 reads sub-string 100 and slot 9 reads
                     // 109.
-                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.STR_MACRO_UTENTE_ID, datiglob.StringheGlobali, 100 + i, true).ToString();
+                    descr.macro[i].descrizione = StringheFunct.CercaStringa(globaldef.globaldatatype.STR_MACRO_UTENTE_ID, datiglob.StringheGlobali, 100 + i, true).ToString();
                 }
                 // Each macro starts with the icon whose number equals its slot index.
                 macro[i].icona = i;

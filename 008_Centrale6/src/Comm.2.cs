@@ -14,7 +14,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using static myLib.general;
-using static Centrale6.globaldef;
+using globaldef;
 
 #endregion
 

@@ -2,7 +2,7 @@ using Centrale6.app;
 using System;
 using System.Windows.Forms;
 using globaldef;
-using globaldef.globaldatatype;
+using static globaldef.globaldatatype;
 
 namespace Centrale6
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
 using FirebirdSql.Data.FirebirdClient;
-using globaldef.globaldatatype;
+using static globaldef.globaldatatype;
 
 
 namespace Centrale6

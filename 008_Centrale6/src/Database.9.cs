@@ -1,4 +1,4 @@
-using Centrale6.globaldef;
+using globaldef;
 using System;
 using System.Data;
 using System.Windows.Forms;

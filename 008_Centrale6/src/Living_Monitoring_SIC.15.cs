@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using a = Centrale6.globaldef;
+using a = globaldef;
 using b = Centrale6.general;
 using System.Resources;
 using System.Net.NetworkInformation;

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Centrale6.general;
-using Centrale6.globaldef;
+using globaldef;
 
 namespace Centrale6
 {

@@ -487,8 +487,8 @@ namespace Centrale6
             // never read or written.
             switch (_Cliente.Modello)
             {
-                case globaldef.CLIENTIPO_EVO:
-                case globaldef.CLIENTIPO_IBRIDA:
+                case globaldef.globaldatatype.CLIENTIPO_EVO:
+                case globaldef.globaldatatype.CLIENTIPO_IBRIDA:
 
                     #region Aree
                     label1.Text = _ram.Descrizioni.aree[0].descrizione;

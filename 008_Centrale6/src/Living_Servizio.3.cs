@@ -5,7 +5,7 @@ using System.IO.Ports;
 using System.Threading;
 using xvalore = System.UInt16;
 using System.Net.Sockets;
-using static Centrale6.globaldef;
+using globaldef;
 using Talmenex;
 using Microsoft.VisualBasic.FileIO;
 using Infragistics.Win.UltraWinGrid;

@@ -565,17 +565,17 @@ namespace Centrale6
 
 
                 //Tipo Codice.
-                switch ((MyLib.enum_tipo_cod_utente)_Tag_Ram.Codici[i].tipo_cod_utente)
+                switch ((myLib.enum_tipo_cod_utente)_Tag_Ram.Codici[i].tipo_cod_utente)
                 {
-                    case MyLib.enum_tipo_cod_utente.enum_tipo_cod_utente_bin:
+                    case myLib.enum_tipo_cod_utente.enum_tipo_cod_utente_bin:
                         tipo_codice = myLib.StringheFunct.CercaStringa(9836, _DatiGlobali.StringheGlobali, (int)globaldef.OFFSET_STRINGHE_CODICI.SOLO_BIN, true);
                         break;
 
-                    case MyLib.enum_tipo_cod_utente.enum_tipo_cod_utente_bin_char:
+                    case myLib.enum_tipo_cod_utente.enum_tipo_cod_utente_bin_char:
                         tipo_codice = myLib.StringheFunct.CercaStringa(9836, _DatiGlobali.StringheGlobali, (int)globaldef.OFFSET_STRINGHE_CODICI.CHAR_E_BINARIO, true);
                         break;
 
-                    case MyLib.enum_tipo_cod_utente.enum_tipo_cod_utente_bin_keypad:
+                    case myLib.enum_tipo_cod_utente.enum_tipo_cod_utente_bin_keypad:
                         tipo_codice = myLib.StringheFunct.CercaStringa(9836, _DatiGlobali.StringheGlobali, (int)globaldef.OFFSET_STRINGHE_CODICI.KEYPAD_E_BINARIO, true);
                         break;
 

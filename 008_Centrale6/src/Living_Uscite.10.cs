@@ -103,7 +103,7 @@ namespace Centrale6
                 // parameter placed after the zone range, so -1 maps to MAX_NUM_ZONE and -2 to
                 // MAX_NUM_ZONE + 1. The original value stays in OldIDOut, because the
                 // enable-register lookup below needs the unmapped id.
-                IDUscita = Personal.general.MAX_NUM_ZONE + (-(IDUscita + 1));
+                IDUscita = general.MAX_NUM_ZONE + (-(IDUscita + 1));
             }
 
             // Set by any match, including code enables. If it is still false at the end, a single
@@ -111,7 +111,7 @@ namespace Centrale6
             bool Presente = false;
 
             // Codici
-            for (int i = 0; i < Personal.general.MAX_NUM_CODICI; i++)
+            for (int i = 0; i < general.MAX_NUM_CODICI; i++)
             {
                 for (int j = 0; j < _ram.Codici[i].tasti_funzione.Length; j++)
                 {
@@ -153,7 +153,7 @@ namespace Centrale6
             }
 
             // Chiavi
-            for (int i = 0; i < Personal.general.MAX_NUM_CHIAVI; i++)
+            for (int i = 0; i < general.MAX_NUM_CHIAVI; i++)
             {
                 // Each key has eight macro slots, macro_chiave to macro_chiave7, and they are
                 // shown as 1 to 8. _TIPO records the zero-based slot and _POSIZIONE is always 0.
@@ -257,7 +257,7 @@ namespace Centrale6
             }
 
             // Lettori
-            for (int i = 0; i < Personal.general.MAX_NUM_PROXI; i++)
+            for (int i = 0; i < general.MAX_NUM_PROXI; i++)
             {
                 // The four reader macros are the red, yellow, green and blue arming modes. They
                 // are shown as 1 to 4, and _TIPO carries the one-based number.
@@ -312,7 +312,7 @@ namespace Centrale6
             }
 
             // Tastiere
-            for (int i = 0; i < Personal.general.MAX_NUM_TASTIERE; i++)
+            for (int i = 0; i < general.MAX_NUM_TASTIERE; i++)
             {
                 for (int j = 0; j < _ram.tastiere[i].tasti_funzione.Length; j++)
                 {
@@ -344,20 +344,20 @@ namespace Centrale6
                     // From firmware above 5.0 the input-board outputs are enabled by the bits
                     // right after the zone bits. With MAX_NUM_ZONE at 40 and OldIDOut at 2 the
                     // position is 42, so the register is 5 and the bit is 2.
-                    tIdRegOut = Convert.ToByte((Personal.general.MAX_NUM_ZONE + OldIDOut) / 8);
-                    tIdBitOut = Convert.ToByte((Personal.general.MAX_NUM_ZONE + OldIDOut) % 8);
+                    tIdRegOut = Convert.ToByte((general.MAX_NUM_ZONE + OldIDOut) / 8);
+                    tIdBitOut = Convert.ToByte((general.MAX_NUM_ZONE + OldIDOut) % 8);
                 }
                 // Out su scheda ingresso
                 else if (OldIDOut == 0 || OldIDOut == 1 || OldIDOut == 2)
                 {
                     // Outputs 0 to 2 sit on bits 5 to 7 of the second-to-last enable register.
-                    tIdRegOut = Convert.ToByte(Personal.general.MAX_NUM_MASK_USCITE - 2);
+                    tIdRegOut = Convert.ToByte(general.MAX_NUM_MASK_USCITE - 2);
                     tIdBitOut = Convert.ToByte(OldIDOut + 5);
                 }
                 else if (OldIDOut == 3 || OldIDOut == 4)
                 {
                     // Outputs 3 and 4 sit on bits 0 and 1 of the last enable register.
-                    tIdRegOut = Convert.ToByte(Personal.general.MAX_NUM_MASK_USCITE - 1);
+                    tIdRegOut = Convert.ToByte(general.MAX_NUM_MASK_USCITE - 1);
                     tIdBitOut = Convert.ToByte(OldIDOut - 3);
                 }
             }
@@ -381,7 +381,7 @@ namespace Centrale6
             }
 
             // Codici
-            for (int i = 0; i < Personal.general.MAX_NUM_CODICI; i++)
+            for (int i = 0; i < general.MAX_NUM_CODICI; i++)
             {
                 // Assumes out_enable has more than tIdRegOut entries for every code. The row is
                 // labelled as an enable rather than a macro and has no key position.

@@ -1,4 +1,4 @@
-using Centrale6.myLib;
+using myLib;
 using System;
 
 namespace Centrale6

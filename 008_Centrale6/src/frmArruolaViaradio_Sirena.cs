@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
 
-using static globaldef;
+using globaldef;
 
 namespace Centrale6
 {

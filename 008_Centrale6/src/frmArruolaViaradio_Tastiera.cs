@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-using static globaldef;
+using globaldef;
 
 using Microsoft.VisualBasic;
 

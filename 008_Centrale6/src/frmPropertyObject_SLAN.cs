@@ -1659,7 +1659,7 @@ namespace Centrale6
                     cmb.Items.Add(4, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.STR_Visualizza_Log_ListView.str_tel_base), true));
                     cmb.Items.Add(6, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.Str_Visualizza_Messaggio.Cl), true));
                     cmb.Items.Add(7, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.STR_Visualizza_Log_ListView.str_tel_gsm), true));
-                    cmb.Items.Add(8, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.STR_email), true));
+                    cmb.Items.Add(8, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.globaldatatype.STR_email), true));
                     if (sel > 0)
                         cmb.Value = sel;
                     else

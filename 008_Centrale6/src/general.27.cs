@@ -8,7 +8,7 @@ using System.IO.Ports;
 using System.Net;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
-using static globaldef;
+using globaldef;
 using static InStarLib.DESCRIZIONI;
 using static InStarLib.EXPANDER_OPTIONS;
 using static InStarLib.GENERIC_DEF;

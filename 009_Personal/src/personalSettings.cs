@@ -102,5 +102,14 @@ namespace Personal
                 prime_Url_Data_Cloud = "https://data-pre.vendorcloud.example/?req={0}";
             }
         }
+
+        /// <summary>
+        /// Brand codes as MyRegistry compares them with Brand.
+        /// </summary>
+        public static class ptBrand
+        {
+            public const int Talmenex = pers_TALMENEX;
+            public const int NorreRa = pers_SIC;
+        }
     }
 }

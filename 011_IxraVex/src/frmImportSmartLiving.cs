@@ -701,7 +701,7 @@ namespace IxraVex
 			Centrale6.general.Inizializza(ref RamGlobaleDEST_Centrale6, _DatiGlobali, ref _ClienteDST);
 
 			for (int i = 0; i < RamGlobaleDEST_Centrale6.Terminali.Length; i++)
-				RamGlobaleDEST_Centrale6.Terminali[i].tipo_term = Centrale6.globdef.TERM_TYPE.TERM_PIN;
+				RamGlobaleDEST_Centrale6.Terminali[i].tipo_term = globaldef.TERM_TYPE.TERM_PIN;
 		}
 
 		private void LeggiProgrammazioneDaBuffer_Centrale5()

@@ -629,5 +629,25 @@ namespace globaldef
             public string[] modello;
         }
 
+        // Model codes, firmware threshold and string keys that the panel modules read from
+        // globaldef. FIRMWARE_3_0 is the "3.0" threshold that myLib.general's event check passes
+        // to FirmwareMaggioreDi. The other values are inferred: no data the code reads names them.
+        public const short CLIENTIPO_EVO = 0;
+        public const short CLIENTIPO_IBRIDA = 1;
+        public const string FIRMWARE_3_0 = "3.0";
+        public const int STR_MACRO_UTENTE_ID = 9700;
+        public const int STR_MACRO_PRIME_4_ID = 9701;
+        public const int STR_LOGIN_FUNZIONI_ID = 9702;
+        public const int STR_PRIMEWEBLOGIN_ID = 9703;
+        public const uint STR_email = 108;
+
+        public enum eModelloCentrale
+        {
+            CENTRALE_LAN = 0,
+            CENTRALE_WIRELESS_2L = 1,
+            CENTRALE_MAXI = 2,
+            CENTRALE_ENTERPRISE = 3
+        }
+
     }
 }
