@@ -13,8 +13,6 @@ using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using Personal;
-using TALMENEX;
-using TALMENEX.Cloud;
 using ICSharpCode.SharpZipLib.Zip;
 using IxraVex;
 

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using Personal;
 using Centrale5;
 using System.Threading;
-using Sol;
 
 namespace myLib
 {

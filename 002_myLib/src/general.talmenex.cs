@@ -18,7 +18,6 @@ using Infragistics.Win.UltraWinGrid;
 using IxraVex;
 using Microsoft.Win32;
 using Personal;
-using Prime;
 using globaldef;
 using static globaldef.globaldatatype;
 using System.Linq;
@@ -4722,5 +4721,87 @@ namespace myLib
 			}
 			return byte.MaxValue;
 		}
+
+		// Constants that the Centrale6 command and bus code reads from myLib.general.
+		// The CMD_ codes are the CmdType values of Centrale6 Comm.EseguiComando (1 arm/disarm,
+		// 2 reset, 4 output, the same as comandiDefault.INT_USCITE_HL, which the same caller passes
+		// as a command type); COD_ERRORE_GENERICO is the 255 that EseguiComando returns on any
+		// failure. The other values are inferred: each group is numbered in the order its caller
+		// lists it, distinct where a switch needs it.
+		public const byte CMD_INSERIMENTO_DISINSERIMENTO = 1;
+		public const byte CMD_RESET_ALLARMI = 2;
+		public const byte CMD_ON_OFF_USCITA = comandiDefault.INT_USCITE_HL;
+		public const byte CMD_TEST_SIRENE = 5;
+		public const byte COD_ERRORE_GENERICO = 255;
+
+		public const byte SERIEOUT_TOTALINSERT = 1;
+		public const byte SERIEOUT_PARTIALINSERT = 2;
+		public const byte SERIEOUT_INSTANTINSERT = 3;
+		public const byte SERIEOUT_DISINSERT = 4;
+		public const byte OPERATION_RESET = 1;
+		public const byte OPERATION_DISACTUSCON = comandiDefault.OFF_USCITA;
+		public const byte OPERATION_ACTUSCON = comandiDefault.ON_USCITA;
+		public const byte OPERATION_ACTUSCONOFF = comandiDefault.ON_OFF_USCITA;
+
+		public const byte INS_DIS_KEYINVALID = 1;
+		public const byte INS_DIS_KEYNOPERMESSAGE = 2;
+		public const byte INS_DIS_PERIFERICA_NOT_FOUND = 3;
+		public const byte RES_NOKEY = 1;
+		public const byte RES_RESETNONEEDED = 2;
+		public const byte TOGGLE_KEYINVALID = 1;
+		public const byte TOGGLE_NOCENTRALKEY = 2;
+		public const byte TOGGLE_NOSINGLESIREN = 3;
+		public const byte TOGGLE_CENTRALNOTENABLED = 4;
+		public const byte TOGGLE_NOTINSTEST = 5;
+		public const byte TOGGLE_CENTRALSIRENNOCHPROG = 6;
+		public const byte TOGGLE_NORESPONSIREN = 7;
+		public const byte TOGGLE_MAXQUANTUM = 8;
+		public const byte AC_KEYINVALID = 1;
+		public const byte AC_TIMEOUT = 2;
+		public const byte AC_NOTINSTALLED = 3;
+		public const byte AC_COMMERROR = 4;
+		public const byte AC_HLERROR = 5;
+
+		// Bus hardware codes (byte 6 of a bus device's identification reply).
+		public const byte BUS_HW_TX10 = 1;
+		public const byte BUS_HW_PRB = 2;
+		public const byte BUS_HW_GLT = 3;
+		public const byte BUS_HW_GLTROLL = 4;
+		public const byte BUS_HW_SC8 = 5;
+		public const byte BUS_HW_SC8_NOTIFIER = 6;
+		public const byte BUS_HW_TB50 = 7;
+		public const byte BUS_HW_BMB = 8;
+		public const byte BUS_HW_SBD = 9;
+		public const byte BUS_HW_GT1 = 10;
+		public const byte BUS_HW_SMT = 11;
+		public const byte BUS_HW_SNB = 12;
+		public const byte BUS_HW_SAB = 13;
+		public const byte BUS_HW_STB = 14;
+		public const byte BUS_HW_CLT = 15;
+		public const byte BUS_HW_CAT = 16;
+		public const byte BUS_HW_CDW = 17;
+		public const byte BUS_HW_CLB = 18;
+		public const byte BUS_HW_CIT = 19;
+		public const byte BUS_HW_CLT24 = 20;
+		public const byte BUS_HW_MRL8 = 21;
+
+		// Terminal types, balancing and pulse-count settings of the zone programming.
+		public const byte TIPO_ABILITAZIONE_PROVVISTO = 0;
+		public const byte TIPO_INTERNO = 1;
+		public const byte TIPO_RITARDATO = 2;
+		public const byte TIPO_CONTROLLO_ROBBERY = 3;
+		public const byte SINGOLA_SORVEGLIANZA_BILANCIATO = 0;
+		public const byte DOPPIA_SORVEGLIANZA_BILANCIATO = 1;
+		public const byte PULSE_SEL_NO = 0;
+		public const byte PULSE_SEL_PULSES = 1;
+		public const byte PULSE_SEL_ROBBERY = 2;
+		public const byte PULSE_SEL_TAMPER = 3;
+		public const byte PULSE_SEL_GENERAL_ALARM = 4;
+
+		/// <summary>
+		/// The skin colour made of Skin_Gen_R, Skin_Gen_G and Skin_Gen_B; set by the forms that use
+		/// it.
+		/// </summary>
+		public static System.Drawing.Color Skin_Gen_Main = System.Drawing.Color.FromArgb(Skin_Gen_R, Skin_Gen_G, Skin_Gen_B);
 	}
 }

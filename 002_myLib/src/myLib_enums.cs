@@ -51,11 +51,12 @@ namespace myLib
     }
 
     /// <summary>
-    /// Output commands of Comm.EseguiComando (CmdType, then CMD).
+    /// Output commands of Comm.EseguiComando: CmdType 4 switches an output, and CMD is the
+    /// output operation (inferred: off, on, toggle).
     /// </summary>
     public static class comandiDefault
     {
-        public const byte INT_USCITE_HL = 1;
+        public const byte INT_USCITE_HL = 4;
         public const byte OFF_USCITA = 0;
         public const byte ON_USCITA = 1;
         public const byte ON_OFF_USCITA = 2;

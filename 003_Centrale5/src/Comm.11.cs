@@ -860,7 +860,7 @@ namespace Centrale5
             // Each menu count is the number of set bits in the matching DevPresenti bitmask, up to
             // the MAX_NUM_* limit for that device type.
             numtastiere = 0;
-            for (byte i2 = 0; i2 < myLib.general.MAX_NUM_TASTIERE; i2++)
+            for (byte i2 = 0; i2 < general.MAX_NUM_TASTIERE; i2++)
             {
                 if (myLib.general.IsBitSet32(_ram.DevPresenti.Tastiere, i2))
                     numtastiere += 1;
@@ -871,7 +871,7 @@ namespace Centrale5
                 _Mainform.lstMenuSx.Items[_Mainform.chiavi[16]].Text = StringheFunct.CercaStringa(9001, _datiglob.StringheGlobali, 116, true) + " (" + numtastiere.ToString() + ")"; //Tastiere
 
             numpro = 0;
-            for (byte i2 = 0; i2 < myLib.general.MAX_NUM_PROXI; i2++)
+            for (byte i2 = 0; i2 < general.MAX_NUM_PROXI; i2++)
             {
                 // The proxy bitmask is tested with 64-bit bit checks and the expander bitmask as a
                 // byte array. The helper used for each count has to fit the width of that field.
@@ -883,7 +883,7 @@ namespace Centrale5
                 _Mainform.lstMenuSx.Items[_Mainform.chiavi[17]].Text = StringheFunct.CercaStringa(9001, _datiglob.StringheGlobali, 117, true) + " (" + numpro.ToString() + ")"; //Radiocomandi
 
             numexp = 0;
-            for (byte i2 = 0; i2 < myLib.general.MAX_NUM_EXPANDER; i2++)
+            for (byte i2 = 0; i2 < general.MAX_NUM_EXPANDER; i2++)
             {
                 if (myLib.general.IsBitSet_Array(_ram.DevPresenti.Expander, i2))
                     numexp += 1;
@@ -892,7 +892,7 @@ namespace Centrale5
                 _Mainform.lstMenuSx.Items[_Mainform.chiavi[18]].Text = StringheFunct.CercaStringa(9001, _datiglob.StringheGlobali, 118, true) + " (" + numexp.ToString() + ")"; //Espansioni
 
             numsir = 0;
-            for (byte i2 = 0; i2 < myLib.general.MAX_NUM_SIRENE; i2++)
+            for (byte i2 = 0; i2 < general.MAX_NUM_SIRENE; i2++)
             {
                 if (myLib.general.IsBitSet64(_ram.DevPresenti.Sirene, i2))
                     numsir += 1;
@@ -901,7 +901,7 @@ namespace Centrale5
                 _Mainform.lstMenuSx.Items[_Mainform.chiavi[19]].Text = StringheFunct.CercaStringa(9001, _datiglob.StringheGlobali, 119, true) + " (" + numsir.ToString() + ")"; //Sirene
 
             numStaz = 0;
-            for (byte i2 = 0; i2 < myLib.general.MAX_NUM_STAZIONI; i2++)
+            for (byte i2 = 0; i2 < general.MAX_NUM_STAZIONI; i2++)
             {
                 if (myLib.general.IsBitSet16(_ram.DevPresenti.Stazioni, i2))
                     numStaz += 1;
@@ -915,7 +915,7 @@ namespace Centrale5
             if (_personalsett.sensorivideo == true)
             {
                 numSensVid = 0;
-                for (byte i2 = 0; i2 < myLib.general.MAX_NUM_SENSORIVIDEO; i2++)
+                for (byte i2 = 0; i2 < general.MAX_NUM_SENSORIVIDEO; i2++)
                 {
                     if (myLib.general.IsBitSet16(_ram.DevPresenti.SensoriVideo, i2))
                         numSensVid += 1;
@@ -925,7 +925,7 @@ namespace Centrale5
             }
 
             numtapparelle = 0;
-            for (byte i2 = 0; i2 < myLib.general.MAX_NUM_TAPPARELLA; i2++)
+            for (byte i2 = 0; i2 < general.MAX_NUM_TAPPARELLA; i2++)
             {
                 if (myLib.general.IsBitSet32(_ram.DevPresenti.Tapparella, i2))
                     numtapparelle += 1;
@@ -937,14 +937,14 @@ namespace Centrale5
             // The second is the keypads that are present and also have their TTY_SONDETEMP bit
             // set. For example, 2 probes plus 3 such keypads shows 5.
             int numsondetemp = 0;
-            for (byte i2 = 0; i2 < myLib.general.MAX_NUM_SONDATERMICA; i2++)
+            for (byte i2 = 0; i2 < general.MAX_NUM_SONDATERMICA; i2++)
             {
                 if (myLib.general.IsBitSet32(_ram.DevPresenti.SensoriTemperatura, i2))
                     numsondetemp += 1;
             }
 
-            for (byte i2 = 0; i2 < myLib.general.MAX_NUM_TASTIERE_EVENTI; i2++)
-                if (i2 < myLib.general.MAX_NUM_TASTIERE)
+            for (byte i2 = 0; i2 < general.MAX_NUM_TASTIERE_EVENTI; i2++)
+                if (i2 < general.MAX_NUM_TASTIERE)
                     if (myLib.general.IsBitSet32(_ram.DevPresenti.Tastiere, i2) && myLib.general.IsBitSet32(_ram.TTY_SONDETEMP, i2))
                         numsondetemp += 1;
 

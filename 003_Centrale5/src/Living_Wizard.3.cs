@@ -356,7 +356,7 @@ namespace Centrale5
                     cmb.Items.Clear();
                     // A port is listed only when the system reports it and it also appears in the
                     // list returned by ComPortNames_Prime.
-                    List<string> lstPorteDisponibili = myLib.general.ComPortNames_Prime();
+                    List<string> lstPorteDisponibili = myLib.general.ComPortNames_Prime_Std();
                     if (lstPorteDisponibili.Count > 0)
                     {
                         string[] sdl2 = System.IO.Ports.SerialPort.GetPortNames();

@@ -471,11 +471,11 @@ namespace Centrale5
             // nibble 0 of modo[0], area 2 is nibble 1 of modo[0], areas 3 and 4 share modo[1], and
             // area 5 is nibble 0 of modo[2]. Each nibble is the SelectedIndex of that area's
             // combo, so the combo item order must match the panel's mode codes.
-            this.ucArea1_SCENARIO.SelectedIndex = myLib.general.RestituisciNibble(0, this._ram.ModoIns[IDScenario].modo[0]);
-			this.ucArea2_SCENARIO.SelectedIndex = myLib.general.RestituisciNibble(1, this._ram.ModoIns[IDScenario].modo[0]);
-			this.ucArea3_SCENARIO.SelectedIndex = myLib.general.RestituisciNibble(0, this._ram.ModoIns[IDScenario].modo[1]);
-			this.ucArea4_SCENARIO.SelectedIndex = myLib.general.RestituisciNibble(1, this._ram.ModoIns[IDScenario].modo[1]);
-			this.ucArea5_SCENARIO.SelectedIndex = myLib.general.RestituisciNibble(0, this._ram.ModoIns[IDScenario].modo[2]);
+            this.ucArea1_SCENARIO.SelectedIndex = general.RestituisciNibble(0, this._ram.ModoIns[IDScenario].modo[0]);
+			this.ucArea2_SCENARIO.SelectedIndex = general.RestituisciNibble(1, this._ram.ModoIns[IDScenario].modo[0]);
+			this.ucArea3_SCENARIO.SelectedIndex = general.RestituisciNibble(0, this._ram.ModoIns[IDScenario].modo[1]);
+			this.ucArea4_SCENARIO.SelectedIndex = general.RestituisciNibble(1, this._ram.ModoIns[IDScenario].modo[1]);
+			this.ucArea5_SCENARIO.SelectedIndex = general.RestituisciNibble(0, this._ram.ModoIns[IDScenario].modo[2]);
 			// Setting the icon combo fires ValueChanged, which updates _ICONA and repaints the
 			// preview.
 			this.ucIcona_SCENARIO.SelectedIndex = this._ram.ModoIns[IDScenario].icona;
@@ -489,11 +489,11 @@ namespace Centrale5
             // This writes back with the same nibble layout that CaricaMascheraScenari reads.
             // Nibble 1 of modo[2] is left untouched. Each combo index is expected to fit in 4 bits
             // (0..15).
-            myLib.general.ImpostaNibble(0, ref this._ram.ModoIns[IDScenario].modo[0], Convert.ToByte(ucArea1_SCENARIO.SelectedIndex));
-            myLib.general.ImpostaNibble(1, ref this._ram.ModoIns[IDScenario].modo[0], Convert.ToByte(ucArea2_SCENARIO.SelectedIndex));
-            myLib.general.ImpostaNibble(0, ref this._ram.ModoIns[IDScenario].modo[1], Convert.ToByte(ucArea3_SCENARIO.SelectedIndex));
-            myLib.general.ImpostaNibble(1, ref this._ram.ModoIns[IDScenario].modo[1], Convert.ToByte(ucArea4_SCENARIO.SelectedIndex));
-            myLib.general.ImpostaNibble(0, ref this._ram.ModoIns[IDScenario].modo[2], Convert.ToByte(ucArea5_SCENARIO.SelectedIndex));
+            general.ImpostaNibble(0, ref this._ram.ModoIns[IDScenario].modo[0], Convert.ToByte(ucArea1_SCENARIO.SelectedIndex));
+            general.ImpostaNibble(1, ref this._ram.ModoIns[IDScenario].modo[0], Convert.ToByte(ucArea2_SCENARIO.SelectedIndex));
+            general.ImpostaNibble(0, ref this._ram.ModoIns[IDScenario].modo[1], Convert.ToByte(ucArea3_SCENARIO.SelectedIndex));
+            general.ImpostaNibble(1, ref this._ram.ModoIns[IDScenario].modo[1], Convert.ToByte(ucArea4_SCENARIO.SelectedIndex));
+            general.ImpostaNibble(0, ref this._ram.ModoIns[IDScenario].modo[2], Convert.ToByte(ucArea5_SCENARIO.SelectedIndex));
             // The icon number is stored as the combo index. An empty selection (-1) makes
             // Convert.ToByte throw.
             this._ram.ModoIns[IDScenario].icona = Convert.ToByte(this.ucIcona_SCENARIO.SelectedIndex);

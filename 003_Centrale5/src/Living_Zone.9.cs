@@ -43,7 +43,7 @@ namespace Centrale5
                             // the zone index: zone 5 goes to base + 5. This has to stay after the
                             // description assignment above, because it copies the value just
                             // written.
-                            _ram.MessaggiVocali.messaggi[myLib.general.DeterminaOrdinaleMsg((int)Radio.Ordinali.Zone) + Index].TTS = _ram.Descrizioni.logici[Index].descrizione;
+                            _ram.MessaggiVocali.messaggi[general.DeterminaOrdinaleMsg((int)Radio.Ordinali.Zone) + Index].TTS = _ram.Descrizioni.logici[Index].descrizione;
                         }
                         // Convert.ToByte throws on values above 255 or below 0, which stops the
                         // whole copy through the catch below.

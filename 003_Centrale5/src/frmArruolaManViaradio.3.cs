@@ -43,7 +43,7 @@ namespace Centrale5
                 // Enrolment is attempted only while the key count for the selected receiver is
                 // below the maximum; otherwise the user is shown a message and the method returns
                 // false.
-                if (myLib.general.VerificaNumeroRadiochiaviArruolate(_ram, sIDRicevitore))//verifica che non siano raggiunte il massimo di radiochiavi arruolabili
+                if (general.VerificaNumeroRadiochiaviArruolate(_ram, sIDRicevitore))//verifica che non siano raggiunte il massimo di radiochiavi arruolabili
                 {
                     mc.KeyEnroll_SN(sSerialNumber, 0x03, IDRic, IDChiave, ref lpBuffer);
                     // The panel reports the enrol status as a little-endian 16-bit word in bytes
@@ -186,7 +186,7 @@ namespace Centrale5
                     mc.LeggiPRGRepeater(ref _ram);
                     mc.LeggiInformazioniEnroll_Lite_T_S(_myForm);
 
-                    if (myLib.general.VerificaNumeroSireneArruolate(_ram, sIDRicevitore))
+                    if (general.VerificaNumeroSireneArruolate(_ram, sIDRicevitore))
                     {
                         if (mc.ArruolamentoConCodice(Convert.ToByte(sIDRicevitore), rbRepeater1.Checked, ref nDisp, stringa, sAree, false, 0, 0, _myForm))
                         {
@@ -319,7 +319,7 @@ namespace Centrale5
                 mc.LeggiPRGRepeater(ref _ram);
                 mc.LeggiInformazioniEnroll_Lite_D(_myForm);
 
-                if (myLib.general.VerificaNumeroRivelatoriArruolati(_ram, sIDRicevitore))
+                if (general.VerificaNumeroRivelatoriArruolati(_ram, sIDRicevitore))
                 {
                     if (mc.ArruolamentoConCodice(Convert.ToByte(sIDRicevitore), rbRepeater1.Checked, ref nDisp, stringa, sAree, Direzionale, IDT1, MC300TT, _myForm))
                     {
@@ -705,7 +705,7 @@ namespace Centrale5
                     if (disp == 0)
                     {
                         // A questo punto visualizza un messaggio che informi l'utente che l'apprendimento è terminato
-                        if (myComm.AggiungiDispositivoInConf(MyIDRicevitore, myLib.general.CodificaDispositivoPerRicevitore(sTipoDispositivo), Direzionale, IDT1, MC300TT, sDescrizione, sAree, ref nDisp, _myForm))
+                        if (myComm.AggiungiDispositivoInConf(MyIDRicevitore, general.CodificaDispositivoPerRicevitore(sTipoDispositivo), Direzionale, IDT1, MC300TT, sDescrizione, sAree, ref nDisp, _myForm))
                         {
                             myComm.Programmazione_ON_OFF("ON");
                             // Scrive i Terminali e aree su rivelatori nella centrale
@@ -725,7 +725,7 @@ namespace Centrale5
                     // a seguire all'uscita per Annulla
                     if (annulla == true)
                     {
-                        if (myComm.AnnullaArruolaSensore(ref _ram, MyID, myLib.general.IndirizzoRicevitore[Convert.ToInt32(sIDRicevitore)]))
+                        if (myComm.AnnullaArruolaSensore(ref _ram, MyID, general.IndirizzoRicevitore[Convert.ToInt32(sIDRicevitore)]))
                         {
                             lblInfoEnrollManuale.Text = myLib.StringheFunct.CercaStringa(9447, _DatiGlobali.StringheGlobali, 0, true); ;
                             Cursor = Cursors.Default;
@@ -769,7 +769,7 @@ namespace Centrale5
                 stop = false;
                 annulla = false;
 
-                if (myComm.AggiungiDispositivoInConf(MyIDRicevitore, myLib.general.CodificaDispositivoPerRicevitore(sTipoDispositivo), false, 0, 0, sDescrizione, sAree, ref nDisp, _myForm))
+                if (myComm.AggiungiDispositivoInConf(MyIDRicevitore, general.CodificaDispositivoPerRicevitore(sTipoDispositivo), false, 0, 0, sDescrizione, sAree, ref nDisp, _myForm))
                 {
 
                     if (myComm.ArruolaTastiera(ref _ram, MyRicevitore, Convert.ToByte(nDisp)))
@@ -842,7 +842,7 @@ namespace Centrale5
                         // a seguire all'uscita per Annulla
                         if (annulla == true)
                         {
-                            if (myComm.AnnullaArruolaTastiera(ref _ram, Convert.ToByte(nDisp), myLib.general.IndirizzoRicevitore[Convert.ToInt32(sIDRicevitore)]))
+                            if (myComm.AnnullaArruolaTastiera(ref _ram, Convert.ToByte(nDisp), general.IndirizzoRicevitore[Convert.ToInt32(sIDRicevitore)]))
                             {
                                 lblInfoEnrollManuale.Text = StringheFunct.CercaStringa(9894, _DatiGlobali.StringheGlobali, 110, true);
                                 Cursor = Cursors.Default;
@@ -886,7 +886,7 @@ namespace Centrale5
                 stop = false;
                 annulla = false;
 
-                if (myComm.AggiungiDispositivoInConf(MyIDRicevitore, myLib.general.CodificaDispositivoPerRicevitore(sTipoDispositivo), false, 0, 0, sDescrizione, sAree, ref nDisp, _myForm))
+                if (myComm.AggiungiDispositivoInConf(MyIDRicevitore, general.CodificaDispositivoPerRicevitore(sTipoDispositivo), false, 0, 0, sDescrizione, sAree, ref nDisp, _myForm))
                 {
                     if (myComm.ArruolaSirena(ref _ram, MyRicevitore, Convert.ToByte(nDisp), sTipoDispositivo))
                     {
@@ -921,11 +921,11 @@ namespace Centrale5
 
                             //022220 : Solo per le sirene BI (433) dall'arruolamento manuale non arrivano informazioni del tipo
                             //         come characample io mi trovo che aspetto ma non viene mai arruolato il tipo
-                            if (myLib.general.CodificaDispositivoPerRicevitore(sTipoDispositivo) == 7) //Codifica 7
+                            if (general.CodificaDispositivoPerRicevitore(sTipoDispositivo) == 7) //Codifica 7
                                 _ram.SireneViaRadio[nDisp].tipo = 0x00; //tipo = Esterna autoalimentata
-                            if (myLib.general.CodificaDispositivoPerRicevitore(sTipoDispositivo) == 5) //Codifica 5
+                            if (general.CodificaDispositivoPerRicevitore(sTipoDispositivo) == 5) //Codifica 5
                                 _ram.SireneViaRadio[nDisp].tipo = 0x01; //tipo = interna
-                            if (myLib.general.CodificaDispositivoPerRicevitore(sTipoDispositivo) == 17) //Codifica 17
+                            if (general.CodificaDispositivoPerRicevitore(sTipoDispositivo) == 17) //Codifica 17
                                 _ram.SireneViaRadio[nDisp].tipo = 0x02; //tipo = Bidirezionale 433.
 
                             // Accende la progrmazione per scrivere descrizione
@@ -961,7 +961,7 @@ namespace Centrale5
                         // a seguire all'uscita per Annulla
                         if (annulla == true)
                         {
-                            if (myComm.AnnullaArruolaSirena(ref _ram, Convert.ToByte(nDisp), myLib.general.IndirizzoRicevitore[Convert.ToInt32(sIDRicevitore)]))
+                            if (myComm.AnnullaArruolaSirena(ref _ram, Convert.ToByte(nDisp), general.IndirizzoRicevitore[Convert.ToInt32(sIDRicevitore)]))
                             {
                                 lblInfoEnrollManuale.Text = StringheFunct.CercaStringa(9447, _DatiGlobali.StringheGlobali, 0, true);
                                 Cursor = Cursors.Default;

@@ -112,7 +112,7 @@ namespace Centrale6
         /// first failing code is shown and false is returned. The progress bar shows 1 of 2 while
         /// reading and 2 of 2 while decoding.
         /// </summary>
-        public bool LeggiTerminali_40(ref myLib.general.Tag_RAM_Globale _ram, ref System.Windows.Forms.ToolStripProgressBar pb1)
+        public bool LeggiTerminali_40(ref general.Tag_RAM_Globale _ram, ref System.Windows.Forms.ToolStripProgressBar pb1)
         {
             // Every result starts at 0xFF, so a step that never ran counts as failed in the
             // combined checks below. Only the first real error code is reported.

@@ -10,7 +10,7 @@ namespace Centrale6
     public partial class Database
     {
         //-----------------------------------------------------------------
-        public void SaveSensoriVideo(long seriale1, long seriale2, FbConnection miaConn, myLib.general.Tag_RAM_Globale _ram)
+        public void SaveSensoriVideo(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
         {
             // Row deletion for seriale1 and row insertion for seriale2 are separate, so settings
             // can be written under another serial. Passing -1 as seriale1 skips the delete and
@@ -113,7 +113,7 @@ namespace Centrale6
         }
 
         //-----------------------------------------------------------------
-        public void LoadSensoriVideo(long seriale, FbConnection miaConn, ref myLib.general.Tag_RAM_Globale _ram)
+        public void LoadSensoriVideo(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
         {
             DataSet miodataset = new DataSet();
             FbDataAdapter mydataadapter = null;
@@ -181,7 +181,7 @@ namespace Centrale6
 
         //-----------------------------------------------------------------
         public void SaveEventiSensoriVideo(long seriale1, long seriale2, FbConnection miaConn,
-                                           myLib.general.Tag_RAM_Globale _ram)
+                                           general.Tag_RAM_Globale _ram)
         {
             DataSet miodataset = new DataSet();
             FbDataAdapter mydataadapter = null;
@@ -263,7 +263,7 @@ namespace Centrale6
 
         //-----------------------------------------------------------------
         public void LoadEventiSensoriVideo(long seriale, FbConnection miaConn,
-                                           ref myLib.general.Tag_RAM_Globale _ram)
+                                           ref general.Tag_RAM_Globale _ram)
         {
             DataSet miodataset = new DataSet();
             FbDataAdapter mydataadapter = null;
@@ -329,7 +329,7 @@ namespace Centrale6
         /// <param name="seriale2"></param>
         /// <param name="miaConn"></param>
         /// <param name="_ram"></param>
-        public void SaveUsciteDimming_40(long seriale1, long seriale2, FirebirdSql.Data.FirebirdClient.FbConnection miaConn, myLib.general.Tag_RAM_Globale _ram)
+        public void SaveUsciteDimming_40(long seriale1, long seriale2, FirebirdSql.Data.FirebirdClient.FbConnection miaConn, general.Tag_RAM_Globale _ram)
         {
             System.Data.DataSet miodataset = new System.Data.DataSet();
             FirebirdSql.Data.FirebirdClient.FbDataAdapter mydataadapter = null;
@@ -365,7 +365,7 @@ namespace Centrale6
                 DataRow dr;
                 // Always writes N_DIMMER_STRUCTS scenario rows, with NUMEROSCENARIO equal to the
                 // index, whatever the scenarios contain.
-                for (indice = 0; indice < myLib.general.N_DIMMER_STRUCTS; indice++)
+                for (indice = 0; indice < general.N_DIMMER_STRUCTS; indice++)
                 {
                     dr = miodataset.Tables["LIVING_USCITE_DIMMER"].NewRow();
                     dr["NUMEROSERIE"] = seriale2;
@@ -498,7 +498,7 @@ namespace Centrale6
         /// <param name="seriale2"></param>
         /// <param name="miaConn"></param>
         /// <param name="_ram"></param>
-        public void SaveUsciteDimming(long seriale1, long seriale2, FirebirdSql.Data.FirebirdClient.FbConnection miaConn, myLib.general.Tag_RAM_Globale _ram)
+        public void SaveUsciteDimming(long seriale1, long seriale2, FirebirdSql.Data.FirebirdClient.FbConnection miaConn, general.Tag_RAM_Globale _ram)
         {
             // This runs outside any try block. A Firmware string shorter than three characters
             // throws here, and the exception goes up to the caller. For "5.0.12" the prefix is

@@ -17,7 +17,7 @@ namespace Centrale6
 	public partial class Living_Eventi : System.Windows.Forms.Form
     {
 
-        private myLib.general.Tag_RAM_Globale _ram;
+        private general.Tag_RAM_Globale _ram;
         private globaldef.globaldatatype _datiglob;
         private byte _pagina;
         private int _dettaglio;
@@ -252,11 +252,11 @@ namespace Centrale6
 			// on the requested detail.
 			if(_dettaglio != 0)
 			{
-				myLib.general.CaricaCombo("TIPI_EV", ref cmbTipiEvento, _dettaglio, _datiglob, _Cliente);
+				general.CaricaCombo("TIPI_EV", ref cmbTipiEvento, _dettaglio, _datiglob, _Cliente);
 			}
 			else
 			{
-				myLib.general.CaricaCombo("TIPI_EV", ref cmbTipiEvento, myLib.general.ALLARME_ZONA, _datiglob, _Cliente);
+				general.CaricaCombo("TIPI_EV", ref cmbTipiEvento, general.ALLARME_ZONA, _datiglob, _Cliente);
 			}
 
             // FiltraCombo runs after the combo is loaded, so it works on the full list of event

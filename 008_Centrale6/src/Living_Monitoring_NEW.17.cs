@@ -381,7 +381,7 @@ namespace Centrale6
                 // run.
                 if (TimeStamps == null)
                 {
-                    TimeStamps = new System.String[2 * myLib.general.MAX_NUM_TERMINALI];
+                    TimeStamps = new System.String[2 * general.MAX_NUM_TERMINALI];
                 }
                 for (int i = 0; i < TimeStamps.Length; i++)
                 {

@@ -33,7 +33,7 @@ namespace Centrale6
 
                     if (_DatiGlobali.CommSettings[6].TipoComm == 4)
                     {
-                        Resp = myLib.general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
+                        Resp = general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
 
                         if (Resp == 0)
                         {
@@ -64,7 +64,7 @@ namespace Centrale6
                         // APRO CONNESSIONE
                         comm_ftp.ApriConnessione();
 
-                        if (myLib.general.VerifyConnSDCard_PEER(comm_ftp) == true)
+                        if (general.VerifyConnSDCard_PEER(comm_ftp) == true)
                         {
                             // APRI FORM ANTEPRIMA IMMAGINE
                             frmBrowseFTP1 frmbrowseftp1 = new frmBrowseFTP1(ref _ram, System.Convert.ToInt32(e.Cell.Row.Cells["Ide"].Value) - 1, "0", System.Convert.ToInt32(this.cmbTipoEventi.Value), _Cliente, ref _DatiGlobali, _MyPrjMain);
@@ -175,7 +175,7 @@ namespace Centrale6
 
                     if (_DatiGlobali.CommSettings[6].TipoComm == 4)
                     {
-                        Resp = myLib.general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
+                        Resp = general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
 
                         if (Resp == 0)
                         {
@@ -206,7 +206,7 @@ namespace Centrale6
                         // APRO CONNESSIONE
                         comm_ftp.ApriConnessione();
 
-                        if (myLib.general.VerifyConnSDCard_PEER(comm_ftp) == true)
+                        if (general.VerifyConnSDCard_PEER(comm_ftp) == true)
                         {
                             // APRI FORM ANTEPRIMA IMMAGINE
                             frmBrowseFTP1 frmbrowseftp1 = new frmBrowseFTP1(ref _ram, System.Convert.ToInt32(e.Cell.Row.Cells["Ide"].Value) - 1, "1", System.Convert.ToInt32(this.cmbTipoEventi.Value), _Cliente, ref _DatiGlobali, _MyPrjMain);
@@ -688,9 +688,9 @@ namespace Centrale6
             uint punto_int = Convert.ToUInt32(cmbPNL12_1.Value);
             bool trovato = false;
 
-            if (punto_int >= myLib.general.MAX_NUM_ZONE)
+            if (punto_int >= general.MAX_NUM_ZONE)
             {
-                trovato = myLib.general.IsBitSet(_ram.Uscite[(int)(punto_int - myLib.general.MAX_NUM_ZONE)].opt_out.opzioni, Costanti.BIT_ESCLUSO);
+                trovato = myLib.general.IsBitSet(_ram.Uscite[(int)(punto_int - general.MAX_NUM_ZONE)].opt_out.opzioni, Costanti.BIT_ESCLUSO);
             }
             else
             {

@@ -173,7 +173,7 @@ namespace Centrale6
                     // event is checked against the plain miscellaneous block instead.
                     if ((kMax - indiceZonaLibero) >= 0)
                     {
-                        if (myLib.general.VerificaSeMostrareEvento(_ram, (kMax - indiceZonaLibero), general.IDX_MISCELANNEA_VIDEO, _Cliente, false))
+                        if (general.VerificaSeMostrareEvento(_ram, (kMax - indiceZonaLibero), general.IDX_MISCELANNEA_VIDEO, _Cliente, false))
                         {
                             // Single events have no zone suffix, so the bare event name serves as
                             // the description.
@@ -228,7 +228,7 @@ namespace Centrale6
                     }
                     else
                     {
-                        if (myLib.general.VerificaSeMostrareEvento(_ram, (kMax - LBoundM), general.IDX_MISCELANNEA, _Cliente, false))
+                        if (general.VerificaSeMostrareEvento(_ram, (kMax - LBoundM), general.IDX_MISCELANNEA, _Cliente, false))
                         {
                             stringaAppoggio = s;
                             if (System.Convert.ToUInt16(IDUscita) == _ram.evento4[kMax].uscita_on)
@@ -286,7 +286,7 @@ namespace Centrale6
                         // A zone slot is listed only when the event is shown for this panel and
                         // isZona accepts the slot. The index still advances through kMax at the
                         // end of every pass.
-                        if ((myLib.general.VerificaSeMostrareEvento(_ram, i2, k, _Cliente, false)) && (isZona(k, i2) == true))
+                        if ((general.VerificaSeMostrareEvento(_ram, i2, k, _Cliente, false)) && (isZona(k, i2) == true))
                         {
                             if (System.Convert.ToUInt16(IDUscita) == _ram.evento4[i2 + TotZoneMax].uscita_on)
                             {

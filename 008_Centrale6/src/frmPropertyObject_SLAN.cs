@@ -1547,10 +1547,10 @@ namespace Centrale6
                         // set. All other terminals are listed unconditionally.
                         if (myLib.general.FirmwareMaggioreDi(_Cliente, "3.0"))
                         {
-                            myLib.general.Trova_Device_OrdDevice_Corrispondente(System.Convert.ToString(_Cliente.Firmware), System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(i), ref areaID, ref zoneId, ref ordDevID);
+                            general.Trova_Device_OrdDevice_Corrispondente(System.Convert.ToString(_Cliente.Firmware), System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(i), ref areaID, ref zoneId, ref ordDevID);
                             if (areaID == (byte)globaldef.Str_mappa_Tipo_Oggetto.tapparelle)
                             {
-                                if (myLib.general.IsEliminabileTerminale_Tapparella(_RamGlobale, System.Convert.ToInt32(zoneId), System.Convert.ToInt32(ordDevID)) == true
+                                if (general.IsEliminabileTerminale_Tapparella(_RamGlobale, System.Convert.ToInt32(zoneId), System.Convert.ToInt32(ordDevID)) == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_1_interruttore_rele == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_2_interruttore_rele == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_1_pulsante_rele == true
@@ -1605,10 +1605,10 @@ namespace Centrale6
                     {
                         if (myLib.general.FirmwareMaggioreDi(_Cliente, "3.0"))
                         {
-                            myLib.general.Trova_Device_OrdDevice_Corrispondente(System.Convert.ToString(_Cliente.Firmware), System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(i), ref areaID, ref zoneId, ref ordDevID);
+                            general.Trova_Device_OrdDevice_Corrispondente(System.Convert.ToString(_Cliente.Firmware), System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(i), ref areaID, ref zoneId, ref ordDevID);
                             if (areaID == (byte)globaldef.Str_mappa_Tipo_Oggetto.tapparelle)
                             {
-                                if (myLib.general.IsEliminabileTerminale_Tapparella(_RamGlobale, System.Convert.ToInt32(zoneId), System.Convert.ToInt32(ordDevID)) == true
+                                if (general.IsEliminabileTerminale_Tapparella(_RamGlobale, System.Convert.ToInt32(zoneId), System.Convert.ToInt32(ordDevID)) == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_1_interruttore_rele == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_2_interruttore_rele == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_1_pulsante_rele == true

@@ -227,7 +227,7 @@ namespace Centrale6
             if (myLib.general.FirmwareMaggioreDi(_cliente, "3.0"))
             {
                 // The fogger entry is left untouched for the TALMENEX brand.
-                if (personal.Brand != (byte)myLib.general.Brand.TALMENEX)
+                if (personal.Brand != (byte)general.Brand.TALMENEX)
                 {
                     for (byte i = 0; i < MAX_NUM_NEBBIOGENI; i++)
                     {

@@ -152,7 +152,7 @@ namespace Centrale6
 					Image img=null;
 					try
 					{
-						img = myLib.general.byteArrayToImage(Mappa.File) ;
+						img = general.byteArrayToImage(Mappa.File) ;
 					}
 					catch (Exception)
 					{
@@ -225,7 +225,7 @@ namespace Centrale6
             Image img = null;
             if (MapObj.stati[9].File != null)
             {
-                img = myLib.general.byteArrayToImage(MapObj.stati[9].File);
+                img = general.byteArrayToImage(MapObj.stati[9].File);
             }
             return img;
 		}

@@ -111,5 +111,25 @@ namespace Personal
             public const int Talmenex = pers_TALMENEX;
             public const int NorreRa = pers_SIC;
         }
+
+        public enum Brands
+        {
+            IFT = pers_TALMENEX,
+            SAET = pers_SIC
+        }
+
+        public enum PERSONAL_BRAND
+        {
+            TALMENEX = pers_TALMENEX,
+            DALNORO = pers_SIC
+        }
+
+        /// <summary>
+        /// The TipoComm code of a cloud connection (see globaldatatype.DatiAnagrafici.TipoComm).
+        /// </summary>
+        public enum ComunicationType
+        {
+            PRIME_CLOUD = 3
+        }
     }
 }

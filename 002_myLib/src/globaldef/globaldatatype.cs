@@ -649,5 +649,83 @@ namespace globaldef
             CENTRALE_ENTERPRISE = 3
         }
 
+        /// <summary>
+        /// The port handle that Comm.ImpostaSeriale returns when it cannot open the port.
+        /// </summary>
+        public const byte ERR_COM = 255;
+
+        /// <summary>
+        /// Set by nothing in the program, so the code-enable steps that test it stay off.
+        /// </summary>
+        public bool AUTH_GALVARIO;
+
+        public enum SAPI
+        {
+            SAPI4 = 4,
+            SAPI5 = 5
+        }
+
+        // Connection kinds in the TipoComm codes of DatiAnagrafici and SerialTCPSettings:
+        // -1 none, 0 RS232, 1 TCP/IP, 2 converter, 3 cloud.
+        public enum CommType
+        {
+            USB = 0
+        }
+
+        public static class EnumTipoComm
+        {
+            public const int CE_TCP = 1;
+        }
+
+        public enum TIPO_COMUNICAZIONE
+        {
+            COMUNICAZIONE_TCP_CLOUD_PORT = 3
+        }
+
+        public enum COM
+        {
+            MySerialeLOCALE = 0
+        }
+
+        // Raw bus commands, model codes, panel types, permission indices and string indices
+        // that the panel modules read here; values inferred, in the order the code uses them.
+        public enum RawCommand
+        {
+            BUS_CMD_DATA = 0,
+            RAW_COMMAND_STATO_UTENTE_RIC = 1,
+            RAW_COMMAND_TEMPRZ = 2
+        }
+
+        public enum EM_MODELLO
+        {
+            EM_MODELLO_STD = 0,
+            EM_MODELLO_PROX = 1,
+            EM_MODELLO_STD_DB = 2,
+            EM_MODELLO_PROX_DB = 3
+        }
+
+        public enum ClientType
+        {
+            Centrale1700 = 0,
+            Centrale3K = 1
+        }
+
+        public enum LetturaScrittura
+        {
+            SCARICO = AUT_SMARTLIVING_TAPPARELLA,
+            CANCELLA = AUT_SMARTLIVING_TAPPARELLA
+        }
+
+        public static class DefGruppo
+        {
+            public const byte DET_CENTR_CFG = AUT_SMARTLIVING_IMPIANTO;
+            public const byte DET_CENTR_CONN = AUT_COMUNICAZIONE_CENTRALE;
+        }
+
+        public enum stringhe
+        {
+            Messaggio = 100
+        }
+
     }
 }
