@@ -13,7 +13,6 @@ using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using Personal;
-using ICSharpCode.SharpZipLib.Zip;
 using IxraVex;
 
 namespace myLib
