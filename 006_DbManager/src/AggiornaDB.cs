@@ -6,6 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
+using System.Linq;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinToolbars;
 using myLib;
@@ -123,7 +124,7 @@ namespace DbManager
             FbConnection miaConn = new FbConnection();
             if (myLib.general.ApriChiudiConnessione(ref miaConn, "sysdba", "masterkey", DatiGlobali.path_data + "inimdata.fdb", true))
             {
-                myLib.general.leggidati(mystruct, mylistpro, mylistgen, miaConn, ref textBox1);
+                myLib.general.leggidati(mystruct, mylistpro, mylistgen, miaConn);
             }
             // The second call with false closes the connection whether or not it opened.
             myLib.general.ApriChiudiConnessione(ref miaConn, "sysdba", "masterkey", DatiGlobali.path_data + "inimdata.fdb", false);
@@ -728,7 +729,7 @@ namespace DbManager
                                         // A failure on one table is shown and the export goes on
                                         // with the next table.
                                         for (int k = 0; k < ex.Errors.Count; k++)
-                                            MessageBox.Show(ex.Errors[k].Message);
+                                            MessageBox.Show(ex.Errors.ElementAt(k).Message);
                                     }
                                     numfilescritti += 1;
                                 }
@@ -1240,7 +1241,7 @@ namespace DbManager
                                         // customer are rolled back and the whole import stops,
                                         // leaving customers already committed in place.
                                         for (int k = 0; k < ex.Errors.Count; k++)
-                                            MessageBox.Show(ex.Errors[k].Message);
+                                            MessageBox.Show(ex.Errors.ElementAt(k).Message);
                                         //fallito inserimento, si ripristinano le situazioni precedenti alla procedura di importazione
                                         myTrans.Rollback();
                                         myConn.Close();

@@ -1,0 +1,50 @@
+using System;
+using System.Windows.Forms;
+using globaldef;
+using myLib;
+using Personal;
+
+namespace DbManager
+{
+    static class Program
+    {
+        /// <summary>
+        /// Opens the database maintenance window with its structure tools (CALL_UTILITY). The
+        /// global data is prepared as the main window prepares it: defaults, then the language and
+        /// the data folder from the brand's registry key, then the language strings.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            personalSettings personal = new personalSettings();
+            globaldatatype DatiGlobali = new globaldatatype();
+            DatiGlobali.Inizializza_Global_Data(ref DatiGlobali);
+
+            MyRegistry r = new MyRegistry();
+            string chiaveDati = "";
+            if (personal.Brand == (byte)BrandPersonal.PRIME)
+            {
+                r.SubKey = "SOFTWARE\\TalmenexPrimeSoftware";
+                chiaveDati = "INIMAPPDATA";
+            }
+            else if (personal.Brand == (byte)BrandPersonal.NORRERA)
+            {
+                r.SubKey = "SOFTWARE\\NorreRaSoft";
+                chiaveDati = "NorreRaSoftAppData";
+            }
+            DatiGlobali.LinguaCorrente = r.Read("Lingua", DatiGlobali.LinguaCorrente);
+            string pathdati = chiaveDati == "" ? "" : r.Read(chiaveDati, "");
+            if (pathdati != "")
+            {
+                DatiGlobali.path_data = pathdati + @"Data\";
+                DatiGlobali.path_lang = pathdati + @"Language\";
+                DatiGlobali.path_xml = pathdati + @"xml\";
+            }
+            StringheFunct.LoadStringheInd(DatiGlobali.path_lang + DatiGlobali.LinguaCorrente + personal.lngExt, 0, 99999, ref DatiGlobali.StringheGlobali);
+
+            Application.Run(new AggiornaDB(ref DatiGlobali, 0));
+        }
+    }
+}
