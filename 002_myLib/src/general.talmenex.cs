@@ -1777,7 +1777,7 @@ namespace myLib
 			return valore;
 		}
 
-		public static ushort ConvertiToUInt16(object i, ushort Default)
+		public static ushort ConvertiToUInt16(object i, ushort Default = 0)
 		{
 			if (i == DBNull.Value)
 			{

@@ -9,9 +9,6 @@ using Centrale5._comun.CommThread;
 using onvif.services;
 using globaldef;
 using static globaldef.globaldatatype;
-using globaldef.centrale;
-using globaldef.messaggistica;
-using globaldef.messaggistica.Messaggi;
 
 using System.IO.Ports;
 using myLib;

@@ -4,7 +4,6 @@ namespace Centrale5
     using System.IO;
     using System.Windows.Forms;
     using FirebirdSql.Data.FirebirdClient;
-    using globaldef.automa;
     using myLib;
     using myDati;
 

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Text;
 using myLib;
 using globaldef;
-using globaldef.altezza;
-using globaldef.nomeimpianto;
-using globaldef.calend;
 using Infragistics.Win;
 using Personal;
 using System.Windows.Forms;
-using globaldef.cloud;
 
 namespace Centrale6
 {

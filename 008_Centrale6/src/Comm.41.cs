@@ -10,7 +10,6 @@ using display;
 using display_Assemblies;
 using Talmenex_Map;
 using globaldef;
-using globaldef.MultilanguageDLL;
 using System.Windows.Forms;
 
 using Personal;

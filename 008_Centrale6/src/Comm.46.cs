@@ -68,7 +68,7 @@ namespace Centrale6
 
                 // Each group of reads is announced through a localized status string, and the tool
                 // strip is refreshed so the text shows before the blocking reads start.
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 116, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 116, false);
                 _Mainform.toolStrip1.Refresh();
 
                 // From here on, every read that takes toolStripProgressBar1 by reference drives
@@ -135,7 +135,7 @@ namespace Centrale6
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 117, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 117, false);
                 _Mainform.toolStrip1.Refresh();
                 // UInt16.MaxValue is the same index argument given to every indexed read in this
                 // method.
@@ -162,7 +162,7 @@ namespace Centrale6
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 118, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 118, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiModiInserimento(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -184,7 +184,7 @@ namespace Centrale6
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 119, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 119, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiMacro(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -198,7 +198,7 @@ namespace Centrale6
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 120, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 120, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiCodici(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -240,7 +240,7 @@ namespace Centrale6
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 121, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 121, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiChiavi(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -288,7 +288,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 122, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 122, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTimer(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -315,7 +315,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 125, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 125, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTerminali(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -378,7 +378,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 123, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 123, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiEventi(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -447,7 +447,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 124, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 124, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTelefono(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -471,7 +471,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 126, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 126, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiIcone(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -489,7 +489,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 127, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 127, false);
                 _Mainform.toolStrip1.Refresh();
 
                 if (!LeggiTastiereConfigurate(ref _ram, ref _Mainform.toolStripProgressBar1))
@@ -573,7 +573,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 128, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 128, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiProxiScomparsi(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -607,7 +607,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 129, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 129, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiExpanderScomparsi(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -649,7 +649,7 @@ namespace Centrale6
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 130, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 130, false);
                 _Mainform.toolStrip1.Refresh();
 
                 if (!LeggiSireneConfigurate(ref _ram))
@@ -716,7 +716,7 @@ namespace Centrale6
 
                 // From here on, the status strings come from other string tables (30083, 30129,
                 // 30190 and so on) rather than 30053.
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30083, _datiglob.StringheGlobali, 100, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30083, _datiglob.StringheGlobali, 100, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTapparelleConfigurate(ref _ram))
                 {
@@ -759,7 +759,7 @@ namespace Centrale6
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30083, _datiglob.StringheGlobali, 102, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30083, _datiglob.StringheGlobali, 102, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiSensoriTemperaturaConfigurati(ref _ram))
                 {
@@ -793,7 +793,7 @@ namespace Centrale6
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30129, _datiglob.StringheGlobali, 102, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30129, _datiglob.StringheGlobali, 102, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiStazioniConfigurate(ref _ram))
                 {
@@ -821,7 +821,7 @@ namespace Centrale6
                 // bar advances inside this block, so older firmware finishes with one fewer step.
                 if (general.Convert_Vers(_ram.firmware) >= general.FWNebbiogeni)
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30190, _datiglob.StringheGlobali, 168, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30190, _datiglob.StringheGlobali, 168, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiNebbiogeniConfigurati(ref _ram))
                     {
@@ -866,7 +866,7 @@ namespace Centrale6
                     Application.DoEvents();
                 }
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30087, _datiglob.StringheGlobali, 100, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30087, _datiglob.StringheGlobali, 100, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiUsciteSuTermostati(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -925,7 +925,7 @@ namespace Centrale6
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 131, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 131, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiPresenzaNexus(ref _ram))
                 {
@@ -1042,7 +1042,7 @@ namespace Centrale6
                     // and are read only when VerificaBloccoPrimeLanPrimeX returns true.
                     if (general.Convert_Vers(_ram.firmware) >= general.FWServizi)
                     {
-                        _Mainform.lblInfoProgresso.Text = general.CercaStringa(30178, _datiglob.StringheGlobali, 130, false);
+                        _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30178, _datiglob.StringheGlobali, 130, false);
                         _Mainform.toolStrip1.Refresh();
                         if (VerificaBloccoPrimeLanPrimeX())
                         {
@@ -1069,7 +1069,7 @@ namespace Centrale6
 
                 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30193, _datiglob.StringheGlobali, 114, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30193, _datiglob.StringheGlobali, 114, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiZoneAND(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -1089,7 +1089,7 @@ namespace Centrale6
                 // the total is two steps shorter.
                 if (general.IsBitSet64(_ram.Centrale.Opzioni, 59))
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30197, _datiglob.StringheGlobali, 101, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30197, _datiglob.StringheGlobali, 101, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiNVR(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                     {
@@ -1106,7 +1106,7 @@ namespace Centrale6
                 
                 if (general.IsBitSet64(_ram.Centrale.Opzioni, 59))
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30197, _datiglob.StringheGlobali, 103, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30197, _datiglob.StringheGlobali, 103, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiVideoverifica(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                     {

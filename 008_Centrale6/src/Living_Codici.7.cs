@@ -164,66 +164,66 @@ namespace Centrale6
                                             // Each label comes from the global string table. The
                                             // first argument selects the entry, and the third
                                             // selects a sub-entry within it.
-                                            stringa = myLib.StringheFunct.CercaStringa(9048, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9048, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9048, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9048, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
 
                                     case 15:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9378, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9378, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9378, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9378, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
 
                                     case 16:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9051, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9051, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9051, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9051, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
 
                                     case 17:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9052, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9052, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9052, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9052, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
 
                                     case 18:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9043, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9043, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9043, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9043, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
 
                                     case 19:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9817, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9817, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9817, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9817, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
 
@@ -244,99 +244,99 @@ namespace Centrale6
                                             // Columns 21 to 29 read entry 9058 with sub-entries
                                             // 100 to 108 in order. For example, column 25 reads
                                             // 104.
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 100, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 100, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 100, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 100, true);
                                         }
                                         break;
 
                                     case 22:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 101, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 101, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 101, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 101, true);
                                         }
                                         break;
 
                                     case 23:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 102, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 102, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 102, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 102, true);
                                         }
                                         break;
 
                                     case 24:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 103, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 103, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 103, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 103, true);
                                         }
                                         break;
 
                                     case 25:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 104, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 104, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 104, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 104, true);
                                         }
                                         break;
 
                                     case 26:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 105, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 105, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 105, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 105, true);
                                         }
                                         break;
 
                                     case 27:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 106, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 106, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 106, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 106, true);
                                         }
                                         break;
 
                                     case 28:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 107, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 107, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 107, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 107, true);
                                         }
                                         break;
 
                                     case 29:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 108, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 108, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 108, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 108, true);
                                         }
                                         break;
 
@@ -346,11 +346,11 @@ namespace Centrale6
                                             // Columns 30, 32, 33 and 34 also read entry 9058 but
                                             // do not continue the sequence. They use sub-entries
                                             // 114, 110, 115 and 116.
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 114, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 114, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 114, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 114, true);
                                         }
                                         break;
 
@@ -359,77 +359,77 @@ namespace Centrale6
                                         {
                                             // Column 31 sits inside the 9058 run but takes its
                                             // label from a different entry.
-                                            stringa = myLib.StringheFunct.CercaStringa(30118, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(30118, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(30118, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(30118, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
 
                                     case 32:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 110, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 110, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 110, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 110, true);
                                         }
                                         break;
 
                                     case 33:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 115, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 115, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 115, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 115, true);
                                         }
                                         break;
 
                                     case 34:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 116, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 116, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 116, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9058, _datiglob.StringheGlobali, 116, true);
                                         }
                                         break;
 
                                     case 35:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9842, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9842, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9842, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9842, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
 
                                     case 36:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9330, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9330, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9330, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9330, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
 
                                     case 37:
                                         if (_tipo == 0)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9890, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9890, _datiglob.StringheGlobali, 0, true);
                                         }
                                         else if (_tipo == 1)
                                         {
-                                            stringa = myLib.StringheFunct.CercaStringa(9890, _datiglob.StringheGlobali, 0, Len: true);
+                                            stringa = myLib.StringheFunct.CercaStringa(9890, _datiglob.StringheGlobali, 0, true);
                                         }
                                         break;
                                 }

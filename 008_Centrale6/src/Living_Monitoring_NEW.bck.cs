@@ -63,26 +63,26 @@ namespace Centrale6
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[0], 0))
             {
                 lblG_1.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_1.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 101, shouldEncode: true);
+                lblG_1.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 101, true);
                 pbG_1.BackgroundImage = imgEsito.Images[14];
             }
             else
             {
                 lblG_1.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_1.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 102, shouldEncode: true);
+                lblG_1.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 102, true);
                 pbG_1.BackgroundImage = imgEsito.Images[12];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[0], 1))
             {
                 lblG_2.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_2.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 103, shouldEncode: true);
+                lblG_2.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 103, true);
                 pbG_2.BackgroundImage = imgEsito.Images[14];
             }
             else
             {
                 lblG_2.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_2.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 104, shouldEncode: true);
+                lblG_2.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 104, true);
                 pbG_2.BackgroundImage = imgEsito.Images[12];
             }
 
@@ -93,85 +93,85 @@ namespace Centrale6
                 if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[0], 2))
                 {
                     lblG_3.ForeColor = Color.FromArgb(88, 96, 118);
-                    lblG_3.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 105, shouldEncode: true);
+                    lblG_3.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 105, true);
                     pbG_3.BackgroundImage = imgEsito.Images[18];
                 }
                 else
                 {
                     lblG_3.ForeColor = Color.FromArgb(88, 96, 118);
-                    lblG_3.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 106, shouldEncode: true);
+                    lblG_3.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 106, true);
                     pbG_3.BackgroundImage = imgEsito.Images[15];
                 }
             }
             else
             {
                 lblG_3.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_3.Text = myLib.StringheFunct.CercaStringa(30060, _DatiGlobali.StringheGlobali, 104, shouldEncode: true);
+                lblG_3.Text = myLib.StringheFunct.CercaStringa(30060, _DatiGlobali.StringheGlobali, 104, true);
                 pbG_3.BackgroundImage = imgEsito.Images[17];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[0], 3))
             {
                 lblG_4.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_4.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 107, shouldEncode: true);
+                lblG_4.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 107, true);
                 pbG_4.BackgroundImage = imgEsito.Images[21];
             }
             else
             {
                 lblG_4.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_4.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 108, shouldEncode: true);
+                lblG_4.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 108, true);
                 pbG_4.BackgroundImage = imgEsito.Images[19];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[0], 4))
             {
                 lblG_5.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_5.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 109, shouldEncode: true);
+                lblG_5.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 109, true);
                 pbG_5.BackgroundImage = imgEsito.Images[32];
             }
             else
             {
                 lblG_5.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_5.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 110, shouldEncode: true);
+                lblG_5.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 110, true);
                 pbG_5.BackgroundImage = imgEsito.Images[31];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[0], 5))
             {
                 lblG_6.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_6.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 111, shouldEncode: true);
+                lblG_6.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 111, true);
                 pbG_6.BackgroundImage = imgEsito.Images[26];
             }
             else
             {
                 lblG_6.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_6.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 112, shouldEncode: true);
+                lblG_6.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 112, true);
                 pbG_6.BackgroundImage = imgEsito.Images[24];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[0], 6))
             {
                 lblG_7.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_7.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 113, shouldEncode: true);
+                lblG_7.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 113, true);
                 pbG_7.BackgroundImage = imgEsito.Images[28];
             }
             else
             {
                 lblG_7.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_7.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 114, shouldEncode: true);
+                lblG_7.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 114, true);
                 pbG_7.BackgroundImage = imgEsito.Images[27];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[0], 7))
             {
                 lblG_8.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_8.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 115, shouldEncode: true);
+                lblG_8.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 115, true);
                 pbG_8.BackgroundImage = imgEsito.Images[30];
             }
             else
             {
                 lblG_8.ForeColor = Color.FromArgb(88, 96, 118);
-                lblG_8.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 116, shouldEncode: true);
+                lblG_8.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 116, true);
                 pbG_8.BackgroundImage = imgEsito.Images[29];
             }
 
@@ -180,30 +180,30 @@ namespace Centrale6
             // 137, so 13.7 V, shown as "13.70V".
             num = Convert.ToDouble(Convert.ToDouble(GuastiRealTime.TRGuasti[19] << 8 | GuastiRealTime.TRGuasti[18]) / 10.0);
             // The "00.00" format pads to two integer digits, so 9.5 V is shown as "09.50V".
-            lblBatt.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 117, shouldEncode: true) + " " + num.ToString("00.00") + "V";
+            lblBatt.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 117, true) + " " + num.ToString("00.00") + "V";
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[6], 0))
             {
                 lblK_4.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_4.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 118, shouldEncode: true);
+                lblK_4.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 118, true);
                 pbK_4.BackgroundImage = imgEsito.Images[25];
             }
             else
             {
                 lblK_4.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_4.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 119, shouldEncode: true);
+                lblK_4.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 119, true);
                 pbK_4.BackgroundImage = imgEsito.Images[24];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[6], 1))
             {
                 lblK_5.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_5.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 120, shouldEncode: true);
+                lblK_5.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 120, true);
                 pbK_5.BackgroundImage = imgEsito.Images[25];
             }
             else
             {
                 lblK_5.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_5.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 121, shouldEncode: true);
+                lblK_5.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 121, true);
                 pbK_5.BackgroundImage = imgEsito.Images[24];
             }
 
@@ -211,39 +211,39 @@ namespace Centrale6
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[10], 6))
             {
                 lblK_6.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_6.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 122, shouldEncode: true);
+                lblK_6.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 122, true);
                 pbK_6.BackgroundImage = imgEsito.Images[25];
             }
             else
             {
                 lblK_6.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_6.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 123, shouldEncode: true);
+                lblK_6.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 123, true);
                 pbK_6.BackgroundImage = imgEsito.Images[24];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[10], 7))
             {
                 lblK_7.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_7.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 124, shouldEncode: true);
+                lblK_7.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 124, true);
                 pbK_7.BackgroundImage = imgEsito.Images[25];
             }
             else
             {
                 lblK_7.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_7.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 125, shouldEncode: true);
+                lblK_7.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 125, true);
                 pbK_7.BackgroundImage = imgEsito.Images[24];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[11], 0))
             {
                 lblK_8.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_8.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 126, shouldEncode: true);
+                lblK_8.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 126, true);
                 pbK_8.BackgroundImage = imgEsito.Images[25];
             }
             else
             {
                 lblK_8.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_8.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 127, shouldEncode: true);
+                lblK_8.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 127, true);
                 pbK_8.BackgroundImage = imgEsito.Images[24];
             }
 
@@ -252,26 +252,26 @@ namespace Centrale6
             if (!myLib.general.IsBitSet(GuastiRealTime.TRGuasti[11], 3))
             {
                 lblK_11.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_11.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 128, shouldEncode: true);
+                lblK_11.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 128, true);
                 pbK_11.BackgroundImage = imgEsito.Images[1];
             }
             else
             {
                 lblK_11.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_11.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 129, shouldEncode: true);
+                lblK_11.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 129, true);
                 pbK_11.BackgroundImage = imgEsito.Images[0];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[11], 4))
             {
                 lblK_12.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_12.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 130, shouldEncode: true);
+                lblK_12.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 130, true);
                 pbK_12.BackgroundImage = imgEsito.Images[33];
             }
             else
             {
                 lblK_12.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_12.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 131, shouldEncode: true);
+                lblK_12.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 131, true);
                 pbK_12.BackgroundImage = imgEsito.Images[35];
             }
 
@@ -279,26 +279,26 @@ namespace Centrale6
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[6], 3))
             {
                 lblK_13.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_13.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 615, shouldEncode: true);
+                lblK_13.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 615, true);
                 pbK_13.BackgroundImage = imgEsito.Images[38];
             }
             else
             {
                 lblK_13.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_13.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 616, shouldEncode: true);
+                lblK_13.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 616, true);
                 pbK_13.BackgroundImage = imgEsito.Images[37];
             }
 
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[6], 4))
             {
                 lblK_14.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_14.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 134, shouldEncode: true);
+                lblK_14.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 134, true);
                 pbK_14.BackgroundImage = imgEsito.Images[7];
             }
             else
             {
                 lblK_14.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_14.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 135, shouldEncode: true);
+                lblK_14.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 135, true);
                 pbK_14.BackgroundImage = imgEsito.Images[6];
             }
 
@@ -307,13 +307,13 @@ namespace Centrale6
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[6], 5))
             {
                 lblK_15.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_15.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 618, shouldEncode: true);
+                lblK_15.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 618, true);
                 pbK_15.BackgroundImage = imgEsito.Images[9];
             }
             else
             {
                 lblK_15.ForeColor = Color.FromArgb(88, 96, 118);
-                lblK_15.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 617, shouldEncode: true);
+                lblK_15.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 617, true);
                 pbK_15.BackgroundImage = imgEsito.Images[8];
             }
 
@@ -322,13 +322,13 @@ namespace Centrale6
             if (GuastiRealTime.TRGuasti[34] == 0)
             {
                 lblSaotaggioNexus.ForeColor = Color.FromArgb(88, 96, 118);
-                lblSaotaggioNexus.Text = myLib.StringheFunct.CercaStringa(30134, _DatiGlobali.StringheGlobali, 101, shouldEncode: true);
+                lblSaotaggioNexus.Text = myLib.StringheFunct.CercaStringa(30134, _DatiGlobali.StringheGlobali, 101, true);
                 pbSaotaggioNexus.BackgroundImage = imgEsito.Images[24];
             }
             else
             {
                 lblSaotaggioNexus.ForeColor = Color.FromArgb(88, 96, 118);
-                lblSaotaggioNexus.Text = myLib.StringheFunct.CercaStringa(30134, _DatiGlobali.StringheGlobali, 100, shouldEncode: true);
+                lblSaotaggioNexus.Text = myLib.StringheFunct.CercaStringa(30134, _DatiGlobali.StringheGlobali, 100, true);
                 pbSaotaggioNexus.BackgroundImage = imgEsito.Images[25];
             }
 
@@ -337,13 +337,13 @@ namespace Centrale6
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[2], 1))
             {
                 lblLowBattkeyfob.ForeColor = Color.FromArgb(88, 96, 118);
-                lblLowBattkeyfob.Text = myLib.StringheFunct.CercaStringa(30139, _DatiGlobali.StringheGlobali, 100, shouldEncode: true);
+                lblLowBattkeyfob.Text = myLib.StringheFunct.CercaStringa(30139, _DatiGlobali.StringheGlobali, 100, true);
                 pbLowBattkeyfob.BackgroundImage = imgEsito.Images[28];
             }
             else
             {
                 lblLowBattkeyfob.ForeColor = Color.FromArgb(88, 96, 118);
-                lblLowBattkeyfob.Text = myLib.StringheFunct.CercaStringa(30139, _DatiGlobali.StringheGlobali, 101, shouldEncode: true);
+                lblLowBattkeyfob.Text = myLib.StringheFunct.CercaStringa(30139, _DatiGlobali.StringheGlobali, 101, true);
                 pbLowBattkeyfob.BackgroundImage = imgEsito.Images[27];
             }
         }
