@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using mylib;
+using myLib;
 using Drawing = System.Drawing;
 
 namespace Centrale6

@@ -10,7 +10,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using MyLib;
+using myLib;
 
 namespace Centrale6
 {

@@ -16,7 +16,6 @@ using static InStarLib.GRAPH_DEF;
 using static myLib.Funzioni;
 using static myLib.general;
 using static myLib.StringheFunct;
-using static MyLib.HwDef;
 
 namespace Centrale6
 {
