@@ -200,7 +200,7 @@ namespace Centrale5
 
                 // The panel list for the model in use is written into slot 5 of CommSettings. The
                 // combo below is filled from that slot.
-                cloud.LeggiCentraliCliente(personal.prime_Url_Api_Cloud, clientID, token, (int)_Cliente.Modello, ref _DatiGlobali.CommSettings[5].ListaCentraliCloud);
+                cloud.LeggiCentraliCliente(personal.prime_Url_Api_Cloud, clientID, token, _Cliente.TipoCentrale, (int)_Cliente.Modello, ref _DatiGlobali.CommSettings[5].ListaCentraliCloud);
                 cloud.LeggiQuotaInstallatore(personal.prime_Url_Api_Cloud, clientID, token, ref assigned, ref used);
                 if (_DatiGlobali.QuotaAssigned.ContainsKey(txtConnCloud_Utente.Text))
                     _DatiGlobali.QuotaAssigned[txtConnCloud_Utente.Text] = assigned;
