@@ -4803,5 +4803,16 @@ namespace myLib
 		/// it.
 		/// </summary>
 		public static System.Drawing.Color Skin_Gen_Main = System.Drawing.Color.FromArgb(Skin_Gen_R, Skin_Gen_G, Skin_Gen_B);
+
+		/// <summary>
+		/// Gives a tab page the skin look: a single border, the Skin_Gen background and the
+		/// Skin_Font text colour.
+		/// </summary>
+		public static void SetBorderGrid(ref TabPage tp)
+		{
+			tp.BorderStyle = BorderStyle.FixedSingle;
+			tp.BackColor = System.Drawing.Color.FromArgb(Skin_Gen_R, Skin_Gen_G, Skin_Gen_B);
+			tp.ForeColor = System.Drawing.Color.FromArgb(Skin_Font_R, Skin_Font_G, Skin_Font_B);
+		}
 	}
 }

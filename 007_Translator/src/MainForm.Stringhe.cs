@@ -15,8 +15,8 @@ namespace Translator
         private void LoadStringhe()
         {
             globaldatatype.StringheGlobaliType listaDest = new globaldatatype.StringheGlobaliType();
-            StringheFunct.LoadStringheInd(_DatiGlobali.path_lang + _Origine + ".str", int.MinValue, int.MaxValue, ref myListOrig);
-            StringheFunct.LoadStringheInd(_DatiGlobali.path_lang + _Destinazione + ".str", int.MinValue, int.MaxValue, ref listaDest);
+            StringheFunct.LoadStringheInd(_DatiGlobali.path_lang + _Origine + ".str", 0, 99999, ref myListOrig);
+            StringheFunct.LoadStringheInd(_DatiGlobali.path_lang + _Destinazione + ".str", 0, 99999, ref listaDest);
             ultraDataSource1.Rows.Clear();
             ultraDataSource2.Rows.Clear();
             for (int i = 0; i < myListOrig.stringhelingua.Count; i++)
