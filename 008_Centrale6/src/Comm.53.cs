@@ -5,7 +5,6 @@ using System.Data.SqlTypes;
 using System.Linq;
 using globaldef;
 using static globaldef.globaldatatype;
-using static Centrale6.globaldef.globaldatatype.IpAddress;
 using static myLib.general;
 using System.IO;
 using Personal;
@@ -346,7 +345,7 @@ namespace Centrale6
 		{
 			List<byte> payload = new List<byte>();
 
-			string ip = DecodificaIndirizzoIP(_ram.nvr_prog.nvr[indice].ip);
+			string ip = general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[indice].ip);
 			string porta = _ram.nvr_prog.nvr[indice].porta_http.ToString();
 			string path = "";
 			if (tipo == 0)
