@@ -439,7 +439,7 @@ namespace Centrale6
 					{
 						for (int i = 0; i < general.MAX_NUM_NVR; i++)
 						{
-							if ((DecodificaIndirizzoIP(_ram.nvr_prog.nvr[i].ip) != "255.255.255.255")  			//IN   99% -> Nvr è configurato in Centrale 
+							if ((general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[i].ip) != "255.255.255.255")  			//IN   99% -> Nvr è configurato in Centrale 
 								&& (_ram.nvr_prog.nvr[i].enabled == 1))											//IN    1% -> Nvr è configurato in Centrale / Nvr _NON_ è configurato in Centrale manualmente 
 							{
 								var MyNvr = new myLib.MyNvr_CFG(); MyNvr.MyNvr_CFG6(ref _ram);
@@ -489,7 +489,7 @@ namespace Centrale6
 							}
 						}
 					}
-					else if (DecodificaIndirizzoIP(_ram.nvr_prog.nvr[quale].ip) != "255.255.255.255" && _ram.nvr_prog.nvr[quale].enabled == 1)//LEGGI CONFIG SINGOLO NVR SELEZIONATO IN SCHERMATA
+					else if (general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[quale].ip) != "255.255.255.255" && _ram.nvr_prog.nvr[quale].enabled == 1)//LEGGI CONFIG SINGOLO NVR SELEZIONATO IN SCHERMATA
 					{
 						var MyNvr = new myLib.MyNvr_CFG(); MyNvr.MyNvr_CFG6(ref _ram);
 						do
@@ -561,7 +561,7 @@ namespace Centrale6
 					{
 						for (int i = 0; i < general.MAX_NUM_NVR; i++)
 						{
-							if (DecodificaIndirizzoIP(_ram.nvr_prog.nvr[i].ip) != "255.255.255.255")                //Nvr è configurato in Centrale
+							if (general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[i].ip) != "255.255.255.255")                //Nvr è configurato in Centrale
 							{
 								var MyNvr = new myLib.MyNvr_CFG(); MyNvr.MyNvr_CFG6(ref _ram);
 								do
@@ -610,7 +610,7 @@ namespace Centrale6
 							}
 						}
 					}
-					else if (DecodificaIndirizzoIP(_ram.nvr_prog.nvr[quale].ip) != "255.255.255.255")//LEGGI CONFIG SINGOLO NVR SELEZIONATO IN SCHERMATA
+					else if (general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[quale].ip) != "255.255.255.255")//LEGGI CONFIG SINGOLO NVR SELEZIONATO IN SCHERMATA
 					{
 						var MyNvr = new myLib.MyNvr_CFG(); MyNvr.MyNvr_CFG6(ref _ram);
 						do
