@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using general = myLib.general;
-using globaldef = myLib.globaldef;
 using StringheFunct = myLib.StringheFunct;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;

@@ -14,6 +14,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using static myLib.general;
+using globaldef;
 
 #endregion
 

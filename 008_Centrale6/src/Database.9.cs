@@ -1,3 +1,4 @@
+using globaldef;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+using myLib;
 using System;
 
 namespace Centrale6

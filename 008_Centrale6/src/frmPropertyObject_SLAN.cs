@@ -1547,10 +1547,10 @@ namespace Centrale6
                         // set. All other terminals are listed unconditionally.
                         if (myLib.general.FirmwareMaggioreDi(_Cliente, "3.0"))
                         {
-                            myLib.general.Trova_Device_OrdDevice_Corrispondente(System.Convert.ToString(_Cliente.Firmware), System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(i), ref areaID, ref zoneId, ref ordDevID);
+                            general.Trova_Device_OrdDevice_Corrispondente(System.Convert.ToString(_Cliente.Firmware), System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(i), ref areaID, ref zoneId, ref ordDevID);
                             if (areaID == (byte)globaldef.Str_mappa_Tipo_Oggetto.tapparelle)
                             {
-                                if (myLib.general.IsEliminabileTerminale_Tapparella(_RamGlobale, System.Convert.ToInt32(zoneId), System.Convert.ToInt32(ordDevID)) == true
+                                if (general.IsEliminabileTerminale_Tapparella(_RamGlobale, System.Convert.ToInt32(zoneId), System.Convert.ToInt32(ordDevID)) == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_1_interruttore_rele == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_2_interruttore_rele == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_1_pulsante_rele == true
@@ -1605,10 +1605,10 @@ namespace Centrale6
                     {
                         if (myLib.general.FirmwareMaggioreDi(_Cliente, "3.0"))
                         {
-                            myLib.general.Trova_Device_OrdDevice_Corrispondente(System.Convert.ToString(_Cliente.Firmware), System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(i), ref areaID, ref zoneId, ref ordDevID);
+                            general.Trova_Device_OrdDevice_Corrispondente(System.Convert.ToString(_Cliente.Firmware), System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(i), ref areaID, ref zoneId, ref ordDevID);
                             if (areaID == (byte)globaldef.Str_mappa_Tipo_Oggetto.tapparelle)
                             {
-                                if (myLib.general.IsEliminabileTerminale_Tapparella(_RamGlobale, System.Convert.ToInt32(zoneId), System.Convert.ToInt32(ordDevID)) == true
+                                if (general.IsEliminabileTerminale_Tapparella(_RamGlobale, System.Convert.ToInt32(zoneId), System.Convert.ToInt32(ordDevID)) == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_1_interruttore_rele == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_2_interruttore_rele == true
                                     || _RamGlobale.tapparelle[zoneId].tapp_options.funz_1_pulsante_rele == true
@@ -1659,7 +1659,7 @@ namespace Centrale6
                     cmb.Items.Add(4, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.STR_Visualizza_Log_ListView.str_tel_base), true));
                     cmb.Items.Add(6, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.Str_Visualizza_Messaggio.Cl), true));
                     cmb.Items.Add(7, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.STR_Visualizza_Log_ListView.str_tel_gsm), true));
-                    cmb.Items.Add(8, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.STR_email), true));
+                    cmb.Items.Add(8, StringheFunct.CercaStringa(9856, _DatiGlobali.StringheGlobali, System.Convert.ToInt32((uint)globaldef.globaldatatype.STR_email), true));
                     if (sel > 0)
                         cmb.Value = sel;
                     else

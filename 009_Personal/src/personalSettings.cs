@@ -102,5 +102,34 @@ namespace Personal
                 prime_Url_Data_Cloud = "https://data-pre.vendorcloud.example/?req={0}";
             }
         }
+
+        /// <summary>
+        /// Brand codes as MyRegistry compares them with Brand.
+        /// </summary>
+        public static class ptBrand
+        {
+            public const int Talmenex = pers_TALMENEX;
+            public const int NorreRa = pers_SIC;
+        }
+
+        public enum Brands
+        {
+            IFT = pers_TALMENEX,
+            SAET = pers_SIC
+        }
+
+        public enum PERSONAL_BRAND
+        {
+            TALMENEX = pers_TALMENEX,
+            DALNORO = pers_SIC
+        }
+
+        /// <summary>
+        /// The TipoComm code of a cloud connection (see globaldatatype.DatiAnagrafici.TipoComm).
+        /// </summary>
+        public enum ComunicationType
+        {
+            PRIME_CLOUD = 3
+        }
     }
 }
