@@ -6,6 +6,7 @@ export MONO_IOMAP=all
 # The projects in the build (each one that compiles joins this list).
 projects=(
   004_CustomCheckBox/CustomCheckBox.csproj
+  stubs/Infragistics/Infragistics.csproj
   tests/Tests.csproj
 )
 for p in "${projects[@]}"; do

@@ -11,7 +11,6 @@ using Peripheral;
 using Peripheral.Remoto.Canali;
 using Peripheral.Aggiorna;
 using Peripheral.Systems;
-using Infragistics;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

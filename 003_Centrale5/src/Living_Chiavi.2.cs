@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using myLib;
 using Talmenex.Apparecchiature;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using System.Runtime.CompilerServices;

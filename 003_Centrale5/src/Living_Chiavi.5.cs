@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ColumnHeader = Infragistics.Win.UltraWinGrid.ColumnHeader;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using myLib;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using myLib;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Centrale5
 {

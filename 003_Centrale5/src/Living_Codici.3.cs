@@ -1,7 +1,6 @@
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Infragistics.Documents.Excel;
 using myLib;
 using System.Media;
 using Infragistics.Win.UltraWinGrid;

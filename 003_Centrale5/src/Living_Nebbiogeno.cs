@@ -19,15 +19,11 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Printing;
 using MapsLibrary;
 using SpatialAnalysisLibrary;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinListView;
-using Infragistics.Win.UltraWinListView.DragDrop;
 using onvif.services;
-using Infragistics.Win.UltraWinListView.Filters;
-using Infragistics.Win.UltraWinListView.Layouts;
 using Drawing = System.Drawing;
 using PersonalView;
 

@@ -1,10 +1,9 @@
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinScrollBar;
-using Infragistics.Win.AppStyling;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;
 using Personal;            

@@ -8,7 +8,6 @@ using FirebirdSql.Data.FirebirdClient;
 
 using Infragistics.Win;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Core.Primitives;
 
 using ZXing;
 using AForge.Video;

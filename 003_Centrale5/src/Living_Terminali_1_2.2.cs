@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using Infragistics;
 using System.Data.SqlClient;
 using myLib;
 using Infragistics.Win.UltraWinEditors;

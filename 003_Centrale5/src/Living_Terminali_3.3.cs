@@ -11,7 +11,6 @@ using Talmenex_ResizeControl;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTabControl.StyleProviders;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using Centrale5.General;

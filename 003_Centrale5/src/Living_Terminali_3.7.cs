@@ -9,7 +9,6 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
-using Infragistics;
 using FirebirdSql.Data.FirebirdClient;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinChart;
@@ -27,7 +26,6 @@ using Talmenex.Globals.Responses;
 using Talmenex.xClient;
 using Talmenex.xCore;
 using Microsoft.VisualBasic.Logging;
-using Infragistics.Win.ValueEditors;
 using System.Diagnostics.Eventing.Reader;
 using CrystalDecisions.Shared;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using myLib;
 using Centrale5.Properties;
-using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid;
 using Talmenex_ResizeControl;
 using TALMENEX.Multislider;

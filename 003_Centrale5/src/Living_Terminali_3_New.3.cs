@@ -6,9 +6,6 @@ using System.Data.OleDb;
 using myExtender;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Win32;
-using Infragistics.Win.AppStyling;
-using Infragistics.Win.AppStyling.Runtime;
 using FirebirdSql.Data.FirebirdClient;
 
 using myLocalFunction;

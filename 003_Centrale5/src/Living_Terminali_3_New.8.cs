@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win;
-using Infragistics.Win.PropertyGridGrouping;
 
 
 using globaldef;

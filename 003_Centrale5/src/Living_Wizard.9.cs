@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using FirebirdSql.Data.FirebirdClient;
 
-using Infragistics.Win.UltraWinControls;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;

@@ -4,7 +4,6 @@ namespace Centrale5
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Infragistics.Win.Printing;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinTabControl;
     using Infragistics.Win.UltraWinToolbars;

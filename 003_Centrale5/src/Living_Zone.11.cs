@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinScrollBar;
 
 using myLib;
 using Prime;

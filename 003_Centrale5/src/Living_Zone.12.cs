@@ -1,9 +1,7 @@
 using Centrale5.Properties;
 using Centrale5.UserControls;
 using Centrale5.UserControls.DataClass;
-using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
 using System;
 using System.Collections.Concurrent;

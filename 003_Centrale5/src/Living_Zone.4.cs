@@ -7,6 +7,7 @@ using myLib;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.Win32;

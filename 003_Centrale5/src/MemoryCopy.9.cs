@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Talmenex.Centrale5;
 using System.Resources;
 using System.IO.Ports;
-using Infragistics.UltraChart.Resources;
 
 namespace Centrale5
 {

@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
-using Infragistics;
 using System.ServiceModel.Discovery;
 using System.ServiceModel.Channels;
 using System.ServiceModel;

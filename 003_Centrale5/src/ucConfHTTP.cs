@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using myLib;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Globalization; //DateTime

@@ -5,7 +5,6 @@ using Prime;
 using myLib;
 using StructSend;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics;
 using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data;
 

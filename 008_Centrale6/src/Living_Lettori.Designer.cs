@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
-using Infragistics.Win.Printing;
 
 using System.Resources;
 using System.Xml.Linq;

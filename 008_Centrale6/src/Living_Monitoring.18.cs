@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
-using Infragistics.Win.UltraWinListView.Events;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using Centrale;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinEditors.TextControls;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Media;
 using CrystalDecisions.Windows.Forms;

@@ -16,7 +16,6 @@ using System.Security.Permissions;
 using System.Security.Cryptography;
 using System.Net.Sockets;
 using TALMENEX.Ip2000max.serialport;
-using Infragistics.Win.Printing;
 
 namespace Centrale6
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using myLib;
-using Infragistics.Win.AppStyling.Runtime;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;

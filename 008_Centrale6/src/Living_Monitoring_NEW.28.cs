@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 
 using Infragistics.Win.UltraWinDataSource;
-using Infragistics.Shared.Serialization;
 using Infragistics.Win.UltraWinListView;
 using Control = System.Windows.Forms.Control;
 using System.Drawing.Drawing2D;

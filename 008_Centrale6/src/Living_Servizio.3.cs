@@ -9,7 +9,6 @@ using static Centrale6.globaldef;
 using Talmenex;
 using Microsoft.VisualBasic.FileIO;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Printing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using System.Drawing.Printing;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTabControl;
 

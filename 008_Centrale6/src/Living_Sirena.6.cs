@@ -3,12 +3,7 @@ using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win;
-using Infragistics.UltraChart.Data ;
-using Infragistics.UltraChart.Data.Util;
 using Infragistics.UltraChart.Resources.Appearance;
-using Infragistics.UltraChart.Core.Primitives;
-using Infragistics.UltraChart.Core.Layers;
-using Infragistics.UltraChart.Core.Axis;
 using Infragistics.UltraChart.Shared.Styles;
 using myLib;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Framework;
 using Infragistics.Win;
-using Infragistics.Win.Layout;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;

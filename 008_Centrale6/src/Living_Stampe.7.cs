@@ -9,7 +9,6 @@ using Inim_ResizeControl;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinGridAdd;
 using Inim_Maps_Library;
 using FirebirdSql.Data.FirebirdClient;
 using myLib;

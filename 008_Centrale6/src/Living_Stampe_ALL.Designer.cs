@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using Infragistics.Win;
-using Infragistics.Win.AppStyling;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
@@ -12,7 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.AppStyling.Runtime;
 
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;

@@ -9,7 +9,6 @@ using FirebirdSql.Data.FirebirdClient;
 using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;

@@ -23,6 +23,7 @@ using Infragistics.Win;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Centrale6
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
-using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;

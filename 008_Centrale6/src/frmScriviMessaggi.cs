@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using Infragistics.Win.Layout;
 using Infragistics.Win.UltraWinListView;
 using System.Drawing;
 using System.Windows.Forms;

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Security.Permissions;
 
 
-using Infragistics.Win.UltraMessageBox;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
 

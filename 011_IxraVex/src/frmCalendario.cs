@@ -8,6 +8,7 @@ using Microsoft.VisualBasic;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using Infragistics.Win.UltraWinSchedule;
+using Day = Infragistics.Win.UltraWinSchedule.Day;
 using System.Globalization;
 namespace IxraVex
 {
