@@ -559,6 +559,8 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                         return DateTime.TryParse(t, c, DateTimeStyles.NoCurrentDateDefault, out DateTime time) ? (object)DateTime.Today.Add(time.TimeOfDay) : DBNull.Value;
                     case EditAsType.Date:
                     case EditAsType.DateTime:
+                        string format = UltraWinEditors.Masks.ToDateFormat(inputMask);
+                        if (format != null && DateTime.TryParseExact(t, format, c, DateTimeStyles.None, out DateTime exact)) return exact;
                         return DateTime.TryParse(t, c, DateTimeStyles.None, out DateTime date) ? (object)date : DBNull.Value;
                     case EditAsType.Integer:
                         return long.TryParse(t, NumberStyles.Integer, c, out long l) ? (object)l : DBNull.Value;
@@ -569,7 +571,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                         return t;
                 }
             }
-            set => Text = value == null || value is DBNull ? "" : value is DateTime d ? d.ToString(editAs == EditAsType.Time ? "HH:mm" : "dd/MM", box.Culture) : Convert.ToString(value);
+            set => Text = value == null || value is DBNull ? "" : value is DateTime d ? d.ToString(editAs == EditAsType.Time ? "HH:mm" : UltraWinEditors.Masks.ToDateFormat(inputMask) ?? "d", box.Culture) : Convert.ToString(value);
         }
 
         public event EventHandler ValueChanged;

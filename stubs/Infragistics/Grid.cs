@@ -43,6 +43,7 @@ namespace Infragistics.Win.UltraWinGrid
             View.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
             View.CellPainting += View_CellPainting;
             View.CellFormatting += View_CellFormatting;
+            View.CellParsing += View_CellParsing;
             View.DataError += View_DataError;
             View.UserDeletingRow += View_UserDeletingRow;
             ApplyLayout();
@@ -200,9 +201,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private static void FillCombo(DataGridViewComboBoxColumn v, ValueList list)
         {
-            v.ValueMember = nameof(ValueListItem.DataValue);
-            v.DisplayMember = nameof(ValueListItem.DisplayText);
-            v.DataSource = new List<ValueListItem>(list.ValueListItems);
+            foreach (ValueListItem i in list.ValueListItems) v.Items.Add(i);
         }
 
         private void AddView(UltraGridColumn c)
@@ -242,8 +241,8 @@ namespace Infragistics.Win.UltraWinGrid
             DataGridViewCell fresh;
             if (cell.ValueList is ValueList list)
             {
-                var combo = new DataGridViewComboBoxCell { ValueMember = nameof(ValueListItem.DataValue), DisplayMember = nameof(ValueListItem.DisplayText), FlatStyle = FlatStyle.Flat };
-                combo.DataSource = new List<ValueListItem>(list.ValueListItems);
+                var combo = new DataGridViewComboBoxCell { FlatStyle = FlatStyle.Flat };
+                foreach (ValueListItem i in list.ValueListItems) combo.Items.Add(i);
                 fresh = combo;
             }
             else fresh = (DataGridViewCell)cell.Column.View.CellTemplate.Clone();
@@ -501,6 +500,7 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             object value = View.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            if (value is ValueListItem picked) value = picked.DataValue;
             if (cell.Row.ListObject is DataRow data && data.Table.Columns.Contains(cell.Column.Key))
             {
                 object old = data[cell.Column.Key];
@@ -552,15 +552,29 @@ namespace Infragistics.Win.UltraWinGrid
             e.Cancel = args.StayInEditMode;
         }
 
-        /// <summary>Cells with a value list show the item that stands for their value.</summary>
+        /// <summary>Cells with a value list show the text of the item that stands for their value; disabled cells are grey.</summary>
         private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             DataGridViewCell v = View.Rows[e.RowIndex].Cells[e.ColumnIndex];
-            if (!(v is DataGridViewComboBoxCell) || e.Value == null) return;
             UltraGridCell cell = CellOf(v);
-            ValueListItem item = (cell?.ValueListResolved as ValueList)?.FindByDataValue(e.Value);
-            e.Value = item?.DataValue;
+            if (cell == null) return;
+            if (cell.Activation == Activation.Disabled || cell.Row.Activation == Activation.Disabled) e.CellStyle.ForeColor = SystemColors.GrayText;
+            if (!(v is DataGridViewComboBoxCell)) return;
+            object value = e.Value is ValueListItem picked ? picked.DataValue : e.Value;
+            ValueListItem item = (cell.ValueListResolved as ValueList)?.FindByDataValue(value);
+            e.Value = item != null ? item.DisplayText : Convert.ToString(value);
+            e.FormattingApplied = true;
+        }
+
+        /// <summary>A pick in a value list cell stores the item's DataValue.</summary>
+        private void View_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        {
+            if (!(View.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell v)) return;
+            if (e.Value is ValueListItem picked) { e.Value = picked.DataValue; e.ParsingApplied = true; return; }
+            var list = CellOf(v)?.ValueListResolved as ValueList;
+            int i = list == null ? -1 : list.FindStringExact(Convert.ToString(e.Value));
+            if (i >= 0) { e.Value = list.ValueListItems[i].DataValue; e.ParsingApplied = true; }
         }
 
         private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
