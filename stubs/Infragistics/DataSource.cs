@@ -135,7 +135,7 @@ namespace Infragistics.Win.UltraWinDataSource
         private static object Value(object v) => v is DBNull ? null : v;
     }
 
-    public class UltraDataRowsCollection : KeyedSubObjectsCollectionBase, IEnumerable<UltraDataRow>
+    public class UltraDataRowsCollection : DisposableObjectCollectionBase, IEnumerable<UltraDataRow>
     {
         private readonly UltraDataSource owner;
         private readonly Dictionary<DataRow, UltraDataRow> rows = new Dictionary<DataRow, UltraDataRow>();

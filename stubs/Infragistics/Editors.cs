@@ -25,8 +25,6 @@ namespace Infragistics.Win.UltraWinEditors
         public virtual char PasswordChar { get; set; }
     }
 
-    public abstract class UltraWinEditorMaskedControlBase : UltraControlBase { }
-
     public class UltraTextEditor : TextEditorControlBase
     {
         private readonly TextBox box = new TextBox { BorderStyle = BorderStyle.FixedSingle };
@@ -44,8 +42,12 @@ namespace Infragistics.Win.UltraWinEditors
         public override char PasswordChar { get => box.PasswordChar; set => box.PasswordChar = value; }
     }
 
-    public class CheckedListSettings : EditorCheckedListSettings
+    public class CheckedListSettings
     {
+        public CheckStyle CheckBoxStyle { get; set; }
+        public EditorWithComboValueSource EditorValueSource { get; set; }
+        public ItemCheckArea ItemCheckArea { get; set; }
+        public string ListSeparator { get; set; } = ", ";
         public ContentAlignment CheckBoxAlignment { get; set; } = ContentAlignment.MiddleLeft;
     }
 

@@ -106,9 +106,22 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        private bool initializing, bindPending;
+
+        /// <summary>Between BeginInit and EndInit (the designer's code) binding waits, so the form's handlers see it.</summary>
+        public override void BeginInit() => initializing = true;
+
+        public override void EndInit()
+        {
+            initializing = false;
+            if (bindPending) BindData();
+        }
+
         /// <summary>Takes the data source's columns and rows into the grid and raises InitializeLayout.</summary>
         internal void BindData()
         {
+            bindPending = initializing;
+            if (initializing) return;
             if (table != null)
             {
                 table.Columns.CollectionChanged -= Table_ColumnsChanged;

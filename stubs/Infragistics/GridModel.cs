@@ -179,7 +179,7 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>Bands laid out in the designer: their columns' settings join the grid's band of that place.</summary>
-    public class BandsSerializer : SubObjectsCollectionBase
+    public class BandsSerializer : DisposableObjectCollectionBase
     {
         private readonly UltraGridLayout layout;
         private readonly ArrayList list = new ArrayList();
@@ -300,7 +300,7 @@ namespace Infragistics.Win.UltraWinGrid
         public GroupHeader Header { get; }
     }
 
-    public class GroupColumnsCollection : SubObjectsCollectionBase
+    public class GroupColumnsCollection : DisposableObjectCollectionBase
     {
         private readonly List<UltraGridColumn> list = new List<UltraGridColumn>();
         protected override IList Items => list;
@@ -315,7 +315,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridGroup Add(string key, string caption) { var g = new UltraGridGroup(key, caption); List.Add(g); return g; }
     }
 
-    public class SortedColumnsCollection : SubObjectsCollectionBase
+    public class SortedColumnsCollection : DisposableObjectCollectionBase
     {
         private readonly UltraGridBand band;
         private readonly List<UltraGridColumn> list = new List<UltraGridColumn>();
@@ -489,7 +489,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Reapply() { ApplyStyle(); if (View != null) View.ReadOnly = activation != Activation.AllowEdit; }
     }
 
-    public class RowsCollection : KeyedSubObjectsCollectionBase, IEnumerable<UltraGridRow>
+    public class RowsCollection : DisposableObjectCollectionBase, IEnumerable<UltraGridRow>
     {
         private readonly UltraGridBase grid;
         internal RowsCollection(UltraGridBase grid) { this.grid = grid; }
@@ -519,7 +519,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public class CellsCollection : KeyedSubObjectsCollectionBase
+    public class CellsCollection : DisposableObjectCollectionBase
     {
         private readonly UltraGridRow row;
         private readonly Dictionary<UltraGridColumn, UltraGridCell> cells = new Dictionary<UltraGridColumn, UltraGridCell>();
@@ -547,15 +547,11 @@ namespace Infragistics.Win.UltraWinGrid
         internal Selected(UltraGridBase grid)
         {
             Rows = new SelectedRowsCollection(grid);
-            Cells = new SelectedCellsCollection(grid);
-            Columns = new SelectedColsCollection();
         }
         public SelectedRowsCollection Rows { get; }
-        public SelectedCellsCollection Cells { get; }
-        public SelectedColsCollection Columns { get; }
     }
 
-    public class SelectedRowsCollection : SubObjectsCollectionBase, IEnumerable<UltraGridRow>
+    public class SelectedRowsCollection : DisposableObjectCollectionBase, IEnumerable<UltraGridRow>
     {
         private readonly UltraGridBase grid;
         internal SelectedRowsCollection(UltraGridBase grid) { this.grid = grid; }
@@ -574,27 +570,6 @@ namespace Infragistics.Win.UltraWinGrid
         protected override IList Items => Current;
         public UltraGridRow this[int index] => Current[index];
         public IEnumerator<UltraGridRow> GetEnumerator() => Current.GetEnumerator();
-    }
-
-    public class SelectedCellsCollection : SubObjectsCollectionBase
-    {
-        private readonly UltraGridBase grid;
-        internal SelectedCellsCollection(UltraGridBase grid) { this.grid = grid; }
-        protected override IList Items
-        {
-            get
-            {
-                var l = new ArrayList();
-                foreach (DataGridViewCell c in grid.View.SelectedCells) { UltraGridCell u = grid.CellOf(c); if (u != null) l.Add(u); }
-                return l;
-            }
-        }
-    }
-
-    public class SelectedColsCollection : SubObjectsCollectionBase
-    {
-        private readonly ArrayList list = new ArrayList();
-        protected override IList Items => list;
     }
 
     public class RowScrollRegion

@@ -51,7 +51,7 @@ namespace Infragistics.Win.UltraWinTree
         public void ExpandAll() => View.ExpandAll();
     }
 
-    public class TreeNodesCollection : KeyedSubObjectsCollectionBase, IEnumerable<UltraTreeNode>
+    public class TreeNodesCollection : DisposableObjectCollectionBase, IEnumerable<UltraTreeNode>
     {
         private readonly UltraTree tree;
         private readonly TreeNodeCollection nodes;
@@ -81,7 +81,7 @@ namespace Infragistics.Win.UltraWinTree
         }
     }
 
-    public class SelectedNodesCollection : SubObjectsCollectionBase
+    public class SelectedNodesCollection : DisposableObjectCollectionBase
     {
         private readonly List<UltraTreeNode> list = new List<UltraTreeNode>();
         internal SelectedNodesCollection(UltraTreeNode node) { if (node != null) list.Add(node); }

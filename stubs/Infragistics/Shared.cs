@@ -26,12 +26,8 @@ namespace Infragistics.Shared
         IEnumerator IEnumerable.GetEnumerator() => Items.GetEnumerator();
     }
 
-    public abstract class SubObjectsCollectionBase : DisposableObjectCollectionBase { }
-
-    public abstract class KeyedSubObjectsCollectionBase : DisposableObjectCollectionBase { }
-
     /// <summary>A list of T reachable by index, by key (when T is keyed) and by a typed foreach.</summary>
-    public abstract class ObjectCollection<T> : KeyedSubObjectsCollectionBase, IEnumerable<T> where T : class
+    public abstract class ObjectCollection<T> : DisposableObjectCollectionBase, IEnumerable<T> where T : class
     {
         protected readonly List<T> List = new List<T>();
         protected override IList Items => List;

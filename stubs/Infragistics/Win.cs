@@ -84,10 +84,8 @@ namespace Infragistics.Win
             v == DefaultableBoolean.True ? style | flag : v == DefaultableBoolean.False ? style & ~flag : style;
     }
 
-    public abstract class AppearanceBase : KeyedSubObjectBase { }
-
     /// <summary>Colours, font, image and alignment applied to the control (or grid cell) it is given to.</summary>
-    public class Appearance : AppearanceBase
+    public class Appearance : KeyedSubObjectBase
     {
         private Color backColor, foreColor, borderColor;
         private object image;
@@ -191,8 +189,6 @@ namespace Infragistics.Win
         }
     }
 
-    public class AppearancesCollection : ObjectCollection<Appearance> { }
-
     public interface IValueList
     {
         int SelectedItemIndex { get; set; }
@@ -279,19 +275,11 @@ namespace Infragistics.Win
         public ValueList Add(string key) { var v = new ValueList { Key = key }; List.Add(v); return v; }
     }
 
-    public class CheckedValueListItemsCollection : SubObjectsCollectionBase
+    public class CheckedValueListItemsCollection : DisposableObjectCollectionBase
     {
         internal readonly ArrayList List = new ArrayList();
         protected override IList Items => List;
         public ValueListItem this[int index] => (ValueListItem)List[index];
-    }
-
-    public class EditorCheckedListSettings
-    {
-        public CheckStyle CheckBoxStyle { get; set; }
-        public EditorWithComboValueSource EditorValueSource { get; set; }
-        public ItemCheckArea ItemCheckArea { get; set; }
-        public string ListSeparator { get; set; } = ", ";
     }
 
     // ---- Embeddable editors: what edits a grid cell ----
