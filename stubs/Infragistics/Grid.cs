@@ -114,7 +114,7 @@ namespace Infragistics.Win.UltraWinGrid
         public override void EndInit()
         {
             initializing = false;
-            if (bindPending) BindData();
+            if (bindPending) BindData(); else ApplyLayout();
         }
 
         /// <summary>Takes the data source's columns and rows into the grid and raises InitializeLayout.</summary>
@@ -299,11 +299,13 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Sets the layout's and override's settings on the DataGridView.</summary>
         internal void ApplyLayout()
         {
-            if (DisplayLayout == null) return;
+            if (DisplayLayout == null || initializing) return;
             UltraGridOverride o = DisplayLayout.Override;
             UltraGridBand band = DisplayLayout.Bands[0];
             View.RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
-            View.SelectionMode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            bool rowSelect = o.CellClickAction == CellClickAction.RowSelect;
+            View.SelectionMode = rowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            View.EditMode = rowSelect ? DataGridViewEditMode.EditProgrammatically : DataGridViewEditMode.EditOnEnter;
             View.MultiSelect = o.SelectTypeRow != SelectType.Single && o.SelectTypeRow != SelectType.SingleAutoDrag && o.SelectTypeRow != SelectType.None;
             View.AllowUserToDeleteRows = o.AllowDelete == DefaultableBoolean.True;
             View.ReadOnly = o.AllowUpdate == DefaultableBoolean.False;
@@ -599,6 +601,14 @@ namespace Infragistics.Win.UltraWinGrid
                 e.Handled = true;
                 return;
             }
+            Image image = cell?.AppearanceImage;
+            if (image != null && drawFilter == null)
+            {
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+                DrawImage(e.Graphics, image, e.CellBounds, cell.ImageAlign);
+                e.Handled = true;
+                return;
+            }
             if (drawFilter == null) return;
             UIElement element = ElementFor(e.RowIndex, e.ColumnIndex, e.CellBounds);
             if (element == null) return;
@@ -612,6 +622,13 @@ namespace Infragistics.Win.UltraWinGrid
             if (!drawn) e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentBackground | DataGridViewPaintParts.ContentForeground | DataGridViewPaintParts.Focus | DataGridViewPaintParts.ErrorIcon);
             if ((phases & DrawPhase.AfterDrawElement) != 0) drawFilter.DrawElement(DrawPhase.AfterDrawElement, ref p);
             e.Handled = true;
+        }
+
+        private static void DrawImage(Graphics g, Image image, Rectangle cell, HAlign align)
+        {
+            int h = Math.Min(image.Height, cell.Height - 2), w = image.Height == 0 ? 0 : image.Width * h / image.Height;
+            int x = align == HAlign.Center ? cell.X + (cell.Width - w) / 2 : align == HAlign.Right ? cell.Right - w - 2 : cell.X + 2;
+            g.DrawImage(image, new Rectangle(x, cell.Y + (cell.Height - h) / 2, w, h));
         }
 
         private UIElement ElementFor(int rowIndex, int columnIndex, Rectangle bounds)

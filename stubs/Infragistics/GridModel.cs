@@ -484,7 +484,12 @@ namespace Infragistics.Win.UltraWinGrid
             var s = new DataGridViewCellStyle();
             appearance.Peek?.ApplyTo(s, Row.Grid.Font);
             v.Style = s;
+            Row.Grid.InvalidateCell(this);
         }
+
+        /// <summary>An image the cell's appearance puts beside its text.</summary>
+        internal Image AppearanceImage => appearance.Peek?.ImageValue;
+        internal HAlign ImageAlign => appearance.Peek?.ImageHAlign ?? HAlign.Default;
 
         internal void Reapply() { ApplyStyle(); if (View != null) View.ReadOnly = activation != Activation.AllowEdit; }
     }

@@ -733,6 +733,7 @@ namespace Infragistics.Win.UltraWinSchedule
         protected UltraScheduleControlBase()
         {
             Host(View);
+            View.Dock = DockStyle.None;   // a MonthCalendar keeps the size its months need
             View.DateSelected += (s, e) =>
             {
                 if (info == null) return;
