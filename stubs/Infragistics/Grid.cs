@@ -527,7 +527,16 @@ namespace Infragistics.Win.UltraWinGrid
                     try { View.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = ToView(old); } finally { syncing = false; }
                     return;
                 }
-                data[cell.Column.Key] = LikeOld(value, old) ?? DBNull.Value;
+                try { data[cell.Column.Key] = LikeOld(value, old) ?? DBNull.Value; }
+                catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is InvalidCastException)
+                {
+                    // The data refuses the value (e.g. text in a number column): the cell takes back what the data holds.
+                    var args = new CellDataErrorEventArgs();
+                    OnCellDataError(args);
+                    syncing = true;
+                    try { View.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = ToView(old); } finally { syncing = false; }
+                    return;
+                }
             }
             OnAfterCellUpdate(new CellEventArgs(cell));
         }
@@ -560,6 +569,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            e.ThrowException = false;
+            if ((e.Context & (DataGridViewDataErrorContexts.Commit | DataGridViewDataErrorContexts.Parsing)) == 0) return;
             var args = new CellDataErrorEventArgs();
             OnCellDataError(args);
             e.ThrowException = false;
@@ -575,6 +586,14 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridCell cell = CellOf(v);
             if (cell == null) return;
             if (cell.Activation == Activation.Disabled || cell.Row.Activation == Activation.Disabled) e.CellStyle.ForeColor = SystemColors.GrayText;
+            if (v is DataGridViewCheckBoxCell && e.Value != null && !(e.Value is bool) && !(e.Value is CheckState))
+            {
+                // Numbers and "True"/"False" texts show as ticks too.
+                string text = Convert.ToString(e.Value);
+                e.Value = bool.TryParse(text, out bool b) ? b : double.TryParse(text, out double d) && d != 0;
+                e.FormattingApplied = true;
+                return;
+            }
             if (!(v is DataGridViewComboBoxCell)) return;
             object value = e.Value is ValueListItem picked ? picked.DataValue : e.Value;
             ValueListItem item = (cell.ValueListResolved as ValueList)?.FindByDataValue(value);
