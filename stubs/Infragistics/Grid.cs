@@ -205,16 +205,21 @@ namespace Infragistics.Win.UltraWinGrid
             return v;
         }
 
+        /// <summary>A drop-down column whose items follow the value list as it changes.</summary>
         private static DataGridViewComboBoxColumn ComboColumn(ValueList list)
         {
             var v = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, FlatStyle = FlatStyle.Flat };
-            FillCombo(v, list);
+            void Fill()
+            {
+                v.Items.Clear();
+                foreach (ValueListItem i in list.ValueListItems) v.Items.Add(i);
+                if (v.DataGridView != null) v.DataGridView.InvalidateColumn(v.Index);
+            }
+            Fill();
+            EventHandler changed = (s, e) => Fill();
+            list.ValueListItems.Changed += changed;
+            v.Disposed += (s, e) => list.ValueListItems.Changed -= changed;
             return v;
-        }
-
-        private static void FillCombo(DataGridViewComboBoxColumn v, ValueList list)
-        {
-            foreach (ValueListItem i in list.ValueListItems) v.Items.Add(i);
         }
 
         private void AddView(UltraGridColumn c)
@@ -274,7 +279,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             DataGridViewColumn v = c.View;
             if (v == null || v.DataGridView != View) return;
-            v.HeaderText = c.Header.Caption ?? c.Key;
+            v.HeaderText = c.Header.Caption;
             v.Width = c.Width;
             v.Visible = !c.Hidden;
             v.ToolTipText = c.Header.ToolTipText;

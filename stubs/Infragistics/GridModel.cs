@@ -348,7 +348,8 @@ namespace Infragistics.Win.UltraWinGrid
         private string caption;
         private readonly AppearanceSlot appearance;
         protected HeaderBase() { appearance = new AppearanceSlot(OnChanged); }
-        public string Caption { get => caption; set { if (caption == value) return; caption = value; OnChanged(); } }
+        public string Caption { get => caption ?? DefaultCaption; set { if (Caption == value) return; caption = value; OnChanged(); } }
+        internal virtual string DefaultCaption => null;
         public string ToolTipText { get; set; }
         public int VisiblePosition { get; set; }
         public Appearance Appearance { get => appearance.Value; set => appearance.Value = value; }
@@ -361,6 +362,7 @@ namespace Infragistics.Win.UltraWinGrid
         private int visiblePosition = -1;
         internal ColumnHeader(UltraGridColumn column) { Column = column; }
         public UltraGridColumn Column { get; }
+        internal override string DefaultCaption => Column.Key;
         public new int VisiblePosition { get => visiblePosition < 0 ? Column.Index : visiblePosition; set { visiblePosition = value; OnChanged(); } }
         internal bool PositionSet => visiblePosition >= 0;
         internal override void OnChanged() => Column.Refresh();
