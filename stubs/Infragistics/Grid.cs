@@ -44,6 +44,7 @@ namespace Infragistics.Win.UltraWinGrid
             View.CellPainting += View_CellPainting;
             View.CellFormatting += View_CellFormatting;
             View.CellParsing += View_CellParsing;
+            View.SortCompare += View_SortCompare;
             View.DataError += View_DataError;
             View.UserDeletingRow += View_UserDeletingRow;
             ApplyLayout();
@@ -435,9 +436,26 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void SortBy(UltraGridColumn column, bool descending)
         {
-            if (column.View != null && column.View.DataGridView == View)
-                View.Sort(column.View, descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+            DataGridViewColumn v = column.View;
+            if (v == null || v.DataGridView != View) return;
+            if (v.SortMode == DataGridViewColumnSortMode.NotSortable) v.SortMode = DataGridViewColumnSortMode.Programmatic;
+            View.Sort(v, descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
         }
+
+        /// <summary>Numbers sort by value, whatever their type; empty cells first; the rest by text.</summary>
+        private void View_SortCompare(object sender, DataGridViewSortCompareEventArgs e)
+        {
+            object a = e.CellValue1 is DBNull ? null : e.CellValue1, b = e.CellValue2 is DBNull ? null : e.CellValue2;
+            if (a == null || b == null) e.SortResult = a == null ? (b == null ? 0 : -1) : 1;
+            else if (IsNumber(a) && IsNumber(b)) e.SortResult = Convert.ToDecimal(a).CompareTo(Convert.ToDecimal(b));
+            else if (a is DateTime da && b is DateTime db) e.SortResult = da.CompareTo(db);
+            else e.SortResult = string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
+            e.Handled = true;
+        }
+
+        private static bool IsNumber(object o) =>
+            o is byte || o is sbyte || o is short || o is ushort || o is int || o is uint || o is long || o is ulong || o is decimal || o is bool
+            || (o is double d && !double.IsNaN(d) && !double.IsInfinity(d) && Math.Abs(d) < 7.9e28) || (o is float f && !float.IsNaN(f) && !float.IsInfinity(f));
 
         /// <summary>Ends the edit in progress so the cell's new value reaches the data.</summary>
         public void UpdateData()

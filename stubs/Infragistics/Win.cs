@@ -431,6 +431,9 @@ namespace Infragistics.Win
 
         protected void Host(Control inner)
         {
+            // Tab and Shift+Tab go straight to the twin: the host itself is never a tab stop.
+            SetStyle(ControlStyles.Selectable, false);
+            TabStop = false;
             Inner = inner;
             inner.Dock = DockStyle.Fill;
             Controls.Add(inner);
