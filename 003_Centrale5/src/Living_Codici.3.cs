@@ -1,13 +1,11 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using myLib;
 using System.Media;
 using Infragistics.Win.UltraWinGrid;
 using Prime;
 using Infragistics.Win;
 using Talmenex.Model;
-using CrystalDecisions.Shared;
 using ProgressBar = Talmenex.Nexus.clsProgressbar;
 using Talmenex.C5.Nexus.Form;
 using Talmenex.C5.Nexus.Model;

@@ -9,7 +9,6 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
-using FirebirdSql.Data.FirebirdClient;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinChart;
 using Talmenex_Maps_Library;
@@ -27,7 +26,6 @@ using Talmenex.xClient;
 using Talmenex.xCore;
 using Microsoft.VisualBasic.Logging;
 using System.Diagnostics.Eventing.Reader;
-using CrystalDecisions.Shared;
 
 namespace Centrale5
 {

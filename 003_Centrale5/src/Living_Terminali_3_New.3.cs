@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Data.SqlClient;
-using System.Data.OleDb;
 using myExtender;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using FirebirdSql.Data.FirebirdClient;
 
 using myLocalFunction;
 using globaldef;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using FirebirdSql.Data.FirebirdClient;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;

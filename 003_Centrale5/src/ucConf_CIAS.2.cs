@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinDataSource;
-using AForge.Video.DirectShow;
 
 namespace Centrale5
 {

@@ -5,8 +5,6 @@ using Prime;
 using myLib;
 using StructSend;
 using Infragistics.Win.UltraWinGrid;
-using FirebirdSql.Data.FirebirdClient;
-using FirebirdSql.Data;
 
 
 namespace Centrale6

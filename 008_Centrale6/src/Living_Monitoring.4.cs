@@ -10,12 +10,9 @@ using System.Collections.Generic;
 using Centrale;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Media;
-using CrystalDecisions.Windows.Forms;
 using onvif.services;
 using DorraLia;
-using AForge.Video.DirectShow;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 

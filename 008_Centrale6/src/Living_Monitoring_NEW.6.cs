@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinGrid;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Win32;
-using CrystalDecisions.CrystalReports.Engine;
 using exdll;
 using Network_Management;
 using Talmenex.Model;

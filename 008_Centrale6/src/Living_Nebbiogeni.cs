@@ -7,8 +7,6 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
 using Centrale6.Properties;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Prime;
 
 namespace Centrale6

@@ -10,7 +10,6 @@ using Inim_ResizeControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Inim_Maps_Library;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 namespace Centrale6
 {

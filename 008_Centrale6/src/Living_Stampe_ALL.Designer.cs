@@ -12,9 +12,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 
 using System.IO.Compression;
 

@@ -3,14 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Centrale5;
 using Centrale6;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Data.SqlTypes;
 using System.IO;
 using myLib;
-using myLib.Logger;
+using general = myLib.general;
 using System.Media;
-using IxraVexNsi;
 
 namespace IxraVex
 {
@@ -298,7 +296,7 @@ namespace IxraVex
                 DatiGlobali.CommSettings[count].TimeOut = Convert.ToInt32(r.Read("TimeOut", DatiGlobali.CommSettings[count].TimeOut));
 
                 DatiGlobali.CommSettings[count].IPAddress = Convert.ToString(r.Read("IPAddress", DatiGlobali.CommSettings[count].IPAddress));
-                DatiGlobali.CommSettings[count].UserNameTCP = Convert.ToString(r.Read("UsernameTCP", DatiGlobali.CommSettings[count].UserNameTCP));
+                DatiGlobali.CommSettings[count].UserNameTCP = Convert.ToString(r.Read("UserNameTCP", DatiGlobali.CommSettings[count].UserNameTCP));
                 // Decrypt password
                 DatiGlobali.CommSettings[count].PasswordTCP = general.DecryptString(Convert.ToString(r.Read("PasswordTCP", DatiGlobali.CommSettings[count].PasswordTCP))).Trim();
 
