@@ -391,6 +391,12 @@ namespace Centrale5
                 // Any other phase or element keeps the grid's standard drawing.
                 return false;
             }
+
+            // Only the column headers' BeforeDrawForeground phase reaches DrawElement.
+            public Infragistics.Win.DrawPhase GetPhasesToFilter(ref Infragistics.Win.UIElementDrawParams drawParams)
+            {
+                return drawParams.Element is Infragistics.Win.UltraWinGrid.HeaderUIElement ? Infragistics.Win.DrawPhase.BeforeDrawForeground : Infragistics.Win.DrawPhase.None;
+            }
         }
     }
 }

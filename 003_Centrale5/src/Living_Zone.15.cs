@@ -654,6 +654,12 @@ namespace Centrale5
 				// normally.
 				return false;
 			}
+
+			// Only the column headers' AfterDrawBorders phase reaches DrawElement.
+			public DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams)
+			{
+				return drawParams.Element is Infragistics.Win.UltraWinGrid.HeaderUIElement ? DrawPhase.AfterDrawBorders : DrawPhase.None;
+			}
 		}
 	}
 }

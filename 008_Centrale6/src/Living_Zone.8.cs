@@ -294,6 +294,12 @@ namespace Centrale6
                 // In all those cases the grid draws the element itself.
                 return false;
             }
+
+            // Only the column headers' BeforeDrawForeground phase reaches DrawElement.
+            public DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams)
+            {
+                return drawParams.Element is HeaderUIElement ? DrawPhase.BeforeDrawForeground : DrawPhase.None;
+            }
         }
     }
 }
