@@ -96,7 +96,7 @@ namespace Infragistics.Win.UltraWinDataSource
 
         public void Clear()
         {
-            owner.Table.Rows.Clear();
+            owner.Table.Clear();
             List.Clear();
             owner.Table.Columns.Clear();
         }
@@ -186,7 +186,7 @@ namespace Infragistics.Win.UltraWinDataSource
         public void Clear()
         {
             rows.Clear();
-            Table.Rows.Clear();
+            Table.Clear();
         }
 
         public IEnumerator<UltraDataRow> GetEnumerator()

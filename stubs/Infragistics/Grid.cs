@@ -159,6 +159,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (table != null)
                 {
                     // Columns laid out in the designer stay; the data's columns join them by key.
+                    foreach (UltraGridColumn c in BandColumns.All)
+                        if (!c.FromLayout && !table.Columns.Contains(c.Key)) { c.View = null; BandColumns.Remove(c); }
                     foreach (DataColumn dc in table.Columns)
                         if (BandColumns.IndexOf(dc.ColumnName) < 0) BandColumns.Add(new UltraGridColumn(dc.ColumnName));
                 }

@@ -236,9 +236,10 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly UltraGridBand band;
         internal ColumnsCollection(UltraGridBand band) { this.band = band; }
 
+        /// <summary>Columns laid out in the designer: they stay whatever data the grid is bound to.</summary>
         public void AddRange(object[] columns)
         {
-            foreach (UltraGridColumn c in columns) Add(c);
+            foreach (UltraGridColumn c in columns) { c.FromLayout = true; Add(c); }
         }
 
         internal void Add(UltraGridColumn c) { c.Band = band; List.Add(c); }
@@ -291,6 +292,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Component EditorComponent { get; set; }
 
         internal void Refresh() => Band?.Grid?.ApplyColumn(this);
+        internal bool FromLayout;
     }
 
     public class UltraGridGroup : KeyedSubObjectBase
