@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
 
@@ -47,6 +48,10 @@ namespace Infragistics.Win.UltraWinGrid
             View.SortCompare += View_SortCompare;
             View.DataError += View_DataError;
             View.UserDeletingRow += View_UserDeletingRow;
+            // Group captions span several headers: redraw the header row when columns move or resize.
+            View.Scroll += (s, e) => { if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll) View.Invalidate(); };
+            View.ColumnWidthChanged += (s, e) => View.Invalidate();
+            View.ColumnDisplayIndexChanged += (s, e) => View.Invalidate();
             ApplyLayout();
         }
 
@@ -331,7 +336,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (band.ColHeadersVisible)
             {
                 View.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-                View.ColumnHeadersHeight = Math.Max(1, band.ColHeaderLines) * (Font.Height + 2) + 8;
+                View.ColumnHeadersHeight = Math.Max(1, band.ColHeaderLines) * (Font.Height + 2) + 8 + (band.Groups.Count > 0 ? GroupStrip : 0);
             }
             var cells = new DataGridViewCellStyle(View.DefaultCellStyle);
             o.Peek(nameof(o.CellAppearance))?.ApplyTo(cells, Font);
@@ -653,6 +658,9 @@ namespace Infragistics.Win.UltraWinGrid
                 e.Handled = true;
                 return;
             }
+            UltraGridColumn column = e.RowIndex == -1 && e.ColumnIndex >= 0 ? ColumnAt(e.ColumnIndex) : null;
+            UltraGridGroup group = column == null ? null : DisplayLayout.Bands[0].Groups.Of(column);
+            if (group != null) { PaintGroupedHeader(e, column, group); return; }
             if (drawFilter == null) return;
             UIElement element = ElementFor(e.RowIndex, e.ColumnIndex, e.CellBounds);
             if (element == null) return;
@@ -664,6 +672,58 @@ namespace Infragistics.Win.UltraWinGrid
             if ((phases & DrawPhase.AfterDrawBorders) != 0) drawFilter.DrawElement(DrawPhase.AfterDrawBorders, ref p);
             bool drawn = (phases & DrawPhase.BeforeDrawForeground) != 0 && drawFilter.DrawElement(DrawPhase.BeforeDrawForeground, ref p);
             if (!drawn) e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentBackground | DataGridViewPaintParts.ContentForeground | DataGridViewPaintParts.Focus | DataGridViewPaintParts.ErrorIcon);
+            if ((phases & DrawPhase.AfterDrawElement) != 0) drawFilter.DrawElement(DrawPhase.AfterDrawElement, ref p);
+            e.Handled = true;
+        }
+
+        private int GroupStrip => Font.Height + 6;
+
+        private UltraGridColumn ColumnAt(int index)
+        {
+            foreach (UltraGridColumn c in BandColumns) if (c.View != null && c.View.Index == index) return c;
+            return null;
+        }
+
+        /// <summary>A column header under a group: the group's caption spans its columns in a strip on top,
+        /// the column's own header (through the draw filter, when there is one) fills the rest.</summary>
+        private void PaintGroupedHeader(DataGridViewCellPaintingEventArgs e, UltraGridColumn column, UltraGridGroup group)
+        {
+            Rectangle cell = e.CellBounds;
+            var strip = new Rectangle(cell.X, cell.Y, cell.Width, GroupStrip);
+            var lower = new Rectangle(cell.X, cell.Y + GroupStrip, cell.Width, cell.Height - GroupStrip);
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
+            Rectangle span = Rectangle.Empty;
+            foreach (UltraGridColumn c in group.Columns.Members)
+            {
+                if (c.View == null || c.View.DataGridView != View || !c.View.Visible) continue;
+                Rectangle r = View.GetColumnDisplayRectangle(c.View.Index, false);
+                if (r.IsEmpty) continue;
+                span = span.IsEmpty ? r : Rectangle.Union(span, r);
+            }
+            if (span.IsEmpty) span = cell;
+            Graphics g = e.Graphics;
+            GraphicsState saved = g.Save();
+            g.SetClip(strip);
+            Appearance a = group.Header.PeekAppearance;
+            if (a != null && !a.BackColor.IsEmpty) using (var b = new SolidBrush(a.BackColor)) g.FillRectangle(b, strip);
+            Color fore = a != null && !a.ForeColor.IsEmpty ? a.ForeColor : e.CellStyle.ForeColor;
+            TextRenderer.DrawText(g, group.Header.Caption ?? "", e.CellStyle.Font ?? Font, new Rectangle(span.X, strip.Y, span.Width, strip.Height), fore,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            using (var pen = new Pen(View.GridColor))
+            {
+                g.DrawLine(pen, cell.X, strip.Bottom - 1, cell.Right, strip.Bottom - 1);
+                if (cell.Right >= span.Right - 1) g.DrawLine(pen, cell.Right - 1, strip.Y, cell.Right - 1, strip.Bottom);
+            }
+            g.Restore(saved);
+            var element = new HeaderUIElement(UIElement, this, lower, column.Header);
+            var p = new UIElementDrawParams(element, g);
+            DrawPhase phases = drawFilter?.GetPhasesToFilter(ref p) ?? DrawPhase.None;
+            if ((phases & DrawPhase.BeforeDrawElement) != 0 && drawFilter.DrawElement(DrawPhase.BeforeDrawElement, ref p)) { e.Handled = true; return; }
+            if ((phases & DrawPhase.AfterDrawBorders) != 0) drawFilter.DrawElement(DrawPhase.AfterDrawBorders, ref p);
+            bool drawn = (phases & DrawPhase.BeforeDrawForeground) != 0 && drawFilter.DrawElement(DrawPhase.BeforeDrawForeground, ref p);
+            if (!drawn)
+                TextRenderer.DrawText(g, column.Header.Caption ?? "", e.CellStyle.Font ?? Font, lower, e.CellStyle.ForeColor,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
             if ((phases & DrawPhase.AfterDrawElement) != 0) drawFilter.DrawElement(DrawPhase.AfterDrawElement, ref p);
             e.Handled = true;
         }

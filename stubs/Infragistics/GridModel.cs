@@ -306,7 +306,10 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly List<UltraGridColumn> list = new List<UltraGridColumn>();
         protected override IList Items => list;
-        public int Add(UltraGridColumn column) { list.Add(column); return list.Count - 1; }
+        internal event EventHandler Changed;
+        public int Add(UltraGridColumn column) { list.Add(column); Changed?.Invoke(this, EventArgs.Empty); return list.Count - 1; }
+        internal bool Contains(UltraGridColumn column) => list.Contains(column);
+        internal IEnumerable<UltraGridColumn> Members => list;
     }
 
     public class GroupsCollection : ObjectCollection<UltraGridGroup>
@@ -314,7 +317,20 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly UltraGridBand band;
         internal GroupsCollection(UltraGridBand band) { this.band = band; }
         public UltraGridGroup Add(string key) => Add(key, key);
-        public UltraGridGroup Add(string key, string caption) { var g = new UltraGridGroup(key, caption); List.Add(g); return g; }
+        public UltraGridGroup Add(string key, string caption)
+        {
+            var g = new UltraGridGroup(key, caption);
+            List.Add(g);
+            g.Columns.Changed += (s, e) => band.Grid?.ApplyLayout();
+            return g;
+        }
+
+        /// <summary>The group that holds the column, if any.</summary>
+        internal UltraGridGroup Of(UltraGridColumn column)
+        {
+            foreach (UltraGridGroup g in List) if (g.Columns.Contains(column)) return g;
+            return null;
+        }
     }
 
     public class SortedColumnsCollection : DisposableObjectCollectionBase
