@@ -12,6 +12,7 @@ projects=(
   stubs/FTPClient/FTPClient.csproj
   stubs/SpeechLib/SpeechLib.csproj
   stubs/Charting/Charting.csproj
+  stubs/Infragistics/Infragistics.csproj
   tests/Tests.csproj
   010_TALMENEXMultislider/TALMENEX.Multislider.csproj
   stubs/Microsoft.Web.Services3/Microsoft.Web.Services3.csproj

@@ -1,6 +1,5 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using Infragistics.Documents.Excel;
 using myLib;
 using System.Media;
 using Infragistics.Win.UltraWinGrid;

@@ -15,14 +15,10 @@ using Personal;
 using Prime.Mail;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Printing;
 using MapsLibrary;
 using SpatialAnalysisLibrary;
 using Infragistics.Win.UltraWinListView;
-using Infragistics.Win.UltraWinListView.DragDrop;
 using onvif.services;
-using Infragistics.Win.UltraWinListView.Filters;
-using Infragistics.Win.UltraWinListView.Layouts;
 using Drawing = System.Drawing;
 using PersonalView;
 

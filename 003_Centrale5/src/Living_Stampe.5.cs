@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Infragistics.Win;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Core.Primitives;
 
 
 using common;

@@ -9,7 +9,6 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
-using Infragistics;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinChart;
 using Talmenex_Maps_Library;
@@ -26,7 +25,6 @@ using Talmenex.Globals.Responses;
 using Talmenex.xClient;
 using Talmenex.xCore;
 using Microsoft.VisualBasic.Logging;
-using Infragistics.Win.ValueEditors;
 using System.Diagnostics.Eventing.Reader;
 
 namespace Centrale5

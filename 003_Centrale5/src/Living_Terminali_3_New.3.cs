@@ -4,9 +4,6 @@ using System.Drawing;
 using myExtender;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Win32;
-using Infragistics.Win.AppStyling;
-using Infragistics.Win.AppStyling.Runtime;
 
 using myLocalFunction;
 using globaldef;

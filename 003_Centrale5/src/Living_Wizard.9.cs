@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using Infragistics.Win.UltraWinControls;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;

@@ -6,6 +6,7 @@ using System.Resources;
 using myLib;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.Win32;

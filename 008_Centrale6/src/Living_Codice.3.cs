@@ -5,7 +5,6 @@ using Prime;
 using myLib;
 using StructSend;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics;
 
 
 namespace Centrale6

@@ -9,7 +9,6 @@ using globaldef;
 using Talmenex;
 using Microsoft.VisualBasic.FileIO;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Printing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using System.Drawing.Printing;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;

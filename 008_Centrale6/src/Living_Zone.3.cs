@@ -21,6 +21,7 @@ using Infragistics.Shared;
 using Talmenex;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Centrale6
 {
