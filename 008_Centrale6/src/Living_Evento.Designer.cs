@@ -16,7 +16,6 @@ namespace Centrale6
     {
 
         // Required by the Windows Form Designer
-        private System.ComponentModel.IContainer components;
 
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  

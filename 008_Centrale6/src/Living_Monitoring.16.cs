@@ -14,26 +14,6 @@ namespace Centrale6
 {
 	public partial class Living_Monitoring : System.Windows.Forms.Form
 	{
-		general.Tag_RAM_Globale _ram;
-		globaldef.globaldatatype _DatiGlobali;
-		general.T_Timer_RealTime TimerRealTime;
-		/// <summary>
-		/// Each Pred* field holds the values seen at the previous isAggiornabile* call. The check
-		/// methods compare against these copies and then overwrite them, so a change is reported
-		/// exactly once.
-		/// </summary>
-		general.T_Timer_RealTime PredTimerRealTime;
-		general.T_Guasti_RealTime GuastiRealTime;
-		general.T_Guasti_RealTime PredGuastiRealTime;
-		general.T_WalkTEst_RealTime WTZoneRealTime;
-		general.T_WalkTEst_RealTime PredWTZoneRealTime;
-		general.t_dev_presenti PredDevPresenti;
-		general.t_dev_presenti PredDevScomparsi;
-		general.t_dev_presenti PredDevSabotati;
-		general.t_dev_presenti PredDevClonati;
-		general.t_dev_presenti PredDevAttivati;
-		System.Windows.Forms.Label lblK_9;
-		System.Windows.Forms.PictureBox pbK_9;
 		System.Windows.Forms.PictureBox pbK_15;
 		System.Windows.Forms.PictureBox pbK_14;
 		System.Windows.Forms.PictureBox pbK_13;
@@ -55,38 +35,7 @@ namespace Centrale6
 		System.Windows.Forms.Label lblG_3;
 		System.Windows.Forms.Label lblG_2;
 		System.Windows.Forms.Label lblG_1;
-		private System.Windows.Forms.ImageList imgEsito;
-		private System.Windows.Forms.PictureBox pbK_8;
-		private System.Windows.Forms.PictureBox pbK_7;
-		private System.Windows.Forms.PictureBox pbK_6;
-		private System.Windows.Forms.PictureBox pbK_5;
-		private System.Windows.Forms.PictureBox pbK_4;
-		private System.Windows.Forms.PictureBox pbG_6;
-		private System.Windows.Forms.Label lblK_8;
-		private System.Windows.Forms.Label lblK_7;
-		private System.Windows.Forms.Label lblK_6;
-		private System.Windows.Forms.Label lblK_5;
-		private System.Windows.Forms.Label lblK_4;
-		private System.Windows.Forms.Label lblG_6;
-		private PictureBox pbG_8;
-		private PictureBox pbG_7;
-		private Label lblG_8;
-		private Label lblG_7;
-		private PictureBox pbSaotaggioNexus;
-		private Label lblSaotaggioNexus;
-		private PictureBox pbLowBattkeyfob;
-		private Label lblLowBattkeyfob;
-		private general.T_Terminali_RealTime[] ZoneRealTime;
-		private general.T_Terminali_RealTime[] PredZoneRealTime;
-		private general.T_StatoSirena[] StatoSirene;
-		private general.T_StatoSirena[] PredStatoSirene;
 		//Raccolta dati periferiche presenti
-		string TTXPresenti;
-		string PredTTXPresenti;
-		string EXPPresenti;
-		string PredEXPPresenti;
-		string PROPresenti;
-		string PredPROPresenti;
 
 		/// <summary>
 		/// Repaints every fault row from the current GuastiRealTime snapshot. Each row follows the

@@ -27,54 +27,12 @@ namespace Centrale6
 {
     public partial class Living_Monitoring : Form
     {
-        general.Tag_RAM_Globale _ram;
-        globaldef.globaldatatype _DatiGlobali;
-        globaldef.globaldatatype.DatiAnagrafici _Cliente;
-        general.T_WalkTEst_RealTime WTZoneRealTime;
-        general.T_StatoDAC StatoDAC;
-        string[] TimeStamps;
-        byte Area;
         bool isCrono = false;
         bool isGuasti = false;
-        Comm myComm;
         byte gbIndirizzoIsolatore = 0;
-        general.T_StatoIsolatore_IB200[] StatoIsolatore_IB200;
-        bool[] MaskTabRead;
         bool GStop = false;
 
-        public ToolStripProgressBar toolStripProgressBar1;
-        private Button button6;
-        private TextBox txtCodiceUtenteUscite;
-        private UltraGrid grdUscite;
-        private Button btnWTStart;
-        private Button button8;
-        private Label lbliNX_Credito;
-        private Label lbliNX_Voltage;
-        private Label lbliNX_Firmware;
-        private Label lbliNX_Operatore;
-        private Label lbliNX_Troubles;
-        private PictureBox pbField;
-        private Label lblFieldLevel;
-        private Label lbliNX_IMEI;
-        private Label lbliNX_GSMModuleRevision;
-        private PictureBox pbiNX_Troubles;
-        private UltraComboEditor cmbIndirizzoPeriferica;
-        private TextBox txtCodiceUscite_DAC5;
-        private TextBox txtCodiceUscite_DAC4;
-        private TextBox txtCodiceUscite_DAC3;
-        private TextBox txtCodiceUscite_DAC2;
-        private TextBox txtCodiceUscite_DAC1;
-        private TextBox txtCodiceUtenteAree;
-        private Panel pnlIB200;
-        private UltraTabControl UT_PRJ;
-        private CheckBox chkAutoTast;
-        private CheckBox chkAutoLett;
-        private CheckBox chkAutoEsp;
-        private CheckBox chkAutoSir;
-        private Label lblIDStazione;
 
-        public Timer timer1;
-        public TabControl tabPages;
 
         private void timer1_Tick(object sender, EventArgs e)
         {

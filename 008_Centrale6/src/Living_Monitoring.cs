@@ -180,11 +180,6 @@ namespace Centrale6
         private Button btnDefaultTastiera;
 
         /// <summary>
-        /// These flags start as false.
-        /// </summary>
-        private bool isCrono;
-        private bool isGuasti;
-        /// <summary>
         /// Public, so code outside this class can set it.
         /// </summary>
         public bool bLoadTemp;
@@ -238,11 +233,6 @@ namespace Centrale6
         /// Unsigned 32-bit value that starts at 0.
         /// </summary>
         private uint TTY_Vocali;
-        /// <summary>
-        /// Starts at 0. A byte, so any address stored here must be between 0 and 255.
-        /// </summary>
-        private byte gbIndirizzoIsolatore;
-        private bool GStop;
         /// <summary>
         /// Designer container that owns the components added to it, such as the image lists and
         /// timers. Disposing it disposes them as well.
@@ -2074,27 +2064,6 @@ namespace Centrale6
         /// </summary>
         private Label lblK_9;
         private PictureBox pbK_9;
-        private PictureBox pbK_15;
-        private PictureBox pbK_14;
-        private PictureBox pbK_13;
-        private PictureBox pbK_12;
-        private PictureBox pbK_11;
-        private PictureBox pbG_5;
-        private PictureBox pbG_4;
-        private PictureBox pbG_3;
-        private PictureBox pbG_2;
-        private PictureBox pbG_1;
-        private Label lblK_15;
-        private Label lblK_14;
-        private Label lblK_13;
-        private Label lblK_12;
-        private Label lblK_11;
-        private Label lblBatt;
-        private Label lblG_5;
-        private Label lblG_4;
-        private Label lblG_3;
-        private Label lblG_2;
-        private Label lblG_1;
 
         private ImageList imgEsito;
         private GroupBox grpMoniorAlimentazione;

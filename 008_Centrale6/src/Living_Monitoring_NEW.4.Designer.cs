@@ -37,217 +37,111 @@ namespace Centrale6
 {
     public partial class Living_Monitoring_NEW
     {
-        private System.ComponentModel.IContainer components;
 
-        private System.Windows.Forms.Label lblTX15_Info;
 
-        private System.Windows.Forms.Label lblTX14_Info;
 
-        private System.Windows.Forms.Label lblTX13_Info;
 
-        private System.Windows.Forms.Label lblTX12_Info;
 
-        private System.Windows.Forms.Label lblTX11_Info;
 
-        private System.Windows.Forms.Label lblTX10_Info;
 
-        private System.Windows.Forms.Label lblTX9_Info;
 
-        private System.Windows.Forms.Label lblTX8_Info;
 
-        private System.Windows.Forms.Label lblTX7_Info;
 
-        private System.Windows.Forms.Label lblTX6_Info;
 
-        private System.Windows.Forms.Label lblTX5_Info;
 
-        private System.Windows.Forms.Label lblTX4_Info;
 
-        private System.Windows.Forms.Label lblTX3_Info;
 
-        private System.Windows.Forms.Label lblTX2_Info;
 
-        private System.Windows.Forms.Label lblTX1_Info;
 
-        private System.Windows.Forms.Label lblTX15;
 
-        private System.Windows.Forms.Label lblTX14;
 
-        private System.Windows.Forms.Label lblTX13;
 
-        private System.Windows.Forms.Label lblTX12;
 
-        private System.Windows.Forms.Label lblTX11;
 
-        private System.Windows.Forms.Label lblTX10;
 
-        private System.Windows.Forms.Label lblTX9;
 
-        private System.Windows.Forms.Label lblTX8;
 
-        private System.Windows.Forms.Label lblTX7;
 
-        private System.Windows.Forms.Label lblTX6;
 
-        private System.Windows.Forms.Label lblTX5;
 
-        private System.Windows.Forms.Label lblTX4;
 
-        private System.Windows.Forms.Label lblTX3;
 
-        private System.Windows.Forms.Label lblTX2;
 
-        private System.Windows.Forms.Label lblTX1;
 
-        private System.Windows.Forms.PictureBox pbTX15;
 
-        private System.Windows.Forms.PictureBox pbTX14;
 
-        private System.Windows.Forms.PictureBox pbTX13;
 
-        private System.Windows.Forms.PictureBox pbTX12;
 
-        private System.Windows.Forms.PictureBox pbTX11;
 
-        private System.Windows.Forms.PictureBox pbTX10;
 
-        private System.Windows.Forms.PictureBox pbTX9;
 
-        private System.Windows.Forms.PictureBox pbTX8;
 
-        private System.Windows.Forms.PictureBox pbTX7;
 
-        private System.Windows.Forms.PictureBox pbTX6;
 
-        private System.Windows.Forms.PictureBox pbTX5;
 
-        private System.Windows.Forms.PictureBox pbTX4;
 
-        private System.Windows.Forms.PictureBox pbTX3;
 
-        private System.Windows.Forms.PictureBox pbTX2;
 
-        private System.Windows.Forms.PictureBox pbTX1;
 
-        private System.Windows.Forms.Label lblTX30;
 
-        private System.Windows.Forms.Label lblTX29;
 
-        private System.Windows.Forms.Label lblTX28;
 
-        private System.Windows.Forms.Label lblTX27;
 
-        private System.Windows.Forms.Label lblTX26;
 
-        private System.Windows.Forms.Label lblTX25;
 
-        private System.Windows.Forms.Label lblTX24;
 
-        private System.Windows.Forms.Label lblTX23;
 
-        private System.Windows.Forms.Label lblTX22;
 
-        private System.Windows.Forms.Label lblTX21;
 
-        private System.Windows.Forms.Label lblTX20;
 
-        private System.Windows.Forms.Label lblTX19;
 
-        private System.Windows.Forms.Label lblTX18;
 
-        private System.Windows.Forms.Label lblTX17;
 
-        private System.Windows.Forms.Label lblTX16;
 
-        private System.Windows.Forms.Label lblTX30_Info;
 
-        private System.Windows.Forms.Label lblTX29_Info;
 
-        private System.Windows.Forms.Label lblTX28_Info;
 
-        private System.Windows.Forms.Label lblTX27_Info;
 
-        private System.Windows.Forms.Label lblTX26_Info;
 
-        private System.Windows.Forms.Label lblTX25_Info;
 
-        private System.Windows.Forms.Label lblTX24_Info;
 
-        private System.Windows.Forms.Label lblTX23_Info;
 
-        private System.Windows.Forms.Label lblTX22_Info;
 
-        private System.Windows.Forms.Label lblTX21_Info;
 
-        private System.Windows.Forms.Label lblTX20_Info;
 
-        private System.Windows.Forms.Label lblTX19_Info;
 
-        private System.Windows.Forms.Label lblTX18_Info;
 
-        private System.Windows.Forms.Label lblTX17_Info;
 
-        private System.Windows.Forms.Label lblTX16_Info;
 
-        private System.Windows.Forms.PictureBox pbTX30;
 
-        private System.Windows.Forms.PictureBox pbTX28;
 
-        private System.Windows.Forms.PictureBox pbTX27;
 
-        private System.Windows.Forms.PictureBox pbTX26;
 
-        private System.Windows.Forms.PictureBox pbTX25;
 
-        private System.Windows.Forms.PictureBox pbTX24;
 
-        private System.Windows.Forms.PictureBox pbTX23;
 
-        private System.Windows.Forms.PictureBox pbTX29;
 
-        private System.Windows.Forms.PictureBox pbTX22;
 
-        private System.Windows.Forms.PictureBox pbTX21;
 
-        private System.Windows.Forms.PictureBox pbTX20;
 
-        private System.Windows.Forms.PictureBox pbTX19;
 
-        private System.Windows.Forms.PictureBox pbTX18;
 
-        private System.Windows.Forms.PictureBox pbTX17;
 
-        private System.Windows.Forms.PictureBox pbTX16;
 
-        private System.Windows.Forms.PictureBox pbTX_SC1;
 
-        private System.Windows.Forms.PictureBox pbTX_SA1;
 
-        private System.Windows.Forms.PictureBox pbTX_AT1;
 
-        private System.Windows.Forms.Panel pnlLineHTX4;
 
-        private System.Windows.Forms.Panel pnlLineHTX1;
 
-        private System.Windows.Forms.Panel pnlLineVTX6;
 
-        private System.Windows.Forms.Panel pnlLineVTX5;
 
-        private System.Windows.Forms.Panel pnlLineVTX4;
 
-        private System.Windows.Forms.Panel pnlLineVTX3;
 
-        private System.Windows.Forms.Panel pnlLineVTX2;
 
-        private System.Windows.Forms.Panel pnlLineVTX1;
 
-        private System.Windows.Forms.Panel pnlLineHTX3;
 
-        private System.Windows.Forms.Panel pnlLineHTX2;
 
-        private System.Windows.Forms.CheckBox chkAutoLett;
 
-        private System.Windows.Forms.Button btnRefreshLett;
 
         private void InitializeComponentPart4()
         {

@@ -16,65 +16,10 @@ namespace Centrale6
 {
     public partial class Living_Monitoring_SIC : Form
     {
-        private general.Tag_RAM_Globale _ram;
-        private globaldef.globaldatatype _DatiGlobali;
 
-        private globaldef.globaldatatype.DatiAnagrafici _Cliente;
-        private general.T_StatoDAC StatoDAC;
 
-        private Comm myComm;
-        public ToolStripProgressBar toolStripProgressBar1;
 
-        private System.Windows.Forms.ToolTip toolTip1;
-        private Infragistics.Win.Misc.UltraGroupBox GrpSirene;
-        private System.Windows.Forms.ImageList imageList5;
-        private System.Windows.Forms.Label lblPowerFactor_DAC_OUT5;
-        private System.Windows.Forms.Label lblPowerFactor_DAC_OUT4;
-        private System.Windows.Forms.Label lblPowerFactor_DAC_OUT3;
-        private System.Windows.Forms.Label lblPowerFactor_DAC_OUT2;
-        private System.Windows.Forms.Label lblPowerFactor_DAC_OUT1;
-        private System.Windows.Forms.TrackBar trackBar5;
-        private System.Windows.Forms.TrackBar trackBar4;
-        private System.Windows.Forms.TrackBar trackBar3;
-        private System.Windows.Forms.TrackBar trackBar2;
-        private System.Windows.Forms.TrackBar trackBar1;
-        private System.Windows.Forms.TextBox txtCodiceUscite_DAC5;
-        private System.Windows.Forms.Button btnOFF_DAC_Out5;
-        private System.Windows.Forms.Button btnON_DAC_Out5;
-        private System.Windows.Forms.TextBox txtCodiceUscite_DAC4;
-        private System.Windows.Forms.Button btnOFF_DAC_Out4;
-        private System.Windows.Forms.Button btnON_DAC_Out4;
-        private System.Windows.Forms.TextBox txtCodiceUscite_DAC3;
-        private System.Windows.Forms.Button btnOFF_DAC_Out3;
-        private System.Windows.Forms.Button btnON_DAC_Out3;
-        private System.Windows.Forms.TextBox txtCodiceUscite_DAC2;
-        private System.Windows.Forms.Button btnOFF_DAC_Out2;
-        private System.Windows.Forms.Button btnON_DAC_Out2;
-        private System.Windows.Forms.TextBox txtCodiceUscite_DAC1;
-        private System.Windows.Forms.Button btnOFF_DAC_Out1;
-        private System.Windows.Forms.Button btnON_DAC_Out1;
-        private System.Windows.Forms.TextBox textBox2;
-        private ImageList imageList6;
-        private ImageList imageList10;
-        private Label dspPotenza_DAC_OUT1;
-        private Label dspPowerFactor_DAC_OUT1;
-        private Label dspValore_DAC_OUT1;
-        private Label dspPotenza_DAC_OUT2;
-        private Label dspPowerFactor_DAC_OUT2;
-        private Label dspValore_DAC_OUT2;
-        private Label dspTensione_DAC;
-        private Label dspPotenza_DAC_OUT3;
-        private Label dspPowerFactor_DAC_OUT3;
-        private Label dspValore_DAC_OUT3;
-        private Label dspPotenza_DAC_OUT4;
-        private Label dspPowerFactor_DAC_OUT4;
-        private Label dspValore_DAC_OUT4;
-        private Label dspPowerFactor_DAC_OUT5;
-        private Label dspValore_DAC_OUT5;
-        private Label dspPotenza_DAC_OUT5;
-        public Timer timer1;
 
-        private general.T_StatoSirena[] StatoSirene;
 
         /// <summary>
         /// Fills the power-line output panel from StatoDAC for its five terminals, indices 0 to 4.

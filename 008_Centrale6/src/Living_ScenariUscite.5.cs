@@ -3135,33 +3135,7 @@ namespace Centrale6
         /// </summary>
         private ToolStrip toolStrip1;
         TabControl tcRiepGenerico;
-        TabPage tpScenariUsciteDimmer;
-        Label lblImpostazioniUsciteDimming;
-        Panel pnlScenarioDimming;
         PictureBox pictureBox1;
-        /// <summary>
-        /// The cmbTapp editors share their row's location with nudDimm, cmbDimm and cmbNebb.
-        /// Changing the Location of one of them without the others will misalign the overlay.
-        /// </summary>
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp30;
-        NumericUpDown nudDimm30;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp29;
-        NumericUpDown nudDimm29;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp28;
-        NumericUpDown nudDimm28;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp27;
-        NumericUpDown nudDimm27;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp26;
-        NumericUpDown nudDimm26;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp25;
-        NumericUpDown nudDimm25;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp24;
-        NumericUpDown nudDimm24;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp23;
-        NumericUpDown nudDimm23;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp22;
-        NumericUpDown nudDimm22;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp21;
         /// <summary>
         /// Every cmbUscita sends ValueChanged to the one shared handler, cmbUscite_ValueChanged.
         /// Its Tag holds the row number as a string ("1" to "30"), which is the only thing that
@@ -3169,180 +3143,22 @@ namespace Centrale6
         /// with the name.
         /// </summary>
         Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita30;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita29;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita28;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita27;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita26;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita25;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita24;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita23;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita22;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita21;
         /// <summary>
         /// The cmbDimm editors carry Tag "1" in every row, unlike cmbUscita. That Tag cannot be
         /// used to find a cmbDimm editor's row.
         /// </summary>
         Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm30;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm29;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm28;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm27;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm26;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm25;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm24;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm23;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm22;
         /// <summary>
         /// Only nudDimm1 to nudDimm10 start visible. nudDimm11 to nudDimm30 stay hidden until code
         /// shows them.
         /// </summary>
         NumericUpDown nudDimm21;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm21;
-        Label lblTratto30;
-        Label lblTratto29;
-        Label lblTratto28;
-        Label lblTratto27;
-        Label lblTratto26;
-        Label lblTratto25;
-        Label lblTratto24;
-        Label lblTratto23;
-        Label lblTratto22;
-        Label lblTratto21;
-        Label lblUscita30;
-        Label lblUscita29;
-        Label lblUscita28;
-        Label lblUscita27;
-        Label lblUscita26;
-        Label lblUscita25;
-        Label lblUscita24;
-        Label lblUscita23;
-        Label lblUscita22;
-        Label lblUscita21;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp20;
-        NumericUpDown nudDimm20;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp19;
-        NumericUpDown nudDimm19;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp18;
-        NumericUpDown nudDimm18;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp17;
-        NumericUpDown nudDimm17;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp16;
-        NumericUpDown nudDimm16;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp15;
-        NumericUpDown nudDimm15;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp14;
-        NumericUpDown nudDimm14;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp13;
-        NumericUpDown nudDimm13;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp12;
-        NumericUpDown nudDimm12;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp11;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita20;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita19;
-        NumericUpDown nudDimm11;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita18;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita17;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita16;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita15;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita14;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita13;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita12;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita11;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm20;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm19;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm18;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm17;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm16;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm15;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm14;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm13;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm12;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm11;
-        Label lblTratto20;
-        Label lblTratto19;
-        Label lblTratto18;
-        Label lblTratto17;
-        Label lblTratto16;
-        Label lblTratto15;
-        Label lblTratto14;
-        Label lblTratto13;
-        Label lblTratto12;
-        Label lblTratto11;
-        Label lblUscita20;
-        Label lblUscita19;
-        Label lblUscita18;
-        Label lblUscita17;
-        Label lblUscita16;
-        Label lblUscita15;
-        Label lblUscita14;
-        Label lblUscita13;
-        Label lblUscita12;
-        Label lblUscita11;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp10;
-        NumericUpDown nudDimm10;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp9;
-        NumericUpDown nudDimm9;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp8;
-        NumericUpDown nudDimm8;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp7;
-        NumericUpDown nudDimm7;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp6;
-        NumericUpDown nudDimm6;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp5;
-        NumericUpDown nudDimm5;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp4;
-        NumericUpDown nudDimm4;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp3;
-        NumericUpDown nudDimm3;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp2;
-        NumericUpDown nudDimm2;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbTapp1;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita10;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita9;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita8;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita7;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita6;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita5;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita4;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita3;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita2;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbUscita1;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm10;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm9;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm8;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm7;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm6;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm5;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm4;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm3;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm2;
-        NumericUpDown nudDimm1;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbDimm1;
         Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource2;
         /// <summary>
         /// txtIDScenario is a hidden text box placed inside pnlScenarioDimming. Its Text is never
         /// shown to the installer.
         /// </summary>
         TextBox txtIDScenario;
-        Label lblTratto10;
-        Label lblTratto9;
-        Label lblTratto8;
-        Label lblTratto7;
-        Label lblTratto6;
-        Label lblTratto5;
-        Label lblTratto4;
-        Label lblTratto3;
-        Label lblTratto2;
-        Label lblTratto1;
-        Label lblUscita10;
-        Label lblUscita9;
-        Label lblUscita8;
-        Label lblUscita7;
-        Label lblUscita6;
-        Label lblUscita5;
-        Label lblUscita4;
-        Label lblUscita3;
-        Label lblUscita2;
-        Label lblUscita1;
         /// <summary>
         /// lblIndex is hidden and sized 0×0 with AutoSize on. It holds text without displaying it.
         /// </summary>
@@ -3367,44 +3183,12 @@ namespace Centrale6
         /// cannot type a value. Its ValueChanged handler also fires when code sets the value.
         /// </summary>
         Infragistics.Win.UltraWinEditors.UltraComboEditor cmbScenarioUscita;
-        Label lblScenarioUscita;
-        Button btnDescrizioniDefault;
         /// <summary>
         /// The cmbNebb editors are created hidden and sit at the same place as the other row
         /// editors. They are added to the panel first, so they are at the front of the z-order and
         /// cover the other editors whenever they are visible.
         /// </summary>
         Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb30;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb29;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb28;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb27;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb26;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb25;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb24;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb23;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb22;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb21;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb20;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb19;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb18;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb17;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb16;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb15;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb14;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb13;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb12;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb11;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb10;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb9;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb8;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb7;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb6;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb5;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb4;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb3;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb2;
-        Infragistics.Win.UltraWinEditors.UltraComboEditor cmbNebb1;
-        Button btnEventi;
         #endregion
     }
 }

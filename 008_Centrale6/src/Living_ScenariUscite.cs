@@ -30,8 +30,6 @@ namespace Centrale6
         string ListaScelta = "";
 
         private System.ComponentModel.IContainer components;
-        protected System.Windows.Forms.ToolStrip toolStrip1;
-        private System.Windows.Forms.TabControl tcRiepGenerico;
         private System.Windows.Forms.TabPage tpScenariUsciteDimmer;
         private System.Windows.Forms.Label lblImpostazioniUsciteDimming;
         private System.Windows.Forms.Panel pnlScenarioDimming;
@@ -46,7 +44,6 @@ namespace Centrale6
         private UltraComboEditor cmbDimm2;
         private System.Windows.Forms.NumericUpDown nudDimm1;
         private UltraComboEditor cmbDimm1;
-        private System.Windows.Forms.TextBox txtIDScenario;
         private System.Windows.Forms.Label lblTratto10;
         private System.Windows.Forms.Label lblTratto9;
         private System.Windows.Forms.Label lblTratto8;
@@ -120,7 +117,6 @@ namespace Centrale6
         private UltraComboEditor cmbTapp22;
         private System.Windows.Forms.NumericUpDown nudDimm22;
         private UltraComboEditor cmbTapp21;
-        private UltraComboEditor cmbUscita30;
         private UltraComboEditor cmbUscita29;
         private UltraComboEditor cmbUscita28;
         private UltraComboEditor cmbUscita27;
@@ -130,7 +126,6 @@ namespace Centrale6
         private UltraComboEditor cmbUscita23;
         private UltraComboEditor cmbUscita22;
         private UltraComboEditor cmbUscita21;
-        private UltraComboEditor cmbDimm30;
         private UltraComboEditor cmbDimm29;
         private UltraComboEditor cmbDimm28;
         private UltraComboEditor cmbDimm27;
@@ -139,7 +134,6 @@ namespace Centrale6
         private UltraComboEditor cmbDimm24;
         private UltraComboEditor cmbDimm23;
         private UltraComboEditor cmbDimm22;
-        private System.Windows.Forms.NumericUpDown nudDimm21;
         private UltraComboEditor cmbDimm21;
         private System.Windows.Forms.Label lblTratto30;
         private System.Windows.Forms.Label lblTratto29;
@@ -221,20 +215,9 @@ namespace Centrale6
         private System.Windows.Forms.Label lblUscita13;
         private System.Windows.Forms.Label lblUscita12;
         private System.Windows.Forms.Label lblUscita11;
-        private System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
         private System.Windows.Forms.Label lblScenarioUscita;
-        private UltraComboEditor cmbScenarioUscita;
-        private UltraTextEditor txtDescrizione;
-        private System.Windows.Forms.Label lbDescr;
         private System.Windows.Forms.Button btnDescrizioniDefault;
         private System.Windows.Forms.Button btnEventi;
-        private System.Windows.Forms.Panel pnlListaOggetti;
-        private System.Windows.Forms.LinkLabel lntEliminaTutti;
-        private Infragistics.Win.UltraWinGrid.UltraGrid GridListaOggetti;
-        private System.Windows.Forms.Label lblIndex;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource2;
-        private UltraComboEditor cmbNebb30;
         private UltraComboEditor cmbNebb29;
         private UltraComboEditor cmbNebb28;
         private UltraComboEditor cmbNebb27;

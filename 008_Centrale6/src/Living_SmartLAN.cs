@@ -30,7 +30,6 @@ namespace Centrale6
         bool isVisibleONVIF = true;
         Personal.personalSettings MyPers = new Personal.personalSettings();
 
-        private System.ComponentModel.IContainer components;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
         private ToolStripButton toolStripButton2;

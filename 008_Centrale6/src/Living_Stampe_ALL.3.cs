@@ -15,8 +15,6 @@ namespace Centrale6
 {
     public partial class Living_Stampe_ALL : Form
     {
-        protected globaldef.globaldatatype _DatiGlobali;
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
         /// <summary>
         /// Selects the report to build. Only "all" loads and fills the full report here; any other
         /// value takes the branch that checks for data before showing the viewer.
@@ -30,7 +28,6 @@ namespace Centrale6
         /// </summary>
         private string _Par;
 
-        private CrystalReportViewer CRViewer;
 
         /// <summary>
         /// Builds the report, fills each subreport from its own DataSet, blanks the flag of every

@@ -7,9 +7,7 @@ namespace Centrale6
     public partial class Living_Stampe_ALL: Form
     {
         // CLASSE GLOBALE
-        protected globaldef.globaldatatype _DatiGlobali;
         // TAG LETTI IN POLLING
-        private general.Tag_RAM_Globale _Tag_Ram;
 
 
         private void RiempiDatasetTastiere (ref DataSet ds)

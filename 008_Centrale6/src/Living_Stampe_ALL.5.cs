@@ -10,9 +10,6 @@ namespace Centrale6
 {
 public partial class Living_Stampe_ALL : System.Windows.Forms.Form
     {
-        protected globaldef.globaldatatype _DatiGlobali;
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
-        private general.Tag_RAM_Globale _Tag_Ram;
 
 
         /// <param name="ds">The dataset to fill. Must be already defined with the parameters table.</param>

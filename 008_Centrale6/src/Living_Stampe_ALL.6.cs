@@ -26,11 +26,8 @@ namespace Centrale6
 {
     public partial class Living_Stampe_ALL : Form
     {
-        protected globaldef.globaldatatype _DatiGlobali;
 
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
 
-        general.Tag_RAM_Globale _Tag_Ram;
 
         /// <summary>
         /// Builds one report row per physical terminal wired as an input, an output-input or a fog

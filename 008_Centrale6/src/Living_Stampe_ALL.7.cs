@@ -19,8 +19,6 @@ namespace Centrale6
 {
     public partial class Living_Stampe_ALL : Form
     {
-        protected globaldatatype _DatiGlobali;
-        private general.Tag_RAM_Globale _Tag_Ram;
         /// <summary>
         /// Rebuilds Tables[0] of ds with one row per timer from the RAM image in _Tag_Ram; only the
         /// first table is touched.

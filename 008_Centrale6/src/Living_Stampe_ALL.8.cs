@@ -21,12 +21,8 @@ namespace Centrale6
     {
         #region Membri
 
-        protected globaldef.globaldatatype _DatiGlobali;
 
-        private general.Tag_RAM_Globale _Tag_Ram;
 
-        private IContainer components;
-        private CrystalReportViewer CRViewer;
         private UltraPictureBox pictureBox1;
         #endregion
 

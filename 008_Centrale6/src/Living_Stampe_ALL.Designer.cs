@@ -25,8 +25,6 @@ namespace Centrale6
     public partial class Living_Stampe_ALL : Form
     {
         protected globaldef.globaldatatype _DatiGlobali;  //Dati globali file .INI
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
-        private general.Tag_RAM_Globale _Tag_Ram;
 
         /// <summary>
         /// Riempie il dataset delle chiavi con i valori da stampare

@@ -9,14 +9,10 @@ namespace Centrale6
 {
     public partial class Living_Stampe_ALL : Form
     {
-        protected globaldef.globaldatatype _DatiGlobali;
         protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
         private general.Tag_RAM_Globale _Tag_Ram;
-        private string _RPT_TYPE;
-        private string _Par;
         private System.ComponentModel.IContainer components;
         private CrystalDecisions.Windows.Forms.CrystalReportViewer CRViewer;
-        private Infragistics.Win.UltraWinEditors.UltraPictureBox pictureBox1;
 
         /// <summary>
         /// The report type and parameter are only stored here.

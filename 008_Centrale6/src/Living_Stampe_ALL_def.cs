@@ -20,7 +20,6 @@ namespace Centrale6
         {
             #region Variabili Stampa Tutto
             
-            protected globaldatatype _DatiGlobali;
             #endregion
 
 

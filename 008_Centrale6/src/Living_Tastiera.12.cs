@@ -21,52 +21,18 @@ namespace Centrale6
 {
     public partial class Living_Tastiera : Form
     {
-        private const int USBCOM_WRITE_GIF_BUTTON_1_SKIN_0 = 12;
-        private const int USBCOM_WRITE_GIF_BUTTON_2_SKIN_0 = 13;
-        private const int USBCOM_WRITE_GIF_BUTTON_3_SKIN_0 = 14;
-        private const int USBCOM_WRITE_GIF_BUTTON_4_SKIN_0 = 15;
-        private const int USBCOM_WRITE_GIF_BUTTON_7_SKIN_0 = 18;
-        private const int USBCOM_WRITE_GIF_INIM_SKIN_0 = 19;
-        private const int USBCOM_WRITE_GIF_SDCARD_SKIN_0 = 20;
-        private const int USBCOM_WRITE_MAIN_BUTTON_0_SKIN_1 = 21;
-        private const int USBCOM_WRITE_MAIN_BUTTON_2_SKIN_1 = 23;
-        private const int USBCOM_WRITE_MAIN_BUTTON_3_SKIN_1 = 24;
-        private const int USBCOM_WRITE_MAIN_BUTTON_4_SKIN_1 = 25;
-        private const int USBCOM_WRITE_MAIN_BUTTON_5_SKIN_1 = 26;
-        private const int USBCOM_WRITE_GIF_BUTTON_4_SKIN_1 = 34;
-        private const int USBCOM_WRITE_MAIN_BUTTON_4_SKIN_2 = 44;
 
-        private const int USBCOM_WRITE_GIF_BUTTON_7_SKIN_2 = 56;
 
-        /// <summary>
-        /// Command codes sent in the first two header fields. READ_FILE opens a read, CONTINUE asks
-        /// for a further block and TERMINATED asks for the last one.
-        /// </summary>
-        private const int USBCOM_READ_FILE_FROM_SDCARD = 34049;
-        private const int USBCOM_TERMINATED = 65533;
-        private const int USBCOM_CONTINUE = 65534;
 
-        public Boolean[] MonitorSezioni_G;
-        public Boolean[] MonitorSezioni_S;
-        /// <summary>
-        /// Every packet sent over USB is this many bytes, whatever the payload length stated in its
-        /// header.
-        /// </summary>
-        private const int pktLen = 512;   // Lunghezza Pacchetto dati
 
         public general.Tag_RAM_Globale _ram = default(general.Tag_RAM_Globale);
-        public byte[] _TASTIERE;
         
 
-        private String gsPort;
 
         
 
-        int Sleep_Blocchi;
-        int Sleep_File;
 
         string startPath = "";
-        private bool isVisibleMapsMan;
         /// <summary>
         /// Reads a file from the keypad's SD card. The first exchange sends the name and gets back
         /// the size; the file then arrives in blocks of up to 500 bytes, each requested by offset.

@@ -7,99 +7,55 @@ namespace Centrale6
 {
     public partial class Living_Tastiera : Form
     {
-        private const int USBCOM_WRITE_DESKTOP_SKIN_0 = 10;
 
-        private const int USBCOM_WRITE_GIF_BUTTON_0_SKIN_0 = 11;
 
-        private const int USBCOM_WRITE_GIF_BUTTON_1_SKIN_0 = 12;
 
-        public general.Tag_RAM_Globale _ram;
 
-        public byte[] _TASTIERE;
 
-        public globaldef.globaldatatype.DatiAnagrafici _Cliente;
 
         private UltraGroupBox ultraGroupBox4;
 
-        private UltraTextEditor tbDescr;
 
-        private UltraComboEditor ucTipoTastiera;
 
-        private UltraComboEditor cmbModello;
 
-        private UltraExpandableGroupBox ultraExpandableGroupBox1;
 
-        private UltraComboEditor ucmacro5;
 
-        private UltraComboEditor ucpar5;
 
-        private UltraComboEditor ucmacro6;
 
-        private UltraComboEditor ucpar6;
 
-        private UltraComboEditor ucmacro7;
 
-        private UltraComboEditor ucmacro8;
 
-        private UltraComboEditor ucpar8;
 
-        private UltraComboEditor ucmacro9;
 
-        private UltraComboEditor ucpar9;
 
-        private UltraComboEditor ucmacro10;
 
-        private UltraComboEditor ucpar10;
 
-        private UltraComboEditor ucmacro11;
 
-        private UltraComboEditor ucpar11;
 
-        private UltraComboEditor ucpar7;
 
-        private UltraComboEditor ucmacro12;
 
-        private UltraComboEditor ucpar12;
 
-        private UltraComboEditor ucpar4;
 
-        private UltraComboEditor ucmacro2;
 
-        private UltraComboEditor ucmacro1;
 
-        private UltraComboEditor ucpar2;
 
-        private UltraComboEditor ucmacro3;
 
-        private UltraComboEditor ucpar1;
 
-        private UltraComboEditor ucpar3;
 
-        private UltraComboEditor ucmacro4;
 
-        private CheckBox chkLedOffStandBy;
 
-        private CheckBox chkEscludiChime;
 
-        private CheckBox chkEscludiSupervisione;
 
-        private CheckBox chkEscludiSabotaggio;
 
-        private CheckBox chkSuonoOUT;
 
-        private CheckBox chkNoSuonoTIN;
 
-        private CheckBox chkNoSuonoTOUT;
 
-        private CheckBox chkNoTemperatura;
 
         private UltraGroupBox grpSondeTermiche;
 
-        private NumericUpDown nudIsteresi;
 
         private UltraGroupBox grpModuliDomotici;
 
-        private NumericUpDown nudTaratura;
 
         /// <summary>
         /// Copies the form's state into the memory-image entry of the keypad whose index is

@@ -13,10 +13,8 @@ namespace Centrale6
     public partial class Living_Terminali : Form
     {
         public globaldef.globaldatatype _DatiGlobali;
-        public general.Tag_RAM_Globale _ram;
         private frmMain _myForm;
         private globaldef.globaldatatype.DatiAnagrafici _cliente;
-        private impianto currimpianto;
         private bool bDoTaglia;        
 
         const int N_TTX = 10;
@@ -25,14 +23,9 @@ namespace Centrale6
         private ContextMenuStrip contextMenuStrip1;
         private SaveFileDialog saveFileDialog1;
 
-        private string sCut; //tag che devo tagliare
 
-        private int miDevice;
-        private int miOrdDevice_effettivo;
-        private int miOrdDevice_disegnato;
 
         #region Form
-        private Personal.personalSettings mypers;
 
         /// <summary>
         /// Handles a click on a device picture or label. The cast assumes the event always comes

@@ -39,7 +39,6 @@ namespace Centrale6
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
-        private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox1;
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel1;
         private Infragistics.Win.Misc.UltraGroupBox gbExc5;
         private Infragistics.Win.Misc.UltraGroupBox gbExc4;
@@ -271,21 +270,6 @@ namespace Centrale6
         private System.Windows.Forms.Panel pnlMain;
 
         private Infragistics.Win.Misc.UltraGroupBox gbAree;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea15;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea14;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea11;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea12;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea13;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea10;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea9;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea8;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea7;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea6;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea5;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea4;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea3;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea2;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea1;
         private ToolStripButton toolStripButton4;
         private LinkLabel lnklblClear;
         private Button btnTimer;
@@ -294,21 +278,6 @@ namespace Centrale6
         #region from IO_Linear_NG (start)
 
         private Button btnTimer_Astro;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea29;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea30;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea27;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea28;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea26;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea25;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea24;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea23;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea22;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea19;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea20;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea21;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea18;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea17;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceArea16;
         private ToolStripButton toolStripButton5;
         private ToolStripButton toolStripButton6;
         private Panel pnlTimerOrdinario;

@@ -16,15 +16,6 @@ namespace Centrale6
 {
 	public class Living_Uscite : System.Windows.Forms.Form
 	{
-		globaldef.globaldatatype.DatiAnagrafici _Cliente;
-		globaldef.globaldatatype _datiglob;
-		private System.ComponentModel.IContainer components;
-		private general.Tag_RAM_Globale _ram;
-        private Infragistics.Win.UltraWinGrid.UltraGrid dgUscite;
-        private System.Windows.Forms.Panel pnlListaOggetti;
-        private UltraGrid GridListaOggetti;
-        private UltraDataSource ultraDataSource2;
-        private LinkLabel lntEliminaTutti;
         protected override void Dispose(bool disposing)
 		{
 			if (disposing)
@@ -37,7 +28,6 @@ namespace Centrale6
 			base.Dispose(disposing);
 		}
 
-        private string ListaScelta;
 
 
         /// <summary>

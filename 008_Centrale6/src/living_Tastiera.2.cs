@@ -27,7 +27,6 @@ namespace Centrale6
         private string gsPort = "";
         private int Sleep_Blocchi = 20;     //20ms
         private int Sleep_File = 200;       //200ms
-        private string startPath = "";
         Dictionary<string, bool> DCampiModificati = new System.Collections.Generic.Dictionary<string, bool>();   //aggiunto 28/02/2018
         private object[] Riga1 = new object[50];
         private object[] Riga2 = new object[50];
