@@ -1,7 +1,5 @@
 using CustomCheckBox;
 
-using myLib.Personal.WinControls;
-using Personal.WinControls;
 using Microsoft.VisualBasic;
 using System;
 using System.Windows.Forms;

@@ -1,25 +1,10 @@
-using Centrale6.Classi_di_stato;
-using Centrale6.Classi_di_stato.TestoLibero;
-using Centrale6.Classi_personalizzate;
-using Centrale6.Fibaro;
-using Centrale6.Linear;
-using Centrale6.Properties;
-using Centrale6.Serdati;
-using Centrale6.Serdati.Uscite;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Inim.Conversions;
-using Inim.Interfacce;
-using Inim.LinearLR;
-using Inim.Tools;
-using Inim_Maps_Library;
-using Multislider;
 using myLib;
 using Personal;
-using Prime;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -28,7 +13,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using Inim.Fibaro;
 
 namespace Centrale6
 {

@@ -7,11 +7,6 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Threading;
 using FirebirdSql.Data.FirebirdClient;
-using Prime;
-using Talmenex_Maps_Library;
-using myMAIL;
-using com.talmenex.comunicazioneseriale;
-using servizi_talmenex_ws.services_talmenex.ws_wcf;
 using Infragistics.Win.UltraWinEditors;
 
 namespace Centrale6

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Personal;
-using Prime;
 using myLib;
-using StructSend;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics;
 using FirebirdSql.Data.FirebirdClient;

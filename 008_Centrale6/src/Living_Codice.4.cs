@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using myLib;
-using globaldef.globaldatatype;
+using static globaldef.globaldatatype;
 using globaldef;
 
 

@@ -3,7 +3,6 @@ using System.Security;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using General;
 using Personal;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;

@@ -4,7 +4,6 @@ using System.Security.Permissions;
 using myLib;
 using Personal;
 using System.Resources;
-using PelteNex;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Centrale6

@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 
 using myLib;
-using Classi.Cliente;
 
 namespace Centrale6
 {

@@ -433,7 +433,7 @@ namespace Centrale6
         /// used for drawing. The Font, StringFormat and brush are created on each call and never
         /// disposed.
         /// </summary>
-        public static void DisegnaTestoOrizzontale(String _testo, Graphics graf, ref myLib.globaldef.globaldatatype.StringheGlobaliType stringhe, Rectangle Rect)
+        public static void DisegnaTestoOrizzontale(String _testo, Graphics graf, ref globaldef.globaldatatype.StringheGlobaliType stringhe, Rectangle Rect)
         {
             string str = _testo;
 

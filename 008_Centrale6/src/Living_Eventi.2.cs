@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using myLib;
 using Personal;
-using Prime;
 namespace Centrale6;
 public partial class Living_Eventi : Form
 {

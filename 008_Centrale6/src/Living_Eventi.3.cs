@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Centrale6.My;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
@@ -10,7 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using myLib;
-using Talmenex_Maps_Library;
 using Infragistics.Win.Misc;
 
 namespace Centrale6

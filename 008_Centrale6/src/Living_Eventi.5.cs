@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using General_Functions;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;

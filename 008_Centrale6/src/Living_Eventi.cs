@@ -17,11 +17,11 @@ namespace Centrale6
 	public partial class Living_Eventi : System.Windows.Forms.Form
     {
 
-        private myLib.general.Tag_RAM_Globale _ram;
-        private myLib.globaldef.globaldatatype _datiglob;
+        private general.Tag_RAM_Globale _ram;
+        private globaldef.globaldatatype _datiglob;
         private byte _pagina;
         private int _dettaglio;
-        private myLib.globaldef.globaldatatype.DatiAnagrafici _Cliente;
+        private globaldef.globaldatatype.DatiAnagrafici _Cliente;
         private frmMain _myMainForm;
         private string[] _chiavi;
         /// <summary>
@@ -173,7 +173,7 @@ namespace Centrale6
 		/// are kept in fields. A filtro other than 0 shows a reduced page. sActiveRow is either
 		/// empty or a row index in text form.
 		/// </summary>
-		public Living_Eventi(ref general.Tag_RAM_Globale ram, myLib.globaldef.globaldatatype datiglob, byte pagina, ref UltraProgressBar pb, int dettaglio, myLib.globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow, byte filtro = 0)
+		public Living_Eventi(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow, byte filtro = 0)
 		{
 			Personal.personalSettings mypers = new Personal.personalSettings();
 

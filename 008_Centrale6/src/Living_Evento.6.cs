@@ -1,5 +1,4 @@
 using FirebirdSql.Data.FirebirdClient;
-using Prime.Manager;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

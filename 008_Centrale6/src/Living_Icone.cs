@@ -5,14 +5,10 @@ using Infragistics.Win.UltraWinGrid;
 using myLib;
 using globaldef;
 using Personal;
-using general;
-using Inim.Display;
-using Centrale;
+using static Centrale6.general;
 using Infragistics.Win.UltraWinEditors;
-using GestioneAnagrafica;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinProgressBar;
-using GestioneConfigurazione;
 
 namespace Centrale6
 {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using m_array;
-using Inim_Maps_Library;
 using FirebirdSql.Data.FirebirdClient;
 using myLib;
 

@@ -26,7 +26,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using Infragistics.Win.Misc;
 using System.CodeDom;
-using Inim.Linear.Serial;
 
 namespace Centrale6
 {

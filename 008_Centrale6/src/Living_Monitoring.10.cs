@@ -1,4 +1,3 @@
-using Talmenex.Gestione_Conf_Periferiche;
 using myLib;
 using System;
 using System.Drawing;

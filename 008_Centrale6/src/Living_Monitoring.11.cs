@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using MyTalmenex.Common;
 
 namespace Centrale6
 {

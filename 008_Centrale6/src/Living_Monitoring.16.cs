@@ -5,9 +5,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Centrale6.dataset;
-using Centrale6.Classi;
-using Communicator;
 using globaldef;
 
 namespace Centrale6

@@ -15,10 +15,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Win.UltraWinMaskedEdit;
 using globaldef;
-using general;
-using Talmenex_Maps_Library;
-using Talmenex.Linear;
-using Talmenex.Multislider;
 using Microsoft.VisualBasic;
 using Microsoft.Web.Services3;
 using System.Runtime.Serialization.Json;
@@ -30,17 +26,13 @@ using System.ServiceModel.Discovery;
 using System.ServiceModel.Description;
 using onvif.services;
 using System.Drawing.Drawing2D;
-using Talmenex.Model;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using Talmenex.DataSources;
 using AForge.Video.DirectShow;
 using AForge.Video;
 using AForge;
 using ZXing;
 using ONVIF_Device_Library;
-using Talmenex_Speed_Dome_Library;
-using TalmenexOnvifCTRL;
 
 
 

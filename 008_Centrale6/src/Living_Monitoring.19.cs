@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using myLib;
 using Personal;
-using Talmenex.Display;
 
 namespace Centrale6 {
     public partial class Living_Monitoring : Form {

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using globaldef;
-using globaldef.TalmenexOnvif;
 using myLib;
-using database = globaldef.database;       
 
 namespace Centrale6
 {

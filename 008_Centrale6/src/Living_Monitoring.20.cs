@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Talmenex_Maps_Library;
-using myUtility;
-using WriteLog;
 
 namespace Centrale6
 {

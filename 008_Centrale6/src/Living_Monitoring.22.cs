@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using myLib;
-using Inim_Maps_Library;
 using ZXing;
 
 namespace Centrale6

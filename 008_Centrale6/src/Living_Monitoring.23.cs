@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using Talmenex_Maps_Library;
 
 namespace Centrale6
 {

@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using myLib;
 using Personal;
-using Prime;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using Centrale6.Classi;
 using CrystalDecisions.CrystalReports.Engine;
 using myLib;
 using onvif.services;

@@ -10,11 +10,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinTree;
-using Inim.Display;
-using Inim.Linear;
 using onvif;
 using onvif.services;
-using TesteInimOnvif;
 
 namespace Centrale6
 {

@@ -5,11 +5,7 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Inim.Display;
-using Inim.Linear;
-using Inim.LinearLR;
 using myLib;
-using Prime;
 
 namespace Centrale6
 {

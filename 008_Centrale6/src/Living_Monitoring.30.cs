@@ -1,4 +1,3 @@
-using myLib.Class;
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;

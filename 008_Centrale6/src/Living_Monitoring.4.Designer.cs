@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using mylib;
 using Drawing = System.Drawing;
 
 namespace Centrale6

@@ -7,7 +7,6 @@ using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
-using Centrale;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors.TextControls;

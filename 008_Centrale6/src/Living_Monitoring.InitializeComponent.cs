@@ -6,7 +6,6 @@ using System.Drawing;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 using TALMENEX.Multislider;
-using MyLibrary;
 using Infragistics.Win.Misc;
 
 namespace Centrale6

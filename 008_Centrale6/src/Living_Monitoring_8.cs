@@ -1,4 +1,3 @@
-using Centrale6.Library;
 using CrystalDecisions.Shared;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
@@ -7,15 +6,12 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using Talmenex.Linear_LR;
-using Talmenex_Maps_Library;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using System.Security.Cryptography;
 using System.Net.Sockets;
-using TALMENEX.Ip2000max.serialport;
 using Infragistics.Win.Printing;
 
 namespace Centrale6

@@ -1,4 +1,3 @@
-using Centrale6.Properties;
 
 namespace Centrale6
 {

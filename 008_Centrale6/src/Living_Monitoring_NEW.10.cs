@@ -5,8 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using myLib;
-using Inim.Linear;
-using Inim.LinearLR;
 
 using DorraLia;
 

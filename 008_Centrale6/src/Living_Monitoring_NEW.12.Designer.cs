@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Prime;
 using Appearance = Infragistics.Win.Appearance;
 using AutoCompleteMode = Infragistics.Win.AutoCompleteMode;
 

@@ -11,9 +11,6 @@ using globaldef;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinListView;
-using InimOnvifCTRL.Classes.UI;
-using InimOnvifCTRL.Classes;
-using IniM_Onvif.onvif;
 using AForge.Video.DirectShow;
 using Infragistics.Win.UltraWinGrid;
 

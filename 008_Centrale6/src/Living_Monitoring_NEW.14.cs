@@ -1,13 +1,9 @@
-using Centrale6.Properties;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using Inim_Maps_Library.GraphicObject;
-using Inim_Maps_Library.People;
-using Inim_Maps_Library.Utility;
 using Microsoft.VisualBasic.CompilerServices;
 using myLib;
 using System;

@@ -1,6 +1,5 @@
 #region USING DIRECTIVES
 
-using Talmenex.Telecommunication;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

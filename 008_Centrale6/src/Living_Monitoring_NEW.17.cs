@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using myLib;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
-using Inim_ResizeControl;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using OnvifDeviceTest;
-using WindowsFormsApplication3.NetworkVideoPlayer;
 
 using onvifdeviceServices_27;
 using Microsoft.Web.Services3;

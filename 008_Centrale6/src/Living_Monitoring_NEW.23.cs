@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Prime;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
@@ -11,9 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Personal;
 using FirebirdSql.Data.FirebirdClient;
 using TALMENEX.Multislider;
-using Core_HTTP_Commands_And_Log;
-using Talmenex.Display.Application.Communication;
-using Talmenex.Display.Application.Communication.Poco;
 using Infragistics.Shared;
 
 namespace Centrale6

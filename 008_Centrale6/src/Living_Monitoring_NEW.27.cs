@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.IO.Ports;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
-using Inim.LinearLR;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinEditors;

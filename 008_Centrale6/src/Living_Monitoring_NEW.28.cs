@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
 using myLib;
-using SPV;
-using Prime;
 using Personal;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
@@ -20,9 +18,7 @@ using AForge.Video.DirectShow;
 using ZXing;
 using System.Drawing.Imaging;
 using DorraLia;
-using ServiceContract;
 using System.Security.Cryptography;
-using PrimeTransparentLabel;
 using Microsoft.Web.Services3.Addressing;
 using System.Xml.Schema;
 using System.Xml.Serialization;

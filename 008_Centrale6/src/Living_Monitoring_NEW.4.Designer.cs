@@ -24,7 +24,6 @@ using Infragistics.Win.UltraWinTree;
 using System.Security.Cryptography;
 using myLib;
 
-using Prime.Utility;
 
 using System.Drawing.Imaging;
 

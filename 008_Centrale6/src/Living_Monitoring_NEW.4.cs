@@ -1,18 +1,13 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Centrale6.behaviors;
-using Centrale6.Properties;
 using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;
-using Inim.Display;
 using myLib;
-using PageSetup = System.Drawing.Printing.PageSetupDialog;
 using PrintDialog = System.Windows.Forms.PrintDialog;
 using PrintDocument = System.Drawing.Printing.PrintDocument;
 using ZXing;
-using reportLib;
 
 namespace Centrale6
 {

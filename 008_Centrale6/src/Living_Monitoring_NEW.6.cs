@@ -12,17 +12,10 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Win32;
 using CrystalDecisions.CrystalReports.Engine;
-using exdll;
-using Network_Management;
-using Talmenex.Model;
 using Personal;
-using Centrale6.View;
-using Prime;
 
 using myLib;
-using Talmenex_Maps_Library;
 using General = Centrale6.general;
-using TalmenexComm = Talmenex.Comunication;
 
 namespace Centrale6
 {

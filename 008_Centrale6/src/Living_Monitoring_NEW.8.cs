@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using Infragistics.Win;
 
-using static general;
+using static Centrale6.general;
 using globaldef;
 using myLib;
 

@@ -9,8 +9,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 
 using Infragistics.Shared;
-using AppPre = Prime.Pers_Classi;
-using AppPri = Prime.Pri_Classi;
 
 namespace Centrale6
 {

@@ -1,12 +1,8 @@
-using Centrale6.AppLib;
-using Centrale6.Store;
-using Inim_Maps_Library.WorldMap;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using myLib;
-using Prime;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -610,7 +610,7 @@ namespace Centrale6
         private Label label8;
         private Label label7;
         private ImageList imageLED;
-        private Talmenex.Display.Display1 display15;
+        private Inim.Display.Display1 display15;
         private PictureBox pictureBox162;
         private Button btnStopMonitoring;
         private Button btnStartMonitoring;
@@ -618,11 +618,11 @@ namespace Centrale6
         private Button btnStartMonitoring_DAC;
         private GroupBox grpDACOut1;
         private Label lblDimmingValue;
-        private Talmenex.Display.Display1 displayDimmingValue;
+        private Inim.Display.Display1 displayDimmingValue;
         private Label lblCosPhi_Out1;
-        private Talmenex.Display.Display1 displayCosPhi_Out1;
+        private Inim.Display.Display1 displayCosPhi_Out1;
         private Label lblPotenza_Out1;
-        private Talmenex.Display.Display1 displayPotenza_Out1;
+        private Inim.Display.Display1 displayPotenza_Out1;
         private UltraComboEditor cmbIndirizzoPeriferica;
         private Label lblIndirizzoPeriferica;
         private Button btnStopMonitoring_DAC;
@@ -646,7 +646,7 @@ namespace Centrale6
         private Label lblValore_DAC_OUT1;
         private Label lblPowerFactor_DAC_OUT1;
         private Label lblPotenza_DAC_OUT1;
-        private Talmenex.Display.Display1 display115;
+        private Inim.Display.Display1 display115;
         private TrackBar trackBar5;
         private TrackBar trackBar4;
         private TrackBar trackBar3;

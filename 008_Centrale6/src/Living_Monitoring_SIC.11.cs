@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CameraObjects;
 using globaldef;
-using general;
 using myLib;
 
 namespace Centrale6

@@ -4,7 +4,6 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using Centrale6.Peripherals;
 
 namespace Centrale6
 {

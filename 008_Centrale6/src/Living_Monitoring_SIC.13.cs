@@ -1,11 +1,6 @@
-using Centrale6.Properties;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTabControl;
-using Inim.Display;
-using Inim.Linear;
-using Inim.LinearLR;
 using myLib;
-using Prime;
 using System;
 using System.Drawing;
 using System.ServiceModel;

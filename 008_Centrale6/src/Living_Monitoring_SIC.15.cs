@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using a = Centrale6.globaldef;
 using b = Centrale6.general;
 using System.Resources;
 using System.Net.NetworkInformation;

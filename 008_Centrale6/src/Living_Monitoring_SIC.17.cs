@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using general;
 using globaldef;
 using myLib;
 using Infragistics.Win;
@@ -13,7 +12,6 @@ using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Events;
 using Infragistics.Win.UltraWinTree;
-using Talmenex_Maps_Library;
 using IxraVex;
 
 namespace Centrale6

@@ -1,7 +1,5 @@
 namespace Centrale6
 {
-    using Centrale6.Language;
-    using DirectoryOperations;
     using System;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;

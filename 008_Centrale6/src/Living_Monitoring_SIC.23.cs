@@ -1,18 +1,12 @@
-using Inim.ELPXClient;
 using Microsoft.Web.Services3;
-using Inim.Display;
 using TALMENEX.Multislider;
-using Inim.Linear;
-using Inim.LinearLR;
 using System.ServiceModel;
 using DorraLia;
-using Inim_ResizeControl;
 using System.ServiceModel.Discovery;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using AForge.Video;
 using AForge.Video.DirectShow;
-using INIM.LivingIPM;
 using ZXing;
 
 

@@ -4,22 +4,12 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Centrale6.Properties;
 using FirebirdSql.Data.Isql;
 using CrystalDecisions.Shared;
-using ESATTOMatric;
-using TALMENEX.Messages;
 using FirebirdSql.Data.FirebirdClient;
 using System.Net.Sockets;
-using Talmenex.Display;
-using Talmenex.Printer;
-using Talmenex.Multislider;
-using Prime;
 using Personal;
-using Unicode_Dictionary;
-using Talmenex.Escpos;
 using System.Drawing.Printing;
-using Talmenex.Config;
 
 
 namespace Centrale6

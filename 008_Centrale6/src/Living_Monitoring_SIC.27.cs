@@ -17,12 +17,7 @@ namespace Centrale6 {
   using Infragistics.Win.UltraWinTabControl;
   using Infragistics.Win.UltraWinTabs;
   using TALMENEX.Multislider;
-  using Inim;
-  using Inim.Analisi;
-  using MITCamera;
   using DorraLia;
-  using Inim_Maps_Library;
-  using Prime;
 
   public partial class Living_Monitoring_SIC : System.Windows.Forms.Form {
     /// <summary>

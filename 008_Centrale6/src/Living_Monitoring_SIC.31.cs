@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.ServiceModel.Description;
-using Inim.Linear.Serial;
-using Inim.LinearLR.DataChecker;
 using System.ComponentModel;
 using System.ServiceModel.Discovery;
 using Infragistics.Win.UltraWinGrid;

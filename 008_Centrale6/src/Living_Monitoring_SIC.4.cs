@@ -1,8 +1,3 @@
-using Centrale6.General;
-using Centrale6.HW;
-using Centrale6.Programmazione;
-using Centrale6.Statistica;
-using Centrale6.Programmazione.Lingua;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;
@@ -13,7 +8,6 @@ using System.Net.NetworkInformation;
 using System.ServiceModel.Discovery;
 using System.Threading;
 using System.Windows.Forms;
-using Centrale6.Onvif;
 using Onvif.services;
 
 namespace Centrale6

@@ -3,13 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
-using General;
-using CdpCommon;
-using CdpMsg;
 
 using myLib;
-using myStrutture;
-using myComm;
 
 namespace Centrale6
 {

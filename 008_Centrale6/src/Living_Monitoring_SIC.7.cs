@@ -9,8 +9,7 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
-using Centrale6.general;
-using Centrale6.globaldef;
+using static Centrale6.general;
 
 namespace Centrale6
 {

@@ -10,7 +10,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 
-using Prime;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Shared;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using globaldef;
-using static stringhe;
 using System.Drawing;
 using Infragistics.Win.Misc;
 using myLib;

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 
 using globaldef;
-using general;
 using myLib;
 
 namespace Centrale6

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
-using Centrale6.Properties;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Prime;
 
 namespace Centrale6
 {

@@ -1,7 +1,6 @@
 #region Using directives
 
 using Centrale6;
-using General;
 using globaldef;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

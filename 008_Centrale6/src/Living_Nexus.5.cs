@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO.Compression;
 using System.Windows.Forms;
 using System.Drawing;
-using Prime;
-using Inim_Maps_Library;
 using System.ServiceModel.Description;
 using System.ServiceModel.Discovery;
 using System.Xml.Serialization;

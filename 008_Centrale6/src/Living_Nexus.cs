@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using Personal;
 using globaldef;
-using general;
+using static Centrale6.general;
 using myLib;
 
 

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 using globaldef;
-using general;
 
 namespace Centrale6
 {

@@ -6,16 +6,12 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
-using General;
-using Comunicazione;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTree;
-using Utility;
-using TalmenexHwUpdateLibrary;
 using Infragistics.Win.UltraWinProgressBar;
 
 namespace Centrale6

@@ -1,4 +1,3 @@
-using DevicesLib;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
@@ -10,7 +9,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using MyLib;
 
 namespace Centrale6
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using globaldef;
-using general;
 using myLib;
 using Infragistics.Win.UltraWinEditors;
 

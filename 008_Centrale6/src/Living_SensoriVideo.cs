@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using myLib;
 using Infragistics.Win.UltraWinTabs;
 using globaldef;
-using general;
+using static Centrale6.general;
 
 
 

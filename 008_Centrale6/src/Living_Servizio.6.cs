@@ -3,11 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using myLib;
-using MyCommon.BackupParameters;
 using globaldef;
 using Infragistics.Win.UltraWinGrid;
-using general;
-using MyCommon;
+using static Centrale6.general;
 
 namespace Centrale6
 {

@@ -15,10 +15,7 @@ using AForge.Controls;
 using AForge.Video;
 using AForge.Video.DirectShow;
 using ZXing;
-using Talmenex_Maps_Library;
-using Centrale6_Lingua;
 using globaldef;
-using Talmenex.Multislider;
 
 namespace Centrale6
 {

@@ -1,14 +1,10 @@
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;
-using Inim.Display;
 using System.Net.Sockets;
-using Inim.Linear;
-using Inim.LinearLR;
 using Infragistics.Win.UltraWinTree;
 using System.Linq.Expressions;
 
-using Inim.UserControls;
 using Button = System.Windows.Forms.Button;
 using ComboBox = System.Windows.Forms.ComboBox;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Framework;
 using Infragistics.Win;
 using Infragistics.Win.Layout;
 using Infragistics.Win.UltraWinChart;
@@ -12,9 +11,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using Inim.Input_Output;
-using Inim.PrimeModel;
-using Seprim;
 using myLib;
 
 namespace Centrale6

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Inim_Maps_Library;
 using DorraLia;
 using onvif.services;
 

@@ -3,14 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Inim_Maps_Library;
 using myLib;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Inim.LinearLR;
-using Inim.Linear;
 using Infragistics.Win.UltraWinTabControl;
-using Inim.Form;
 
 namespace Centrale6
 {

@@ -7,22 +7,12 @@ using System.Net.NetworkInformation;
 
 
 using myLib;
-using myLib.TCP_IP;
 
-using download_softw;
 
 // COMUNE A TUTTI I PRODOTTI
 
-using general;
 using IxraVex;
-using strutture;
-using Comunicazioni;
-using Utility_Stringhe;
-using InfCentrale;
-using mapsman;
-using livingClass;
 
-using Stringhe;
 
 namespace Centrale6
 {

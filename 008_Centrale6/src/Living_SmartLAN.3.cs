@@ -1,8 +1,6 @@
 using System;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using webSERVICE_7.Classi;
-using TALMENEXPrimeC4;
 
 namespace Centrale6
 {

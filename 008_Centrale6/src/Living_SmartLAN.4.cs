@@ -249,58 +249,58 @@ namespace Centrale6
                     // false. Event groups that are not listed show every index from start to stop.
                     tmp = true;
 
-                    if (dettaglio == global::general.IDX_ALLARME_ZONA ||
-                        dettaglio == global::general.IDX_SABOTAGGIO_TERMINALE ||
-                        dettaglio == global::general.IDX_ESCLUSIONE_ZONA ||
-                        dettaglio == global::general.IDX_TEMPOREALE_ZONE)
+                    if (dettaglio == general.IDX_ALLARME_ZONA ||
+                        dettaglio == general.IDX_SABOTAGGIO_TERMINALE ||
+                        dettaglio == general.IDX_ESCLUSIONE_ZONA ||
+                        dettaglio == general.IDX_TEMPOREALE_ZONE)
                     {
-                        if (global::general.isZona(_ram, i))
+                        if (general.isZona(_ram, i))
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_ALLARME_PARTIZIONE_INS_TOTALE ||
-                             dettaglio == global::general.IDX_ALLARME_PARTIZIONE_INS_PERIMETRALE ||
-                             dettaglio == global::general.IDX_SABOTAGGIO_PARTIZIONE ||
-                             dettaglio == global::general.IDX_PARTIZIONE_NON_PRONTA_INS ||
-                             dettaglio == global::general.IDX_RICHIESTA_INS_PARTIZIONE ||
-                             dettaglio == global::general.IDX_RICHIESTA_INS_PARTIZIONE_STAY ||
-                             dettaglio == global::general.IDX_INSERIMENTO_EFF_PART ||
-                             dettaglio == global::general.IDX_INSERIMENTO_EFF_PART_STAY ||
-                             dettaglio == global::general.IDX_DISARM_AREA ||
-                             dettaglio == global::general.IDX_RESET_PARTIZIONE ||
-                             dettaglio == global::general.IDX_TEMPO_DI_USCITA_PARTIZIONE ||
-                             dettaglio == global::general.IDX_TEMPO_DI_INGRESSO_PARTIZIONE ||
-                             dettaglio == global::general.IDX_TEMPO_DI_PREAVVISO_PARTIZIONE ||
-                             dettaglio == global::general.IDX_RICHIESTA_STRAORDINARIO_PARTIZIONE ||
-                             dettaglio == global::general.IDX_CAMPANELLO_PARTIZIONE ||
-                             dettaglio == global::general.IDX_FORZINS_PARTIZIONE ||
-                             dettaglio == global::general.IDX_MANCATO_INS_AREA ||
+                    else if (dettaglio == general.IDX_ALLARME_PARTIZIONE_INS_TOTALE ||
+                             dettaglio == general.IDX_ALLARME_PARTIZIONE_INS_PERIMETRALE ||
+                             dettaglio == general.IDX_SABOTAGGIO_PARTIZIONE ||
+                             dettaglio == general.IDX_PARTIZIONE_NON_PRONTA_INS ||
+                             dettaglio == general.IDX_RICHIESTA_INS_PARTIZIONE ||
+                             dettaglio == general.IDX_RICHIESTA_INS_PARTIZIONE_STAY ||
+                             dettaglio == general.IDX_INSERIMENTO_EFF_PART ||
+                             dettaglio == general.IDX_INSERIMENTO_EFF_PART_STAY ||
+                             dettaglio == general.IDX_DISARM_AREA ||
+                             dettaglio == general.IDX_RESET_PARTIZIONE ||
+                             dettaglio == general.IDX_TEMPO_DI_USCITA_PARTIZIONE ||
+                             dettaglio == general.IDX_TEMPO_DI_INGRESSO_PARTIZIONE ||
+                             dettaglio == general.IDX_TEMPO_DI_PREAVVISO_PARTIZIONE ||
+                             dettaglio == general.IDX_RICHIESTA_STRAORDINARIO_PARTIZIONE ||
+                             dettaglio == general.IDX_CAMPANELLO_PARTIZIONE ||
+                             dettaglio == general.IDX_FORZINS_PARTIZIONE ||
+                             dettaglio == general.IDX_MANCATO_INS_AREA ||
                              dettaglio == general.IDX_RICONOSCIMENTO_CODICE_SU_PARTIZIONE ||
                              dettaglio == general.IDX_RICONOSCIMENTO_CHIAVE_SU_PARTIZIONE)
                     {
-                        if (i < global::general.MAX_NUM_PARTIZIONI)
+                        if (i < general.MAX_NUM_PARTIZIONI)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_RICONOSCIMENTO_CODICE_UTENTE)
+                    else if (dettaglio == general.IDX_RICONOSCIMENTO_CODICE_UTENTE)
                     {
-                        if (i < global::general.MAX_NUM_CODICI)
+                        if (i < general.MAX_NUM_CODICI)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_RICONOSCIMENTO_CHIAVE_VALIDA)
+                    else if (dettaglio == general.IDX_RICONOSCIMENTO_CHIAVE_VALIDA)
                     {
-                        if (i < global::general.MAX_NUM_CHIAVI)
+                        if (i < general.MAX_NUM_CHIAVI)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_RICONOSCIMENTO_CODICE_SU_TASTIERA)
+                    else if (dettaglio == general.IDX_RICONOSCIMENTO_CODICE_SU_TASTIERA)
                     {
-                        if (i < global::general.MAX_NUM_TASTIERE_EVENTI)
+                        if (i < general.MAX_NUM_TASTIERE_EVENTI)
                         {
                             if (myLib.general.IsBitSet32(_ram.DevPresenti.Tastiere, Convert.ToByte(i)))
                                 tmp = true;
@@ -310,9 +310,9 @@ namespace Centrale6
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_TERMOSTATO_TASTIERA)
+                    else if (dettaglio == general.IDX_TERMOSTATO_TASTIERA)
                     {
-                        if (i < global::general.MAX_NUM_TASTIERE_EVENTI)
+                        if (i < general.MAX_NUM_TASTIERE_EVENTI)
                         {
                             if (myLib.general.IsBitSet32(_ram.DevPresenti.Tastiere, Convert.ToByte(i)))
                                 tmp = true;
@@ -326,7 +326,7 @@ namespace Centrale6
                             // with the bit index rebased to 0. On that path an i beyond keypads
                             // plus probes keeps tmp at the true it was given at the top of the
                             // loop.
-                            if (i < global::general.MAX_NUM_TASTIERE_EVENTI + global::general.MAX_NUM_SONDATERMICA)
+                            if (i < general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA)
                             {
                                 if (myLib.general.IsBitSet32((UInt32)_ram.DevPresenti.SensoriTemperatura, Convert.ToByte(i - general.MAX_NUM_TASTIERE_EVENTI)))
                                     tmp = true;
@@ -337,42 +337,42 @@ namespace Centrale6
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_RICONOSCIMENTO_CHIAVE_SU_LETTORE)
+                    else if (dettaglio == general.IDX_RICONOSCIMENTO_CHIAVE_SU_LETTORE)
                     {
-                        if (i < global::general.MAX_NUM_PROXI)
+                        if (i < general.MAX_NUM_PROXI)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_TELEFONATA_FALLITA)
+                    else if (dettaglio == general.IDX_TELEFONATA_FALLITA)
                     {
-                        if (i < global::general.MAX_NUM_TELEFONO)
+                        if (i < general.MAX_NUM_TELEFONO)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_TIMER)
+                    else if (dettaglio == general.IDX_TIMER)
                     {
-                        if (i < global::general.MAX_NUM_TIMERS)
+                        if (i < general.MAX_NUM_TIMERS)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_SCENARIO)
+                    else if (dettaglio == general.IDX_SCENARIO)
                     {
-                        if (i < global::general.MAX_NUM_MODI_INS)
+                        if (i < general.MAX_NUM_MODI_INS)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_PROGRAMMABILE)
+                    else if (dettaglio == general.IDX_PROGRAMMABILE)
                     {
-                        if (i < global::general.MAX_NUM_PROGRAMMABILE)
+                        if (i < general.MAX_NUM_PROGRAMMABILE)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_SUPERTASTO)
+                    else if (dettaglio == general.IDX_SUPERTASTO)
                     {
                         // Fixed counts here: 3 for IDX_SUPERTASTO, 15 for IDX_PANICO and 4 for
                         // IDX_TEST_PERIODICI. These are not taken from general constants.
@@ -381,21 +381,21 @@ namespace Centrale6
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_PANICO)
+                    else if (dettaglio == general.IDX_PANICO)
                     {
                         if (i < 15)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_TEST_PERIODICI)
+                    else if (dettaglio == general.IDX_TEST_PERIODICI)
                     {
                         if (i < 4)
                             tmp = true;
                         else
                             tmp = false;
                     }
-                    else if (dettaglio == global::general.IDX_MISCELANNEA)
+                    else if (dettaglio == general.IDX_MISCELANNEA)
                     {
                         // These four miscellaneous indexes are always hidden. On firmware above
                         // "3.0", indexes 1, 69 and 71 to 74 are hidden as well.
@@ -442,7 +442,7 @@ namespace Centrale6
                             UDSEventiA.Rows.Add((i + start_att + 1).ToString(),
                                     _ram.SmartLan.EMailA[i + start_att].Sel,
                                     _ram.SmartLan.EMailA[i + start_att].InsLog,
-                                    global::general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, dettaglio, i),
+                                    general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, dettaglio, i),
                                     _ram.SmartLan.EMailA[i + start_att].Address,
                                     CodificaAddress(_ram.SmartLan.EMailA[i + start_att].Address),
                                     _ram.SmartLan.EMailA[i + start_att].Subject,
@@ -459,7 +459,7 @@ namespace Centrale6
                             UDSEventiA.Rows.Add((i + start_att + 1).ToString(),
                                     _ram.SmartLan.EMailA[i + start_att].Sel,
                                     _ram.SmartLan.EMailA[i + start_att].InsLog,
-                                    global::general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, dettaglio, i),
+                                    general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, dettaglio, i),
                                     _ram.SmartLan.EMailA[i + start_att].Address,
                                     CodificaAddress(_ram.SmartLan.EMailA[i + start_att].Address),
                                     _ram.SmartLan.EMailA[i + start_att].Subject,
@@ -476,50 +476,50 @@ namespace Centrale6
                 // second row numbered 70 that edits slot 69. Tamper events are not in this list,
                 // so they never get the extra row. The single | operators evaluate every
                 // comparison, but the result is the same as ||.
-                if (dettaglio == global::general.IDX_ALLARME_ZONA | // SOLO LE ZONE UTILIZZATE
-                    dettaglio == global::general.IDX_ESCLUSIONE_ZONA |
-                    dettaglio == global::general.IDX_TEMPOREALE_ZONE)
+                if (dettaglio == general.IDX_ALLARME_ZONA | // SOLO LE ZONE UTILIZZATE
+                    dettaglio == general.IDX_ESCLUSIONE_ZONA |
+                    dettaglio == general.IDX_TEMPOREALE_ZONE)
                 {
-                    for (int i = 0; i < global::general.MAX_NUM_ZONE; i++)
+                    for (int i = 0; i < general.MAX_NUM_ZONE; i++)
                     {
-                        if (global::general.isDouble(_ram, i) == true)
+                        if (general.isDouble(_ram, i) == true)
                         {
                             if (isVisibleONVIF)
                             {
-                                valAppoggio = CodificaDescrizioneTelecamera(_ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].IDWebCam);
+                                valAppoggio = CodificaDescrizioneTelecamera(_ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].IDWebCam);
                                 // Store is forced to false when the camera description comes back
                                 // empty. Otherwise the stored flag from the record is shown.
                                 if (valAppoggio == "")
                                     store = false;
                                 else
-                                    store = CodificaStrToBool(_ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Store);
+                                    store = CodificaStrToBool(_ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Store);
 
-                                UDSEventiA.Rows.Add((i + start_att + 1 + global::general.MAX_NUM_ZONE).ToString(),
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Sel,
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].InsLog,
-                                                    global::general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, dettaglio, i + global::general.MAX_NUM_ZONE),
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Address,
-                                                    CodificaAddress(_ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Address),
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Subject,
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Body,
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Attachment,
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].IDWebCam,
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Preset1,
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Preset2,
+                                UDSEventiA.Rows.Add((i + start_att + 1 + general.MAX_NUM_ZONE).ToString(),
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Sel,
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].InsLog,
+                                                    general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, dettaglio, i + general.MAX_NUM_ZONE),
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Address,
+                                                    CodificaAddress(_ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Address),
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Subject,
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Body,
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Attachment,
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].IDWebCam,
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Preset1,
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Preset2,
                                                     valAppoggio,
                                                     store);
                             }
                             else
                             {
-                                UDSEventiA.Rows.Add((i + start_att + 1 + global::general.MAX_NUM_ZONE).ToString(),
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Sel,
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].InsLog,
-                                                    global::general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, dettaglio, i + global::general.MAX_NUM_ZONE),
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Address,
-                                                    CodificaAddress(_ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Address),
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Subject,
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Body,
-                                                    _ram.SmartLan.EMailA[i + start_att + global::general.MAX_NUM_ZONE].Attachment);
+                                UDSEventiA.Rows.Add((i + start_att + 1 + general.MAX_NUM_ZONE).ToString(),
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Sel,
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].InsLog,
+                                                    general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, dettaglio, i + general.MAX_NUM_ZONE),
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Address,
+                                                    CodificaAddress(_ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Address),
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Subject,
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Body,
+                                                    _ram.SmartLan.EMailA[i + start_att + general.MAX_NUM_ZONE].Attachment);
                             }
                         }
                     }

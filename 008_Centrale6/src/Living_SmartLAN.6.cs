@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
 using FirebirdSql.Data.FirebirdClient;
-using Talmenex_Maps_Library;
-using DorraLia.Utilities;
 using IxraVex;
 using System.Data.SqlClient;
 using FBManager = FirebirdSql.Data.FirebirdClient.FbConnection;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
 using System.ServiceModel.Description;
-using Resize;
 using onvif.services;
 
 using Infragistics.Win;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Protocollo6;
 using System.Net;
 using System.Net.Mail;
 using Infragistics.Win.UltraWinGrid;
@@ -11,8 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using myLib;
 using TALMENEX.Multislider;
-using Centrale6.Comandi;
-using Centrale6.Properties;
 using OnVif;
 
 namespace Centrale6

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using myLib;
-using Prime;
 using Personal;
 namespace Centrale6
 {

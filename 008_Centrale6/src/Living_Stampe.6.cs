@@ -1,5 +1,3 @@
-using DLLTabControl;
-using global;
 using myLib;
 using System;
 using System.Data;
@@ -40,7 +38,7 @@ namespace Centrale6
 
             // Every area gets a row whether or not it is used. Each variable is overwritten on
             // every pass, so nothing leaks from the previous area.
-            for (System.Byte j = 0; j < global::general.MAX_NUM_PARTIZIONI; j++)
+            for (System.Byte j = 0; j < general.MAX_NUM_PARTIZIONI; j++)
             {
                 sDescrizione = _Tag_Ram.Descrizioni.aree[j].descrizione;
                 // Bit 7 of the time byte selects the unit. When it is set, the bit is cleared and
@@ -140,7 +138,7 @@ namespace Centrale6
 
             // Only keypads whose presence bit is set get a row, so row order follows keypad index
             // with gaps skipped.
-            for (byte i = 0; i < global::general.MAX_NUM_TASTIERE; i++)
+            for (byte i = 0; i < general.MAX_NUM_TASTIERE; i++)
             {
                 if (myLib.general.IsBitSet32(_Tag_Ram.DevPresenti.Tastiere, System.Convert.ToByte(i)))
                 {
@@ -206,7 +204,7 @@ namespace Centrale6
                     sTS = "";
                     // There is one character per area, "2" when the keypad controls it and "1"
                     // when it does not.
-                    for (byte j = 0; j < global::general.MAX_NUM_PARTIZIONI; j++)
+                    for (byte j = 0; j < general.MAX_NUM_PARTIZIONI; j++)
                     {
                         if (myLib.general.IsBitSet32(_Tag_Ram.tastiere[i].aree, (System.Byte)j))
                             sTS += "2";
@@ -348,7 +346,7 @@ namespace Centrale6
             string sTS;
 
             ds.Tables[0].Rows.Clear();
-            for (byte i = 0; i < global::general.MAX_NUM_PROXI; i++)
+            for (byte i = 0; i < general.MAX_NUM_PROXI; i++)
             {
                 // Reader presence is read from a 64-bit mask, unlike the 32-bit keypad mask.
                 if (myLib.general.IsBitSet64(_Tag_Ram.DevPresenti.Proxi, System.Convert.ToByte(i)))
@@ -364,7 +362,7 @@ namespace Centrale6
                     sDescrizione = _Tag_Ram.Descrizioni.proxi[i].descrizione;
 
                     sTS = "";
-                    for (byte j = 0; j < global::general.MAX_NUM_PARTIZIONI; j++)
+                    for (byte j = 0; j < general.MAX_NUM_PARTIZIONI; j++)
                     {
                         // This uses the same area encoding as keypads: "2" when the reader
                         // controls the area, "1" when it does not, then '0' padding to 30.
@@ -417,7 +415,7 @@ namespace Centrale6
             string sDescrizione;
             string sTipoAux;
             ds.Tables[0].Rows.Clear();
-            for (byte j = 0; j < global::general.MAX_NUM_EXPANDER; j++)
+            for (byte j = 0; j < general.MAX_NUM_EXPANDER; j++)
             {
                 // Expander presence is kept as an array of bits rather than a single mask word.
                 if (myLib.general.IsBitSet_Array(_Tag_Ram.DevPresenti.Expander, System.Convert.ToInt32(j)))
@@ -574,7 +572,7 @@ namespace Centrale6
                 if (_Tag_Ram.Terminali[i].tipo_term == (int)SEGNALAZIONI.t_silent)
                 {
                     ds.Tables[0].Rows.Add(new object[] {
-							_Tag_Ram.Descrizioni.logici[i + global::general.MAX_NUM_TERMINALI_LOGICI].descrizione, 
+							_Tag_Ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione, 
 							_Tag_Ram.Descrizioni.fisici[i].descrizione + "D", 
 							_TimeStamps[i], 
 							StatoWT(i)
@@ -597,23 +595,23 @@ namespace Centrale6
             {
                 sRet = "--";
             }
-            else if (Uscita == global::general.MAX_NUM_ZONE + 1)
+            else if (Uscita == general.MAX_NUM_ZONE + 1)
             {
                 sRet = _Tag_Ram.Descrizioni.uscitefisse[0].descrizione;
             }
-            else if (Uscita == global::general.MAX_NUM_ZONE + 2)
+            else if (Uscita == general.MAX_NUM_ZONE + 2)
             {
                 sRet = _Tag_Ram.Descrizioni.uscitefisse[1].descrizione;
             }
-            else if (Uscita == global::general.MAX_NUM_ZONE + 3)
+            else if (Uscita == general.MAX_NUM_ZONE + 3)
             {
                 sRet = _Tag_Ram.Descrizioni.uscitefisse[2].descrizione;
             }
-            else if (Uscita == global::general.MAX_NUM_ZONE + 4)
+            else if (Uscita == general.MAX_NUM_ZONE + 4)
             {
                 sRet = _Tag_Ram.Descrizioni.uscitefisse[3].descrizione;
             }
-            else if (Uscita == global::general.MAX_NUM_ZONE + 5)
+            else if (Uscita == general.MAX_NUM_ZONE + 5)
             {
                 sRet = _Tag_Ram.Descrizioni.uscitefisse[4].descrizione;
             }
@@ -642,7 +640,7 @@ namespace Centrale6
             string sStat;
 
             ds.Tables[0].Rows.Clear();
-            for (byte i = 0; i < global::general.MAX_NUM_TASTIERE_EVENTI; i++)
+            for (byte i = 0; i < general.MAX_NUM_TASTIERE_EVENTI; i++)
             {
                 // A keypad row is written only when the keypad is present and also flagged in
                 // TTY_SONDETEMP. The non-short-circuit & evaluates both bit tests.
@@ -685,7 +683,7 @@ namespace Centrale6
             }
 
             // Radio probes are listed after the keypad probes, in index order.
-            for (byte s = 0; s < global::general.MAX_NUM_SONDATERMICA; s++)
+            for (byte s = 0; s < general.MAX_NUM_SONDATERMICA; s++)
             {
                 if (myLib.general.IsBitSet32((uint)_Tag_Ram.DevPresenti.SensoriTemperatura, s))
                 {                   
@@ -709,17 +707,17 @@ namespace Centrale6
                     // Radio probes share the out_termostato and VettoreIsteresi arrays with
                     // keypads. Their slots start at MAX_NUM_TASTIERE_EVENTI, so the keypad loop's
                     // slots are never overwritten.
-                    sCond_PombOn = DecodificaUscita(_Tag_Ram.out_termostato[global::general.MAX_NUM_TASTIERE_EVENTI + s].estate[0]);
-                    sCond_C1_On = DecodificaUscita(_Tag_Ram.out_termostato[global::general.MAX_NUM_TASTIERE_EVENTI + s].estate[1]);
-                    sCond_C2_On = DecodificaUscita(_Tag_Ram.out_termostato[global::general.MAX_NUM_TASTIERE_EVENTI + s].estate[2]);
-                    sCond_C3_On = DecodificaUscita(_Tag_Ram.out_termostato[global::general.MAX_NUM_TASTIERE_EVENTI + s].estate[3]);
+                    sCond_PombOn = DecodificaUscita(_Tag_Ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + s].estate[0]);
+                    sCond_C1_On = DecodificaUscita(_Tag_Ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + s].estate[1]);
+                    sCond_C2_On = DecodificaUscita(_Tag_Ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + s].estate[2]);
+                    sCond_C3_On = DecodificaUscita(_Tag_Ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + s].estate[3]);
 
-                    sRisc_PombOn = DecodificaUscita(_Tag_Ram.out_termostato[global::general.MAX_NUM_TASTIERE_EVENTI + s].inverno[0]);
-                    sRisc_C1_On = DecodificaUscita(_Tag_Ram.out_termostato[global::general.MAX_NUM_TASTIERE_EVENTI + s].inverno[1]);
-                    sRisc_C2_On = DecodificaUscita(_Tag_Ram.out_termostato[global::general.MAX_NUM_TASTIERE_EVENTI + s].inverno[2]);
-                    sRisc_C3_On = DecodificaUscita(_Tag_Ram.out_termostato[global::general.MAX_NUM_TASTIERE_EVENTI + s].inverno[3]);
+                    sRisc_PombOn = DecodificaUscita(_Tag_Ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + s].inverno[0]);
+                    sRisc_C1_On = DecodificaUscita(_Tag_Ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + s].inverno[1]);
+                    sRisc_C2_On = DecodificaUscita(_Tag_Ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + s].inverno[2]);
+                    sRisc_C3_On = DecodificaUscita(_Tag_Ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + s].inverno[3]);
 
-                    sTrigger_temp_pompa = _Tag_Ram.VettoreIsteresi[global::general.MAX_NUM_TASTIERE_EVENTI + s].ToString();
+                    sTrigger_temp_pompa = _Tag_Ram.VettoreIsteresi[general.MAX_NUM_TASTIERE_EVENTI + s].ToString();
 
                     // The first character is "2" when flag bit 5 is clear, which is the reverse of
                     // the second. The second is "2" when bit 6 is set. For example, flags 0x40
@@ -730,7 +728,7 @@ namespace Centrale6
                     // The row number carries on after the keypad range, so probe 0 is numbered
                     // MAX_NUM_TASTIERE_EVENTI + 1.
                     ds.Tables[0].Rows.Add(new object[] {
-							(global::general.MAX_NUM_TASTIERE_EVENTI + s + 1).ToString(), 
+							(general.MAX_NUM_TASTIERE_EVENTI + s + 1).ToString(), 
 							sDescrizione, 
 							sSonda, 
 							sCond_PombOn, 
@@ -753,7 +751,7 @@ namespace Centrale6
         {
             string sDescrizione;
             ds.Tables[0].Rows.Clear();
-            for (int i = 0; i < global::general.MAX_NUM_STAZIONI; i++)
+            for (int i = 0; i < general.MAX_NUM_STAZIONI; i++)
             {
                 if (myLib.general.IsBitSet16(_Tag_Ram.DevPresenti.Stazioni, System.Convert.ToByte(i)))
                 {
@@ -766,7 +764,7 @@ namespace Centrale6
         }
 
         // Funzione per codificare il parametro sulla tipologia dell'automazione
-        private string CodificaTipoTapparella(global::general.t_prg_tapp MyTapparella, ref bool bShowTempi)
+        private string CodificaTipoTapparella(general.t_prg_tapp MyTapparella, ref bool bShowTempi)
         {
             string sRes = "";
 
@@ -847,7 +845,7 @@ namespace Centrale6
 
             ds.Tables[0].Rows.Clear();
 
-            for (int i = 0; i < global::general.MAX_NUM_TAPPARELLA; i++)
+            for (int i = 0; i < general.MAX_NUM_TAPPARELLA; i++)
             {
                 // Only automations marked present get a row. The first column is the one-based
                 // index.

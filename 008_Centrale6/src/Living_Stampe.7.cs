@@ -5,12 +5,10 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using ONVIF_Prog;
 using System.Net;
-using Inim_ResizeControl;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGridAdd;
-using Inim_Maps_Library;
 using FirebirdSql.Data.FirebirdClient;
 using myLib;
 namespace Centrale6

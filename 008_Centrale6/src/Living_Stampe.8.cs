@@ -1,6 +1,4 @@
 using Microsoft.VisualBasic;
-using MyCommon_1;
-using MyCommon_2;
 using PrimeLib;
 using System.Data;
 using System.Windows.Forms;

@@ -3,8 +3,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using System.Data;
 using System.Windows.Forms;
-using General_functions;
-using KeyTecnicoGlobal;
 
 namespace Centrale6
 {

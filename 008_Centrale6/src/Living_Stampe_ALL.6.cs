@@ -10,16 +10,12 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 
-using global_grid;
-using myUC;
 using myLib;
-using Manutenzioni;
 
 using Infragistics.Win.UltraWinChart;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Resources.Appearance;
 
-using Centrale;
 using Infragistics.Win.UltraWinEditors;
 
 namespace Centrale6

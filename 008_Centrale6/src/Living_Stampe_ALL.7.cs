@@ -7,11 +7,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Diagnostics.Eventing.Reader;
 using FirebirdSql.Data.FirebirdClient;
-using Personalizzazioni;
-using Utilities;
-using Inim.VideoServices;
 using DorraLia;
-using ConsultCom;
 using globaldef;
 using myLib;
 

@@ -1,18 +1,13 @@
-using Centrale6.My.Resources;
 using System;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Data;
 using Microsoft.VisualBasic;
 using Personal;
-using My;
 using globaldef;
-using Genera;
-using Settings;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Print;
 
 namespace Centrale6
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using General;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace Centrale6

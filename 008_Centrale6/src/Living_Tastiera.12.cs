@@ -2,20 +2,11 @@ using DorraLia;
 using System;
 using System.Text;
 using System.Windows.Forms;
-using Org.Onvif.Ver20.Imaging.Wsdl;
 using Onvif.Services.ImageService;
 using Onvif.Services.DeviceManagementService;
 using Onvif.Services.PtzService;
-using DorraLia.Code;
-using DorraLia.UI;
-using DorraLia.ProfileG;
-using DorraLia.ProfileS;
-using DorraLia.Managers;
 using System.IO.Ports;
 using System.IO;
-using MyUSB;
-using PrimeLibrary;
-using WTrovaCOM;
 
 namespace Centrale6
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using Centrale6.Resources.Animazioni;
 
 namespace Centrale6
 {

@@ -20,9 +20,7 @@ using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
 
 using Centrale6;
-using Centrale6.IDAW;
 using myLib;
-using Prime;
 using Personal;
 
 #endregion

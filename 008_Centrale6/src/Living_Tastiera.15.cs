@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using myLib;
-using Prime;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

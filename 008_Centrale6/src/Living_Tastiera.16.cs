@@ -1,6 +1,3 @@
-using Centrale6.Class;
-using Centrale6.Log;
-using Centrale6.MessageBox;
 using System;
 using System.Drawing;
 using System.Reflection.Emit;

@@ -1,6 +1,4 @@
-using Talmenex_Maps_Library;
 using myLib;
-using Prime;
 using System;
 using System.Windows.Forms;
 using System.Drawing;

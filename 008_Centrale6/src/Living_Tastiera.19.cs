@@ -5,9 +5,7 @@ using System.Timers;
 using System.Collections.Generic;
 using FirebirdSql.Data.FirebirdClient;
 
-using STRINGhEX;
 using Infragistics.Win.UltraWinTabControl;
-using ResizeControlDemo;
 
 namespace Centrale6
 { 

@@ -1,4 +1,3 @@
-using INIMmyLib;
 namespace Centrale6
 {
     partial class Living_Tastiera

@@ -2,10 +2,6 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
-using IrisSecurityEntities;
-using static Centrale6.LibV5.ConfigReading;
-using libMAPs;
-using Centrale6.LibV5;
 
 namespace Centrale6 {
 	public partial class Living_Tastiera : Form {

@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.ServiceModel;
 using DorraLia;
 using Infragistics.Win.Misc;
-using Centrale6.HTTPCommands;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 

@@ -6,8 +6,6 @@ using System.Drawing.Drawing2D;
 using System.Threading;
 using System.Resources;
 
-using Inim.Linear;
-using Inim.LinearLR;
 
 using Infragistics.Win.Misc;
 using Infragistics.Win;

@@ -1,4 +1,3 @@
-using Talmenex.Display;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,7 +8,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Timers;
 using System.Windows.Forms;
-using Prime;
 
 namespace Centrale6
 {

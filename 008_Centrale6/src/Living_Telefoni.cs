@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using myLib;
-using General = Personal.General;
 using myLibSkin = myLib;
 using myLibLanguage = myLib;
 using Infragistics.Win;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Talmenex.Display;
 namespace Centrale6
 {
     public partial class Living_Terminali: Form

@@ -1,4 +1,3 @@
-using Centrale6.Properties;
 using myLib;
 using System.Windows.Forms;
 

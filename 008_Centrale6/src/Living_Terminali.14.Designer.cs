@@ -1,4 +1,3 @@
-using Prime;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

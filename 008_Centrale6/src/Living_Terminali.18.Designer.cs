@@ -2,15 +2,11 @@ using System;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using Centrale6.InterfacceAnubi;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTabControl;
 using TALMENEX.Multislider;
 using myLib;
 using Personal;
-using Prime;
-using Prime.Logging;
-using Prime.Sending;
 
 namespace Centrale6
 {

@@ -7,14 +7,8 @@ using CrystalDecisions.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using CustomCheckBox;
-using Inim.Display.Value;
-using Inim.Apparecchi;
-using static myLib.WindowSupport;
-using static myLib.GestioneDB;
-using static Prime.dataGridUtility;
 using Infragistics.Win.UltraWinListView;
 using System.Security.Cryptography;
-using Inim.Forms;
 
 
 

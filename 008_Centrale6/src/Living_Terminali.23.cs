@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;
-using Inim.Keyboards.LLR;
-using MESSAGGI;
 using myLib;
 
 namespace Centrale6

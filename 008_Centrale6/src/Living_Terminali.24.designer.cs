@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Centrale.Devices._4._0;
 using myLib;
 
 namespace Centrale6

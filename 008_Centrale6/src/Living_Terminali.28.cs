@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using myLib;
-using Prime;
 
 namespace Centrale6
 {

@@ -1,4 +1,3 @@
-using Prime;
 
 using System;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
 using System.Data.Common;
 
-using AddressingManagement;
 namespace Centrale6
 {
     public partial class Living_Terminali : System.Windows.Forms.Form

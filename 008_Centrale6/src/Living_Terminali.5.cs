@@ -16,18 +16,12 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using Talmenex_Maps_Library;
 using AForge.Video.DirectShow;
 using AForge.Controls;
 using zxing;
 using AForge.Video;
-using CustomChecBox;
 using TALMENEX.Multislider;
-using Talmenex.Linear;
 using onvif.services;
-using Talmenex.onvif;
-using Talmenex.Onvif;
-using Talmenex.Display;
 
 namespace Centrale6
 {

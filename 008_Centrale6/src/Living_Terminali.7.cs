@@ -1,5 +1,3 @@
-using Centrale6.Gestione_EcolettureESuoni;
-using Centrale6.Gestione_Finestre;
 using Infragistics.Win.UltraWinTree;
 using System;
 using System.Windows.Forms;

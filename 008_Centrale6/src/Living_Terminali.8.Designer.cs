@@ -7,7 +7,6 @@ namespace Centrale6
     using System.Net.Sockets;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win;
-    using static Functions;
     using System.ServiceModel.Discovery;
 
 

@@ -5,9 +5,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using TalmenexTools;
 using myLib;
-using Prime;
 using Personal;
 
 

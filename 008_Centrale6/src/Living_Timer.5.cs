@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using myLib;
-using ustilities_7_NET;
 using Infragistics.Win;
-using static Centrale6.ComunicaLocale;
 #endregion
 namespace Centrale6
 {

@@ -9,12 +9,11 @@ using Infragistics.Win.UltraWinDataSource;
 using globaldef;
 using Personal;
 using general = myLib.general;
-using Prime;
 using StringheFunct = myLib.StringheFunct;
 
 namespace Centrale6
 {
-	public class Living_Uscite : System.Windows.Forms.Form
+	public partial class Living_Uscite : System.Windows.Forms.Form
 	{
         protected override void Dispose(bool disposing)
 		{

@@ -1,16 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Talmenex.Centrale;
-using myControlPrj;
 using myLib;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Centrale6.Specify.Uscite;
-using Centrale6.Specify.Elenchi;
-using Crypting;
-using Centrale6.Specify.Timer;
-using Centrale6.Specify.Jolly;
 
 namespace Centrale6
 {

@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using globaldef;
-using general;
 using myLib;
-using Talmenex_Maps_Library;
-using programmazione;
 
 
 namespace Centrale6

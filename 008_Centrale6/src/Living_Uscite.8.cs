@@ -11,11 +11,8 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinEditors;
-using Veri = general.Tag_RAM_Globale;
-using global = general;
+using global = Centrale6.general;
 using gtype = globaldef.globaldatatype;
-using static myLib.SerialPorts;
-using General;
 
 namespace Centrale6
 {

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using global;
-using Inim_Maps_Library;
 using FirebirdSql.Data.FirebirdClient;
 using System.Collections;
 using Infragistics.Win.UltraWinTree;

@@ -11,7 +11,6 @@ using System.Data.Odbc;
 using FirebirdSql.Data.FirebirdClient;
 using System.IO.Ports;
 using Infragistics.Win.UltraWinDataSource;
-using century;
 using globaldef;
 
 namespace Centrale6

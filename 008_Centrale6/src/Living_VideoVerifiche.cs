@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinGrid;
 using AForge.Video.DirectShow;
 using System.Drawing.Imaging;
 using CrystalDecisions.CrystalReports.Engine;
-using myLib.onvif;
 // >>> CUSTOM SECTION END
 namespace Centrale6
 {

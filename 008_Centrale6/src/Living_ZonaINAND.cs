@@ -8,9 +8,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using static globaldef;
+using globaldef;
 using static globaldef.globaldatatype;
-using static global::general;
+using static Centrale6.general;
 
 namespace Centrale6
 {

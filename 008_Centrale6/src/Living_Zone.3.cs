@@ -7,7 +7,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using Talmenex.Firebird;
 using myLib;
 
 using System.ComponentModel;
@@ -18,7 +17,6 @@ using System.Windows.Forms;
 using System.ServiceModel.Discovery;
 
 using Infragistics.Shared;
-using Talmenex;
 using Infragistics.Win;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;

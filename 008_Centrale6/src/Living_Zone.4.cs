@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using myLib;
-using Prime;
 using Array = System.Array;
 
 namespace Centrale6

@@ -3,7 +3,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using global::Centrale6.Properties;
 using global::Infragistics.Win;
 using global::Infragistics.Win.UltraWinDataSource;
 using global::Infragistics.Win.UltraWinGrid;

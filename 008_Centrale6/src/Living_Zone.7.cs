@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinDataSource;
 using myLib;
-using general;
 using System.Collections;
 
 

@@ -4,19 +4,8 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
-using global;
-using timers;
-using comandi;
-using codici;
-using punto;
-using zone2;
-using ingressi;
 using static myLib.StringheFunct;
-using static CreateTableInDb.DBCreateTables;
-using static Centrale6.Disegno_Quad;
 using Infragistics.Win;
-using utenti;
-using default_dati;
 namespace Centrale6
 {
     public partial class Living_Zone : Form

@@ -17,8 +17,6 @@ using Infragistics.Win.UltraWinProgressBar;
 
 using myLib;
 using Personal;
-using Prime.Settaggio;
-using Prime;
 
 namespace Centrale6
 {

@@ -16,11 +16,6 @@ using Infragistics.Win.UltraWinToolTip;
 
 
 using globaldef;
-using esegui;
-using general;
-using Comunicazione;
-using statolocale;
-using statoRiassuntivoSys;
 using System.Collections.Generic;
 using myLib;
 
