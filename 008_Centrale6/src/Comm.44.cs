@@ -5,7 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using Living_Monitoring;
+using static Centrale6.Living_Monitoring;
 using globaldef;
 using myLib;
 using Personal;

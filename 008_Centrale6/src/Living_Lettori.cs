@@ -42,6 +42,7 @@ namespace Centrale6
         private System.Windows.Forms.PictureBox pb_uncheck;
         private System.Windows.Forms.TabPage tpParametriLettori;
         private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel pnl_Lettori_INIM;
         private Infragistics.Win.UltraWinDataSource.UltraDataSource dsLettori;
         private System.Windows.Forms.ImageList imageList2;
         private System.Windows.Forms.ContextMenuStrip menuselezione;

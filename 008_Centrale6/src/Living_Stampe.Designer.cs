@@ -592,5 +592,8 @@ namespace Centrale6
 
         }
         #endregion
+
+        private CrystalDecisions.Windows.Forms.CrystalReportViewer CRViewer;
+        private Infragistics.Win.UltraWinEditors.UltraPictureBox pictureBox1;
     }
 }
