@@ -593,6 +593,7 @@ namespace Centrale6
         }
         #endregion
 
+        private System.ComponentModel.IContainer components = null;
         private CrystalDecisions.Windows.Forms.CrystalReportViewer CRViewer;
         private Infragistics.Win.UltraWinEditors.UltraPictureBox pictureBox1;
     }

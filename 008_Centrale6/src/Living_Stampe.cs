@@ -1,10 +1,49 @@
 using System;
 using System.Windows.Forms;
+using Emulatore_2 = Centrale6;
 
 namespace Centrale6
 {
     public partial class Living_Stampe : Form
     {
+        private general.Tag_RAM_Globale _Tag_Ram;
+        private globaldef.globaldatatype _DatiGlobali;
+        private globaldef.globaldatatype.DatiAnagrafici _Cliente;
+        private byte _RPT_TYPE;
+        private int _dettaglio;
+        private general.T_WalkTEst_RealTime _WTZoneRealTime;
+        private string[] _TimeStamps;
+        private bool _mostratutto;
+        private string _Category;
+        private string _OrderBy;
+        private bool _DescendingOrder;
+        private DateTime _FromDate;
+        private DateTime _ToDate;
+
+        /// <summary>
+        /// Prints the page RptType (a Costanti.RPT value) of the panel in RamGlobale. dettaglio narrows the
+        /// events page to one event type.
+        /// </summary>
+        public Living_Stampe(general.Tag_RAM_Globale RamGlobale, globaldef.globaldatatype DatiGlob, byte RptType, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente)
+        {
+            _Tag_Ram = RamGlobale;
+            _DatiGlobali = DatiGlob;
+            _RPT_TYPE = RptType;
+            _dettaglio = dettaglio;
+            _Cliente = Cliente;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Prints the walk test of the zones: WTZoneRealTime holds the zones seen, TimeStamps when.
+        /// </summary>
+        public Living_Stampe(general.Tag_RAM_Globale RamGlobale, globaldef.globaldatatype DatiGlob, byte RptType, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, general.T_WalkTEst_RealTime WTZoneRealTime, string[] TimeStamps)
+            : this(RamGlobale, DatiGlob, RptType, dettaglio, Cliente)
+        {
+            _WTZoneRealTime = WTZoneRealTime;
+            _TimeStamps = TimeStamps;
+        }
+
         /// <summary>
         /// Load handler that builds the whole preview. It prepares the logo and report datasets,
         /// then the case matching _RPT_TYPE fills its dataset, loads its .rpt, binds the data and
