@@ -317,4 +317,129 @@ namespace Centrale6
             Auth_STAMPE = 25,
         }
     }
+
+    /// <summary>
+    /// Index of a LED image in the monitoring pages' imageLED list (image 0 is LedNO1.png, the LED off).
+    /// </summary>
+    public enum Color_Led
+    {
+        Led_Spento = 0,
+    }
+
+    /// <summary>
+    /// Type of a radio device: each name carries its number (T12_DISP_IRLH is 12); T_NON_VALIDO, no device, is
+    /// inferred as 255.
+    /// </summary>
+    public enum T_TIPO_DISPOSITIVO : byte
+    {
+        T0_DISP_I410A = 0,
+        T1_DISP_IRC = 1,
+        T2_DISP_IPR = 2,
+        T3_DISP_IR2 = 3,
+        T4_DISP_IR8 = 4,
+        T5_DISP_IPT = 5,
+        T6_DISP_IS2 = 6,
+        T7_DISP_IS8 = 7,
+        T8_DISP_IST = 8,
+        T9_DISP_IAM = 9,
+        T10_DISP_IAS = 10,
+        T11_DISP_IRL = 11,
+        T12_DISP_IRLH = 12,
+        T13_DISP_XM2 = 13,
+        T14_DISP_XD2 = 14,
+        T15_DISP_XDT = 15,
+        T16_DISP_XAM = 16,
+        T17_DISP_XR8 = 17,
+        T18_DISP_XS8 = 18,
+        T19_DISP_XSP = 19,
+        T20_DISP_XCL = 20,
+        T21_DISP_XCP = 21,
+        T22_DISP_XES = 22,
+        T24_DISP_XPRI = 24,
+        T25_DISP_XPC = 25,
+        T32_DISP_XT1 = 32,
+        T33_DISP_XA = 33,
+        T34_DISPOSITIVO_ID61 = 34,
+        T35_DISPOSITIVO_ID62 = 35,
+        T36_DISPOSITIVO_ID63 = 36,
+        T37_DISPOSITIVO_ID64 = 37,
+        T38_DISPOSITIVO_ID65 = 38,
+        T39_DISPOSITIVO_ID66 = 39,
+        T40_DISPOSITIVO_ID67 = 40,
+        T41_DISPOSITIVO_ID68 = 41,
+        T42_DISPOSITIVO_ID69 = 42,
+        T43_DISPOSITIVO_ID70 = 43,
+        T44_DISPOSITIVO_ID71 = 44,
+        T45_DISPOSITIVO_ID72 = 45,
+        T46_DISPOSITIVO_ID73 = 46,
+        T47_DISPOSITIVO_ID74 = 47,
+        T48_DISPOSITIVO_ID75 = 48,
+        T49_DISPOSITIVO_ID76 = 49,
+        T50_DISPOSITIVO_ID77 = 50,
+        T51_DISPOSITIVO_ID78 = 51,
+        T52_DISPOSITIVO_ID79 = 52,
+        T53_DISPOSITIVO_ID80 = 53,
+        T54_DISPOSITIVO_ID81 = 54,
+        T55_DISPOSITIVO_ID82 = 55,
+        T56_DISPOSITIVO_ID83 = 56,
+        T57_DISPOSITIVO_ID84 = 57,
+        T58_DISPOSITIVO_ID85 = 58,
+        T59_DISPOSITIVO_ID86 = 59,
+        T60_DISPOSITIVO_ID87 = 60,
+        T61_DISPOSITIVO_ID88 = 61,
+        T_NON_VALIDO = 255,
+    }
+
+    /// <summary>
+    /// Colour codes of the level and battery indicators: Living_Monitoring writes the same three as 0, 1 and 2.
+    /// </summary>
+    public enum CUSTOM_COLORI_INDICATORI : byte
+    {
+        NERO = 0,
+        ARANCIONE = 1,
+        ROSSO = 2,
+    }
+
+    /// <summary>
+    /// State of a zone terminal as DeterminaStatoTerminale returns it (0 short circuit memory, 1 rest, 2 alarm
+    /// memory, 3 tamper memory).
+    /// </summary>
+    public enum STATOTERMINALE : byte
+    {
+        CORTOCIRCUITO = 0,
+        NORMALE = 1,
+        INTRUSIONE = 2,
+        INTERRUZIONE = 3,
+    }
+
+    /// <summary>
+    /// Tab codes of the monitoring page, as its tab pages carry them in Tag. GUASTI is the panel status tab (9);
+    /// GUASTI_EN and NEXUS have no tab on this page and are inferred.
+    /// </summary>
+    public static class TabSel
+    {
+        public const byte AREE = 1;
+        public const byte ZONE = 2;
+        public const byte TIMER = 3;
+        public const byte PERIFERICHE = 4;
+        public const byte GUASTI_EN = 5;
+        public const byte NEXUS = 6;
+        public const byte WALKTEST = 7;
+        public const byte GUASTI = 9;
+    }
+
+    /// <summary>
+    /// Peripheral kinds the monitoring page refreshes, by the code its refresh methods switch on.
+    /// </summary>
+    public static class StringheDefault
+    {
+        public static class Type_PeriphericalCode
+        {
+            public const string TTX = "TTX";
+            public const string PRO = "PRO";
+            public const string EXP = "EXP";
+            public const string TERMO = "TERMO";
+            public const string TAPPA = "TAPPA";
+        }
+    }
 }
