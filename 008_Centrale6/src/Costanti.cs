@@ -442,4 +442,24 @@ namespace Centrale6
             public const string TAPPA = "TAPPA";
         }
     }
+
+    /// <summary>
+    /// Page numbers of the list pages. The timer summary prints as Costanti.RPT.Timers (7); no caller opens the
+    /// outputs page as the operative-event page, so its number is inferred.
+    /// </summary>
+    public enum Pagine : byte
+    {
+        PAGINA_RIASSUNTO_TIMER = 7,
+        Uscite_Evento_Operativo = 14,
+    }
+
+    /// <summary>
+    /// Prints of the temperature probes page: the probes report is Costanti.RPT.SondeTermiche (107); the 500
+    /// series report has no case in Living_Stampe and is inferred.
+    /// </summary>
+    public enum TipiStampe : byte
+    {
+        Sensori_Temperatura = 107,
+        Sensori_Temperatura_500 = 109,
+    }
 }

@@ -74,7 +74,7 @@ namespace Centrale6
                 // The overall bar's Maximum is set from a command constant, not from a count of
                 // files; every upload below adds one step to Value, so the number of files sent
                 // must stay within that constant or Value++ throws.
-                progressBar2.Maximum = USBCOM_WRITE_GIF_TALMENEX_SKIN_1;
+                progressBar2.Maximum = USBCOM_WRITE_GIF_INIM_SKIN_1;
                 progressBar2.Value = 0;
 
                 // progressBar2 tracks the file count, while progressBar1 is passed by ref to
@@ -282,7 +282,7 @@ namespace Centrale6
 
                 buffer = System.IO.File.ReadAllBytes(startPath + "\\Icons\\10_ledzones.bmp");
 
-                bRit20 = InviaFile(USBCOM_WRITE_GIF_TALMENEX_SKIN_1, buffer, ref progressBar1, true, ref bufferRisposta);
+                bRit20 = InviaFile(USBCOM_WRITE_GIF_INIM_SKIN_1, buffer, ref progressBar1, true, ref bufferRisposta);
 
                 System.Threading.Thread.Sleep(Sleep_File);
                 progressBar2.Value++;

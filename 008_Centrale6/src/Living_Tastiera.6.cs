@@ -32,7 +32,7 @@ namespace Centrale6
             chkModuloDomotico17.Enabled = myLib.general.IsBitSet32(MascheraTipoModuliDomotici, 16);
             chkModuloDomotico18.Enabled = myLib.general.IsBitSet32(MascheraTipoModuliDomotici, USBCOM_WRITE_GIF_BUTTON_6_SKIN_0);
             chkModuloDomotico19.Enabled = myLib.general.IsBitSet32(MascheraTipoModuliDomotici, USBCOM_WRITE_GIF_BUTTON_7_SKIN_0);
-            chkModuloDomotico20.Enabled = myLib.general.IsBitSet32(MascheraTipoModuliDomotici, USBCOM_WRITE_GIF_TALMENEX_SKIN_0);
+            chkModuloDomotico20.Enabled = myLib.general.IsBitSet32(MascheraTipoModuliDomotici, USBCOM_WRITE_GIF_INIM_SKIN_0);
             chkModuloDomotico21.Enabled = myLib.general.IsBitSet32(MascheraTipoModuliDomotici, USBCOM_WRITE_GIF_SDCARD_SKIN_0);
             //Usciti monostabili sx
             chkModuloDomotico22.Enabled = myLib.general.IsBitSet32(MascheraTipoModuliDomotici, USBCOM_WRITE_MAIN_BUTTON_0_SKIN_1);

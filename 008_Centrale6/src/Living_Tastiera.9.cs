@@ -453,9 +453,9 @@ namespace Centrale6
 
                     switch (Skin)
                     {
-                        case 1: comando = USBCOM_WRITE_GIF_TALMENEX_SKIN_0; break;
-                        case 2: comando = USBCOM_WRITE_GIF_TALMENEX_SKIN_1; break;
-                        case 3: comando = USBCOM_WRITE_GIF_TALMENEX_SKIN_2; break;
+                        case 1: comando = USBCOM_WRITE_GIF_INIM_SKIN_0; break;
+                        case 2: comando = USBCOM_WRITE_GIF_INIM_SKIN_1; break;
+                        case 3: comando = USBCOM_WRITE_GIF_INIM_SKIN_2; break;
                     }
                     break;
                 #endregion

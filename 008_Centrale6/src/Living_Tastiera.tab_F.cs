@@ -80,7 +80,7 @@ namespace Centrale6
             ultraExpandableGroupBoxPanel2.Controls.Add(ultraLabel29);
             ultraExpandableGroupBoxPanel2.Controls.Add(ultraLabel30);
             ultraExpandableGroupBoxPanel2.Dock = DockStyle.Fill;
-            ultraExpandableGroupBoxPanel2.Location = new Point(3, USBCOM_WRITE_GIF_TALMENEX_SKIN_0);
+            ultraExpandableGroupBoxPanel2.Location = new Point(3, USBCOM_WRITE_GIF_INIM_SKIN_0);
             ultraExpandableGroupBoxPanel2.Name = "ultraExpandableGroupBoxPanel2";
             ultraExpandableGroupBoxPanel2.Size = new Size(689, 504);
             ultraExpandableGroupBoxPanel2.TabIndex = 0;

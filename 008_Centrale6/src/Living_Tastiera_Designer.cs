@@ -317,7 +317,7 @@ namespace Centrale6
             // lblTipoTastiera
             // 
             this.lblTipoTastiera.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTipoTastiera.Location = new System.Drawing.Point(5, USBCOM_WRITE_GIF_TALMENEX_SKIN_1);
+            this.lblTipoTastiera.Location = new System.Drawing.Point(5, USBCOM_WRITE_GIF_INIM_SKIN_1);
             this.lblTipoTastiera.Name = "lblTipoTastiera";
             this.lblTipoTastiera.Size = new System.Drawing.Size(129, USBCOM_WRITE_GIF_BUTTON_7_SKIN_0);
             this.lblTipoTastiera.TabIndex = USBCOM_WRITE_MAIN_BUTTON_5_SKIN_2;
@@ -639,7 +639,7 @@ namespace Centrale6
             this.ultraCheckEditor16.Location = new System.Drawing.Point(233, 121);
             this.ultraCheckEditor16.Name = "ultraCheckEditor16";
             this.ultraCheckEditor16.Size = new System.Drawing.Size(221, USBCOM_WRITE_GIF_SDCARD_SKIN_0);
-            this.ultraCheckEditor16.TabIndex = USBCOM_WRITE_GIF_TALMENEX_SKIN_0;
+            this.ultraCheckEditor16.TabIndex = USBCOM_WRITE_GIF_INIM_SKIN_0;
             this.ultraCheckEditor16.Tag = "14";
             this.ultraCheckEditor16.Text = "_Area15";
             this.ultraCheckEditor16.CheckedChanged += new System.EventHandler(this.campoform_CheckedChanged);

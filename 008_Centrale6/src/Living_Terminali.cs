@@ -32,6 +32,28 @@ namespace Centrale6
 		private int miOrdDevice_disegnato = -1;
 		private int miStatoTerminale = -1;
 		private string _sWhere = "";
+		private Cursor MyNoDropCursor;
+
+		/// <summary>
+		/// Kind of device a terminal belongs to (miDevice); the values are the ones the device tree sets. NEBBIOGENI
+		/// has no such place and is inferred.
+		/// </summary>
+		private enum devices
+		{
+			TASTIERA = 1,
+			ESPANSIONE = 2,
+			CENTRALE = 3,
+			TAPPARELLA = 4,
+			PROXI = 5,
+			SENSORI_TEMPERATURA = 6,
+			SIRENA = 7,
+			USCITE_VIRTUALI = 8,
+			STAZIONE_ALIM = 9,
+			STAZIONE_ALIM_E_TTX = 10,
+			WS_VIRTUALI = 11,
+			TELECAMERE = 12,
+			NEBBIOGENI = 13,
+		}
 		private personalSettings mypers = new personalSettings();
 
 		private void ApplicaSkin()

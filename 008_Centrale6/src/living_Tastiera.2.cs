@@ -700,7 +700,7 @@ namespace Centrale6
             byte[] ByteBloccoVuoto = new byte[pktLen];
             string sVersione = "";
 
-            if (InviaFile(USBCOM_WRITE_GIF_TALMENEX_SKIN_2, ByteBloccoVuoto, ref progressBar1, false, ref ByteReadBlock))
+            if (InviaFile(USBCOM_WRITE_GIF_INIM_SKIN_2, ByteBloccoVuoto, ref progressBar1, false, ref ByteReadBlock))
             {
                 // The reply is read as ASCII. Substring throws if it is too short for the
                 // positions taken.
