@@ -1,4 +1,3 @@
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -8,7 +7,6 @@ using Personal;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Net.NetworkInformation;

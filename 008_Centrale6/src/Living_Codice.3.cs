@@ -4,8 +4,6 @@ using Personal;
 using myLib;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics;
-using FirebirdSql.Data.FirebirdClient;
-using FirebirdSql.Data;
 
 
 namespace Centrale6

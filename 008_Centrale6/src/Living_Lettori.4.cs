@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 
 namespace Centrale6

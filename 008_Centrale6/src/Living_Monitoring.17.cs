@@ -8,16 +8,10 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using IxraVex;
-using AForge.Video.DirectShow;
-using AForge.Video;
-using AForge.Controls;
 using Microsoft.Web.Services3;
 using DorraLia;
 using System.ServiceModel;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using System.ServiceModel.Discovery;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 
 namespace Centrale6

@@ -26,12 +26,6 @@ using System.ServiceModel.Discovery;
 using System.ServiceModel.Description;
 using onvif.services;
 using System.Drawing.Drawing2D;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
-using AForge.Video.DirectShow;
-using AForge.Video;
-using AForge;
-using ZXing;
 using ONVIF_Device_Library;
 
 

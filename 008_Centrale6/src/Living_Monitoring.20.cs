@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Data.SqlClient;
 
 namespace Centrale6
 {

@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using myLib;
-using ZXing;
 
 namespace Centrale6
 {

@@ -1,9 +1,7 @@
-using CrystalDecisions.CrystalReports.Engine;
 using myLib;
 using onvif.services;
 using System;
 using System.ComponentModel;
-using System.Data.OleDb;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;

@@ -10,12 +10,9 @@ using System.Collections.Generic;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors.TextControls;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Media;
-using CrystalDecisions.Windows.Forms;
 using onvif.services;
 using DorraLia;
-using AForge.Video.DirectShow;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 

@@ -10,8 +10,6 @@ using Onvif.Device.Management;
 using Onvif.Media;
 using Onvif.Ptz;
 using DorraLia;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Onvif.Event.Notification;
 using System.Collections.Concurrent;
 using Infragistics.Win.UltraWinGrid;

@@ -11,7 +11,6 @@ using globaldef;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinListView;
-using AForge.Video.DirectShow;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Centrale6

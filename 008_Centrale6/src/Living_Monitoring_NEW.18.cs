@@ -9,14 +9,10 @@ using Infragistics.Win.UltraWinTree;
 using TALMENEX.Multislider;
 using System.Threading;
 using Infragistics.Win.UltraWinTabControl;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 using System.Linq.Expressions;
 using System.Runtime.Serialization.Json;
 using CustomCheckBox;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Security.Cryptography;
 using Infragistics.Win.UltraWinChart;
 

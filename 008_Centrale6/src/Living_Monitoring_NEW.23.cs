@@ -1,14 +1,12 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Personal;
-using FirebirdSql.Data.FirebirdClient;
 using TALMENEX.Multislider;
 using Infragistics.Shared;
 

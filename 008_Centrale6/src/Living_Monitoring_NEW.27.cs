@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO.Ports;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinEditors;

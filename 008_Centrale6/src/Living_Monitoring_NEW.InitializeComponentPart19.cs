@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using myLib;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -1,11 +1,9 @@
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTabControl;
 using myLib;
 using System;
 using System.Drawing;
 using System.ServiceModel;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 
 namespace Centrale6
 {

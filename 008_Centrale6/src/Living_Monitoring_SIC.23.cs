@@ -5,9 +5,6 @@ using DorraLia;
 using System.ServiceModel.Discovery;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using AForge.Video;
-using AForge.Video.DirectShow;
-using ZXing;
 
 
 namespace Centrale6

@@ -1,12 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using FirebirdSql.Data.Isql;
-using CrystalDecisions.Shared;
-using FirebirdSql.Data.FirebirdClient;
 using System.Net.Sockets;
 using Personal;
 using System.Drawing.Printing;

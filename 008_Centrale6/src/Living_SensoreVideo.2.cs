@@ -8,10 +8,6 @@ using Centrale6;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using myLib;
-using FirebirdSql.Data.FirebirdClient;
-using AForge.Controls;
-using AForge.Video.DirectShow;
-using AForge.Video;
 
 namespace Centrale6
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;
 using System.Net.Sockets;
 using Infragistics.Win.UltraWinTree;

@@ -9,7 +9,6 @@ using System.Net;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGridAdd;
-using FirebirdSql.Data.FirebirdClient;
 using myLib;
 namespace Centrale6
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace Centrale6

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 
 namespace Centrale6 {
 	public partial class Living_Tastiera : Form {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTabControl;
 using TALMENEX.Multislider;
 using myLib;

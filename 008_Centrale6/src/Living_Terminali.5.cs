@@ -5,7 +5,6 @@ using System.Resources;
 using System.Windows.Forms;
 
 
-using FirebirdSql.Data.FirebirdClient;
 using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -16,10 +15,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using AForge.Video.DirectShow;
-using AForge.Controls;
-using zxing;
-using AForge.Video;
 using TALMENEX.Multislider;
 using onvif.services;
 

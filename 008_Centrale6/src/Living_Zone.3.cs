@@ -18,8 +18,6 @@ using System.ServiceModel.Discovery;
 
 using Infragistics.Shared;
 using Infragistics.Win;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Centrale6

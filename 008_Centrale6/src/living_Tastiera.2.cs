@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using CrystalDecisions;
 using Infragistics.Win.UltraWinChart;
 using TALMENEX.Multislider;
 using Infragistics.Win.UltraWinProgressBar;
