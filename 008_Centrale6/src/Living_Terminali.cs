@@ -32,6 +32,10 @@ namespace Centrale6
 		private int miOrdDevice_disegnato = -1;
 		private int miStatoTerminale = -1;
 		private string _sWhere = "";
+		private byte[] _TERM;
+		private byte _nDev;
+		private UltraProgressBar _pb;
+		private string[] _chiavi;
 		private Cursor MyNoDropCursor;
 
 		/// <summary>
