@@ -8,6 +8,7 @@ using System.Security.Cryptography;
 using System.Security.AccessControl;
 
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Shared;

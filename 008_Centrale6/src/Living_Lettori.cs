@@ -7,6 +7,7 @@ using globaldef;
 using System.Drawing.Imaging;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 

@@ -7,6 +7,7 @@ using System.Diagnostics;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinToolTip;
 
 using globaldef;

@@ -7,6 +7,7 @@ using System.Drawing;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 using Personal;
 using globaldef;

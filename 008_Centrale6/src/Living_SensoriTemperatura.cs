@@ -7,6 +7,7 @@ using myLib;
 using globaldef;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Centrale6
 {

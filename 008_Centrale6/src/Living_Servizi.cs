@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinProgressBar;
 using Infragistics.Win.UltraWinDataSource;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using myLib;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Centrale6
 {

@@ -13,6 +13,34 @@ namespace Centrale6
         //--Scrivo la classe che gestisce header column grid da verticale a orizzontale per dati zone
         private partial class HeaderDrawZone : IUIElementDrawFilter
         {
+            private globaldef.globaldatatype _datiglob;
+            private general.Tag_RAM_Globale _ram;
+            private short _tipo;
+
+            public HeaderDrawZone(globaldef.globaldatatype DatiGlobali, general.Tag_RAM_Globale ram, short tipo)
+            {
+                _datiglob = DatiGlobali;
+                _ram = ram;
+                _tipo = tipo;
+            }
+
+            /// <summary>
+            /// Headers and row selectors are both filtered (as Living_ZoneInAND's HeaderDrawZone does), but
+            /// DrawElement only changes headers.
+            /// </summary>
+            public DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams)
+            {
+                if (drawParams.Element is HeaderUIElement)
+                {
+                    return DrawPhase.BeforeDrawForeground;
+                }
+                if (drawParams.Element is RowSelectorUIElement)
+                {
+                    return DrawPhase.BeforeDrawForeground;
+                }
+                return DrawPhase.None;
+            }
+
             /// <summary>
             /// Returning true tells the grid that this draw phase is already handled, so its own
             /// header text is skipped. Returning false leaves the grid's default drawing in place.
