@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Security.Cryptography;
+using static Centrale6.Living_Monitoring;
 using globaldef;
 using myLib;
 using Personal;

@@ -11,8 +11,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using System.Threading;
-using Onvif;
-using OnvifCTRL;
 
 
 namespace Centrale6

@@ -6,11 +6,6 @@ using System.IO.Ports;
 using System.IO;
 using System.Threading.Tasks;
 using System.Threading;
-using Prime;
-using Talmenex_Maps_Library;
-using myMAIL;
-using com.talmenex.comunicazioneseriale;
-using servizi_talmenex_ws.services_talmenex.ws_wcf;
 using Infragistics.Win.UltraWinEditors;
 
 namespace Centrale6

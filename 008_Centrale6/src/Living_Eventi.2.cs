@@ -8,7 +8,6 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinTabControl;
 using myLib;
 using Personal;
-using Prime;
 namespace Centrale6;
 public partial class Living_Eventi : Form
 {

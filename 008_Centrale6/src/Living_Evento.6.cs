@@ -1,4 +1,3 @@
-using Prime.Manager;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

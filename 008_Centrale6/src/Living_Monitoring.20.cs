@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Talmenex_Maps_Library;
-using myUtility;
-using WriteLog;
 
 namespace Centrale6
 {

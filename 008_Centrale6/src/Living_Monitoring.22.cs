@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using myLib;
-using Inim_Maps_Library;
 
 namespace Centrale6
 {

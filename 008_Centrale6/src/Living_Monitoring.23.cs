@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using Talmenex_Maps_Library;
 
 namespace Centrale6
 {

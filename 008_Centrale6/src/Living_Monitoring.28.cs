@@ -1,4 +1,3 @@
-using Centrale6.Classi;
 using myLib;
 using onvif.services;
 using System;

@@ -1,19 +1,15 @@
-using Centrale6.Library;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using Talmenex.Linear_LR;
-using Talmenex_Maps_Library;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using System.Security.Cryptography;
 using System.Net.Sockets;
-using TALMENEX.Ip2000max.serialport;
 
 namespace Centrale6
 {

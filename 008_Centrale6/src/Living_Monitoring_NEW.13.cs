@@ -10,9 +10,6 @@ using globaldef;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinListView;
-using InimOnvifCTRL.Classes.UI;
-using InimOnvifCTRL.Classes;
-using IniM_Onvif.onvif;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Centrale6

@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
-using Inim.Linear;
-using Inim.LinearLR;
 using TALMENEX.Multislider;
 using System.Threading;
 using Infragistics.Win.UltraWinTabControl;
@@ -15,7 +13,6 @@ using myLib;
 using System.Linq.Expressions;
 using System.Runtime.Serialization.Json;
 using CustomCheckBox;
-using Inim.Display;
 using System.Security.Cryptography;
 using Infragistics.Win.UltraWinChart;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Prime;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
@@ -9,9 +8,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Personal;
 using TALMENEX.Multislider;
-using Core_HTTP_Commands_And_Log;
-using Talmenex.Display.Application.Communication;
-using Talmenex.Display.Application.Communication.Poco;
 using Infragistics.Shared;
 
 namespace Centrale6

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
 using myLib;
-using SPV;
-using Prime;
 using Personal;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
@@ -14,10 +12,7 @@ using System.Drawing.Drawing2D;
 
 using System.Drawing.Imaging;
 using DorraLia;
-using ServiceContract;
 using System.Security.Cryptography;
-using PrimeTransparentLabel;
-using Microsoft.Web.Services3.Addressing;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 

@@ -12,7 +12,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 using Infragistics.Win;
 
-using static general;
+using static Centrale6.general;
 using globaldef;
 using myLib;
 

@@ -3,19 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Centrale6.Properties;
-using ESATTOMatric;
-using TALMENEX.Messages;
 using System.Net.Sockets;
-using Talmenex.Display;
-using Talmenex.Printer;
-using Talmenex.Multislider;
-using Prime;
 using Personal;
-using Unicode_Dictionary;
-using Talmenex.Escpos;
 using System.Drawing.Printing;
-using Talmenex.Config;
 
 
 namespace Centrale6

@@ -7,7 +7,6 @@ using Microsoft.VisualBasic;
 using Centrale6;
 // dichiaro i namespace necessari.
 
-using Prime;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Shared;

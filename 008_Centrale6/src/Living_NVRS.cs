@@ -11,7 +11,6 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinToolTip;
 
 using globaldef;
-using general;
 using myLib;
 
 namespace Centrale6

@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
-using Centrale6.Properties;
-using Prime;
 
 namespace Centrale6
 {

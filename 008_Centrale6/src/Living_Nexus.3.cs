@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.VisualBasic;
 using myLib;
-using OnvifCTRL;
 namespace Centrale6
 {
 	public partial class Living_Nexus : System.Windows.Forms.Form

@@ -11,7 +11,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 using Personal;
 using globaldef;
-using general;
+using static Centrale6.general;
 using myLib;
 
 

@@ -1,4 +1,3 @@
-using DevicesLib;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;

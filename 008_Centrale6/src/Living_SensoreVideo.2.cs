@@ -4,15 +4,10 @@ using System.Drawing.Text;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Talmenex.LinearLR;
-using Talmenex.Linear;
-using Talmenex.Display;
 using Centrale6;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Prime.Classes;
 using myLib;
-using genNT = myLib.NuoviTerminali;
 
 namespace Centrale6
 {

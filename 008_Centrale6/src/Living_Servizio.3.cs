@@ -6,7 +6,6 @@ using System.Threading;
 using xvalore = System.UInt16;
 using System.Net.Sockets;
 using globaldef;
-using Talmenex;
 using Microsoft.VisualBasic.FileIO;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;

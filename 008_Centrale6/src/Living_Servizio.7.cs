@@ -10,10 +10,7 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinDataSource;
 
 using myLib;
-using Talmenex_Maps_Library;
-using Centrale6_Lingua;
 using globaldef;
-using Talmenex.Multislider;
 
 namespace Centrale6
 {

@@ -7,8 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
-using Talmenex_Maps_Library;
-using DorraLia.Utilities;
 using IxraVex;
 using myLib;
 using globaldef;

@@ -3,13 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using ONVIF_Prog;
 using System.Net;
-using Inim_ResizeControl;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Inim_Maps_Library;
 using myLib;
 namespace Centrale6
 {

@@ -592,5 +592,9 @@ namespace Centrale6
 
         }
         #endregion
+
+        private System.ComponentModel.IContainer components = null;
+        private CrystalDecisions.Windows.Forms.CrystalReportViewer CRViewer;
+        private Infragistics.Win.UltraWinEditors.UltraPictureBox pictureBox1;
     }
 }

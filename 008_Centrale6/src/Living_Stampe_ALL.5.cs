@@ -3,16 +3,11 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using System.Data;
 using System.Windows.Forms;
-using General_functions;
-using KeyTecnicoGlobal;
 
 namespace Centrale6
 {
 public partial class Living_Stampe_ALL : System.Windows.Forms.Form
     {
-        protected globaldef.globaldatatype _DatiGlobali;
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
-        private general.Tag_RAM_Globale _Tag_Ram;
 
 
         /// <param name="ds">The dataset to fill. Must be already defined with the parameters table.</param>

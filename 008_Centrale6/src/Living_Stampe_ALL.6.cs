@@ -7,27 +7,20 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 
 
-using global_grid;
-using myUC;
 using myLib;
-using Manutenzioni;
 
 using Infragistics.Win.UltraWinChart;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Resources.Appearance;
 
-using Centrale;
 using Infragistics.Win.UltraWinEditors;
 
 namespace Centrale6
 {
     public partial class Living_Stampe_ALL : Form
     {
-        protected globaldef.globaldatatype _DatiGlobali;
 
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
 
-        general.Tag_RAM_Globale _Tag_Ram;
 
         /// <summary>
         /// Builds one report row per physical terminal wired as an input, an output-input or a fog

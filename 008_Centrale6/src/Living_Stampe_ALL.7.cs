@@ -3,11 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Diagnostics.Eventing.Reader;
-using Personalizzazioni;
-using Utilities;
-using Inim.VideoServices;
 using DorraLia;
-using ConsultCom;
 using globaldef;
 using myLib;
 
@@ -15,8 +11,6 @@ namespace Centrale6
 {
     public partial class Living_Stampe_ALL : Form
     {
-        protected globaldatatype _DatiGlobali;
-        private general.Tag_RAM_Globale _Tag_Ram;
         /// <summary>
         /// Rebuilds Tables[0] of ds with one row per timer from the RAM image in _Tag_Ram; only the
         /// first table is touched.

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using General;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace Centrale6

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Timers;
 using System.Collections.Generic;
 
-using STRINGhEX;
 using Infragistics.Win.UltraWinTabControl;
-using ResizeControlDemo;
 
 namespace Centrale6
 { 

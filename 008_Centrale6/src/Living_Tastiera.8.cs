@@ -2,13 +2,11 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using myLib;
-using General;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
-using Onvif;
 using globaldef;
 
 namespace Centrale6

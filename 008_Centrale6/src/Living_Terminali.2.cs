@@ -5,14 +5,8 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using CustomCheckBox;
-using Inim.Display.Value;
-using Inim.Apparecchi;
-using static myLib.WindowSupport;
-using static myLib.GestioneDB;
-using static Prime.dataGridUtility;
 using Infragistics.Win.UltraWinListView;
 using System.Security.Cryptography;
-using Inim.Forms;
 
 
 

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinListView;
-using Inim.Keyboards.LLR;
-using MESSAGGI;
 using myLib;
 
 namespace Centrale6

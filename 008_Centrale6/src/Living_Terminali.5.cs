@@ -14,14 +14,8 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using Talmenex_Maps_Library;
-using CustomChecBox;
 using TALMENEX.Multislider;
-using Talmenex.Linear;
 using onvif.services;
-using Talmenex.onvif;
-using Talmenex.Onvif;
-using Talmenex.Display;
 
 namespace Centrale6
 {

@@ -10,7 +10,6 @@ using System.Data.SqlTypes;
 using Infragistics.Win.UltraWinTabControl;
 using System.IO.Ports;
 using Infragistics.Win.UltraWinDataSource;
-using century;
 using globaldef;
 
 namespace Centrale6

@@ -11,7 +11,6 @@ using System.IO;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing.Imaging;
-using myLib.onvif;
 // >>> CUSTOM SECTION END
 namespace Centrale6
 {

@@ -10,7 +10,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using globaldef;
 using static globaldef.globaldatatype;
-using static global::general;
+using static Centrale6.general;
 
 namespace Centrale6
 {

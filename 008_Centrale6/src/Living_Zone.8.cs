@@ -4,19 +4,8 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
-using global;
-using timers;
-using comandi;
-using codici;
-using punto;
-using zone2;
-using ingressi;
 using static myLib.StringheFunct;
-using static CreateTableInDb.DBCreateTables;
-using static Centrale6.Disegno_Quad;
 using Infragistics.Win;
-using utenti;
-using default_dati;
 namespace Centrale6
 {
     public partial class Living_Zone : Form
@@ -24,6 +13,34 @@ namespace Centrale6
         //--Scrivo la classe che gestisce header column grid da verticale a orizzontale per dati zone
         private partial class HeaderDrawZone : IUIElementDrawFilter
         {
+            private globaldef.globaldatatype _datiglob;
+            private general.Tag_RAM_Globale _ram;
+            private short _tipo;
+
+            public HeaderDrawZone(globaldef.globaldatatype DatiGlobali, general.Tag_RAM_Globale ram, short tipo)
+            {
+                _datiglob = DatiGlobali;
+                _ram = ram;
+                _tipo = tipo;
+            }
+
+            /// <summary>
+            /// Headers and row selectors are both filtered (as Living_ZoneInAND's HeaderDrawZone does), but
+            /// DrawElement only changes headers.
+            /// </summary>
+            public DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams)
+            {
+                if (drawParams.Element is HeaderUIElement)
+                {
+                    return DrawPhase.BeforeDrawForeground;
+                }
+                if (drawParams.Element is RowSelectorUIElement)
+                {
+                    return DrawPhase.BeforeDrawForeground;
+                }
+                return DrawPhase.None;
+            }
+
             /// <summary>
             /// Returning true tells the grid that this draw phase is already handled, so its own
             /// header text is skipped. Returning false leaves the grid's default drawing in place.
@@ -293,12 +310,6 @@ namespace Centrale6
                 // Reached for any other draw phase, element type, null column or unhandled _tipo.
                 // In all those cases the grid draws the element itself.
                 return false;
-            }
-
-            // Only the column headers' BeforeDrawForeground phase reaches DrawElement.
-            public DrawPhase GetPhasesToFilter(ref UIElementDrawParams drawParams)
-            {
-                return drawParams.Element is HeaderUIElement ? DrawPhase.BeforeDrawForeground : DrawPhase.None;
             }
         }
     }

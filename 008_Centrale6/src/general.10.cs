@@ -1,4 +1,5 @@
 using aejw;
+using FTPClient;
 using Infragistics.Shared;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -7,11 +7,9 @@ using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Text;
-using Inipro;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Talmenex_ResizeControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinChart;
 using TALMENEX.Multislider;
@@ -26,7 +24,6 @@ namespace Centrale6
         private string gsPort = "";
         private int Sleep_Blocchi = 20;     //20ms
         private int Sleep_File = 200;       //200ms
-        private string startPath = "";
         Dictionary<string, bool> DCampiModificati = new System.Collections.Generic.Dictionary<string, bool>();   //aggiunto 28/02/2018
         private object[] Riga1 = new object[50];
         private object[] Riga2 = new object[50];
@@ -702,7 +699,7 @@ namespace Centrale6
             byte[] ByteBloccoVuoto = new byte[pktLen];
             string sVersione = "";
 
-            if (InviaFile(USBCOM_WRITE_GIF_TALMENEX_SKIN_2, ByteBloccoVuoto, ref progressBar1, false, ref ByteReadBlock))
+            if (InviaFile(USBCOM_WRITE_GIF_INIM_SKIN_2, ByteBloccoVuoto, ref progressBar1, false, ref ByteReadBlock))
             {
                 // The reply is read as ASCII. Substring throws if it is too short for the
                 // positions taken.
