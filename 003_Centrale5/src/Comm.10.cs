@@ -2,7 +2,6 @@ using System;
 using myLib;
 using globaldef;
 using static globaldef.globaldatatype;
-using Inim_Maps_Library;
 using onvif.services;
 using DorraLia;
 using System.Windows.Forms;

@@ -3,25 +3,13 @@ using System.ServiceModel;
 using System.Windows.Forms;
 
 using System.Xml;  // **** XML
-using Centrale5._comun;
-using Centrale5._comun.CommThread;
 
 using onvif.services;
 using globaldef;
-using globaldef.globaldatatype;
-using globaldef.centrale;
-using globaldef.messaggistica;
-using globaldef.messaggistica.Messaggi;
+using static globaldef.globaldatatype;
 
 using System.IO.Ports;
 using myLib;
-using Inim;
-using Centrale5._comun.ClassiComunicazioneTPx5;
-using Centrale5._comun.cs_imp_exp;
-using Centrale5.CGestioneCentrale._Database;
-using Centrale5._comun.cs_nuova_var;
-using Centrale5._comun.INTEGRA_BUS;
-using Inim.G5.G5CommManager.ModulesDriver.Message;
 using System.Windows.Forms.DataVisualization.Charting;
 
 using global::System.ServiceModel.Discovery;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CustomSocket;
 using System.Net.Sockets;
 using System.IO.Ports;
 using FirebirdSql.Data.FirebirdClient;

@@ -1,11 +1,8 @@
-using Centrale5.Properties;
 using FirebirdSql.Data.FirebirdClient;
-using Talmenex.Centrale;
-using TALMENEX.DriverPortSK;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using static globaldef;
+using globaldef;
 using static globaldef.globaldatatype;
 
 namespace Centrale5

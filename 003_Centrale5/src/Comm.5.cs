@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using Prime;
-using Prime.Utilita;
-using Centrale5.Resources.Locale.Comm;
 namespace Centrale5
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using Inim_Maps_Library;
 
 namespace Centrale5
 {

@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using myLib;
 using globaldef;
-using AdvancedDataGridView;
-using ControlliEsterni;
-using ProgressBar;
 
 namespace Centrale5
 {

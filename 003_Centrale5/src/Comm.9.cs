@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using general;
 using System.Windows.Forms;
 using globaldef;
 using myLib;

@@ -6,14 +6,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
-using Centrale5.Properties;
-using TalmenexGestioneDB;
 using myLib;
-using Centrale5.FormInstallatore;
-using Centrale5.CTR_Globali;
-using Centrale5.FormCentrale;
 using Personal;
-using Centrale5.FormDlx;
 namespace Centrale5
 {
     public partial class Comm

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Centrale5.general;
+using static Centrale5.general;
 using FirebirdSql.Data.FirebirdClient;
 using globaldef;
 using Personal;

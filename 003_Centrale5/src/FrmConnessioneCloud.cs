@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTree;
 
-using myInterface;
 using myLib;
 
 namespace Centrale5

@@ -5,14 +5,10 @@ using System.Windows.Forms;
 using System.Net.NetworkInformation;
 
 using myLib;
-using myInterface;
-using Centrale5.Comunicazioni;
-using Senario = Sol.DatiSenario;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinListView;
-using Inim.Linear;
 
 namespace Centrale5
 {

@@ -9,7 +9,7 @@ namespace Centrale5
     /// <summary>
     /// Static helpers shared across the program. The method shown keeps no state between calls.
     /// </summary>
-    public class general
+    public partial class general
     {
         /// <summary>
         /// Fills every ref output from the peripheral type code TipoPerif and, for codes that come

@@ -6,18 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using myLib;
-using Talmenex;
-using Peripheral;
-using Peripheral.Remoto.Canali;
-using Peripheral.Aggiorna;
-using Peripheral.Systems;
 using Infragistics;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Peripheral.Supporto;
-using Peripheral.Acquisisci;
-using Peripheral.Remoto.Protocolli;
 using Microsoft.VisualBasic;
 
 

@@ -1,4 +1,3 @@
-using Centrale5.Resources;
 using System;
 using System.IO;
 

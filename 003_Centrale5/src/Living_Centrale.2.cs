@@ -7,11 +7,8 @@ using CrystalDecisions.Shared;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
-using Prime;
-using Prime.ServiziRete;
 using System.ServiceModel;
 using System.Windows.Forms.DataVisualization.Charting;
-using Inim_Maps_Library;
 using Microsoft.Web.Services3;
 
 namespace Centrale5

@@ -1,10 +1,7 @@
-using myUtility;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
 using myLib;
-using myLib.Com;
-using Inim.Textual;
 
 namespace Centrale5
 {

@@ -2,7 +2,6 @@
 
 using System;
 using System.Windows.Forms;
-using Centrale5.Local;
 using myLib;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

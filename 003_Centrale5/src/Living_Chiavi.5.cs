@@ -10,7 +10,6 @@ using myLib;
 using System.Resources;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
-using Inim_Maps_Library;
 
 
 namespace Centrale5

@@ -6,8 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using globaldef;
-using Tag_RAM_Globale = general.Tag_RAM_Globale;
-using Tag_RAM_Labels = general.Tag_RAM_Labels;
 using System.Linq;
 
 namespace Centrale5

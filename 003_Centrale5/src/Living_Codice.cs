@@ -1,5 +1,4 @@
 using myLib;
-using Prime;
 using System.Windows.Forms;
 
 namespace Centrale5

@@ -5,14 +5,9 @@ using Infragistics.Documents.Excel;
 using myLib;
 using System.Media;
 using Infragistics.Win.UltraWinGrid;
-using Prime;
-using Infragistics.Win;
-using Talmenex.Model;
-using CrystalDecisions.Shared;
-using ProgressBar = Talmenex.Nexus.clsProgressbar;
-using Talmenex.C5.Nexus.Form;
-using Talmenex.C5.Nexus.Model;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win;
+using CrystalDecisions.Shared;
 
 namespace Centrale5
 {

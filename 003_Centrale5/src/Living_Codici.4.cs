@@ -1,9 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using ErrManager;
 using myLib;
-using Manager;
 
 namespace Centrale5
 {

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Centrale5.Properties;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using myLib;

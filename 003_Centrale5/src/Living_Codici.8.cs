@@ -2,19 +2,13 @@ using System;
 using myLib;
 using System.Drawing;
 using System.Windows.Forms;
-using Prime.Properties;
-using Prime.Classes;
 using System.Windows.Forms.DataVisualization.Charting;
-using Packet.Table.Zone;
 using System.IO.Ports;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Prime;
-using Personal.Properties;
-using Talmenex.Scs;
 
 namespace Centrale5
 {

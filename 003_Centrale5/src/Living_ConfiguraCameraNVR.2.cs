@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Centrale5.Properties;
 using Infragistics.Win;
 using myLib;
-using Service25;
-using general;
 using Personal;
-using StandardLib;
 using System.Windows.Forms.DataVisualization.Charting;
-using general.TVCC;
 
 namespace Centrale5
 {

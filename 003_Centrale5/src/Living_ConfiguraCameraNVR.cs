@@ -1,23 +1,11 @@
 using Infragistics.Win.UltraWinGrid;
-using ServiceReferenceTalmenex;
-using ServiceReferenceWindows;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Net.Mail;
 using System.Windows.Forms;
-using WS_Events.DiscBase;
-using static Centrale5.CronologiaReplay;
 using ZXing;
-using UsefullFunctions;
-using Utility;
-using Talmenex;
-using Talmenex_Maps_Library;
 using myLib;
-using static Centrale5.ClassManagerComboBoxType;
-using static Centrale5.PopolaTreeDaDB;
-using Centrale5.RegisteredInterfaces;
-using static Centrale5.frmMain;
 using DorraLia;
 
 namespace Centrale5

@@ -1,9 +1,5 @@
 using AForge;
-using Centrale5.Programmazione;
-using disable_control;
 using Infragistics.Win.UltraWinEditors;
-using Talmenex.Linear;
-using Talmenex_ResizeControl;
 using myLib;
 using Personal;
 using System;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using general = myLib.general;
-using globaldef = myLib.globaldef;
 using StringheFunct = myLib.StringheFunct;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using globaldef;
-using general;
 using myLib;
-using TalmenexUpdate;
-using Comunicazioni;
-using principale;
 using IxraVex;
 using Centrale5;
 

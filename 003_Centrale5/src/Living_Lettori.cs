@@ -7,8 +7,6 @@ namespace Centrale5
 	using Infragistics.Win.UltraWinTree;
 	using Infragistics.Win.UltraWinTabControl;
 	using Infragistics.Win.UltraWinEditors;
-	using LayoutElements;
-	using Timestamp;
 	using globaldef;
 	using myLib;
 
@@ -16,7 +14,7 @@ namespace Centrale5
 	/// Editor for the panel's proximity readers. It writes reader descriptions, reader area masks
 	/// and one general panel option back into _ram.
 	/// </summary>
-	public class Living_Lettori : System.Windows.Forms.Form
+	public partial class Living_Lettori : System.Windows.Forms.Form
 	{
 		#region Variabili
 		/// <summary>

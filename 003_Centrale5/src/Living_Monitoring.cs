@@ -7,8 +7,6 @@ using myLib;
 using Personal;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinTree;
-using myLib.EnumClass;
-using Resources;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Centrale5

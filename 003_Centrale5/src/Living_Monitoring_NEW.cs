@@ -2,7 +2,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using myLib;
 using System.Windows.Forms;
-using Inim.Display;
 
 namespace Centrale5
 {

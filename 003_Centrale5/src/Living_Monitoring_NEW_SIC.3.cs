@@ -1,4 +1,3 @@
-using DorraLia.onvifDevice;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO.Compression;

@@ -11,12 +11,9 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 
 using myLib;
-using Prime;
 using Personal;
 
-using Talmenex_Maps_Library;
 
-using Talmenex.Display;
 
 namespace Centrale5
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Centrale5.Properties;
 
 using System.IO.Ports;
 
@@ -11,7 +10,6 @@ using System.Net.Sockets;
 using System.Threading;
 
 using myLib;
-using Versioning;
 
 
 namespace Centrale5

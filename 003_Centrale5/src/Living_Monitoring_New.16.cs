@@ -1,24 +1,14 @@
 using System;
 using System.Windows.Forms;
-using General_functions;
-using GESTIONE_LIVE;
 using globaldef;
-using globalstring;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using Inim.LinearLR;
-using Inim_Maps_Library;
-using LiveStazioni;
 using Microsoft.VisualBasic;
 using myLib;
-using Pentila;
 using Personal;
-using Pulsar60;
-using Pulsar60.ModCent5;
-using Pulsar60.Seriali;
 using System.Threading;
 
 namespace Centrale5

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Prime;
 using Inim.Display;
 
 namespace Centrale5

@@ -1,20 +1,12 @@
 #region Using Directives
-using Centrale5.Pannelli;
-using Centrale5.Pannelli.Diagnostica_Service.Calibration;
-using Inim.Cifra;
-using Inim.Inim_Maps_Library;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using myLib;
-using servizi;
 using System;
 using System.Windows.Forms;
 using System.ServiceModel.Discovery;
-using Inim.Display;
 using Microsoft.VisualBasic;
-using Inim.Linear;
-using Inim.LinearLR;
 #endregion
 
 namespace Centrale5

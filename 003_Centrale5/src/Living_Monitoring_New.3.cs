@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using myLib;
-using Stringhe_Esatte;
 using Infragistics.Win;
 
 namespace Centrale5

@@ -8,10 +8,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using myLib;
-using MyUnitTest;
-using GestLog;
-using General;
-using Printer;
 using System.Threading;
 using DorraLia;
 

@@ -14,11 +14,8 @@ using Infragistics.Win.UltraWinChart;
 using myLib;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Inim_Maps_Library;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
-using Inim.Linear;
-using Inim.Display;
 
 namespace Centrale5
 {

@@ -2,67 +2,11 @@ using System;
 using System.Windows.Forms;
 using myLib;
 using System.Threading;
-using Prime;
 
 namespace Centrale5
 {
     public partial class Living_Monitoring_New : Form
     {
-        private general.Tag_RAM_Globale _ram;
-        private globaldef.globaldatatype _DatiGlobali;
-        private globaldef.globaldatatype.DatiAnagrafici _Cliente;
-        private Comm myComm;
-        public ToolStripProgressBar toolStripProgressBar1;
-        private ToolTip toolTip1;
-        private Infragistics.Win.Misc.UltraGroupBox GrpSirene;
-        private ImageList imageList5;
-        private Label lblPowerFactor_DAC_OUT5;
-        private Label lblPowerFactor_DAC_OUT4;
-        private Label lblPowerFactor_DAC_OUT3;
-        private Label lblPowerFactor_DAC_OUT2;
-        private Label lblPowerFactor_DAC_OUT1;
-        private TrackBar trackBar5;
-        private TrackBar trackBar4;
-        private TrackBar trackBar3;
-        private TrackBar trackBar2;
-        private TrackBar trackBar1;
-        private TextBox txtCodiceUscite_DAC5;
-        private Button btnOFF_DAC_Out5;
-        private Button btnON_DAC_Out5;
-        private TextBox txtCodiceUscite_DAC4;
-        private Button btnOFF_DAC_Out4;
-        private Button btnON_DAC_Out4;
-        private TextBox txtCodiceUscite_DAC3;
-        private Button btnOFF_DAC_Out3;
-        private Button btnON_DAC_Out3;
-        private TextBox txtCodiceUscite_DAC2;
-        private Button btnOFF_DAC_Out2;
-        private Button btnON_DAC_Out2;
-        private TextBox txtCodiceUscite_DAC1;
-        private Button btnOFF_DAC_Out1;
-        private Button btnON_DAC_Out1;
-        private TextBox textBox2;
-        private ImageList imageList6;
-        private ImageList imageList10;
-        private Label dspPotenza_DAC_OUT1;
-        private Label dspPowerFactor_DAC_OUT1;
-        private Label dspValore_DAC_OUT1;
-        private Label dspPotenza_DAC_OUT2;
-        private Label dspPowerFactor_DAC_OUT2;
-        private Label dspValore_DAC_OUT2;
-        private Label dspTensione_DAC;
-        private Label dspPotenza_DAC_OUT3;
-        private Label dspPowerFactor_DAC_OUT3;
-        private Label dspValore_DAC_OUT3;
-        private Label dspPotenza_DAC_OUT4;
-        private Label dspPowerFactor_DAC_OUT4;
-        private Label dspValore_DAC_OUT4;
-        private Label dspPowerFactor_DAC_OUT5;
-        private Label dspValore_DAC_OUT5;
-        private Label dspPotenza_DAC_OUT5;
-        public System.Windows.Forms.Timer timer1;
-        private general.T_StatoSirena[] StatoSirene;
-        private general.T_StatoDAC StatoDAC;
 
         /// <summary>
         /// Fills the power-output panel from StatoDAC. It reads hl_terminal[0] to [4], so StatoDAC

@@ -1,27 +1,19 @@
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using System.Media;
-using Emailer;
 using Infragistics.Win.UltraWinTabControl;
 using myLib;
-using Prime;
 using Infragistics.Win.UltraWinTree;
-using Prime.SimpleInput;
-using Battery;
 using System.IO.Ports;
-using WebCentrale;
 using System.Drawing.Imaging;
 using System.Data.Common;
 using Personal;
 using CrystalDecisions.Shared;
-using Prime.Mail;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Printing;
-using MapsLibrary;
-using SpatialAnalysisLibrary;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinListView.DragDrop;
@@ -29,7 +21,6 @@ using onvif.services;
 using Infragistics.Win.UltraWinListView.Filters;
 using Infragistics.Win.UltraWinListView.Layouts;
 using Drawing = System.Drawing;
-using PersonalView;
 
 namespace Centrale5
 {

@@ -11,10 +11,6 @@ using Personal;
 using Microsoft.Win32;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using SharedMethods;
-using Settings;
-using Talmenex.View.Controls;
-using myProdottiLibrary;
 
 
 namespace Centrale5

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Talmenex.Multischermo;
-using Talmenex.Multischermo.Classi;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;

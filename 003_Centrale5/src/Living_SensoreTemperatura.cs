@@ -2,15 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
-using Inim.Display;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Inim.Multislider;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinTabControl;
 
-using Inim_Maps_Library;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;

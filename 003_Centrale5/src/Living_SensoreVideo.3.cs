@@ -16,7 +16,6 @@ namespace Centrale5
     using myLib;
     using globaldef;
     using Infragistics.Win.UltraWinTabControl;
-    using Centrale5.custom;
 
     public partial class Living_SensoreVideo : Form
     {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using myLib;
-using General;
 using globaldef;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinTree;

@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using AForge.Video;
 using System.Net;
 using System.Net.Sockets;
-using Talmenex_Maps_Library;
-using Centrale5.Components.Onvif;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
 using System.Collections.Generic;
@@ -22,14 +20,11 @@ using System.ServiceModel.Configuration;
 using System.ServiceModel.Description;
 using System.ComponentModel.Design.Serialization;
 using System.ServiceModel.Security;
-using addressingns;
-using Talmenex.Email.Analizer;
 
 
 
 
 
-using myLib.SkinMgmt;
 
 namespace Centrale5 {
 	/// <summary>

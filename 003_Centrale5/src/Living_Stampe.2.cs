@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using myLib;
 using general = myLib.general;
-using Stampe = myLib.Stampe;
 using StringheFunct = myLib.StringheFunct;
 
 namespace Centrale5

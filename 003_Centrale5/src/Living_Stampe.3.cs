@@ -6,10 +6,6 @@ using System.Resources;
 using Centrale5;
 using globaldef;
 using myLib;
-using Prime;
-using Inim.Display;
-using Inim.Linear;
-using Inim.LinearLR;
 using System.IO.Ports;
 
 namespace Centrale5

@@ -6,7 +6,6 @@ using CrystalDecisions.Windows.Forms;
 
 
 using Infragistics.Win.UltraWinEditors;
-using Talmenex_ResizeControl;
 
 namespace Centrale5
 {

@@ -15,17 +15,8 @@ using AForge.Video;
 using AForge.Video.DirectShow;
 using AForge.Controls;
 
-using common;
 using Personal;
 using myLib;
-using ExpLib;
-using CustomCheckbox;
-using Performer;
-using Btnfly;
-using ResizeContrListNS.ResizeContrList;
-using PCHManager;
-using Luxury;
-using Security;
 
 namespace Centrale5
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using GestioneFileTgz;
-using FiltroImporta;
 
 
 namespace Centrale5

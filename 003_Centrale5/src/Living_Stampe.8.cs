@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using myLib;
-using Inim.Display;
 using System.Drawing.Imaging;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;

@@ -1,7 +1,5 @@
-using Centrale5.Properties;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
-using Talmenex.StandardClass;
 using myLib;
 using Personal;
 using System;
@@ -23,11 +21,9 @@ namespace Centrale5
         /// <summary>
         /// Global settings, string tables and report path used throughout the form.
         /// </summary>
-        protected globaldef.globaldatatype _DatiGlobali;
         /// <summary>
         /// Customer record whose fields fill the ParR parameters.
         /// </summary>
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
         
         /// <summary>
         /// "all" builds the full multi-section report. Any other value takes the single-section

@@ -5,7 +5,6 @@ using System.Threading;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using myUtility;
 using globaldef;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
@@ -19,7 +18,6 @@ namespace Centrale5
         /// RiempiDatasetlogo reads the print heading lines from this field, so it must be assigned
         /// before that method runs or the access throws NullReferenceException.
         /// </summary>
-        protected globaldatatype _DatiGlobali;
 
         #region Create / Riempi Dataset Stampa
 

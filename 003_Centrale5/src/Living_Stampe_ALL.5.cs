@@ -9,12 +9,10 @@ namespace Centrale5
 {
     public partial class Living_Stampe_ALL : Form
     {
-        protected globaldef.globaldatatype _DatiGlobali;
         /// <summary>
         /// The panel memory image that every fill method reads from. The shown methods only read
         /// it.
         /// </summary>
-        private general.Tag_RAM_Globale _Tag_Ram;
 
         #region Metodi
 

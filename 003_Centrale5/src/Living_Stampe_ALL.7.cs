@@ -5,19 +5,14 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Timers;
 using System.IO.Ports;
 using System.Net.Sockets;
-using myStrutture;
-using GestioneIO;
 using myLib;
 
 namespace Centrale5
 {
     public partial class Living_Stampe_ALL : Form
     {
-        protected globaldef.globaldatatype _DatiGlobali;
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
 
         //Variabile dedicata per l'uso dei TAG
-        general.Tag_RAM_Globale _Tag_Ram;
 
         /// <summary>
         /// Fills table 0 of ds with one row per input zone, using the 15 columns in the order of

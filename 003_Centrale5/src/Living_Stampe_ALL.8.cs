@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinTabControl;
 
 namespace Centrale5 {
     public partial class Living_Stampe_ALL : Form {
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
-        private general.Tag_RAM_Globale _Tag_Ram;
 
    
         /// <summary>

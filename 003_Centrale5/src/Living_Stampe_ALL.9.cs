@@ -13,8 +13,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using System.ServiceModel;
 using Onvif = OnvifCTRL;
-using Talmenex.POS_WCF;
-using LRConf = TalmenexLR.Configuration;
 using System.Windows;
 using myLib;
 using System.ComponentModel.Design;
@@ -27,11 +25,9 @@ namespace Centrale5
         /// <summary>
         /// This supplies the global string table used to print the code type.
         /// </summary>
-        protected globaldef.globaldatatype _DatiGlobali;
         /// <summary>
         /// This is the source of the timer, code and description data read by both fill methods.
         /// </summary>
-        general.Tag_RAM_Globale _Tag_Ram;
 
         #endregion
         /// <summary>

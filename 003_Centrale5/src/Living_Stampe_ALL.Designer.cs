@@ -3,13 +3,10 @@ namespace Centrale5 {
         /// <summary>
         ///Variabili
         /// </summary>
-        protected globaldef.globaldatatype _DatiGlobali;
-        private general.Tag_RAM_Globale _Tag_Ram;
 
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components;
 
         protected override void Dispose(bool disposing) {
             if (disposing && (components != null)) {
@@ -141,9 +138,7 @@ namespace Centrale5 {
             if (e.KeyChar == (char)System.Windows.Forms.Keys.Escape)
                 this.Close();
         }
-        private CrystalDecisions.Windows.Forms.CrystalReportViewer CRViewer;
 #endregion
-        private Infragistics.Win.UltraWinEditors.UltraPictureBox pictureBox1;
     }
 
 }

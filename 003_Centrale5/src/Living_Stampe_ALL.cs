@@ -11,20 +11,14 @@ namespace Centrale5
         /// <summary>
         /// Shared program state passed in by the caller, not created here.
         /// </summary>
-        protected globaldef.globaldatatype _DatiGlobali;            // Dichiarazione di Dato Globale Locale
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
 
-        private general.Tag_RAM_Globale _Tag_Ram;
 
         /// <summary>
         /// Report type passed by the caller, kept unchanged for the life of the form.
         /// </summary>
-        private string _RPT_TYPE;
 
-        private string _Par;
 
         private System.ComponentModel.IContainer components;
-        private CrystalDecisions.Windows.Forms.CrystalReportViewer CRViewer;
         private Infragistics.Win.UltraWinEditors.UltraPictureBox pictureBox1;
         #endregion
 

@@ -5,8 +5,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using myLib;
-using static general;
-using static globaldef;
+using globaldef;
   
 
 namespace Centrale5
@@ -17,15 +16,12 @@ namespace Centrale5
         /// <summary>
         /// This holds the global string tables that every label lookup on this form reads.
         /// </summary>
-        protected globaldef.globaldatatype _DatiGlobali;
         /// <summary>
         /// This is passed on only to the event description coding.
         /// </summary>
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
         /// <summary>
         /// This is the panel memory image that all three fill methods read from.
         /// </summary>
-        private general.Tag_RAM_Globale _Tag_Ram;
 
         /// <summary>
         /// This fills table 0 of ds with the e-mail settings. It writes one row of server settings

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinListView;
-using AFExterns;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
@@ -12,7 +11,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using System.IO.Ports;
 using System.Net.Sockets;
-using Talmenex.Display;
 
 namespace Centrale5
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win;
-using Talmenex.Scs.Comunicazioni;
-using TALMENEXNetwork;
-using Talmenex.BackgroundTask;
-using Talmenex.Models;
-using Talmenex.Classi;
 
 namespace Centrale5
 {

@@ -2,7 +2,6 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using System.Windows.Forms.VisualStyles;
-using Prime;
 
 namespace Centrale5
 {

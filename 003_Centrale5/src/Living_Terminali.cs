@@ -10,9 +10,7 @@ namespace Centrale5
         /// sKeyCopy and sKeyPaste start as null rather than as empty strings, as do sCut,
         /// Pb_Conn_Sel, Pb_Term_Sel and _sWhere, until assigned.
         /// </summary>
-        private string sKeyCopy;
 
-        private string sKeyPaste;
 
         /// <summary>
         /// _DatiGlobali and _ram are public fields, so a caller can replace them at any moment, and
@@ -82,7 +80,6 @@ namespace Centrale5
 
         private string sCut;
 
-        private Cursor MyNoDropCursor;
 
         private string Pb_Conn_Sel;
 

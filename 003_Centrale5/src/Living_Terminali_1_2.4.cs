@@ -6,8 +6,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinDataSource;
-using Inim_Maps_Library;
-using Inim.Display;
 
 using System.Drawing.Imaging;
 

@@ -11,19 +11,8 @@ using Infragistics.Win.UltraWinGrid;
 
 
 using globaldef;
-using product;
-using TipoImpianto;
-using TipoCrono;
 using optoesp;
-using Gestione_device;
-using Manutenzione_Locale;
 using myLib;
-using Gestione_Rete;
-using GestioneClienti;
-using GestioneImpianti;
-using GestioneDevice;
-using Inim.Env;
-using Inim.Maps;
 
 namespace Centrale5
 {

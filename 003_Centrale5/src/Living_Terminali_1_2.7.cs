@@ -4,7 +4,6 @@ using general = myLib.general;
 using System.Data.OleDb;
 using System.Linq;
 using myLib;
-using globaldef = myLib.globaldef;
 using enumeratore= myLib.enumeratore;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinTree;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using INIM;
 using System.Drawing.Drawing2D;	//USATO PER GRAFICA
 using System.Resources;
 using Infragistics.Win.UltraWinGrid;

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Microsoft.Win32;
-using Centrale5.Properties;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinMaskedEdit;
 using myLib;

@@ -1,21 +1,16 @@
 #region uses
 
-using Centrale5.Controls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using globaldef;
 using myLib;
-using Talmenex_Maps_Library;
-using Talmenex_ResizeControl;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl.StyleProviders;
 using System.Security.Cryptography;
 using Microsoft.Win32;
-using Centrale5.General;
-using Centrale5.Classi;
 using static Centrale5.general;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

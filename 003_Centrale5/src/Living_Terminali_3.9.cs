@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using myLib;
-using Centrale5.Properties;
 using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid;
-using Talmenex_ResizeControl;
 using TALMENEX.Multislider;
 
 namespace Centrale5

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using myLib;
 using globaldef;
 using Infragistics.Win;
-using Utility;
 
 namespace Centrale5
 {

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using globaldef;
 using myLib;
-using ISTutility;
 using Infragistics.Win;
-using Talmenex_ATS_TC_General;
 
 namespace Centrale5
 {

@@ -3,11 +3,7 @@ namespace Centrale5
     using System.Windows.Forms;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
-    using Inim.Display;
     using myLib;
-    using Prime;
-    using Prime.INIMObject.Settings.Config;
-    using Prime.SerialServices;
 
     public partial class Living_Terminali_3_New : Form
     {

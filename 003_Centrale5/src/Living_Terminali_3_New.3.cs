@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using myExtender;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Win32;
@@ -11,7 +10,6 @@ using Infragistics.Win.AppStyling;
 using Infragistics.Win.AppStyling.Runtime;
 using FirebirdSql.Data.FirebirdClient;
 
-using myLocalFunction;
 using globaldef;
 
 namespace Centrale5

@@ -22,11 +22,8 @@ namespace Centrale5
         private PictureBox pbCEN_OUT_3;
         private PictureBox pbCEN_OUT_1;
 
-        int MAX_NUM_DEVICES = 0;
 
-        string Pb_Conn_Sel = "";
 
-        private string _sWhere = "";
 
         /// <summary>
         /// Fills slot NElemento with the defaults for one device type. Each name ending in D is the

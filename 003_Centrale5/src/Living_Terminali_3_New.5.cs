@@ -16,7 +16,6 @@ using CrystalDecisions.CrystalReports;
 using CrystalDecisions.Windows.Forms;
 
 using ONVIF_WS_ClientV1;
-using Inim.LinearLR;
 
 namespace Centrale5
 {

@@ -6,13 +6,7 @@ using Infragistics.Win.PropertyGridGrouping;
 
 
 using globaldef;
-using libreria;
-using Timers;
-using Directory;
-using Grafica3;
-using General;
 
-using Comunicazioni_BUS;
 
 
 namespace Centrale5

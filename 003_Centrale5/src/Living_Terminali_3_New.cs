@@ -22,7 +22,6 @@ namespace Centrale5
         /// <summary>
         /// Global data values in RAM.
         /// </summary>
-        public general.Tag_RAM_Globale _ram;
 
         /// <summary>
         /// Byte array representing the terminals.
@@ -36,7 +35,6 @@ namespace Centrale5
         /// code of the class assigns it.
         /// </summary>
         private frmMain _myForm;
-        private globaldef.globaldatatype.DatiAnagrafici _cliente;
         /// <summary>
         /// Progress bar held by reference. It is separate from toolStripProgressBar1, which is
         /// declared further down.
@@ -46,7 +44,6 @@ namespace Centrale5
         /// String array with no size fixed here. It stays null until it is assigned.
         /// </summary>
         private string[] _chiavi;
-        private impianto currimpianto;
 
         // Constants
         private const byte Centrale = 0;
@@ -59,14 +56,12 @@ namespace Centrale5
         /// Fixed count kept as an int. Its use is not visible in this file, so read every use
         /// before changing the value.
         /// </summary>
-        private const int N_TTX = 10;
         /// <summary>
         /// Fixed count kept as an int. Like N_TTX, check every use before changing the value.
         /// </summary>
         private const int N_EXP = 16;
 
         // Controls
-        private Cursor MyNoDropCursor;
         private Label lblPlaceHolder;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
@@ -79,7 +74,6 @@ namespace Centrale5
         /// family: expansions, keypads, readers, shutters, temperature, sirens, virtuals, Nexus and
         /// stations.
         /// </summary>
-        private UltraTabControl UT_PRJ;
         private UltraTabSharedControlsPage ultraTabSharedControlsPage2;
         private UltraTabPageControl UP_Espansioni;
         private UltraTabPageControl UP_Tastiere;
@@ -1376,7 +1370,6 @@ namespace Centrale5
         private Label lblESP_15;
         private Label lblESP_12;
         private Label lblESP_11;
-        private ToolTip toolTip1;
         /// <summary>
         /// Keypad labels 1 to 15. Labels 16 to 30 are declared later, near their pictures.
         /// </summary>
@@ -2657,8 +2650,6 @@ namespace Centrale5
         /// 1 to 10. pbCentrale10Z carries the name of the Centrale10Z constant.
         /// </summary>
         private Panel pnlCentrale;
-        private PictureBox pbCEN_OUT_4;
-        private PictureBox pbCEN_OUT_2;
         private Label lblZoneUsateNum;
         private Label lblZoneUsate;
         private Label lblAggingiDispositivo;
@@ -2667,9 +2658,6 @@ namespace Centrale5
         private PictureBox pbCEN_COUT_3;
         private PictureBox pbCEN_COUT_2;
         private PictureBox pbCEN_COUT_1;
-        private PictureBox pbCEN_OUT_5;
-        private PictureBox pbCEN_OUT_3;
-        private PictureBox pbCEN_OUT_1;
         private PictureBox pbCEN_TERM_10;
         private PictureBox pbCEN_TERM_9;
         private PictureBox pbCEN_TERM_8;

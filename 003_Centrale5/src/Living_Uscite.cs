@@ -8,8 +8,7 @@ using myLib;
 using globaldef;
 using onvif.services;
 using TALMENEX.Multislider;
-using general;
-using Talmenex_Maps_Library;
+using static Centrale5.general;
 
 namespace Centrale5
 {

@@ -5,11 +5,7 @@ using FirebirdSql.Data.FirebirdClient;
 using OnvifDiscovery;
 using onvifServices;
 using myLib;
-using SimpleService;
-using Centrale5.Utility;
 using System.Net;
-using Centrale.Progressbar;
-using Talmenex.Display;
 
 namespace Centrale5
 {

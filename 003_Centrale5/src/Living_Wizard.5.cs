@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using myLib;
 using TALMENEX.Multislider;
-using Inim.Linear;
-using Inim.LinearLR;
 
 using System.ServiceModel;
 using Microsoft.Web.Services3;

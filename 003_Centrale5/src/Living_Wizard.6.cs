@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using myLib;
-using InimOnvif;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace Centrale5

@@ -1,13 +1,10 @@
 using System.Windows.Forms;
 
 using myLib;
-using myInterface;
-using DLLLinkBusAutom;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 
-using Senario = Sol.DatiSenario;
 
 
 

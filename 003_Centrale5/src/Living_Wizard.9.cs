@@ -10,11 +10,8 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using myLib;
-using Sol;
-using Sol.DataAccessLayer;
 using Microsoft.Web.Services3.Security.Tokens;
 
-using Inim.Display;
 
 
 

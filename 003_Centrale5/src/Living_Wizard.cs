@@ -26,7 +26,7 @@ namespace Centrale5
         /// returns, the ref link no longer applies, so changes made here do not reassign the
         /// caller's variable.
         /// </summary>
-        public classi.general.Tag_RAM_Globale _ram;
+        public general.Tag_RAM_Globale _ram;
         public globaldef.globaldatatype.DatiAnagrafici _Cliente;
 
         /// <summary>
@@ -489,7 +489,7 @@ namespace Centrale5
         /// ApplicaSkin and the later calls work on controls it creates. StructToForm runs last,
         /// after _ram, _DatiGlobali, _Cliente and _myForm have been assigned.
         /// </summary>
-        public Living_Wizard(ref classi.general.Tag_RAM_Globale ram, globaldef.globaldatatype DatiGlobali, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myForm) {
+        public Living_Wizard(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype DatiGlobali, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myForm) {
             InitializeComponent();
             ApplicaSkin();
             _ram = ram;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Centrale5.classi.libreria.RegolaLibreria;
 using TALMENEX;
 namespace Centrale5
 {

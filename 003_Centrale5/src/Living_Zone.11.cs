@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinScrollBar;
 
 using myLib;
-using Prime;
 
 namespace Centrale5
 {

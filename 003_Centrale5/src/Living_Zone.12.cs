@@ -1,6 +1,3 @@
-using Centrale5.Properties;
-using Centrale5.UserControls;
-using Centrale5.UserControls.DataClass;
 using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;

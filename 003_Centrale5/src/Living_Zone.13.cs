@@ -4,7 +4,6 @@ using myLib;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using myUtility;
 using Infragistics.Shared;
 using Centrale5;
 namespace Centrale5

@@ -17,10 +17,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Shared;
 using TALMENEX.Multislider;
-using Talmenex.Squadre;
-using Talmenex.Linear;
-using Talmenex.LinearLR;
-using Talmenex.Display;
 namespace Centrale5
 {
     public partial class Living_Zone : Form

@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.Drawing.Drawing2D;
 using System.Collections.Generic;
 using myLib;
-using WindowsFormsApp2;
-using Talmenex.Model;
 
 namespace Centrale5
 {

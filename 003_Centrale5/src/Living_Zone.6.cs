@@ -1,5 +1,3 @@
-using Centrale5.MyClass;
-using Centrale5.MyUserControl;
 using FirebirdSql.Data.FirebirdClient;
 using globaldef;
 using Infragistics.Win;

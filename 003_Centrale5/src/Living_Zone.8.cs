@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Inim.LinearLR;
 using TALMENEX.Multislider;
 
 namespace Centrale5

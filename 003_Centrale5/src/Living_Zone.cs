@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using myLib;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Prime;
 using Personal;
 
 namespace Centrale5

@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using myLib;
 using Personal;
-using static Centrale5.frmMain;
 
 namespace Centrale5
 {

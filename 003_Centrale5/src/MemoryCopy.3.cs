@@ -3,7 +3,6 @@ using System.Text;
 using System.Timers;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using Talmenex.Display;
 using System.Runtime.CompilerServices;
 using myLib;
 

@@ -1,8 +1,4 @@
-using Centrale5.xml;
-using frmCentrale5ns;
 using myLib;
-using Prime;
-using Prime.Entities.SpinTucLive;
 using System;
 using System.Text;
 using System.Windows.Forms;

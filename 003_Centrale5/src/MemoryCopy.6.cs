@@ -1,8 +1,6 @@
 using System;
 using System.Text;
 
-using CFG;
-using Generale;
 
 using System.Text;
 

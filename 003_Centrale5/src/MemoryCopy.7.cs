@@ -1,6 +1,5 @@
 using System;
 using myLib;
-using Talmenex_Maps_Library;
 using System.Text;
 
 namespace Centrale5

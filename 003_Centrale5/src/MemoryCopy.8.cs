@@ -5,20 +5,13 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using FirebirdSql.Data.FirebirdClient;
-using Inim.Linear;
 using DorraLia;
 using myLib;
 using System.Text;
-using XMLUtilityLib;
-using FIR_Prot = Utility.Prot;
 #region UTILITY_PRODUZIONE
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Shared;
-using InimPDLL;
-using Inim.BusinessLogic.Rules.LinkTo.Generator;
-using Inim.BusinessLogic.Rules.LinkTo;
 using System.Security.Cryptography;
-using Microsoft.Reporting.WinForms;
 
 #endregion
 

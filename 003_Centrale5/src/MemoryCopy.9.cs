@@ -1,7 +1,6 @@
 using System;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using Talmenex.Centrale5;
 using System.Resources;
 using System.IO.Ports;
 using Infragistics.UltraChart.Resources;

@@ -1,13 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
-using Talmenex.Storing;
 using myLib;
-using Centrale5.Properties;
 
 
 namespace Centrale5
 {
-    public class MemoryCopy
+    public partial class MemoryCopy
     {
         
         private general.Tag_RAM_Globale _ram;

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using globaldef;
 using myLib;
-using Messaggi;
 
-using Inim_Maps_Library;
 
 namespace Centrale5
 {

@@ -4,10 +4,6 @@ using System.IO.Compression;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Drawing;
-using Talmenex.Linear;
-using Talmenex.LinearLR;
-using Prime;
-using Talmenex_ResizeControl;
 
 namespace Centrale5
 {

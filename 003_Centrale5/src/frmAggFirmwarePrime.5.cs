@@ -1,7 +1,5 @@
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinToolTip;
-using myUC;
-using Prime;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

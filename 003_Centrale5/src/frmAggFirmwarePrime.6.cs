@@ -1,7 +1,5 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using Base_Dati;
-using funzioni_comuni;
 
 namespace Centrale5
 {

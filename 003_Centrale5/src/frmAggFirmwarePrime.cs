@@ -23,7 +23,6 @@ namespace Centrale5
         byte bCheckVersion = 1; // 0: non verifica versione - 1: verifica versione
 
         #region controlli
-        private System.ComponentModel.IContainer components;
         private ToolStrip toolStrip1;
         private ToolStripProgressBar toolStripProgressBar1;
         private Label lblTitolo;

@@ -11,7 +11,6 @@ using AForge.Video;
 using AForge.Video.DirectShow;
 using System.Threading;
 using System.Net.Sockets;
-using Inim.Display;
 using TALMENEX.Multislider;
 using System.Xml.Linq;
 using Microsoft.VisualBasic;

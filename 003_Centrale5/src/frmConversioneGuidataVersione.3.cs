@@ -35,12 +35,6 @@ namespace Centrale5
 
 		
 
-        /// <summary>
-        /// The native converter fills the two output buffers from the two input buffers. Managed
-        /// byte arrays are pinned only for the duration of the call.
-        /// </summary>
-        [DllImport ("libdriver.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-        extern static int dll_convert_prog_data(int from, int to, byte[] exf_buffer_in, byte[] exf_buffer_out, byte[] eep_buffer_in, byte[] eep_buffer_out, int par_paese, int prime_model_src, int prime_model_dst);
 
       
         

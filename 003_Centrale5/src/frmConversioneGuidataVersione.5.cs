@@ -1,7 +1,5 @@
 using FirebirdSql.Data.FirebirdClient;
 using globaldef;
-using Inim;
-using Inim_Maps_Library;
 using myLib;
 using System;
 using System.Net;

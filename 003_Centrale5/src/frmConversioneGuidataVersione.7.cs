@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Talmenex_Maps_Library;
-using myUtility;
-using ExpandedOperation;
 
 namespace Centrale5
 {

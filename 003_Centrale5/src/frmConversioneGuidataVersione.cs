@@ -14,21 +14,8 @@ namespace Centrale5
         private const byte TIPO_120 = 1;
         private const byte TIPO_240 = 2;
         private const byte TIPO_500 = 3;
-        public globaldef.globaldatatype _DatiGlobali;
-        public general.Tag_RAM_Globale _RamGlobaleSOURCE;
-        public general.Tag_RAM_Globale _RamGlobaleDEST;
-        public int _NumeroSerie;
-        public string _NomeData;
-        private string _FirmwareSOURCE;
-        private string _FirmwareDEST;
-        private byte _TipoCentraleSOURCE;
-        private byte _TipoCentraleDEST;
         private byte CurrentPage;
         private bool gAnnullaOperazione;
-        private byte[] BuffPrgSOURCE_EXF;
-        private byte[] BuffPrgSOURCE_EEP;
-        private byte[] BuffPrgDEST_EXF;
-        private byte[] BuffPrgDEST_EEP;
         private byte[] BuffMsgSOURCE;
         private byte[] BuffMsgDEST;
         /// <summary>
@@ -38,7 +25,6 @@ namespace Centrale5
         private const int MAX_LEN_BUFFER_PRG_EXF = 16777216;
         private const int MAX_LEN_BUFFER_PRG_EEP = 131072;
         private const int MAX_LEN_BUFFER_MSG = 4325376;
-        private globaldef.globaldatatype.DatiAnagrafici _ClienteSRC;
         private globaldef.globaldatatype.DatiAnagrafici _ClienteDST;
         private bool _isUltimaVersione;
         private Personal.personalSettings personalsettings;
@@ -56,7 +42,6 @@ namespace Centrale5
         private Panel panel2;
         private Label lblMsg_2_3;
         private Label lblMsg_2_21;
-        private ProgressBar progressBar2;
         private Button btnFine;
         private Label lblMsg_2_23;
         private Label lblMsg_2_22;

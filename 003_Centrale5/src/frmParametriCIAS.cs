@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using general;
+using static Centrale5.general;
 using globaldef;
 using myLib;
 

@@ -9,7 +9,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using myLib;
-using general;
 
 namespace Centrale5
 {

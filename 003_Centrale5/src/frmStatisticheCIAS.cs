@@ -5,7 +5,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using Infragistics.Win;
 using IxraVex;
 using Infragistics.Win.UltraWinGrid;
-using general;
+using static Centrale5.general;
 using globaldef;
 using myLib;
 using Button = System.Windows.Forms.Button;

@@ -4,7 +4,6 @@ using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using myLib;
-using Prime;
 
 namespace Centrale5
 {

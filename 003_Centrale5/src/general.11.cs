@@ -3,7 +3,6 @@ namespace Centrale5 {
 	using System.Runtime.Remoting.Messaging;
 	using AForge.Video.DirectShow;
 	using Infragistics.Win.UltraWinTree;
-	using Inim_Maps_Library;
 	using Microsoft.VisualBasic;
 	public partial class general {
 		/// <summary>

@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using FirebirdSql.Data.FirebirdClient;
 using System.Data.SqlClient;
-using Centrale5.Properties;
 using Infragistics.Win.UltraWinTree;
 #endregion
 
@@ -27,14 +26,8 @@ namespace Centrale5
 
         public static Byte MAX_NUM_SIRENE;
         public static Byte MAX_NUM_SENSORIVIDEO;
-        public static string FIRMWARE_CENTRALE_SELEZIONATA;
-        public static Byte MAX_NUM_TEMPORIZZATORI;
 
-        public static Int32 MAX_MAPS;
-        public static Int32 MAX_MAP_OBJECTS;
 
-        public static Int32 N_OUT_DIMMER;
-        public static Int32 N_DIMMER_STRUCTS;
         #endregion
 
         

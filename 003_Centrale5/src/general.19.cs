@@ -8,7 +8,6 @@ namespace Centrale5
 		/// <summary>
 		/// Value used in prg_ntc for a sensor that is not programmed.
 		/// </summary>
-		public const int LEGGI_TUTTI = 65535;
 
 		public static byte MAX_NUM_TASTIERE_EVENTI;
 		public static byte MAX_NUM_PARTIZIONI;

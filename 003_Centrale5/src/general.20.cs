@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using myLib;
-using Prime;
 using System.Windows.Forms;
 
 using System.Drawing.Drawing2D;

@@ -417,7 +417,7 @@ namespace Centrale5
 
 
         //----------------------------------------------------------
-        static public string DecodificaAgente(Centrale5.general.Tag_RAM_Globale _ram, Centrale5.general.t_logger LoggerItem, Centrale5.globaldef.globaldatatype datiGlob)
+        static public string DecodificaAgente(Centrale5.general.Tag_RAM_Globale _ram, Centrale5.general.t_logger LoggerItem, globaldef.globaldatatype datiGlob)
         {
             string Agente = "";
 

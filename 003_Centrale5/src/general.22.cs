@@ -1,14 +1,9 @@
 using Centrale5;
-using Centrale5.LIMITI;
 using FirebirdSql.Data.FirebirdClient;
 using globaldef;
 using Infragistics.UltraChart.Shared.Styles;
-using Inim.Display;
-using Inim.Linear;
-using Inim.LinearLR;
 using myLib;
 using Personal;
-using Prime;
 using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

@@ -4,9 +4,7 @@ namespace Centrale5
     using System.IO;
     using System.Windows.Forms;
     using FirebirdSql.Data.FirebirdClient;
-    using globaldef.automa;
     using myLib;
-    using myDati;
 
     public unsafe partial class general
     {

@@ -9,8 +9,6 @@ using System.Data.Odbc;
 using System.Data.Common;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;
-using Ini;
-using Inim_Maps_Library;
 using static Centrale5.general;
 using System.Runtime.Remoting.Contexts;
 

@@ -1,5 +1,4 @@
 using Centrale5;
-using global::Prime;
 using myLib;
 using System;
 using System.Collections.Generic;

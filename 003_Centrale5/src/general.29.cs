@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Timers;
 using System.Windows.Forms;
 using Centrale5;
-using global;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;

@@ -9,23 +9,14 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
-using Prime.Utility;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
-using Analisi;
 
-using Talmenex;
-using Talmenex_Maps_Library;
-using Talmenex.Utility;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Script;
 using AForge.Video.DirectShow;
 using AForge.Video;
-using Prime.WLS;
 using Personal;
-using Prime;
-using Crypto;
 
 namespace Centrale5
 {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using myLib;
 using globaldef;
-using definizioni_stringhe_di_stato;
 
 namespace Centrale5
 {

@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
 using System.IO.Ports;
 using Infragistics.Win;
-using UNIFIED;
 using System.Windows.Forms;
 
 namespace Centrale5

@@ -1,7 +1,6 @@
 using myLib;
 using System;
 using System.Windows.Forms;
-using Prime;
 
 namespace Centrale5
 {

@@ -3,9 +3,6 @@ using Infragistics.Win;
 using System.Drawing.Imaging;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinListView;
-using Inim_Maps_Library;
-using Inim_Maps_Library.Classes;
-using Inim_Maps_Library.Controls;
 using System.Diagnostics.Eventing.Reader;
 
 namespace Centrale5 {

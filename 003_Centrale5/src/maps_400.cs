@@ -1,6 +1,4 @@
 using Infragistics.Win.Misc;
-using Talmenex_Maps_Library;
-using myLib.myDataTable;
 
 
 namespace Centrale5 {

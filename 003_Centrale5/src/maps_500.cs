@@ -1,13 +1,8 @@
-using Inim.Linear;
-using Inim_Linear_500;
-using Inim_Maps_Library;
-using Inim_Maps_Library._500;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using myLib;
-using Prime;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 

@@ -1,14 +1,8 @@
-using PrimeLib;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Net.NetworkInformation;
-using myUtilLib;
 using myLib;
-using Inim.Extenders;
-using CentraleIP;
-using Inim_Maps_Library;
-using static Centrale5.Form1;
 using Infragistics.Win.UltraWinGrid;
 using System.Net.Sockets;
 

@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Living_SmartLAN_Library;
 using Infragistics.Win.UltraWinEditors;
 using myLib;
 
