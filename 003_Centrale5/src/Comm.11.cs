@@ -28,7 +28,6 @@ using onvif_services.ODataServices.media;
 using onvif_services.ODataServices.media.trt;
 using onvif_services.ODataServices.common;
 using onvif_services.ODataServices.events;
-using OnvifCameras;
 using Device = onvif_services.ODataServices.devicemgmt.Device;
 using System.ServiceModel.Description;
 using System.ServiceModel.Discovery;

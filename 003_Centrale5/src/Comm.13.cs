@@ -295,5 +295,20 @@ namespace Centrale5
         #endregion  Smart Write
         #endregion
 
-    }
+        public struct t_term_smart_read
+        {
+            public uint addr_da;
+            public uint addr_a;
+            public ushort ev_da;
+            public ushort ev_a;
+            public ushort quanti;
+        };
+
+        public struct t_gen_smart_write
+        {
+            public uint from;
+            public uint num;
+            public uint index;
+        };
+}
 }

@@ -34,7 +34,7 @@ namespace Centrale5
                     // displayed groups use 114–128.
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 178, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 129, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._000;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._000;
                     // IndiceImmagine follows case order and is not derived from the code. Variant
                     // codes take one slot per variant: "005" uses 5 and 6, so "006" is 7. The
                     // three-character "0" codes end at 48 with "014", and the R codes start at 50.
@@ -50,7 +50,7 @@ namespace Centrale5
                 case "001":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 179, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 130, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._001;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._001;
                     IndiceImmagine = 1;
                     GruppoDispositivoRet = "lettore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 115, true);
@@ -58,14 +58,14 @@ namespace Centrale5
                 case "002":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 180, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 131, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._002;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._002;
                     IndiceImmagine = 2;
                     GruppoDispositivoRet = "lettore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 115, true);
                     break;
                 case "003":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 181, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._003;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._003;
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 132, true);
                     IndiceImmagine = 3;
                     GruppoDispositivoRet = "tastiera";
@@ -74,7 +74,7 @@ namespace Centrale5
                 case "004":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 182, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 133, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._004;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._004;
                     IndiceImmagine = 4;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -89,14 +89,14 @@ namespace Centrale5
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 183, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 134, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._005_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._005_1;
                         IndiceImmagine = 5;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 184, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 135, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._005_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._005_2;
                         IndiceImmagine = 6;
                     }
                     // Set outside the HW branches on purpose: every variant of a code shares one
@@ -109,7 +109,7 @@ namespace Centrale5
                 case "006":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 185, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 136, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._006;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._006;
                     IndiceImmagine = 7;
                     GruppoDispositivoRet = "comunicatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 118, true);
@@ -117,7 +117,7 @@ namespace Centrale5
                 case "007":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 186, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 137, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._007;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._007;
                     IndiceImmagine = 8;
                     GruppoDispositivoRet = "comunicatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 118, true);
@@ -128,7 +128,7 @@ namespace Centrale5
                     // single-hardware codes here and all two-digit codes do the same, so callers
                     // cannot tell a placeholder from a real device by this field alone.
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._008;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._008;
                     IndiceImmagine = 9;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -136,7 +136,7 @@ namespace Centrale5
                 case "009":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 188, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 138, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._009;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._009;
                     IndiceImmagine = 10;
                     GruppoDispositivoRet = "sonda";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 120, true);
@@ -146,7 +146,7 @@ namespace Centrale5
                 case "00A":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 189, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 139, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00A;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00A;
                     IndiceImmagine = 11;
                     GruppoDispositivoRet = "domotico";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
@@ -157,7 +157,7 @@ namespace Centrale5
                 case "00B":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 190, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00B;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00B;
                     IndiceImmagine = 12;
                     GruppoDispositivoRet = "espansione";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
@@ -165,7 +165,7 @@ namespace Centrale5
                 case "00C":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 191, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 140, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00C;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00C;
                     IndiceImmagine = 13;
                     GruppoDispositivoRet = "espansione";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
@@ -173,7 +173,7 @@ namespace Centrale5
                 case "00D":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 192, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00D;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00D;
                     IndiceImmagine = 14;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -184,7 +184,7 @@ namespace Centrale5
                     // inspects GruppoDispositivoRet must be ready for "--" as a group value.
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00E;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00E;
                     IndiceImmagine = 15;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -192,7 +192,7 @@ namespace Centrale5
                 case "00F":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 193, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 141, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00F;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00F;
                     IndiceImmagine = 16;
                     GruppoDispositivoRet = "stazione";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 122, true);
@@ -200,7 +200,7 @@ namespace Centrale5
                 case "00G":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 194, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 142, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00G;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00G;
                     IndiceImmagine = 17;
                     GruppoDispositivoRet = "espansione";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 114, true);
@@ -208,7 +208,7 @@ namespace Centrale5
                 case "00H":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 195, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 143, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00H;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00H;
                     IndiceImmagine = 18;
                     GruppoDispositivoRet = "lettore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 115, true);
@@ -216,7 +216,7 @@ namespace Centrale5
                 case "00I":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 196, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 144, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00I;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00I;
                     IndiceImmagine = 19;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117, true);
@@ -224,7 +224,7 @@ namespace Centrale5
                 case "00J":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 197, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00J;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00J;
                     IndiceImmagine = 20;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -232,7 +232,7 @@ namespace Centrale5
                 case "00K":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 198, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 145, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00K;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00K;
                     IndiceImmagine = 21;
                     GruppoDispositivoRet = "comunicatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 118, true);
@@ -240,7 +240,7 @@ namespace Centrale5
                 case "00L":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 199, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 146, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00L;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00L;
                     IndiceImmagine = 22;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -250,7 +250,7 @@ namespace Centrale5
                     // name is "--", and the group is "centrale" with display id 123.
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 600, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00M;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00M;
                     IndiceImmagine = 23;
                     GruppoDispositivoRet = "centrale";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 123, true);
@@ -263,21 +263,21 @@ namespace Centrale5
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 601, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 147, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00N_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00N_1;
                         IndiceImmagine = 24;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 602, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 148, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00N_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00N_2;
                         IndiceImmagine = 25;
                     }
                     else if (HW == "2")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 603, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 149, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00N_3;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00N_3;
                         IndiceImmagine = 26;
                     }
                     GruppoDispositivoRet = "comunicatore";
@@ -288,14 +288,14 @@ namespace Centrale5
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 604, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 150, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00O_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00O_1;
                         IndiceImmagine = 27;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 605, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 151, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00O_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00O_2;
                         IndiceImmagine = 28;
                     }
                     GruppoDispositivoRet = "ricetrasmettitore";
@@ -304,7 +304,7 @@ namespace Centrale5
                 case "00P":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 606, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 152, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00P;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00P;
                     IndiceImmagine = 29;
                     GruppoDispositivoRet = "comunicatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 118, true);
@@ -312,7 +312,7 @@ namespace Centrale5
                 case "00Q":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 607, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 153, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00Q;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Q;
                     IndiceImmagine = 30;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -320,7 +320,7 @@ namespace Centrale5
                 case "00R":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 608, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 154, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00R;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00R;
                     IndiceImmagine = 31;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -328,7 +328,7 @@ namespace Centrale5
                 case "00S":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 609, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 155, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00S;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00S;
                     IndiceImmagine = 32;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -338,7 +338,7 @@ namespace Centrale5
                     // Reuses hardware-name id 155 from "00S". Only the type name (610 vs 609),
                     // picture and index differ.
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 155, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00T;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00T;
                     IndiceImmagine = 33;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -346,7 +346,7 @@ namespace Centrale5
                 case "00U":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 611, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 156, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00U;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00U;
                     IndiceImmagine = 34;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -354,7 +354,7 @@ namespace Centrale5
                 case "00V":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 612, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 157, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00V;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00V;
                     IndiceImmagine = 35;
                     GruppoDispositivoRet = "espansione";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
@@ -362,7 +362,7 @@ namespace Centrale5
                 case "00W":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 613, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 158, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim._00W;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00W;
                     IndiceImmagine = 36;
                     GruppoDispositivoRet = "isolatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 125, true);
@@ -375,14 +375,14 @@ namespace Centrale5
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 614, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 159, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00X_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00X_1;
                         IndiceImmagine = 37;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 615, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 160, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00X_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00X_2;
                         IndiceImmagine = 38;
                     }
                     GruppoDispositivoRet = "ricetrasmettitore";
@@ -393,14 +393,14 @@ namespace Centrale5
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 616, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 159, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00Y_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Y_1;
                         IndiceImmagine = 39;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 617, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 160, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00Y_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Y_2;
                         IndiceImmagine = 40;
                     }
                     GruppoDispositivoRet = "ricetrasmettitore";
@@ -411,14 +411,14 @@ namespace Centrale5
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 618, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 159, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00Z_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Z_1;
                         IndiceImmagine = 41;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 619, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 160, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._00Z_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00Z_2;
                         IndiceImmagine = 42;
                     }
                     GruppoDispositivoRet = "ricetrasmettitore";
@@ -429,14 +429,14 @@ namespace Centrale5
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 620, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 159, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._010_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._010_1;
                         IndiceImmagine = 43;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 621, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 160, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim._010_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim._010_2;
                         IndiceImmagine = 44;
                     }
                     GruppoDispositivoRet = "ricetrasmettitore";
@@ -447,7 +447,7 @@ namespace Centrale5
                 case "011":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._011;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._011;
                     IndiceImmagine = 45;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -455,7 +455,7 @@ namespace Centrale5
                 case "012":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._012;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._012;
                     IndiceImmagine = 46;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -463,7 +463,7 @@ namespace Centrale5
                 case "013":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._013;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._013;
                     IndiceImmagine = 47;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -471,7 +471,7 @@ namespace Centrale5
                 case "014":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim._014;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim._014;
                     IndiceImmagine = 48;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -484,14 +484,14 @@ namespace Centrale5
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 622, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 150, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim.R01_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R01_1;
                         IndiceImmagine = 50;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 623, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 151, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim.R01_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R01_2;
                         IndiceImmagine = 51;
                     }
                     GruppoDispositivoRet = "ripetitore";
@@ -500,7 +500,7 @@ namespace Centrale5
                 case "R02":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 624, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R02;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R02;
                     IndiceImmagine = 52;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -512,7 +512,7 @@ namespace Centrale5
                 case "02":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 624, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R02;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R02;
                     IndiceImmagine = 52;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -520,7 +520,7 @@ namespace Centrale5
                 case "R03":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 625, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 161, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R03;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R03;
                     IndiceImmagine = 53;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -530,7 +530,7 @@ namespace Centrale5
                 case "03":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 626, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R03;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R03;
                     IndiceImmagine = 53;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -540,21 +540,21 @@ namespace Centrale5
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 627, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 162, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim.R04_1;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R04_1;
                         IndiceImmagine = 54;
                     }
                     else if (HW == "1")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 628, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 163, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim.R04_2;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R04_2;
                         IndiceImmagine = 55;
                     }
                     else if (HW == "2")
                     {
                         sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 629, true);
                         sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 164, true);
-                        imgDispositivo = Resources.ImmaginiDevicesInim.R04_3;
+                        imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R04_3;
                         IndiceImmagine = 56;
                     }
                     GruppoDispositivoRet = "radiocomando";
@@ -565,7 +565,7 @@ namespace Centrale5
                 case "04":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 630, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R04_1;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R04_1;
                     IndiceImmagine = 54;
                     GruppoDispositivoRet = "radiocomando";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 127, true);
@@ -573,7 +573,7 @@ namespace Centrale5
                 case "R05":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 631, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 165, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R05;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R05;
                     IndiceImmagine = 57;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117, true);
@@ -581,7 +581,7 @@ namespace Centrale5
                 case "05":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 631, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R05;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R05;
                     IndiceImmagine = 57;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117, true);
@@ -589,7 +589,7 @@ namespace Centrale5
                 case "R06":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 632, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 166, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R06;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R06;
                     IndiceImmagine = 58;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -597,7 +597,7 @@ namespace Centrale5
                 case "06":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 632, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R06;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R06;
                     IndiceImmagine = 58;
                     GruppoDispositivoRet = "tastiera";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 116, true);
@@ -605,7 +605,7 @@ namespace Centrale5
                 case "R07":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 633, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 167, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R07;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R07;
                     IndiceImmagine = 59;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117, true);
@@ -613,7 +613,7 @@ namespace Centrale5
                 case "07":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 633, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R07;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R07;
                     IndiceImmagine = 59;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117, true);
@@ -621,7 +621,7 @@ namespace Centrale5
                 case "R08":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 634, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 168, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R08;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R08;
                     IndiceImmagine = 60;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -630,7 +630,7 @@ namespace Centrale5
                 case "08":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 635, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R08;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R08;
                     IndiceImmagine = 60;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -638,7 +638,7 @@ namespace Centrale5
                 case "R09":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 636, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 169, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R09;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R09;
                     IndiceImmagine = 61;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -646,7 +646,7 @@ namespace Centrale5
                 case "09":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 637, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R09;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R09;
                     IndiceImmagine = 61;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -654,7 +654,7 @@ namespace Centrale5
                 case "R0A":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 638, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 170, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0A;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0A;
                     IndiceImmagine = 62;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -665,7 +665,7 @@ namespace Centrale5
                 case "10":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 639, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0A;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0A;
                     IndiceImmagine = 62;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -673,7 +673,7 @@ namespace Centrale5
                 case "R0B":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 640, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 171, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0B;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0B;
                     IndiceImmagine = 63;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -682,7 +682,7 @@ namespace Centrale5
                 case "11":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 641, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0B;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0B;
                     IndiceImmagine = 63;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -690,7 +690,7 @@ namespace Centrale5
                 case "R0C":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 642, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 172, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0C;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0C;
                     IndiceImmagine = 64;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -698,7 +698,7 @@ namespace Centrale5
                 case "12":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 643, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0C;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0C;
                     IndiceImmagine = 64;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -708,7 +708,7 @@ namespace Centrale5
                     // index 65 are its own.
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 644, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 171, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0D;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0D;
                     IndiceImmagine = 65;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -717,7 +717,7 @@ namespace Centrale5
                 case "13":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 645, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0D;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0D;
                     IndiceImmagine = 65;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -725,7 +725,7 @@ namespace Centrale5
                 case "R0E":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 646, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 173, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0E;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0E;
                     IndiceImmagine = 66;
                     GruppoDispositivoRet = "sonda";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 120, true);
@@ -735,7 +735,7 @@ namespace Centrale5
                 case "14":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 647, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0E;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0E;
                     IndiceImmagine = 66;
                     GruppoDispositivoRet = "sonda";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 120, true);
@@ -743,7 +743,7 @@ namespace Centrale5
                 case "R0F":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 648, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 174, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0F;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0F;
                     IndiceImmagine = 67;
                     GruppoDispositivoRet = "sonda";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 120, true);
@@ -753,7 +753,7 @@ namespace Centrale5
                 case "R0G":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0G;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0G;
                     IndiceImmagine = 68;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -761,7 +761,7 @@ namespace Centrale5
                 case "R0H":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0H;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0H;
                     IndiceImmagine = 69;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -769,7 +769,7 @@ namespace Centrale5
                 case "R0I":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0I;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0I;
                     IndiceImmagine = 70;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -777,7 +777,7 @@ namespace Centrale5
                 case "R0J":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0J;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0J;
                     IndiceImmagine = 71;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -785,7 +785,7 @@ namespace Centrale5
                 case "R0K":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0K;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0K;
                     IndiceImmagine = 72;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -793,7 +793,7 @@ namespace Centrale5
                 case "R0L":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0L;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0L;
                     IndiceImmagine = 73;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -801,7 +801,7 @@ namespace Centrale5
                 case "R0M":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0M;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0M;
                     IndiceImmagine = 74;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -809,7 +809,7 @@ namespace Centrale5
                 case "R0N":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0N;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0N;
                     IndiceImmagine = 75;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -817,7 +817,7 @@ namespace Centrale5
                 case "R0O":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0O;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0O;
                     IndiceImmagine = 76;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -825,7 +825,7 @@ namespace Centrale5
                 case "R0P":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0P;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0P;
                     IndiceImmagine = 77;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -833,7 +833,7 @@ namespace Centrale5
                 case "R0Q":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0Q;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0Q;
                     IndiceImmagine = 78;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -841,7 +841,7 @@ namespace Centrale5
                 case "R0R":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0R;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0R;
                     IndiceImmagine = 79;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -849,7 +849,7 @@ namespace Centrale5
                 case "R0S":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0S;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0S;
                     IndiceImmagine = 80;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -857,7 +857,7 @@ namespace Centrale5
                 case "R0T":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0T;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0T;
                     IndiceImmagine = 81;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -865,7 +865,7 @@ namespace Centrale5
                 case "R0U":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0U;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0U;
                     IndiceImmagine = 82;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -873,7 +873,7 @@ namespace Centrale5
                 case "R0V":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0V;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0V;
                     IndiceImmagine = 83;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -881,7 +881,7 @@ namespace Centrale5
                 case "R0W":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0W;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0W;
                     IndiceImmagine = 84;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -889,7 +889,7 @@ namespace Centrale5
                 case "R0X":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0X;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0X;
                     IndiceImmagine = 85;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -897,7 +897,7 @@ namespace Centrale5
                 case "R0Y":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0Y;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0Y;
                     IndiceImmagine = 86;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -905,7 +905,7 @@ namespace Centrale5
                 case "R0Z":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R0Z;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R0Z;
                     IndiceImmagine = 87;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -913,7 +913,7 @@ namespace Centrale5
                 case "R10":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 649, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 175, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R10;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R10;
                     IndiceImmagine = 88;
                     GruppoDispositivoRet = "domotico";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
@@ -923,7 +923,7 @@ namespace Centrale5
                 case "16":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 649, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R10;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R10;
                     IndiceImmagine = 88;
                     GruppoDispositivoRet = "domotico";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
@@ -931,7 +931,7 @@ namespace Centrale5
                 case "R11":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 650, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 176, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R11;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R11;
                     IndiceImmagine = 89;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117, true);
@@ -940,7 +940,7 @@ namespace Centrale5
                 case "17":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 651, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R11;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R11;
                     IndiceImmagine = 89;
                     GruppoDispositivoRet = "sirena";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 117, true);
@@ -948,7 +948,7 @@ namespace Centrale5
                 case "R12":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 652, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 177, true);
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R12;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R12;
                     IndiceImmagine = 90;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -958,7 +958,7 @@ namespace Centrale5
                 case "18":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 652, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R12;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R12;
                     IndiceImmagine = 90;
                     GruppoDispositivoRet = "rivelatore";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 119, true);
@@ -967,7 +967,7 @@ namespace Centrale5
                 case "R13":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R13;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R13;
                     IndiceImmagine = 91;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -975,7 +975,7 @@ namespace Centrale5
                 case "R14":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R14;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R14;
                     IndiceImmagine = 92;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -983,7 +983,7 @@ namespace Centrale5
                 case "R15":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R15;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R15;
                     IndiceImmagine = 93;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -991,7 +991,7 @@ namespace Centrale5
                 case "R16":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R16;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R16;
                     IndiceImmagine = 94;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -999,7 +999,7 @@ namespace Centrale5
                 case "R17":
                     sTipoPeriferica = "--";
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.R17;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.R17;
                     IndiceImmagine = 95;
                     GruppoDispositivoRet = "--";
                     GruppoDispositivoShowRet = "--";
@@ -1009,7 +1009,7 @@ namespace Centrale5
                     // 128, the top of the group-label range.
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 653, true);
                     sHWDispositivo = "--";
-                    imgDispositivo = Resources.ImmaginiDevicesInim.I13;
+                    imgDispositivo = myLib.Resources.ImmaginiDevicesInim.I13;
                     IndiceImmagine = 96;
                     GruppoDispositivoRet = "nebbiogeno";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 128, true);

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinTabControl;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;
-using Onvif;
 
 namespace Centrale5
 {

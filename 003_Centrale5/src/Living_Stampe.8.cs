@@ -6,7 +6,6 @@ using myLib;
 using System.Drawing.Imaging;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
-using Onvif_Helper;
 using Microsoft.Win32;
 
 namespace Centrale5

@@ -12,7 +12,6 @@ using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using System.ServiceModel;
-using Onvif = OnvifCTRL;
 using System.Windows;
 using myLib;
 using System.ComponentModel.Design;

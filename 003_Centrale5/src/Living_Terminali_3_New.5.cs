@@ -15,7 +15,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.CrystalReports;
 using CrystalDecisions.Windows.Forms;
 
-using ONVIF_WS_ClientV1;
 
 namespace Centrale5
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
-using OnvifDiscovery;
 using onvifServices;
 using myLib;
 using System.Net;

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.ServiceModel;
 using Microsoft.Web.Services3.Messaging;
 using Infragistics.Win.UltraWinToolbars;
-using OnvifServices;
 using System.ServiceModel.Description;
 using System.ServiceModel.Discovery;
 using Infragistics.Win;

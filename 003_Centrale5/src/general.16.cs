@@ -7,7 +7,6 @@ using System.Security.Permissions;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using AForge.Video.DirectShow;
-using Onvif_Source.isapi;
 using Infragistics.Win.UltraWinGrid;
 using System.Data.OleDb;
 using System.IO.Ports;

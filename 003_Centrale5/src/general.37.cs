@@ -1337,5 +1337,17 @@ namespace Centrale5
             public byte sync_rec;
             public byte free;
         }
+
+        /// <summary>
+        /// Optional modules of the panel, as frmAggFirmwareSOL reads them: the panel type
+        /// (2 and 3 choose other firmware branches there), whether a GSM module is fitted (1)
+        /// and which kind (0, 1 or 2).
+        /// </summary>
+        public struct ModuliOpzionali
+        {
+            public byte TipoCentrale;
+            public byte GSM;
+            public byte GSM_TIPO;
+        }
     }
 }
