@@ -5,7 +5,7 @@ using Personal;
 
 namespace Centrale5
     {
-    public partial class general
+    public partial class general : myLib.general
         {
 
         // *********** classi generiche *****************
@@ -1340,5 +1340,268 @@ namespace Centrale5
             return MessaggioPartenza_4(obj, ref NumeroMessaggi);
             }
 
-        }
+        #region Limits and codes the Centrale5 code uses (declared as in Centrale6.general; InizializzaVariabili* set them)
+        public static ushort MAX_NUM_TERMINALI_LOGICI;
+        public static byte MAX_NUM_DATI_EVENTI;
+        public static ushort MAX_NUM_ZONE_DOUBLING;
+        public static byte MAX_NUM_DATI_TASTIERE;
+        public static byte MAX_NUM_DATI_TERMINALI;
+        public static byte MAX_NUM_DATI_CHIAVI;
+        public static byte MAX_NUM_PARTIZIONI_EVENTI;
+        public static byte MAX_NUM_DATI_ZONE;
+        public static ushort MAX_NUM_TERMINALI_FISICI;
+        public static byte MAX_NUM_MASK_USCITE;
+        public static int MAX_NUM_TERMINALI;
+        public static byte MAX_NUM_USCITE_FISSE;
+        public static byte MAX_NUM_TAPPARELLA;
+        public static byte MAX_NUM_DATI_TIMERS;
+        public static byte MAX_NUM_EXPANDER;
+        public static ushort MAX_NUM_TERMINALI_COMMERCIALI;
+        public static byte CODICI_OPZ_MENU_UTENTE = 5;
+        public static byte CODICI_OPZ_MENU_TESTO = 4;
+        public static byte MAX_STRUCT_EVENTO_PROGRAMMABILE;
+        public static byte MAX_NUM_F_TASTIERE;
+        public static ushort MAX_NUM_EVENTI;
+        public static byte MAX_NUM_COLONNE;
+        public static byte MAX_NUM_NEBBIOGENI;
+        public static byte MAX_NUM_STAZIONI;
+        public static byte MAX_NUM_RIGHE;
+        public static byte MAX_NUM_DATI_PARTIZIONI;
+        public static byte MAX_NUM_DATI_ASTRO_WATCH;
+        public static byte MAX_NUM_SENSORI_RICEVITORE;
+        public static byte MAX_NUM_ICONE;
+        public static int SABOTAGGIO_TERMINALE = 1;
+        public static byte MAX_NUM_DATI_PATTERN;
+        public static int ESCLUSIONE_ZONA = 5;
+        public static int ALLARME_ZONA = 0;
+        public static byte MAX_NUM_MACRO;
+        public static byte CODICI_OPZ_VOICE_ON = 6;
+        public static byte CODICI_OPZ_RONDA = 8;
+        public static byte CODICI_OPZ_REMOTO = 7;
+        public static byte CODICI_OPZ_FILTRO_CON_AREE = 1;
+        public static int TEMPOREALE_ZONA = 52;
+        public static ushort MAX_NUM_TIPI_EVENTO;
+        public static byte MAX_NUM_SONDATERMICA_EVENTI;
+        public static byte MAX_NUM_CHIAVI_BS100_BS200;
+        public static byte CODICI_OPZ_FISSO = 9;
+        public static int PARTIZIONE_NON_PRONTA_INS = 6;
+        public static byte MESS_ZONE;			// offset di partenza nel campo mess. Vocali per i mesg. zone
+        public static byte MAX_NUM_SENSORIBUS;
+        public static byte MAX_NUM_PROXI_RICEVITORE;
+        public static byte MAX_NUM_PROXI_EVENTI;
+        public static int MAX_NUM_LOGGER;
+        public static byte MAX_NUM_IPC_PER_NVR;
+        public static ushort MAX_NUM_CODICI_PER_PIN;
+        public static int ALLARME_PARTIZIONE_INS_TOTALE = 2;
+        public static byte MAX_NUM_STRINGHE_HTTP_OUT;
+        public static byte MAX_NUM_PATTERN_SIRENE_402;
+        public static byte MAX_NUM_PATTERN_SIRENE;
+        public static byte MAX_NUM_NVR;
+        public static byte MAX_NUM_EXCEPTIONS;
+        public static byte MAX_NUM_DAYSOFWEEK;
+        public static byte MAX_NUM_DATI_TELEFONO;
+        public static byte MAX_NUM_DATI_PROXI;
+        public static byte MAX_NUM_DATI_MODI_INS;
+        public static byte MAX_NUM_DATI_LOGGER;
+        public static byte MAX_NUM_DATI_ICONA;
+        public static ushort MAX_NUM_DATI_CODICI;
+        public static byte MAX_NUM_DATI_CHIAVI_CRIPT;
+        public static bool AUTH_GALVARIO = false;
+        public static int TIMER = 24;
+        public static int TEST_PERIODICI = 66;
+        public static int TERMOSTATO_TASTIERA = 54;
+        public static int TEMPO_DI_USCITA_PARTIZIONE = 12;
+        public static int TEMPO_DI_PREAVVISO_PARTIZIONE = 14;
+        public static int TEMPO_DI_INGRESSO_PARTIZIONE = 13;
+        public static int TELEFONATA_OK = 48;
+        public static int TELEFONATA_IN_CORSO = 50;
+        public static int TELEFONATA_FALLITA = 23;
+        public static int SUPERTASTO = 25;
+        public static int SCO_SL_BUS = 61;
+        public static int SCOMPARSA_ZONA_WIRELESS = 40;
+        public static int SCOMPARSA_V_MONITOR = 72;
+        public static int SCOMPARSA_TASTIERA = 36;
+        public static int SCOMPARSA_SIRENA = 57;
+        public static int SCOMPARSA_LETTORE = 37;
+        public static int SCOMPARSA_EXPANDER = 35;
+        public static int SCENARIO = 55;
+        public static int SAB_SL_BUS = 60;
+        public static int SABOTAGGIO_V_MONITOR = 70;
+        public static int SABOTAGGIO_TASTIERA = 33;
+        public static int SABOTAGGIO_SIRENA = 56;
+        public static int SABOTAGGIO_PARTIZIONE = 4;
+        public static int SABOTAGGIO_LETTORE = 34;
+        public static int SABOTAGGIO_EXPANDER = 32;
+        public static int SABOTAGGIO_CENTRALE_ANTISTRAPPO = 27;
+        public static int SABOTAGGIO_CENTRALE_ANTIAPERTURA = 26;
+        public static int RICONOSCIMENTO_CODICE_UTENTE = 17;
+        public static int RICONOSCIMENTO_CODICE_SU_TASTIERA = 19;
+        public static int RICONOSCIMENTO_CODICE_SU_PARTIZIONE = 21;
+        public static int RICONOSCIMENTO_CHIAVE_VALIDA = 18;
+        public static int RICONOSCIMENTO_CHIAVE_SU_PARTIZIONE = 22;
+        public static int RICONOSCIMENTO_CHIAVE_SU_LETTORE = 20;
+        public static int RICONOSCIMENTO = 41;
+        public static int RICHIESTA_STRAORDINARIO_PARTIZIONE = 15;
+        public static int RICHIESTA_INS_PARTIZIONE_STAY = 8;
+        public static int RICHIESTA_INS_PARTIZIONE = 7;
+        public static int RESET_PARTIZIONE = 11;
+        public static int PROGRAMMABILE = 59;
+        public static int PERDITA_DATARIO = 46;
+        public static int PANICO = 68;
+        public static int OSCURAMENTO_RADIO = 38;
+        public static byte MAX_NUM_DATI_TAPPARELLA;
+        public static byte MAX_NUM_DATI_NEBBIOGENO;
+        public static byte MAX_NUM_ASTRO_WATCH;
+        public static byte MAX_NUM_ASSOCIAZIONI_VIDEOVERIFICA;
+        public static byte MAX_NUM_ALARM_EVENT_PER_NVR;
+        public static int MANCATO_INS_AREA = 58;
+        public static int MANCANZA_RETE = 31;
+        public static int MALFUNZIONAMENTO_USCITA = 51;
+        public static int LOGGER_70 = 47;
+        public static int INSERIMENTO_EFF_PART_STAY = 10;
+        public static int INSERIMENTO_EFF_PART = 9;
+        public static int INGRESSO_IN_PROGRAMMAZIONE = 49;
+        public static int IDX_TELEFONATA_OK = 48;
+        public static int IDX_TELEFONATA_IN_CORSO = 50;
+        public static int IDX_SCO_SL_BUS = 77;
+        public static int IDX_SCOMPARSA_ZONA_WIRELESS = 40;
+        public static int IDX_SCOMPARSA_V_MONITOR = 73;
+        public static int IDX_SCOMPARSA_VIDEO = 83;
+        public static int IDX_SCOMPARSA_TASTIERA = 36;
+        public static int IDX_SCOMPARSA_SIRENA = 57;
+        public static int IDX_SCOMPARSA_LETTORE = 37;
+        public static int IDX_SCOMPARSA_EXPANDER = 35;
+        public static int IDX_SAB_SL_BUS = 76;
+        public static int IDX_SABOTAGGIO_V_MONITOR = 71;
+        public static int IDX_SABOTAGGIO_VIDEO = 82;
+        public static int IDX_SABOTAGGIO_TASTIERA = 33;
+        public static int IDX_SABOTAGGIO_SIRENA = 56;
+        public static int IDX_SABOTAGGIO_LETTORE = 34;
+        public static int IDX_SABOTAGGIO_EXPANDER = 32;
+        public static int IDX_SABOTAGGIO_CENTRALE_ANTISTRAPPO = 27;
+        public static int IDX_RICONOSCIMENTO = 41;
+        public static int IDX_PERDITA_DATARIO = 46;
+        public static int IDX_OSCURAMENTO_RADIO = 38;
+        public static int IDX_MANCANZA_RETE = 31;
+        public static int IDX_MALFUNZIONAMENTO_USCITA = 51;
+        public static int IDX_LOGGER_70 = 47;
+        public static int IDX_INGRESSO_IN_PROGRAMMAZIONE = 49;
+        public static int IDX_GUASTO_LINEA_TELEFONICA = 44;
+        public static int IDX_GUASTO_GSM = 78;
+        public static int IDX_GUASTO_FUSIBILE_ZONE = 28;
+        public static int IDX_GUASTO_FUSIBILE_IBUS = 29;
+        public static int IDX_FALLITO_SMS = 79;
+        public static int IDX_EVENTO_TEST_PERIODICO = 45;
+        public static int IDX_CREDITO_SCARSO = 65;
+        public static int IDX_CODICE_FALSO = 42;
+        public static int IDX_CHIAVE_FALSA = 43;
+        public static int IDX_BATTERIA_INEFF = 30;
+        public static int IDX_BATTERIA_BASSA_ZONA_WIRELESS = 39;
+        public static int GUASTO_LINEA_TELEFONICA = 44;
+        public static int GUASTO_GSM = 62;
+        public static int GUASTO_FUSIBILE_ZONE = 28;
+        public static int GUASTO_FUSIBILE_IBUS = 29;
+        public static int FORZATURA_PARTIZIONE = 53;
+        public static int FALLITO_SMS = 63;
+        public static int EVENTO_TEST_PERIODICO = 45;
+        public static int DISARM_AREA = 58;
+        public static int CODICE_FALSO = 42;
+        public static int CHIAVE_FALSA = 43;
+        public static int CAMPANELLO_PARTIZIONE = 16;
+        public static int BATTERIA_INEFF = 30;
+        public static int BATTERIA_BASSA_ZONA_WIRELESS = 39;
+        public static int ALLARME_PARTIZIONE_INS_PERIMETRALE = 3;
+        public static byte N_MAX_BS200;
+        public static byte MAX_NUM_TIPI_INSERIMENTO;
+        public static byte MAX_NUM_EVENTI_LIBERI;
+        public static byte PART_SELF_ARM;
+        public static byte PART_RESET_TEL;
+        public static byte PART_AUTORESET;
+        public static byte MAX_NUM_SIZE_DESCR_HTTP_OUT;
+        public static int MAX_NUM_MESSAGGI;
+        public static byte MAX_NUM_EVENTS_HTTP_OUT;
+        public static int MAX_NUM_EVENTI_SMART_TOTALI;
+        public static ushort MAX_NUM_DATI_COMANDI_HTTP_OUT;
+        public static byte MAX_NUM_TIPI_TELEFONICI;
+        public static byte MAX_NUM_DATI_ZONE_AND;
+        public static byte MAX_NUM_DATI_VIDEOVERIFICA;
+        public static byte MAX_NUM_DATI_SMART_EVENTI;
+        public static ushort MAX_NUM_DATI_NVR;
+        public static byte MAX_NUM_DATI_ALARM_EVENT_NVR;
+        public static int CMD_INIZIO_PRG_IND_PROXI = 0xf8;
+        public static int CMD_FINE_PRG_IND_PROXI = 0xf9;
+        public static int SIZE_DATA_FLASH;
+        public static byte PROGRAM_MODE;
+        public static byte MESS_UTENTE;
+        public static byte MESS_TASTIERE;		// offset di partenza nel campo mess. Vocali per i mesg. tastiere
+        public static byte MESS_SUPERTASTI;		// offset di partenza nel campo mess. Vocali per i mesg. supertasti
+        public static byte MESS_PROXI;		// offset di partenza nel campo mess. Vocali per i mesg. proxy
+        public static byte MESS_PARTIZIONI;	// offset di partenza nel campo mess. Vocali per i mesg. partizioni
+        public static byte MESS_MODIINS;		// offset di partenza nel campo mess. Vocali per i mesg. modi di inserimento
+        public static byte MESS_MACRO;		// offset di partenza nel campo mess. Vocali per i mesg. macro
+        public static byte MESS_LIBERI2;		// offset di partenza nel campo mess. Vocali per i liberi 41 a 50
+        public static byte MESS_LIBERI;		// offset di partenza nel campo mess. Vocali per i liberi 1 a 20
+        public static byte MESS_FREE4;
+        public static byte MESS_FREE3;		// offset di partenza nel campo mess. Vocali per i liberi 81 a 100
+        public static byte MESS_FREE2;		// offset di partenza nel campo mess. Vocali per i liberi 51 a 60
+        public static byte MESS_FREE1;		// offset di partenza nel campo mess. Vocali per i liberi 21 a 40
+        public static byte MESS_EVENTO;
+        public static byte MESS_CODICI;		// offset di partenza nel campo mess. Vocali per i mesg. codici
+        public static byte MESS_CHIAVI;		// offset di partenza nel campo mess. Vocali per i mesg. chiavi
+        public static byte MESS_CASELLAVOCALE;// offset di partenza nel campo mess. Vocali per i mesg. zone/part/mod.
+        public static byte MESS_BASE2;		// offset di partenza nel campo mess. Vocali per i messaggi Base
+        public static byte MESS_BASE;		// offset di partenza nel campo mess. Vocali per i messaggi Base
+        public static byte MAX_TASTI_GENERICI;
+        public static byte MAX_TASTI_FUNZIONE;
+        public static byte MAX_NUM_TIPI_ZONE;
+        public static ushort MAX_NUM_TASTIERE_PER_RICEVITORE;
+        public static byte MAX_NUM_STATI_BILANCIAMENTO;
+        public static byte MAX_NUM_SOGLIE;
+        public static byte MAX_NUM_SMART_EVENT_PER_TELECAMERA;
+        public static byte MAX_NUM_SMARTLINK;
+        public static ushort MAX_NUM_SIRENE_PER_RICEVITORE;
+        public static ushort MAX_NUM_SENSORI_PER_RICEVITORE;
+        public static ushort MAX_NUM_RADIOCHIAVI_PER_RICEVITORE;
+        public static byte MAX_NUM_INT_EVENTI;
+        public static byte MAX_NUM_INTESTAZIONI_MESSAGGI;
+        public static byte MAX_NUM_DATI_TERMOSTATO;
+        public static byte MAX_NUM_DATI_TELECAMERA_NVR;
+        public static byte MAX_NUM_CIFRE_TELEFONO;
+        public static byte MAX_NUM_CHAR_STR_HTTP_OUT;
+        public static ushort MAX_NUM_BODY_HTTP_OUT;
+        public static byte MAX_NUM_BILANCIAMENTO;
+        public static byte MAX_CARATTERI_SERIALE_NVR;
+        public static byte MAX_CARATTERI_NOME_NVR;
+        public static byte MAX_CARATTERI_DESC_IPC;
+        public static int IDX_CONN_GPRS_PERSA = 80;
+        public static byte EVENTO_PRIORITARIO;
+        public static byte EVENTO_OPT_SILENZIOSO;
+        public static byte EVENTO_OPT_RESET_CODA_TELEFONICA;
+        public static byte EVENTO_OPT_LOGGABLE_ON;
+        public static byte EVENTO_OPT_LOGGABLE_OFF;
+        public static byte EVENTO_OPT_EVENTO_PERIODICO;
+        public static byte EVENTO_COMBINATORE_MESSAGGIO_RIPRISTINO_LOCALE;
+        public static byte EVENTO_COMBINATORE_MESSAGGIO_DI_INDIRIZZO;
+        public static byte EVENTO_COMBINATORE_MESSAGGIO_ATTIVAZIONE_LOCALE;
+        public static byte EVENTO_COMBINATORE_AUTOMATICO;
+        public static int CREDITO_SCARSO = 64;
+        public static byte MAX_NUM_TIMERS_EVENTI;
+        public static byte MAX_NUM_TERMOSTATO_EVENTI;
+        public static byte MAX_NUM_TERMINALI_VIRTUALI;
+        public static byte MAX_NUM_TELEFONO_EVENTI;
+        public static byte MAX_NUM_PROGRAMMABILE_EVENTI;
+        public static byte MAX_NUM_MODI_INS_EVENTI;
+        public static ushort MAX_NUM_CODICI_EVENTI;
+        public static ushort MAX_NUM_CHIAVI_EVENTI;
+        public static byte CODICI_OPZ_UTENTE_PRIMARIO = 0;
+        public static byte MAX_NUM_RADIO_KEYS;
+        public static byte MAX_NUM_TERMINALI_VIRTUALI2;
+        public static byte MAX_NUM_TARATURE_TASTIERE;
+        public static byte MAX_NUM_TARATURE_SONDE;
+        public static byte MAX_NUM_TARATURE;
+        public static byte MAX_NUM_STRUCT_EXPANDER;
+        public static byte MAX_NUM_ISTERESI;
+        public static byte MAX_NUM_EXPANDER_RICEVITORE;
+        #endregion
     }
+}
