@@ -39,6 +39,7 @@ namespace Centrale5
         public string[] chiaviLV2 = new string[54];
         public string[] chiaviLV3 = new string[54];
         public bool IsReadSmartLan = false;
+        public String[] gVettPin = new String[(int)general.MAX_NUM_CODICI];
 
         public frmMain(ref globaldef.globaldatatype.DatiAnagrafici Cliente, ref globaldef.globaldatatype DatiGlobali, ref general.Tag_RAM_Globale RamGlobale, ref Infragistics.Win.UltraWinTabControl.UltraTabControl ActiveTab, IxraVex.frmMain MyMain)
         {
@@ -156,6 +157,7 @@ namespace Centrale5
         public void VaiAScheda(string Tipo, string Id = "", string IdMultipla = "", string sWhere = "", string parWhere = "", string indiceRiga = "", bool daHome = false)
         {
             byte[] Dispositivo = new byte[10];
+            UInt16[] Dispositivo1 = new UInt16[10];
             System.Windows.Forms.Form tmpForm = null;
 
             GC.Collect();
@@ -210,6 +212,27 @@ namespace Centrale5
                 case "CODICI":
                     tmpForm = new Living_Codici(ref _RAM_Globale, _DatiGlobali, 5, ref progressBar1, 65535, _Cliente, this, ref chiavi, indiceRiga);
                     tmpForm.Tag = "5";
+                    break;
+                case "CODICE":
+                    if (IdMultipla == "")
+                    {
+                        Dispositivo1[0] = Convert.ToUInt16(Id);
+                        tmpForm = new Living_Codice(ref _RAM_Globale, ref _DatiGlobali, Dispositivo1, 1, progressBar1, ref _Cliente, this, IdMultipla, sWhere, parWhere, indiceRiga);
+                        tmpForm.Tag = "5" + "-" + Dispositivo1[0].ToString();
+                    }
+                    else
+                    {
+                        tmpForm = new Living_Codice(ref _RAM_Globale, ref _DatiGlobali, null, 1, progressBar1, ref _Cliente, this, IdMultipla, sWhere, parWhere, indiceRiga);
+                        tmpForm.Tag = "5" + "-" + "MULTI";
+                    }
+                    break;
+                case "USCITE":
+                    tmpForm = new Living_Uscite(ref _RAM_Globale, _DatiGlobali, 13, ref progressBar1, 65535, _Cliente, this, ref chiavi, indiceRiga);
+                    tmpForm.Tag = "13";
+                    break;
+                case "SERVIZIO":
+                    tmpForm = new Living_Servizio(ref _RAM_Globale, _DatiGlobali, _Cliente, this);
+                    tmpForm.Tag = "49";
                     break;
                 case "CHIAVI":
                     tmpForm = new Living_Chiavi(ref _RAM_Globale, _DatiGlobali, 6, ref progressBar1, 65535, _Cliente, this, ref chiavi, indiceRiga);
