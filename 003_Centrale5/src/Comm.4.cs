@@ -1,6 +1,3 @@
-using Centrale5.Properties;
-using Talmenex.Centrale;
-using TALMENEX.DriverPortSK;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using myLib;
 using globaldef;
-using ControlliEsterni;
-using ProgressBar;
 
 namespace Centrale5
 {

@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
-using Prime;
-using Prime.ServiziRete;
 using System.ServiceModel;
-using Inim_Maps_Library;
 using Microsoft.Web.Services3;
 
 namespace Centrale5

@@ -3,13 +3,8 @@ using System.Windows.Forms;
 using myLib;
 using System.Media;
 using Infragistics.Win.UltraWinGrid;
-using Prime;
-using Infragistics.Win;
-using Talmenex.Model;
-using ProgressBar = Talmenex.Nexus.clsProgressbar;
-using Talmenex.C5.Nexus.Form;
-using Talmenex.C5.Nexus.Model;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win;
 
 namespace Centrale5
 {

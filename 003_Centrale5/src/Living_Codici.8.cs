@@ -2,16 +2,10 @@ using System;
 using myLib;
 using System.Drawing;
 using System.Windows.Forms;
-using Prime.Properties;
-using Prime.Classes;
-using Packet.Table.Zone;
 using System.IO.Ports;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Prime;
-using Personal.Properties;
-using Talmenex.Scs;
 
 namespace Centrale5
 {

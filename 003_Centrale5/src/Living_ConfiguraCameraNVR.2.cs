@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Centrale5.Properties;
 using Infragistics.Win;
 using myLib;
-using Service25;
-using general;
 using Personal;
-using StandardLib;
-using general.TVCC;
 
 namespace Centrale5
 {

@@ -1,8 +1,4 @@
-using Centrale5.Programmazione;
-using disable_control;
 using Infragistics.Win.UltraWinEditors;
-using Talmenex.Linear;
-using Talmenex_ResizeControl;
 using myLib;
 using Personal;
 using System;

@@ -6,8 +6,6 @@ using System.Drawing.Drawing2D;
 using myLib;
 using Personal;
 using Infragistics.Win.UltraWinTree;
-using myLib.EnumClass;
-using Resources;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Centrale5

@@ -13,11 +13,8 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinChart;
 using myLib;
-using Inim_Maps_Library;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
-using Inim.Linear;
-using Inim.Display;
 
 namespace Centrale5
 {

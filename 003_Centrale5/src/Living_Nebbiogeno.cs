@@ -1,26 +1,17 @@
 using System.Windows.Forms;
 using System.Media;
-using Emailer;
 using Infragistics.Win.UltraWinTabControl;
 using myLib;
-using Prime;
 using Infragistics.Win.UltraWinTree;
-using Prime.SimpleInput;
-using Battery;
 using System.IO.Ports;
-using WebCentrale;
 using System.Drawing.Imaging;
 using System.Data.Common;
 using Personal;
-using Prime.Mail;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using MapsLibrary;
-using SpatialAnalysisLibrary;
 using Infragistics.Win.UltraWinListView;
 using onvif.services;
 using Drawing = System.Drawing;
-using PersonalView;
 
 namespace Centrale5
 {

@@ -4,8 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Talmenex.Multischermo;
-using Talmenex.Multischermo.Classi;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using myLib;
-using General;
 using globaldef;
 using Infragistics.Win.UltraWinTree;
 using System.Net.Sockets;

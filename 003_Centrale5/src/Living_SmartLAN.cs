@@ -9,8 +9,6 @@ using myLib;
 using Infragistics.Win.UltraWinGrid;
 using System.Net;
 using System.Net.Sockets;
-using Talmenex_Maps_Library;
-using Centrale5.Components.Onvif;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
 using System.Collections.Generic;
@@ -21,14 +19,11 @@ using System.ServiceModel.Configuration;
 using System.ServiceModel.Description;
 using System.ComponentModel.Design.Serialization;
 using System.ServiceModel.Security;
-using addressingns;
-using Talmenex.Email.Analizer;
 
 
 
 
 
-using myLib.SkinMgmt;
 
 namespace Centrale5 {
 	/// <summary>

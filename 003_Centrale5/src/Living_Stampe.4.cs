@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 
 
 using Infragistics.Win.UltraWinEditors;
-using Talmenex_ResizeControl;
 
 namespace Centrale5
 {

@@ -8,17 +8,8 @@ using Infragistics.Win;
 using Infragistics.UltraChart.Shared.Styles;
 
 
-using common;
 using Personal;
 using myLib;
-using ExpLib;
-using CustomCheckbox;
-using Performer;
-using Btnfly;
-using ResizeContrListNS.ResizeContrList;
-using PCHManager;
-using Luxury;
-using Security;
 
 namespace Centrale5
 {

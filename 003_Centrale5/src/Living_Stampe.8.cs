@@ -3,11 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using myLib;
-using Inim.Display;
 using System.Drawing.Imaging;
 using System.ServiceModel;
 using System.ServiceModel.Discovery;
-using Onvif_Helper;
 using Microsoft.Win32;
 
 namespace Centrale5

@@ -2,36 +2,14 @@ using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Talmenex.LoadApplet;
-using Talmenex.LoadDxp;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Talmenex.Display;
 using DorraLia;
-using Talmenex.DBControl;
-using Talmenex.Linear;
-using Talmenex.LinearLR;
-using Talmenex.LinearLR.Linear;
-using Talmenex.LinearLR.Linear_BIDIR_205XP;
-using Talmenex.LinearLR.Linear_GRAFIX_4G;
-using Talmenex.LinearLR.Linear_GRAFIX_250X;
-using Talmenex.LinearLR.Linear_GRAFIX_250X_XP;
-using Talmenex.LinearLR.Linear_GRAFIX_SYS;
-using Talmenex.LinearLR.Linear_GRAFIX_SYS_XP;
-using Talmenex.LinearLR.Linear_GRAFIX_SYS_NEW;
-using TalmenexInterfaces;
-using myDefs;
 using myLib;
-using myMaps;
-using myTraduzioni;
 using onvif.services;
-using myPrime;
 using Personal;
-using PersonalInterfaces;
-using Prime;
-using PrimeInterfaces;
 
 namespace Centrale5
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using myLib;
-using static general;
 using globaldef;
   
 
@@ -14,15 +13,12 @@ namespace Centrale5
         /// <summary>
         /// This holds the global string tables that every label lookup on this form reads.
         /// </summary>
-        protected globaldef.globaldatatype _DatiGlobali;
         /// <summary>
         /// This is passed on only to the event description coding.
         /// </summary>
-        protected globaldef.globaldatatype.DatiAnagrafici _Cliente;
         /// <summary>
         /// This is the panel memory image that all three fill methods read from.
         /// </summary>
-        private general.Tag_RAM_Globale _Tag_Ram;
 
         /// <summary>
         /// This fills table 0 of ds with the e-mail settings. It writes one row of server settings

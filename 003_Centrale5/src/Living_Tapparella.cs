@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinListView;
-using AFExterns;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -9,7 +8,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using System.IO.Ports;
 using System.Net.Sockets;
-using Talmenex.Display;
 
 namespace Centrale5
 {

@@ -1,7 +1,6 @@
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using Prime;
 
 namespace Centrale5
 {

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using myLib;
-using Centrale5.Properties;
 using Infragistics.Win.UltraWinGrid;
-using Talmenex_ResizeControl;
 using TALMENEX.Multislider;
 
 namespace Centrale5

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using myExtender;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
-using myLocalFunction;
 using globaldef;
 
 namespace Centrale5

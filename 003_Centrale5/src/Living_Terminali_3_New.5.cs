@@ -12,8 +12,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
 
 
-using ONVIF_WS_ClientV1;
-using Inim.LinearLR;
 
 namespace Centrale5
 {

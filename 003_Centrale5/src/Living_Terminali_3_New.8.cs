@@ -5,13 +5,7 @@ using Infragistics.Win;
 
 
 using globaldef;
-using libreria;
-using Timers;
-using Directory;
-using Grafica3;
-using General;
 
-using Comunicazioni_BUS;
 
 
 namespace Centrale5

@@ -1,14 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using OnvifDiscovery;
 using onvifServices;
 using myLib;
-using SimpleService;
-using Centrale5.Utility;
 using System.Net;
-using Centrale.Progressbar;
-using Talmenex.Display;
 
 namespace Centrale5
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 
 using myLib;
-using Prime;
 
 namespace Centrale5
 {

@@ -7,8 +7,6 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System.Drawing.Drawing2D;
 using System.Collections.Generic;
 using myLib;
-using WindowsFormsApp2;
-using Talmenex.Model;
 
 namespace Centrale5
 {

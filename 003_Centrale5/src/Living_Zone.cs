@@ -5,7 +5,6 @@ using myLib;
 using Infragistics.Win.UltraWinGrid;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
-using Prime;
 using Personal;
 
 namespace Centrale5

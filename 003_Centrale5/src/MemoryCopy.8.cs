@@ -3,18 +3,12 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Inim.Linear;
 using DorraLia;
 using myLib;
 using System.Text;
-using XMLUtilityLib;
-using FIR_Prot = Utility.Prot;
 #region UTILITY_PRODUZIONE
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Shared;
-using InimPDLL;
-using Inim.BusinessLogic.Rules.LinkTo.Generator;
-using Inim.BusinessLogic.Rules.LinkTo;
 using System.Security.Cryptography;
 
 #endregion

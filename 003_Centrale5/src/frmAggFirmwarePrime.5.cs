@@ -1,6 +1,4 @@
 using Infragistics.Win.UltraWinToolTip;
-using myUC;
-using Prime;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

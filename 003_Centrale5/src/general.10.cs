@@ -3,7 +3,6 @@ using Centrale5;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using myLib;
-using Prime;
 
 namespace Centrale5
 {

@@ -2,7 +2,6 @@ namespace Centrale5 {
 	using System.IO.Ports;
 	using System.Runtime.Remoting.Messaging;
 	using Infragistics.Win.UltraWinTree;
-	using Inim_Maps_Library;
 	using Microsoft.VisualBasic;
 	public partial class general {
 		/// <summary>

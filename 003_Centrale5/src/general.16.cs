@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using myLib.Formatters;
 using System.Security.Policy;
 using System.Security.Permissions;
-using Talmenex_ResizeControl;
-using Onvif_Source.isapi;
 using Infragistics.Win.UltraWinGrid;
 using System.IO.Ports;
 

@@ -5,7 +5,6 @@ namespace Centrale5
     using System.Windows.Forms;
     using FirebirdSql.Data.FirebirdClient;
     using myLib;
-    using myDati;
 
     public unsafe partial class general
     {

@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.Data.Common;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinListView;
-using Ini;
-using Inim_Maps_Library;
 using static Centrale5.general;
 using System.Runtime.Remoting.Contexts;
 
