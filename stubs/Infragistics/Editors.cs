@@ -411,6 +411,31 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>Mask translation shared by the masked editors.</summary>
     internal static class Masks
     {
+        /// <summary>An input mask in the MaskedTextBox's syntax: "{date}", "{time}" and dd/mm/yyyy/hh/ss parts
+        /// become digit places; ':' and '/' stay literal.</summary>
+        public static string ToNetMask(string mask, CultureInfo culture = null)
+        {
+            DateTimeFormatInfo f = (culture ?? CultureInfo.CurrentCulture).DateTimeFormat;
+            string m = mask.Replace("{date}", "dd" + f.DateSeparator + "mm" + f.DateSeparator + "yyyy").Replace("{time}", "hh" + f.TimeSeparator + "mm");
+            var sb = new StringBuilder();
+            for (int i = 0; i < m.Length; i++)
+            {
+                char c = m[i];
+                bool pair = i + 1 < m.Length && m[i + 1] == c;
+                if ((c == 'd' || c == 'm' || c == 'h' || c == 's' || c == 'y') && pair)
+                {
+                    int n = 0;
+                    while (i < m.Length && m[i] == c) { n++; i++; }
+                    i--;
+                    sb.Append('0', n);
+                }
+                else if (c == '\\' && i + 1 < m.Length) { sb.Append(c).Append(m[i + 1]); i++; }
+                else if (c == ':' || c == '/') sb.Append('\\').Append(c);
+                else sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
         /// <summary>A date/time input mask ("{date}", "{time}", "dd/mm/yyyy hh:mm") as a DateTimePicker format.</summary>
         public static string ToDateFormat(string mask)
         {
@@ -469,25 +494,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 else if (type == EditAsType.IpAddress || type == EditAsType.IPAddress) mask = "999\\.999\\.999\\.999";
                 else return "";
             }
-            DateTimeFormatInfo f = (box.Culture ?? CultureInfo.CurrentCulture).DateTimeFormat;
-            string m = mask.Replace("{date}", "dd" + f.DateSeparator + "mm" + f.DateSeparator + "yyyy").Replace("{time}", "hh" + f.TimeSeparator + "mm");
-            var sb = new StringBuilder();
-            for (int i = 0; i < m.Length; i++)
-            {
-                char c = m[i];
-                bool pair = i + 1 < m.Length && m[i + 1] == c;
-                if ((c == 'd' || c == 'm' || c == 'h' || c == 's' || c == 'y') && pair)
-                {
-                    int n = 0;
-                    while (i < m.Length && m[i] == c) { n++; i++; }
-                    i--;
-                    sb.Append('0', n);
-                }
-                else if (c == '\\' && i + 1 < m.Length) { sb.Append(c).Append(m[i + 1]); i++; }
-                else if (c == ':' || c == '/') sb.Append('\\').Append(c);
-                else sb.Append(c);
-            }
-            return sb.ToString();
+            return UltraWinEditors.Masks.ToNetMask(mask, box.Culture);
         }
 
         /// <summary>True when every place of the mask is a digit place or a literal (IP addresses, times, dates).</summary>

@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinDataSource;
+using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -46,6 +47,7 @@ namespace Infragistics.Win.UltraWinGrid
             View.CellFormatting += View_CellFormatting;
             View.CellParsing += View_CellParsing;
             View.SortCompare += View_SortCompare;
+            View.CellValidating += View_CellValidatingMask;
             View.DataError += View_DataError;
             View.UserDeletingRow += View_UserDeletingRow;
             // Group captions span several headers: redraw the header row when columns move or resize.
@@ -544,8 +546,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (syncing) return;
             UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
-            object value = View.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            if (value is ValueListItem picked) value = picked.DataValue;
+            object value = Parsed(View.Rows[e.RowIndex].Cells[e.ColumnIndex], cell, View.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
             if (cell.Row.ListObject is DataRow data && data.Table.Columns.Contains(cell.Column.Key))
             {
                 object old = data[cell.Column.Key];
@@ -569,6 +570,40 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             OnAfterCellUpdate(new CellEventArgs(cell));
+        }
+
+        private MaskedTextProvider MaskOf(int columnIndex)
+        {
+            UltraGridColumn c = ColumnAt(columnIndex);
+            return c == null || string.IsNullOrEmpty(c.MaskInput) ? null : new MaskedTextProvider(Masks.ToNetMask(c.MaskInput));
+        }
+
+        /// <summary>Text that does not fit the column's MaskInput keeps the cell in edit mode.</summary>
+        private void View_CellValidatingMask(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (!View.IsCurrentCellInEditMode || !View.IsCurrentCellDirty) return;
+            MaskedTextProvider mask = MaskOf(e.ColumnIndex);
+            string text = Convert.ToString(e.FormattedValue);
+            if (mask == null || text.Length == 0 || mask.Set(text)) return;
+            var args = new CellDataErrorEventArgs();
+            OnCellDataError(args);
+            if (args.RestoreOriginalValue && !args.StayInEditMode) View.CancelEdit();
+            else e.Cancel = true;
+        }
+
+        /// <summary>What an edit puts in the data where the grid did not parse it: a value list pick's DataValue,
+        /// masked text with the mask's literals.</summary>
+        private object Parsed(DataGridViewCell v, UltraGridCell cell, object value)
+        {
+            if (value is ValueListItem picked) return picked.DataValue;
+            if (!(value is string text)) return value;
+            if (v is DataGridViewComboBoxCell && cell.ValueListResolved is ValueList list)
+            {
+                int i = list.FindStringExact(text);
+                return i >= 0 ? list.ValueListItems[i].DataValue : value;
+            }
+            MaskedTextProvider mask = MaskOf(v.ColumnIndex);
+            return mask != null && mask.Set(text) ? mask.ToString(false, true) : value;
         }
 
         /// <summary>An edited text takes the type of the value it replaces, where it converts.</summary>
@@ -631,9 +666,17 @@ namespace Infragistics.Win.UltraWinGrid
             e.FormattingApplied = true;
         }
 
-        /// <summary>A pick in a value list cell stores the item's DataValue.</summary>
+        /// <summary>A pick in a value list cell stores the item's DataValue; text typed in a column with a
+        /// MaskInput is laid on the mask (literals included).</summary>
         private void View_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
         {
+            MaskedTextProvider mask = MaskOf(e.ColumnIndex);
+            if (mask != null && mask.Set(Convert.ToString(e.Value)))
+            {
+                e.Value = mask.ToString(false, true);
+                e.ParsingApplied = true;
+                return;
+            }
             if (!(View.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell v)) return;
             if (e.Value is ValueListItem picked) { e.Value = picked.DataValue; e.ParsingApplied = true; return; }
             var list = CellOf(v)?.ValueListResolved as ValueList;
