@@ -85,7 +85,23 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public int Index => TabControl == null ? -1 : TabControl.Tabs.IndexOf(this);
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
+        private Appearance clientArea;
+
+        /// <summary>The look of the tab's page (its back colour, font, image).</summary>
+        public Appearance ClientAreaAppearance
+        {
+            get => clientArea ?? (ClientAreaAppearance = new Appearance());
+            set
+            {
+                if (clientArea != null) clientArea.Changed -= ClientAreaChanged;
+                clientArea = value;
+                if (value != null) { value.Changed += ClientAreaChanged; ClientAreaChanged(value, EventArgs.Empty); }
+            }
+        }
+
+        internal bool HasClientAreaAppearance => clientArea != null;
+        private void ClientAreaChanged(object sender, EventArgs e) => ((Appearance)sender).ApplyTo(Page);
+
         public Appearance ActiveAppearance { get; set; } = new Appearance();
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public Appearance SelectedAppearance { get; set; } = new Appearance();
@@ -103,6 +119,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 t.TabControl = owner;
                 List.Add(t);
                 t.Attach();
+                if (!t.HasClientAreaAppearance) owner.PeekClientArea?.ApplyTo(t.Page);
             }
             owner.ShowTabs();
         }
@@ -289,7 +306,27 @@ namespace Infragistics.Win.UltraWinTabControl
         public NavigationStyle NavigationStyle { get; set; }
         public UIElementButtonStyle TabButtonStyle { get; set; }
         public Appearance SelectedTabAppearance { get; set; } = new Appearance();
-        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
+        private Appearance clientArea;
+
+        /// <summary>The look of every tab's page that has none of its own.</summary>
+        public Appearance ClientAreaAppearance
+        {
+            get => clientArea ?? (ClientAreaAppearance = new Appearance());
+            set
+            {
+                if (clientArea != null) clientArea.Changed -= ClientAreaChanged;
+                clientArea = value;
+                if (value != null) { value.Changed += ClientAreaChanged; ClientAreaChanged(value, EventArgs.Empty); }
+            }
+        }
+
+        internal Appearance PeekClientArea => clientArea;
+
+        private void ClientAreaChanged(object sender, EventArgs e)
+        {
+            foreach (UltraTab t in Tabs) if (!t.HasClientAreaAppearance) clientArea.ApplyTo(t.Page);
+        }
+
         public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();
 
         public event SelectedTabChangedEventHandler SelectedTabChanged;
