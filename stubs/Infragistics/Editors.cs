@@ -221,7 +221,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         private static object Member(DataRow r, string name)
         {
-            if (string.IsNullOrEmpty(name) || !r.Table.Columns.Contains(name)) return r.Table.Columns.Count > 0 && string.IsNullOrEmpty(name) ? null : null;
+            if (string.IsNullOrEmpty(name) || !r.Table.Columns.Contains(name)) return null;
             object v = r[name];
             return v is DBNull ? null : v;
         }

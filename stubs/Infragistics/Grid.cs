@@ -432,7 +432,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             DataGridViewCell v = cell.View;
             if (v != null && View.CurrentCell == v && View.IsCurrentCellInEditMode)
-                return v is DataGridViewCheckBoxCell ? v.EditedFormattedValue : v.EditedFormattedValue;
+                return v.EditedFormattedValue;
             return GetCellValue(cell);
         }
 
