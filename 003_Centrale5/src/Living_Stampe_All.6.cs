@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using myLib;
 using static general;
-using static globaldef;
+using globaldef;
   
 
 namespace Centrale5

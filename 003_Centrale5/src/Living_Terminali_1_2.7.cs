@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using general = myLib.general;
 using System.Linq;
 using myLib;
-using globaldef = myLib.globaldef;
 using enumeratore= myLib.enumeratore;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinTree;

@@ -1,8 +1,4 @@
-using GestioneRegoleAntincendio;
-using Global_Common_Resources;
-using Ini_.CommunicationDrivers.Versions;
 using myLib;
-using myLib.Ray;
 using Personal;
 using System;
 using System.Data;

@@ -3,14 +3,13 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Linq;
-using static Centrale6.globaldef;
-using static Centrale6.globaldef.globaldatatype;
-using static Centrale6.globaldef.globaldatatype.IpAddress;
+using globaldef;
+using static globaldef.globaldatatype;
 using static myLib.general;
+using static Centrale6.general;
 using System.IO;
 using Personal;
 using System.Xml.Serialization;
-using static Prime.PacketDef;
 using System.Security.Policy;
 using Infragistics.Win;
 using System.Windows.Forms;
@@ -346,7 +345,7 @@ namespace Centrale6
 		{
 			List<byte> payload = new List<byte>();
 
-			string ip = DecodificaIndirizzoIP(_ram.nvr_prog.nvr[indice].ip);
+			string ip = general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[indice].ip);
 			string porta = _ram.nvr_prog.nvr[indice].porta_http.ToString();
 			string path = "";
 			if (tipo == 0)
@@ -440,7 +439,7 @@ namespace Centrale6
 					{
 						for (int i = 0; i < general.MAX_NUM_NVR; i++)
 						{
-							if ((DecodificaIndirizzoIP(_ram.nvr_prog.nvr[i].ip) != "255.255.255.255")  			//IN   99% -> Nvr è configurato in Centrale 
+							if ((general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[i].ip) != "255.255.255.255")  			//IN   99% -> Nvr è configurato in Centrale 
 								&& (_ram.nvr_prog.nvr[i].enabled == 1))											//IN    1% -> Nvr è configurato in Centrale / Nvr _NON_ è configurato in Centrale manualmente 
 							{
 								var MyNvr = new myLib.MyNvr_CFG(); MyNvr.MyNvr_CFG6(ref _ram);
@@ -490,7 +489,7 @@ namespace Centrale6
 							}
 						}
 					}
-					else if (DecodificaIndirizzoIP(_ram.nvr_prog.nvr[quale].ip) != "255.255.255.255" && _ram.nvr_prog.nvr[quale].enabled == 1)//LEGGI CONFIG SINGOLO NVR SELEZIONATO IN SCHERMATA
+					else if (general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[quale].ip) != "255.255.255.255" && _ram.nvr_prog.nvr[quale].enabled == 1)//LEGGI CONFIG SINGOLO NVR SELEZIONATO IN SCHERMATA
 					{
 						var MyNvr = new myLib.MyNvr_CFG(); MyNvr.MyNvr_CFG6(ref _ram);
 						do
@@ -562,7 +561,7 @@ namespace Centrale6
 					{
 						for (int i = 0; i < general.MAX_NUM_NVR; i++)
 						{
-							if (DecodificaIndirizzoIP(_ram.nvr_prog.nvr[i].ip) != "255.255.255.255")                //Nvr è configurato in Centrale
+							if (general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[i].ip) != "255.255.255.255")                //Nvr è configurato in Centrale
 							{
 								var MyNvr = new myLib.MyNvr_CFG(); MyNvr.MyNvr_CFG6(ref _ram);
 								do
@@ -611,7 +610,7 @@ namespace Centrale6
 							}
 						}
 					}
-					else if (DecodificaIndirizzoIP(_ram.nvr_prog.nvr[quale].ip) != "255.255.255.255")//LEGGI CONFIG SINGOLO NVR SELEZIONATO IN SCHERMATA
+					else if (general.DecodificaIndirizzoIP(_ram.nvr_prog.nvr[quale].ip) != "255.255.255.255")//LEGGI CONFIG SINGOLO NVR SELEZIONATO IN SCHERMATA
 					{
 						var MyNvr = new myLib.MyNvr_CFG(); MyNvr.MyNvr_CFG6(ref _ram);
 						do

@@ -1,9 +1,7 @@
 using System;
 using Infragistics.Win;
 using myLib;
-using Prime.Properties;
 using System.Security.Cryptography;
-using Prime.Talmenex;
 
 namespace Centrale6
 {

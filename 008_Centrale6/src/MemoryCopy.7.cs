@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using SharedMappe;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace Centrale6

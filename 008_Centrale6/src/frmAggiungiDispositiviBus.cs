@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 
-using Prime;
 using Microsoft.Win32;
 using System.Security.AccessControl;
 using System.Security.Cryptography;

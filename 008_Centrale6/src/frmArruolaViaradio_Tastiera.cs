@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using static globaldef;
+using globaldef;
 
 using Microsoft.VisualBasic;
 

@@ -1,16 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Win32IniFile;
-using InterroAC_30;
 using myLib;
-using Talmenex.Model;
-using Talmenex.Settings;
-using AluLib;
 
-using globalLib;
-using Talmenex_Configuration;
-using Talmenex.Download;
 
 namespace Centrale6
 {
@@ -226,7 +218,7 @@ namespace Centrale6
             if (myLib.general.FirmwareMaggioreDi(_cliente, "3.0"))
             {
                 // The fogger entry is left untouched for the TALMENEX brand.
-                if (personal.Brand != (byte)myLib.general.Brand.TALMENEX)
+                if (personal.Brand != (byte)general.Brand.TALMENEX)
                 {
                     for (byte i = 0; i < MAX_NUM_NEBBIOGENI; i++)
                     {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Talmenex_ResizeControl;
-using myLib.Maps;
 using Personal;
 using myLib;
 
@@ -152,7 +151,7 @@ namespace Centrale6
 					Image img=null;
 					try
 					{
-						img = myLib.general.byteArrayToImage(Mappa.File) ;
+						img = general.byteArrayToImage(Mappa.File) ;
 					}
 					catch (Exception)
 					{
@@ -225,7 +224,7 @@ namespace Centrale6
             Image img = null;
             if (MapObj.stati[9].File != null)
             {
-                img = myLib.general.byteArrayToImage(MapObj.stati[9].File);
+                img = general.byteArrayToImage(MapObj.stati[9].File);
             }
             return img;
 		}
