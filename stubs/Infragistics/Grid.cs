@@ -572,17 +572,20 @@ namespace Infragistics.Win.UltraWinGrid
             OnAfterCellUpdate(new CellEventArgs(cell));
         }
 
-        private MaskedTextProvider MaskOf(int columnIndex)
+        /// <summary>The mask a cell's text must fit: its own masked editor's, else its column's MaskInput.</summary>
+        private MaskedTextProvider MaskOf(int rowIndex, int columnIndex)
         {
-            UltraGridColumn c = ColumnAt(columnIndex);
-            return c == null || string.IsNullOrEmpty(c.MaskInput) ? null : new MaskedTextProvider(Masks.ToNetMask(c.MaskInput));
+            UltraGridCell cell = CellAt(rowIndex, columnIndex);
+            string m = (cell?.ExplicitEditor as EditorWithMask)?.Owner.Settings.MaskInput;
+            if (string.IsNullOrEmpty(m)) m = ColumnAt(columnIndex)?.MaskInput;
+            return string.IsNullOrEmpty(m) ? null : new MaskedTextProvider(Masks.ToNetMask(m));
         }
 
         /// <summary>Text that does not fit the column's MaskInput keeps the cell in edit mode.</summary>
         private void View_CellValidatingMask(object sender, DataGridViewCellValidatingEventArgs e)
         {
             if (!View.IsCurrentCellInEditMode || !View.IsCurrentCellDirty) return;
-            MaskedTextProvider mask = MaskOf(e.ColumnIndex);
+            MaskedTextProvider mask = MaskOf(e.RowIndex, e.ColumnIndex);
             string text = Convert.ToString(e.FormattedValue);
             if (mask == null || text.Length == 0 || mask.Set(text)) return;
             var args = new CellDataErrorEventArgs();
@@ -602,7 +605,7 @@ namespace Infragistics.Win.UltraWinGrid
                 int i = list.FindStringExact(text);
                 return i >= 0 ? list.ValueListItems[i].DataValue : value;
             }
-            MaskedTextProvider mask = MaskOf(v.ColumnIndex);
+            MaskedTextProvider mask = MaskOf(v.RowIndex, v.ColumnIndex);
             return mask != null && mask.Set(text) ? mask.ToString(false, true) : value;
         }
 
@@ -670,7 +673,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// MaskInput is laid on the mask (literals included).</summary>
         private void View_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
         {
-            MaskedTextProvider mask = MaskOf(e.ColumnIndex);
+            MaskedTextProvider mask = MaskOf(e.RowIndex, e.ColumnIndex);
             if (mask != null && mask.Set(Convert.ToString(e.Value)))
             {
                 e.Value = mask.ToString(false, true);

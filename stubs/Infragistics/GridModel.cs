@@ -477,8 +477,17 @@ namespace Infragistics.Win.UltraWinGrid
         public EmbeddableEditorBase Editor
         {
             get => editor ?? EditorResolved;
-            set { editor = value; if (value != null) value.ValueSource = () => Value; }
+            set
+            {
+                editor = value;
+                if (value != null) value.ValueSource = () => Value;
+                // A masked editor's MaxLength caps what the cell takes.
+                int max = (value as EditorWithMask)?.Owner.Settings.MaxLength ?? 0;
+                if (View is DataGridViewTextBoxCell t) t.MaxInputLength = max > 0 ? max : 32767;
+            }
         }
+
+        internal EmbeddableEditorBase ExplicitEditor => editor;
 
         public EmbeddableEditorBase EditorResolved
         {
