@@ -23,7 +23,7 @@ using static globaldef.globaldatatype;
 using System.Linq;
 namespace myLib
 {
-	public class general
+	public partial class general
 	{
 		public class tabella
 		{

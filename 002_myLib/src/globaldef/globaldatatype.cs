@@ -6,7 +6,7 @@ using static globaldef.globaldatatype;
 
 namespace globaldef
 {
-    public class globaldatatype
+    public partial class globaldatatype
     {
         public PrintSettings PrinterSettings;
         public SerialTCPSettings[] CommSettings;
