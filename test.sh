@@ -13,6 +13,7 @@ projects=(
   stubs/SpeechLib/SpeechLib.csproj
   stubs/Charting/Charting.csproj
   stubs/Infragistics/Infragistics.csproj
+  001_DorraLia/DorraLia.csproj
   tests/Tests.csproj
   010_TALMENEXMultislider/TALMENEX.Multislider.csproj
   stubs/Microsoft.Web.Services3/Microsoft.Web.Services3.csproj
@@ -23,8 +24,6 @@ projects=(
   Talmenex_ResizeControl/Talmenex_ResizeControl.csproj
   INIM.Cloud.Models/INIM.Cloud.Models.csproj
 )
-# DorraLia needs the Infragistics stand-in (tests/Tests.csproj takes it in on the same condition).
-[[ -f stubs/Infragistics/Infragistics.csproj ]] && projects+=(001_DorraLia/DorraLia.csproj)
 for p in "${projects[@]}"; do
   dotnet build "$p" -nologo -v q -clp:NoSummary
 done
