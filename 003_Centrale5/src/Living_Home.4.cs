@@ -100,7 +100,7 @@ namespace Centrale5
 
     private void btnLeggi_Click(object sender, System.EventArgs e)
     {
-      myLib.Comm mioPort = new myLib.Comm (_ram, _DatiGlobali, ref _cliente,0, true, _MyPrjMain);
+      Comm mioPort = new Comm (_ram, _DatiGlobali, ref _cliente,0, true, _MyPrjMain);
 
       if(mioPort.VerificaComunicazione())
       {
@@ -380,7 +380,7 @@ namespace Centrale5
     {
       bool Esiti = true, EsitiKey,EsitiSSK,EsitiRepeater;
       EsitiKey = EsitiSSK = EsitiRepeater = true;
-      myLib.Comm MyPort = new  myLib.Comm(_ram, _DatiGlobali, ref _cliente,0, true, _MyPrjMain);
+      Comm MyPort = new  Comm(_ram, _DatiGlobali, ref _cliente,0, true, _MyPrjMain);
       this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
       // On a firmware check failure the connection is closed without a message from this method.
       if (!MyPort.LeggiRevisioneFirmware(_cliente.Firmware , ref _cliente, _ram.Centrale.CodiceInstallatore,ref _myForm._ActiveTab))//Lettura conferma firmware
@@ -579,7 +579,7 @@ namespace Centrale5
       int Mialetto = 0;
       if (System.Windows.Forms.MessageBox.Show(myLib.StringheFunct.CercaStringa((short)30078, _DatiGlobali.StringheGlobali, (short)107, true), "", System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
       {
-        myLib.Comm mioPort = new myLib.Comm(_ram, _DatiGlobali, ref _cliente, 0, true, _MyPrjMain);
+        Comm mioPort = new Comm(_ram, _DatiGlobali, ref _cliente, 0, true, _MyPrjMain);
         for (int i = 0; i < lstRadioChiavi.Items.Count; i++) seriale_id_radiochiave[i] = System.Convert.ToUInt16(lstRadioChiavi.Items[i].Name);
         this.Cursor = Cursors.WaitCursor;
         if (mioPort.LeggiRevisioneFirmware(_cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore, ref _myForm._ActiveTab))
@@ -601,7 +601,7 @@ namespace Centrale5
       ushort[] seriale_id_radiochiave = new ushort[0]; 
       if (System.Windows.Forms.MessageBox.Show(myLib.StringheFunct.CercaStringa((short)30078, _DatiGlobali.StringheGlobali,  (short)105,  true), "", System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
       {
-        myLib.Comm mioPort = new myLib.Comm (_ram, _DatiGlobali, ref _cliente, 0, true, _MyPrjMain);
+        Comm mioPort = new Comm (_ram, _DatiGlobali, ref _cliente, 0, true, _MyPrjMain);
         for (int i = 0; i < lstSirene.Items.Count; i++) seriale_id_sirena [i] =  System.Convert.ToByte(lstSirene.Items [i].Name);
         this.Cursor =  Cursors.WaitCursor;
         if (mioPort.LeggiRevisioneFirmware(_cliente.Firmware,ref  _cliente, _ram.Centrale.CodiceInstallatore, ref _myForm._ActiveTab)) 
@@ -625,7 +625,7 @@ namespace Centrale5
       ushort[] seriale_id_radiochiave = new ushort[0];
       if (System.Windows.Forms.MessageBox.Show(myLib.StringheFunct.CercaStringa((short)30078, _DatiGlobali.StringheGlobali,  (short)103,  true), "", System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
       {
-        myLib.Comm mioPort = new myLib.Comm (_ram, _DatiGlobali, ref _cliente,0, true, _MyPrjMain);
+        Comm mioPort = new Comm (_ram, _DatiGlobali, ref _cliente,0, true, _MyPrjMain);
         for (int i = 0; i < lstTastiere.Items.Count; i++) seriale_id_tastiera [i] = System.Convert.ToByte(lstTastiere.Items [i].Name);
         this.Cursor =  Cursors.WaitCursor;
         if (mioPort.LeggiRevisioneFirmware(_cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore, ref _myForm._ActiveTab)) 
@@ -650,7 +650,7 @@ namespace Centrale5
       ushort[] seriale_id_radiochiave = new ushort[0];  
       if (System.Windows.Forms.MessageBox.Show(myLib.StringheFunct.CercaStringa((short)30078, _DatiGlobali.StringheGlobali,  (short)101,  true), "", System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
       {
-        myLib.Comm mioPort = new myLib.Comm (_ram, _DatiGlobali, ref _cliente,0, true, _MyPrjMain);
+        Comm mioPort = new Comm (_ram, _DatiGlobali, ref _cliente,0, true, _MyPrjMain);
         for (int i = 0; i < lstSensori.Items.Count; i++) seriale_id_sensore [i] =  System.Convert.ToByte(lstSensori.Items [i].Name);
         this.Cursor =  Cursors.WaitCursor;
         if (mioPort.LeggiRevisioneFirmware(_cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore, ref  _myForm._ActiveTab))  

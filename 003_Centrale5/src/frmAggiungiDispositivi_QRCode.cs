@@ -1761,7 +1761,7 @@ namespace Centrale5
 
         private void btnAddApp_Click(object sender, EventArgs e)
         {
-            frmLoginCloud myfrmLogin = new frmLoginCloud(ref this._DatiGlobali, Convert.ToInt32(_Cliente.TipoCentrale), this);
+            IxraVex.frmLoginCloud myfrmLogin = new IxraVex.frmLoginCloud(ref this._DatiGlobali, Convert.ToInt32(_Cliente.TipoCentrale), this);
             myfrmLogin.ShowDialog();
             // Reception starts only if the login dialog reports it. The timer is started before
             // connecting so that queued codes are drained as soon as they arrive.
