@@ -38,14 +38,13 @@ namespace Centrale5
         private string[] _chiavi;
 
         /// <summary>
-        /// An enum field starts at its zero value, so until something assigns it, currimpianto
-        /// reads as centrale2001, not as "no panel chosen".
+        /// The layout being edited: panel type and component list (struct impianto).
         /// </summary>
         private impianto currimpianto;
 
         /// <summary>
         /// Centrale and Centrale10Z hold 0 and 1, the same numbers default numbering gives
-        /// impianto.centrale2001 and impianto.centrale10Z. They are separate types, byte constants
+        /// tipoImpianto.centrale2001 and tipoImpianto.centrale10Z. They are separate types, byte constants
         /// against an enum, so only a cast relates them, and renumbering one side does not move the
         /// other.
         /// </summary>
@@ -2845,7 +2844,7 @@ namespace Centrale5
         /// member shifts the value of every member after it, which matters wherever a value of this
         /// type is stored or cast as a number.
         /// </summary>
-        private enum impianto
+        private enum tipoImpianto
         {
             centrale2001,
             centrale10Z,
