@@ -872,5 +872,17 @@ namespace Centrale5
 
             #endregion ridimensiona colonne
         }
+
+        /// <summary>
+        /// Panel models by their area count, as _Cliente.Modello holds them. Values inferred from
+        /// general.InizializzaVariabili_31/_5: model 0 has SIZE_DATAMESS (10) areas, model 1 has 20
+        /// and model 2 has 30 (model 3 also has 30 and is not named here).
+        /// </summary>
+        private enum ZB : byte
+        {
+            CENTRALE_10_ZONE = 0,
+            CENTRALE_20_ZONE = 1,
+            CENTRALE_30_ZONE = 2
+        }
     }
 }

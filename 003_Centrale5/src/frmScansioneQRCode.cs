@@ -259,52 +259,52 @@ namespace Centrale5
             {
                 case "02":
                 case "R02":
-                    Ritorno = ImmaginiDevicesTalmenex.R02;
+                    Ritorno = ImmaginiDevicesInim.R02;
                     break;
                 case "03":
                 case "R03":
-                    Ritorno = ImmaginiDevicesTalmenex.R03;
+                    Ritorno = ImmaginiDevicesInim.R03;
                     break;
                 case "04":
                 case "R04":
-                    Ritorno = ImmaginiDevicesTalmenex.R04_1;
+                    Ritorno = ImmaginiDevicesInim.R04_1;
                     break;
                 case "06":
                 case "R06":
-                    Ritorno = ImmaginiDevicesTalmenex.R06;
+                    Ritorno = ImmaginiDevicesInim.R06;
                     break;
                 case "05":
                 case "R05":
-                    Ritorno = ImmaginiDevicesTalmenex.R05;
+                    Ritorno = ImmaginiDevicesInim.R05;
                     break;
                 case "07":
                 case "R07":
-                    Ritorno = ImmaginiDevicesTalmenex.R07;
+                    Ritorno = ImmaginiDevicesInim.R07;
                     break;
                 case "08":
                 case "R08":
-                    Ritorno = ImmaginiDevicesTalmenex.R08;
+                    Ritorno = ImmaginiDevicesInim.R08;
                     break;
                 case "25":
                 case "09":
                 case "R09":
-                    Ritorno = ImmaginiDevicesTalmenex.R09;
+                    Ritorno = ImmaginiDevicesInim.R09;
                     break;
                 case "10":
                 case "R0A":
-                    Ritorno = ImmaginiDevicesTalmenex.R0A;
+                    Ritorno = ImmaginiDevicesInim.R0A;
                     break;
                 case "11":
                 case "R0B":
-                    Ritorno = ImmaginiDevicesTalmenex.R0B;
+                    Ritorno = ImmaginiDevicesInim.R0B;
                     break;
                 case "12":
                 case "R0C":
-                    Ritorno = ImmaginiDevicesTalmenex.R0C;
+                    Ritorno = ImmaginiDevicesInim.R0C;
                     break;
                 case "13":
                 case "R0D":
-                    Ritorno = ImmaginiDevicesTalmenex.R0D;
+                    Ritorno = ImmaginiDevicesInim.R0D;
                     break;
                 default:
                     break;
@@ -320,45 +320,45 @@ namespace Centrale5
             switch (TipoDisp)
             {
                 case "02":
-                    Ritorno = ImmaginiDevicesTalmenex.R02;
+                    Ritorno = ImmaginiDevicesInim.R02;
                     break;
                 case "03":
-                    Ritorno = ImmaginiDevicesTalmenex.R03;
+                    Ritorno = ImmaginiDevicesInim.R03;
                     break;
                 case "04":
-                    Ritorno = ImmaginiDevicesTalmenex.R04_1;
+                    Ritorno = ImmaginiDevicesInim.R04_1;
                     break;
                 case "05":
-                    Ritorno = ImmaginiDevicesTalmenex.R05;
+                    Ritorno = ImmaginiDevicesInim.R05;
                     break;
                 case "06":
-                    Ritorno = ImmaginiDevicesTalmenex.R06;
+                    Ritorno = ImmaginiDevicesInim.R06;
                     break;
                 case "07":
-                    Ritorno = ImmaginiDevicesTalmenex.R07;
+                    Ritorno = ImmaginiDevicesInim.R07;
                     break;
                 case "08":
-                    Ritorno = ImmaginiDevicesTalmenex.R08;
+                    Ritorno = ImmaginiDevicesInim.R08;
                     break;
                 case "19":
                 case "09":
-                    Ritorno = ImmaginiDevicesTalmenex.R09;
+                    Ritorno = ImmaginiDevicesInim.R09;
                     break;
                 case "10":
                 case "0A":
-                    Ritorno = ImmaginiDevicesTalmenex.R0A;
+                    Ritorno = ImmaginiDevicesInim.R0A;
                     break;
                 case "11":
                 case "0B":
-                    Ritorno = ImmaginiDevicesTalmenex.R0B;
+                    Ritorno = ImmaginiDevicesInim.R0B;
                     break;
                 case "12":
                 case "0C":
-                    Ritorno = ImmaginiDevicesTalmenex.R0C;
+                    Ritorno = ImmaginiDevicesInim.R0C;
                     break;
                 case "13":
                 case "0D":
-                    Ritorno = ImmaginiDevicesTalmenex.R0D;
+                    Ritorno = ImmaginiDevicesInim.R0D;
                     break;
                 default:
                     break;
