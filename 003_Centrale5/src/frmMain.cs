@@ -73,12 +73,12 @@ namespace Centrale5
             keys[6] = "_LIVING_CHIAVI";
             keys[11] = "_LIVING_TERMINALI";
             keys[12] = "_LIVING_ZONE";
+            keys[13] = "_LIVING_USCITE";
             keys[16] = "_LIVING_TASTIERE";
             keys[17] = "_LIVING_PROXI";
             keys[18] = "_LIVING_ESPANSIONI";
             keys[19] = "_LIVING_SIRENE";
             keys[20] = "_LIVING_SENSORIVIDEO";
-            keys[46] = "_LIVING_AGG_FIRMWARE";
             keys[51] = "_LIVING_SERVIZI";
             for (int i = 0; i < chiaviLV2.Length; i++)
             {
@@ -88,25 +88,26 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// Fills the left menu with the pages this window opens, each under its key. The device
-        /// entries carry a " (n)" count that Comm and the pages update through the key.
+        /// Fills the left menu with the pages this window opens, each under its key, with the
+        /// captions and user rights of Centrale6.frmMain. The device entries carry a " (n)" count
+        /// that Comm and the pages update through the key.
         /// </summary>
         private void RicaricaListaSx()
         {
             lstMenuSx.Items.Clear();
-            AggiungiVoce(11, StringheFunct.CercaStringa(9187, _DatiGlobali.StringheGlobali, 0, true), 10);
-            AggiungiVoce(16, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 116, true) + " (0)", 3);
-            AggiungiVoce(17, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 117, true) + " (0)", 4);
-            AggiungiVoce(18, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 118, true) + " (0)", 5);
-            AggiungiVoce(19, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 119, true) + " (0)", 6);
-            AggiungiVoce(20, StringheFunct.CercaStringa(9865, _DatiGlobali.StringheGlobali, 100, true) + " (0)", -1);
-            AggiungiVoce(0, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 100, true), 8);
-            AggiungiVoce(12, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 112, true), -1);
-            AggiungiVoce(2, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 102, true), -1);
-            AggiungiVoce(5, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 105, true), -1);
-            AggiungiVoce(6, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 106, true), -1);
-            AggiungiVoce(51, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 151, true), -1);
-            AggiungiVoce(46, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 146, true), -1);
+            AggiungiVoce(11, StringheFunct.CercaStringa(9187, _DatiGlobali.StringheGlobali, 0, true), Diritto(10));
+            AggiungiVoce(16, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 116, true) + " (0)", Diritto(3));
+            AggiungiVoce(17, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 117, true) + " (0)", Diritto(4));
+            AggiungiVoce(18, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 118, true) + " (0)", Diritto(5));
+            AggiungiVoce(19, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 119, true) + " (0)", Diritto(6));
+            AggiungiVoce(20, StringheFunct.CercaStringa(9865, _DatiGlobali.StringheGlobali, 100, true) + " (0)", mypersonal.sensorivideo);
+            AggiungiVoce(0, StringheFunct.CercaStringa(9346, _DatiGlobali.StringheGlobali, 0, true), Diritto(8));
+            AggiungiVoce(12, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 112, true), Diritto(10));
+            AggiungiVoce(13, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 113, true), Diritto(10));
+            AggiungiVoce(2, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 102, true), Diritto(11));
+            AggiungiVoce(5, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 105, true), Diritto(13));
+            AggiungiVoce(6, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 106, true), Diritto(13));
+            AggiungiVoce(51, StringheFunct.CercaStringa(30178, _DatiGlobali.StringheGlobali, 100, true), Diritto(33));
 
             UltraListView[] liste = { lstMenuSx1, lstMenuSx2, lstMenuSx3 };
             for (int l = 0; l < liste.Length; l++)
@@ -122,12 +123,14 @@ namespace Centrale5
             }
         }
 
-        /// <summary>
-        /// Adds one menu entry when the user group holds the right; -1 needs no right.
-        /// </summary>
-        private void AggiungiVoce(int chiave, string testo, int diritto)
+        private bool Diritto(byte diritto)
         {
-            if (diritto >= 0 && !myLib.general.IsAuth(_DatiGlobali.Gruppo.Autorizzazioni, (byte)diritto)) return;
+            return myLib.general.IsAuth(_DatiGlobali.Gruppo.Autorizzazioni, diritto);
+        }
+
+        private void AggiungiVoce(int chiave, string testo, bool visibile)
+        {
+            if (!visibile) return;
             ListViewItem item = new ListViewItem(testo);
             item.Name = chiavi[chiave];
             lstMenuSx.Items.Add(item);
@@ -137,8 +140,8 @@ namespace Centrale5
         {
             if (lstMenuSx.SelectedItems.Count == 0) return;
             string key = lstMenuSx.SelectedItems[0].Name;
-            string[] tipi = { "CENTRALE", "SCENARI", "CODICI", "CHIAVI", "TERMINALI", "ZONE", "TASTIERE", "SERVIZI", "FW_UPDATE" };
-            int[] indici = { 0, 2, 5, 6, 11, 12, 16, 51, 46 };
+            string[] tipi = { "CENTRALE", "SCENARI", "CODICI", "CHIAVI", "TERMINALI", "ZONE", "USCITE", "TASTIERE", "SERVIZI" };
+            int[] indici = { 0, 2, 5, 6, 11, 12, 13, 16, 51 };
             for (int i = 0; i < indici.Length; i++)
             {
                 if (key == chiavi[indici[i]]) VaiAScheda(tipi[i]);
