@@ -1349,5 +1349,34 @@ namespace Centrale5
             public byte GSM;
             public byte GSM_TIPO;
         }
+
+
+        /// <summary>
+        /// The panel's web services (WebAPI) settings, as the Comm and Database routines written
+        /// from Centrale6 read and save them; declared as in Centrale6.general.
+        /// </summary>
+        [System.Serializable()]
+        public struct T_Servizi
+        {
+            public bool bSchedaLetta;
+            public T_WebApi_Config WebAPI;
+        }
+
+        [System.Serializable()]
+        public struct T_WebApi_Config
+        {
+            public Boolean Enabled;
+            public String ApiKey;
+            public Boolean isDisabilitatoDisarmo;
+            public Boolean isMacAuth;
+            public Boolean isIPAuth;
+            public UInt16 CodeApiKey;
+            public String WebServerPort;
+        }
+
+        public partial class Tag_RAM_Globale
+        {
+            public T_Servizi Servizi;
+        }
     }
 }
