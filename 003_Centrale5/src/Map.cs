@@ -7,7 +7,7 @@ namespace Centrale5
     /// the selected release knows are assigned; every other field keeps its previous value, which
     /// is zero on a freshly built object.
     /// </summary>
-    public class Map
+    public partial class Map
     {
         public int eep_code_2_enable;
         public int exf_adjust_temperature;
