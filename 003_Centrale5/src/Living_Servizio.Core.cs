@@ -9,7 +9,6 @@ using System.IO.Ports;
 using myLib;
 using Personal;
 using FirebirdSql.Data.FirebirdClient;
-using static System.Net.Mime.MediaTypeNames;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Drawing;
