@@ -35,7 +35,7 @@ namespace Centrale5
             BuffPrg_Nexus = new byte[MaxLenBufferPrg_Nexus];
             // The firmware string and the panel type are each passed twice, as both arguments of a
             // pair, with "W" as the mode.
-            general.MemoryCopy memoryCopy = new general.MemoryCopy(_RamGlobaleSOURCE,_DatiGlobali,_Firmware,_Firmware,"W",Convert.ToInt16(_TipoCentrale),Convert.ToInt16(_TipoCentrale),ref BuffPrg_EEP,ref BuffPrg_EXF,ref BuffPrg_Nexus,_cliente);
+            MemoryCopy memoryCopy = new MemoryCopy(_RamGlobaleSOURCE,_DatiGlobali,_Firmware,_Firmware,"W",Convert.ToInt16(_TipoCentrale),Convert.ToInt16(_TipoCentrale),ref BuffPrg_EEP,ref BuffPrg_EXF,ref BuffPrg_Nexus,_cliente);
             // Each try block stands for one group of steps. An exception skips the rest of that
             // group, including its return, and the copy goes on with the next group. A step that
             // returns false stops the whole copy.
@@ -336,7 +336,7 @@ namespace Centrale5
             BuffPrg_EXF = new byte[MaxLenBuffetPrgEXF];
             BuffPrg_EEP = new byte[MaxLenBufferPrg_EEP];
             BuffPrg_Nexus = new byte[MaxLenBufferPrg_Nexus];
-            general.MemoryCopy memoryCopy = new general.MemoryCopy(_RamGlobaleSOURCE,_DatiGlobali,_Firmware,_Firmware,"W",Convert.ToInt16(_TipoCentrale),Convert.ToInt16(_TipoCentrale),ref BuffPrg_EEP,ref BuffPrg_EXF,ref BuffPrg_Nexus,_cliente);
+            MemoryCopy memoryCopy = new MemoryCopy(_RamGlobaleSOURCE,_DatiGlobali,_Firmware,_Firmware,"W",Convert.ToInt16(_TipoCentrale),Convert.ToInt16(_TipoCentrale),ref BuffPrg_EEP,ref BuffPrg_EXF,ref BuffPrg_Nexus,_cliente);
             // A failed step returns and leaves the buffers filled only up to that point. An
             // exception in a try group skips the rest of that group only.
             try
