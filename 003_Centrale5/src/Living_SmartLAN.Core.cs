@@ -28,7 +28,6 @@ using System.Data.OleDb;
 using System.ServiceModel.Description;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.Misc;
-using TALMENEX.Multislider;
 using System.Collections.Generic;
 using static globaldef.globaldatatype;
 using Microsoft.VisualBasic.CompilerServices;
