@@ -87,7 +87,7 @@ namespace Centrale5 {
             if (MyVal == 0xFF)
                 return ("  ");
             else
-                return (Convert.ToByte(MyVal + 1).ToString("00"));
+                return (System.Convert.ToByte(MyVal + 1).ToString("00"));
 
         }
 
