@@ -1,9 +1,9 @@
 namespace Centrale5.comandi.dll_seriale
 {
     /// <summary>
-    /// Constants of the serial command layer. SENDIDLE is the "whole table" selector that the
-    /// MemoryCopy readers take as their quale argument (the same 0xFFFF that other callers write
-    /// as UInt16.MaxValue or 65535).
+    /// Request codes of the panel reads, as IxraVex.frmImportSmartLiving passes them to the
+    /// MemoryCopy readers. SENDIDLE stands where the other callers of those readers pass 0xFFFF,
+    /// the "every record" index, so it holds that value.
     /// </summary>
     public static class ComDLL
     {
