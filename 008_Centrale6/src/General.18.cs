@@ -456,8 +456,8 @@ namespace Centrale6
                                                    System.Windows.Forms.Control MyCtrl,
                                                    string[] Titolo,
                                                    string[] Corpo,
-                                                   string Immagine,
-                                                   string[] footer)
+                                                   string Immagine = "",
+                                                   string[] footer = null)
 
         {
             string sUTTformatted = "";
@@ -505,7 +505,7 @@ namespace Centrale6
                                                    string[] Corpo,
                                                    string[] sBullet,
                                                    string Immagine,
-                                                   string[] footer)
+                                                   string[] footer = null)
 
         {
             string sUTTformatted = "";
