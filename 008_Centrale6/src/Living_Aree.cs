@@ -68,7 +68,7 @@ namespace Centrale6
         string sKeyPaste = "";
 
         public Living_Aree(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref UltraProgressBar pb,
-            int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow)
+            int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow = "")
         {
             Personal.personalSettings ps = new Personal.personalSettings();
             InitializeComponent();

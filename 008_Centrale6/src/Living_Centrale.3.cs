@@ -414,7 +414,7 @@ public partial class Living_Centrale : Form
 	{
 		// Reads firmware and parameters from the panel and refreshes the whole form. The
 		// connection is closed on every path, including the early return.
-		Comm comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, bThread: true, general.TrovaFrmMain(_myForm));
+		Comm comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, general.TrovaFrmMain(_myForm));
 		Cursor = Cursors.WaitCursor;
 		try
 		{

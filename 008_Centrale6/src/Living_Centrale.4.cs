@@ -527,7 +527,7 @@ namespace Centrale6
             string SerialNumber = "";
             // Each acquisition opens its own connection and closes it in the finally block, even
             // on error.
-            Comm _comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, _myForm);
+            Comm _comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, _myForm._MyMain);
             CommRetMessage _comm_ret = new CommRetMessage();
             uint _solicita_ok = 0;
             uint _lettura_ok = 0;

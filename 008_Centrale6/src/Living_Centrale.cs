@@ -250,7 +250,7 @@ namespace Centrale6
             ref globaldef.globaldatatype.DatiAnagrafici cliente,
             ref Infragistics.Win.UltraWinProgressBar.UltraProgressBar pb,
             frmMain myForm,
-            string SWhere)
+            string SWhere = "")
         {
             // InitializeComponent must run first; ApplicaSkin and every later step dereference
             // controls it creates, and would throw on null before it.

@@ -104,7 +104,7 @@ namespace Centrale6
         /// fields hold copies of those references, so later reassignment of the caller's variables
         /// is not seen here.
         /// </summary>
-        public Living_Codici(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow)
+        public Living_Codici(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow = "")
         {
             new Personal.personalSettings();
 

@@ -116,7 +116,7 @@ public partial class Living_Eventi : Form
 		ultraGridGroup.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_DESCRIZIONE"]);
 		// Group headings come from the string table through CercaStringa with a numeric
 		// identifier. Changing an identifier changes the heading but not the columns.
-		UltraGridGroup ultraGridGroup2 = band.Groups.Add("ntelon", StringheFunct.CercaStringa(9151, _datiglob.StringheGlobali, 0, ricevuto_dalla_centrale: true));
+		UltraGridGroup ultraGridGroup2 = band.Groups.Add("ntelon", StringheFunct.CercaStringa(9151, _datiglob.StringheGlobali, 0, true));
 		ultraGridGroup2.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_NTELON_1"]);
 		ultraGridGroup2.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_NTELON_2"]);
 		ultraGridGroup2.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_NTELON_3"]);
@@ -132,7 +132,7 @@ public partial class Living_Eventi : Form
 		ultraGridGroup2.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_NTELON_13"]);
 		ultraGridGroup2.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_NTELON_14"]);
 		ultraGridGroup2.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_NTELON_15"]);
-		UltraGridGroup ultraGridGroup3 = band.Groups.Add("nteloff", StringheFunct.CercaStringa(9152, _datiglob.StringheGlobali, 0, ricevuto_dalla_centrale: true));
+		UltraGridGroup ultraGridGroup3 = band.Groups.Add("nteloff", StringheFunct.CercaStringa(9152, _datiglob.StringheGlobali, 0, true));
 		ultraGridGroup3.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_NTELOFF_1"]);
 		ultraGridGroup3.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_NTELOFF_2"]);
 		ultraGridGroup3.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_NTELOFF_3"]);
@@ -152,18 +152,18 @@ public partial class Living_Eventi : Form
 		UltraGridGroup ultraGridGroup4 = band.Groups.Add("cloudonoff", "");
 		ultraGridGroup4.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_CLOUD_ON"]);
 		ultraGridGroup4.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_CLOUD_OFF"]);
-		UltraGridGroup ultraGridGroup5 = band.Groups.Add("uscite", StringheFunct.CercaStringa(9001, _datiglob.StringheGlobali, 113, ricevuto_dalla_centrale: true));
+		UltraGridGroup ultraGridGroup5 = band.Groups.Add("uscite", StringheFunct.CercaStringa(9001, _datiglob.StringheGlobali, 113, true));
 		ultraGridGroup5.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_USCITA_ON"]);
 		ultraGridGroup5.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_USCITA_OFF"]);
-		UltraGridGroup ultraGridGroup6 = band.Groups.Add("messaggi", StringheFunct.CercaStringa(9159, _datiglob.StringheGlobali, 0, ricevuto_dalla_centrale: true));
+		UltraGridGroup ultraGridGroup6 = band.Groups.Add("messaggi", StringheFunct.CercaStringa(9159, _datiglob.StringheGlobali, 0, true));
 		ultraGridGroup6.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_MESSAGGI_TIPO"]);
 		ultraGridGroup6.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_MESSAGGIO_0"]);
 		ultraGridGroup6.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_MESSAGGIO_1"]);
-		UltraGridGroup ultraGridGroup7 = band.Groups.Add("combinatore", StringheFunct.CercaStringa(9160, _datiglob.StringheGlobali, 0, ricevuto_dalla_centrale: true));
+		UltraGridGroup ultraGridGroup7 = band.Groups.Add("combinatore", StringheFunct.CercaStringa(9160, _datiglob.StringheGlobali, 0, true));
 		ultraGridGroup7.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_MESSAGGI_INDIRIZZO"]);
 		ultraGridGroup7.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_ATTIVA_LOCALE"]);
 		ultraGridGroup7.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_RIPRISTINO_LOCALE"]);
-		UltraGridGroup ultraGridGroup8 = band.Groups.Add("codici", StringheFunct.CercaStringa(9164, _datiglob.StringheGlobali, 0, ricevuto_dalla_centrale: true));
+		UltraGridGroup ultraGridGroup8 = band.Groups.Add("codici", StringheFunct.CercaStringa(9164, _datiglob.StringheGlobali, 0, true));
 		ultraGridGroup8.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_COMBIN_AUTO"]);
 		ultraGridGroup8.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_CODICE_CLASSE"]);
 		ultraGridGroup8.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_COD_EV_ON"]);
@@ -176,14 +176,14 @@ public partial class Living_Eventi : Form
 		ultraGridGroup8.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_EVE_PRIORITARIO"]);
 		// The SMS group is looked up with a different identifier range and fallback argument from
 		// the other groups.
-		UltraGridGroup ultraGridGroup9 = band.Groups.Add("sms", StringheFunct.CercaStringa(30156, _datiglob.StringheGlobali, 100, ricevuto_dalla_centrale: true));
+		UltraGridGroup ultraGridGroup9 = band.Groups.Add("sms", StringheFunct.CercaStringa(30156, _datiglob.StringheGlobali, 100, true));
 		ultraGridGroup9.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_FORZA_GSM"]);
 		ultraGridGroup9.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_SMS_AUTO"]);
 		ultraGridGroup9.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_AB_INVIO_SMS"]);
 		ultraGridGroup9.Columns.Add(dgEventi.DisplayLayout.Bands[0].Columns["_INDICE_SMS"]);
 		// Only the description column gets a caption from the string table here; the other headers
 		// are left to the draw filter set below.
-		dgEventi.DisplayLayout.Bands["RIGHE"].Columns["_DESCRIZIONE"].Header.Caption = StringheFunct.CercaStringa(9005, _datiglob.StringheGlobali, 0, ricevuto_dalla_centrale: true);
+		dgEventi.DisplayLayout.Bands["RIGHE"].Columns["_DESCRIZIONE"].Header.Caption = StringheFunct.CercaStringa(9005, _datiglob.StringheGlobali, 0, true);
 		dgEventi.DisplayLayout.Bands["RIGHE"].Columns["_NTELON_1"].Style = ColumnStyle.CheckBox;
 		dgEventi.DisplayLayout.Bands["RIGHE"].Columns["_NTELON_2"].Style = ColumnStyle.CheckBox;
 		dgEventi.DisplayLayout.Bands["RIGHE"].Columns["_NTELON_3"].Style = ColumnStyle.CheckBox;

@@ -215,7 +215,7 @@ namespace Centrale6
             }
             switch (_Dettaglio[0])
             {
-                case general.IDX_MISCELANNEA:
+                case var d when d == general.IDX_MISCELANNEA:
                     // The event-rate limit slot for miscellaneous events follows the periodic-test
                     // slots: offset of this event from _LB, plus one, past IDX_TEST_PERIODICI.
                     int indexEventi = general.IDX_TEST_PERIODICI + (_EVENTO[0] - _LB) + 1;
@@ -235,7 +235,7 @@ namespace Centrale6
                     cmbFinestra.Value = _ram.event_lim[indexEventi].window.window;
                     chkDoNotDisturd.Checked = _ram.event_lim[indexEventi].window.do_not_disturb == 1;
                     break;
-                case general.IDX_MISCELANNEA_VIDEO:
+                case var d when d == general.IDX_MISCELANNEA_VIDEO:
                     if (myLib.general.FirmwareMaggioreDi(_Cliente, "5.0"))
                     {
                         // Video miscellaneous events use slots placed after all

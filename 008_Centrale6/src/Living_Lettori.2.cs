@@ -107,7 +107,7 @@ namespace Centrale6
 
     private void btnPrgProxi_Click(object sender, EventArgs e)
     {
-      frmMain fMain = myLib.general.TrovaFrmMain(_myMain);
+      var fMain = myLib.general.TrovaFrmMain(_myMain);
       Comm Com = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, fMain);
 
       this.Cursor = Cursors.WaitCursor;
@@ -143,7 +143,7 @@ namespace Centrale6
 
     private void btnEndPrgProxi_Click(object sender, EventArgs e)
     {
-      frmMain fMain = myLib.general.TrovaFrmMain(_myMain);
+      var fMain = myLib.general.TrovaFrmMain(_myMain);
       Comm Com = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, fMain);
 
       // The start button is enabled again before anything is sent, so it is available even if the
@@ -262,7 +262,7 @@ namespace Centrale6
     // --------------------------------------------------------
     private void toolStripButton1_Click(object sender, EventArgs e)
     {
-      frmMain fMain = myLib.general.TrovaFrmMain(_myMain);
+      var fMain = myLib.general.TrovaFrmMain(_myMain);
       Comm Com = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, fMain);
 
       this.Cursor = Cursors.WaitCursor;
@@ -370,7 +370,7 @@ namespace Centrale6
       bool ret3 = true;
 
 
-      frmMain fMain = myLib.general.TrovaFrmMain(_myMain);
+      var fMain = myLib.general.TrovaFrmMain(_myMain);
       Comm Com = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, fMain);
 
       this.Cursor = Cursors.WaitCursor;

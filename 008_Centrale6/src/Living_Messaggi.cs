@@ -16,7 +16,7 @@ namespace Centrale6
     /// read by position: 1 is the hidden number, 2 the selection check box, 3 the shown 1-based
     /// message number, 4 the description, 8 the note, 9 the text to speak and 10 the preview image.
     /// </summary>
-    public class Living_Messaggi : System.Windows.Forms.Form
+    public partial class Living_Messaggi : System.Windows.Forms.Form
     {
         private ACTIVEVOICEPROJECTLib.DirectSS axDirectSS1;
         private globaldef.globaldatatype.DatiAnagrafici _Cliente;

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinGrid;
 using Personal;
 namespace Centrale6
 {
-	public class Living_Messaggio : System.Windows.Forms.Form
+	public partial class Living_Messaggio : System.Windows.Forms.Form
 	{
 		private ACTIVEVOICEPROJECTLib.DirectSS axDirectSS1;
 		private const int SIZE_DATA_FLASH = 4325376 ;

@@ -1011,7 +1011,7 @@ namespace Centrale6
         {
             // The parent chain must be exactly six levels deep and end at frmMain, or the cast
             // throws.
-            frmAppSettings frmApp00 = new frmAppSettings(this._DatiGlobali, Convert.ToInt32(_Cliente.TipoCentrale), (uint)_Cliente.Firmware, _Cliente.Modello, this._Cliente.Seriale, (frmMain)this.Parent.Parent.Parent.Parent.Parent.Parent);
+            frmAppSettings frmApp00 = new frmAppSettings(this._DatiGlobali, Convert.ToInt32(_Cliente.TipoCentrale), _Cliente.Firmware, _Cliente.Modello, this._Cliente.Seriale, (IxraVex.frmMain)this.Parent.Parent.Parent.Parent.Parent.Parent);
             frmApp00.Text = StringheFunct.CercaStringa(StringheDefault.Code.TITOLO_IMPOSTAZIONI, this._DatiGlobali.StringheGlobali, 105, true);
             DialogResult DR = frmApp00.ShowDialog(this);
             // Disposed right after the dialog closes. Only the DialogResult is used afterwards,

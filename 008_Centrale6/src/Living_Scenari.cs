@@ -66,7 +66,7 @@ namespace Centrale6
         /// default active row. The grid is built before the row is activated, so the index must be
         /// below MAX_NUM_MODI_INS.
         /// </summary>
-        public Living_Scenari(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref Infragistics.Win.UltraWinProgressBar.UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow)
+        public Living_Scenari(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref Infragistics.Win.UltraWinProgressBar.UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow = "")
         {
             personalSettings p = new personalSettings();
 

@@ -269,7 +269,7 @@ namespace Centrale6
         /// ref, but only their current references are copied into fields, so reassigning the
         /// caller's variables later does not reach this form.
         /// </summary>
-        public Living_ScenariUscite(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref Infragistics.Win.UltraWinProgressBar.UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow)
+        public Living_ScenariUscite(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref Infragistics.Win.UltraWinProgressBar.UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow = "")
         {
            
             // This local settings object is created but is not the one kept in mypers. A second

@@ -126,7 +126,7 @@ namespace Centrale6
                     globaldef.globaldatatype datiglob, byte pagina,
                     ref Infragistics.Win.UltraWinProgressBar.UltraProgressBar pb,
                     int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente,
-                    frmMain myMainForm,ref string[] chiavi, string sActiveRow)
+                    frmMain myMainForm,ref string[] chiavi, string sActiveRow = "")
         {
             Personal.personalSettings pers = new Personal.personalSettings(); //From Personal
 

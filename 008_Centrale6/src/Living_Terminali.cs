@@ -77,7 +77,7 @@ namespace Centrale6
 			}
 		}
 
-		public Living_Terminali(ref general.Tag_RAM_Globale ram, ref globaldatatype DatiGlobali, byte[] TERM, byte nDev, frmMain myForm, globaldatatype.DatiAnagrafici cliente, ref UltraProgressBar pb, ref string[] chiavi, string sWhere)
+		public Living_Terminali(ref general.Tag_RAM_Globale ram, ref globaldatatype DatiGlobali, byte[] TERM, byte nDev, frmMain myForm, globaldatatype.DatiAnagrafici cliente, ref UltraProgressBar pb, ref string[] chiavi, string sWhere = "")
 		{
 			this.InitializeComponent();
 			this.ApplicaSkin();

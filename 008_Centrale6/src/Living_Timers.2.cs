@@ -63,7 +63,7 @@ namespace Centrale6
 		/// FormToStruct.
 		/// </summary>
 		public Living_Timers(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina,
-			ref UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi,string sActiveRow)
+			ref UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi,string sActiveRow = "")
 		{
 			Personal.personalSettings SettingsProfile = new Personal.personalSettings();
 

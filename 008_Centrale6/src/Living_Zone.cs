@@ -79,7 +79,7 @@ namespace Centrale6
                             globaldef.globaldatatype.DatiAnagrafici Cliente, 
                            frmMain myMainForm, 
                            ref string[] chiavi, 
-                           string sActiveRow)
+                           string sActiveRow = "")
         {
             //
             // Required for Windows Form Designer support

@@ -40,7 +40,7 @@ namespace Centrale6
         /// text, or "" to leave the default active row. The RAM object is kept by reference, so
         /// edits written back by FormToStruct are seen by the rest of the program.
         /// </summary>
-        public Living_Chiavi(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref Infragistics.Win.UltraWinProgressBar.UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow)
+        public Living_Chiavi(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype datiglob, byte pagina, ref Infragistics.Win.UltraWinProgressBar.UltraProgressBar pb, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myMainForm, ref string[] chiavi, string sActiveRow = "")
         {
             Personal.personalSettings PSettings = new Personal.personalSettings();
             

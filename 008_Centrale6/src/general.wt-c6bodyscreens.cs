@@ -1,0 +1,38 @@
+namespace Centrale6
+{
+    public partial class general
+    {
+        /// <summary>
+        /// Report type that Living_Stampe.CreaDataset switches on. The values are the report numbers
+        /// of Emulatore_2.Costanti.RPT, matched by the table each case builds (eventi, stazalim,
+        /// moddom, sondetermiche, nebbiogeni …); LOGO is the 0 that Living_Stampe_Load passes for
+        /// the logo dataset.
+        /// </summary>
+        public enum tipoReport : byte
+        {
+            LOGO = 0,
+            PARTIZIONI = 1,
+            MODULI_INS = 2,
+            MACRO = 3,
+            LOG = 4,
+            CODICI = 5,
+            CHIAVI = 6,
+            TIMERS = 7,
+            TERMINALI = 8,
+            TELEFONI = 9,
+            ICONE = 10,
+            SMARTLAN = 11,
+            ZONE = 12,
+            USCITE = 13,
+            TASTIERE = 100,
+            PROXIMITY = 101,
+            ESPANSIONI = 102,
+            CENTRALE = 103,
+            WALKTEST = 104,
+            GSN_BUILDING_SUPPLIERS = 105,
+            GSN_BUILDING_MODULES = 106,
+            GSN_BUILDING_THERMAL_PROBES = 107,
+            GSN_BUILDING_NEBBIOGENI = 108,
+        }
+    }
+}
