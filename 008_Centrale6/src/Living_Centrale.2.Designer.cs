@@ -238,7 +238,7 @@ namespace Centrale6
 			this.pnlSchedaDevice.ResumeLayout(false);
 			this.pnlSchedaDevice.PerformLayout();
 			this.cmbIndirizziDispositivi.EndInit();
-            this.pbImage.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbImage)).EndInit();
 			this.GrpDataOra.EndInit();
 			this.GrpDataOra.ResumeLayout(false);
 			this.GrpDataOra.PerformLayout();

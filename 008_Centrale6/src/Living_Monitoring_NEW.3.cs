@@ -323,7 +323,7 @@ namespace Centrale6
 
             // The combo is filled while captions are still being set. It receives the control by
             // reference under the "DAC" key, and nothing below depends on its contents.
-            CaricaCombo("DAC", ref cmbIndirizzoPeriferica);
+            CaricaCombo("DAC", ref cmbIndirizzoPeriferica, 0);
             UP_Tastiere.Tab.Text = myLib.StringheFunct.CercaStringa(30093, _DatiGlobali.StringheGlobali);
             UP_Lettori.Tab.Text = myLib.StringheFunct.CercaStringa(30093, _DatiGlobali.StringheGlobali, 101);
             UP_Espansioni.Tab.Text = myLib.StringheFunct.CercaStringa(30093, _DatiGlobali.StringheGlobali, 102);

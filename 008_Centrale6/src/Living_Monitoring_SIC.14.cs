@@ -361,7 +361,7 @@ namespace Centrale6
             string ValBatt = "";
             string RetStringa = "";
 
-            if (general.IsTerminaleViaRadio(this._Cliente.Firmware, Fisico, this._ram.exp_wireless.abilitati, this._Cliente.Modello, out pktgruppo, out VersioneModuloProtocollo) == true)
+            if (general.IsTerminaleViaRadio(this._Cliente.Firmware, Fisico, this._ram.exp_wireless.abilitati, this._Cliente.Modello, ref pktgruppo, ref VersioneModuloProtocollo) == true)
             {
                 // RevisioneFwRicevitore is always 0 on entry, so the receiver firmware is read on
                 // every call.
@@ -379,10 +379,10 @@ namespace Centrale6
                         // reports no battery value. Battery is then shown as 0% when the signal
                         // value is 0 and as 100% otherwise.
                         if (RevisioneFwRicevitore >= 1.06)
-                            RetVal = myComm.LeggiValoreTRWireless1(Fisico, 2, pktgruppo, VersioneModuloProtocollo, out LivelloSegnale, out Livello, out ValBatt);
+                            RetVal = myComm.LeggiValoreTRWireless1(Fisico, 2, pktgruppo, VersioneModuloProtocollo, ref LivelloSegnale, ref Livello, ref ValBatt);
                         else
                         {
-                            RetVal = myComm.LeggiValoreTRWireless(Fisico, 2, pktgruppo, VersioneModuloProtocollo, out LivelloSegnale, out Livello);
+                            RetVal = myComm.LeggiValoreTRWireless(Fisico, 2, pktgruppo, VersioneModuloProtocollo, ref LivelloSegnale, ref Livello);
                             if (LivelloSegnale == 0)
                                 ValBatt = "0";
                             else
@@ -390,7 +390,7 @@ namespace Centrale6
                         }
                     }
                     else
-                        RetVal = myComm.LeggiValoreTRWireless1(Fisico, 2, pktgruppo, VersioneModuloProtocollo, out LivelloSegnale, out Livello, out ValBatt);
+                        RetVal = myComm.LeggiValoreTRWireless1(Fisico, 2, pktgruppo, VersioneModuloProtocollo, ref LivelloSegnale, ref Livello, ref ValBatt);
 
                     if (RetVal == 0)
                     {

@@ -340,7 +340,7 @@ namespace Centrale6
                     // A value that cannot be converted is swallowed by the catch, so a bad click
                     // does nothing instead of raising an error.
                     Int32 _IDTelecamera = Convert.ToInt32(e.Cell.Row.Cells["_IDSENSOREVIDEO"].Value);
-                    _myForm.VaiAScheda("SENSOREVIDEO", _IDTelecamera.ToString());
+                    _myForm.VaiAScheda("SENSOREVIDEO", _IDTelecamera.ToString(), "", "", "", "");
                 }
                 catch
                 {

@@ -1093,13 +1093,13 @@ namespace Centrale6
                         break;
 
                 }
-                _myForm.VaiAScheda("USCITA", device.ToString(), "", "T", sKeyPage);
+                _myForm.VaiAScheda("USCITA", device.ToString(), "", "T", sKeyPage, "");
             }
             else
             {
                 // Any other terminal opens the zone page at its global index.
                 index = general.TrovaIndiceCorrispondente(_cliente.Firmware,  _cliente.Modello, (short)miDevice, (short)miOrdDevice_effettivo, (short)miTerminale);
-                _myForm.VaiAScheda("ZONA", index.ToString(), "", "T", sKeyPage);
+                _myForm.VaiAScheda("ZONA", index.ToString(), "", "T", sKeyPage, "");
             }
 
 

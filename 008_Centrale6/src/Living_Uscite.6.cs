@@ -155,10 +155,10 @@ namespace Centrale6
                 short UBound = 0;
                 short LBoundM = 0;
                 short UBoundM = 0;
-                int TotZoneMax = 0;
-                int TotZoneMin = 0;
-                int indiceZonaLibero = 0;
-                int indiceZonaLiberoF = 0;
+                short TotZoneMax = 0;
+                short TotZoneMin = 0;
+                short indiceZonaLibero = 0;
+                short indiceZonaLiberoF = 0;
                 // TotZoneMax is the offset of this type's first record in evento4, so a zone
                 // event's record sits at i2 + TotZoneMax. LBound and UBound give the zone range.
                 // Both bounds at 0 means the type has no zones and takes a single record at kMax.
