@@ -21,5 +21,26 @@ namespace Centrale6
             SONDATERMICA_ACCESO = 7,
             SONDATERMICA_SPENTO = 8,
         }
+
+        /// <summary>
+        /// imageList3 index of the picture Living_Monitoring_SIC.9 shows for a device that is not
+        /// present: NoDevice_51x51, as for periferica_totale.TASTIERA_RTX.
+        /// </summary>
+        private enum butt3
+        {
+            NON_PRESENTE = 6,
+        }
+
+        /// <summary>
+        /// Column of grdUscite: ROW_INDEX is _ID, the first column, which holds the output's index.
+        /// </summary>
+        // Report that the walk test prints: the walk test report, the 104 that Living_Monitoring
+        // and Living_Monitoring_NEW pass to Living_Stampe with the same real-time data.
+        private const byte Wt_zone_Stazioni_Rt = (byte)Emulatore_2.Costanti.RPT.WalkTest;
+
+        private enum COLONNE
+        {
+            ROW_INDEX = 0,
+        }
     }
 }

@@ -19,7 +19,7 @@ using general = myLib.general;
 
 namespace Centrale6
 {
-    public class Living_Tastiere : System.Windows.Forms.Form
+    public partial class Living_Tastiere : System.Windows.Forms.Form
     {
         #region Dichiarazioni
 
