@@ -36,7 +36,7 @@ namespace Centrale6
         /// </summary>
         // Report that the walk test prints: the walk test report, the 104 that Living_Monitoring
         // and Living_Monitoring_NEW pass to Living_Stampe with the same real-time data.
-        private const byte Wt_zone_Stazioni_Rt = (byte)Emulatore_2.Costanti.RPT.WalkTest;
+        private const byte Wt_zone_Stazioni_Rt = (byte)Costanti.RPT.WalkTest;
 
         private enum COLONNE
         {
