@@ -38,6 +38,17 @@ namespace Centrale6
         // and Living_Monitoring_NEW pass to Living_Stampe with the same real-time data.
         private const byte Wt_zone_Stazioni_Rt = (byte)Costanti.RPT.WalkTest;
 
+        /// <summary>
+        /// Unit code that FormattaCorrTens returns, as the power-station page's switches read it:
+        /// 0b0010 V, 0b0011 A, 0b0101 mA.
+        /// </summary>
+        private enum unitadimis : byte
+        {
+            volt = 0b0010,
+            ampere = 0b0011,
+            mA = 0b0101,
+        }
+
         private enum COLONNE
         {
             ROW_INDEX = 0,

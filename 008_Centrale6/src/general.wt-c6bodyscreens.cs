@@ -4,7 +4,7 @@ namespace Centrale6
     {
         /// <summary>
         /// Report type that Living_Stampe.CreaDataset switches on. The values are the report numbers
-        /// of Emulatore_2.Costanti.RPT, matched by the table each case builds (eventi, stazalim,
+        /// of Costanti.RPT, matched by the table each case builds (eventi, stazalim,
         /// moddom, sondetermiche, nebbiogeni …); LOGO is the 0 that Living_Stampe_Load passes for
         /// the logo dataset.
         /// </summary>
@@ -33,6 +33,15 @@ namespace Centrale6
             GSN_BUILDING_MODULES = 106,
             GSN_BUILDING_THERMAL_PROBES = 107,
             GSN_BUILDING_NEBBIOGENI = 108,
+        }
+
+        /// <summary>
+        /// Report numbers that a device page hands to Living_Stampe: the expansions report is
+        /// Costanti.RPT.Espansioni (102), as Living_Espansioni prints it.
+        /// </summary>
+        public static class CODICE_FUNZIONE_STAMPA
+        {
+            public const byte STAMPA_PROG_ESPANSIONI = (byte)Costanti.RPT.Espansioni;
         }
     }
 }
