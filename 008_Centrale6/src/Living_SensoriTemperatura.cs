@@ -11,7 +11,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Centrale6
 {
-    public class Living_SensoriTemperatura : System.Windows.Forms.Form
+    public partial class Living_SensoriTemperatura : System.Windows.Forms.Form
     {
         private general.Tag_RAM_Globale _ram;
         private globaldef.globaldatatype.DatiAnagrafici _Cliente;

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Centrale6
 {
-	public class Living_Timers : System.Windows.Forms.Form
+	public partial class Living_Timers : System.Windows.Forms.Form
 	{
 
 		general.Tag_RAM_Globale _ram;
