@@ -22,14 +22,22 @@ namespace Centrale6
     }
 }
 
-namespace Strings
+namespace Centrale6
 {
-    /// <summary>
-    /// String groups of the language file named by their number, as Living_Stampe reads them.
-    /// </summary>
-    public enum GlobalStrings
+    public partial class Living_Stampe
     {
-        strStringhe30080 = 30080,
-        strStringhe30086 = 30086,
+        /// <summary>
+        /// String groups of the language file named by their number, as Living_Stampe reads them
+        /// (Strings.GlobalStrings.strStringhe30080). Nested here so that Strings keeps meaning
+        /// Microsoft.VisualBasic.Strings in the other pages.
+        /// </summary>
+        private static class Strings
+        {
+            public enum GlobalStrings
+            {
+                strStringhe30080 = 30080,
+                strStringhe30086 = 30086,
+            }
+        }
     }
 }
