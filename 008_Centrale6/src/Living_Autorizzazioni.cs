@@ -1,6 +1,7 @@
-// Permission that a page's read and write buttons (toolStripButton1 and 2) test. Every other list and
-// device page of both panel modules tests permission 24 on those two buttons (Centrale5's
-// Living_SmartLAN on the very same ones), so each page's own name for it stands for 24.
+// Permissions that a page's toolbar tests. Every other list and device page of both panel modules
+// tests permission 24 on its read and write buttons (toolStripButton1 and 2; Centrale5's
+// Living_SmartLAN on the very same ones) and 25 on its print button (Costanti.Autorizzazioni), so
+// each page's own name for them stands for those numbers.
 namespace Centrale6
 {
     public partial class Living_SensoriTemperatura
@@ -32,6 +33,7 @@ namespace Centrale6
         private enum Autorizzazioni_pos : byte
         {
             os_A_RW = 24,
+            os_A_W = 25,
         }
     }
 }
