@@ -1,6 +1,6 @@
 // Permissions that a page's toolbar tests. Every other list and device page of both panel modules
 // tests permission 24 on its read and write buttons (toolStripButton1 and 2; Centrale5's
-// Living_SmartLAN on the very same ones) and 25 on its print button (Costanti.Autorizzazioni), so
+// Living_SmartLAN on the very same ones) and 25 on its print button, toolStripButton3 with tooltip 9100 (Costanti.Autorizzazioni), so
 // each page's own name for them stands for those numbers.
 namespace Centrale6
 {
@@ -9,6 +9,7 @@ namespace Centrale6
         private enum AutorizMenu : byte
         {
             ANA_CENTRALI = 24,
+            ANA_CENTRALI_LEG = 25,
         }
     }
 
@@ -17,6 +18,7 @@ namespace Centrale6
         private enum AutorizzazioniGlobali : byte
         {
             AGG_FIRMWARE = 24,
+            AGG_CENTRALE_REMOTA = 25,
         }
     }
 
@@ -25,6 +27,7 @@ namespace Centrale6
         private enum AutorizzazioniTAG : byte
         {
             Prog_Call_Center = 24,
+            Lettura_Call_Center = 25,
         }
     }
 
