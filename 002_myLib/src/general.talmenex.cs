@@ -3638,12 +3638,12 @@ namespace myLib
 			return result;
 		}
 
-		public static void LeggiQuotaInstallatore(personalSettings MyPers, ref globaldatatype _DatiGlobali)
+		public static byte LeggiQuotaInstallatore(personalSettings MyPers, ref globaldatatype _DatiGlobali)
 		{
 			int QuotaAss = 0;
 			int QuotaUse = 0;
 			MyCloud myCloud = new MyCloud();
-			myCloud.LeggiQuotaInstallatore(MyPers.prime_Url_Data_Cloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiGlobali.CommSettings[5].UserNameCloud], ref QuotaAss, ref QuotaUse);
+			byte result = myCloud.LeggiQuotaInstallatore(MyPers.prime_Url_Data_Cloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiGlobali.CommSettings[5].UserNameCloud], ref QuotaAss, ref QuotaUse);
 			if (_DatiGlobali.CommSettings[5].UserNameCloud != null)
 			{
 				if (_DatiGlobali.QuotaAssigned.ContainsKey(_DatiGlobali.CommSettings[5].UserNameCloud))
@@ -3664,6 +3664,7 @@ namespace myLib
 				}
 			}
 			GC.Collect();
+			return result;
 		}
 
 		public static ulong ConvertiIndirizzoPeriferica(ulong AddrStart, int Device, int numDevice)

@@ -28,7 +28,6 @@ namespace Centrale6
         public const byte LUNGHEZZA_MESSAGGIO_DISPOSITIVO = 65;
         /// <summary>Brand flags, false unless the brand sets them (as ISGUARDAL / ISGUARDALSOFTWARE).</summary>
         public static bool ISVALROTRA = false;
-        public static bool ISVALROTRASOFTWARE = false;
         /// <summary>Authorisation flag read beside AUTH_GALVARIO; false until set.</summary>
         public static bool AUTH_GR = false;
 

@@ -195,7 +195,7 @@ namespace IxraVex
                             // here leaves an entry whose Tipo and ListaCentrali are null.
                             ConteggioCategoria1 = (byte)(ConteggioCategoria1 + 1);
                         }
-                        if (DatiGlobali.inetSettings.riarex)
+                        if (DatiGlobali.inetSettings.fenlalin)
                         {
                             ConteggioCategoria1 = (byte)(ConteggioCategoria1 + 1);
                         }

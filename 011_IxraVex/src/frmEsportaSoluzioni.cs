@@ -111,7 +111,7 @@ namespace IxraVex
 		{
 			var pathMDB = _DatiGlobali.path_data + @"INIMDATA.fdb";
 			ArrayList lstCustomers = new ArrayList();
-			int resOp = myLib.general.LoadCustomersORD(pathMDB, 0, ref lstCustomers);
+			myLib.general.LoadCustomersORD(pathMDB, 0, ref lstCustomers);
 			this.ScriviClienti(lstCustomers);
 		}
 

@@ -485,7 +485,7 @@ namespace IxraVex
                                     Centrale6.frmMain _frminCr6 = Talmenex_Form[cBusy] as Centrale6.frmMain;
                                     if (_frminCr6 != null)
                                     {
-                                        _frminCr6.VaiAScheda("TERMINALI");
+                                        _frminCr6.VaiAScheda("TERMINALI", "", "", "", "", "");
                                     }
                                 }
                                 break;

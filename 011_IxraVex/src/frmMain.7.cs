@@ -40,11 +40,11 @@ namespace IxraVex
                     {
                         // IndiceInStruttura indexes the RAM array for this panel type; -1 means no
                         // structure is loaded, so the tab is skipped.
-                        if (DatiGlobali.ArrayClienti[ind].IndiceInStruttura != -1)
+                        if (ArrayClienti[ind].IndiceInStruttura != -1)
                         {
                             // Only panel types 5 and 6 are closed; a tab of any other type stays
                             // open and the loop moves past it.
-                            switch (DatiGlobali.ArrayClienti[ind].TipoCentrale)
+                            switch (ArrayClienti[ind].TipoCentrale)
                             {
                                 case 5:
                                     try
@@ -54,18 +54,18 @@ namespace IxraVex
                                         Talmenex_Form[ind].Close();
                                         Talmenex_Form[ind].Dispose();
                                         Talmenex_Form[ind] = null;
-                                        SmartLiving_Ram[DatiGlobali.ArrayClienti[ind].IndiceInStruttura] = null;
+                                        SmartLiving_Ram[ArrayClienti[ind].IndiceInStruttura] = null;
                                         // The tab position is read before InizializzaCliente
                                         // resets the customer, because the renumbering below needs
                                         // it.
-                                        int precind = DatiGlobali.ArrayClienti[ind].IndiceInTabControl;
-                                        DatiGlobali.InizializzaCliente(ref DatiGlobali.ArrayClienti[ind], DatiGlobali.ArrayClienti[ind].TipoCentrale, DatiGlobali.ArrayClienti[ind].Modello, DatiGlobali.ArrayClienti[ind].Firmware);
+                                        int precind = ArrayClienti[ind].IndiceInTabControl;
+                                        DatiGlobali.InizializzaCliente(ref ArrayClienti[ind], ArrayClienti[ind].TipoCentrale, ArrayClienti[ind].Modello, ArrayClienti[ind].Firmware);
                                         // Every customer after the removed tab moves down one
                                         // place. Example: removing position 2 turns positions 3
                                         // and 4 into 2 and 3.
-                                        for (int j = 0; j < DatiGlobali.ArrayClienti.Length; j++)
+                                        for (int j = 0; j < ArrayClienti.Length; j++)
                                         {
-                                            if (DatiGlobali.ArrayClienti[j].IndiceInTabControl > precind) DatiGlobali.ArrayClienti[j].IndiceInTabControl--;
+                                            if (ArrayClienti[j].IndiceInTabControl > precind) ArrayClienti[j].IndiceInTabControl--;
                                         }
                                         Infragistics.Win.UltraWinTabControl.UltraTab ut;
 
@@ -93,16 +93,16 @@ namespace IxraVex
                                     try
                                     {
                                         ultraTabControl1.SelectedTab = ultraTab[i];
-                                        ((Centrale6.frmMain)Talmenex_Form[ind]).VaiAScheda("TERMINALI");
+                                        ((Centrale6.frmMain)Talmenex_Form[ind]).VaiAScheda("TERMINALI", "", "", "", "", "");
                                         Talmenex_Form[ind].Close();
                                         Talmenex_Form[ind].Dispose();
                                         Talmenex_Form[ind] = null;
-                                        SmartLiving_20_40_Ram[DatiGlobali.ArrayClienti[ind].IndiceInStruttura] = null;
-                                        int precind = DatiGlobali.ArrayClienti[ind].IndiceInTabControl;
-                                        DatiGlobali.InizializzaCliente(ref DatiGlobali.ArrayClienti[ind], DatiGlobali.ArrayClienti[ind].TipoCentrale, DatiGlobali.ArrayClienti[ind].Modello, DatiGlobali.ArrayClienti[ind].Firmware);
-                                        for (int j = 0; j < DatiGlobali.ArrayClienti.Length; j++)
+                                        SmartLiving_20_40_Ram[ArrayClienti[ind].IndiceInStruttura] = null;
+                                        int precind = ArrayClienti[ind].IndiceInTabControl;
+                                        DatiGlobali.InizializzaCliente(ref ArrayClienti[ind], ArrayClienti[ind].TipoCentrale, ArrayClienti[ind].Modello, ArrayClienti[ind].Firmware);
+                                        for (int j = 0; j < ArrayClienti.Length; j++)
                                         {
-                                            if (DatiGlobali.ArrayClienti[j].IndiceInTabControl > precind) DatiGlobali.ArrayClienti[j].IndiceInTabControl--;
+                                            if (ArrayClienti[j].IndiceInTabControl > precind) ArrayClienti[j].IndiceInTabControl--;
                                         }
                                         Infragistics.Win.UltraWinTabControl.UltraTab ut;
 
