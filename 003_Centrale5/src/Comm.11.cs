@@ -14,14 +14,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Drawing.Printing;
 using Personal;
-using onvif_services.ODataServices.devicemgmt;
-using onvif_services.ODataServices.devicemgmt.tds;
-using onvif_services.ODataServices.device;
-using onvif_services.ODataServices.media;
-using onvif_services.ODataServices.media.trt;
-using onvif_services.ODataServices.common;
-using onvif_services.ODataServices.events;
-using Device = onvif_services.ODataServices.devicemgmt.Device;
 using System.ServiceModel.Description;
 using System.ServiceModel.Discovery;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Infragistics.Win.AppStyling;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTree;

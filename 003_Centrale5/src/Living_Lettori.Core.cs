@@ -14,7 +14,6 @@ using System.Drawing.Drawing2D;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinChart;
-using Infragistics.Win.Printing;
 using System.Resources;
 using System.Xml.Linq;
 using System.IO.Ports;

@@ -15,7 +15,6 @@ using System.Drawing;
 using System.Threading;
 using System.Net.Sockets;
 using Microsoft.VisualBasic.FileIO;
-using Infragistics.Win.Printing;
 using System.Drawing.Printing;
 using globaldef;
 using Infragistics.Win.UltraWinChart;
@@ -27,7 +26,6 @@ using ZXing;
 using Infragistics.Shared;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 using static Centrale5.general;
 

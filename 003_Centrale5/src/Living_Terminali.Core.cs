@@ -41,7 +41,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Resources;
 using Infragistics.Win.Misc;
-using Infragistics.Win.Printing;
 using AForge.Controls;
 using System.Collections;
 using System.Drawing.Imaging;

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using Microsoft.Web.Services3;
 using onvif.services;
 using DorraLia;
-using onvif.services.wsdl;
 using System.ServiceModel.Discovery;
 using Microsoft.VisualBasic;
 

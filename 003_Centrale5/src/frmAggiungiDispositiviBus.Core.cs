@@ -7,7 +7,6 @@ using myLib;
 using System.ComponentModel;
 using System.Drawing;
 using Infragistics.Win;
-using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using global::Centrale5;
 using Infragistics.Win.UltraWinGrid;
 using System.ServiceModel;
-using Microsoft.Web.Services3.Messaging;
 using Infragistics.Win.UltraWinToolbars;
 using System.ServiceModel.Description;
 using System.ServiceModel.Discovery;

@@ -15,9 +15,6 @@ using System.ServiceModel.Discovery;
 using System.ServiceModel.Description;
 using AForge.Video;
 using AForge.Video.DirectShow;
-using zxing;
-using zxing.common;
-using zxing.qrcode;
 using System.Drawing.Imaging;
 using System.Net.NetworkInformation;
 
