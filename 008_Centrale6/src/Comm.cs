@@ -85,7 +85,7 @@ namespace Centrale6
         // Separatori per gestione form ricerca
         public const string Separatore1 = "###";
         public const string Separatore2 = "#@#";
-        private frmMain _MyMain;
+        private IxraVex.frmMain _MyMain;
 
         // Libreria per invio comandi
 
@@ -580,7 +580,7 @@ namespace Centrale6
         //************************************
         #endregion
 
-        public Comm(globaldatatype DatiGlobali, frmMain MyMain)
+        public Comm(globaldatatype DatiGlobali, IxraVex.frmMain MyMain)
         {
             try
             {
@@ -597,7 +597,7 @@ namespace Centrale6
         }
 
 
-        public Comm(general.Tag_RAM_Globale ram, globaldatatype DatiGlobali, ref globaldatatype.DatiAnagrafici cliente, frmMain MyMain)
+        public Comm(general.Tag_RAM_Globale ram, globaldatatype DatiGlobali, ref globaldatatype.DatiAnagrafici cliente, IxraVex.frmMain MyMain)
         {
             try
             {
@@ -614,7 +614,7 @@ namespace Centrale6
             catch { }
         }
 
-        public Comm(general.Tag_RAM_Globale ram, globaldatatype DatiGlobali, ref globaldatatype.DatiAnagrafici cliente, byte ShowPopup, bool bApriConnessione, frmMain MyMain)
+        public Comm(general.Tag_RAM_Globale ram, globaldatatype DatiGlobali, ref globaldatatype.DatiAnagrafici cliente, byte ShowPopup, bool bApriConnessione, IxraVex.frmMain MyMain)
         {
             try
             {
@@ -758,7 +758,7 @@ namespace Centrale6
         /// Any call marks bComError, even for codes with no mapped text; unmapped codes show no
         /// message.
         /// </summary>
-        public void MessaggioErrore(byte mess, byte lett_scr)
+        public void MessaggioErrore(byte mess, byte lett_scr = 0)
         {
             string testo = "";
             bComError = true;

@@ -389,7 +389,7 @@ namespace Centrale6
 			}
 		}
 
-		public static void DownLoadAllMap_SLAN(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, frmMain MyMainForm)
+		public static void DownLoadAllMap_SLAN(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, IxraVex.frmMain MyMainForm)
 		{
 			for (int i = 0; i < _ram.Map.Length; i++)
 			{
@@ -409,7 +409,7 @@ namespace Centrale6
 			}
 		}
 
-		public static void DownLoadAllMapObject_SLAN(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, frmMain MyMainForm)
+		public static void DownLoadAllMapObject_SLAN(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, IxraVex.frmMain MyMainForm)
 		{
 			for (int i = 0; i < _ram.MapObject.Length; i++)
 			{
@@ -519,7 +519,7 @@ namespace Centrale6
 			File.Delete(path + "\\" + text);
 		}
 
-		public static string Download(string PathFileLocale, string PathFileRemoto, globaldef.globaldatatype DatiGlobali, frmMain MyMainForm)
+		public static string Download(string PathFileLocale, string PathFileRemoto, globaldef.globaldatatype DatiGlobali, IxraVex.frmMain MyMainForm)
 		{
 			try
 			{
