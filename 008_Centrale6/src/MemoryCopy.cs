@@ -577,7 +577,7 @@ namespace Centrale6
         /// Status is always 0 here, so callers that test for 0 see success whenever the copy does
         /// not throw. Num and Device do not affect the copy.
         /// </summary>
-        private byte read_d_d(ref byte[] Punt, int len, int AddrStart, int Num, byte Device)
+        private byte read_d_d(ref byte[] Punt, int len, int AddrStart, int Num, byte Device = 0xFF)
         {
             int Status;
             LeggiDaBuffer(Punt, len, AddrStart);
@@ -588,7 +588,7 @@ namespace Centrale6
         /// <summary>
         /// Like read_d_d, this always returns 0 after copying into the image buffers.
         /// </summary>
-        private byte write_d_d(byte[] Punt, int len, int AddrStart, int Num, byte Device)
+        private byte write_d_d(byte[] Punt, int len, int AddrStart, int Num, byte Device = 0xFF)
         {
             int Status;
    
