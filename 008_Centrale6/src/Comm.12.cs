@@ -74,51 +74,51 @@ namespace Centrale6
             pb1.Maximum = 20;
             pb1.Value = 0;
 
-            retVal_index199 = read_d_d(opzioni_nc, 8, mappaRam.eep_options, 8, 255, 0u, PortaSeriale);
+            retVal_index199 = read_d_d(opzioni_nc, 8, mappaRam.eep_options, 8, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index225 = read_d_d(ibus_baudrate, 1, mappaRam.exf_bus_baudrate, 1, 255, 0u, PortaSeriale);
+            retVal_index225 = read_d_d(ibus_baudrate, 1, mappaRam.exf_bus_baudrate, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index9 = read_d_d(ritardo_rete_OFF, 1, mappaRam.exf_delay_fault_ac, 1, 255, 0u, PortaSeriale);
+            retVal_index9 = read_d_d(ritardo_rete_OFF, 1, mappaRam.exf_delay_fault_ac, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index208 = read_d_d(TempByte4, 4, mappaRam.time_cnt, 4, 0, 0u, PortaSeriale);
+            retVal_index208 = read_d_d(TempByte4, 4, mappaRam.time_cnt, 4, 0, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index20 = read_d_d(EventiPeriodici, 16, mappaRam.eep_evt_periodico, 16, 255, 0u, PortaSeriale);
+            retVal_index20 = read_d_d(EventiPeriodici, 16, mappaRam.eep_evt_periodico, 16, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index221 = read_d_d(PeriodicEvent, 8, mappaRam.eep_periodicita, 8, 255, 0u, PortaSeriale);
+            retVal_index221 = read_d_d(PeriodicEvent, 8, mappaRam.eep_periodicita, 8, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_index210 = read_d_d(supw, 1, mappaRam.exf_supervisione_wls, 1, 255, 0u, PortaSeriale);
+            retVal_index210 = read_d_d(supw, 1, mappaRam.exf_supervisione_wls, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index21 = read_d_d(rbb, 1, mappaRam.exf_ritardo_batt_bassa, 1, 255, 0u, PortaSeriale);
+            retVal_index21 = read_d_d(rbb, 1, mappaRam.exf_ritardo_batt_bassa, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index27 = read_d_d(gnp, 4, mappaRam.eep_guasti_non_pronto, 4, 255, 0u, PortaSeriale);
+            retVal_index27 = read_d_d(gnp, 4, mappaRam.eep_guasti_non_pronto, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            read_d_d(descrizionecentrale, 50, mappaRam.exf_talveza_data, 50, 255, 0u, PortaSeriale);
+            read_d_d(descrizionecentrale, 50, mappaRam.exf_talveza_data, 50, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index36 = read_d_d(options_ev_per_ip, 4, mappaRam.eep_opt_per_ev, 4, 255, 0u, PortaSeriale);
+            retVal_index36 = read_d_d(options_ev_per_ip, 4, mappaRam.eep_opt_per_ev, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
             // The test-connection interval is the 2 bytes at offset 214 of the exf_prg_wifi area.
             // It is decoded below as a ushort.
-            retVal_index7 = read_d_d(testConnIP, 2, mappaRam.exf_prg_wifi + 214, 2, 255, 0u, PortaSeriale);
+            retVal_index7 = read_d_d(testConnIP, 2, mappaRam.exf_prg_wifi + 214, 2, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
             retVal_index1 = GetInfoCentrale(ref SerialNumber, ref IDcentrale, ref typecentrale);
             pb1.Value += 1;
-            retVal_index279 = read_d_d(ConnIP, 113, mappaRam.exf_net_address, 113, 255, 0u, PortaSeriale);
+            retVal_index279 = read_d_d(ConnIP, 113, mappaRam.exf_net_address, 113, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_index214 = read_d_d(serviziip, 265, mappaRam.exf_net_services, 265, 255, 0u, PortaSeriale);
+            retVal_index214 = read_d_d(serviziip, 265, mappaRam.exf_net_services, 265, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_indexCLOUD = read_d_d(opzioniCloud, 1, mappaRam.exf_prg_can_cloud, 1, 255, 0u, PortaSeriale);
+            retVal_indexCLOUD = read_d_d(opzioniCloud, 1, mappaRam.exf_prg_can_cloud, 1, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
             // This is the same byte as serviziip[260], read on its own. It is stored in both
             // ModalitaCloud and ServiziIP.cloud.enabled.
-            retVal_index260 = read_d_d(modalitaCloud, 1, mappaRam.exf_net_services + 260, 1, 255, 0u, PortaSeriale);
+            retVal_index260 = read_d_d(modalitaCloud, 1, mappaRam.exf_net_services + 260, 1, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_index121 = read_d_d(opzioni_all, 4, mappaRam.exf_options_all, 4, 255, 0u, PortaSeriale);
+            retVal_index121 = read_d_d(opzioni_all, 4, mappaRam.exf_options_all, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
 
             /* verificare se tutto ok */

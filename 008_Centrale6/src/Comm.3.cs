@@ -1502,7 +1502,7 @@ namespace Centrale6
         /// <param name="iTimeoutConn">Timeout per la connessione a Crimp</param>
         /// <param name="bFlag">Parametri addizionali per gestire il comando specifico</param>
         /// <returns>Se ha successo il comando torna True, altrimenti False</returns>
-        public bool WIFI_COMMAND_EXECUTE(string CMD, UInt16 Len, ref byte[] RetAnsw, UInt16 iTimeout, UInt16 iTimeoutConn, byte bFlag)
+        public bool WIFI_COMMAND_EXECUTE(string CMD, UInt16 Len, ref byte[] RetAnsw, UInt16 iTimeout, UInt16 iTimeoutConn, byte bFlag = 0)
         {
             int ret = 0;
             byte[] ptrmsg = null;

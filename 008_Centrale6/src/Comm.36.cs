@@ -745,7 +745,7 @@ namespace Centrale6
                         // values.
                         object[] dRow = new object[19];
                         dRow[0] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[0] = _ram.TelecamereOnvif[j].id;
                         }
@@ -757,7 +757,7 @@ namespace Centrale6
                         }
 
                         dRow[2] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[2] = _ram.TelecamereOnvif[j].porta.ToString();
                         }
@@ -775,25 +775,25 @@ namespace Centrale6
                         }
 
                         dRow[5] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[5] = _ram.TelecamereOnvif[j].isSSL ? "1" : "0";
                         }
 
                         dRow[6] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[6] = _ram.TelecamereOnvif[j].freq.ToString(); ;
                         }
 
                         dRow[7] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[7] = _ram.TelecamereOnvif[j].pre.ToString();
                         }
 
                         dRow[8] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[8] = _ram.TelecamereOnvif[j].post.ToString(); ;
                         }

@@ -10,6 +10,7 @@ using System.Threading;
 using myLib;
 
 using globaldef;
+using Char_set = Centrale5.Char_set;
 
 namespace Centrale6
 {
@@ -758,7 +759,7 @@ namespace Centrale6
         /// Any call marks bComError, even for codes with no mapped text; unmapped codes show no
         /// message.
         /// </summary>
-        public void MessaggioErrore(byte mess, byte lett_scr = 0)
+        public void MessaggioErrore(int mess, byte lett_scr = 0)
         {
             string testo = "";
             bComError = true;

@@ -647,8 +647,8 @@ namespace Centrale6
             err = read_d_d(buffer, 7, mappaRam.eep_options, 7, 255, 0, PortaSeriale);
             if (err == 0)
             {
-                buffer[5] = general.SetBit(buffer[5], 1, _ram.Centrale.Opzioni.IsBitSet64(41));
-                buffer[5] = general.SetBit(buffer[5], 6, _ram.Centrale.Opzioni.IsBitSet64(46));
+                buffer[5] = general.SetBit(buffer[5], 1, myLib.general.IsBitSet64(_ram.Centrale.Opzioni, 41));
+                buffer[5] = general.SetBit(buffer[5], 6, myLib.general.IsBitSet64(_ram.Centrale.Opzioni, 46));
                 // The automatic access flag is rewritten here too, so this write and
                 // Scrivi_AUTO_APN must agree on byte 6 bit 4.
                 buffer[6] = general.SetBit(buffer[6], 4, _ram.gprs.AUTO_APN);
@@ -699,8 +699,8 @@ namespace Centrale6
             err = read_d_d(buffer, 8, mappaRam.eep_options, 8, 255, 0, PortaSeriale);
             if (err == 0)
             {
-                buffer[7] = general.SetBit(buffer[7], 1, _ram.Centrale.Opzioni.IsBitSet64(57));
-                buffer[5] = general.SetBit(buffer[5], 1, _ram.Centrale.Opzioni.IsBitSet64(41));
+                buffer[7] = general.SetBit(buffer[7], 1, myLib.general.IsBitSet64(_ram.Centrale.Opzioni, 57));
+                buffer[5] = general.SetBit(buffer[5], 1, myLib.general.IsBitSet64(_ram.Centrale.Opzioni, 41));
                 err = write_d_d(buffer, 8, mappaRam.eep_options, 8, 255, 0, PortaSeriale);
                 if (err == 0)
                 {

@@ -207,7 +207,7 @@ namespace Centrale6
 			return result;
 		}
 
-		public static void DownLoadIconMaps(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, frmMain MyMainForm)
+		public static void DownLoadIconMaps(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, IxraVex.frmMain MyMainForm)
 		{
 			string path = DatiGlobali.path_data_lan + "\\SDCard";
 			string text = "";
@@ -250,7 +250,7 @@ namespace Centrale6
 			}
 		}
 
-		public static void DownLoadIconMapsObject(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, frmMain MyMainForm)
+		public static void DownLoadIconMapsObject(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, IxraVex.frmMain MyMainForm)
 		{
 			string path = DatiGlobali.path_data_lan + "\\SDCard";
 			string text = "";
@@ -279,7 +279,7 @@ namespace Centrale6
 			}
 		}
 
-		public static void DownLoadAllMap(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, frmMain MyMainForm)
+		public static void DownLoadAllMap(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, IxraVex.frmMain MyMainForm)
 		{
 			for (int i = 0; i < _ram.Map.Length; i++)
 			{
@@ -301,7 +301,7 @@ namespace Centrale6
 			}
 		}
 
-		public static void DownLoadAllMapObject(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, frmMain MyMainForm)
+		public static void DownLoadAllMapObject(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, IxraVex.frmMain MyMainForm)
 		{
 			for (int i = 0; i < _ram.MapObject.Length; i++)
 			{
@@ -372,7 +372,7 @@ namespace Centrale6
 			}
 		}
 
-		public static void DownLoadIconMapsObject1(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, frmMain MyMainForm)
+		public static void DownLoadIconMapsObject1(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, IxraVex.frmMain MyMainForm)
 		{
 			string path = DatiGlobali.path_data_lan + "\\SDCard";
 			string text = "";
@@ -459,7 +459,7 @@ namespace Centrale6
 			}
 		}
 
-		public static void DownLoadIconMapsObject1_SLAN(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, byte IDStato, string Tipo, frmMain MyMainForm)
+		public static void DownLoadIconMapsObject1_SLAN(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, byte IDStato, string Tipo, IxraVex.frmMain MyMainForm)
 		{
 			string path = DatiGlobali.path_data_lan + "\\SDCard";
 			string text = "";
