@@ -49,7 +49,7 @@ namespace Centrale6
                 LoadFunzTastiere(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadIcona(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadProxi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
-                LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadTimerEXCEPTION(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadTimerWOD(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 // Terminals are loaded well before fog generators. VerificaCoerenzaDati relies on
@@ -61,8 +61,8 @@ namespace Centrale6
                 LoadMessaggi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadMessaggiBuff(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadDescrizioni(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
-                LoadDispositivi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
-                LoadCentrale(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadDispositivi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadCentrale(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadSmartLan(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadSmartLanAddressBook(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadSmartLanMaps(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
@@ -86,10 +86,10 @@ namespace Centrale6
                 Loadeventoprogrammabile(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadMacroNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadNumTelNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
-                LoadSmsNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
-                LoadAltriparNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
-                LoadCreditCheckNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
-                LoadVolumeNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadSmsNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadAltriparNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadCreditCheckNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadVolumeNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadSirenaLed(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadGPRS(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadGPRS_4G(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
@@ -227,7 +227,7 @@ namespace Centrale6
                 LoadProxi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
-                LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
                 LoadTimerEXCEPTION(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
@@ -256,11 +256,11 @@ namespace Centrale6
                 LoadDescrizioni(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
-                LoadDispositivi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadDispositivi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
                 // Panel data and the SmartLan settings share one progress step.
-                LoadCentrale(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadCentrale(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadSmartLan(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
@@ -329,16 +329,16 @@ namespace Centrale6
                 LoadNumTelNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
-                LoadSmsNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadSmsNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
-                LoadAltriparNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadAltriparNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
-                LoadCreditCheckNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadCreditCheckNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
-                LoadVolumeNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                new Load_default().LoadVolumeNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
                 LoadSirenaLed(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);

@@ -1500,7 +1500,7 @@ namespace Centrale6
 
         private void btnAddApp_Click(object sender, EventArgs e)
         {
-            frmLoginCloud frmLogin = new frmLoginCloud(ref _DatiGlobali, Convert.ToInt32(_Cliente.TipoCentrale), this);
+            IxraVex.frmLoginCloud frmLogin = new IxraVex.frmLoginCloud(ref _DatiGlobali, Convert.ToInt32(_Cliente.TipoCentrale), this);
             frmLogin.ShowDialog();
             if (frmLogin.bStartTask)
             {
