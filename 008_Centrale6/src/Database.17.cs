@@ -217,5 +217,180 @@ namespace Centrale6
                 MessageBox.Show(ex.Message);
             }
         }
+
+        /// <summary>
+        /// Writes the panel row that LoadCentrale reads (Load_default.cs), column for column.
+        /// </summary>
+        public void SaveCentrale(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            DataSet dataset = new DataSet();
+            FbTransaction myTrans = null;
+            try
+            {
+                myTrans = miaConn.BeginTransaction();
+                FbDataAdapter da = ApriTabellaPerSalvare("LIVING_CENTRALE", seriale1, seriale2, miaConn, myTrans, dataset);
+                DataRow row = dataset.Tables["LIVING_CENTRALE"].NewRow();
+                row["NUMEROSERIE"] = seriale2;
+                for (int i = 0; i < 10; i++)
+                    row["EEP_OPTION" + (i + 1)] = _ram.Centrale.options[i].option;
+                row["OPTIONS"] = _ram.Centrale.Opzioni;
+                row["IBUS_BAUDRATE"] = _ram.Centrale.ibus_baudrate;
+                row["DATAORAEP"] = _ram.Centrale.DataOraEP;
+                row["T_EV_PERIODICO"] = _ram.Centrale.t_ev_periodico;
+                for (int i = 0; i < 4; i++)
+                {
+                    string n = i == 0 ? "" : (i + 1).ToString();
+                    byte altro = 0;
+                    altro = myLib.general.SetBit(altro, (byte)globaldef.custombit.CB0, _ram.Centrale.DataOraEP_4[i].ev_per_continuo == 1);
+                    altro = myLib.general.SetBit(altro, (byte)globaldef.custombit.CB1, _ram.Centrale.DataOraEP_4[i].ev_per_in_min == 1);
+                    row["ALTRO_EV_PERIODICO" + n] = altro;
+                    if (i > 0)
+                    {
+                        row["DATAORAEP" + n] = _ram.Centrale.DataOraEP_4[i].DataOraEP_4;
+                        row["T_EV_PERIODICO" + n] = _ram.Centrale.t_ev_periodico_4[i];
+                    }
+                }
+                row["T_MESS_LOCALE"] = _ram.Centrale.t_mess_locale;
+                row["TEL_SQUILLI"] = _ram.Centrale.TelSquilli;
+                row["TEL_TENTATIVI"] = _ram.Centrale.TelTentativi;
+                row["TEL_RIPETIZIONE"] = _ram.Centrale.TelRipetizione;
+                row["VOLUMETELEFONO"] = _ram.Centrale.VolumeTelefono;
+                row["RITARDO_RETE_OFF"] = _ram.Centrale.ritardo_rete_OFF;
+                row["RITARDO_BATT_BASSA"] = _ram.Centrale.ritardo_batt_bassa;
+                row["RITARDO_TEL_OFF"] = _ram.Centrale.ritardo_tel_OFF;
+                row["SENSSQUILLI"] = _ram.Centrale.SensSquilli;
+                row["GUASTI_NO_INS"] = _ram.Centrale.guasti_non_pronto;
+                row["TESTCONNESSIONEIP_IPADDRESS"] = _ram.Centrale.TestConnessioneIP.IPAddress;
+                row["TESTCONNESSIONEIP_PORTA"] = _ram.Centrale.TestConnessioneIP.Porta;
+                row["TESTCONNESSIONEIP_INTERVALLO"] = _ram.Centrale.TestConnessioneIP.Intervallo;
+                row["TESTCONNESSIONEIP_TENTATIVI"] = _ram.Centrale.TestConnessioneIP.Tentativi;
+                row["NET_SERVICE_DDNS_PROTO"] = _ram.Centrale.ServiziIP.ddns.proto;
+                row["NET_SERVICE_DDNS_DOMAIN"] = _ram.Centrale.ServiziIP.ddns.domain;
+                row["NET_SERVICE_DDNS_USER"] = _ram.Centrale.ServiziIP.ddns.user;
+                row["NET_SERVICE_DDNS_PASS"] = _ram.Centrale.ServiziIP.ddns.pass;
+                row["NET_SERVICE_DDNS_REFRESH"] = _ram.Centrale.ServiziIP.ddns.refresh;
+                row["NET_SERVICE_NTP_SEL"] = _ram.Centrale.ServiziIP.ntp.Sel ? 1 : 0;
+                row["NET_SERVICE_NTP_SERVER"] = _ram.Centrale.ServiziIP.ntp.server;
+                row["NET_SERVICE_NTP_REFRESH"] = _ram.Centrale.ServiziIP.ntp.refresh;
+                row["NET_SERVICE_UPNP_ENABLED"] = _ram.Centrale.ServiziIP.upnp.enabled;
+                row["NET_SERVICE_CLOUD_ENABLED"] = _ram.Centrale.ServiziIP.cloud.enabled;
+                row["NET_SERVICE_MODBUS_SEL"] = _ram.Centrale.ServiziIP.modbus.Sel ? 1 : 0;
+                row["NET_SERVICE_MODBUS_PORT"] = _ram.Centrale.ServiziIP.modbus.port;
+                row["NET_SERVICE_MODBUS_CODE"] = _ram.Centrale.ServiziIP.modbus.code;
+                row["NEW_FIELD1"] = _ram.Centrale.VolumeINTelefono;
+                row["NEW_FIELD2"] = _ram.Centrale.t_superv_viaradio;
+                dataset.Tables["LIVING_CENTRALE"].Rows.Add(row);
+                da.Update(dataset, "LIVING_CENTRALE");
+                myTrans.Commit();
+            }
+            catch (Exception ex)
+            {
+                if (myTrans != null)
+                    myTrans.Rollback();
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Reads back what SavePrgSirena writes: PROGRESSIVO 0 is the panel's siren programme (kept also in
+        /// PrgSirenaBKP, as Load_default.LoadPrgSirene does), 1..MAX_NUM_SIRENE the radio sirens, the next
+        /// MAX_NUM_SIRENE the DS100 ones; B0..B15 are the programme bytes.
+        /// </summary>
+        public void LoadPrgSirena(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            DataSet dataset = new DataSet();
+            try
+            {
+                FbDataAdapter da = new FbDataAdapter("SELECT * FROM LIVING_PRGSIRENA WHERE NUMEROSERIE = @seriale", miaConn);
+                da.SelectCommand.Parameters.Add("@seriale", seriale);
+                da.Fill(dataset, "LIVING_PRGSIRENA");
+                foreach (DataRow row in dataset.Tables["LIVING_PRGSIRENA"].Rows)
+                {
+                    int progressivo = myLib.general.ConvertiToInt32(row["PROGRESSIVO"]);
+                    byte[] prg;
+                    if (progressivo == 0)
+                        prg = _ram.PrgSirena;
+                    else if (progressivo <= general.MAX_NUM_SIRENE)
+                        prg = _ram.PrgSirena_VR[progressivo - 1].prgsirena;
+                    else
+                        prg = _ram.PrgSirena_VR_DS100[progressivo - general.MAX_NUM_SIRENE - 1].prgsirena;
+                    for (int b = 0; b < 16; b++)
+                    {
+                        prg[b] = myLib.general.ConvertiToByte(row["B" + b]);
+                        if (progressivo == 0)
+                            _ram.PrgSirenaBKP[b] = prg[b];
+                    }
+                }
+                da.Dispose();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Reads back what SaveSmartLanOnvif writes, one camera a row (NUMEROCAMERA); the password is decrypted
+        /// with the same parameters the saver encrypts it with, and the presets were joined with '@'.
+        /// </summary>
+        public void LoadSmartLanOnvif(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            string PassPhrase = "<PASS_PHRASE>";
+            string SaltValue = "<SALT_VALUE>";
+            string HashAlgorithm = "SHA1";
+            int PasswordIterations = 2;
+            string InitVector = "@1B2c3D4e5F6g7H8";
+            int KeySize = 256;
+            System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
+            DataSet dataset = new DataSet();
+            try
+            {
+                FbDataAdapter da = new FbDataAdapter("SELECT * FROM LIVING_TELECAMERE_ONVIF WHERE NUMEROSERIE = @seriale", miaConn);
+                da.SelectCommand.Parameters.Add("@seriale", seriale);
+                da.Fill(dataset, "LIVING_TELECAMERE_ONVIF");
+                DataRowCollection rows = dataset.Tables["LIVING_TELECAMERE_ONVIF"].Rows;
+                _ram.TelecamereOnvif = new general.t_telecamere_onvif[rows.Count];
+                foreach (DataRow row in rows)
+                {
+                    int i = myLib.general.ConvertiToInt32(row["NUMEROCAMERA"]);
+                    _ram.TelecamereOnvif[i].id = myLib.general.ConvertiToInt32(row["IDENTIFICATORE"]);
+                    _ram.TelecamereOnvif[i].descrizione = row["DESCRIZIONE"].ToString();
+                    _ram.TelecamereOnvif[i].ip = row["IP"].ToString();
+                    _ram.TelecamereOnvif[i].porta = myLib.general.ConvertiToInt32(row["PORTA"]);
+                    _ram.TelecamereOnvif[i].username = row["USERNAME"].ToString();
+                    try
+                    {
+                        _ram.TelecamereOnvif[i].password = general.Decrypt(row["PASS_K"].ToString(), PassPhrase, SaltValue, HashAlgorithm, PasswordIterations, InitVector, KeySize);
+                    }
+                    catch (Exception)
+                    {
+                        _ram.TelecamereOnvif[i].password = "";
+                    }
+                    _ram.TelecamereOnvif[i].profile_token = row["PROFILETOKEN"].ToString();
+                    _ram.TelecamereOnvif[i].profile_name = row["PROFILENAME"].ToString();
+                    _ram.TelecamereOnvif[i].idprofilo = myLib.general.ConvertiToInt32(row["IDPROFILO"]);
+                    _ram.TelecamereOnvif[i].freq = myLib.general.ConvertiToInt32(row["FREQ"]);
+                    _ram.TelecamereOnvif[i].pre = myLib.general.ConvertiToInt32(row["PRE"]);
+                    _ram.TelecamereOnvif[i].post = myLib.general.ConvertiToInt32(row["POST"]);
+                    _ram.TelecamereOnvif[i].snapshot_uri = row["SNAPSHOTURI"].ToString();
+                    _ram.TelecamereOnvif[i].stream_uri = row["STREAMURI"].ToString();
+                    _ram.TelecamereOnvif[i].isSSL = myLib.general.ConvertiToInt32(row["ISSSL"]) == 1;
+                    _ram.TelecamereOnvif[i].ptz = row["PTZ"].ToString();
+                    _ram.TelecamereOnvif[i].sProfiliLetti = row["PROFILILETTI"] is byte[] profili ? asciiEncoding.GetString(profili) : "";
+                    string preset = row["LISTAPRESET"] is byte[] lista ? asciiEncoding.GetString(lista) : "";
+                    if (preset != "")
+                    {
+                        string[] parti = preset.Split('@');
+                        _ram.TelecamereOnvif[i].ListaPreset = new string[parti.Length - 1];
+                        Array.Copy(parti, _ram.TelecamereOnvif[i].ListaPreset, parti.Length - 1);
+                    }
+                }
+                da.Dispose();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
     }
 }
