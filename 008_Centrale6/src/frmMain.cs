@@ -1058,7 +1058,7 @@ namespace Centrale6
                     }
                     else
                     {//parametri area       
-                        tmpForm = new Living_Aree(ref _RAM_Globale, _DatiGlobali, 1, ref progressBar1, 65535, _Cliente, this, ref chiavi);
+                        tmpForm = new Living_Aree(ref _RAM_Globale, _DatiGlobali, 1, ref progressBar1, 65535, _Cliente, this, ref chiavi, "");
                         tmpForm.Tag = "1";
                     }
 
@@ -1085,7 +1085,7 @@ namespace Centrale6
                     }
                     else
                     {
-                        tmpForm = new Living_Timers(ref _RAM_Globale, _DatiGlobali, 1, ref progressBar1, 65535, _Cliente, this, ref chiavi);
+                        tmpForm = new Living_Timers(ref _RAM_Globale, _DatiGlobali, 1, ref progressBar1, 65535, _Cliente, this, ref chiavi, "");
                         tmpForm.Tag = "7";
                     }
                 }
@@ -1111,7 +1111,7 @@ namespace Centrale6
                     }
                     else
                     {
-                        tmpForm = new Living_Telefoni(ref _RAM_Globale, _DatiGlobali, 9, ref progressBar1, 65535, _Cliente, this, ref chiavi);
+                        tmpForm = new Living_Telefoni(ref _RAM_Globale, _DatiGlobali, 9, ref progressBar1, 65535, _Cliente, this, ref chiavi, "");
                         tmpForm.Tag = "9";
                     }
                 }
@@ -1151,14 +1151,14 @@ namespace Centrale6
                     }
                     else
                     {
-                        tmpForm = new Living_Scenari(ref _RAM_Globale, _DatiGlobali, 2, ref progressBar1, 65535, _Cliente, this, ref chiavi);
+                        tmpForm = new Living_Scenari(ref _RAM_Globale, _DatiGlobali, 2, ref progressBar1, 65535, _Cliente, this, ref chiavi, "");
                         tmpForm.Tag = "2";
                     }
                 }
 
                 if (selItem.Name.Contains(chiavi[47]))
                 {
-                    tmpForm = new Living_ScenariUscite(ref _RAM_Globale, _DatiGlobali, 47, ref progressBar1, 65535, _Cliente, this, ref chiavi);
+                    tmpForm = new Living_ScenariUscite(ref _RAM_Globale, _DatiGlobali, 47, ref progressBar1, 65535, _Cliente, this, ref chiavi, "");
                     tmpForm.Tag = "2";
                 }
 
@@ -1185,7 +1185,7 @@ namespace Centrale6
                     }
                     else
                     {
-                        tmpForm = new Living_Chiavi(ref _RAM_Globale, _DatiGlobali, 6, ref progressBar1, 65535, _Cliente, this, ref chiavi);
+                        tmpForm = new Living_Chiavi(ref _RAM_Globale, _DatiGlobali, 6, ref progressBar1, 65535, _Cliente, this, ref chiavi, "");
                         tmpForm.Tag = "6";
                     }
                 }
@@ -1207,7 +1207,7 @@ namespace Centrale6
                     }
                     else
                     {
-                        tmpForm = new Living_Codici(ref _RAM_Globale, _DatiGlobali, 5, ref progressBar1, 65535, _Cliente, this, ref chiavi);
+                        tmpForm = new Living_Codici(ref _RAM_Globale, _DatiGlobali, 5, ref progressBar1, 65535, _Cliente, this, ref chiavi, "");
                         tmpForm.Tag = "5";
                     }
                 }
@@ -1227,14 +1227,14 @@ namespace Centrale6
                             // for any other firmware tmpForm stays null.
                             string a = _Cliente.Firmware.Substring(0, 3);
                             if (a == "4.0" || a == "5.0")
-                                tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), this, _Cliente, ref progressBar1, ref chiavi);
+                                tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), this, _Cliente, ref progressBar1, ref chiavi, "");
                         }
                         else
                         {
                             Dispositivo[0] = trovaDispositivo(this.lstMenuSx.SelectedItems[0].Name);
                             string a = _Cliente.Firmware.Substring(0, 3);
                             if (a == "4.0" || a == "5.0")
-                                tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), this, _Cliente, ref progressBar1, ref chiavi);
+                                tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), this, _Cliente, ref progressBar1, ref chiavi, "");
 
                             if (tmpForm != null)
                                 tmpForm.Tag = "11" + "-" + Dispositivo[0].ToString();
@@ -1244,7 +1244,7 @@ namespace Centrale6
                     {//Dispositivi
                         string a = _Cliente.Firmware.Substring(0, 3);
                         if (a == "4.0" || a == "5.0")
-                            tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), this, _Cliente, ref progressBar1, ref chiavi);
+                            tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), this, _Cliente, ref progressBar1, ref chiavi, "");
                     }
                 }
                 if (selItem.Name.Contains(chiavi[14]))//Messaggi
@@ -1276,14 +1276,14 @@ namespace Centrale6
 
                 if (selItem.Name.Contains(chiavi[13]) && !selItem.Name.Contains("$"))
                 {
-                    tmpForm = new Centrale6.Living_Uscite(ref _RAM_Globale, _DatiGlobali, 13, ref progressBar1, 65535, _Cliente, this, ref chiavi);
+                    tmpForm = new Centrale6.Living_Uscite(ref _RAM_Globale, _DatiGlobali, 13, ref progressBar1, 65535, _Cliente, this, ref chiavi, "");
                     tmpForm.Tag = "13";
 
                 }
 
                 if (selItem.Name.Contains(chiavi[12]) && !selItem.Name.Contains("$"))
                 {
-                    tmpForm = new Centrale6.Living_Zone(ref _RAM_Globale, _DatiGlobali, 12, ref progressBar1, 65535, _Cliente, this, ref chiavi);
+                    tmpForm = new Centrale6.Living_Zone(ref _RAM_Globale, _DatiGlobali, 12, ref progressBar1, 65535, _Cliente, this, ref chiavi, "");
                     tmpForm.Tag = "12";
                 }
 
@@ -1698,7 +1698,7 @@ namespace Centrale6
                 // menu was built.
                 if (selItem.Name.Contains(chiavi[0]) && myLib.general.IsAuth(_DatiGlobali.Gruppo.Autorizzazioni, 8))
                 {//impostazioni aggiuntive centrale
-                    tmpForm = new Living_Centrale(ref _RAM_Globale, ref _DatiGlobali, ref _Cliente, ref progressBar1, this);
+                    tmpForm = new Living_Centrale(ref _RAM_Globale, ref _DatiGlobali, ref _Cliente, ref progressBar1, this, "");
                     tmpForm.Tag = "0";
                 }
 
