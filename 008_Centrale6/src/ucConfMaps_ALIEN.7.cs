@@ -30,8 +30,8 @@ namespace Centrale6
 			TYPE_GRAPHICS_SCREEN = 4
 		}
 
-		// Object type 6 is the one type the toolbar does not place and inizializzaNewMapObj gives no icons: the
-		// free image / text box, which is moved rather than resized (inferred).
+		// Object type 6 (OBJ_TYPE_WEBCAM of frmPropertyObject_ALIEN) is the one type the toolbar does not place and
+		// inizializzaNewMapObj gives no icons: the camera picture box, moved rather than resized (inferred).
 		public enum e_mappitipologia : byte
 		{
 			MTYPE_TEXTBOX = 6
