@@ -116,5 +116,13 @@ namespace Centrale6
             buffer[0] = general.SetBit(buffer[0], 2, _ram.altripar.opzioni_generiche.IsBitSet(2));
             return write_d_sl(buffer, 1, mappaRam.eep_sl_ricevi_deviati + 1, 1) == 0;
         }
+
+        /// <summary>
+        /// The nexus generic options bytes, at eep_sl_opzioni_generiche of the nexus image.
+        /// </summary>
+        public bool ScriviOpzioniGeneriche(byte[] opzioni)
+        {
+            return write_d_sl(opzioni, opzioni.Length, mappaRam.eep_sl_opzioni_generiche, opzioni.Length) == 0;
+        }
     }
 }

@@ -862,7 +862,7 @@ namespace Centrale6
             Application.DoEvents();
 
             // Manage "Uscite TS"
-            if (!inMem.ScriviUscteSuTermostati(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
+            if (!inMem.ScriviUsciteSuTermostati(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 return;
             Application.DoEvents();
 

@@ -340,7 +340,7 @@ namespace Centrale6
 
 
             // Programmazione uscite SU 
-            if (MC.ScriviUscteSuTermostati(ref _RamGlobaleSOURCE, LEGGI_TUTTI) == false)
+            if (MC.ScriviUsciteSuTermostati(ref _RamGlobaleSOURCE, LEGGI_TUTTI) == false)
                 return;
             System.Windows.Forms.Application.DoEvents();
             #endregion
