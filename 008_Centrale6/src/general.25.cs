@@ -27,7 +27,7 @@ namespace Centrale6
             // same as a newly initialized one.
             _ram.nvr_prog.nvr[IDNvr].ip = 0xFFFFFFFF;
             _ram.nvr_prog.nvr[IDNvr].porta_http = 38080;
-            _ram.nvr_prog.nvr[IDNvr].porta_inim = 6004;
+            _ram.nvr_prog.nvr[IDNvr].porta_talmenex = 6004;
             _ram.nvr_prog.nvr[IDNvr].secondi_keepalive = 30;
 
             // The default name is the localized NVR text followed by the 1-based index padded to
@@ -730,7 +730,7 @@ namespace Centrale6
                 nvr_prog.nvr[i] = new general.t_nvr_prog();
                 nvr_prog.nvr[i].enabled = 0;
                 nvr_prog.nvr[i].ip = 0xFFFFFFFF;
-                nvr_prog.nvr[i].porta_inim = 6004;
+                nvr_prog.nvr[i].porta_talmenex = 6004;
                 nvr_prog.nvr[i].porta_http = 38080;
                 nvr_prog.nvr[i].nome = StringheFunct.CercaStringa(30192, _DatiGlobali.StringheGlobali, (byte)Lingugi_Stringhe1.Inim_NVR, true).ToString() + " " + (i + 1).ToString("00");
                 nvr_prog.nvr[i].sn = "";

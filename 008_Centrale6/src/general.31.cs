@@ -42,5 +42,29 @@ namespace Centrale6
         {
             public const byte STAMPA_PROG_ESPANSIONI = 102;
         }
+
+        /// <summary>
+        /// Inertial shutter mode of a zone, as TapparellaInerziale returns it: the three modes Living_Stampe
+        /// prints, in the order it tests them (0 duration, sensitivity and pulses; 1 no duration; 2 whole duration).
+        /// </summary>
+        public enum TAP_INER : byte
+        {
+            ABIL_AMBEDUE = 0,
+            ABIL_SENS = 1,
+            ABIL_IMP = 2
+        }
+
+        /// <summary>
+        /// Decodes a terminal's livelli_1 as Living_Stampe_ALL's own TapparellaInerziale does: bit 7 gives 1,
+        /// else bit 6 gives 2, else 0.
+        /// </summary>
+        public static byte TapparellaInerziale(byte appo)
+        {
+            if (myLib.general.IsBitSet(appo, 0x07))
+                return 1;
+            if (myLib.general.IsBitSet(appo, 0x06))
+                return 2;
+            return 0;
+        }
     }
 }
