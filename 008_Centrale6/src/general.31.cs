@@ -66,5 +66,23 @@ namespace Centrale6
                 return 2;
             return 0;
         }
+
+        /// <summary>
+        /// The panel models: 0 and 1 are the only ones the code knows (Map, general.21); their order as the
+        /// screens list them, SMALL before MEDIUM, gives the numbers (inferred).
+        /// </summary>
+        public enum Modello : short
+        {
+            SMALL = 0,
+            MEDIUM = 1
+        }
+
+        /// <summary>
+        /// The connection of the plant's LAN board is CommSettings[6] (general.10 downloads the maps through it);
+        /// TipoComm 2 is the direct LAN and 4 the cloud (Comm.ScriviSchedaLAN_MAPS, Comm.read_d_d).
+        /// </summary>
+        public const int IDX_LAN_PLANT = 6;
+        public const byte PEER_TO_PEER = 2;
+        public const byte INIM_CLOUD = 4;
     }
 }
