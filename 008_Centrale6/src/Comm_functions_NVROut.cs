@@ -573,7 +573,7 @@ namespace Centrale6
             if (IgnoreWR_Err == general.FLAG_FALSE)
             {
                 // Bit 59 of the panel options mirrors the OPTION_NVROUT_MAP bit of options byte 7.
-                _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 59, myLib.general.IsBitSet(dati[7], (UInt16)general.OPTION_NVROUT_MAP));
+                _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 59, myLib.general.IsBitSet(dati[7], general.OPTION_NVROUT_MAP));
                 pb1.Value = pb1.Value + (Int32)general.FLAG_ON;
             }
             else
@@ -613,7 +613,7 @@ namespace Centrale6
             {
                 // Byte 7 takes its OPTION_NVROUT_MAP bit from bit 59 of the in-memory options.
                 // Every other bit of the byte is kept.
-                dati[7] = myLib.general.SetBit(dati[7], (UInt16)general.OPTION_NVROUT_MAP, myLib.general.IsBitSet64(_ram.Centrale.Opzioni, 59));
+                dati[7] = myLib.general.SetBit(dati[7], general.OPTION_NVROUT_MAP, myLib.general.IsBitSet64(_ram.Centrale.Opzioni, 59));
                 // This write is issued with the RAM_WITH_DELAY flag, unlike the EEPROM read above.
                 IgnoreWR_Err = write_d_d(dati, mappaRam.length_eeprom_options, mappaRam.eep_options, mappaRam.length_eeprom_options, (Byte)general.RAM_WITH_DELAY, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
                 pb1.Value = pb1.Value + (Int32)general.FLAG_ON;
