@@ -282,9 +282,9 @@ namespace Centrale6
 
             // The registry key depends on the brand; for any other brand SubKey is left as
             // MyRegistry sets it.
-            if (ClSettings.Brand == (int)The_Brand.Inim_Electronics)
+            if (ClSettings.Brand == (int)Company.Talmenex_Brand)
                 Reg.SubKey = "SOFTWARE\\InimPrimeSoftware";
-            else if (ClSettings.Brand == (int)The_Brand.Bravotro_Group_S_p_a_)
+            else if (ClSettings.Brand == (int)Company.Bravotro_Brand)
                 Reg.SubKey = "SOFTWARE\\RenvaNia";                    // Percorso della chiave nel registro
 
             // Modifica le chiavi nel registro all'interno del nodo del software
