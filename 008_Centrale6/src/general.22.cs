@@ -218,7 +218,7 @@ namespace Centrale6
             if (myLib.general.FirmwareMaggioreDi(_cliente, "3.0"))
             {
                 // The fogger entry is left untouched for the TALMENEX brand.
-                if (personal.Brand != (byte)general.Brand.TALMENEX)
+                if (personal.Brand != (byte)Personal.personalSettings.PERSONAL_BRAND.TALMENEX)
                 {
                     for (byte i = 0; i < MAX_NUM_NEBBIOGENI; i++)
                     {
