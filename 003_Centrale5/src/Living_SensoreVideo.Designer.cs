@@ -33,7 +33,7 @@ namespace Centrale5
             }
         }
 
-        private void CaricaCombo(string mode, ref Infragistics.Win.UltraWinEditors.UltraComboEditor cmb, int sel)
+        private void CaricaCombo(string mode, ref Infragistics.Win.UltraWinEditors.UltraComboEditor cmb, int sel = 0)
         {
             switch (mode)
             {
