@@ -423,8 +423,9 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// Colours the slider's threshold bands as Living_ConfiguraTerminali_Multi does for its slider. The real-time
-        /// box shows with the slider; the balance and shutter values the callers pass choose nothing more here.
+        /// Colours the slider's threshold bands with the scheme Living_ConfiguraTerminali_Multi gives its slider. The
+        /// first commit holds no rule for the real-time box, balance or shutter values the callers pass, so they change
+        /// nothing here.
         /// </summary>
         private void ModificaColorazioneFasceSoglie(ref TALMENEX.Multislider.Multislider slider, ref System.Windows.Forms.CheckBox chkRT, int bilanciamento, int tapparella)
         {
