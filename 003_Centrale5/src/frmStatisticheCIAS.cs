@@ -25,7 +25,7 @@ namespace Centrale5
         private globaldatatype _DatiGlobali;
         private globaldatatype.DatiAnagrafici _Cliente;
 
-        private frmMain _MyMain;
+        private IxraVex.frmMain _MyMain;
 
         /// <summary>
         /// Starts empty rather than null, so it can be shown or joined with other text before an
@@ -230,7 +230,7 @@ namespace Centrale5
         /// can be built before the statistics are filled in.
         /// </summary>
         public frmStatisticheCIAS(Tag_RAM_Globale RamGlobale, globaldatatype DatiGlobali,
-            globaldatatype.DatiAnagrafici Cliente, frmMain MyMain, t_stat_CIAS StatCias)
+            globaldatatype.DatiAnagrafici Cliente, IxraVex.frmMain MyMain, t_stat_CIAS StatCias)
         {
             // The designer controls must exist before anything touches them. No field assignment
             // here uses a control, so the order of the assignments after this call does not
