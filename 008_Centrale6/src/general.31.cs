@@ -84,5 +84,14 @@ namespace Centrale6
         public const int IDX_LAN_PLANT = 6;
         public const byte PEER_TO_PEER = 2;
         public const byte INIM_CLOUD = 4;
+
+        /// <summary>
+        /// A firmware version as the number the FW* thresholds hold ("4.05" gives 405), as Comm.45 and the
+        /// screens compute it inline.
+        /// </summary>
+        public static int Convert_Vers(string Firmware)
+        {
+            return System.Convert.ToInt32(Firmware.Replace(".", ""));
+        }
     }
 }
