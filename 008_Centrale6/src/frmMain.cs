@@ -18,7 +18,7 @@ namespace Centrale6
     /// page opens as a borderless child form docked inside mainPanel. Only one page is shown at a
     /// time.
     /// </summary>
-    public class frmMain : System.Windows.Forms.Form
+    public partial class frmMain : System.Windows.Forms.Form
     {
         /// <summary>
         /// Shared settings for the session: the user group's rights (Gruppo.Autorizzazioni), the
