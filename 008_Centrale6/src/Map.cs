@@ -7,7 +7,7 @@ namespace Centrale6
     /// status block and the size of each table. All fields are public and are filled only by the
     /// constructor, so any field the chosen branch does not set stays at zero.
     /// </summary>
-    public class Map
+    public partial class Map
     {
         //IMPORTANTE
         //LE VARIABILI CONTENUTE IN QUESTO FILE DEVONO CONTENERE PUNTATORI AI MAP FILE IN HEX CON 4 BYTE SEMPRE
