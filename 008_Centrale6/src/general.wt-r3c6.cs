@@ -1,0 +1,509 @@
+namespace Centrale6
+{
+    public partial class general
+    {
+        // Logger event codes that DecodificaTipoEvento and DecodificaMaschera (general.17) compare with
+        // t_logger.TipoEvento. The first commit holds no table of these codes and no caller tells their values:
+        // numbered in order of first use from 0 (inferred).
+        public enum codTipoEventoLogger : uint
+        {
+            AperturaVarco = 0,
+            CicloTrascorsoUscita = 1,
+            ApertVarcoTrascForz = 2,
+            ForzaturaUscitaIn = 3,
+            ForzaturaUscitaOut = 4,
+            CambioGiorno = 5,
+            PorteChiuse = 6,
+            PorteAperte = 7,
+            PassaggioPrivilegi = 8,
+            ImpulsoCancello = 9,
+            StartStopTerminale = 10,
+            UscitaTotaleRipristinoAnt = 11,
+            RipristinoFunzionamentoNorm = 12,
+            SirenaMomentanea = 13,
+            SirenaContinuata = 14,
+            SilenziaSirenaTerminale = 15,
+            StartStopProgrammazioneTerm = 16,
+            GroupOpenClose = 17,
+            EnableDisable = 18,
+            ViolazioneTerminaleApertura = 19,
+            RipristinoLettoreErrato = 20,
+            SupervisioneOkRipristinoLettoreErrato = 21,
+            RipristinoPortaForzataAperta = 22,
+            DisarmoStatoImpianto = 23,
+            ArmoStatoImpianto = 24,
+            ArmoStatoImpPreallarme = 25,
+            ArmoStatoImpRipristinoRitardo = 26,
+            ArmoStatoImpRipristinoPreallarme = 27,
+            ArmoStatoImpParzialeImpronta = 28,
+            ArmoStatoImpParzialeImprontaSNC = 29,
+            ArmoStatoImpParzialeImprontaComunPian = 30,
+            ArmoStatoImpParzialeImprontaComunIncomp = 31,
+            ArmoStatoImpParzialeImprontaComunCompleto = 32,
+            DisarmoStatoImpInseritoDaImpronta = 33,
+            ArmoParzImpSenzaProgrammazione = 34,
+            SupervisioneOk = 35,
+            SupervisioneMancante = 36,
+            ViolazioneTerminale = 37,
+            RipristinoViolazioneTerminale = 38,
+            AperturaPortaForzata = 39,
+            Guasto_Manomissione_Fusibili_Terminale = 40,
+            GuastoManomissioneFusibiliExt = 41,
+            AttivazioneTelecomando = 42,
+            DisattivazioneTelecomando = 43,
+            CancellaMemCentrale = 44,
+            LineaTelefonicaNonPresente = 45,
+            RipristinoLineaTelefonica = 46,
+            FineDisponibilit = 47,
+            SegnalazEsclusioneBatteriaKO = 48,
+            ModificaStatoTelecuscita = 49,
+            TermSicuro = 50,
+            PassaggioOrologioEstate = 51,
+            PassaggioOrologioInverno = 52,
+            SmsInviatiInFrode = 53,
+            AperturaPortaAntinc = 54,
+            OperatoreConnessoInTelegest = 55,
+            SegEsclBattRipristKO = 56,
+            BatteriaException = 57,
+            BatteriaExceptionRipristinata = 58,
+            CaricaTamper = 59,
+            CaricaTamperRip = 60,
+            Memoria_piena = 61,
+            Test = 62,
+            Inizializzazione = 63,
+            InserimentoSensoreFromTerminal = 64,
+            DisinserimentoSensoreFromTerminal = 65,
+            EsclusioneSoglie = 66,
+            AperturaApriCorpo = 67,
+            EsclusioneSommaSoglie = 68,
+            RipristinoSoglie = 69,
+            RipristinoSommaSoglie = 70,
+            RipristinoApriCorpo = 71,
+            Autodisabilitazione = 72,
+            PerditaSupervisioneMorsettieraControllo = 73,
+            RipristinoSupervisioneMorsettieraControllo = 74,
+            PerditaSupervisioneTerminale = 75,
+            RipristinoSupervisioneTerminale = 76,
+            ScadenzaAutoTest = 77,
+            AperturaTotaleNonTerminata = 78,
+            FineProcedEntrataStabilizzazione = 79,
+            FineProcedEntrataAllarme = 80,
+            AperturaEsternaFasiEntrata = 81,
+            VelocitaFuoriTolleranza = 82,
+            CambioStatoIo = 83,
+            InserimentoInterfACentrale = 84,
+            RicambioAccumulatori = 85,
+            EL150_Connessione = 86,
+            EL150_Inizializzazione = 87,
+            EL150_Test = 88,
+            EL150_Tamper = 89,
+            EL150_Wakeup = 90,
+            EL150_Macchina = 91,
+            EL150_TastoApri = 92,
+            EL150_TastoChiudi = 93,
+            EL150_TastoStart = 94,
+            EL150_TastoStop = 95,
+            ApertVarcoPortaChiusa = 96,
+        }
+
+        /// <summary>String tables and string numbers that DecodificaTipoEvento (general.17) reads with CercaStringa.</summary>
+        public static class enums
+        {
+            // Table numbers: no caller tells them; numbered in order from 0 (inferred).
+            public enum StringaMessaggio
+            {
+                TipoEventoLogEventi = 0,
+                TipoEventoTelevideo = 1,
+                TipoEvento = 2,
+            }
+
+            // String numbers in the log-event table, in order of first use from 100 as the module's other
+            // tables start (inferred).
+            public enum StringheEventi
+            {
+                ApVarco = 100,
+                CicloTrascorsoUscita = 101,
+                ApVarcoTrascorso = 102,
+                ForzaturaUscita = 103,
+                RipristinoForzUscita = 104,
+                CambioGiorno = 105,
+                PorteChiuse = 106,
+                PorteAperte = 107,
+                PassaggioPrivilegi = 108,
+                ImpulsoCancello = 109,
+                StartStopTerminale = 110,
+                UscitaTotIncompleta = 111,
+                RipristFunzNorm = 112,
+                SirenaMomentanea = 113,
+                SirenaContinuata = 114,
+                SilenziaSirena = 115,
+                StartStopProgr = 116,
+                OpenCloseGroup = 117,
+                EnbDisb = 118,
+                ViolTerminaleApertura = 119,
+                ApertVarcoViol = 120,
+                RipristLettoreErrato = 121,
+                SupOkRipLettoreErr = 122,
+                RipristPortaForzApert = 123,
+                DisarmoStImp = 124,
+                ArmoStImpianto = 125,
+                ArmoStImpPreallarme = 126,
+                ArmoStImpRipristRitardo = 127,
+                ArmoStImpRipristPreall = 128,
+                ArmoStImpParzImprnt = 129,
+                ArmoStImpParzImprntSNC = 130,
+                ArmoStImpParzImprntComun = 131,
+                ArmoStImpPImprntComunIncomplet = 132,
+                ArmoStImpParzImprntCommunComplet = 133,
+                DisarmoStImpInscDaImpronta = 134,
+                ArmoParzImpSenzaProgr = 135,
+                SupervisioneOk = 136,
+                SupervisioneMancante = 137,
+                Violazione = 138,
+                Ripristino = 139,
+                AperturaPortaForz = 140,
+                GuastoManomFusib = 141,
+                GuastiManomissiThermoKit = 142,
+                AttivTelecomPorte_ = 143,
+                DisattivTelecom = 144,
+                CancMemCentrale = 145,
+                LineaTelNonPres = 146,
+                RipristLineaTel = 147,
+                FineDispSistema = 148,
+                SegEsclBatteria = 149,
+                VariazTelecuscita = 150,
+                TermSicuro = 151,
+                PassOrarioEstivo_ = 152,
+                PassOrarioInvern = 153,
+                SmsInviatiInFrode = 154,
+                AperturaPortaAntinc = 155,
+                OpConTele = 156,
+                SegESclBattRipristKO = 157,
+                BatteriaException = 158,
+                BatteriaExceptionRipristinata = 159,
+                CaricaTamper = 160,
+                CaricaTamperRip_ = 161,
+                _Memoria_piena = 162,
+                _Test = 163,
+                _Inizializzazione = 164,
+                InsSensoreFromTerm = 165,
+                DisinsSensoreFromTerm = 166,
+                EsclusioneSoglie = 167,
+                AperturaApriCorpo = 168,
+                EsclusioneSommaSoglie = 169,
+                RipristinoSoglie = 170,
+                RipristinoSommaSoglie = 171,
+                RipristinoApriCorpo = 172,
+                PerdSupMorsController = 173,
+                RipristSupMorsController = 174,
+                PerditaSupervTerminale = 175,
+                RipristSupervTerminale = 176,
+                ScadAutotest = 177,
+                ApertTot_Non_Conclusa = 178,
+                FineProcEntraStabil = 179,
+                FineProcEntraAllarm = 180,
+                _AperturaEsternaFasiEntrata = 181,
+                VelFuoriTanner = 182,
+                _CambioStatoIO = 183,
+                TentInserimInterfaccCentr = 184,
+                IniRicambioAccum = 185,
+                EL150Conn = 186,
+                EL150Ini = 187,
+                EL150Test = 188,
+                EL150Tamper = 189,
+                EL150WakeupPress = 190,
+                EL150Macchina = 191,
+                EL150TastoApri = 192,
+                EL150TastoChiudi = 193,
+                EL150ConferA = 194,
+                ConfB = 195,
+            }
+
+            // String numbers in the televideo table, from 100 (inferred).
+            public enum StringheTelevideo
+            {
+                SirSwitchOn = 100,
+                ArmBisT = 101,
+            }
+
+            // String number of the "repeated" label in the TipoEvento table, 100 (inferred).
+            public enum StringheEvento
+            {
+                Multiplo = 100,
+            }
+
+            /// <summary>t_logger.Att_Rip value of an entry marked as repeated (1: the flag is set; inferred).</summary>
+            public enum AttRip
+            {
+                Att_Rip = 1,
+            }
+        }
+
+        /// <summary>Logger event types that DecodificaAgente (general_Programmazione) tests.</summary>
+        public static class Enumeratori
+        {
+            // Values from the twin: Centrale5's DecodificaAgente (general.21) has the same branches in the same
+            // order, with the same descriptions chosen, under these numbers.
+            public enum enum_EVENT_TYPE
+            {
+                OPENING_KEY_C = 12,
+                OPENING_KEY_R = 10,
+                CLS_KEY_C = 8,
+                CLS_KEY_R = 9,
+                CLOCK_WARNING_RFID = 13,
+                EXC_OPENING_KEY_C = 21,
+                EXC_OPENING_KEY_R = 22,
+                END_CAUTION = 23,
+                AUTOINCLUSIONE_ESPANSIONE = 19,
+                PERT = 34,
+                INPUT_ALARM = 0,
+                INPUT_TAMPER = 1,
+                INPUT_UNKNOWN = 5,
+                INPUT_FAULT = 6,
+                INPUT_MASK = 56,
+                INPUT_MASK_OVER95dB = 57,
+                INPUT_MASK_UNDER95dB = 69,
+                OPENING_KEY_USER = 17,
+                CLS_KEY_USER = 24,
+                AUTOINC_KEY = 26,
+                CALL_BACK_ENTER = 27,
+                CLOCK_WARNING = 28,
+                SCENARI = 30,
+                EVENTI = 31,
+                ATD = 41,
+                EXTENDED_ATD = 48,
+                ANOMALY = 39,
+                ANOMALY_END = 40,
+                GROUP = 42,
+                EXTENDED_GROUP = 49,
+                ACCESS = 43,
+                EXTENDED_ACCESS = 50,
+                SIRENS = 44,
+                EXTENDED_SIRENS = 51,
+                CLEAR_RESIDUAL = 47,
+                CLEAR_AUTORESET = 54,
+                GSM_GUARD = 61,
+                UNLOCK_CALL_BACK_ENTER = 67,
+                CALL_BACK_CALL_TECNO_2 = 65,
+                BUS_STAZIONE_ALIMENTAZIONE = 108,
+                SENSORE_TERMICO_SUPERFICIE = 109,
+                PERDITA_LINEA_COMANDO = 110,
+                CENTRALE_ANTINCENDIO_ALLARME = 112,
+                CENTRALE_ANTINCENDIO_GENERALE = 107,
+                ANOMALY_SIRENS = 115,
+                END_ANOMALY_SIRENS = 116,
+                STATUS_MOV = 32,
+                CVI_VIDEO_INPUT_LOSS = 123,
+                CVI_VIDEO_INPUT_RESTORE = 124,
+                CVI_VIDEO_MOTION_DETECT_IN = 125,
+                CVI_VIDEO_MOTION_DETECT_OUT = 126,
+                CVI_LINK_LOSS = 127,
+                CVI_LINK_RESTORE = 128,
+                CVI_LINK_LOSS_MASK_IN = 130,
+                CVI_LINK_LOSS_MASK_OUT = 131,
+                CVI_MOTION_DETECT_MASK_IN = 132,
+                CVI_MOTION_DETECT_MASK_OUT = 133,
+                CVI_VIDEO_INPUT_LOSS_MASK_IN = 134,
+                CVI_VIDEO_INPUT_LOSS_MASK_OUT = 135,
+                CVI_VIDEO_MOTION_DETECT_MASK_IN = 137,
+                CVI_VIDEO_MOTION_DETECT_MASK_OUT = 138,
+                CVI_MOTION_DETECT_IN = 139,
+                CVI_MOTION_DETECT_OUT = 140,
+                NEBBIOGENO = 121,
+                SIRENA_CICA = 118,
+                TASTIERA_FEWTURE = 119,
+                SENS_TERM = 120,
+            }
+        }
+
+        /// <summary>String tables that general.19 reads with CercaStringa.</summary>
+        public enum StrLingue : ushort
+        {
+            // From the twin: Centrale5's general.24 reads the same strings from these tables.
+            SLG_PANIC_DESCR = 9836,
+            SLG_NMU_DESCR = 9831,
+            SLG_TIPOGUASTOGSM = 30121,
+            SLG_TIPI_EVENT = 30017,
+            // The user-table names of CodificaNomeIO: no caller or twin tells them; numbered in order (inferred).
+            SLG_ELI_USRTABTUTTATESTO = 30195,
+            SLG_ELI_USRTABSTESSOTELTESTO = 30196,
+            SLG_ELI_USRTABSTESSOTELVOCE = 30197,
+        }
+
+        // String numbers that general.25 reads from tables 30190 to 30194: the first commit holds no list of them, so
+        // each is numbered in order of first use after the highest number the module reads from that table (inferred).
+        public enum Lingugi_Stringhe1
+        {
+            Inim_NVR = 200,
+            Inim_Camera = 201,
+            Inim_Not_Connected = 202,
+            Inim_Connected = 203,
+            Inim_Unknown = 204,
+        }
+        public enum Lingugi_Stringhe30190
+        {
+            IP_Connection_Error = 180,
+            Update_Image_error_num = 181,
+            Updatelimagieerorsize = 182,
+            Authenticationfailed1 = 183,
+            Errorconfigurationip = 184,
+            Activetionoutputanerror = 185,
+            Systemstatebusy = 186,
+            ParametersSettingRejected1 = 187,
+            ParametersSettingTimeout = 188,
+            ParameterSettingUnableProceed = 189,
+            CommunicationWithPoe = 190,
+            PoeReboot = 191,
+            FailureIpc = 192,
+            FirmwareIpc = 193,
+            IpcConnection = 194,
+        }
+        public enum Lingugi_Stringhe30191
+        {
+            HTTP_Command = 127,
+        }
+        public enum Lingugi_Stringhe30193
+        {
+            InimPowerpowerfactoryrunning = 137,
+            InimPowerbatterydischarged = 138,
+            InimPowerbriefexclusionchanges = 139,
+            Memoryalarmlogreceptorflash = 140,
+            Thereisanongoingoperation = 141,
+        }
+        public enum Lingugi_Stringhe30194
+        {
+            event_command_daylight_night = 100,
+            event_command_pir = 101,
+            event_command_alpr = 102,
+            event_command_cover = 103,
+            event_command_crossline = 104,
+            event_command_intrusion = 105,
+            event_command_loiter = 106,
+            event_command_lose_focus = 107,
+            event_command_speed = 108,
+            event_command_face_detect = 109,
+            event_command_upper_edge = 110,
+            event_command_scene_change_detect = 111,
+            event_command_abnormal_sound_detect = 112,
+            event_command_ATM = 113,
+            event_command_heads_count = 114,
+            event_command_firework = 115,
+            event_command_abandoned_object = 116,
+            event_command_under_exposed = 117,
+            event_command_face_match = 118,
+            event_command_radar_alpr = 119,
+        }
+
+        // Bits of t_eventi ev_opt.opzioni that general.25 clears, 16 names for the 16 bits, in order of use (inferred).
+        public enum e_opt
+        {
+            no_vocali = 0,
+            begin_send = 1,
+            operatore_a = 2,
+            operatore_b = 3,
+            escludi_zone = 4,
+            email = 5,
+            solo_terminale = 6,
+            moltiplica_v = 7,
+            operatore_c = 8,
+            crono = 9,
+            reserved = 10,
+            nologfile = 11,
+            svolgi_da_escludere = 12,
+            send_copy = 13,
+            singlescenario = 14,
+            disconetti_first = 15,
+        }
+
+        // NVR fault codes that general.25 decodes for Tipo 30; 0 taken as no fault, the rest in order (inferred).
+        public enum Guasti_NVR
+        {
+            Guasto_ConnectionFail = 1,
+            Guasto_NumImgFail = 2,
+            Guasto_SizeImageFail = 3,
+            Guasto_AuthenticationFail = 4,
+            Guasto_IPCConfFail = 5,
+            Guasto_IPCDoOutFail = 6,
+            Guasto_IPCSetSystemBusy = 7,
+            Guasto_IPCSetParRejected = 8,
+            Guasto_IPCSetParTimeout = 9,
+            Guasto_IPCSetGenericFail = 10,
+            Guasto_IPCPoeCommLost = 11,
+            Guasto_IPCPoeReboot = 12,
+            Guasto_IPCUpgradeFail = 13,
+            Guasto_IPCFWchanged = 14,
+            Guasto_IPCConnectionFail = 15,
+        }
+
+        /// <summary>Terminal, device, zone and output types that general.21 reads.</summary>
+        public static class globali
+        {
+            // INUTILIZZATO is the 4 that general.20 writes into tipo_term in the same place ("zona non abilitata" in
+            // Living_ConfiguraCameraNVR.4); the other types follow it in order (inferred).
+            public enum TipoTerm
+            {
+                INUTILIZZATO = 4,
+                SBILANCIATA_INTERNA = 5,
+                CHIAVE = 6,
+                COMANDO = 7,
+                DOMOTICA = 8,
+                ASSENTE = 9,
+            }
+
+            // The device code of a shutter is the 11 of general.19's CodificaNomeIO ("tapp").
+            public enum DevType
+            {
+                TAPPARELLA_ATTUATORE = 11,
+            }
+
+            // Zone type of a home-automation zone, after the module's other zone types (inferred).
+            public enum TipiSistema
+            {
+                ZonaDomotica = 1,
+            }
+
+            // Output types of tipizzazioni_terminale.tipo_uscita, in order (inferred).
+            public enum tipo_out
+            {
+                OUT_RELE2 = 1,
+                OUT_TAPPARELLA = 2,
+            }
+        }
+
+        // Terminal types of Terminali[].tipo_term: 0 input, 1 output, 2 input/output and 3 doubled zone, as
+        // Living_Zone.6 and Living_Nexus.4 test them; 4 not enabled, as general.20 writes it; the device-level types
+        // that frmAggiungiDispositivi_QRCode sets follow in order (inferred).
+        public enum TIPO_TERMINALE : byte
+        {
+            INGRESSO = 0,
+            USCITA = 1,
+            USCITAINGRESSO = 2,
+            TERMINALE_CON_ESPANSIONE_ZONE = 3,
+            tipo_nessuno = 4,
+            tipo_normale = 0,
+            tipo_tapparella = 5,
+            tipo_universale = 6,
+            ENERGY_SAVING = 7,
+            NEBBIOGENO = 8,
+        }
+
+        // The same tipo_term codes as Living_Monitoring.15 names them: 0 simple, 4 none; the rest follow (inferred).
+        public enum TipoTerminaleEnum : byte
+        {
+            TERMINALE_FISICO_SEMPLICE = 0,
+            TERMINALE_NONE = 4,
+            TERMINALE_FISICO_TAPPARELLA = 5,
+            TERMINALE_FISICO_SHUTTER = 6,
+            TERMINALE_FISICO_EVOLUTO = 7,
+        }
+
+        // Balancing types of Terminali[].bilanciamento, in order (inferred).
+        public enum TIPO_BILANCIAMENTO : byte
+        {
+            bil_EOL1 = 0,
+            bil_EOL2 = 1,
+            bil_DOPPIO = 2,
+            bil_EOL1_2 = 3,
+        }
+    }
+}
