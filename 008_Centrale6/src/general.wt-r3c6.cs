@@ -505,5 +505,10 @@ namespace Centrale6
             bil_DOPPIO = 2,
             bil_EOL1_2 = 3,
         }
+
+        // Sizes of the status frame that Comm.4 computes its cloud reply length from: not in the first commit, 0
+        // placeholders.
+        public const int AUSMAX = 0;
+        public const int N_CENTRALIVOCALI = 0;
     }
 }
