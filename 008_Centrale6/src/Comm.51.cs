@@ -723,7 +723,7 @@ namespace Centrale6
 
 
             // leggo la lista delle chiavi prog per quel ricevitore
-            KeyEnroll(2, IndRicevitore, 0, out chiaviPerRicevitore);
+            KeyEnroll(2, IndRicevitore, 0, ref chiaviPerRicevitore);
 
             for (ushort t = 0; t < general.MAX_NUM_CHIAVI; t++)
             {
@@ -733,7 +733,7 @@ namespace Centrale6
                 bitDaControllare = Convert.ToByte(t % 8);
 
                 // controllo se la chiave i-ma è libera
-                if (!myLib.general.IsBitSet(chiaviPerRicevitore[126 + byteDaControllare], (int)bitDaControllare))
+                if (!myLib.general.IsBitSet(chiaviPerRicevitore[126 + byteDaControllare], bitDaControllare))
                 {
                     DeterminaPrimaChiaveLibera = t;
                     break;

@@ -96,14 +96,14 @@ namespace Centrale6
                             //Scorro le chiavi di quel dispositivo
                             for (byte z = 0; z < general.MAX_NUM_SENSORI_RICEVITORE; z++)
                             {
-                                if ((_ram._Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN1 != 0xFF) &&
-                                    (_ram._Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN2 != 0xFF) &&
-                                    (_ram._Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN3 != 0xFF))
+                                if ((_ram.Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN1 != 0xFF) &&
+                                    (_ram.Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN2 != 0xFF) &&
+                                    (_ram.Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN3 != 0xFF))
                                 {
                                     //Recupero codice
-                                    tmpSentenceReceived = _ram._Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN1.ToString().ConvertAny2Any(10, 16).PadLeft(2, '0') +
-                                        _ram._Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN2.ToString().ConvertAny2Any(10, 16).PadLeft(2, '0') +
-                                        _ram._Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN3.ToString().ConvertAny2Any(10, 16).PadLeft(2, '0');
+                                    tmpSentenceReceived = _ram.Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN1.ToString().ConvertAny2Any(10, 16).PadLeft(2, '0') +
+                                        _ram.Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN2.ToString().ConvertAny2Any(10, 16).PadLeft(2, '0') +
+                                        _ram.Ricevitore_viaradio[i + (8 * j)].prg_chiavi_ricevitore[z].SN3.ToString().ConvertAny2Any(10, 16).PadLeft(2, '0');
 
                                     if (CodiceChiaveInPlantDesign == tmpSentenceReceived)
                                     {

@@ -6,8 +6,8 @@ namespace Centrale6
         // give no name for them, so they stay 0 placeholders, as every field the chosen constructor branch does not
         // set.
         public int ucByteSystem;
-        public int ucSysFLAG_CEN_CB0;
-        public int ucSysFLAG_BIDIREZIONALE_OK;
+        public byte ucSysFLAG_CEN_CB0;
+        public byte ucSysFLAG_BIDIREZIONALE_OK;
         public int k_cb;
         public int N_CODCENTRIPRI;
         public int k_numremoti;

@@ -450,10 +450,10 @@ namespace Centrale6
                 ASSENTE = 9,
             }
 
-            // The device code of a shutter is the 11 of general.19's CodificaNomeIO ("tapp").
+            // Device code of a shutter board for TrovaIndiceCorrispondente, as generic._ramIndex.TIPO_TAPPARELLA.
             public enum DevType
             {
-                TAPPARELLA_ATTUATORE = 11,
+                TAPPARELLA_ATTUATORE = generic._ramIndex.TIPO_TAPPARELLA,
             }
 
             // Zone type of a home-automation zone, after the module's other zone types (inferred).
@@ -510,5 +510,108 @@ namespace Centrale6
         // placeholders.
         public const int AUSMAX = 0;
         public const int N_CENTRALIVOCALI = 0;
+
+        // Connection types of CommSettings[].TipoComm: 0 serial, 1 on-board LAN and 4 cloud, as frmAppSettings reads
+        // them (2 is the added LAN, 3 GPRS); USB has no code there, numbered after them (inferred).
+        public enum ConType
+        {
+            COM = 0,
+            LAN = 1,
+            CLOUD = 4,
+            USB = 5,
+        }
+
+        // Brand of Personal.Brand: 1 and 2 are the two brands MyCloud.GetAppName knows, in order (inferred).
+        public enum TBrand : byte
+        {
+            TALMENEX = 1,
+            KING = 2,
+        }
+
+        // Types of NumeriTel[].data.tipo that MemoryCopy.9 tests for a user code (inferred, in order).
+        public enum TipoTelefono : byte
+        {
+            CId = 1,
+            Esa = 2,
+        }
+
+        // Keypad types of tastiere[].TipoTastiera: 0 the default that Living_Tastiere resets to, 5 the wireless keypad
+        // that frmArruolaViaradio_Tastiera writes; reader and network keypad in order between (inferred).
+        public enum TIPO_TASTIERA : byte
+        {
+            TASTIERA = 0,
+            LETTORE = 1,
+            RETE = 2,
+            WIRELESSTASTIERA = 5,
+        }
+
+        // Siren types of SireneViaRadio[].tipo: 0 wired, then the radio types 1 and 2 that Living_Monitoring.13 draws,
+        // in the order frmAggiungiDispositivi_QRCode lists them (inferred).
+        public enum TipoSirene : byte
+        {
+            FILARE = 0,
+            ESTERNA = 1,
+            INTERNA = 2,
+            BODYGUARD = 3,
+            TECH = 4,
+        }
+
+        // Panel models that general_Programmazione switches on, in order (inferred).
+        public enum Device_type
+        {
+            MOD_CENT_MICRO = 0,
+            MOD_CENT_MICRO_G3 = 1,
+            MOD_CENT_PRIME = 2,
+            MOD_CENT_PRIME_G3 = 3,
+        }
+
+        // Device type that TrovaDeviceCorrispondente returns for a wireless expander: its list (general.20) ends at
+        // 6, so it follows (inferred).
+        public enum DEVICE_TYPE : byte
+        {
+            EXP_D_WLS = 7,
+        }
+    }
+
+    /// <summary>Device codes of TrovaIndiceCorrispondente (its list in general.19: 1 expander, 4 proxi; shutter
+    /// and fog boards are not in it and follow its last code, 11, inferred).</summary>
+    public static class generic
+    {
+        public enum _ramIndex
+        {
+            TIPO_DEVICE_ESP_ZX = 1,
+            TIPO_PROXI = 4,
+            TIPO_TAPPARELLA = 12,
+            TIPO_NEBBIO = 13,
+        }
+    }
+
+    /// <summary>String tables of Living_Terminali.7: no caller gives the numbers, which follow general.StrLingue's
+    /// (inferred).</summary>
+    public static class Enumeratore
+    {
+        public static class StringaGlobale
+        {
+            public const int NO_TERM = 30198;
+            public const int HELP_DELETE_SELECTION = 30199;
+        }
+    }
+
+    /// <summary>
+    /// Bits of tastiere[].flags that Living_Stampe_ALL.4 lists, in its order from bit 0 (Living_Stampe.6 reads the
+    /// same byte bit by bit, 0 to 7; inferred). PRG_SSL less one is the print page Living_SmartLAN.2 opens: the
+    /// SmartLAN report, general.tipoReport.SMARTLAN = 11.
+    /// </summary>
+    public enum Tastiere
+    {
+        BIT_METTI_T_OFF_A = 0,
+        BIT_METTI_T_ON_A = 1,
+        BIT_MANCA_RETE_A = 2,
+        BIT_RIPRISTINO_RETE_A = 3,
+        BIT_BATT_LOW_A = 4,
+        BIT_RIPRISTINO_BATT_LOW_A = 5,
+        BIT_RIPRISTINO_ALLARME_A = 6,
+        BIT_RIPRISTINO_TAMPERING_A = 7,
+        PRG_SSL = 12,
     }
 }
