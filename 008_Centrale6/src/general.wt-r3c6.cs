@@ -571,6 +571,82 @@ namespace Centrale6
         {
             EXP_D_WLS = 7,
         }
+
+        // Terminals in the DAC status frame: the five 24-byte blocks after the header that Comm.41 reads from its
+        // 144-byte buffer (its comment).
+        public enum DAC_HL_NUM_TERMINALS : byte
+        {
+            DAC_NUM_HL_TERMINALS = 5,
+        }
+
+        // Command types and commands of Comm.EseguiComando (Comm.42): type 3 bypasses a zone (CMD 0 includes, 1
+        // excludes), type 4 switches an output with CMD sent as is (0 off, 1 on inferred).
+        public enum GestTasteCommand : byte
+        {
+            COMM_ESCLODI = 3,
+            COMM_PUNTUALE = 4,
+        }
+
+        public enum EsclusioniCommand : byte
+        {
+            COMM_INCLUDI = 0,
+            COMM_ESCLUDI = 1,
+        }
+
+        public enum TastoCommand : byte
+        {
+            COMM_OFF = 0,
+            COMM_ON = 1,
+        }
+
+        // Radio siren types of SireneViaRadio[].tipo: Living_Monitoring.13 draws 1 and 2 with the images that
+        // Living_Monitoring_SIC.13 gives WL_SIREN and WL_SMALLSIREN; the 850 model follows (inferred).
+        public enum Tipo_WL_IDAtto : byte
+        {
+            WL_SIREN = 1,
+            WL_SMALLSIREN = 2,
+            WL_SMALLSIREN_850 = 3,
+        }
+
+        // The same siren types as Comm.50 sets them from the device codes (07 external, 05 internal as
+        // TipoSirene; the mini siren follows, inferred).
+        public enum TIPO_SIRENA_VIA_RADIO : byte
+        {
+            EXT = 1,
+            INT = 2,
+            MINISIREN = 3,
+        }
+
+        // Terminal kinds of Comm.49's EliminaTerminale: Inutilizzato is the 4 that general.20/21 write for a removed
+        // terminal; a sensor is the input type 0.
+        public enum MorsettoTipo : byte
+        {
+            Sensore = 0,
+            Inutilizzato = 4,
+        }
+
+        // Output icons that Comm.49's EliminaTerminale restores: general.21's EliminaTerminale writes the defaults
+        // 4 (on) and 5 (off) in the same places.
+        public enum IconeID : byte
+        {
+            ICONA_ERRORE = 4,
+            ICONA_OK = 5,
+        }
+
+        // Expansion types of VettoreTipoEspansioni: 0 none, as Comm.32 resets it; the voltage expansion follows
+        // (inferred).
+        public enum TipoEspansione : byte
+        {
+            NESSUNA = 0,
+            TENSIONE = 1,
+        }
+
+        // Receiver type of Ricevitore_viaradio[].TipoRicevitore for the on-board receiver, after globaldef's
+        // enum_TipoRicevitore (xRadio 0, PrimeRadio 1; inferred).
+        public enum TipoRicevViaRadio : byte
+        {
+            InBoard = 2,
+        }
     }
 
     /// <summary>Device codes of TrovaIndiceCorrispondente (its list in general.19: 1 expander, 4 proxi; shutter
@@ -613,5 +689,20 @@ namespace Centrale6
         BIT_RIPRISTINO_ALLARME_A = 6,
         BIT_RIPRISTINO_TAMPERING_A = 7,
         PRG_SSL = 12,
+    }
+
+    /// <summary>
+    /// Key codes that Living_Monitoring.4 sends to the keypad: the codes of Living_Monitoring.5's buttons (left 0x0f,
+    /// right 0x0e, up 0x0c, down 0x0d, ESC 0x11 taken as back); the keypad has no settings button there, so SETTINGS
+    /// follows its last code, 0x16 (inferred).
+    /// </summary>
+    public enum KEYCODEW7 : byte
+    {
+        UP = 0x0c,
+        DOWN = 0x0d,
+        RIGHT = 0x0e,
+        LEFT = 0x0f,
+        BACK = 0x11,
+        SETTINGS = 0x17,
     }
 }
