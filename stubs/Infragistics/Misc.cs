@@ -95,6 +95,8 @@ namespace Infragistics.Win.Misc
 
         public ImageList ImageList { get => label.ImageList; set => label.ImageList = value; }
         public Size ImageSize { get; set; }
+        /// <summary>Space between the label's edge and its text, horizontal and vertical.</summary>
+        public new Size Padding { get => new Size(label.Padding.Left, label.Padding.Top); set => label.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
     }
 
     public class UltraButton : UltraControlBase
