@@ -647,6 +647,34 @@ namespace Centrale6
         {
             InBoard = 2,
         }
+
+        // Masks of ev_data.data that general.25 combines to clear an event's date and day flags: each clears one bit,
+        // the day bits in the low nibble and the date flags in the high one, in the order general.25 names them
+        // (inferred).
+        public enum e1_i : byte
+        {
+            NegGiorno = 0xFE,
+            NegDay1 = 0xFD,
+            NegDay2 = 0xFB,
+            NegDay3 = 0xF7,
+            NegLimiteGiorno = 0xEF,
+            NegMascheraDataDef = 0xDF,
+            NegAttivaData = 0xBF,
+            NegMascheraData = 0x7F,
+        }
+
+        // TipoCodifica of DecodificaNvrTelecamera: general.19 asks 0 for an NVR name and 1 for a camera name.
+        public enum Decodifiche_Nvr_Telecamera : byte
+        {
+            Decodifica_Nvr = 0,
+            Decodifica_Telecamera = 1,
+        }
+
+        // Kind of drawn system of Living_Terminali.4: the Centrale5 twin Living_Terminali_3 sets the same field to 1.
+        public enum TipoCentrale
+        {
+            DORBERO = 1,
+        }
     }
 
     /// <summary>Device codes of TrovaIndiceCorrispondente (its list in general.19: 1 expander, 4 proxi; shutter
