@@ -675,6 +675,14 @@ namespace Centrale6
         {
             DORBERO = 1,
         }
+
+        // Permissions of the codes page's read, write and print buttons (Living_Codici.3): every other page tests 24
+        // for the read and write buttons and 25 for the print button (tooltip string 9100), as Costanti.Autorizzazioni.
+        public enum enum_autorizzazioniutenti : byte
+        {
+            RIPRISTINO_TOTALE = 24,
+            COM_CODICI_INSTALLATORE = 25,
+        }
     }
 
     /// <summary>Device codes of TrovaIndiceCorrispondente (its list in general.19: 1 expander, 4 proxi; shutter
@@ -702,8 +710,8 @@ namespace Centrale6
     }
 
     /// <summary>
-    /// Bits of tastiere[].flags that Living_Stampe_ALL.4 lists, in its order from bit 0 (Living_Stampe.6 reads the
-    /// same byte bit by bit, 0 to 7; inferred). PRG_SSL less one is the print page Living_SmartLAN.2 opens: the
+    /// Bits of tastiere[].flags that Living_Stampe_ALL.4 lists: Living_Stampe.6 builds the same keypad row from the
+    /// same bits, 0 to 7 in this order. PRG_SSL less one is the print page Living_SmartLAN.2 opens: the
     /// SmartLAN report, general.tipoReport.SMARTLAN = 11.
     /// </summary>
     public enum Tastiere
@@ -732,5 +740,51 @@ namespace Centrale6
         LEFT = 0x0f,
         BACK = 0x11,
         SETTINGS = 0x17,
+    }
+
+    /// <summary>
+    /// Permissions that Living_Servizi tests for its read, write and third toolbar buttons: the other pages test 24
+    /// for reading and writing the panel and 25 for the third button (Costanti.Autorizzazioni).
+    /// </summary>
+    public static class ConfigFunzioniDB
+    {
+        public const byte DB_AUTH_READ = 24;
+        public const byte DB_AUTH_WRITE = 24;
+        public const byte DB_PROGRAMMAZIONE_MEM = 25;
+    }
+
+    /// <summary>
+    /// Zone kinds of tipo_term that Living_Stampe.6 lists: the three zone types 0, 2 and 3 of Living_Zone.6, the
+    /// last being the doubled zone that gets a second row (t_silent).
+    /// </summary>
+    public enum SEGNALAZIONI
+    {
+        t_ale = 0,
+        t_cont = 2,
+        t_silent = 3,
+    }
+
+    /// <summary>
+    /// Bits of Centrale.Opzioni that Living_Stampe_ALL.4 prints: Living_Stampe.6 builds the same keypad row from
+    /// options 11, 12 and 34; the readers' one option is bit 10, the Tag of Living_Lettori's check box.
+    /// </summary>
+    public enum opzioni : byte
+    {
+        BIT_ENABLE_PROXI_INSEG = 10,
+        BIT_ENABLE_KEY_NOT_PRESENT = 11,
+        BIT_ENABLE_PILOTING = 12,
+        BIT_ENABLE_ALIM_AUX_MSG = 34,
+    }
+
+    /// <summary>
+    /// Probe types and flag bits that Living_Stampe_ALL.4 prints: Living_Stampe.6 gives type 0 string 113 and type
+    /// 1 the next, and builds the same column from flag bits 5 (negated) and 6.
+    /// </summary>
+    public enum Sondatemperatura : byte
+    {
+        TIPO_SONDA_LEGACY = 0,
+        TIPO_SONDA_BILANCIATA = 1,
+        BIT_ATTUAZIONE_DOM = 5,
+        BIT_CONSENSO_DOM = 6,
     }
 }
