@@ -431,7 +431,7 @@ namespace Centrale6
     /// <summary>
     /// Peripheral kinds the monitoring page refreshes, by the code its refresh methods switch on.
     /// </summary>
-    public static class StringheDefault
+    public static partial class StringheDefault
     {
         public static class Type_PeriphericalCode
         {

@@ -324,10 +324,11 @@ namespace Centrale6
             SLG_NMU_DESCR = 9831,
             SLG_TIPOGUASTOGSM = 30121,
             SLG_TIPI_EVENT = 30017,
-            // The user-table names of CodificaNomeIO: no caller or twin tells them; numbered in order (inferred).
-            SLG_ELI_USRTABTUTTATESTO = 30195,
-            SLG_ELI_USRTABSTESSOTELTESTO = 30196,
-            SLG_ELI_USRTABSTESSOTELVOCE = 30197,
+            // The user-table names of CodificaNomeIO: no caller or twin tells them; numbered in order after the
+            // highest table the program reads, 30206 (inferred).
+            SLG_ELI_USRTABTUTTATESTO = 30207,
+            SLG_ELI_USRTABSTESSOTELTESTO = 30208,
+            SLG_ELI_USRTABSTESSOTELVOCE = 30209,
         }
 
         // String numbers that general.25 reads from tables 30190 to 30194: the first commit holds no list of them, so
@@ -704,8 +705,8 @@ namespace Centrale6
     {
         public static class StringaGlobale
         {
-            public const int NO_TERM = 30198;
-            public const int HELP_DELETE_SELECTION = 30199;
+            public const int NO_TERM = 30210;
+            public const int HELP_DELETE_SELECTION = 30211;
         }
     }
 
@@ -786,5 +787,35 @@ namespace Centrale6
         TIPO_SONDA_BILANCIATA = 1,
         BIT_ATTUAZIONE_DOM = 5,
         BIT_CONSENSO_DOM = 6,
+    }
+
+    /// <summary>
+    /// Bit of Terminali[].opt_out.opzioni that Living_Monitoring_SIC.17 tests for a relay output: bit 1, the bit that
+    /// frmAggiungiDispositiviBus.2 sets for a relay ("relè").
+    /// </summary>
+    public static class serieT
+    {
+        public const byte USCITA_RELE_ESTESA = 1;
+    }
+
+    public static partial class StringheDefault
+    {
+        /// <summary>String tables of Living_Monitoring_SIC.17's messages: no caller gives the numbers, which follow
+        /// Enumeratore's (inferred).</summary>
+        public static class Code
+        {
+            public const int LIVE_ERRORE_NO_USCITA_SEL = 30212;
+            public const int TITOLO_IMPOSTAZIONI = 30213;
+        }
+    }
+
+    /// <summary>Device code of the repeater's expansion addresses that Living_Monitoring_SIC.17 passes to
+    /// LeggiPresenza_IB200: its twin Living_Monitoring.17 passes 8 in the same call.</summary>
+    public static class T_StatoPeriferica
+    {
+        public enum INDIRIZZI_UNO_RIPETITORE : byte
+        {
+            EXP = 8,
+        }
     }
 }
