@@ -1278,19 +1278,19 @@ namespace Centrale5
 
                         lblDoing.Text = sDoing + "-" + myLib.StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 108);
                         lblDoing.Refresh();
-                        if (!_MyComm.InviaFile_Alien(Convert.ToByte(1), MotherBoardType, 92, _filestringhe, ref progressBar1, true))
+                        if (!_MyComm.InviaFile_Alien(Convert.ToByte(1), MotherBoardType, 92, _filestringhe, progressBar1, true))
                         {
                             _MyComm.ChiudiConnessione();
                             MessageBox.Show(myLib.StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 118));
                             return false;
                         }
-                        if (!_MyComm.InviaFile_Alien(Convert.ToByte(1), MotherBoardType, 0, _file, ref progressBar1, true))
+                        if (!_MyComm.InviaFile_Alien(Convert.ToByte(1), MotherBoardType, 0, _file, progressBar1, true))
                         {
                             _MyComm.ChiudiConnessione();
                             MessageBox.Show(myLib.StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 118));
                             return false;
                         }
-                        if (!_MyComm.InviaFile_Alien(Convert.ToByte(1), MotherBoardType, 1, _file1, ref progressBar1, true))
+                        if (!_MyComm.InviaFile_Alien(Convert.ToByte(1), MotherBoardType, 1, _file1, progressBar1, true))
                         {
                             _MyComm.ChiudiConnessione();
                             MessageBox.Show(myLib.StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 118));
@@ -1725,7 +1725,7 @@ namespace Centrale5
             ushort Imp = 9999;
             for (byte i = 0; i < 8; i++)
             {
-                if (myLib.general.IsBitSet16(DevPres.Tastiere, i))
+                if (myLib.general.IsBitSet32(DevPres.Tastiere, i))
                 {
                     MyComm.Leggi_FW_Tastiere(Convert.ToInt32(i), ref Tast2);
                     Tast2 =  Convert.ToUInt16(Tast2 * 10);
@@ -1947,14 +1947,14 @@ namespace Centrale5
                             }
                            
                             //wireless
-                            if (myLib.general.IsBitSet16(DevPres.Tastiere, 0)
-                                || myLib.general.IsBitSet16(DevPres.Tastiere, 1)
-                                || myLib.general.IsBitSet16(DevPres.Tastiere, 2)
-                                || myLib.general.IsBitSet16(DevPres.Tastiere, 3)
-                                || myLib.general.IsBitSet16(DevPres.Tastiere, 4)
-                                || myLib.general.IsBitSet16(DevPres.Tastiere, 5)
-                                || myLib.general.IsBitSet16(DevPres.Tastiere, 6)
-                                || myLib.general.IsBitSet16(DevPres.Tastiere, 7)
+                            if (myLib.general.IsBitSet32(DevPres.Tastiere, 0)
+                                || myLib.general.IsBitSet32(DevPres.Tastiere, 1)
+                                || myLib.general.IsBitSet32(DevPres.Tastiere, 2)
+                                || myLib.general.IsBitSet32(DevPres.Tastiere, 3)
+                                || myLib.general.IsBitSet32(DevPres.Tastiere, 4)
+                                || myLib.general.IsBitSet32(DevPres.Tastiere, 5)
+                                || myLib.general.IsBitSet32(DevPres.Tastiere, 6)
+                                || myLib.general.IsBitSet32(DevPres.Tastiere, 7)
                                 )
                             {
                                 if (Versioni_FW_Aggiornatore[9] > Versioni_FW_Impianto[9])
@@ -2097,7 +2097,7 @@ namespace Centrale5
 
             byte ret = 0;
             myLib.MyCloud_FW MyCloud = new myLib.MyCloud_FW();
-            ret = MyCloud.ListFWUpdater(MyPers.prime_Url_Data_Cloud, _DatiGlobali.CommSettings[5].IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiGlobali.CommSettings[5].UserNameCloud], "", out l);
+            ret = MyCloud.ListFWUpdater(MyPers.prime_Url_Data_Cloud, _DatiGlobali.CommSettings[5].IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiGlobali.CommSettings[5].UserNameCloud], "", ref l);
 
             if (ret == 0)
             {
@@ -2113,7 +2113,7 @@ namespace Centrale5
 
             byte ret = 0;
             myLib.MyCloud_FW MyCloud = new myLib.MyCloud_FW();
-            ret = MyCloud.ListFWUpdater(MyPers.prime_Url_Data_Cloud, _DatiGlobali.CommSettings[5].IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiGlobali.CommSettings[5].UserNameCloud], "", out l);
+            ret = MyCloud.ListFWUpdater(MyPers.prime_Url_Data_Cloud, _DatiGlobali.CommSettings[5].IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiGlobali.CommSettings[5].UserNameCloud], "", ref l);
 
             if (ret == 0)
             {

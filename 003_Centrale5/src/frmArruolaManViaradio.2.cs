@@ -474,7 +474,7 @@ namespace Centrale5
 
                                     for (byte i = 0; i < general.MAX_NUM_TASTIERE; i++)
                                     {
-                                        if (general.IsBitSet16(_ram.DevPresenti.Tastiere, i))
+                                        if (general.IsBitSet32(_ram.DevPresenti.Tastiere, i))
                                             quanteScritte++;
                                     }
                                     if (general.isLV1(_ram.Centrale.Versione))
@@ -964,7 +964,7 @@ namespace Centrale5
 
                 for (byte i = 0; i < general.MAX_NUM_TASTIERE; i++)
                 {
-                    if (general.IsBitSet16(_ram.DevPresenti.Tastiere, i))
+                    if (general.IsBitSet32(_ram.DevPresenti.Tastiere, i))
                         quanteScritte++;
                 }
                 if (general.isLV1(_ram.Centrale.Versione))

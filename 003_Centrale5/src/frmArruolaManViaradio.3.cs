@@ -829,7 +829,7 @@ namespace Centrale5
                             // the menu entry text "Tastiere (n)".
                             for (byte i = 0; i < general.MAX_NUM_TASTIERE; i++)
                             {
-                                if (myLib.general.IsBitSet16(_ram.DevPresenti.Tastiere, i))
+                                if (myLib.general.IsBitSet32(_ram.DevPresenti.Tastiere, i))
                                     pp++;
                             }
 

@@ -480,7 +480,7 @@ namespace Centrale5
         {
             // general.Inizializza sets the defaults first; the terminal loop below then overrides
             // every terminal's type, so it must stay after this call.
-            general.Inizializza(ref RamGlobaleDEST, _DatiGlobali, _ClienteDST);
+            general.Inizializza(ref RamGlobaleDEST, _DatiGlobali, ref _ClienteDST);
 
             // Every terminal gets type 4 before the programming is read, so terminals the read
             // chain leaves untouched keep type 4.

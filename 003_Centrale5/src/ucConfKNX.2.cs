@@ -563,7 +563,7 @@ namespace Centrale5 {
 
 
                 // Mode 1 opens the dialog for a panel-to-bus mapping.
-                Centrale6.frmModificaKNX f = new frmModificaKNX(ref _RamGlobale, _DatiGlobali, _Cliente, 1, sElementoMod, sAzioneMod,sValoreMod,_myMainForm);
+                frmModificaKNX f = new frmModificaKNX(ref _RamGlobale, _DatiGlobali, _Cliente, 1, sElementoMod, sAzioneMod,sValoreMod,_myMainForm);
 
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
@@ -640,7 +640,7 @@ namespace Centrale5 {
             {
                 sElementoMod = e.Cell.Row.Cells["_EVENTOKNX_STR"].Value.ToString() + "=" + e.Cell.Row.Cells["_AZIONICENTRALE_STR"].Value.ToString();
 
-                Centrale6.frmModificaKNX f = new frmModificaKNX(ref _RamGlobale, _DatiGlobali, _Cliente, 2, sElementoMod, "",false,_myMainForm);
+                frmModificaKNX f = new frmModificaKNX(ref _RamGlobale, _DatiGlobali, _Cliente, 2, sElementoMod, "",false,_myMainForm);
 
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {

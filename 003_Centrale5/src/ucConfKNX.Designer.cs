@@ -5,6 +5,8 @@ using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
 using FirebirdSql.Data.FirebirdClient;
 
+using DecodificaConfigurazioneLinearKnx = Centrale6.DecodificaConfigurazioneLinearKnx;
+
 namespace Centrale5
 {
     public partial class ucConfKNX : System.Windows.Forms.UserControl

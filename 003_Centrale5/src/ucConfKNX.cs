@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using System.Xml.Serialization;
@@ -168,8 +169,8 @@ namespace Centrale5
         {
             // Both colours come from the global skin RGB values, and each component must be in
             // 0..255 or FromArgb throws.
-            System.Drawing.Color colore = System.Drawing.Color.FromArgb(Talmenex.Living.general.Skin_Gen_R, Talmenex.Living.general.Skin_Gen_G, Talmenex.Living.general.Skin_Gen_B);
-            System.Drawing.Color colore2 = System.Drawing.Color.FromArgb(Talmenex.Living.general.Skin_Font_R, Talmenex.Living.general.Skin_Font_G, Talmenex.Living.general.Skin_Font_B);
+            System.Drawing.Color colore = System.Drawing.Color.FromArgb(myLib.general.Skin_Gen_R, myLib.general.Skin_Gen_G, myLib.general.Skin_Gen_B);
+            System.Drawing.Color colore2 = System.Drawing.Color.FromArgb(myLib.general.Skin_Font_R, myLib.general.Skin_Font_G, myLib.general.Skin_Font_B);
 
             btnAddCentraleKnx.BackColor = colore;
             btnAddCentraleKnx.ForeColor = colore2;

@@ -18,6 +18,7 @@ using System.Threading;
 using onvif10_device;
 using onvif.services;
 using onvif20_ptz;
+using PasswordDigestBehavior = Centrale6.PasswordDigestBehavior;
 
 namespace Centrale5
 {
