@@ -87,6 +87,76 @@ namespace Centrale5
             return true;
         }
 
+        // The *_freeze readers, which frmAggiungiDispositivi_QRCode calls after a QR enrolment, read
+        // the presence tables from the frozen copy at mappaRam.exf_disp_presenti_freeze instead of
+        // eep_disp_presenti. The copy is taken to share the live table's layout (inferred from the
+        // name): each reader runs its live counterpart with the base address swapped for the call.
+        private bool LeggiDaTabellaFreeze(Func<bool> leggi)
+        {
+            int eep_disp_presenti = mappaRam.eep_disp_presenti;
+            mappaRam.eep_disp_presenti = mappaRam.exf_disp_presenti_freeze;
+            try { return leggi(); }
+            finally { mappaRam.eep_disp_presenti = eep_disp_presenti; }
+        }
+
+        public bool LeggiExpanderConfigurati_freeze(ref general.Tag_RAM_Globale _ram)
+        {
+            general.Tag_RAM_Globale ram = _ram;
+            bool ok = LeggiDaTabellaFreeze(() => LeggiExpanderConfigurati(ref ram));
+            _ram = ram;
+            return ok;
+        }
+
+        public bool LeggiProxiConfigurati_freeze(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
+        {
+            general.Tag_RAM_Globale ram = _ram;
+            ToolStripProgressBar pb = pb1;
+            bool ok = LeggiDaTabellaFreeze(() => LeggiProxiConfigurati(ref ram, ref pb));
+            _ram = ram;
+            return ok;
+        }
+
+        public bool LeggiTastiereConfigurate_freeze(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
+        {
+            general.Tag_RAM_Globale ram = _ram;
+            ToolStripProgressBar pb = pb1;
+            bool ok = LeggiDaTabellaFreeze(() => LeggiTastiereConfigurate(ref ram, ref pb));
+            _ram = ram;
+            return ok;
+        }
+
+        public bool LeggiSireneConfigurate_freeze(ref general.Tag_RAM_Globale _ram)
+        {
+            general.Tag_RAM_Globale ram = _ram;
+            bool ok = LeggiDaTabellaFreeze(() => LeggiSireneConfigurate(ref ram));
+            _ram = ram;
+            return ok;
+        }
+
+        public bool LeggiNebbiogeniConfigurati_freeze(ref general.Tag_RAM_Globale _ram)
+        {
+            general.Tag_RAM_Globale ram = _ram;
+            bool ok = LeggiDaTabellaFreeze(() => LeggiNebbiogeniConfigurati(ref ram));
+            _ram = ram;
+            return ok;
+        }
+
+        public bool LeggiSensoriTemperaturaConfigurati_freeze(ref general.Tag_RAM_Globale _ram)
+        {
+            general.Tag_RAM_Globale ram = _ram;
+            bool ok = LeggiDaTabellaFreeze(() => LeggiSensoriTemperaturaConfigurati(ref ram));
+            _ram = ram;
+            return ok;
+        }
+
+        public bool LeggiStazioniConfigurate_freeze(ref general.Tag_RAM_Globale _ram)
+        {
+            general.Tag_RAM_Globale ram = _ram;
+            bool ok = LeggiDaTabellaFreeze(() => LeggiStazioniConfigurate(ref ram));
+            _ram = ram;
+            return ok;
+        }
+
         /// <summary>
         /// Return codes under the name frmAggFirmwareSOL compares ApriConnessione, InviaKnockKnock_Alien
         /// and LeggiVersione_Alien against. OK is 0: the value the other callers of ApriConnessione test
