@@ -133,6 +133,14 @@ namespace Centrale5
             return ok;
         }
 
+        public bool LeggiTapparelleConfigurate_freeze(ref general.Tag_RAM_Globale _ram)
+        {
+            general.Tag_RAM_Globale ram = _ram;
+            bool ok = LeggiDaTabellaFreeze(() => LeggiTapparelleConfigurate(ref ram));
+            _ram = ram;
+            return ok;
+        }
+
         public bool LeggiNebbiogeniConfigurati_freeze(ref general.Tag_RAM_Globale _ram)
         {
             general.Tag_RAM_Globale ram = _ram;
