@@ -1056,7 +1056,7 @@ namespace Centrale5
                         // succeeded.
                         cc.Programmazione_ON_OFF(general.PROGRAMMAZIONE_ON);
 
-                        esito3 = cc.ScriviConfigurazioneTastiere(ref _ram, 0xFFFF);
+                        esito3 = cc.ScriviConfigurazioneTastiere(ref _ram, 0xFFFF, ref _myForm.toolStripProgressBar2);
                         esito4 = cc.ScriviWLSDevice_TASTIERE(ref _ram);
                         esito5 = cc.ScriviConfigurazioneExpander(ref _ram, 0xFFFF, ref _myForm.toolStripProgressBar2);
                         esito6 = cc.ScriviRadioExpander(ref _ram, 0xFFFF);
@@ -1128,7 +1128,7 @@ namespace Centrale5
                         indirizzoRic,
                         Convert.ToByte(sIDRicevitore),
                         sTipoDispositivo,
-                        out idDevice
+                        ref idDevice
                     ))
                 {
                     bEsitoArruolamentoManuale = true;

@@ -43,7 +43,7 @@ namespace Centrale5
                 // Enrolment is attempted only while the key count for the selected receiver is
                 // below the maximum; otherwise the user is shown a message and the method returns
                 // false.
-                if (general.VerificaNumeroRadiochiaviArruolate(_ram, sIDRicevitore))//verifica che non siano raggiunte il massimo di radiochiavi arruolabili
+                if (general.VerificaNumeroRadiochiaviArruolate(_ram, Convert.ToInt32(sIDRicevitore), true))//verifica che non siano raggiunte il massimo di radiochiavi arruolabili
                 {
                     mc.KeyEnroll_SN(sSerialNumber, 0x03, IDRic, IDChiave, ref lpBuffer);
                     // The panel reports the enrol status as a little-endian 16-bit word in bytes
@@ -123,7 +123,7 @@ namespace Centrale5
                     // Key serials and the shared key/sequence numbers are read back after every
                     // status, so the local copy matches the panel even when enrolment is refused.
                     mc.LeggiKeySerial(ref _ram);
-                    mc.LeggiSharedKey_SequenceNumber(ref _ram);
+                    mc.LeggiSharedKey_SequenceNumber(ref _ram, IDRic);
 
                 }
                 else
@@ -194,7 +194,7 @@ namespace Centrale5
 
                             // UInt16.MaxValue is passed as the index on the configuration writes;
                             // the whole table is written rather than a single entry.
-                            ok = mc.ScriviConfigurazioneSirene(ref _ram, UInt16.MaxValue);
+                            ok = mc.ScriviConfigurazioneSirene(ref _ram, UInt16.MaxValue, ref _myForm.toolStripProgressBar2);
                             ok1 = mc.ScriviWLSDevice_SIRENE(ref _ram);
                             ok2 = mc.ScriviConfigurazioneExpander(ref _ram, UInt16.MaxValue, ref _myForm.toolStripProgressBar2);
                             ok3 = mc.ScriviRadioExpander(ref _ram, UInt16.MaxValue);
@@ -596,7 +596,7 @@ namespace Centrale5
                 if (annulla == false)
                 {
                     mc.LeggiKeySerial(ref _ram);
-                    mc.LeggiSharedKey_SequenceNumber(ref _ram);
+                    mc.LeggiSharedKey_SequenceNumber(ref _ram, lettore);
                     mc.Programmazione_ON_OFF("ON");
                     Thread.Sleep(1000);
                     mc.Programmazione_ON_OFF("OFF");
