@@ -171,7 +171,7 @@ namespace Centrale5
 
             BarcodeReader barcodeReader = new BarcodeReader();
             barcodeReader.AutoRotate = true;
-            barcodeReader.TryHarder = true;
+            barcodeReader.Options.TryHarder = true;
 
             Result result = null;
 

@@ -150,6 +150,9 @@ namespace Infragistics.Win.UltraWinListView
         internal UltraListViewItemsCollection(ListView view) { this.view = view; }
         public UltraListViewItem Add(UltraListViewItem item) { view.Items.Add(item.View); return item; }
         public void Clear() => view.Items.Clear();
+        /// <summary>The item with this key (the menu entries are found by their key).</summary>
+        public UltraListViewItem this[string key] => (UltraListViewItem)view.Items[key]?.Tag;
+        public bool Exists(string key) => view.Items.ContainsKey(key);
     }
 
     public class UltraListViewSelectedItemsCollection
