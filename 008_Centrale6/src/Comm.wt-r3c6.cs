@@ -88,5 +88,11 @@ namespace Centrale6
             OPEN = 1,
             STANDARD = 2,
         }
+
+        /// <summary>generic_opt.free1 of a volumetric input: Comm.50's comment sets bit 0 for "redundant".</summary>
+        public enum VOLUM_INGR : byte
+        {
+            VREDUNDANT = 1,
+        }
     }
 }

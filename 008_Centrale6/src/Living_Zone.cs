@@ -64,9 +64,9 @@ namespace Centrale6
         {
             // The toolbar colour is built from the RGB components stored in the skin settings.
             // Each component has to be in the range 0..255, otherwise Color.FromArgb throws.
-            Color customColor = Color.FromArgb(SystemSkin.Skin.My_Settings.Skin_Gen_R, 
-                                                SystemSkin.Skin.My_Settings.Skin_Gen_G, 
-                                                SystemSkin.Skin.My_Settings.Skin_Gen_B);
+            Color customColor = Color.FromArgb(myLib.general.Skin_Gen_R, 
+                                                myLib.general.Skin_Gen_G, 
+                                                myLib.general.Skin_Gen_B);
             toolStrip1.BackColor = customColor;
         }
 

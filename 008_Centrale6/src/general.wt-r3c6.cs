@@ -818,4 +818,27 @@ namespace Centrale6
             EXP = 8,
         }
     }
+
+    // Output kinds of Terminali[].tipo_term that Living_Tastiera.5 and Living_Monitoring_NEW.8 offer: the two output
+    // types 1 and 2 that Living_Zone.6 accepts as outputs.
+    public enum EnumTipoTerm : byte
+    {
+        T_USCITE = 1,
+        T_JET4OC = 2,
+    }
+
+    public enum TIPO_TERMINALI
+    {
+        TERM_USCITE_ON_OFF = 1,
+        TERM_USCITE_IMPULSIVE = 2,
+    }
+
+    // Zone kinds of Terminali[].tipo_term that Living_Nebbiogeni lists: the zone types 0, 2 and 3 of Living_Zone.6
+    // and Living_Nexus.4, in that order (inferred).
+    public enum tipo_term : byte
+    {
+        IN_RIV = 0,
+        IN_SEN = 2,
+        IN_BILANCIATO = 3,
+    }
 }
