@@ -65,7 +65,7 @@ namespace Centrale5
 				LoadFunzTastiere(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadIcona(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadProxi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				new Load_default().LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadTimerEXCEPTION(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadTimerWOD(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadTerminali(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
@@ -82,8 +82,8 @@ namespace Centrale5
 				LoadMessaggi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadMessaggiBuff(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadDescrizioni(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				LoadDispositivi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				LoadCentrale(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				new Load_default().LoadDispositivi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				new Load_default().LoadCentrale(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadSmartLan(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadSmartLanAddressBook(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadSmartLanMaps(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
@@ -95,7 +95,7 @@ namespace Centrale5
 				LoadWlsPgmData(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadViaradio(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadPatternSirena(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				LoadPrgSirena(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				new Load_default().LoadPrgSirene(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadSireneViaRadio(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadPrgAssociazioniTerminali(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadPrgChiaviRicevitore(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
@@ -107,10 +107,10 @@ namespace Centrale5
 				Loadeventoprogrammabile(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadMacroNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadNumTelNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				LoadSmsNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				LoadAltriparNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				LoadCreditCheckNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				LoadVolumeNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				new Load_default().LoadSmsNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				new Load_default().LoadAltriparNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				new Load_default().LoadCreditCheckNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				new Load_default().LoadVolumeNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadSirenaLed(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadGPRS(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadContactIDTerminali(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
@@ -279,7 +279,7 @@ namespace Centrale5
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
-                LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                new Load_default().LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
@@ -323,13 +323,13 @@ namespace Centrale5
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
-                LoadDispositivi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                new Load_default().LoadDispositivi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
                 // LoadCentrale has no progress step of its own. It shares the next increment with
                 // LoadSmartLan.
-                LoadCentrale(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                new Load_default().LoadCentrale(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 
                 LoadSmartLan(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
@@ -375,7 +375,7 @@ namespace Centrale5
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
                 // Siren programming and radio sirens share one progress step.
-                LoadPrgSirena(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                new Load_default().LoadPrgSirene(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 LoadSireneViaRadio(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
@@ -420,19 +420,19 @@ namespace Centrale5
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
-                LoadSmsNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                new Load_default().LoadSmsNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
-                LoadAltriparNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                new Load_default().LoadAltriparNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
-                LoadCreditCheckNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                new Load_default().LoadCreditCheckNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
-                LoadVolumeNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                new Load_default().LoadVolumeNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 

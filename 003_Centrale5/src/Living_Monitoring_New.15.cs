@@ -697,7 +697,7 @@ namespace Centrale5
             }
         }
 
-        private void btnStopMonitoring_Click(object sender, EventArgs e)
+        internal void btnStopMonitoring_Click(object sender, EventArgs e)
         {
             timer1.Stop();
             timer1.Enabled = false;

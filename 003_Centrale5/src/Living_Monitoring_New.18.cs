@@ -160,7 +160,7 @@ namespace Centrale5
         private const int MAX_NUM_EXPANDER = 40;
 
         // Variabile per realizzare la comunicazione
-        private Comm myComm;
+        internal Comm myComm;
         /// <summary>
         /// Every control field from here on is null until an instance is assigned to it. Reading
         /// one before that throws NullReferenceException.

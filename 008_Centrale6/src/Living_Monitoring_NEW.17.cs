@@ -456,7 +456,7 @@ namespace Centrale6
             }
         }
 
-        private void btnStopMonitoring_Click(System.Object sender, System.EventArgs e)
+        internal void btnStopMonitoring_Click(System.Object sender, System.EventArgs e)
         {
             timer1.Stop();
             timer1.Enabled = false;

@@ -72,11 +72,11 @@ namespace IxraVex
                                         // than 5 or 6 is left as it is.
                                         if (ArrayClienti[Convert.ToInt32(e.PreviousSelectedTab.Tag)].TipoCentrale == 5)
                                         {
-                                            Centrale5.Living_Monitoring_NEW lm = (Centrale5.Living_Monitoring_NEW)panel.Controls[0];
+                                            Centrale5.Living_Monitoring_New lm = (Centrale5.Living_Monitoring_New)panel.Controls[0];
 											// Stop is run first and then the connection is closed,
 											// so reading has already ended when the channel goes
 											// away.
-											lm.btnStop_Click(null, null);
+											lm.btnStopMonitoring_Click(null, null);
                                             if (lm.myComm != null)
                                             {
                                                 lm.myComm.ChiudiConnessione();
@@ -85,7 +85,7 @@ namespace IxraVex
                                         else if (ArrayClienti[Convert.ToInt32(e.PreviousSelectedTab.Tag)].TipoCentrale == 6)
                                         {
                                             Centrale6.Living_Monitoring_NEW lm = (Centrale6.Living_Monitoring_NEW)panel.Controls[0];
-                                            lm.btnStop_Click(null, null);
+                                            lm.btnStopMonitoring_Click(null, null);
                                             if (lm.myComm != null)
                                             {
                                                 lm.myComm.ChiudiConnessione();
