@@ -288,5 +288,189 @@ namespace Centrale5
                 MessageBox.Show(ex.Message);
             }
         }
+
+
+        /// <summary>
+        /// Reads back what SaveSmartLanOnvif writes, one camera a row (NUMEROCAMERA); the password is decrypted
+        /// with the same parameters the saver encrypts it with, and the presets were joined with '@'.
+        /// </summary>
+        public void LoadSmartLanOnvif(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            string PassPhrase = "<PASS_PHRASE>";
+            string SaltValue = "<SALT_VALUE>";
+            string HashAlgorithm = "SHA1";
+            int PasswordIterations = 2;
+            string InitVector = "@1B2c3D4e5F6g7H8";
+            int KeySize = 256;
+            System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
+            DataSet dataset = new DataSet();
+            try
+            {
+                FbDataAdapter da = new FbDataAdapter("SELECT * FROM LIVING_TELECAMERE_ONVIF WHERE NUMEROSERIE = @seriale", miaConn);
+                da.SelectCommand.Parameters.Add("@seriale", seriale);
+                da.Fill(dataset, "LIVING_TELECAMERE_ONVIF");
+                DataRowCollection rows = dataset.Tables["LIVING_TELECAMERE_ONVIF"].Rows;
+                _ram.TelecamereOnvif = new general.t_telecamere_onvif[rows.Count];
+                foreach (DataRow row in rows)
+                {
+                    int i = myLib.general.ConvertiToInt32(row["NUMEROCAMERA"]);
+                    _ram.TelecamereOnvif[i].id = myLib.general.ConvertiToInt32(row["IDENTIFICATORE"]);
+                    _ram.TelecamereOnvif[i].descrizione = row["DESCRIZIONE"].ToString();
+                    _ram.TelecamereOnvif[i].ip = row["IP"].ToString();
+                    _ram.TelecamereOnvif[i].porta = myLib.general.ConvertiToInt32(row["PORTA"]);
+                    _ram.TelecamereOnvif[i].username = row["USERNAME"].ToString();
+                    try
+                    {
+                        _ram.TelecamereOnvif[i].password = general.Decrypt(row["PASS_K"].ToString(), PassPhrase, SaltValue, HashAlgorithm, PasswordIterations, InitVector, KeySize);
+                    }
+                    catch (Exception)
+                    {
+                        _ram.TelecamereOnvif[i].password = "";
+                    }
+                    _ram.TelecamereOnvif[i].profile_token = row["PROFILETOKEN"].ToString();
+                    _ram.TelecamereOnvif[i].profile_name = row["PROFILENAME"].ToString();
+                    _ram.TelecamereOnvif[i].idprofilo = myLib.general.ConvertiToInt32(row["IDPROFILO"]);
+                    _ram.TelecamereOnvif[i].freq = myLib.general.ConvertiToInt32(row["FREQ"]);
+                    _ram.TelecamereOnvif[i].pre = myLib.general.ConvertiToInt32(row["PRE"]);
+                    _ram.TelecamereOnvif[i].post = myLib.general.ConvertiToInt32(row["POST"]);
+                    _ram.TelecamereOnvif[i].snapshot_uri = row["SNAPSHOTURI"].ToString();
+                    _ram.TelecamereOnvif[i].stream_uri = row["STREAMURI"].ToString();
+                    _ram.TelecamereOnvif[i].isSSL = myLib.general.ConvertiToInt32(row["ISSSL"]) == 1;
+                    _ram.TelecamereOnvif[i].ptz = row["PTZ"].ToString();
+                    _ram.TelecamereOnvif[i].sProfiliLetti = row["PROFILILETTI"] is byte[] profili ? asciiEncoding.GetString(profili) : "";
+                    string preset = row["LISTAPRESET"] is byte[] lista ? asciiEncoding.GetString(lista) : "";
+                    if (preset != "")
+                    {
+                        string[] parti = preset.Split('@');
+                        _ram.TelecamereOnvif[i].ListaPreset = new string[parti.Length - 1];
+                        Array.Copy(parti, _ram.TelecamereOnvif[i].ListaPreset, parti.Length - 1);
+                    }
+                }
+                da.Dispose();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Reads back the row SaveSmartLan writes: the passwords decrypted with the saver's parameters, NEW_FIELD1..3
+        /// the DynDNS type, mail timeout and TLS/SSL switch, NEW_FIELD4 the STARTTLS bit 0 and the authentication bits
+        /// 1-2, NEW_FIELD5/6 "code#bits#key" of the API key and "code#bits#key#port" of the web API.
+        /// </summary>
+        public void LoadSmartLan(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            string _PassPhrase = "<PASS_PHRASE>";
+            string _SaltValue = "<SALT_VALUE>";
+            string _HashAlgorithm = "SHA1";
+            int _PasswordIterations = 2;
+            string _InitVector = "<INIT_VECTOR_16>";
+            int _KeySize = 256;
+            DataSet dataset = new DataSet();
+            try
+            {
+                FbDataAdapter da = new FbDataAdapter("SELECT * FROM LIVING_SMARTLAN WHERE NUMEROSERIE = @seriale", miaConn);
+                da.SelectCommand.Parameters.Add("@seriale", seriale);
+                da.Fill(dataset, "LIVING_SMARTLAN");
+                if (dataset.Tables["LIVING_SMARTLAN"].Rows.Count > 0)
+                {
+                    DataRow row = dataset.Tables["LIVING_SMARTLAN"].Rows[0];
+                    _ram.SmartLan.Mac = row["MAC"].ToString();
+                    _ram.SmartLan.BootProto = row["BOOTPROTO"].ToString();
+                    _ram.SmartLan.Protocollo = myLib.general.ConvertiToInt32(row["PROTOCOLLO"]);
+                    _ram.SmartLan.Media = row["MEDIA"].ToString();
+                    _ram.SmartLan.IP = row["IP"].ToString();
+                    _ram.SmartLan.Netmask = row["NETMASK"].ToString();
+                    _ram.SmartLan.Broadcast = row["BROADCAST"].ToString();
+                    _ram.SmartLan.Gateway = row["GATEWAY"].ToString();
+                    _ram.SmartLan.DNS = row["DNS"].ToString();
+                    _ram.SmartLan.Server = row["SERVER"].ToString();
+                    _ram.SmartLan.From = row["TXTFROM"].ToString();
+                    _ram.SmartLan.Port = myLib.general.ConvertiToInt32(row["PORT"]);
+                    _ram.SmartLan.NomeUtente = row["NOMEUTENTE"].ToString();
+                    try
+                    {
+                        _ram.SmartLan.Password = general.Decrypt(row["PASS_K"].ToString(), _PassPhrase, _SaltValue, _HashAlgorithm, _PasswordIterations, _InitVector, _KeySize);
+                    }
+                    catch
+                    {
+                        _ram.SmartLan.Password = "";
+                    }
+                    _ram.SmartLan.ObjectEmailMessage = row["OBJECTEMAILMESSAGE"].ToString();
+                    _ram.SmartLan.MailSender = row["MAILSENDER"].ToString();
+                    _ram.SmartLan.MailServerAddress = row["MAILSERVERADDRESS"].ToString();
+                    _ram.SmartLan.MailServerPort = row["MAILSERVERPORT"].ToString();
+                    _ram.SmartLan.MailServerNomeUtente = row["MAILSERVERNOMEUTENTE"].ToString();
+                    try
+                    {
+                        _ram.SmartLan.MailServerPassword = general.Decrypt(row["MAILSERVERPASSWORD_K"].ToString(), _PassPhrase, _SaltValue, _HashAlgorithm, _PasswordIterations, _InitVector, _KeySize);
+                    }
+                    catch
+                    {
+                        _ram.SmartLan.MailServerPassword = "";
+                    }
+                    _ram.SmartLan.DynDNSType = myLib.general.ConvertiToByte(row["NEW_FIELD1"]);
+                    _ram.SmartLan.DynDNSDomainName = row["DYNDNSDOMAINNAME"].ToString();
+                    try
+                    {
+                        _ram.SmartLan.DynDNSPassword = general.Decrypt(row["DYNDNSPASSWORD_K"].ToString(), _PassPhrase, _SaltValue, _HashAlgorithm, _PasswordIterations, _InitVector, _KeySize);
+                    }
+                    catch
+                    {
+                        _ram.SmartLan.DynDNSPassword = "";
+                    }
+                    _ram.SmartLan.DynDNSRefresh = row["DYNDNSREFRESH"].ToString();
+                    _ram.SmartLan.DynDNSUsername = row["DYNDNSUSERNAME"].ToString();
+                    _ram.SmartLan.WebServerPort = row["WEBSERVERPORT"].ToString();
+                    _ram.SmartLan.EnabledModbus = myLib.general.ConvertiToByte(row["ENABLEDMODBUS"]) == 1;
+                    _ram.SmartLan.PortModbus = myLib.general.ConvertiToInt32(row["PORTMODBUS"]);
+                    _ram.SmartLan.CodeModbus = myLib.general.ConvertiToInt32(row["CODEMODBUS"]);
+                    _ram.SmartLan.SyncNTP = myLib.general.ConvertiToByte(row["SYNC_NTP"]) == 1;
+                    _ram.SmartLan.ServerNTP = row["SERVER_NTP"].ToString();
+                    _ram.SmartLan.TimeNTP = row["TIME_NTP"].ToString();
+                    _ram.SmartLan.AbilitazioneUPNP = myLib.general.ConvertiToByte(row["ABILITAZIONEUPNP"]) == 1;
+                    _ram.SmartLan.Timeout = row["TIMEOUT"].ToString();
+                    _ram.SmartLan.SSLPort = row["SSLPPORT"].ToString();
+                    _ram.SmartLan.MailTimeout = row["NEW_FIELD2"].ToString();
+                    _ram.SmartLan.MailTLSSSL = myLib.general.ConvertiToInt32(row["NEW_FIELD3"]) == 1 ? "on" : "off";
+
+                    uint bit = myLib.general.ConvertiToUInt32(row["NEW_FIELD4"]);
+                    _ram.SmartLan.MailSTARTTLS = myLib.general.IsBitSet32(bit, 0) ? "on" : "off";
+                    bool auth1 = myLib.general.IsBitSet32(bit, 1);
+                    bool auth2 = myLib.general.IsBitSet32(bit, 2);
+                    _ram.SmartLan.MailChkAuth = auth1 ? (auth2 ? "on" : "plain") : (auth2 ? "login" : "off");
+
+                    string[] apiKey = row["NEW_FIELD5"].ToString().Split('#');
+                    if (apiKey.Length >= 3)
+                    {
+                        bit = Convert.ToUInt32(apiKey[1]);
+                        _ram.SmartLan.ApiKey.CodeApiKey = Convert.ToUInt16(apiKey[0]);
+                        _ram.SmartLan.ApiKey.Enabled = myLib.general.IsBitSet32(bit, 0);
+                        _ram.SmartLan.ApiKey.isHttps = myLib.general.IsBitSet32(bit, 1);
+                        _ram.SmartLan.ApiKey.isDisabilitatoDisarmo = myLib.general.IsBitSet32(bit, 2);
+                        _ram.SmartLan.HTTPS = myLib.general.IsBitSet32(bit, 3);
+                        _ram.SmartLan.ApiKey.ApiKey = apiKey[2];
+                    }
+                    string[] webApi = row["NEW_FIELD6"].ToString().Split('#');
+                    if (webApi.Length >= 4)
+                    {
+                        bit = Convert.ToUInt32(webApi[1]);
+                        _ram.Servizi.WebAPI.CodeApiKey = Convert.ToUInt16(webApi[0]);
+                        _ram.Servizi.WebAPI.Enabled = myLib.general.IsBitSet32(bit, 0);
+                        _ram.Servizi.WebAPI.isDisabilitatoDisarmo = myLib.general.IsBitSet32(bit, 1);
+                        _ram.Servizi.WebAPI.isMacAuth = myLib.general.IsBitSet32(bit, 2);
+                        _ram.Servizi.WebAPI.isIPAuth = myLib.general.IsBitSet32(bit, 3);
+                        _ram.Servizi.WebAPI.ApiKey = webApi[2];
+                        _ram.Servizi.WebAPI.WebServerPort = webApi[3];
+                    }
+                }
+                da.Dispose();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
     }
 }
