@@ -1930,7 +1930,7 @@ namespace IxraVex
 				dbcSource.SaveTimerEXCEPTION(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
-				dbcSource.SaveTerminali_40(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
+				dbcSource.SaveTerminali(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
@@ -1989,7 +1989,7 @@ namespace IxraVex
 				dbcSource.SavePatternSirena(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
-				dbcSource.SavePrgSirena_40(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
+				dbcSource.SavePrgSirena(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				dbcSource.SaveSireneViaRadio_30(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
@@ -2051,7 +2051,7 @@ namespace IxraVex
 
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
-				dbcSource.SaveTapparelle_40(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
+				dbcSource.SaveTapparelle(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				dbcSource.SaveSondeTermiche_10_31(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 
 				progressBar2.Value += 1;
@@ -2150,7 +2150,7 @@ namespace IxraVex
 				dbcSource.SaveTimerEXCEPTION(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
-				dbcSource.SaveTerminali_40(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
+				dbcSource.SaveTerminali(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
@@ -2208,7 +2208,7 @@ namespace IxraVex
 				dbcSource.SavePatternSirena(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
-				dbcSource.SavePrgSirena_40(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
+				dbcSource.SavePrgSirena(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				dbcSource.SaveSireneViaRadio_30(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
@@ -2270,7 +2270,7 @@ namespace IxraVex
 
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
-				dbcSource.SaveTapparelle_40(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
+				dbcSource.SaveTapparelle(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 				dbcSource.SaveSondeTermiche_10_31(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale5);
 
 				progressBar2.Value += 1;
@@ -2418,7 +2418,7 @@ namespace IxraVex
 				dbcSource.SaveDescrizioni(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale6);
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
-				dbcSource.SaveDispositivi_40(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale6);
+				dbcSource.SaveDispositivi(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale6);
 
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
@@ -2637,7 +2637,7 @@ namespace IxraVex
 				dbcSource.SaveDescrizioni(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale6);
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
-				dbcSource.SaveDispositivi_40(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale6);
+				dbcSource.SaveDispositivi(IDCentraleSource, idUpdateCentralDst2, dbSourceConnection, _RamGlobaleDEST_Centrale6);
 
 				progressBar2.Value += 1;
 				progressBar2.Refresh();
