@@ -4188,7 +4188,7 @@ namespace Centrale5
                 DataRow dr;
                 // Always writes N_DIMMER_STRUCTS scenario rows, with NUMEROSCENARIO equal to the
                 // index, whatever the scenarios contain.
-                for (indice = 0; indice < myLib.general.N_DIMMER_STRUCTS; indice++)
+                for (indice = 0; indice < general.N_DIMMER_STRUCTS; indice++)
                 {
                     dr = miodataset.Tables["LIVING_USCITE_DIMMER"].NewRow();
                     dr["NUMEROSERIE"] = seriale2;

@@ -1,4 +1,5 @@
 using System;
+using Microsoft.VisualBasic;
 using System.Data;
 using System.IO;
 using System.Text;
@@ -3718,7 +3719,7 @@ namespace Centrale5
                         // The IP is assembled from 4 bytes with the least significant byte first,
                         // so bytes 10,0,0,1 give 0x0100000A.
                         _ram.nvr_prog.nvr[b].ip = Convert.ToUInt32(Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + num + 2]) + (Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + num + 3]) << 8) + (Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + num + 4]) << 16) + (Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + num + 5]) << 24));
-                        _ram.nvr_prog.nvr[b].porta_inim = (ushort)(Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + num + 6]) + (Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + num + 7]) << 8));
+                        _ram.nvr_prog.nvr[b].porta_talmenex = (ushort)(Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + num + 6]) + (Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + num + 7]) << 8));
                         _ram.nvr_prog.nvr[b].porta_http = (ushort)(Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + num + 8]) + (Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + num + 9]) << 8));
                         _ram.nvr_prog.nvr[b].nome = MyGetString(array, b * general.MAX_NUM_DATI_NVR + (int)num + 10, general.MAX_CARATTERI_NOME_NVR);
                         _ram.nvr_prog.nvr[b].sn = MyGetString(array, b * general.MAX_NUM_DATI_NVR + (int)num2, general.MAX_CARATTERI_SERIALE_NVR);
@@ -3777,7 +3778,7 @@ namespace Centrale5
                     _ram.nvr_prog.nvr[quale].enabled = array[quale * general.MAX_NUM_DATI_NVR + num];
                     _ram.nvr_prog.nvr[quale].spare = array[quale * general.MAX_NUM_DATI_NVR + num + 1];
                     _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + num + 2]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + num + 3]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + num + 4]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + num + 5]) << 24));
-                    _ram.nvr_prog.nvr[quale].porta_inim = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + num + 6]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + num + 7]) << 8));
+                    _ram.nvr_prog.nvr[quale].porta_talmenex = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + num + 6]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + num + 7]) << 8));
                     _ram.nvr_prog.nvr[quale].porta_http = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + num + 8]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + num + 9]) << 8));
                     _ram.nvr_prog.nvr[quale].nome = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + (int)num + 10, general.MAX_CARATTERI_NOME_NVR);
                     _ram.nvr_prog.nvr[quale].sn = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + (int)num2, general.MAX_CARATTERI_SERIALE_NVR);

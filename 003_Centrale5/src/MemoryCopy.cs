@@ -860,7 +860,7 @@ Aree[0].opzioni            : +9	(unsigned char)
         /// Num and Device are not used; the copy comes from the in-memory images and the result is
         /// always 0, so the failure branches of callers are never taken through this path.
         /// </summary>
-        private byte read_d_d(ref byte[] Punt, int len, int AddrStart, int Num, byte Device)
+        private byte read_d_d(ref byte[] Punt, int len, int AddrStart, int Num, byte Device = 0xFF)
         {
             LeggiDaBuffer(Punt, len, AddrStart);
 
@@ -871,7 +871,7 @@ Aree[0].opzioni            : +9	(unsigned char)
         /// Writes into the image buffers, not to the panel; Num and Device are ignored and the
         /// result is always 0.
         /// </summary>
-        private byte write_d_d(byte[] Punt, int len, int AddrStart, int Num, byte Device)  /* MEMCPY */
+        private byte write_d_d(byte[] Punt, int len, int AddrStart, int Num, byte Device = 0xFF)  /* MEMCPY */
         {
             CopiaSuBuffer(Punt, len, AddrStart);
 

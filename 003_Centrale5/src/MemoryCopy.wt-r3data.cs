@@ -11,6 +11,18 @@ namespace Centrale5
     public partial class MemoryCopy
     {
         /// <summary>
+        /// The panel models InizializzaVariabili_1_2/_3/_4 switch on (TipoCentrale). Values inferred from
+        /// general.InizializzaVariabili_31's model branches: 0 has 10 areas, 1 has 20, 2 and 3 have 30, as here.
+        /// </summary>
+        public enum enum_versione
+        {
+            Basic_Version = 0,
+            Expandable_Version = 1,
+            Advanced_Version = 2,
+            SPORTING_Version = 3
+        }
+
+        /// <summary>
         /// Reads 16-byte descriptions from the image block at indirizzo, the mirror of ScriviDescrizioni: all of
         /// them (quale 0xFFFF) from a block of lunghezza bytes, else only description quale at its place in the block.
         /// Comm's readers of the same name take the same bytes from the panel.
