@@ -606,5 +606,28 @@ namespace Centrale5
         {
             return write_d_sl(opzioni, opzioni.Length, mappaRam.eep_sl_opzioni_generiche, opzioni.Length) == 0;
         }
+
+        /// <summary>
+        /// Thermostat outputs, four summer and four winter words a thermostat, read back from where
+        /// ScriviUscteSuTermostati writes them, as Comm.LeggiUsciteSuTermostati reads them from the panel:
+        /// all (quale 0xFFFF) or only thermostat quale.
+        /// </summary>
+        public bool LeggiUscteSuTermostati(ref general.Tag_RAM_Globale _ram, int quale)
+        {
+            int primo = quale == 0xFFFF ? 0 : quale;
+            int numero = quale == 0xFFFF ? general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI : 1;
+            byte[] buffer = new byte[numero * 16];
+            if (read_d_d(ref buffer, numero * 16, mappaRam.exf_prg_out_termostato + 16 * primo, numero * 16, 0xFF) != 0)
+                return false;
+            for (int n = 0; n < numero; n++)
+            {
+                for (int k = 0; k < 4; k++)
+                {
+                    _ram.out_termostato[primo + n].estate[k] = BitConverter.ToUInt16(buffer, n * 16 + 2 * k);
+                    _ram.out_termostato[primo + n].inverno[k] = BitConverter.ToUInt16(buffer, n * 16 + 8 + 2 * k);
+                }
+            }
+            return true;
+        }
     }
 }

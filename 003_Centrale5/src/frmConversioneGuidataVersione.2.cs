@@ -159,7 +159,7 @@ namespace Centrale5
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadCentrale(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadCentrale(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
@@ -253,19 +253,19 @@ namespace Centrale5
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadSmsNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadSmsNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadAltriparNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadAltriparNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadCreditCheckNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadCreditCheckNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadVolumeNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadVolumeNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
@@ -440,7 +440,7 @@ namespace Centrale5
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadCentrale(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadCentrale(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
@@ -532,19 +532,19 @@ namespace Centrale5
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadSmsNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadSmsNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadAltriparNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadAltriparNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadCreditCheckNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadCreditCheckNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadVolumeNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadVolumeNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
@@ -724,7 +724,7 @@ namespace Centrale5
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadCentrale(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadCentrale(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
@@ -824,19 +824,19 @@ namespace Centrale5
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadSmsNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadSmsNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadAltriparNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadAltriparNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadCreditCheckNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadCreditCheckNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 
-                _db.LoadVolumeNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
+                new Load_default().LoadVolumeNexus(this._NumeroSerie, _conn, ref _RamGlobaleSOURCE);
                 this.progressBar2.Value++;
                 this.progressBar2.Refresh();
 

@@ -147,7 +147,7 @@ namespace Centrale5
                 lclDb.LoadDispositivi_40(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
                 progressBar2.Value++;
                 progressBar2.Refresh();
-                lclDb.LoadCentrale(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
+                new Load_default().LoadCentrale(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
                 progressBar2.Value++;
                 progressBar2.Refresh();
 
@@ -221,16 +221,16 @@ namespace Centrale5
                 lclDb.LoadNumTelNexus(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
                 progressBar2.Value++;
                 progressBar2.Refresh();
-                lclDb.LoadSmsNexus(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
+                new Load_default().LoadSmsNexus(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
                 progressBar2.Value++;
                 progressBar2.Refresh();
-                lclDb.LoadAltriparNexus(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
+                new Load_default().LoadAltriparNexus(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
                 progressBar2.Value++;
                 progressBar2.Refresh();
-                lclDb.LoadCreditCheckNexus(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
+                new Load_default().LoadCreditCheckNexus(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
                 progressBar2.Value++;
                 progressBar2.Refresh();
-                lclDb.LoadVolumeNexus(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
+                new Load_default().LoadVolumeNexus(_NumeroSerie, Connessione, ref _RamGlobaleSOURCE);
                 progressBar2.Value++;
                 progressBar2.Refresh();
 
