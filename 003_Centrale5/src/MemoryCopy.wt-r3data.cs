@@ -629,5 +629,60 @@ namespace Centrale5
             }
             return true;
         }
+
+        /// <summary>
+        /// Fog generator records read back from where ScriviNebbiogeni writes them, decoded as
+        /// Comm.LeggiNebbiogeni does (byte 0 shoot time, byte 1 option bits, bytes 2-3 fault-enable word,
+        /// byte 8 tipo_fog): all of them (quale 0xFFFF) or only record quale.
+        /// </summary>
+        public bool LeggiNebbiogeni(ref general.Tag_RAM_Globale _ram, int quale)
+        {
+            int primo = quale == 0xFFFF ? 0 : quale;
+            int numero = quale == 0xFFFF ? general.MAX_NUM_NEBBIOGENI : 1;
+            int lunghezza = quale == 0xFFFF ? mappaRam.MAX_NUM_STRUCT_NEBBIOGENO : general.MAX_NUM_DATI_NEBBIOGENO;
+            byte[] bufferNebb = new byte[lunghezza];
+            if (read_d_d(ref bufferNebb, lunghezza, mappaRam.exf_prg_nebbiogeno + general.MAX_NUM_DATI_NEBBIOGENO * primo, lunghezza, 0xff) != 0)
+                return false;
+            ushort buffer;
+            for (int n = 0; n < numero; n++)
+            {
+                int o = n * general.MAX_NUM_DATI_NEBBIOGENO;
+                _ram.nebbiogeno[primo + n].fog.ShootTime = bufferNebb[o + 0];
+                _ram.nebbiogeno[primo + n].fog.Options.DisableTamper = Convert.ToByte(myLib.general.IsBitSet(bufferNebb[o + 1], 0x00) == true ? 1 : 0);
+                _ram.nebbiogeno[primo + n].fog.Options.NU0_1 = Convert.ToByte(myLib.general.IsBitSet(bufferNebb[o + 1], 0x01) == true ? 1 : 0);
+                _ram.nebbiogeno[primo + n].fog.Options.NU0_2 = Convert.ToByte(myLib.general.IsBitSet(bufferNebb[o + 1], 0x02) == true ? 1 : 0);
+                _ram.nebbiogeno[primo + n].fog.Options.NU0_3 = Convert.ToByte(myLib.general.IsBitSet(bufferNebb[o + 1], 0x03) == true ? 1 : 0);
+                _ram.nebbiogeno[primo + n].fog.Options.NU0_4 = Convert.ToByte(myLib.general.IsBitSet(bufferNebb[o + 1], 0x04) == true ? 1 : 0);
+                _ram.nebbiogeno[primo + n].fog.Options.NU0_5 = Convert.ToByte(myLib.general.IsBitSet(bufferNebb[o + 1], 0x05) == true ? 1 : 0);
+                _ram.nebbiogeno[primo + n].fog.Options.NU0_6 = Convert.ToByte(myLib.general.IsBitSet(bufferNebb[o + 1], 0x06) == true ? 1 : 0);
+                _ram.nebbiogeno[primo + n].fog.Options.DisableLed = Convert.ToByte(myLib.general.IsBitSet(bufferNebb[o + 1], 0x07) == true ? 1 : 0);
+                buffer = (ushort)(bufferNebb[o + 2] + (bufferNebb[o + 3] << 0x08));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b00_heater_temperature_exceed = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x00));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b01_thermal_control_fault_1 = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x01));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b02_interruption_main_temperature_loop = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x02));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b03_thermal_control_fault_2 = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x03));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b04_cold_junction_temperature_exceeded = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x04));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b05_reserved = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x05));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b06_out_of_spec_heater_temperature = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x06));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b07_invalid_crc_eeprom = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x07));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b08_battery_not_connected_or_faulty = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x08));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b09_battery_voltage_low = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x09));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b10_DC_supply_voltage_not_connected = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x0a));
+                _ram.nebbiogeno[primo + n].fog.FaultEnable.b11_DC_supply_voltage_low = Convert.ToByte(myLib.general.IsBitSet16(buffer, 0x0b));
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The fog generators present, from where ScriviConfigurazioneNebbiogeni writes them.
+        /// </summary>
+        public bool LeggiNebbiogeniConfigurate(ref general.Tag_RAM_Globale _ram)
+        {
+            byte[] Datiprx = new byte[mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI];
+            if (read_d_d(ref Datiprx, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, IndirizzoNebbiogeniPresenti(), mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, 0xFF) != 0)
+                return false;
+            _ram.DevPresenti.Nebbiogeni = (ushort)(Datiprx[0] + (Datiprx[1] << 8));
+            return true;
+        }
     }
 }
