@@ -9,6 +9,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinGrid;
+using ButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle;
+using Appearance = System.Windows.Forms.Appearance;
 using System.ComponentModel;
 using System.Drawing;
 using FirebirdSql.Data.FirebirdClient;

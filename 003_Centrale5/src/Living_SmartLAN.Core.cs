@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using globaldef;

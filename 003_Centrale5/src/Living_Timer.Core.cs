@@ -819,7 +819,7 @@ namespace Centrale5
         /// 255, the unset value the display methods turn into blanks. Tipo picks the part: 0 hour,
         /// 1 minute, 2 month, 3 day. Any other Tipo also gives 255.
         /// </summary>
-        private byte CodificaStringToTimer(object MyVal, byte Tipo)
+        private byte CodificaStringToTimer(object MyVal, byte Tipo = 0)
         {
             if (MyVal.ToString() == "")
             {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using FirebirdSql.Data.FirebirdClient;
 using Infragistics.Win.UltraWinDataSource;
 using globaldef;

@@ -320,7 +320,7 @@ namespace Centrale5
         /// DateTime.MinValue. Copying the struct shares those arrays, not their contents.
         /// </summary>
         [Serializable]
-        public struct T_Centrale
+        public partial struct T_Centrale
         {
             public T_eep_option[] options;
             public ulong Opzioni;
@@ -868,7 +868,7 @@ namespace Centrale5
         }
 
         [Serializable]
-        public struct T_prg_aree
+        public partial struct T_prg_aree
         {
             public byte tempo_uscita;
             public byte tempo_ingresso;

@@ -531,7 +531,7 @@ namespace Centrale5
             public byte[] buffmsg;
         }
         [Serializable]
-        public struct t_numtel
+        public partial struct t_numtel
         {
             public string numero;
             public t_numtel_data data;
@@ -859,7 +859,7 @@ namespace Centrale5
             public Int32 ParametroSottoTipoPerifericaVR;
         }
         [Serializable]
-        public struct t_prg_mod_ins
+        public partial struct t_prg_mod_ins
         {
             public byte[] modo;         //dim 32
             public byte icona;
@@ -1005,7 +1005,7 @@ namespace Centrale5
             public t_opt_tmp opzioni;
         }
         [Serializable]
-        public struct t_prg_terminals
+        public partial struct t_prg_terminals
         {
             public byte[] soglie;
             public byte bilanciamento;
