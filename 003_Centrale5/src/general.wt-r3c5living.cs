@@ -103,6 +103,26 @@ namespace Centrale5
         }
 
         /// <summary>
+        /// Device type that Trova_Device_OrdDevice_Corrispondente returns for a terminal: the shutters are type 4
+        /// there (four terminals per device), as in TipoDispositiviSistema.
+        /// </summary>
+        public enum ENUM_TIPO_INSIEME : byte
+        {
+            TAPPARELLE = 4,
+        }
+
+        /// <summary>
+        /// Terminal of a shutter device used as its input (the Terminale that Trova_Device_OrdDevice_Corrispondente
+        /// returns, 0-3). Numbered in the order Living_ConfiguraTerminali_Multi tests them (inferred).
+        /// </summary>
+        public enum TIPO_INGRESSO_TAPP : byte
+        {
+            TIPO_SU = 0,
+            TIPO_GIU = 1,
+            TIPO_SU_E_GIU = 2,
+        }
+
+        /// <summary>
         /// Positions in a receiver device record (t_BufferDispositivo_Ricevitore.BufferDispositivo). Placeholders 0:
         /// the record layout is not in the first commit.
         /// </summary>
