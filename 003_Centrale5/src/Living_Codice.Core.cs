@@ -2116,7 +2116,7 @@ namespace Centrale5
 
                     // The loop doesn't stop on a match, so if two codes share the PIN the highest
                     // index wins.
-                    for (ushort i = 0; i < myLib.general.MAX_NUM_CODICI; i++)
+                    for (ushort i = 0; i < general.MAX_NUM_CODICI; i++)
                     {
                         if (txtVecchioPin.Text.Trim() == _myForm.gVettPin[i])
                         {
@@ -2405,7 +2405,7 @@ namespace Centrale5
                     {
                         n = Convert.ToInt32(Convert.ToInt32(vStr[i]));
 
-                        for (byte j = 0; j < myLib.general.MAX_TASTI_FUNZIONE; j++)
+                        for (byte j = 0; j < general.MAX_TASTI_FUNZIONE; j++)
                         {
                             _ram.Codici[n].tasti_funzione[j].tipo = 0;
                             _ram.Codici[n].tasti_funzione[j].parametro = 0;
@@ -2438,7 +2438,7 @@ namespace Centrale5
                     {
                         n = Convert.ToInt32(Convert.ToInt32(vStr[i]));
 
-                        for (byte j = 0; j < myLib.general.MAX_TASTI_GENERICI; j++)
+                        for (byte j = 0; j < general.MAX_TASTI_GENERICI; j++)
                         {
                             _ram.Codici[n].tasti_generici[j].tipo = 0;
                             _ram.Codici[n].tasti_generici[j].parametro = 0;
@@ -2540,7 +2540,7 @@ namespace Centrale5
 
         private void btnRicCodice_Click(object sender, EventArgs e)
         {
-            VaiAEvento(myLib.general.IDX_RICONOSCIMENTO_CODICE_UTENTE);
+            VaiAEvento(general.IDX_RICONOSCIMENTO_CODICE_UTENTE);
         }
 
         private void toolStripButton3_Click(object sender, EventArgs e) ///stampa
@@ -2593,7 +2593,7 @@ namespace Centrale5
 
             // Moves to the next code, up to the last index MAX_NUM_CODICI - 1; the same
             // save-then-switch order applies.
-            if (_CODICI[0] < myLib.general.MAX_NUM_CODICI - 1)
+            if (_CODICI[0] < general.MAX_NUM_CODICI - 1)
             {
                 tmp = (ushort)(_CODICI[0] + 1);
                 FormToStruct();
@@ -2601,7 +2601,7 @@ namespace Centrale5
                 if (_sActiveRow != "")
                 {
                     // The row isn't moved past the last code.
-                    if (_sActiveRow != (myLib.general.MAX_NUM_CODICI - 1).ToString())
+                    if (_sActiveRow != (general.MAX_NUM_CODICI - 1).ToString())
                     {
                         _sActiveRow = (Convert.ToInt32(_sActiveRow) + 1).ToString();
                     }

@@ -2698,7 +2698,7 @@ namespace Centrale5
 
                     if (_DatiGlobali.CommSettings[6].TipoComm == 4)
                     {
-                        Resp = myLib.general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
+                        Resp = general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
 
                         if (Resp == 0)
                         {
@@ -2729,7 +2729,7 @@ namespace Centrale5
                         // APRO CONNESSIONE
                         comm_ftp.ApriConnessione();
 
-                        if (myLib.general.VerifyConnSDCard_PEER(comm_ftp) == true)
+                        if (general.VerifyConnSDCard_PEER(comm_ftp) == true)
                         {
                             // APRI FORM ANTEPRIMA IMMAGINE
                             frmBrowseFTP1 frmbrowseftp1 = new frmBrowseFTP1(ref _ram, System.Convert.ToInt32(e.Cell.Row.Cells["Ide"].Value) - 1, "0", System.Convert.ToInt32(this.cmbTipoEventi.Value), _Cliente, ref _DatiGlobali, _MyPrjMain);
@@ -2840,7 +2840,7 @@ namespace Centrale5
 
                     if (_DatiGlobali.CommSettings[6].TipoComm == 4)
                     {
-                        Resp = myLib.general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
+                        Resp = general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
 
                         if (Resp == 0)
                         {
@@ -2871,7 +2871,7 @@ namespace Centrale5
                         // APRO CONNESSIONE
                         comm_ftp.ApriConnessione();
 
-                        if (myLib.general.VerifyConnSDCard_PEER(comm_ftp) == true)
+                        if (general.VerifyConnSDCard_PEER(comm_ftp) == true)
                         {
                             // APRI FORM ANTEPRIMA IMMAGINE
                             frmBrowseFTP1 frmbrowseftp1 = new frmBrowseFTP1(ref _ram, System.Convert.ToInt32(e.Cell.Row.Cells["Ide"].Value) - 1, "1", System.Convert.ToInt32(this.cmbTipoEventi.Value), _Cliente, ref _DatiGlobali, _MyPrjMain);

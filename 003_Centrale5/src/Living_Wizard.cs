@@ -65,8 +65,8 @@ namespace Centrale5
         /// must stay below those limits, or the access throws IndexOutOfRangeException. They are
         /// public so other code can read them once Load has run.
         /// </summary>
-        public byte[,] x = new byte[(int) classi.general.MAX_NUM_RIGHE, (int) classi.general.MAX_NUM_COLONNE];
-        public byte[,] y = new byte[(int) classi.general.MAX_NUM_RIGHE, (int) classi.general.MAX_NUM_COLONNE];
+        public byte[,] x = new byte[(int) general.MAX_NUM_RIGHE, (int) general.MAX_NUM_COLONNE];
+        public byte[,] y = new byte[(int) general.MAX_NUM_RIGHE, (int) general.MAX_NUM_COLONNE];
         /// <summary>
         /// Defaults to 0 until something assigns an icon index.
         /// </summary>

@@ -58,7 +58,7 @@ namespace Centrale5
             public t_descr[] nebbiogeno;
         }//124000h
         [Serializable]
-        public struct t_dev_presenti
+        public partial struct t_dev_presenti
         {
             /// <summary>
             /// A count, unlike the bitmask fields around it: 3 means three keypads, not keypads 1

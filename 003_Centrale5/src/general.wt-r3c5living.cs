@@ -185,6 +185,11 @@ namespace Centrale5
             public t_prg_repeater_options Options;
         }
 
+        public partial struct t_dev_presenti
+        {
+            public byte Repater;                // 0 = NON PRESENTE , 1 = PRESENTE (Living_Home)
+        }
+
         public partial struct T_prg_aree
         {
             public bool inWizard;
