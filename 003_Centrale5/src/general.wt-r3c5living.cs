@@ -22,6 +22,25 @@ namespace Centrale5
         public static byte[] IndirizzoRicevitore = { 0, 1 };
 
         /// <summary>
+        /// Indexes of Tag_RAM_Globale.Radiointerfaces: Living_Home reads the RTX1 buffers (address
+        /// IndirizzoRicevitore[0]) against Radiointerfaces[1], so module 1 is index 1 and module 0 index 0.
+        /// </summary>
+        public static class RADIOINTERFACES
+        {
+            public const int RADIOINTERFACEMODULE0 = 0;
+            public const int RADIOINTERFACEMODULE1 = 1;
+        }
+
+        /// <summary>
+        /// True when the text reads as a number (Living_Home checks a buffer index typed by the user).
+        /// </summary>
+        public static bool IsNumeric(string valore)
+        {
+            double numero;
+            return double.TryParse(valore, out numero);
+        }
+
+        /// <summary>
         /// A wireless device as the wizard keeps it before it is written (Living_Wizard). TipoDispositivo is
         /// the product code ("R03", "R09" …), Aree a bit per area, TMonostabile bit 7 a flag and bits 0-6 the time.
         /// </summary>
@@ -181,8 +200,16 @@ namespace Centrale5
         [Serializable]
         public struct t_prg_repeater
         {
-            public byte[] MaskDevice;
+            private byte[] maskDevice;
             public t_prg_repeater_options Options;
+
+            // Sized on first use: the receiver size is set by InizializzaVariabili, which the
+            // Tag_RAM_Globale constructor runs after the field initializers.
+            public byte[] MaskDevice
+            {
+                get { if (maskDevice == null) maskDevice = new byte[MAX_NUM_SENSORI_RICEVITORE]; return maskDevice; }
+                set { maskDevice = value; }
+            }
         }
 
         public partial struct t_dev_presenti
@@ -214,15 +241,55 @@ namespace Centrale5
 
         public partial class Tag_RAM_Globale
         {
-            public t_DispositivoWizard[] ListaDispositiviWizard = new t_DispositivoWizard[MAX_NUM_TERMINALI_COMMERCIALI];
-            public t_prg_repeater prgRepeater = new t_prg_repeater { MaskDevice = new byte[MAX_NUM_SENSORI_RICEVITORE] };
+            private t_DispositivoWizard[] listaDispositiviWizard;
+            public t_prg_repeater prgRepeater;
 
-            // The device and key buffers of the two receivers, as Comm reads them into BufferDispositivi_R
-            // and BufferChiavi_R by receiver address.
-            public t_BufferDispositivo_Ricevitore[] BufferDispositivi_R0 => BufferDispositivi_R[IndirizzoRicevitore[0]];
-            public t_BufferDispositivo_Ricevitore[] BufferDispositivi_R1 => BufferDispositivi_R[IndirizzoRicevitore[1]];
-            public t_BufferDispositivo_Ricevitore[] BufferChiavi_R0 => BufferChiavi_R[IndirizzoRicevitore[0]];
-            public t_BufferDispositivo_Ricevitore[] BufferChiavi_R1 => BufferChiavi_R[IndirizzoRicevitore[1]];
+            // Sized on first use, after the constructor has set the model's sizes (InizializzaVariabili).
+            public t_DispositivoWizard[] ListaDispositiviWizard
+            {
+                get { if (listaDispositiviWizard == null) listaDispositiviWizard = new t_DispositivoWizard[MAX_NUM_TERMINALI_COMMERCIALI]; return listaDispositiviWizard; }
+                set { listaDispositiviWizard = value; }
+            }
+
+            // The device and key buffers of the two receivers, kept where Comm reads them: BufferDispositivi_R
+            // and BufferChiavi_R by receiver address. A receiver not read yet gives null.
+            public t_BufferDispositivo_Ricevitore[] BufferDispositivi_R0
+            {
+                get { return BufferRicevitore(BufferDispositivi_R, IndirizzoRicevitore[0]); }
+                set { BufferDispositivi_R = ImpostaBufferRicevitore(BufferDispositivi_R, IndirizzoRicevitore[0], value); }
+            }
+
+            public t_BufferDispositivo_Ricevitore[] BufferDispositivi_R1
+            {
+                get { return BufferRicevitore(BufferDispositivi_R, IndirizzoRicevitore[1]); }
+                set { BufferDispositivi_R = ImpostaBufferRicevitore(BufferDispositivi_R, IndirizzoRicevitore[1], value); }
+            }
+
+            public t_BufferDispositivo_Ricevitore[] BufferChiavi_R0
+            {
+                get { return BufferRicevitore(BufferChiavi_R, IndirizzoRicevitore[0]); }
+                set { BufferChiavi_R = ImpostaBufferRicevitore(BufferChiavi_R, IndirizzoRicevitore[0], value); }
+            }
+
+            public t_BufferDispositivo_Ricevitore[] BufferChiavi_R1
+            {
+                get { return BufferRicevitore(BufferChiavi_R, IndirizzoRicevitore[1]); }
+                set { BufferChiavi_R = ImpostaBufferRicevitore(BufferChiavi_R, IndirizzoRicevitore[1], value); }
+            }
+
+            private static t_BufferDispositivo_Ricevitore[] BufferRicevitore(System.Collections.Generic.Dictionary<int, t_BufferDispositivo_Ricevitore[]> buffer, int indRic)
+            {
+                t_BufferDispositivo_Ricevitore[] valore = null;
+                if (buffer != null) buffer.TryGetValue(indRic, out valore);
+                return valore;
+            }
+
+            private static System.Collections.Generic.Dictionary<int, t_BufferDispositivo_Ricevitore[]> ImpostaBufferRicevitore(System.Collections.Generic.Dictionary<int, t_BufferDispositivo_Ricevitore[]> buffer, int indRic, t_BufferDispositivo_Ricevitore[] valore)
+            {
+                if (buffer == null) buffer = new System.Collections.Generic.Dictionary<int, t_BufferDispositivo_Ricevitore[]>();
+                buffer[indRic] = valore;
+                return buffer;
+            }
         }
     }
 }
