@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using System.IO.Ports;
+using xvalore = System.UInt16;
 using myLib;
 using Personal;
 using FirebirdSql.Data.FirebirdClient;
