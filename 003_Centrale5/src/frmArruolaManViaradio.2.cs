@@ -474,7 +474,7 @@ namespace Centrale5
 
                                     for (byte i = 0; i < general.MAX_NUM_TASTIERE; i++)
                                     {
-                                        if (general.IsBitSet16(_ram.DevPresenti.Tastiere, i))
+                                        if (general.IsBitSet32(_ram.DevPresenti.Tastiere, i))
                                             quanteScritte++;
                                     }
                                     if (general.isLV1(_ram.Centrale.Versione))
@@ -964,7 +964,7 @@ namespace Centrale5
 
                 for (byte i = 0; i < general.MAX_NUM_TASTIERE; i++)
                 {
-                    if (general.IsBitSet16(_ram.DevPresenti.Tastiere, i))
+                    if (general.IsBitSet32(_ram.DevPresenti.Tastiere, i))
                         quanteScritte++;
                 }
                 if (general.isLV1(_ram.Centrale.Versione))
@@ -1056,7 +1056,7 @@ namespace Centrale5
                         // succeeded.
                         cc.Programmazione_ON_OFF(general.PROGRAMMAZIONE_ON);
 
-                        esito3 = cc.ScriviConfigurazioneTastiere(ref _ram, 0xFFFF);
+                        esito3 = cc.ScriviConfigurazioneTastiere(ref _ram, 0xFFFF, ref _myForm.toolStripProgressBar2);
                         esito4 = cc.ScriviWLSDevice_TASTIERE(ref _ram);
                         esito5 = cc.ScriviConfigurazioneExpander(ref _ram, 0xFFFF, ref _myForm.toolStripProgressBar2);
                         esito6 = cc.ScriviRadioExpander(ref _ram, 0xFFFF);
@@ -1128,7 +1128,7 @@ namespace Centrale5
                         indirizzoRic,
                         Convert.ToByte(sIDRicevitore),
                         sTipoDispositivo,
-                        out idDevice
+                        ref idDevice
                     ))
                 {
                     bEsitoArruolamentoManuale = true;
