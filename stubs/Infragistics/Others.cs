@@ -152,6 +152,7 @@ namespace Infragistics.Win.UltraWinListView
         public void Clear() => view.Items.Clear();
         /// <summary>The item with this key (the menu entries are found by their key).</summary>
         public UltraListViewItem this[string key] => (UltraListViewItem)view.Items[key]?.Tag;
+        public UltraListViewItem this[int index] => (UltraListViewItem)view.Items[index].Tag;
         public bool Exists(string key) => view.Items.ContainsKey(key);
     }
 
