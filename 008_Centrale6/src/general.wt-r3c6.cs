@@ -522,20 +522,6 @@ namespace Centrale6
             USB = 5,
         }
 
-        // Brand of Personal.Brand: 1 and 2 are the two brands MyCloud.GetAppName knows, in order (inferred).
-        public enum TBrand : byte
-        {
-            TALMENEX = 1,
-            KING = 2,
-        }
-
-        // Types of NumeriTel[].data.tipo that MemoryCopy.9 tests for a user code (inferred, in order).
-        public enum TipoTelefono : byte
-        {
-            CId = 1,
-            Esa = 2,
-        }
-
         // Keypad types of tastiere[].TipoTastiera: 0 the default that Living_Tastiere resets to, 5 the wireless keypad
         // that frmArruolaViaradio_Tastiera writes; reader and network keypad in order between (inferred).
         public enum TIPO_TASTIERA : byte
