@@ -21,6 +21,11 @@ using Personal;
 using static myLib.general;
 using static Centrale5.general;
 using static globaldef.globaldatatype;
+using EquipComm = Centrale5;
+using General = myLib.general;
+using MyErrors = Centrale6.MyErrors;
+using global_def = Centrale6.global_def;
+using PassDialog = Centrale6.PassDialog;
 
 namespace Centrale5
 {
@@ -30,6 +35,18 @@ namespace Centrale5
     /// </summary>
     public partial class Comm
     {
+        /// <summary>
+        /// Partial read of LetturaGenerale_50: 0 reads every description block; otherwise only
+        /// the block named by DescrLetturaParz ("TASTIERE", "PROXI", …) and those after it.
+        /// </summary>
+        public int LetturaParziale = 0;
+        public string DescrLetturaParz = "";
+
+        /// <summary>Connection type (TipoComm) of the cloud link, case 4 of Comm.3.</summary>
+        public enum enum_cloudSerialPort
+        {
+            CloudPort = 4,
+        }
 
 
 
@@ -15942,7 +15959,7 @@ namespace Centrale5
                 // example, "4.10" becomes 410. A string that is not all digits after removing the
                 // dots makes Convert.ToInt32 throw, which ends up in the catch below and returns
                 // 1.
-                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= general.FWEventi_gen)
+                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= FWEventi_gen)
                 {
                     // Event limits are read only on firmware at or above general.FWEventi_gen. On
                     // older firmware the group goes on without them.
@@ -16261,7 +16278,7 @@ namespace Centrale5
                 // The fog-generator group, including its progress increment, runs only on firmware
                 // at or above general.FWNebbiogeni. On older firmware toolStripProgressBar2
                 // therefore ends one step lower.
-                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= general.FWNebbiogeni)
+                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= FWNebbiogeni)
                 {
                     _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30190, _datiglob.StringheGlobali, 168, true);
                     _Mainform.toolStrip1.Refresh();
@@ -16445,7 +16462,7 @@ namespace Centrale5
                 // PrimeLAN/PrimeX parameters and HTTP output commands are read only on firmware at
                 // or above general.FWServizi, and only when VerificaBloccoPrimeLanPrimeX returns
                 // true.
-                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= general.FWServizi)
+                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= FWServizi)
                 {
                     _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30178, _datiglob.StringheGlobali, 130, true);
                     _Mainform.toolStrip1.Refresh();
@@ -16670,7 +16687,7 @@ namespace Centrale5
 
                 // Each group of reads is announced through a localized status string, and the tool
                 // strip is refreshed so the text shows before the blocking reads start.
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 116, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 116, false);
                 _Mainform.toolStrip1.Refresh();
 
                 // From here on, every read that takes toolStripProgressBar1 by reference drives
@@ -16737,7 +16754,7 @@ namespace Centrale5
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 117, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 117, false);
                 _Mainform.toolStrip1.Refresh();
                 // UInt16.MaxValue is the same index argument given to every indexed read in this
                 // method.
@@ -16764,7 +16781,7 @@ namespace Centrale5
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 118, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 118, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiModiInserimento(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16786,7 +16803,7 @@ namespace Centrale5
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 119, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 119, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiMacro(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16800,7 +16817,7 @@ namespace Centrale5
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 120, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 120, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiCodici(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16842,7 +16859,7 @@ namespace Centrale5
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 121, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 121, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiChiavi(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16890,7 +16907,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 122, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 122, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTimer(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16917,7 +16934,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 125, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 125, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTerminali(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16980,7 +16997,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 123, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 123, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiEventi(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17032,7 +17049,7 @@ namespace Centrale5
 
                 // The generic event limits exist only from firmware general.FWEventi_gen onward,
                 // so older panels skip this read.
-                if (general.Convert_Vers(_ram.firmware) >= general.FWEventi_gen) // EVENTI GEN
+                if (general.Convert_Vers(_ram.firmware) >= FWEventi_gen) // EVENTI GEN
                 {
                     if (!LeggiEventLim(ref _ram, ref _Mainform.toolStripProgressBar1))
                     {
@@ -17049,7 +17066,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 124, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 124, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTelefono(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17073,7 +17090,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 126, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 126, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiIcone(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17091,7 +17108,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 127, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 127, false);
                 _Mainform.toolStrip1.Refresh();
 
                 if (!LeggiTastiereConfigurate(ref _ram, ref _Mainform.toolStripProgressBar1))
@@ -17175,7 +17192,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 128, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 128, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiProxiScomparsi(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17209,7 +17226,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 129, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 129, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiExpanderScomparsi(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17251,7 +17268,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 130, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 130, false);
                 _Mainform.toolStrip1.Refresh();
 
                 if (!LeggiSireneConfigurate(ref _ram))
@@ -17318,7 +17335,7 @@ namespace Centrale5
 
                 // From here on, the status strings come from other string tables (30083, 30129,
                 // 30190 and so on) rather than 30053.
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30083, _datiglob.StringheGlobali, 100, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30083, _datiglob.StringheGlobali, 100, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTapparelleConfigurate(ref _ram))
                 {
@@ -17361,7 +17378,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30083, _datiglob.StringheGlobali, 102, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30083, _datiglob.StringheGlobali, 102, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiSensoriTemperaturaConfigurati(ref _ram))
                 {
@@ -17395,7 +17412,7 @@ namespace Centrale5
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30129, _datiglob.StringheGlobali, 102, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30129, _datiglob.StringheGlobali, 102, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiStazioniConfigurate(ref _ram))
                 {
@@ -17421,9 +17438,9 @@ namespace Centrale5
 
                 // Fog generators exist only from firmware general.FWNebbiogeni onward. The outer
                 // bar advances inside this block, so older firmware finishes with one fewer step.
-                if (general.Convert_Vers(_ram.firmware) >= general.FWNebbiogeni)
+                if (general.Convert_Vers(_ram.firmware) >= FWNebbiogeni)
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30190, _datiglob.StringheGlobali, 168, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30190, _datiglob.StringheGlobali, 168, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiNebbiogeniConfigurati(ref _ram))
                     {
@@ -17468,7 +17485,7 @@ namespace Centrale5
                     Application.DoEvents();
                 }
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30087, _datiglob.StringheGlobali, 100, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30087, _datiglob.StringheGlobali, 100, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiUsciteSuTermostati(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17527,7 +17544,7 @@ namespace Centrale5
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 131, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 131, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiPresenzaNexus(ref _ram))
                 {
@@ -17642,9 +17659,9 @@ namespace Centrale5
                 {
                     // The service parameters exist only from firmware general.FWServizi onward,
                     // and are read only when VerificaBloccoPrimeLanPrimeX returns true.
-                    if (general.Convert_Vers(_ram.firmware) >= general.FWServizi)
+                    if (general.Convert_Vers(_ram.firmware) >= FWServizi)
                     {
-                        _Mainform.lblInfoProgresso.Text = general.CercaStringa(30178, _datiglob.StringheGlobali, 130, false);
+                        _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30178, _datiglob.StringheGlobali, 130, false);
                         _Mainform.toolStrip1.Refresh();
                         if (VerificaBloccoPrimeLanPrimeX())
                         {
@@ -17671,7 +17688,7 @@ namespace Centrale5
 
                 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30193, _datiglob.StringheGlobali, 114, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30193, _datiglob.StringheGlobali, 114, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiZoneAND(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17691,7 +17708,7 @@ namespace Centrale5
                 // the total is two steps shorter.
                 if (general.IsBitSet64(_ram.Centrale.Opzioni, 59))
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30197, _datiglob.StringheGlobali, 101, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30197, _datiglob.StringheGlobali, 101, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiNVR(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                     {
@@ -17708,7 +17725,7 @@ namespace Centrale5
                 
                 if (general.IsBitSet64(_ram.Centrale.Opzioni, 59))
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30197, _datiglob.StringheGlobali, 103, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30197, _datiglob.StringheGlobali, 103, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiVideoverifica(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                     {
@@ -24165,7 +24182,7 @@ namespace Centrale5
         /// Any call marks bComError, even for codes with no mapped text; unmapped codes show no
         /// message.
         /// </summary>
-        public void MessaggioErrore(byte mess, byte lett_scr)
+        public void MessaggioErrore(int mess, byte lett_scr = 0)
         {
             string testo = "";
             bComError = true;
@@ -27819,7 +27836,7 @@ namespace Centrale5
         /// With quale equal to 0xFFFF every code is read in one block; any other value reads only
         /// that code's record. Returns false when the port is not set or the read fails.
         /// </summary>
-        public bool LeggiCodici(ref Centrale6.general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
+        public bool LeggiCodici(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
         {
             byte ris = 255;
 

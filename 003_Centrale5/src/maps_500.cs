@@ -17,5 +17,15 @@ namespace Centrale5
         public maps_500()
         {
         }
+
+        /// <summary>
+        /// Address of a 5.00 firmware symbol by name. The 5.00 address table is not in the first
+        /// commit (nor in Centrale6's maps_500, whose constants are 0 placeholders), so every name
+        /// reads 0, which is what the other maps' getValue returns for an unknown symbol.
+        /// </summary>
+        public int getValue(string sVar)
+        {
+            return 0;
+        }
     }
 }

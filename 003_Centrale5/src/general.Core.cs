@@ -1,0 +1,198 @@
+namespace Centrale5
+{
+    public partial class general
+    {
+        // Members the Comm pieces use that no other piece of general holds, with the values of
+        // Centrale6.general (general.30/31), whose Comm the Centrale5 Comm core was written from.
+
+        /// <summary>Result of a block transfer: read_d_d / write_d_d return 0 when it succeeded.</summary>
+        public const byte FLAG_FALSE = 0;
+        public const byte FLAG_TRUE = 1;
+        /// <summary>Progress-bar steps of the NVR reads and writes (Minimum OFF, one step ON).</summary>
+        public const byte FLAG_OFF = 0;
+        public const byte FLAG_ON = 1;
+        /// <summary>PortaSeriale when no port could be opened (the other Comm pieces test 0xFF).</summary>
+        public const byte FLAG_ERRORE = 0xFF;
+        /// <summary>Peripheral number of the panel itself.</summary>
+        public const byte device_i2c_ExtInDevAddress = 0;
+        /// <summary>Length of one device record of a radio receiver.</summary>
+        public const byte LUNGHEZZA_MESSAGGIO_DISPOSITIVO = 65;
+        /// <summary>Brand authorisation flags read beside AUTH_GALVARIO; false until set.</summary>
+        public static bool AUTH_GR = false;
+        public static bool AUTH_NORBAIN = false;
+
+        /// <summary>Connection types (TipoComm) as Comm.3 switches on them: 0 serial port, 4 cloud.</summary>
+        public enum tipoComunicazione : byte
+        {
+            SERIALE = 0,
+            PRIME = 4,
+        }
+
+        /// <summary>A firmware version as the number the FW* thresholds hold ("4.05" gives 405).</summary>
+        public static int Convert_Vers(string Firmware)
+        {
+            return System.Convert.ToInt32(Firmware.Replace(".", ""));
+        }
+
+        /// <summary>
+        /// Event types of a log entry (t_logger.TipoEvento, record tipo 21 of the logger read in
+        /// general.24), as DecodificaTipoEvento tests them. (inferred) No table of the panel's
+        /// codes is in the first commit or in Centrale6 (which names them otherwise): they are
+        /// numbered in the order of DecodificaTipoEvento's chain, whose 9864 texts 500 to 613
+        /// follow the same order.
+        /// </summary>
+        public enum eventi : uint
+        {
+            esistenza = 0,
+            apertura = 1,
+            ATS = 2,
+            Satelliti = 3,
+            SatelliteMain = 4,
+            ExtRinviatore = 5,
+            rifMomentaneo = 6,
+            allarme24H = 7,
+            Preallarme = 8,
+            allarmeAntirapina = 9,
+            Manomissione = 10,
+            Incendio = 11,
+            RinvioImpianto = 12,
+            Esonero = 13,
+            Memoria = 14,
+            Inserimento = 15,
+            LineaTest = 16,
+            Vigilanza = 17,
+            Batteria = 18,
+            RinvioCentrale = 19,
+            OutSupervisionati = 20,
+            Touch = 21,
+            Tamper = 22,
+            Guasto = 23,
+            Otex = 24,
+            PanicoFisso = 25,
+            Auto = 26,
+            Filtro = 27,
+            Ausiliari = 28,
+            CicalinoTastiera = 29,
+            Gong = 30,
+            Gong1 = 31,
+            LampadaSegnalazione = 32,
+            OutCentrale = 33,
+            Relays = 34,
+            Coercizione = 35,
+            Peg = 36,
+            Sirene = 37,
+            OutImpianto = 38,
+            Keypad = 39,
+            Inittest = 40,
+            WatchDog = 41,
+            Centrale = 42,
+            Rottura = 43,
+            Reset = 44,
+            CaricoBatteria = 45,
+            Chiave = 46,
+            ApriPorta = 47,
+            AccessoRitardo = 48,
+            AccessoPermesso = 49,
+            AccessoNegato = 50,
+            PortaAperta = 51,
+            PortaStimolato = 52,
+            AccessoValido = 53,
+            Sblocco = 54,
+            MerceInterna = 55,
+            MerceEsterna = 56,
+            Abilitazione = 57,
+            Utenza = 58,
+            BloccaPorta = 59,
+            SbloccaPorta = 60,
+            Vigilanza1 = 61,
+            Batteria1 = 62,
+            Pilota = 63,
+            Speciale = 64,
+            Preparazione = 65,
+            NonTerminato = 66,
+            Timeout = 67,
+            Tentativo = 68,
+            Modem = 69,
+            Trasmissione = 70,
+            Altro = 71,
+            Vigilare = 72,
+            Escluso = 73,
+            Sospeso = 74,
+            Ripristino = 75,
+            Allarme = 76,
+            Spento = 77,
+            SpentoStimolato = 78,
+            Acceso = 79,
+            AccessoStimolato = 80,
+            Blocco = 81,
+            Sbloccato = 82,
+            Ripristinato = 83,
+            Esonerato = 84,
+            Memorizzazione = 85,
+            Cancellazione = 86,
+            Inserito = 87,
+            InseritoCoercizione = 88,
+            TacitazioneSirene = 89,
+            Disinserito = 90,
+            Prenotato = 91,
+            InseritoForzato = 92,
+            SiInserisce = 93,
+            Batteria2 = 94,
+            TensioneOk = 95,
+            RumorePortante = 96,
+            Batteria3 = 97,
+            Proprietari = 98,
+            InCorso = 99,
+            Parziale = 100,
+            ParzialeTotale = 101,
+            InseritoRF = 102,
+            parzializzato = 103,
+            Incompleto = 104,
+            SospesoAperto = 105,
+            Sospeso1 = 106,
+            Preallarme1 = 107,
+            Autoesclusione = 108,
+            ContattoTamper = 109,
+            RistabilimentoInCorso = 110,
+            StatoAlimentatore = 111,
+            IntAperto = 112,
+            SensoreSabotato = 113,
+            WatchDogApp_2 = 114,
+            RIP_ANGOLO = 115,
+            RIP_PIANO = 116,
+            DATA_ORA_CENTRALE = 117,
+            CHIAMATA_CENTRALE = 118,
+            CHIAMATA_TECNICO = 119,
+            TEST_RINVIO = 120,
+            INSERT_BLOCCATI = 121,
+            EMAIL = 122,
+            CAMERAUNR = 123,
+            CAMERAALARM = 124,
+            CAMERALINE = 125,
+            CAMERAPRIVACY = 126,
+            CAMERAGENERIC = 127,
+            CAMERASAB = 128,
+            CAMERACONN = 129,
+            CAMERADISC = 130,
+            CAMERALOGIN = 131,
+            CAMERAMOTION = 132,
+            CAMERAMOTIONEND = 133,
+            CAMERANOSOUND = 134,
+            CAMERASOUND = 135,
+            CAMERADIGITALINPUT = 136,
+            CAMERARELAYOUTPUT = 137,
+            CAMERAWARNING = 138,
+            CAMERAALARMBEGIN = 139,
+            CAMERAALARMEND = 140,
+        }
+
+        /// <summary>
+        /// Value of t_logger.Att_Rip (record tipo 20) for a restore. (inferred) Att_Rip is a flag
+        /// that the logger reset leaves at 0 (general.7), so a restore is 1.
+        /// </summary>
+        public enum flags_attivazione : byte
+        {
+            ripristino_attivo = 1,
+        }
+    }
+}
