@@ -26,6 +26,7 @@ using General = myLib.general;
 using MyErrors = Centrale6.MyErrors;
 using global_def = Centrale6.global_def;
 using PassDialog = Centrale6.PassDialog;
+using static Centrale6.Comm;
 
 namespace Centrale5
 {
@@ -1448,51 +1449,51 @@ namespace Centrale5
             pb1.Maximum = 20;
             pb1.Value = 0;
 
-            retVal_index199 = read_d_d(opzioni_nc, 8, mappaRam.eep_options, 8, 255, 0u, PortaSeriale);
+            retVal_index199 = read_d_d(opzioni_nc, 8, mappaRam.eep_options, 8, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index225 = read_d_d(ibus_baudrate, 1, mappaRam.exf_bus_baudrate, 1, 255, 0u, PortaSeriale);
+            retVal_index225 = read_d_d(ibus_baudrate, 1, mappaRam.exf_bus_baudrate, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index9 = read_d_d(ritardo_rete_OFF, 1, mappaRam.exf_delay_fault_ac, 1, 255, 0u, PortaSeriale);
+            retVal_index9 = read_d_d(ritardo_rete_OFF, 1, mappaRam.exf_delay_fault_ac, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index208 = read_d_d(TempByte4, 4, mappaRam.time_cnt, 4, 0, 0u, PortaSeriale);
+            retVal_index208 = read_d_d(TempByte4, 4, mappaRam.time_cnt, 4, 0, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index20 = read_d_d(EventiPeriodici, 16, mappaRam.eep_evt_periodico, 16, 255, 0u, PortaSeriale);
+            retVal_index20 = read_d_d(EventiPeriodici, 16, mappaRam.eep_evt_periodico, 16, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index221 = read_d_d(PeriodicEvent, 8, mappaRam.eep_periodicita, 8, 255, 0u, PortaSeriale);
+            retVal_index221 = read_d_d(PeriodicEvent, 8, mappaRam.eep_periodicita, 8, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_index210 = read_d_d(supw, 1, mappaRam.exf_supervisione_wls, 1, 255, 0u, PortaSeriale);
+            retVal_index210 = read_d_d(supw, 1, mappaRam.exf_supervisione_wls, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index21 = read_d_d(rbb, 1, mappaRam.exf_ritardo_batt_bassa, 1, 255, 0u, PortaSeriale);
+            retVal_index21 = read_d_d(rbb, 1, mappaRam.exf_ritardo_batt_bassa, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index27 = read_d_d(gnp, 4, mappaRam.eep_guasti_non_pronto, 4, 255, 0u, PortaSeriale);
+            retVal_index27 = read_d_d(gnp, 4, mappaRam.eep_guasti_non_pronto, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            read_d_d(descrizionecentrale, 50, mappaRam.exf_talveza_data, 50, 255, 0u, PortaSeriale);
+            read_d_d(descrizionecentrale, 50, mappaRam.exf_talveza_data, 50, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index36 = read_d_d(options_ev_per_ip, 4, mappaRam.eep_opt_per_ev, 4, 255, 0u, PortaSeriale);
+            retVal_index36 = read_d_d(options_ev_per_ip, 4, mappaRam.eep_opt_per_ev, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
             // The test-connection interval is the 2 bytes at offset 214 of the exf_prg_wifi area.
             // It is decoded below as a ushort.
-            retVal_index7 = read_d_d(testConnIP, 2, mappaRam.exf_prg_wifi + 214, 2, 255, 0u, PortaSeriale);
+            retVal_index7 = read_d_d(testConnIP, 2, mappaRam.exf_prg_wifi + 214, 2, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
             retVal_index1 = GetInfoCentrale(ref SerialNumber, ref IDcentrale, ref typecentrale);
             pb1.Value += 1;
-            retVal_index279 = read_d_d(ConnIP, 113, mappaRam.exf_net_address, 113, 255, 0u, PortaSeriale);
+            retVal_index279 = read_d_d(ConnIP, 113, mappaRam.exf_net_address, 113, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_index214 = read_d_d(serviziip, 265, mappaRam.exf_net_services, 265, 255, 0u, PortaSeriale);
+            retVal_index214 = read_d_d(serviziip, 265, mappaRam.exf_net_services, 265, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_indexCLOUD = read_d_d(opzioniCloud, 1, mappaRam.exf_prg_can_cloud, 1, 255, 0u, PortaSeriale);
+            retVal_indexCLOUD = read_d_d(opzioniCloud, 1, mappaRam.exf_prg_can_cloud, 1, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
             // This is the same byte as serviziip[260], read on its own. It is stored in both
             // ModalitaCloud and ServiziIP.cloud.enabled.
-            retVal_index260 = read_d_d(modalitaCloud, 1, mappaRam.exf_net_services + 260, 1, 255, 0u, PortaSeriale);
+            retVal_index260 = read_d_d(modalitaCloud, 1, mappaRam.exf_net_services + 260, 1, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_index121 = read_d_d(opzioni_all, 4, mappaRam.exf_options_all, 4, 255, 0u, PortaSeriale);
+            retVal_index121 = read_d_d(opzioni_all, 4, mappaRam.exf_options_all, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
 
             /* verificare se tutto ok */
@@ -6870,7 +6871,7 @@ namespace Centrale5
                     dato[i * general.MAX_NUM_DATI_PROXI + 18] = (byte)_ram.proxi[i].mod_ins_blu.parametro;// parametro segnalatore in caso di inserimento blu
                     dato[i * general.MAX_NUM_DATI_PROXI + 19] = (byte)(_ram.proxi[i].mod_ins_blu.parametro >> 8);
                 }
-                ris = Serial.Serial.write_d_d(dato, mappaRam.MAX_NUM_STRUCT_PROXI, mappaRam.exf_prg_proxi, mappaRam.MAX_NUM_STRUCT_PROXI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(dato, mappaRam.MAX_NUM_STRUCT_PROXI, mappaRam.exf_prg_proxi, mappaRam.MAX_NUM_STRUCT_PROXI, 0xFF,0, PortaSeriale);
 
                 pb1.Value = 2;
                 if (ris == 0)
@@ -6915,7 +6916,7 @@ namespace Centrale5
                 pb1.Value = 1;
                 // A single reader's record sits at exf_prg_proxi plus its index times the record
                 // size. With a record size of 20, reader 3 starts 60 bytes into the table.
-                ris = Serial.Serial.write_d_d(dato, general.MAX_NUM_DATI_PROXI, mappaRam.exf_prg_proxi + general.MAX_NUM_DATI_PROXI * quale, general.MAX_NUM_DATI_PROXI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(dato, general.MAX_NUM_DATI_PROXI, mappaRam.exf_prg_proxi + general.MAX_NUM_DATI_PROXI * quale, general.MAX_NUM_DATI_PROXI, 0xFF,0, PortaSeriale);
                 pb1.Value = 2;
                 if (ris == 0)
                 {
@@ -6953,8 +6954,8 @@ namespace Centrale5
             // succeed before either copy is stored.
             int indirizzo_scomparsi = mappaRam.disp_scomparsi + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI;
             int indirizzo_sabotati = mappaRam.disp_sabotati + mappaRam.MAX_NUM_STRUCT_PROXI_SABOTATI;
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, indirizzo_scomparsi, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, 0, 0, PortaSeriale);
-            ris2 = Serial.Serial.read_d_d(DatiLetti2, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, indirizzo_sabotati, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, 0, 0, PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, indirizzo_scomparsi, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, 0, 0, PortaSeriale);
+            ris2 = read_d_d(DatiLetti2, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, indirizzo_sabotati, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, 0, 0, PortaSeriale);
             if ((ris == 0)&&(ris2==0))
             {
                 for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI; i++)
@@ -6991,7 +6992,7 @@ namespace Centrale5
             // is used in ScriviConfigurazioneExpander, so both must change together.
             int indirizzo = mappaRam.eep_disp_presenti + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI;
 
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0,PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0,PortaSeriale);
             if (ris == 0)
             {
                 for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI; i++)
@@ -7023,7 +7024,7 @@ namespace Centrale5
                 byte[] Datiprx = new byte[mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI];
                 for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI; i++)
                     Datiprx[i] = _ram.DevPresenti.Expander[i];
-                ris = Serial.Serial.write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF, 0,PortaSeriale);
+                ris = write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF, 0,PortaSeriale);
                 pb1.Value = 2;
 
                 if (ris == 0)
@@ -7046,7 +7047,7 @@ namespace Centrale5
                 pb1.Maximum = 2;
                 pb1.Value = 0;
                 pb1.Value = 1;
-                ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
+                ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
                 if (ris == 0)
                 {
                     // This only sets the bit, so this path can add an expander but never clear
@@ -7062,7 +7063,7 @@ namespace Centrale5
                 }
                 // The write happens only if the read above succeeded, so a failed read never sends
                 // a partly built buffer.
-                ris = Serial.Serial.write_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
                 pb1.Value = 2;
 
                 if (ris == 0)
@@ -7102,7 +7103,7 @@ namespace Centrale5
                            + mappaRam.MAX_NUM_STRUCT_FLEX010R_PRESENTI
                            + mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI;
 
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
             if (ris == 0)
             {
                 // The bitmask is taken from the first two bytes, so
@@ -7143,7 +7144,7 @@ namespace Centrale5
                            + mappaRam.MAX_NUM_STRUCT_SONDETEMPERATURA_PRESENTI
                            + mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE_PRESENTI
                            + mappaRam.MAX_NUM_STRUCT_FLEX010R_PRESENTI;
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, 0xFF,0, PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, 0xFF,0, PortaSeriale);
             if (ris == 0)
             {
                 // The fog-generator presence is a 16-bit mask taken from the first two bytes of
@@ -7183,7 +7184,7 @@ namespace Centrale5
             // Low byte first, the same layout the reader decodes with BitConverter.ToUInt16.
             Datiprx[0] = (byte)(_ram.DevPresenti.Nebbiogeni & 0x00FF);
             Datiprx[1] = (byte)((_ram.DevPresenti.Nebbiogeni & 0xFF00) >> 8);
-            ris = Serial.Serial.write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI,0xFF, 0, PortaSeriale);
+            ris = write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI,0xFF, 0, PortaSeriale);
             if (ris == 0)
             {
                 return true;
@@ -11983,7 +11984,7 @@ namespace Centrale5
                         // values.
                         object[] dRow = new object[19];
                         dRow[0] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[0] = _ram.TelecamereOnvif[j].id;
                         }
@@ -11995,7 +11996,7 @@ namespace Centrale5
                         }
 
                         dRow[2] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[2] = _ram.TelecamereOnvif[j].porta.ToString();
                         }
@@ -12013,25 +12014,25 @@ namespace Centrale5
                         }
 
                         dRow[5] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[5] = _ram.TelecamereOnvif[j].isSSL ? "1" : "0";
                         }
 
                         dRow[6] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[6] = _ram.TelecamereOnvif[j].freq.ToString(); ;
                         }
 
                         dRow[7] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[7] = _ram.TelecamereOnvif[j].pre.ToString();
                         }
 
                         dRow[8] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[8] = _ram.TelecamereOnvif[j].post.ToString(); ;
                         }
@@ -12483,7 +12484,7 @@ namespace Centrale5
                     new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
 
                     if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], 6))
-                    { this.MessaggioVersioneFirmwareWeb(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
+                    { this.Messaggio(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
 
                     if (bVerificaAreeInserite && !myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], (byte)s_system_t.sysFLAG_DISINSERITA))
                     { this.Messaggio(StringheFunct.CercaStringa(9398, _datiglob.StringheGlobali)); bOK = false; }
@@ -12495,7 +12496,7 @@ namespace Centrale5
                     if (read_status(buffer, 3) == 0)
                     {
                         if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem - 1], 6))
-                        { this.MessaggioVersioneFirmwareWeb(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
+                        { this.Messaggio(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
 
                         if (bVerificaAreeInserite && !myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem - 1], (byte)s_system_t.sysFLAG_DISINSERITA))
                         { this.Messaggio(StringheFunct.CercaStringa(9398, _datiglob.StringheGlobali)); bOK = false; }
@@ -20519,8 +20520,8 @@ namespace Centrale5
         public bool ArruolamentoManuale(general.Tag_RAM_Globale _ram, frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde Dispositivo, String sAree, frmMain Mainform)
         {
             Byte[] arrTipoOggetto = new Byte[2];
-            global::general.t_InfoDispositivo_Ricevitore tMyDevice;
-            tMyDevice = new global::general.t_InfoDispositivo_Ricevitore();
+            general.t_InfoDispositivo_Ricevitore tMyDevice;
+            tMyDevice = new general.t_InfoDispositivo_Ricevitore();
             bool retVal = false;
             bool myFlag;
             Byte PrimaPosizioneLibera = 0;
@@ -24176,6 +24177,14 @@ namespace Centrale5
                 // A name of exactly three characters, such as "COM", falls back to port 1.
                 return 1;
             }
+        }
+
+        /// <summary>
+        /// Shows a message that is already text (MessaggioErrore shows the ones given by code).
+        /// </summary>
+        public void Messaggio(string testo)
+        {
+            MessageBox.Show(testo);
         }
 
         /// <summary>
@@ -27982,7 +27991,7 @@ namespace Centrale5
         /// quale equal to 0xFFFF packs every code and writes them in one transfer. Any other value
         /// writes only that code's record at its own offset.
         /// </summary>
-        public bool ScriviCodici(ref Centrale6.general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
+        public bool ScriviCodici(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
         {
             byte ris = 255;
 
@@ -28145,7 +28154,7 @@ namespace Centrale5
         /// The buffer is sized from the current table, so _ram.User_Code_Enable must already be
         /// allocated at the panel's length.
         /// </summary>
-        public bool LeggiUserCodeEnabled(ref Centrale6.general.Tag_RAM_Globale _ram)
+        public bool LeggiUserCodeEnabled(ref general.Tag_RAM_Globale _ram)
         {
             byte ris = 255;
 
@@ -28183,7 +28192,7 @@ namespace Centrale5
         /// Patterns 0 to 9 always come from exf_pattern_sirena. Newer firmware also has patterns 10
         /// and up in exf_pattern_sirena_2.
         /// </summary>
-        public bool LeggiPatternSirene(ref Centrale6.general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
+        public bool LeggiPatternSirene(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
         {
             byte ris = 255;
             byte[] data_local = new byte[Centrale6.general.MAX_NUM_DATI_PATTERN * 10];

@@ -14,7 +14,7 @@ namespace Centrale5
     /// a payload. A reply counts as accepted only when its first four bytes hold the bitwise
     /// complement of the request code.
     /// </summary>
-    public class Comm_FTP
+    public partial class Comm_FTP
     {
         /// <summary>
         /// 70000 bytes covers the largest frame: an upload chunk is 208 + 69700 = 69908 bytes and a

@@ -18,5 +18,19 @@ namespace Centrale5
         public int MAX_GSM_USR_STRING = 0;
 
         public int MAX_GSM_PWD_STRING = 0;
+
+        // Status-frame and table addresses that the Comm core reads. The map tables of the first
+        // commit give no name for them, so they stay 0 placeholders, as every field the chosen
+        // constructor branch does not set.
+        public int ucByteSystem;
+        public int ucSysFLAG_BIDIREZIONALE_OK;
+        public int k_cb;
+        public int N_CODCENTRIPRI;
+        public int k_numremoti;
+        public int n_max_ATS;
+        public int n_max_set;
+        public int setCustomTime2;
+        public int exf_talveza_data;
+        public int eep_radiolettori_releases;
     }
 }

@@ -176,6 +176,9 @@ namespace Centrale5
             public string APN_NAME;
             public string USER_APN;
             public string PASS_APN;
+            public string GSM_4G_NAME_APN;
+            public string GSM_4G_USER_APN;
+            public string GSM_4G_PASS_APN;
             public string PORT;
             public string DOMAIN_NAME;
             public string USER_NAME;

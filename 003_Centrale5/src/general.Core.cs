@@ -194,5 +194,99 @@ namespace Centrale5
         {
             ripristino_attivo = 1,
         }
+
+        // Sizes of the status frame that Comm.Core computes its cloud reply length from: not in
+        // the first commit (nor in Centrale6), 0 placeholders.
+        public const int AUSMAX = 0;
+        public const int N_CENTRALIVOCALI = 0;
+
+        /// <summary>
+        /// Types of SireneViaRadio[].tipo that Comm.Core writes for the R05, R07 and R11 sirens.
+        /// (inferred) The monitoring screens show wireless sirens of tipo 1, 2 and 3 with the
+        /// internal, external and mini-siren images, in that order.
+        /// </summary>
+        public enum TIPO_SIRENA_VIA_RADIO : byte
+        {
+            INT = 1,
+            EXT = 2,
+            MINISIREN = 3,
+        }
+
+        // Types Comm.Core writes for radio keypads, temperature sensors, shutters and fog
+        // generators: no code or table gives their codes, 0 placeholders (inferred).
+        public enum TIPO_TASTIERA_VIA_RADIO : byte
+        {
+            ACCESSORIO = 0,
+        }
+
+        public enum TIPO_SENSORE_TERMICO_VIA_RADIO : byte
+        {
+            PIEZO = 0,
+        }
+
+        public enum TIPO_TAPPARELLE : byte
+        {
+            ROLL = 0,
+        }
+
+        public enum TIPO_NEBBIOGENI_VIA_RADIO : byte
+        {
+            I = 0,
+        }
+
+        /// <summary>Number of controlled outputs of a power station (StatoPower.ControlledOut holds 4).</summary>
+        public enum NUM_CONTRALLED_OUT : byte
+        {
+            NUM_CONTRALLED_OUT_MAX = 4,
+        }
+
+        /// <summary>
+        /// Device type of a wireless expander, as Centrale6.general.DEVICE_TYPE (whose list in
+        /// general.20 ends at 6, so it follows; inferred there).
+        /// </summary>
+        public enum DEVICE_TYPE : byte
+        {
+            EXP_D_WLS = 7,
+        }
+
+        /// <summary>Firmware releases by panel generation, filled by the constructor.</summary>
+        public static string[,] Release;
+        /// <summary>Brand flags, as in Centrale6.general: false until the settings set them.</summary>
+        public static bool ISGUARDAL = false;
+        public static bool ISGUARDALSOFTWARE = false;
+
+        /// <summary>
+        /// Panel model codes that the radio-terminal tests of general.21 switch on: each name
+        /// carries its code (CENTRALE_ID83 is model 83).
+        /// </summary>
+        public static class globalExt
+        {
+            public const int CENTRALE_ID83 = 83;
+            public const int CENTRALE_ID84 = 84;
+            public const int CENTRALE_ID85 = 85;
+            public const int CENTRALE_ID127 = 127;
+        }
+
+        /// <summary>Expansion board types of VettoreTipoEspansioni (general.21 notes the dimmer as 59).</summary>
+        public enum custype
+        {
+            TY_DIMMER = 59,
+        }
+
+        // Message types of the TIPI_MSG combo (CaricaCombo, general.23), whose texts 30018/100 to
+        // 111 follow the same order. No code gives their codes: numbered in that order from 0
+        // (inferred).
+        public const int MSG_TYP_TOTINS = 0;
+        public const int MSG_TYP_PERTOTINS = 1;
+        public const int MSG_TYP_DISINS = 2;
+        public const int MSG_TYP_ALLARME = 3;
+        public const int MSG_TYP_MEMALLA = 4;
+        public const int MSG_TYP_TEST = 5;
+        public const int MSG_TYP_PM = 6;
+        public const int MSG_TYP_PS = 7;
+        public const int MSG_TYP_SABOTAGGIO = 8;
+        public const int MSG_TYP_GUASTO = 9;
+        public const int MSG_TYP_GENERICO = 10;
+        public const int MSG_TYP_COERCIZIONE = 11;
     }
 }
