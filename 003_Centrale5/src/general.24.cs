@@ -671,7 +671,7 @@ namespace Centrale5
             Load_default crea_def = new Load_default();
             // The default database is chosen by the client's firmware and the default template,
             // and is resolved under path_data.
-            string databasePath = myLib.general.NomeDatabaseDefault_5((byte)Cliente.Firmware, DatiGlobali.DefaultTemplate);
+            string databasePath = myLib.general.NomeDatabaseDefault_5(Cliente.Firmware, DatiGlobali.DefaultTemplate);
 
             // Modello 0 to 3 maps to physical model 1 to 4. Any other model leaves 255 and returns
             // without touching _ram.

@@ -523,18 +523,18 @@ namespace Centrale5
                 // 10".
                 descr.codici[i].descrizione = StringheFunct.CercaStringa(9046, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(i + 1);
                 codici[i].aree = (uint)(0);
-                codici[i].menu_abilitati = (short)(0);
+                codici[i].menu_abilitati = (ushort)(0);
                 // With byte counters, MAX_TASTI_FUNZIONE, MAX_TASTI_GENERICI and
                 // MAX_NUM_MASK_USCITE must each stay at or below 255, or these loops never end.
                 for (byte j = 0; j < MAX_TASTI_FUNZIONE; j++)
                 {
-                    codici[i].tasti_funzione[j].parametro = (short)0;
-                    codici[i].tasti_funzione[j].tipo = (short)0;
+                    codici[i].tasti_funzione[j].parametro = (ushort)0;
+                    codici[i].tasti_funzione[j].tipo = (ushort)0;
                 }
                 for (byte j = 0; j < MAX_TASTI_GENERICI; j++)
                 {
-                    codici[i].tasti_generici[j].parametro = (short)0;
-                    codici[i].tasti_generici[j].tipo = (short)0;
+                    codici[i].tasti_generici[j].parametro = (ushort)0;
+                    codici[i].tasti_generici[j].tipo = (ushort)0;
                 }
                 // Clearing the whole option byte resets every option flag at once.
                 codici[i].opzioni.byte_opzioni = 0;
@@ -560,17 +560,17 @@ namespace Centrale5
                 descr.chiavi[i].descrizione = StringheFunct.CercaStringa(9042, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(i + 1);
                 chiavi[i].abilitato = false;
                 chiavi[i].aree = (uint)0;
-                chiavi[i].macro_chiave.tipo = (short)0;
-                chiavi[i].macro_chiave.parametro = (short)0;
+                chiavi[i].macro_chiave.tipo = (ushort)0;
+                chiavi[i].macro_chiave.parametro = (ushort)0;
                 chiavi[i].timer = 0;
                 chiavi[i].opzioni.byte_opzioni = 0;
 
-                chiavi[i].macro_chiave1.tipo = (short)0;
-                chiavi[i].macro_chiave1.parametro = (short)0;
-                chiavi[i].macro_chiave2.tipo = (short)0;
-                chiavi[i].macro_chiave2.parametro = (short)0;
-                chiavi[i].macro_chiave3.tipo = (short)0;
-                chiavi[i].macro_chiave3.parametro = (short)0;
+                chiavi[i].macro_chiave1.tipo = (ushort)0;
+                chiavi[i].macro_chiave1.parametro = (ushort)0;
+                chiavi[i].macro_chiave2.tipo = (ushort)0;
+                chiavi[i].macro_chiave2.parametro = (ushort)0;
+                chiavi[i].macro_chiave3.tipo = (ushort)0;
+                chiavi[i].macro_chiave3.parametro = (ushort)0;
             }
         }
 

@@ -249,8 +249,6 @@ namespace Centrale5
             EXP_D_WLS = 7,
         }
 
-        /// <summary>Firmware releases by panel generation, filled by the constructor.</summary>
-        public static string[,] Release;
         /// <summary>Brand flags, as in Centrale6.general: false until the settings set them.</summary>
         public static bool ISGUARDAL = false;
         public static bool ISGUARDALSOFTWARE = false;
