@@ -14,6 +14,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Text.RegularExpressions;
+using System.Xml;
 using System.Globalization;
 using Microsoft.VisualBasic;
 using FirebirdSql.Data.FirebirdClient;
@@ -20281,7 +20282,7 @@ namespace Centrale5
 
 
             // leggo la lista delle chiavi prog per quel ricevitore
-            KeyEnroll(2, IndRicevitore, 0, out chiaviPerRicevitore);
+            KeyEnroll(2, IndRicevitore, 0, ref chiaviPerRicevitore);
 
             for (ushort t = 0; t < general.MAX_NUM_CHIAVI; t++)
             {
@@ -20291,7 +20292,7 @@ namespace Centrale5
                 bitDaControllare = Convert.ToByte(t % 8);
 
                 // controllo se la chiave i-ma è libera
-                if (!myLib.general.IsBitSet(chiaviPerRicevitore[126 + byteDaControllare], (int)bitDaControllare))
+                if (!myLib.general.IsBitSet(chiaviPerRicevitore[126 + byteDaControllare], bitDaControllare))
                 {
                     DeterminaPrimaChiaveLibera = t;
                     break;
@@ -30245,7 +30246,7 @@ namespace Centrale5
             err = read_d_d(buffer, 7, mappaRam.eep_options, 7, 255, 0, PortaSeriale);
             if (err == 0)
             {
-                _ram.gprs.AUTO_APN = buffer[6].IsBitSet(4);
+                _ram.gprs.AUTO_APN = myLib.general.IsBitSet(buffer[6], 4);
                 return true;
             }
             else

@@ -23,7 +23,7 @@ namespace Centrale5
         // commit give no name for them, so they stay 0 placeholders, as every field the chosen
         // constructor branch does not set.
         public int ucByteSystem;
-        public int ucSysFLAG_BIDIREZIONALE_OK;
+        public byte ucSysFLAG_BIDIREZIONALE_OK;
         public int k_cb;
         public int N_CODCENTRIPRI;
         public int k_numremoti;

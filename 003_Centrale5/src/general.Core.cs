@@ -201,14 +201,15 @@ namespace Centrale5
         public const int N_CENTRALIVOCALI = 0;
 
         /// <summary>
-        /// Types of SireneViaRadio[].tipo that Comm.Core writes for the R05, R07 and R11 sirens.
-        /// (inferred) The monitoring screens show wireless sirens of tipo 1, 2 and 3 with the
-        /// internal, external and mini-siren images, in that order.
+        /// Types of SireneViaRadio[].tipo that Comm.Core writes for the R07, R05 and R11 sirens, as
+        /// Centrale6.general numbers them: the monitoring screens draw wireless sirens of tipo 1,
+        /// 2 and 3; 07 external and 05 internal as the siren codes go, the mini siren follows
+        /// (inferred).
         /// </summary>
         public enum TIPO_SIRENA_VIA_RADIO : byte
         {
-            INT = 1,
-            EXT = 2,
+            EXT = 1,
+            INT = 2,
             MINISIREN = 3,
         }
 
