@@ -28,6 +28,7 @@ using MyErrors = Centrale6.MyErrors;
 using global_def = Centrale6.global_def;
 using PassDialog = Centrale6.PassDialog;
 using static Centrale6.Comm;
+using static Centrale6.ByteBits;
 
 namespace Centrale5
 {
@@ -24181,6 +24182,153 @@ namespace Centrale5
         }
 
         /// <summary>
+        /// Reads the 7-byte info record of one bus device. Bytes 0-1 are a little-endian raw supply
+        /// reading, bytes 2-5 are the firmware as ASCII, and byte 6 is the hardware type. Returns
+        /// true when the read succeeds, even if the record is not a managed one. Returns false on a
+        /// read failure or an unknown Tipo.
+        /// </summary>
+        public bool LeggiInfoDevices(string Tipo, byte IndiceDevice, ref Living_Monitoring.InfoDevices Info)
+        {
+            byte risultato = 255;
+            byte[] dati = new byte[7];
+            double value = 0.0;
+
+            // A port value of 255 means there is no serial port. In that case the method returns
+            // false before writing anything to Info.
+            if (PortaSeriale == 255)
+                return false;
+            System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
+            switch (Tipo)
+            {
+                // Tipo picks the device class code passed to the panel: TX 2, PR 1, EX 3, TE 11,
+                // TA 13. Any other Tipo is treated as a failed read.
+                case "TX": risultato = read_d_d(dati, 7, 8192, 7, 2, IndiceDevice, PortaSeriale); break;
+                case "PR": risultato = read_d_d(dati, 7, 8192, 7, 1, IndiceDevice, PortaSeriale); break;
+                case "EX": risultato = read_d_d(dati, 7, 8192, 7, 3, IndiceDevice, PortaSeriale); break;
+                case "TE": risultato = read_d_d(dati, 7, 8192, 7, 11, IndiceDevice, PortaSeriale); break;
+                case "TA": risultato = read_d_d(dati, 7, 8192, 7, 13, IndiceDevice, PortaSeriale); break;
+                default: risultato = 1; break;
+            }
+
+
+            if (risultato == 0)
+            {
+                if (isGestitaInfo(dati))
+                {
+                    if (Tipo == "PR")
+                    {
+                        // These PR hardware types report no supply reading. The voltage is shown
+                        // as "--", but the firmware and type are still filled in at fine.
+                        if (dati[6] == myLib.general.BUS_HW_SC8_NOTIFIER || dati[6] == myLib.general.BUS_HW_SC8)
+                        {
+                            Info.Voltage = "--";
+                            goto fine;
+                        }
+                    }
+                    if (dati[6] == myLib.general.BUS_HW_TB50 || dati[6] == myLib.general.BUS_HW_BMB)
+                    {
+                        // Raw value scaled by 419.1 / 27648 plus a 0.5 offset. For example, a raw
+                        // 1000 gives 15.158 + 0.5 = "15.66".
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27648 + (0.5)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_SBD)
+                    {
+                        // This type reports millivolts directly. For example, 12500 gives "12.50".
+                        value = Convert.ToDouble((UInt16)(dati[0] | dati[1] << 8));
+                        value = value / 1000;
+                        Info.Voltage = value.ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_GT1 || dati[6] == myLib.general.BUS_HW_SMT)
+                    {
+                        // Byte 0 alone is taken as whole volts, and byte 1 is ignored.
+                        value = Convert.ToDouble(dati[0]);
+                        Info.Voltage = value.ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_SNB)
+                    {
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27648 + (0.5)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_SAB)
+                    {
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27648 + (0.5)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_STB || dati[6] == myLib.general.BUS_HW_CLT || dati[6] == myLib.general.BUS_HW_CAT)
+                    {
+                        // This family uses a 27621 divisor and a 0.25 offset. For example, a raw
+                        // 1000 gives 15.173 + 0.25 = "15.42".
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27621 + (0.25)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_CDW)
+                    {
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27621 + (0.25)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_CLB)
+                    {
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27621 + (0.25)).ToString("00.00");
+                    }
+                    else
+                    {
+                        // Default scaling for all other types. For example, a raw 1000 gives 1000
+                        // * 695 / 39936 = 17.40, plus 0.5 = "17.90".
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 695) / 39936 + (0.5)).ToString("00.00");
+
+                    }
+                    // Every managed record, including the "--" case, reaches this point, so the
+                    // firmware and hardware type are always filled in.
+                    fine:
+                    Info.FW = asciiEncoding.GetString(dati, 2, 4);
+
+                    Info.TipoDispositivo = dati[6];
+                    asciiEncoding = null;
+                    GC.Collect();
+                    return true;
+                }
+                else
+                {
+                    // When the record is not a managed one, the voltage and firmware are left
+                    // empty and a default hardware type is chosen from Tipo. EX gets 13 here but
+                    // 11 on a failed read.
+                    Info.Voltage = "";
+                    Info.FW = "";
+                    switch (Tipo)
+                    {
+                        case "TX": { Info.TipoDispositivo = myLib.general.BUS_HW_TX10;} break;
+                        case "PR": { Info.TipoDispositivo = myLib.general.BUS_HW_PRB;} break;
+                        case "EX": { Info.TipoDispositivo = 13;} break;
+                        case "TE": { Info.TipoDispositivo = myLib.general.BUS_HW_GLT;} break;
+                        case "TA": { Info.TipoDispositivo = myLib.general.BUS_HW_GLTROLL;} break;
+                        default: { Info.TipoDispositivo = 36; } break;
+
+                    }
+                    asciiEncoding = null;
+                    GC.Collect();
+                    return true;
+                }
+            }
+            else
+            {
+                // On a read failure the same defaults are applied as for an unmanaged record,
+                // except EX, and the method returns false so the caller can tell the two cases
+                // apart.
+                Info.Voltage = "";
+                Info.FW = "";
+                switch (Tipo)
+                {
+                    case "TX":  Info.TipoDispositivo = myLib.general.BUS_HW_TX10; break;
+                    case "PR":  Info.TipoDispositivo = myLib.general.BUS_HW_PRB; break;
+                    case "EX":  Info.TipoDispositivo = 11; break;
+                    case "TE": Info.TipoDispositivo = myLib.general.BUS_HW_GLT; break;
+                    case "TA": Info.TipoDispositivo = myLib.general.BUS_HW_GLTROLL; break;
+                    default: Info.TipoDispositivo = myLib.general.BUS_HW_TX10; break;
+
+                }
+                asciiEncoding = null;
+                GC.Collect();
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Shows a message that is already text (MessaggioErrore shows the ones given by code).
         /// </summary>
         public void Messaggio(string testo)
@@ -30095,7 +30243,7 @@ namespace Centrale5
                 _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 41, myLib.general.IsBitSet(buffer[5], 1));
                 _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 46, myLib.general.IsBitSet(buffer[5], 6));
 
-                _ram.gprs.AUTO_APN = myLib.general.IsBitSet(buffer[6], 4);
+                _ram.gprs.AUTO_APN = buffer[6].IsBitSet(4);
             }
             else
             {
@@ -30246,7 +30394,7 @@ namespace Centrale5
             err = read_d_d(buffer, 7, mappaRam.eep_options, 7, 255, 0, PortaSeriale);
             if (err == 0)
             {
-                _ram.gprs.AUTO_APN = myLib.general.IsBitSet(buffer[6], 4);
+                _ram.gprs.AUTO_APN = buffer[6].IsBitSet(4);
                 return true;
             }
             else
