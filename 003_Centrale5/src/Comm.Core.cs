@@ -21583,7 +21583,7 @@ namespace Centrale5
                         // The four address bytes are packed little-endian. The first received byte
                         // ends up in the lowest 8 bits of ip.
                         _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                        _ram.nvr_prog.nvr[i].porta_inim = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
+                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
                         _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
                         // Strings are fixed-width fields of the given length, read through
                         // MyGetString.
@@ -21665,7 +21665,7 @@ namespace Centrale5
                     _ram.nvr_prog.nvr[quale].enabled = array[quale * general.MAX_NUM_DATI_NVR + POSizeOffset];
                     _ram.nvr_prog.nvr[quale].spare = array[quale * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
                     _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                    _ram.nvr_prog.nvr[quale].porta_inim = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
+                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
                     _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
                     _ram.nvr_prog.nvr[quale].nome = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
                     _ram.nvr_prog.nvr[quale].sn = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
