@@ -15,6 +15,15 @@ namespace Centrale5
         }
 
         /// <summary>
+        /// Output types of tipizzazioni_terminale[].tipo_uscita: frmAggiungiDispositiviBus writes 9
+        /// for a fog generator's output in the same steps (relay bit, ShootTime + 1) Comm.12 takes.
+        /// </summary>
+        public enum TipiUscite : byte
+        {
+            USC_NEBBIOGENO = 9,
+        }
+
+        /// <summary>
         /// Writes the whole keypad-present mask from RAM in the 1.0/2.0 layout, with no progress
         /// bar, as ScriviConfigurazioneTastiere_30 does for the 32-bit layout: only the low 16 bits
         /// of the mask are sent, as ScriviConfigurazioneTastiere_10_20 with quale 65535 sends them.

@@ -287,5 +287,64 @@ namespace Centrale5
         public const int MSG_TYP_GUASTO = 9;
         public const int MSG_TYP_GENERICO = 10;
         public const int MSG_TYP_COERCIZIONE = 11;
+
+        /// <summary>
+        /// Panel codes that general.26 (PulisciEvento, InserisciTerminale) compares and writes.
+        /// </summary>
+        public static class master_struture
+        {
+            /// <summary>
+            /// Cliente.Modello of the panel lines. (inferred) PulisciEvento maps them to the
+            /// default template's models 1 to 4 in this order, as RipristinaNumeroCloud
+            /// (general.24) maps Modello 0 to 3.
+            /// </summary>
+            public enum t_enum_modello_centrale
+            {
+                INTRUSIONE = 0,
+                RIVELAZIONE = 1,
+                RIVELAZIONE_LR = 2,
+                RIVELAZIONE_LR_M = 3,
+            }
+
+            /// <summary>
+            /// Terminal types of Terminali[].tipo_term. (inferred) The screens test 0 as a digital
+            /// input, 1 and 2 as "output or dialler", 3 as bus plus simple sensor (which general.26
+            /// writes as a literal beside these) and write 4 for a disabled zone where general.26
+            /// writes NOUSE. Which of 1 and 2 is OUTNC is not shown: the output comes first.
+            /// </summary>
+            public enum t_enum_dev : byte
+            {
+                T_ENUM_DEV_T_SENSOR = 0,
+                T_ENUM_DEV_T_OUTNC = 1,
+                T_ENUM_DEV_T_MIX = 2,
+                T_ENUM_DEV_T_NOUSE = 4,
+            }
+
+            /// <summary>
+            /// Function of pulse_settings[].tipo_terminale. (inferred) OP_NULL ("no function") is
+            /// the 0 the initialisers leave; the radial activation follows.
+            /// </summary>
+            public static class pulse_settings_tipo_terminale
+            {
+                public const byte OP_NULL = 0;
+                public const byte OP_RADIALE = 1;
+            }
+
+            /// <summary>
+            /// Macro types of evento4[].macro_type. general.25 and Living_Zone list the macro types
+            /// whose macro_param is a terminal as 4, 5, 2, 3, 12 and 13, in the order general.26
+            /// lists these six; a macro switched off is type 0, as those files reset it.
+            /// </summary>
+            public enum macro_evento_macro_type : byte
+            {
+                MACRO_TYPE_OFF = 0,
+                MACRO_TYPE_DIMMER = 2,
+                MACRO_TYPE_SIMULAZ = 3,
+                MACRO_TYPE_ROLLINGMASTER = 4,
+                MACRO_TYPE_ROLLINGSLAVE = 5,
+                MACRO_TYPE_UPDOWN_MASTER = 12,
+                MACRO_TYPE_UPDOWN_SLAVE = 13,
+            }
+        }
     }
 }
