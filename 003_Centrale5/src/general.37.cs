@@ -58,7 +58,7 @@ namespace Centrale5
             public t_descr[] nebbiogeno;
         }//124000h
         [Serializable]
-        public struct t_dev_presenti
+        public partial struct t_dev_presenti
         {
             /// <summary>
             /// A count, unlike the bitmask fields around it: 3 means three keypads, not keypads 1
@@ -534,7 +534,7 @@ namespace Centrale5
             public byte[] buffmsg;
         }
         [Serializable]
-        public struct t_numtel
+        public partial struct t_numtel
         {
             public string numero;
             public t_numtel_data data;
@@ -862,7 +862,7 @@ namespace Centrale5
             public Int32 ParametroSottoTipoPerifericaVR;
         }
         [Serializable]
-        public struct t_prg_mod_ins
+        public partial struct t_prg_mod_ins
         {
             public byte[] modo;         //dim 32
             public byte icona;
@@ -1008,7 +1008,7 @@ namespace Centrale5
             public t_opt_tmp opzioni;
         }
         [Serializable]
-        public struct t_prg_terminals
+        public partial struct t_prg_terminals
         {
             public byte[] soglie;
             public byte bilanciamento;
