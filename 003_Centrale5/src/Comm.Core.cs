@@ -14,6 +14,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Text.RegularExpressions;
+using System.Xml;
 using System.Globalization;
 using Microsoft.VisualBasic;
 using FirebirdSql.Data.FirebirdClient;
@@ -21,6 +22,13 @@ using Personal;
 using static myLib.general;
 using static Centrale5.general;
 using static globaldef.globaldatatype;
+using EquipComm = Centrale5;
+using General = myLib.general;
+using MyErrors = Centrale6.MyErrors;
+using global_def = Centrale6.global_def;
+using PassDialog = Centrale6.PassDialog;
+using static Centrale6.Comm;
+using static Centrale6.ByteBits;
 
 namespace Centrale5
 {
@@ -30,6 +38,18 @@ namespace Centrale5
     /// </summary>
     public partial class Comm
     {
+        /// <summary>
+        /// Partial read of LetturaGenerale_50: 0 reads every description block; otherwise only
+        /// the block named by DescrLetturaParz ("TASTIERE", "PROXI", …) and those after it.
+        /// </summary>
+        public int LetturaParziale = 0;
+        public string DescrLetturaParz = "";
+
+        /// <summary>Connection type (TipoComm) of the cloud link, case 4 of Comm.3.</summary>
+        public enum enum_cloudSerialPort
+        {
+            CloudPort = 4,
+        }
 
 
 
@@ -1431,51 +1451,51 @@ namespace Centrale5
             pb1.Maximum = 20;
             pb1.Value = 0;
 
-            retVal_index199 = read_d_d(opzioni_nc, 8, mappaRam.eep_options, 8, 255, 0u, PortaSeriale);
+            retVal_index199 = read_d_d(opzioni_nc, 8, mappaRam.eep_options, 8, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index225 = read_d_d(ibus_baudrate, 1, mappaRam.exf_bus_baudrate, 1, 255, 0u, PortaSeriale);
+            retVal_index225 = read_d_d(ibus_baudrate, 1, mappaRam.exf_bus_baudrate, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index9 = read_d_d(ritardo_rete_OFF, 1, mappaRam.exf_delay_fault_ac, 1, 255, 0u, PortaSeriale);
+            retVal_index9 = read_d_d(ritardo_rete_OFF, 1, mappaRam.exf_delay_fault_ac, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index208 = read_d_d(TempByte4, 4, mappaRam.time_cnt, 4, 0, 0u, PortaSeriale);
+            retVal_index208 = read_d_d(TempByte4, 4, mappaRam.time_cnt, 4, 0, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index20 = read_d_d(EventiPeriodici, 16, mappaRam.eep_evt_periodico, 16, 255, 0u, PortaSeriale);
+            retVal_index20 = read_d_d(EventiPeriodici, 16, mappaRam.eep_evt_periodico, 16, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index221 = read_d_d(PeriodicEvent, 8, mappaRam.eep_periodicita, 8, 255, 0u, PortaSeriale);
+            retVal_index221 = read_d_d(PeriodicEvent, 8, mappaRam.eep_periodicita, 8, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_index210 = read_d_d(supw, 1, mappaRam.exf_supervisione_wls, 1, 255, 0u, PortaSeriale);
+            retVal_index210 = read_d_d(supw, 1, mappaRam.exf_supervisione_wls, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index21 = read_d_d(rbb, 1, mappaRam.exf_ritardo_batt_bassa, 1, 255, 0u, PortaSeriale);
+            retVal_index21 = read_d_d(rbb, 1, mappaRam.exf_ritardo_batt_bassa, 1, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index27 = read_d_d(gnp, 4, mappaRam.eep_guasti_non_pronto, 4, 255, 0u, PortaSeriale);
+            retVal_index27 = read_d_d(gnp, 4, mappaRam.eep_guasti_non_pronto, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            read_d_d(descrizionecentrale, 50, mappaRam.exf_talveza_data, 50, 255, 0u, PortaSeriale);
+            read_d_d(descrizionecentrale, 50, mappaRam.exf_talveza_data, 50, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            retVal_index36 = read_d_d(options_ev_per_ip, 4, mappaRam.eep_opt_per_ev, 4, 255, 0u, PortaSeriale);
+            retVal_index36 = read_d_d(options_ev_per_ip, 4, mappaRam.eep_opt_per_ev, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
             // The test-connection interval is the 2 bytes at offset 214 of the exf_prg_wifi area.
             // It is decoded below as a ushort.
-            retVal_index7 = read_d_d(testConnIP, 2, mappaRam.exf_prg_wifi + 214, 2, 255, 0u, PortaSeriale);
+            retVal_index7 = read_d_d(testConnIP, 2, mappaRam.exf_prg_wifi + 214, 2, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
             retVal_index1 = GetInfoCentrale(ref SerialNumber, ref IDcentrale, ref typecentrale);
             pb1.Value += 1;
-            retVal_index279 = read_d_d(ConnIP, 113, mappaRam.exf_net_address, 113, 255, 0u, PortaSeriale);
+            retVal_index279 = read_d_d(ConnIP, 113, mappaRam.exf_net_address, 113, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_index214 = read_d_d(serviziip, 265, mappaRam.exf_net_services, 265, 255, 0u, PortaSeriale);
+            retVal_index214 = read_d_d(serviziip, 265, mappaRam.exf_net_services, 265, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_indexCLOUD = read_d_d(opzioniCloud, 1, mappaRam.exf_prg_can_cloud, 1, 255, 0u, PortaSeriale);
+            retVal_indexCLOUD = read_d_d(opzioniCloud, 1, mappaRam.exf_prg_can_cloud, 1, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
             // This is the same byte as serviziip[260], read on its own. It is stored in both
             // ModalitaCloud and ServiziIP.cloud.enabled.
-            retVal_index260 = read_d_d(modalitaCloud, 1, mappaRam.exf_net_services + 260, 1, 255, 0u, PortaSeriale);
+            retVal_index260 = read_d_d(modalitaCloud, 1, mappaRam.exf_net_services + 260, 1, 255, 0, PortaSeriale);
 
             pb1.Value += 1;
-            retVal_index121 = read_d_d(opzioni_all, 4, mappaRam.exf_options_all, 4, 255, 0u, PortaSeriale);
+            retVal_index121 = read_d_d(opzioni_all, 4, mappaRam.exf_options_all, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
 
             /* verificare se tutto ok */
@@ -6853,7 +6873,7 @@ namespace Centrale5
                     dato[i * general.MAX_NUM_DATI_PROXI + 18] = (byte)_ram.proxi[i].mod_ins_blu.parametro;// parametro segnalatore in caso di inserimento blu
                     dato[i * general.MAX_NUM_DATI_PROXI + 19] = (byte)(_ram.proxi[i].mod_ins_blu.parametro >> 8);
                 }
-                ris = Serial.Serial.write_d_d(dato, mappaRam.MAX_NUM_STRUCT_PROXI, mappaRam.exf_prg_proxi, mappaRam.MAX_NUM_STRUCT_PROXI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(dato, mappaRam.MAX_NUM_STRUCT_PROXI, mappaRam.exf_prg_proxi, mappaRam.MAX_NUM_STRUCT_PROXI, 0xFF,0, PortaSeriale);
 
                 pb1.Value = 2;
                 if (ris == 0)
@@ -6898,7 +6918,7 @@ namespace Centrale5
                 pb1.Value = 1;
                 // A single reader's record sits at exf_prg_proxi plus its index times the record
                 // size. With a record size of 20, reader 3 starts 60 bytes into the table.
-                ris = Serial.Serial.write_d_d(dato, general.MAX_NUM_DATI_PROXI, mappaRam.exf_prg_proxi + general.MAX_NUM_DATI_PROXI * quale, general.MAX_NUM_DATI_PROXI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(dato, general.MAX_NUM_DATI_PROXI, mappaRam.exf_prg_proxi + general.MAX_NUM_DATI_PROXI * quale, general.MAX_NUM_DATI_PROXI, 0xFF,0, PortaSeriale);
                 pb1.Value = 2;
                 if (ris == 0)
                 {
@@ -6936,8 +6956,8 @@ namespace Centrale5
             // succeed before either copy is stored.
             int indirizzo_scomparsi = mappaRam.disp_scomparsi + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI;
             int indirizzo_sabotati = mappaRam.disp_sabotati + mappaRam.MAX_NUM_STRUCT_PROXI_SABOTATI;
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, indirizzo_scomparsi, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, 0, 0, PortaSeriale);
-            ris2 = Serial.Serial.read_d_d(DatiLetti2, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, indirizzo_sabotati, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, 0, 0, PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, indirizzo_scomparsi, mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI, 0, 0, PortaSeriale);
+            ris2 = read_d_d(DatiLetti2, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, indirizzo_sabotati, mappaRam.MAX_NUM_STRUCT_EXPANDER_SABOTATI, 0, 0, PortaSeriale);
             if ((ris == 0)&&(ris2==0))
             {
                 for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI; i++)
@@ -6974,7 +6994,7 @@ namespace Centrale5
             // is used in ScriviConfigurazioneExpander, so both must change together.
             int indirizzo = mappaRam.eep_disp_presenti + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI;
 
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0,PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0,PortaSeriale);
             if (ris == 0)
             {
                 for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI; i++)
@@ -7006,7 +7026,7 @@ namespace Centrale5
                 byte[] Datiprx = new byte[mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI];
                 for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI; i++)
                     Datiprx[i] = _ram.DevPresenti.Expander[i];
-                ris = Serial.Serial.write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF, 0,PortaSeriale);
+                ris = write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF, 0,PortaSeriale);
                 pb1.Value = 2;
 
                 if (ris == 0)
@@ -7029,7 +7049,7 @@ namespace Centrale5
                 pb1.Maximum = 2;
                 pb1.Value = 0;
                 pb1.Value = 1;
-                ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
+                ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
                 if (ris == 0)
                 {
                     // This only sets the bit, so this path can add an expander but never clear
@@ -7045,7 +7065,7 @@ namespace Centrale5
                 }
                 // The write happens only if the read above succeeded, so a failed read never sends
                 // a partly built buffer.
-                ris = Serial.Serial.write_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
+                ris = write_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI, 0xFF,0, PortaSeriale);
                 pb1.Value = 2;
 
                 if (ris == 0)
@@ -7085,7 +7105,7 @@ namespace Centrale5
                            + mappaRam.MAX_NUM_STRUCT_FLEX010R_PRESENTI
                            + mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI;
 
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_STAZALIMENTAZ_PRESENTI, 0xFF,0, PortaSeriale);
             if (ris == 0)
             {
                 // The bitmask is taken from the first two bytes, so
@@ -7126,7 +7146,7 @@ namespace Centrale5
                            + mappaRam.MAX_NUM_STRUCT_SONDETEMPERATURA_PRESENTI
                            + mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE_PRESENTI
                            + mappaRam.MAX_NUM_STRUCT_FLEX010R_PRESENTI;
-            ris = Serial.Serial.read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, 0xFF,0, PortaSeriale);
+            ris = read_d_d(DatiLetti, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, 0xFF,0, PortaSeriale);
             if (ris == 0)
             {
                 // The fog-generator presence is a 16-bit mask taken from the first two bytes of
@@ -7166,7 +7186,7 @@ namespace Centrale5
             // Low byte first, the same layout the reader decodes with BitConverter.ToUInt16.
             Datiprx[0] = (byte)(_ram.DevPresenti.Nebbiogeni & 0x00FF);
             Datiprx[1] = (byte)((_ram.DevPresenti.Nebbiogeni & 0xFF00) >> 8);
-            ris = Serial.Serial.write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI,0xFF, 0, PortaSeriale);
+            ris = write_d_d(Datiprx, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI,0xFF, 0, PortaSeriale);
             if (ris == 0)
             {
                 return true;
@@ -11966,7 +11986,7 @@ namespace Centrale5
                         // values.
                         object[] dRow = new object[19];
                         dRow[0] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[0] = _ram.TelecamereOnvif[j].id;
                         }
@@ -11978,7 +11998,7 @@ namespace Centrale5
                         }
 
                         dRow[2] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[2] = _ram.TelecamereOnvif[j].porta.ToString();
                         }
@@ -11996,25 +12016,25 @@ namespace Centrale5
                         }
 
                         dRow[5] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[5] = _ram.TelecamereOnvif[j].isSSL ? "1" : "0";
                         }
 
                         dRow[6] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[6] = _ram.TelecamereOnvif[j].freq.ToString(); ;
                         }
 
                         dRow[7] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[7] = _ram.TelecamereOnvif[j].pre.ToString();
                         }
 
                         dRow[8] = "";
-                        if (_ram.TelecamereOnvif[j] != null)
+                        if ((object)_ram.TelecamereOnvif[j] != null)
                         {
                             dRow[8] = _ram.TelecamereOnvif[j].post.ToString(); ;
                         }
@@ -12466,7 +12486,7 @@ namespace Centrale5
                     new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
 
                     if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], 6))
-                    { this.MessaggioVersioneFirmwareWeb(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
+                    { this.Messaggio(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
 
                     if (bVerificaAreeInserite && !myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], (byte)s_system_t.sysFLAG_DISINSERITA))
                     { this.Messaggio(StringheFunct.CercaStringa(9398, _datiglob.StringheGlobali)); bOK = false; }
@@ -12478,7 +12498,7 @@ namespace Centrale5
                     if (read_status(buffer, 3) == 0)
                     {
                         if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem - 1], 6))
-                        { this.MessaggioVersioneFirmwareWeb(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
+                        { this.Messaggio(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
 
                         if (bVerificaAreeInserite && !myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem - 1], (byte)s_system_t.sysFLAG_DISINSERITA))
                         { this.Messaggio(StringheFunct.CercaStringa(9398, _datiglob.StringheGlobali)); bOK = false; }
@@ -15942,7 +15962,7 @@ namespace Centrale5
                 // example, "4.10" becomes 410. A string that is not all digits after removing the
                 // dots makes Convert.ToInt32 throw, which ends up in the catch below and returns
                 // 1.
-                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= general.FWEventi_gen)
+                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= FWEventi_gen)
                 {
                     // Event limits are read only on firmware at or above general.FWEventi_gen. On
                     // older firmware the group goes on without them.
@@ -16261,7 +16281,7 @@ namespace Centrale5
                 // The fog-generator group, including its progress increment, runs only on firmware
                 // at or above general.FWNebbiogeni. On older firmware toolStripProgressBar2
                 // therefore ends one step lower.
-                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= general.FWNebbiogeni)
+                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= FWNebbiogeni)
                 {
                     _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30190, _datiglob.StringheGlobali, 168, true);
                     _Mainform.toolStrip1.Refresh();
@@ -16445,7 +16465,7 @@ namespace Centrale5
                 // PrimeLAN/PrimeX parameters and HTTP output commands are read only on firmware at
                 // or above general.FWServizi, and only when VerificaBloccoPrimeLanPrimeX returns
                 // true.
-                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= general.FWServizi)
+                if (Convert.ToInt32(_ram.firmware.Replace(".", "")) >= FWServizi)
                 {
                     _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30178, _datiglob.StringheGlobali, 130, true);
                     _Mainform.toolStrip1.Refresh();
@@ -16670,7 +16690,7 @@ namespace Centrale5
 
                 // Each group of reads is announced through a localized status string, and the tool
                 // strip is refreshed so the text shows before the blocking reads start.
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 116, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 116, false);
                 _Mainform.toolStrip1.Refresh();
 
                 // From here on, every read that takes toolStripProgressBar1 by reference drives
@@ -16737,7 +16757,7 @@ namespace Centrale5
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 117, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 117, false);
                 _Mainform.toolStrip1.Refresh();
                 // UInt16.MaxValue is the same index argument given to every indexed read in this
                 // method.
@@ -16764,7 +16784,7 @@ namespace Centrale5
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 118, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 118, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiModiInserimento(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16786,7 +16806,7 @@ namespace Centrale5
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 119, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 119, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiMacro(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16800,7 +16820,7 @@ namespace Centrale5
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 120, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 120, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiCodici(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16842,7 +16862,7 @@ namespace Centrale5
 
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 121, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 121, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiChiavi(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16890,7 +16910,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 122, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 122, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTimer(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16917,7 +16937,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 125, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 125, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTerminali(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -16980,7 +17000,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 123, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 123, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiEventi(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17032,7 +17052,7 @@ namespace Centrale5
 
                 // The generic event limits exist only from firmware general.FWEventi_gen onward,
                 // so older panels skip this read.
-                if (general.Convert_Vers(_ram.firmware) >= general.FWEventi_gen) // EVENTI GEN
+                if (general.Convert_Vers(_ram.firmware) >= FWEventi_gen) // EVENTI GEN
                 {
                     if (!LeggiEventLim(ref _ram, ref _Mainform.toolStripProgressBar1))
                     {
@@ -17049,7 +17069,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 124, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 124, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTelefono(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17073,7 +17093,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 126, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 126, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiIcone(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17091,7 +17111,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 127, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 127, false);
                 _Mainform.toolStrip1.Refresh();
 
                 if (!LeggiTastiereConfigurate(ref _ram, ref _Mainform.toolStripProgressBar1))
@@ -17175,7 +17195,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 128, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 128, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiProxiScomparsi(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17209,7 +17229,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 129, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 129, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiExpanderScomparsi(ref _ram, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17251,7 +17271,7 @@ namespace Centrale5
 
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 130, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 130, false);
                 _Mainform.toolStrip1.Refresh();
 
                 if (!LeggiSireneConfigurate(ref _ram))
@@ -17318,7 +17338,7 @@ namespace Centrale5
 
                 // From here on, the status strings come from other string tables (30083, 30129,
                 // 30190 and so on) rather than 30053.
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30083, _datiglob.StringheGlobali, 100, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30083, _datiglob.StringheGlobali, 100, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiTapparelleConfigurate(ref _ram))
                 {
@@ -17361,7 +17381,7 @@ namespace Centrale5
                 Application.DoEvents();
 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30083, _datiglob.StringheGlobali, 102, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30083, _datiglob.StringheGlobali, 102, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiSensoriTemperaturaConfigurati(ref _ram))
                 {
@@ -17395,7 +17415,7 @@ namespace Centrale5
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30129, _datiglob.StringheGlobali, 102, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30129, _datiglob.StringheGlobali, 102, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiStazioniConfigurate(ref _ram))
                 {
@@ -17421,9 +17441,9 @@ namespace Centrale5
 
                 // Fog generators exist only from firmware general.FWNebbiogeni onward. The outer
                 // bar advances inside this block, so older firmware finishes with one fewer step.
-                if (general.Convert_Vers(_ram.firmware) >= general.FWNebbiogeni)
+                if (general.Convert_Vers(_ram.firmware) >= FWNebbiogeni)
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30190, _datiglob.StringheGlobali, 168, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30190, _datiglob.StringheGlobali, 168, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiNebbiogeniConfigurati(ref _ram))
                     {
@@ -17468,7 +17488,7 @@ namespace Centrale5
                     Application.DoEvents();
                 }
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30087, _datiglob.StringheGlobali, 100, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30087, _datiglob.StringheGlobali, 100, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiUsciteSuTermostati(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17527,7 +17547,7 @@ namespace Centrale5
                 _Mainform.toolStripProgressBar2.Value++;
                 Application.DoEvents();
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30053, _datiglob.StringheGlobali, 131, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 131, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiPresenzaNexus(ref _ram))
                 {
@@ -17642,9 +17662,9 @@ namespace Centrale5
                 {
                     // The service parameters exist only from firmware general.FWServizi onward,
                     // and are read only when VerificaBloccoPrimeLanPrimeX returns true.
-                    if (general.Convert_Vers(_ram.firmware) >= general.FWServizi)
+                    if (general.Convert_Vers(_ram.firmware) >= FWServizi)
                     {
-                        _Mainform.lblInfoProgresso.Text = general.CercaStringa(30178, _datiglob.StringheGlobali, 130, false);
+                        _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30178, _datiglob.StringheGlobali, 130, false);
                         _Mainform.toolStrip1.Refresh();
                         if (VerificaBloccoPrimeLanPrimeX())
                         {
@@ -17671,7 +17691,7 @@ namespace Centrale5
 
                 
 
-                _Mainform.lblInfoProgresso.Text = general.CercaStringa(30193, _datiglob.StringheGlobali, 114, false);
+                _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30193, _datiglob.StringheGlobali, 114, false);
                 _Mainform.toolStrip1.Refresh();
                 if (!LeggiZoneAND(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                 {
@@ -17691,7 +17711,7 @@ namespace Centrale5
                 // the total is two steps shorter.
                 if (general.IsBitSet64(_ram.Centrale.Opzioni, 59))
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30197, _datiglob.StringheGlobali, 101, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30197, _datiglob.StringheGlobali, 101, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiNVR(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                     {
@@ -17708,7 +17728,7 @@ namespace Centrale5
                 
                 if (general.IsBitSet64(_ram.Centrale.Opzioni, 59))
                 {
-                    _Mainform.lblInfoProgresso.Text = general.CercaStringa(30197, _datiglob.StringheGlobali, 103, false);
+                    _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30197, _datiglob.StringheGlobali, 103, false);
                     _Mainform.toolStrip1.Refresh();
                     if (!LeggiVideoverifica(ref _ram, UInt16.MaxValue, ref _Mainform.toolStripProgressBar1))
                     {
@@ -20263,7 +20283,7 @@ namespace Centrale5
 
 
             // leggo la lista delle chiavi prog per quel ricevitore
-            KeyEnroll(2, IndRicevitore, 0, out chiaviPerRicevitore);
+            KeyEnroll(2, IndRicevitore, 0, ref chiaviPerRicevitore);
 
             for (ushort t = 0; t < general.MAX_NUM_CHIAVI; t++)
             {
@@ -20273,7 +20293,7 @@ namespace Centrale5
                 bitDaControllare = Convert.ToByte(t % 8);
 
                 // controllo se la chiave i-ma è libera
-                if (!myLib.general.IsBitSet(chiaviPerRicevitore[126 + byteDaControllare], (int)bitDaControllare))
+                if (!myLib.general.IsBitSet(chiaviPerRicevitore[126 + byteDaControllare], bitDaControllare))
                 {
                     DeterminaPrimaChiaveLibera = t;
                     break;
@@ -20502,8 +20522,8 @@ namespace Centrale5
         public bool ArruolamentoManuale(general.Tag_RAM_Globale _ram, frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde Dispositivo, String sAree, frmMain Mainform)
         {
             Byte[] arrTipoOggetto = new Byte[2];
-            global::general.t_InfoDispositivo_Ricevitore tMyDevice;
-            tMyDevice = new global::general.t_InfoDispositivo_Ricevitore();
+            general.t_InfoDispositivo_Ricevitore tMyDevice;
+            tMyDevice = new general.t_InfoDispositivo_Ricevitore();
             bool retVal = false;
             bool myFlag;
             Byte PrimaPosizioneLibera = 0;
@@ -21563,7 +21583,7 @@ namespace Centrale5
                         // The four address bytes are packed little-endian. The first received byte
                         // ends up in the lowest 8 bits of ip.
                         _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                        _ram.nvr_prog.nvr[i].porta_inim = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
+                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
                         _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
                         // Strings are fixed-width fields of the given length, read through
                         // MyGetString.
@@ -21645,7 +21665,7 @@ namespace Centrale5
                     _ram.nvr_prog.nvr[quale].enabled = array[quale * general.MAX_NUM_DATI_NVR + POSizeOffset];
                     _ram.nvr_prog.nvr[quale].spare = array[quale * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
                     _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                    _ram.nvr_prog.nvr[quale].porta_inim = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
+                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
                     _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
                     _ram.nvr_prog.nvr[quale].nome = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
                     _ram.nvr_prog.nvr[quale].sn = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
@@ -24162,10 +24182,165 @@ namespace Centrale5
         }
 
         /// <summary>
+        /// Reads the 7-byte info record of one bus device. Bytes 0-1 are a little-endian raw supply
+        /// reading, bytes 2-5 are the firmware as ASCII, and byte 6 is the hardware type. Returns
+        /// true when the read succeeds, even if the record is not a managed one. Returns false on a
+        /// read failure or an unknown Tipo.
+        /// </summary>
+        public bool LeggiInfoDevices(string Tipo, byte IndiceDevice, ref Living_Monitoring.InfoDevices Info)
+        {
+            byte risultato = 255;
+            byte[] dati = new byte[7];
+            double value = 0.0;
+
+            // A port value of 255 means there is no serial port. In that case the method returns
+            // false before writing anything to Info.
+            if (PortaSeriale == 255)
+                return false;
+            System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
+            switch (Tipo)
+            {
+                // Tipo picks the device class code passed to the panel: TX 2, PR 1, EX 3, TE 11,
+                // TA 13. Any other Tipo is treated as a failed read.
+                case "TX": risultato = read_d_d(dati, 7, 8192, 7, 2, IndiceDevice, PortaSeriale); break;
+                case "PR": risultato = read_d_d(dati, 7, 8192, 7, 1, IndiceDevice, PortaSeriale); break;
+                case "EX": risultato = read_d_d(dati, 7, 8192, 7, 3, IndiceDevice, PortaSeriale); break;
+                case "TE": risultato = read_d_d(dati, 7, 8192, 7, 11, IndiceDevice, PortaSeriale); break;
+                case "TA": risultato = read_d_d(dati, 7, 8192, 7, 13, IndiceDevice, PortaSeriale); break;
+                default: risultato = 1; break;
+            }
+
+
+            if (risultato == 0)
+            {
+                if (isGestitaInfo(dati))
+                {
+                    if (Tipo == "PR")
+                    {
+                        // These PR hardware types report no supply reading. The voltage is shown
+                        // as "--", but the firmware and type are still filled in at fine.
+                        if (dati[6] == myLib.general.BUS_HW_SC8_NOTIFIER || dati[6] == myLib.general.BUS_HW_SC8)
+                        {
+                            Info.Voltage = "--";
+                            goto fine;
+                        }
+                    }
+                    if (dati[6] == myLib.general.BUS_HW_TB50 || dati[6] == myLib.general.BUS_HW_BMB)
+                    {
+                        // Raw value scaled by 419.1 / 27648 plus a 0.5 offset. For example, a raw
+                        // 1000 gives 15.158 + 0.5 = "15.66".
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27648 + (0.5)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_SBD)
+                    {
+                        // This type reports millivolts directly. For example, 12500 gives "12.50".
+                        value = Convert.ToDouble((UInt16)(dati[0] | dati[1] << 8));
+                        value = value / 1000;
+                        Info.Voltage = value.ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_GT1 || dati[6] == myLib.general.BUS_HW_SMT)
+                    {
+                        // Byte 0 alone is taken as whole volts, and byte 1 is ignored.
+                        value = Convert.ToDouble(dati[0]);
+                        Info.Voltage = value.ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_SNB)
+                    {
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27648 + (0.5)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_SAB)
+                    {
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27648 + (0.5)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_STB || dati[6] == myLib.general.BUS_HW_CLT || dati[6] == myLib.general.BUS_HW_CAT)
+                    {
+                        // This family uses a 27621 divisor and a 0.25 offset. For example, a raw
+                        // 1000 gives 15.173 + 0.25 = "15.42".
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27621 + (0.25)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_CDW)
+                    {
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27621 + (0.25)).ToString("00.00");
+                    }
+                    else if (dati[6] == myLib.general.BUS_HW_CLB)
+                    {
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 419.1) / 27621 + (0.25)).ToString("00.00");
+                    }
+                    else
+                    {
+                        // Default scaling for all other types. For example, a raw 1000 gives 1000
+                        // * 695 / 39936 = 17.40, plus 0.5 = "17.90".
+                        Info.Voltage = (((double)(dati[1] * 256 + dati[0]) * 695) / 39936 + (0.5)).ToString("00.00");
+
+                    }
+                    // Every managed record, including the "--" case, reaches this point, so the
+                    // firmware and hardware type are always filled in.
+                    fine:
+                    Info.FW = asciiEncoding.GetString(dati, 2, 4);
+
+                    Info.TipoDispositivo = dati[6];
+                    asciiEncoding = null;
+                    GC.Collect();
+                    return true;
+                }
+                else
+                {
+                    // When the record is not a managed one, the voltage and firmware are left
+                    // empty and a default hardware type is chosen from Tipo. EX gets 13 here but
+                    // 11 on a failed read.
+                    Info.Voltage = "";
+                    Info.FW = "";
+                    switch (Tipo)
+                    {
+                        case "TX": { Info.TipoDispositivo = myLib.general.BUS_HW_TX10;} break;
+                        case "PR": { Info.TipoDispositivo = myLib.general.BUS_HW_PRB;} break;
+                        case "EX": { Info.TipoDispositivo = 13;} break;
+                        case "TE": { Info.TipoDispositivo = myLib.general.BUS_HW_GLT;} break;
+                        case "TA": { Info.TipoDispositivo = myLib.general.BUS_HW_GLTROLL;} break;
+                        default: { Info.TipoDispositivo = 36; } break;
+
+                    }
+                    asciiEncoding = null;
+                    GC.Collect();
+                    return true;
+                }
+            }
+            else
+            {
+                // On a read failure the same defaults are applied as for an unmanaged record,
+                // except EX, and the method returns false so the caller can tell the two cases
+                // apart.
+                Info.Voltage = "";
+                Info.FW = "";
+                switch (Tipo)
+                {
+                    case "TX":  Info.TipoDispositivo = myLib.general.BUS_HW_TX10; break;
+                    case "PR":  Info.TipoDispositivo = myLib.general.BUS_HW_PRB; break;
+                    case "EX":  Info.TipoDispositivo = 11; break;
+                    case "TE": Info.TipoDispositivo = myLib.general.BUS_HW_GLT; break;
+                    case "TA": Info.TipoDispositivo = myLib.general.BUS_HW_GLTROLL; break;
+                    default: Info.TipoDispositivo = myLib.general.BUS_HW_TX10; break;
+
+                }
+                asciiEncoding = null;
+                GC.Collect();
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Shows a message that is already text (MessaggioErrore shows the ones given by code).
+        /// </summary>
+        public void Messaggio(string testo)
+        {
+            MessageBox.Show(testo);
+        }
+
+        /// <summary>
         /// Any call marks bComError, even for codes with no mapped text; unmapped codes show no
         /// message.
         /// </summary>
-        public void MessaggioErrore(byte mess, byte lett_scr)
+        public void MessaggioErrore(int mess, byte lett_scr = 0)
         {
             string testo = "";
             bComError = true;
@@ -27819,7 +27994,7 @@ namespace Centrale5
         /// With quale equal to 0xFFFF every code is read in one block; any other value reads only
         /// that code's record. Returns false when the port is not set or the read fails.
         /// </summary>
-        public bool LeggiCodici(ref Centrale6.general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
+        public bool LeggiCodici(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
         {
             byte ris = 255;
 
@@ -27965,7 +28140,7 @@ namespace Centrale5
         /// quale equal to 0xFFFF packs every code and writes them in one transfer. Any other value
         /// writes only that code's record at its own offset.
         /// </summary>
-        public bool ScriviCodici(ref Centrale6.general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
+        public bool ScriviCodici(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
         {
             byte ris = 255;
 
@@ -28128,7 +28303,7 @@ namespace Centrale5
         /// The buffer is sized from the current table, so _ram.User_Code_Enable must already be
         /// allocated at the panel's length.
         /// </summary>
-        public bool LeggiUserCodeEnabled(ref Centrale6.general.Tag_RAM_Globale _ram)
+        public bool LeggiUserCodeEnabled(ref general.Tag_RAM_Globale _ram)
         {
             byte ris = 255;
 
@@ -28166,7 +28341,7 @@ namespace Centrale5
         /// Patterns 0 to 9 always come from exf_pattern_sirena. Newer firmware also has patterns 10
         /// and up in exf_pattern_sirena_2.
         /// </summary>
-        public bool LeggiPatternSirene(ref Centrale6.general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
+        public bool LeggiPatternSirene(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
         {
             byte ris = 255;
             byte[] data_local = new byte[Centrale6.general.MAX_NUM_DATI_PATTERN * 10];
@@ -30068,7 +30243,7 @@ namespace Centrale5
                 _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 41, myLib.general.IsBitSet(buffer[5], 1));
                 _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 46, myLib.general.IsBitSet(buffer[5], 6));
 
-                _ram.gprs.AUTO_APN = myLib.general.IsBitSet(buffer[6], 4);
+                _ram.gprs.AUTO_APN = buffer[6].IsBitSet(4);
             }
             else
             {
