@@ -1,0 +1,25 @@
+using System;
+
+namespace Centrale5
+{
+    // Names the Centrale5 screens use that Centrale6's general.wt-r3c6 holds, written from that twin.
+    public partial class general
+    {
+        // Kind of drawn system of Living_Terminali: Centrale6's Living_Terminali.4 sets the same field to the same value.
+        public enum TipoCentrale
+        {
+            DORBERO = 1,
+        }
+    }
+
+    /// <summary>String tables of Living_Terminali: the same numbers as Centrale6's Enumeratore, whose
+    /// Living_Terminali.7 shows the same two messages (inferred there from general.StrLingue's).</summary>
+    public static class Enumeratore
+    {
+        public static class StringaGlobale
+        {
+            public const int NO_TERM = 30210;
+            public const int HELP_DELETE_SELECTION = 30211;
+        }
+    }
+}
