@@ -10,6 +10,14 @@ namespace Centrale5
         {
             DORBERO = 1,
         }
+
+        // Terminal kinds of Comm.RimuoviSensoreDaConf, as Centrale6's: 4 is the removed terminal that
+        // general.EliminaTerminale writes.
+        public enum MorsettoTipo : byte
+        {
+            Sensore = 0,
+            Inutilizzato = 4,
+        }
     }
 
     /// <summary>String tables of Living_Terminali: the same numbers as Centrale6's Enumeratore, whose
