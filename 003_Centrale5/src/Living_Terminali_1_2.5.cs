@@ -727,8 +727,8 @@ namespace Centrale5
 			// Clears the events that exist for both halves of a dual terminal, that is at
 			// IndiceFisico and at IndiceFisico + MAX_NUM_TERMINALI_FISICI, so no stale event
 			// survives the role change.
-			PulisciTerminale(IndiceFisico);
-			PulisciZona(IndiceFisico);
+			general.PulisciTerminale(_cliente, ref _ram, IndiceFisico);
+			general.PulisciZona(ref _ram, IndiceFisico);
 			PulisciEvento(general.ALLARME_ZONA + IndiceFisico, IndiceFisico);
 			PulisciEvento(general.ALLARME_ZONA + general.MAX_NUM_TERMINALI_FISICI + IndiceFisico, IndiceFisico);
 			PulisciEvento(general.SABOTAGGIO_TERMINALE + IndiceFisico, IndiceFisico);

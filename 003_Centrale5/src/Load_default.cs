@@ -9,7 +9,7 @@ using globaldef;
 
 namespace Centrale5
 {
-    public class Load_default
+    public partial class Load_default
     {
         /// <summary>
         /// Maps the customer's panel model to the model code stored in the database, then fills
