@@ -36,6 +36,7 @@ namespace Centrale5
 		    public byte Battery;
 		    public byte RAT;
 		    public byte Modello;	
+		    public byte is_nexus_g;
         }
         public struct InfoDevices_Tappa
         {

@@ -16,6 +16,11 @@ namespace Centrale5
             return myLib.general.IsBitSet16(valore, quale);
         }
 
+        public static bool IsBitSet16(this ushort valore, byte quale)
+        {
+            return myLib.general.IsBitSet16(valore, quale);
+        }
+
         public static string ConvertAny2Any(this string valueIn, int baseIn, int baseOut)
         {
             return myLib.general.ConvertAny2Any(valueIn, baseIn, baseOut);
