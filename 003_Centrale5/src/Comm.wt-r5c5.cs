@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 
 namespace Centrale5
 {
@@ -85,6 +86,54 @@ namespace Centrale5
                     }
                 }
             }
+        }
+        /// <summary>
+        /// frmScriviMessaggi's check before writing the voice messages, from Centrale6's Comm.4: false, with
+        /// message 9397, when the ucSysFLAG_CEN_CB0 bit of the system status byte is set.
+        /// </summary>
+        public bool VerificaPresenzaVox()
+        {
+            bool bOK = true;
+            byte[] dati = new byte[1];
+            byte[] buffer = null;
+            Int32 nLen = 0;
+
+            if (this.ApriConnessione() == 0)
+            {
+                if (_DatiSeriale.TipoComm == 4)
+                {
+                    nLen = mappaRam.k_cb + ((mappaRam.N_CODCENTRIPRI - 1) * general.AUSMAX + 1) + general.N_CENTRALIVOCALI - 1;
+                    buffer = new byte[nLen];
+
+                    new myLib.MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
+
+                    if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], mappaRam.ucSysFLAG_CEN_CB0))
+                    {
+                        MessageBox.Show(myLib.StringheFunct.CercaStringa(9397, _datiglob.StringheGlobali)); bOK = false;
+                    }
+                }
+                else
+                {
+                    buffer = new byte[54];
+                    if (read_status(buffer, 3) == 0)
+                    {
+                        if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], mappaRam.ucSysFLAG_CEN_CB0))
+                        {
+                            MessageBox.Show(myLib.StringheFunct.CercaStringa(9397, _datiglob.StringheGlobali)); bOK = false;
+                        }
+                    }
+                    else
+                    {
+                        bOK = false;
+                    }
+                }
+            }
+            else
+            {
+                bOK = false;
+            }
+
+            return bOK;
         }
     }
 }
