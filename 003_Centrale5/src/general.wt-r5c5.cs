@@ -13,6 +13,21 @@ namespace Centrale5
 
         // Terminal kinds of Comm.RimuoviSensoreDaConf, as Centrale6's: 4 is the removed terminal that
         // general.EliminaTerminale writes.
+        /// <summary>
+        /// Bits of tastiere[].flags that Living_Stampe.6 prints: Centrale6's Living_Stampe.6 builds the same keypad
+        /// row from bits 0 to 7 in the same order, and this one names the first seven and reads bit 7 as a number.
+        /// </summary>
+        public enum Tastiere : byte
+        {
+            Visualizza_stato_per_Area = 0,
+            Attiva_centralino = 1,
+            Abilita_invio_info = 2,
+            Serve_tastoenter = 3,
+            Salta_pulizia_in_area_on = 4,
+            Visualizza_errori = 5,
+            Nessuna_pulizia_in_inserimento = 6,
+        }
+
         public enum MorsettoTipo : byte
         {
             Sensore = 0,
