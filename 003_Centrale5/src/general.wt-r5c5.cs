@@ -35,6 +35,18 @@ namespace Centrale5
         }
     }
 
+    /// <summary>
+    /// Terminal kinds of Terminali[].tipo_term that Living_Stampe.6's walk-test page lists: Centrale6's
+    /// Living_Stampe.6 lists the same three kinds in the same order with the same doubled last one
+    /// (SEGNALAZIONI, zone types 0, 2 and 3 of Living_Zone.6; inferred there).
+    /// </summary>
+    public enum tipologia_terminali : byte
+    {
+        radio = 0,
+        BusEntrata8nc = 2,
+        Talmenex_SL_SmartLoop = 3,
+    }
+
     /// <summary>String tables of Living_Terminali: the same numbers as Centrale6's Enumeratore, whose
     /// Living_Terminali.7 shows the same two messages (inferred there from general.StrLingue's).</summary>
     public static class Enumeratore
