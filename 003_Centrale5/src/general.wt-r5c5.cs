@@ -47,6 +47,16 @@ namespace Centrale5
         Talmenex_SL_SmartLoop = 3,
     }
 
+    /// <summary>
+    /// Kinds of SensoreTemperaturaViaRadio[].tipo that Living_Stampe.6 prints: Centrale6's Living_Stampe.6 switches
+    /// on the same field with 0 (strings 30133/113) and 1 (30133/114), the same strings as here.
+    /// </summary>
+    public enum SENSORI_TEMP_RADIO : byte
+    {
+        SONDA_INT = 0,
+        SONDA_EST = 1,
+    }
+
     /// <summary>String tables of Living_Terminali: the same numbers as Centrale6's Enumeratore, whose
     /// Living_Terminali.7 shows the same two messages (inferred there from general.StrLingue's).</summary>
     public static class Enumeratore
