@@ -31,7 +31,7 @@ namespace Centrale5
             public t_descr[] mess_liberi2;
         }//94000h
         [Serializable]
-        public struct t_descr_user
+        public partial struct t_descr_user
         {
             public t_descr[] aree;
             public t_descr[] timers;

@@ -485,7 +485,7 @@ namespace Centrale5
                 case "spring_exf_temporizzatori": i = spring_exf_temporizzatori; break;
                 case "spring_v_enroll_result": i = spring_v_enroll_result; break;
                 case "spring_v_prg_can_cloud": i = spring_v_prg_can_cloud; break;
-                case "spring_testo_inim": i = spring_testo_inim; break;
+                case "spring_testo_inim": i = spring_testo_talmenex; break;
                 case "spring_k_cnt_default": i = spring_k_cnt_default; break;
                 case "spring_netdiscover_task_stack": i = spring_netdiscover_task_stack; break;
                 case "spring_automa_adc": i = spring_automa_adc; break;

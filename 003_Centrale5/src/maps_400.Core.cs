@@ -2616,7 +2616,7 @@ namespace Centrale5
                 case "spring_k_qr_flex5_model": val = spring_k_qr_flex5_model; break;
                 case "spring_v_vect_test_conn": val = spring_v_vect_test_conn; break;
                 case "spring_mask_aree_no_ins_non_pronte": val = spring_mask_aree_no_ins_non_pronte; break;
-                case "spring_eventi_guasto_norbain": val = spring_eventi_guasto_norbain; break;
+                case "spring_eventi_guasto_norbain": val = spring_eventi_guasto_galvario; break;
                 case "spring_var_4051_read": val = spring_var_4051_read; break;
                 case "spring_pstn_tone_old_check": val = spring_pstn_tone_old_check; break;
                 case "spring_pattern_sirene": val = spring_pattern_sirene; break;
@@ -3035,7 +3035,7 @@ namespace Centrale5
                 case "spring_exf_num_isolatori_in_cascata": val = spring_exf_num_isolatori_in_cascata; break;
                 case "spring_k_qr_staz_alim_model": val = spring_k_qr_staz_alim_model; break;
                 case "spring_dtmf_buffer": val = spring_dtmf_buffer; break;
-                case "spring_k_norbain_descriptions": val = spring_k_norbain_descriptions; break;
+                case "spring_k_norbain_descriptions": val = spring_k_galvario_descriptions; break;
                 case "spring_exf_def_macro_tast_all": val = spring_exf_def_macro_tast_all; break;
                 case "spring_ack_param": val = spring_ack_param; break;
                 case "spring_OS_SysTimer_Settings": val = spring_OS_SysTimer_Settings; break;

@@ -1,0 +1,319 @@
+using System;
+using System.Collections.Generic;
+
+namespace Centrale5
+{
+    // Radio enrolment members that frmArruolaManViaradio*, frmArruolaManViaradio_REPEATER, Living_Wizard and
+    // Living_Home call on Comm, and the input kinds Comm.12 normalises.
+    public partial class Comm
+    {
+        /// <summary>
+        /// Input kinds and balancings of a domotic expander's terminals (inferred: from frmAggiungiDispositiviBus,
+        /// which normalises the same five terminals with literals: types 0 and 2 are inputs, 1 an output, 3 a
+        /// pulse counter turned back into type 0; balancing 0 or 1, else 1).
+        /// </summary>
+        public enum TipiIngrKyoto : byte
+        {
+            REED = 0,
+            F_LIN1 = 1,
+            TAMP = 2,
+            PRV = 3,
+            R1K = 0,
+            R2K2 = 1,
+        }
+
+        /// <summary>
+        /// Pulse settings of a terminal. DUAL_L = 0 is inferred (frmAggiungiDispositiviBus resets the pulse
+        /// type to 0); the other values are placeholder data, numbered in the order Comm.12 lists them.
+        /// </summary>
+        public static class Pulse_settings_wide
+        {
+            public enum tipo : byte
+            {
+                DUAL_L = 0,
+                DUAL_H = 1,
+                TAMPER_L = 2,
+                TAMPER_R = 3,
+                TAMPER_TERR = 4,
+            }
+        }
+
+        /// <summary>
+        /// Expander types of VettoreTipoEspansioni (inferred: 59 is the domotic expander, "Tipo ragnetto" in
+        /// Living_Terminali.2, custype.TY_DIMMER).
+        /// </summary>
+        public enum TipiPeriferica : byte
+        {
+            SCS_ESP = 59,
+        }
+
+        // Placeholder data: the panel addresses of the repeater's programming and of its presence flag and
+        // description are not known.
+        private const int EXF_PRG_REPEATER = 0;
+        private const int EXF_PRESENZA_REPEATER = 0;
+        private const int EXF_DESCR_REPEATER = 0;
+
+        /// <summary>
+        /// Firmware 1.0 and 2.0 are read block by block as 3.0 is: each read picks its own per-firmware layout
+        /// from the panel firmware.
+        /// </summary>
+        public byte LetturaGenerale_10_20(frmMain _Mainform)
+        {
+            return LetturaGenerale_30(_Mainform);
+        }
+
+        // The enrolment screens call these in the form without the receiver that was used.
+        public bool ArruolaSensore(ref general.Tag_RAM_Globale _ram, byte indicefisco, byte type)
+        {
+            byte usato = 0;
+            return ArruolaSensore(ref _ram, indicefisco, type, ref usato);
+        }
+
+        public byte VerificaArruolamento()
+        {
+            byte usato = 0;
+            return VerificaArruolamento(ref usato);
+        }
+
+        public bool AnnullaArruolaSensore(ref general.Tag_RAM_Globale _ram, int IndiceTerminale, byte Tipo_Dispositivo)
+        {
+            byte usato = 0;
+            return AnnullaArruolaSensore(ref _ram, IndiceTerminale, Tipo_Dispositivo, ref usato);
+        }
+
+        public bool ArruolaTastiera(ref general.Tag_RAM_Globale _ram, byte Ricevitore, byte Indirizzo)
+        {
+            byte usato = 0;
+            return ArruolaTastiera(ref _ram, Ricevitore, Indirizzo, ref usato);
+        }
+
+        public bool AnnullaArruolaTastiera(ref general.Tag_RAM_Globale _ram, byte IndiceTastiera, byte Ricevitore)
+        {
+            byte usato = 0;
+            return AnnullaArruolaTastiera(ref _ram, IndiceTastiera, Ricevitore, ref usato);
+        }
+
+        /// <summary>
+        /// Enrols a siren by product code: the internal siren (receiver code 5) is sent with isSirena 1, the
+        /// others as the external default 0.
+        /// </summary>
+        public bool ArruolaSirena(ref general.Tag_RAM_Globale _ram, byte Ricevitore, byte Indirizzo, string TipoDispositivo)
+        {
+            byte usato = 0;
+            byte isSirena = (byte)(general.CodificaDispositivoPerRicevitore(TipoDispositivo) == 5 ? 1 : 0);
+            return ArruolaSirena(ref _ram, Ricevitore, Indirizzo, isSirena, ref usato);
+        }
+
+        public bool AnnullaArruolaSirena(ref general.Tag_RAM_Globale _ram, byte IndiceSirena, byte Ricevitore)
+        {
+            byte usato = 0;
+            return AnnullaArruolaSirena(ref _ram, IndiceSirena, Ricevitore, ref usato);
+        }
+
+        /// <summary>
+        /// Starts enrolment of the repeater on the receiver, as ArruolaSensore does for a detector, with the
+        /// repeater's receiver code (1, "R01").
+        /// </summary>
+        public bool ArruolaRepeater(ref general.Tag_RAM_Globale _ram, byte Ricevitore, byte Indirizzo)
+        {
+            byte usato = 0;
+            byte tipo = general.CodificaDispositivoPerRicevitore(general.RIVELATORE_VIA_RADIO_REPEATER);
+            return EseguiComando_VIARADIO(5, Ricevitore, Indirizzo, 0, 0, tipo, 255, ref usato) != 1;
+        }
+
+        /// <summary>
+        /// Polls the repeater's enrolment: 0 enrolled, 1 timeout, as VerificaArruolamento.
+        /// </summary>
+        public byte VerificaArruolamentoRepeater()
+        {
+            byte usato = 0;
+            return EseguiComando_VIARADIO(7, 255, 0, 0, 0, 0, 255, ref usato);
+        }
+
+        /// <summary>
+        /// Stops the repeater's enrolment with command 6, then 8, as the other AnnullaArruola methods do.
+        /// </summary>
+        public bool AnnullaArruolaRepeater(ref general.Tag_RAM_Globale _ram, byte Ricevitore)
+        {
+            byte usato = 0;
+            byte tipo = general.CodificaDispositivoPerRicevitore(general.RIVELATORE_VIA_RADIO_REPEATER);
+            if (EseguiComando_VIARADIO(6, Ricevitore, 0, 0, 0, tipo, 0xFF, ref usato) == 0)
+                return EseguiComando_VIARADIO(8, Ricevitore, 0, 0, 0, tipo, 0xFF, ref usato) == 0;
+            return false;
+        }
+
+        /// <summary>
+        /// Reads the repeater's programming: the mask of the receiver slots it serves, then its two options.
+        /// </summary>
+        public bool LeggiPRGRepeater(ref general.Tag_RAM_Globale _ram)
+        {
+            if (PortaSeriale == 0xFF) return false;
+            int n = general.MAX_NUM_SENSORI_RICEVITORE;
+            byte[] buffer = new byte[n + 2];
+            byte err = read_d_d(buffer, n + 2, EXF_PRG_REPEATER, n + 2, 0xFF, 0, PortaSeriale);
+            if (err != 0) { MessaggioErrore(err, 1); return false; }
+            byte[] mask = new byte[n];
+            Array.Copy(buffer, mask, n);
+            _ram.prgRepeater.MaskDevice = mask;
+            _ram.prgRepeater.Options.DisableTamper = buffer[n];
+            _ram.prgRepeater.Options.DisableLed = buffer[n + 1];
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the repeater's programming in the layout LeggiPRGRepeater reads.
+        /// </summary>
+        public bool ScriviPRGRepeater(general.Tag_RAM_Globale _ram)
+        {
+            if (PortaSeriale == 0xFF) return false;
+            int n = general.MAX_NUM_SENSORI_RICEVITORE;
+            byte[] buffer = new byte[n + 2];
+            Array.Copy(_ram.prgRepeater.MaskDevice, buffer, Math.Min(n, _ram.prgRepeater.MaskDevice.Length));
+            buffer[n] = _ram.prgRepeater.Options.DisableTamper;
+            buffer[n + 1] = _ram.prgRepeater.Options.DisableLed;
+            byte err = write_d_d(buffer, n + 2, EXF_PRG_REPEATER, n + 2, 0xFF, 0, PortaSeriale);
+            if (err != 0) { MessaggioErrore(err, 1); return false; }
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the repeater's presence (1 byte, DevPresenti.Repater).
+        /// </summary>
+        public bool ScriviPresenzaRepeater(general.Tag_RAM_Globale _ram)
+        {
+            if (PortaSeriale == 0xFF) return false;
+            byte[] buffer = { _ram.DevPresenti.Repater };
+            byte err = write_d_d(buffer, 1, EXF_PRESENZA_REPEATER, 1, 0xFF, 0, PortaSeriale);
+            if (err != 0) { MessaggioErrore(err, 1); return false; }
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the repeater's description, 16 characters as the other descriptions.
+        /// </summary>
+        public bool ScriviDescrizioneRepeater(general.Tag_RAM_Globale _ram)
+        {
+            if (PortaSeriale == 0xFF) return false;
+            byte[] descrizione = MyGetBytes(_ram.Descrizioni.repeater.descrizione ?? "", 16);
+            byte err = write_d_d(descrizione, 16, EXF_DESCR_REPEATER, 16, 0xFF, 0, PortaSeriale);
+            if (err != 0) { MessaggioErrore(err, 1); return false; }
+            return true;
+        }
+
+        /// <summary>
+        /// The keypad and siren part of LeggiInformazioniEnroll, in its order.
+        /// </summary>
+        public bool LeggiInformazioniEnroll_Lite_T_S(frmMain Mainform)
+        {
+            if (!FindRadioInterface(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiTastiereConfigurate(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiTastiere(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiDescrizioniTastiere(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiWLSDevice_Tastiere(ref _ram)) { return false; }
+            if (!LeggiSireneConfigurate(ref _ram)) { return false; }
+            if (!LeggiDescrizioniSirene(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiWLSDevice_Sirene(ref _ram)) { return false; }
+            return true;
+        }
+
+        /// <summary>
+        /// The detector part of LeggiInformazioniEnroll (terminals, their radio options, expanders and
+        /// receivers), in its order.
+        /// </summary>
+        public bool LeggiInformazioniEnroll_Lite_D(frmMain Mainform)
+        {
+            if (!LeggiTerminali(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiPrgGenericTerm(ref _ram, 0xffff, ref Mainform.toolStripProgressBar1)) { return false; }
+            if (!LeggiExpanderConfigurati(ref _ram)) { return false; }
+            if (!FindRadioInterface(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!FindRadioExpander(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
+            return true;
+        }
+
+        /// <summary>
+        /// A device as the enrolment screens list it: a 14-character code (type, serial, HW at 11, layout flag
+        /// at 13, as frmScansioneQRCode reads it), then the description, on the given receiver.
+        /// </summary>
+        private frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde DispositivoDaCodice(string Codice, byte IDRic)
+        {
+            var d = new frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde();
+            d.CodiceQR = Codice.Substring(0, 14);
+            if (Codice.Substring(13, 1) != "0")
+            {
+                d.TipoPerifierica = Codice.Substring(0, 3).Trim();
+                d.SerialNumber = Codice.Substring(3, 8);
+                d.HW = Codice.Substring(11, 1);
+            }
+            else
+            {
+                d.TipoPerifierica = Codice.Substring(0, 2);
+                d.SerialNumber = Codice.Substring(2, 6).PadLeft(8, '0');
+                d.HW = "";
+            }
+            d.Brand = "0";
+            d.Descrizione = Codice.Length > 14 ? Codice.Substring(14, Math.Min(16, Codice.Length - 14)).Trim() : "";
+            d.IsViaRadio = true;
+            d.IDRicevitoreVR = IDRic;
+            return d;
+        }
+
+        /// <summary>
+        /// Enrols one device by its code through ArruolamentoManuale. deviceID gets the device number the
+        /// receiver gives it; through the repeater, the device's slot is set in the repeater's mask (the
+        /// caller writes it with ScriviPRGRepeater).
+        /// </summary>
+        public bool ArruolamentoConCodice(byte IDRic, bool ViaRepeater, ref short deviceID, string Codice, string sAree, bool Direzionale, byte IDT1, byte MC300TT, frmMain Mainform)
+        {
+            var d = DispositivoDaCodice(Codice, general.IndirizzoRicevitore[IDRic]);
+            byte[] tipo = new byte[2];
+            general.ConvertiTipoPeriferica(d.TipoPerifierica, ref tipo);
+            byte ric = Convert.ToByte(d.IDRicevitoreVR);
+            deviceID = DeterminaNumeroDispositivo_Ricevitore(_ram, ric, tipo[0], tipo[1]);
+            byte posizione = DeterminaPrimaPosizioneLibera_BufferDispositivi_Chiavi(_ram, ric, tipo);
+            if (!ArruolamentoManuale(_ram, d, sAree, Mainform)) return false;
+            if (ViaRepeater && posizione < _ram.prgRepeater.MaskDevice.Length)
+                _ram.prgRepeater.MaskDevice[posizione] = 1;
+            return true;
+        }
+
+        /// <summary>
+        /// Enrols every device of the list (entries as lstCodici holds them) on the receiver, or through the
+        /// repeater.
+        /// </summary>
+        public bool ArruolaSensori_ViaRadio(ref general.Tag_RAM_Globale _ram, byte IDRic, bool ViaRepeater, string[] ListaDispositivi, frmMain Mainform, Living_Home FrmHome)
+        {
+            return ArruolaSensori_ViaRadio_NoReset(ref _ram, IDRic, ViaRepeater, ListaDispositivi, Mainform, FrmHome);
+        }
+
+        public bool ArruolaSensori_ViaRadio_REPEATER(ref general.Tag_RAM_Globale _ram, byte IDRic, string[] ListaDispositivi, frmMain Mainform, Living_Home FrmHome)
+        {
+            return ArruolaSensori_ViaRadio_NoReset(ref _ram, IDRic, true, ListaDispositivi, Mainform, FrmHome);
+        }
+
+        public bool ArruolaSensori_ViaRadio_NoReset(ref general.Tag_RAM_Globale _ram, byte IDRic, bool ViaRepeater, string[] ListaDispositivi, frmMain Mainform, Living_Home FrmHome)
+        {
+            short numero = 0;
+            try
+            {
+                foreach (string codice in ListaDispositivi)
+                {
+                    if (!ArruolamentoConCodice(IDRic, ViaRepeater, ref numero, codice, "", false, 0, 0, Mainform))
+                        return false;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Sets the kind (0-4) of one of the two terminals (Living_Home's T1/T2 menus).
+        /// </summary>
+        public void InserisciTerminale(int Terminale, byte Tipo)
+        {
+            _ram.Terminali[Terminale].tipo_term = Tipo;
+        }
+    }
+}
