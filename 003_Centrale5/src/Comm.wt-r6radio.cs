@@ -232,13 +232,14 @@ namespace Centrale5
 
         /// <summary>
         /// A device as the enrolment screens list it: a 14-character code (type, serial, HW at 11, layout flag
-        /// at 13, as frmScansioneQRCode reads it), then the description, on the given receiver.
+        /// at 13, as frmScansioneQRCode reads it), then the description, on the given receiver. The codes the
+        /// enrolment form builds (product code, serial, firmware, description) start with the product code.
         /// </summary>
         private frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde DispositivoDaCodice(string Codice, byte IDRic)
         {
             var d = new frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde();
-            d.CodiceQR = Codice.Substring(0, 14);
-            if (Codice.Substring(13, 1) != "0")
+            d.CodiceQR = Codice.Length > 14 ? Codice.Substring(0, 14) : Codice;
+            if (general.CodiceConTipoATreCaratteri(Codice))
             {
                 d.TipoPerifierica = Codice.Substring(0, 3).Trim();
                 d.SerialNumber = Codice.Substring(3, 8);
@@ -254,7 +255,63 @@ namespace Centrale5
             d.Descrizione = Codice.Length > 14 ? Codice.Substring(14, Math.Min(16, Codice.Length - 14)).Trim() : "";
             d.IsViaRadio = true;
             d.IDRicevitoreVR = IDRic;
+            d.Indirizzo = IndirizzoLibero(general.TipoDaCodiceDispositivo(Codice), IDRic);
             return d;
+        }
+
+        /// <summary>
+        /// The place a new device of that receiver code takes, as frmAggiungiDispositivi_QRCode assigns them:
+        /// the first free keypad (6) or siren (5, 7, 17), the repeater (1) its one place 0, a detector the
+        /// first free terminal of the receiver (DeterminaPrimoTerminaleLibero). -1 when none is free.
+        /// </summary>
+        private int IndirizzoLibero(byte codice, byte IDRic)
+        {
+            switch (codice)
+            {
+                case 1:
+                    return 0;
+                case 6:
+                    for (byte i = 0; i < general.MAX_NUM_TASTIERE && i < 32; i++)
+                        if (!myLib.general.IsBitSet32(_ram.DevPresenti.Tastiere, i)) return i;
+                    return -1;
+                case 5:
+                case 7:
+                case 17:
+                    for (byte i = 0; i < general.MAX_NUM_SIRENE && i < 16; i++)
+                        if (!myLib.general.IsBitSet16(_ram.DevPresenti.Sirene, i)) return i;
+                    return -1;
+                default:
+                    return DeterminaPrimoTerminaleLibero(_ram, IDRic);
+            }
+        }
+
+        /// <summary>
+        /// Adds a manually enrolled device to the configuration by its receiver code, through the
+        /// product-code form of AggiungiDispositivoInConf; nDisp gets the place it took.
+        /// </summary>
+        public bool AggiungiDispositivoInConf(byte IDRic, byte CodiceRicevitore, bool Direzionale, byte IDT1, byte MC300TT, string sDescrizione, string sAree, ref short nDisp, frmMain Mainform)
+        {
+            var d = new frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde();
+            d.TipoPerifierica = "R" + CodiceRicevitore.ToString("X2");
+            d.Brand = "0";
+            d.Descrizione = sDescrizione ?? "";
+            d.IsViaRadio = true;
+            d.IDRicevitoreVR = general.IndirizzoRicevitore[IDRic];
+            d.Indirizzo = IndirizzoLibero(CodiceRicevitore, IDRic);
+            if (!AggiungiDispositivoInConf(_ram, ref d, Mainform)) return false;
+            nDisp = (short)d.Indirizzo;
+            return true;
+        }
+
+        /// <summary>
+        /// Writes one keypad's description and its programming (which holds its areas).
+        /// </summary>
+        public bool Scrivi_Descrizione_Aree_Tastiera(general.Tag_RAM_Globale _ram, short IDTastiera)
+        {
+            var pb = new System.Windows.Forms.ToolStripProgressBar();
+            bool descrizione = ScriviDescrizioniTastiere(ref _ram, IDTastiera, ref pb);
+            bool tastiera = ScriviTastiere(ref _ram, IDTastiera, ref pb);
+            return descrizione && tastiera;
         }
 
         /// <summary>

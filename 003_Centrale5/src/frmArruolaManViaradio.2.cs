@@ -268,7 +268,7 @@ namespace Centrale5
 
                                 if ((ret == true) && (ret2 == true))
                                 {
-                                    ret3 = cc.Programmazione_ON_OFF(general.PROGRAMMAZIONE_OFF);
+                                    ret3 = cc.Programmazione_ON_OFF(general.PROGRAMMAZIONE_OFF) == 0;
                                     // The one-minute wait after leaving programming mode gives the
                                     // panel time to apply the new configuration before the next
                                     // exchange.

@@ -195,7 +195,7 @@ namespace Centrale5
                             // UInt16.MaxValue is passed as the index on the configuration writes;
                             // the whole table is written rather than a single entry.
                             ok = mc.ScriviConfigurazioneSirene(ref _ram, UInt16.MaxValue, ref _myForm.toolStripProgressBar2);
-                            ok1 = mc.ScriviWLSDevice_SIRENE(ref _ram);
+                            ok1 = mc.ScriviWLSDevice_Sirene(ref _ram);
                             ok2 = mc.ScriviConfigurazioneExpander(ref _ram, UInt16.MaxValue, ref _myForm.toolStripProgressBar2);
                             ok3 = mc.ScriviRadioExpander(ref _ram, UInt16.MaxValue);
                             ok4 = mc.ScriviDescrizioniSirene(ref _ram, nDisp, ref _myForm.toolStripProgressBar2);
