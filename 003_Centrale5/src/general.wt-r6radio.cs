@@ -209,6 +209,19 @@ namespace Centrale5
         }
 
         /// <summary>
+        /// The panel key whose serial (keyserial, read by LeggiKeySerial) starts with SN1-SN2-SN3, as
+        /// isRadioChiaveDaSalvare compares them. NonTrovata when no key has it.
+        /// </summary>
+        public static ushort TrovaIDChiave(Tag_RAM_Globale _ram, byte SN1, byte SN2, byte SN3, ushort NonTrovata)
+        {
+            if (_ram.keyserial != null)
+                for (int i = 0; i < _ram.keyserial.Length; i++)
+                    if (_ram.keyserial[i].data0 == SN1 && _ram.keyserial[i].data1 == SN2 && _ram.keyserial[i].data2 == SN3)
+                        return (ushort)i;
+            return NonTrovata;
+        }
+
+        /// <summary>
         /// Gives every terminal's two zones the values PulisciZona clears a zone to.
         /// </summary>
         public static void InizializzaZone(ref t_prg_zones[] zone, globaldef.globaldatatype datiglob)
@@ -1071,6 +1084,42 @@ namespace Centrale5
                     #endregion
             }
             // ********** FINE definizione delle VARIABILI a seconda del tipo di centrale
+        }
+
+        /// <summary>
+        /// The radio keys a keypad's reader holds (Living_Servizio looks a key up in them), as a receiver holds its keys.
+        /// </summary>
+        [Serializable]
+        public struct t_tastiera_viaradio
+        {
+            public t_prg_chiavi_ricevitore[] prg_chiavi;
+        }
+
+        public partial class Tag_RAM_Globale
+        {
+            private byte[] configTastiereViaradio;
+            private t_tastiera_viaradio[] tastiereViaradio;
+
+            // Living_Servizio searches the receivers' keys again under this name; nothing keeps a second
+            // copy, so it reads the receivers as read.
+            public t_ricevitore[] _Ricevitore_viaradio
+            {
+                get { return Ricevitore_viaradio; }
+            }
+
+            // One bit per keypad whose reader's keys are held in Tastiere_viaradio. Sized on first use, after the
+            // constructor has set the model's sizes.
+            public byte[] _ConfigTastiere_viaradio
+            {
+                get { if (configTastiereViaradio == null) configTastiereViaradio = new byte[(MAX_NUM_TASTIERE + 7) / 8]; return configTastiereViaradio; }
+                set { configTastiereViaradio = value; }
+            }
+
+            public t_tastiera_viaradio[] Tastiere_viaradio
+            {
+                get { if (tastiereViaradio == null) tastiereViaradio = new t_tastiera_viaradio[MAX_NUM_TASTIERE]; return tastiereViaradio; }
+                set { tastiereViaradio = value; }
+            }
         }
 
         public partial struct t_descr_user
