@@ -366,6 +366,136 @@ namespace Centrale5
         }
 
         /// <summary>
+        /// Removes the listed devices of a receiver from the configuration and writes it: Modo 1 the radio keys,
+        /// 2 the detectors, 3 the sirens, 4 the keypads, 5 all of them (Living_Home's buttons). Keys are revoked
+        /// with RimuoviChiave, detectors freed with RimuoviSensoreDaConf; a siren or keypad loses its presence
+        /// bit and its radio data. The writes run inside programming mode, left when all succeeded.
+        /// </summary>
+        public bool RimuoviTuttiDispositivi_ViaRadio(ref general.Tag_RAM_Globale _ram, byte Modo, byte Ricevitore, byte[] Sensori, byte[] Sirene, byte[] Tastiere, ushort[] RadioChiavi, frmMain Mainform)
+        {
+            bool esito = true;
+            bool tutti = Modo == 5;
+            if ((tutti || Modo == 1) && RadioChiavi.Length > 0)
+                esito &= RimuoviChiave(RadioChiavi);
+            if (Programmazione_ON_OFF("ON") != 0) return false;
+            if ((tutti || Modo == 2) && Sensori.Length > 0)
+            {
+                foreach (byte s in Sensori)
+                    esito &= RimuoviSensoreDaConf(s);
+                esito &= ScriviTerminali(ref _ram, ref Mainform.toolStripProgressBar2);
+                esito &= ScriviPrgGenericTerm(ref _ram, 0xFFFF, ref Mainform.toolStripProgressBar2);
+            }
+            if ((tutti || Modo == 3) && Sirene.Length > 0)
+            {
+                foreach (byte s in Sirene)
+                {
+                    _ram.DevPresenti.Sirene = (ushort)(_ram.DevPresenti.Sirene & ~(1 << s));
+                    _ram.SireneViaRadio[s] = new general.t_wls_device();
+                }
+                esito &= ScriviConfigurazioneSirene(_ram);
+                esito &= ScriviWLSDevice_Sirene(ref _ram);
+            }
+            if ((tutti || Modo == 4) && Tastiere.Length > 0)
+            {
+                foreach (byte t in Tastiere)
+                {
+                    _ram.DevPresenti.Tastiere = _ram.DevPresenti.Tastiere & ~(1u << t);
+                    _ram.TastiereViaRadio[t] = new general.t_wls_device();
+                }
+                esito &= ScriviConfigurazioneTastiere(_ram);
+                esito &= ScriviWLSDevice_TASTIERE(ref _ram);
+            }
+            if (esito) Programmazione_ON_OFF("OFF");
+            return esito;
+        }
+
+        // Placeholder data: the panel address of the optional-module bytes frmAggFirmwareSOL reads (board
+        // type, GSM present, GSM type) is not known.
+        private const int EXF_MODULI_OPZIONALI_SOL = 0;
+
+        /// <summary>
+        /// A firmware "x.yz" as frmAggFirmwareSOL compares it: the four characters without the dot (102).
+        /// 0 when they are not a number.
+        /// </summary>
+        private static ushort VersioneSenzaPunto(string versione)
+        {
+            ushort v;
+            return ushort.TryParse(versione.Replace(".", "").Trim(), out v) ? v : (ushort)0;
+        }
+
+        /// <summary>
+        /// Firmware of a bus peripheral: its 7-byte information block at 8192, firmware in bytes 2-5, as
+        /// LeggiInfoDevices reads it. False when the read fails.
+        /// </summary>
+        private bool LeggiFWDispositivo(byte Device, byte Indice, int Lunghezza, ref ushort FW)
+        {
+            if (PortaSeriale == 0xFF) return false;
+            byte[] buffer = new byte[Lunghezza];
+            if (read_d_d(buffer, Lunghezza, 8192, Lunghezza, Device, Indice, PortaSeriale) != 0) return false;
+            FW = VersioneSenzaPunto(System.Text.Encoding.ASCII.GetString(buffer, 2, 4));
+            return true;
+        }
+
+        /// <summary>
+        /// The panel's own firmware, from its revision string (k_revision, as LeggiRevisioneFirmware reads it).
+        /// </summary>
+        public bool Leggi_FW_Centrale(ref ushort FW_Centrale)
+        {
+            if (PortaSeriale == 0xFF) return false;
+            byte[] buffer = new byte[mappaRam.MAX_STRUCT_REVISION];
+            string revisione = "";
+            if (read_d_d(buffer, mappaRam.MAX_STRUCT_REVISION, mappaRam.k_revision, mappaRam.MAX_STRUCT_REVISION, 0, 0, PortaSeriale) != 0) return false;
+            byteToStr(buffer, (byte)mappaRam.MAX_STRUCT_REVISION, ref revisione);
+            if (revisione.Length < 4) return false;
+            FW_Centrale = VersioneSenzaPunto(revisione.Substring(0, 4));
+            return true;
+        }
+
+        // Keypads are bus device 2, readers 1 and the GSM module 7 (its block is 22 bytes), as LeggiInfoDevices
+        // addresses them; input is the device's number.
+        public bool Leggi_FW_Tastiere(int input, ref ushort FW_Tastiera)
+        {
+            return LeggiFWDispositivo(2, (byte)input, 7, ref FW_Tastiera);
+        }
+
+        public bool Leggi_FW_Lettori(int input, ref ushort FW_Lettore)
+        {
+            return LeggiFWDispositivo(1, (byte)input, 7, ref FW_Lettore);
+        }
+
+        public bool Leggi_FW_SOL3G(ref ushort FW_3G)
+        {
+            return LeggiFWDispositivo(7, 0, 22, ref FW_3G);
+        }
+
+        /// <summary>
+        /// The board type and GSM module bytes of the optional modules.
+        /// </summary>
+        public bool LeggiPresenza_ADD_SOL(ref general.ModuliOpzionali ModOpz)
+        {
+            if (PortaSeriale == 0xFF) return false;
+            byte[] buffer = new byte[3];
+            byte err = read_d_d(buffer, 3, EXF_MODULI_OPZIONALI_SOL, 3, 0, 0, PortaSeriale);
+            if (err != 0) { MessaggioErrore(err, 1); return false; }
+            ModOpz.TipoCentrale = buffer[0];
+            ModOpz.GSM = buffer[1];
+            ModOpz.GSM_TIPO = buffer[2];
+            return true;
+        }
+
+        /// <summary>
+        /// Reads which keypads and readers are configured and hands back the presence masks.
+        /// </summary>
+        public bool LeggDispositiviConfigurate(ref general.t_dev_presenti DevPres)
+        {
+            var pb = new System.Windows.Forms.ToolStripProgressBar();
+            if (!LeggiTastiereConfigurate(ref _ram, ref pb)) return false;
+            if (!LeggiProxiConfigurati(ref _ram, ref pb)) return false;
+            DevPres = _ram.DevPresenti;
+            return true;
+        }
+
+        /// <summary>
         /// Sets the kind (0-4) of one of the two terminals (Living_Home's T1/T2 menus).
         /// </summary>
         public void InserisciTerminale(int Terminale, byte Tipo)
