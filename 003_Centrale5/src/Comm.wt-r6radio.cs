@@ -24,17 +24,18 @@ namespace Centrale5
 
         /// <summary>
         /// Pulse settings of a terminal. DUAL_L = 0 is inferred (frmAggiungiDispositiviBus resets the pulse
-        /// type to 0); the other values are placeholder data, numbered in the order Comm.12 lists them.
+        /// type to 0). The other values are placeholder data, set above every pulse type the screens use (0-2),
+        /// so Comm.12 resets any other type to DUAL_L, as frmAggiungiDispositiviBus does, until they are known.
         /// </summary>
         public static class Pulse_settings_wide
         {
             public enum tipo : byte
             {
                 DUAL_L = 0,
-                DUAL_H = 1,
-                TAMPER_L = 2,
-                TAMPER_R = 3,
-                TAMPER_TERR = 4,
+                DUAL_H = 0xFB,
+                TAMPER_L = 0xFC,
+                TAMPER_R = 0xFD,
+                TAMPER_TERR = 0xFE,
             }
         }
 
@@ -322,6 +323,9 @@ namespace Centrale5
         public bool ArruolamentoConCodice(byte IDRic, bool ViaRepeater, ref short deviceID, string Codice, string sAree, bool Direzionale, byte IDT1, byte MC300TT, frmMain Mainform)
         {
             var d = DispositivoDaCodice(Codice, general.IndirizzoRicevitore[IDRic]);
+            // The MC300 variant picks the contact's input kind, as SottoTipoPerifericaVR does for "R03" in
+            // AggiungiDispositivoInConf (inferred: the form's MC300 choice is the variant digit the wizard sends).
+            d.SottoTipoPerifericaVR = MC300TT;
             byte[] tipo = new byte[2];
             general.ConvertiTipoPeriferica(d.TipoPerifierica, ref tipo);
             byte ric = Convert.ToByte(d.IDRicevitoreVR);
@@ -352,9 +356,12 @@ namespace Centrale5
             short numero = 0;
             try
             {
+                // Each entry ends with two flag digits (Living_Wizard: the R09 variant, then the R03 variant).
                 foreach (string codice in ListaDispositivi)
                 {
-                    if (!ArruolamentoConCodice(IDRic, ViaRepeater, ref numero, codice, "", false, 0, 0, Mainform))
+                    bool direzionale = codice.Length >= 32 && codice[30] == '1';
+                    byte mc300 = (byte)(codice.Length >= 32 && char.IsDigit(codice[31]) ? codice[31] - '0' : 0);
+                    if (!ArruolamentoConCodice(IDRic, ViaRepeater, ref numero, codice, "", direzionale, 0, mc300, Mainform))
                         return false;
                 }
             }
