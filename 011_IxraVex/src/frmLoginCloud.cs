@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace IxraVex
 {
-    public class frmLoginCloud : System.Windows.Forms.Form
+    public partial class frmLoginCloud : System.Windows.Forms.Form
     {
         personalSettings MyPers = new personalSettings();
         private globaldef.globaldatatype _DatiGlobali;
