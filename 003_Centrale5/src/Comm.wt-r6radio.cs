@@ -123,12 +123,15 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// Polls the repeater's enrolment: 0 enrolled, 1 timeout, as VerificaArruolamento.
+        /// Polls the repeater's enrolment: 0 enrolled (the repeater is then present), 1 timeout, as
+        /// VerificaArruolamento.
         /// </summary>
         public byte VerificaArruolamentoRepeater()
         {
             byte usato = 0;
-            return EseguiComando_VIARADIO(7, 255, 0, 0, 0, 0, 255, ref usato);
+            byte esito = EseguiComando_VIARADIO(7, 255, 0, 0, 0, 0, 255, ref usato);
+            if (esito == 0) _ram.DevPresenti.Repater = 1;
+            return esito;
         }
 
         /// <summary>
@@ -144,15 +147,19 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// Reads the repeater's programming: the mask of the receiver slots it serves, then its two options.
+        /// Reads the repeater's presence flag and its programming: the mask of the receiver slots it serves, then
+        /// its two options.
         /// </summary>
         public bool LeggiPRGRepeater(ref general.Tag_RAM_Globale _ram)
         {
             if (PortaSeriale == 0xFF) return false;
             int n = general.MAX_NUM_SENSORI_RICEVITORE;
+            byte[] presenza = new byte[1];
             byte[] buffer = new byte[n + 2];
-            byte err = read_d_d(buffer, n + 2, EXF_PRG_REPEATER, n + 2, 0xFF, 0, PortaSeriale);
+            byte err = read_d_d(presenza, 1, EXF_PRESENZA_REPEATER, 1, 0xFF, 0, PortaSeriale);
+            if (err == 0) err = read_d_d(buffer, n + 2, EXF_PRG_REPEATER, n + 2, 0xFF, 0, PortaSeriale);
             if (err != 0) { MessaggioErrore(err, 1); return false; }
+            _ram.DevPresenti.Repater = presenza[0];
             byte[] mask = new byte[n];
             Array.Copy(buffer, mask, n);
             _ram.prgRepeater.MaskDevice = mask;
@@ -255,7 +262,7 @@ namespace Centrale5
             d.Brand = "0";
             d.Descrizione = Codice.Length > 14 ? Codice.Substring(14, Math.Min(16, Codice.Length - 14)).Trim() : "";
             d.IsViaRadio = true;
-            d.IDRicevitoreVR = IDRic;
+            d.IDRicevitoreVR = general.IndirizzoRicevitore[IDRic];
             d.Indirizzo = IndirizzoLibero(general.TipoDaCodiceDispositivo(Codice), IDRic);
             return d;
         }
@@ -322,7 +329,7 @@ namespace Centrale5
         /// </summary>
         public bool ArruolamentoConCodice(byte IDRic, bool ViaRepeater, ref short deviceID, string Codice, string sAree, bool Direzionale, byte IDT1, byte MC300TT, frmMain Mainform)
         {
-            var d = DispositivoDaCodice(Codice, general.IndirizzoRicevitore[IDRic]);
+            var d = DispositivoDaCodice(Codice, IDRic);
             // The MC300 variant picks the contact's input kind, as SottoTipoPerifericaVR does for "R03" in
             // AggiungiDispositivoInConf (inferred: the form's MC300 choice is the variant digit the wizard sends).
             d.SottoTipoPerifericaVR = MC300TT;
@@ -332,6 +339,8 @@ namespace Centrale5
             deviceID = DeterminaNumeroDispositivo_Ricevitore(_ram, ric, tipo[0], tipo[1]);
             byte posizione = DeterminaPrimaPosizioneLibera_BufferDispositivi_Chiavi(_ram, ric, tipo);
             if (!ArruolamentoManuale(_ram, d, sAree, Mainform)) return false;
+            if (tipo[0] == general.CodificaDispositivoPerRicevitore(general.RIVELATORE_VIA_RADIO_REPEATER))
+                _ram.DevPresenti.Repater = 1;
             if (ViaRepeater && posizione < _ram.prgRepeater.MaskDevice.Length)
                 _ram.prgRepeater.MaskDevice[posizione] = 1;
             return true;
