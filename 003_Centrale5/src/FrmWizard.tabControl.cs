@@ -240,7 +240,7 @@ namespace Centrale5
 
             // The returned array carries a key bitmap, starting at byte 126, that the loop below
             // reads.
-            commCtrl.KeyEnroll(2, general.IndirizzoRicevitore[0], 0, out array);
+            commCtrl.KeyEnroll(2, general.IndirizzoRicevitore[0], 0, ref array);
 
             cmbChiavi_KEY_DispWireless.Items.Clear();
             // Key i maps to byte 126 + i / 8, bit i % 8. For example, key 10 is bit 2 of byte 127.

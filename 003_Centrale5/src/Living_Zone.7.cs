@@ -49,7 +49,7 @@ namespace Centrale5
                             // ordinal of ZONE_NAME. The message slot is that ordinal plus the zone
                             // index, so zone 7 uses base + 7. This reads the description written
                             // just above, so the description must be assigned first.
-                            _ram.MessaggiVocali.messaggi[general.DeterminaOrdinaleMsg(f_dignyTTS.FUNZIONI_VOCALI.ZONE_NAME) + ind].TTS = _ram.Descrizioni.logici[ind].descrizione;
+                            _ram.MessaggiVocali.messaggi[general.DeterminaOrdinaleMsg((int)Inim.RadioTransceiver.Radio.Ordinali.Zone) + ind].TTS = _ram.Descrizioni.logici[ind].descrizione;
                         }
 
                         // Convert.ToByte gives 0 for null and throws OverflowException above 255.
