@@ -366,5 +366,12 @@ namespace Infragistics.Win.UltraWinTabControl
                 if (c.Parent != target) { target.Controls.Add(c); c.BringToFront(); }
             }
         }
+
+        /// <summary>The space around each tab's text: the tab strip's Padding.</summary>
+        public Size TabPadding
+        {
+            get => new Size(View.Padding.X, View.Padding.Y);
+            set => View.Padding = new Point(value.Width, value.Height);
+        }
     }
 }
