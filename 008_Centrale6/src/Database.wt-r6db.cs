@@ -1,0 +1,438 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using FirebirdSql.Data.FirebirdClient;
+
+namespace Centrale6
+{
+    // Database members the module's code calls and the class lacked, written from their callers, the tables
+    // EliminaProgrammazione clears and the columns UpdateDatabase declares.
+    public partial class Database
+    {
+        // The tables below (LIVING_SERV_P, LIVING_SERV_K, LIVING_KEY_INFO, LIVING_GPRS, LIVING_SMARTLAN_MAIL,
+        // LIVING_SMARTLAN_KNX, LIVING_WLSPGMDATA, LIVING_VIARADIO, LIVING_EXPANDER) are the ones EliminaProgrammazione
+        // clears and UpdateDatabase alters; where no CREATE TABLE names a column, the column is named after the RAM
+        // field it holds (inferred: from the field names and the columns UpdateDatabase adds).
+
+        // Deletes the rows of seriale1 (none when it is -1), then adds the rows riempi builds for seriale2, all in
+        // one transaction, the way the other savers of this class do.
+        private void SalvaTabella(long seriale1, long seriale2, FbConnection miaConn, string tabella, string colSeriale, Action<DataTable> riempi)
+        {
+            DataSet ds = new DataSet();
+            FbTransaction tr = null;
+            try
+            {
+                tr = miaConn.BeginTransaction();
+                if (seriale1 != -1)
+                {
+                    FbCommand del = new FbCommand("DELETE FROM " + tabella + " WHERE " + colSeriale + " = @seriale", miaConn, tr);
+                    del.Parameters.Add("@seriale", FbDbType.Integer).Value = seriale1;
+                    del.ExecuteNonQuery();
+                }
+                FbCommand sel = new FbCommand("SELECT * FROM " + tabella + " WHERE " + colSeriale + " = @seriale", miaConn, tr);
+                sel.Parameters.Add("@seriale", FbDbType.Integer).Value = seriale2;
+                FbDataAdapter da = new FbDataAdapter(sel);
+                new FbCommandBuilder(da);
+                da.Fill(ds, tabella);
+                riempi(ds.Tables[tabella]);
+                da.Update(ds, tabella);
+                tr.Commit();
+            }
+            catch (Exception ex)
+            {
+                if (tr != null) tr.Rollback();
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private DataRow[] LeggiTabella(long seriale, FbConnection miaConn, string tabella, string colSeriale, string ordine)
+        {
+            DataSet ds = new DataSet();
+            try
+            {
+                FbDataAdapter da = new FbDataAdapter("SELECT * FROM " + tabella + " WHERE " + colSeriale + " = @seriale ORDER BY " + ordine, miaConn);
+                da.SelectCommand.Parameters.Add("@seriale", seriale);
+                da.Fill(ds, tabella);
+                da.Dispose();
+                DataRow[] righe = new DataRow[ds.Tables[tabella].Rows.Count];
+                ds.Tables[tabella].Rows.CopyTo(righe, 0);
+                return righe;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return new DataRow[0];
+            }
+        }
+
+        private static DataRow NuovaRiga(DataTable t, long seriale, string colSeriale)
+        {
+            DataRow r = t.NewRow();
+            r[colSeriale] = seriale;
+            t.Rows.Add(r);
+            return r;
+        }
+
+        private static object Nz(object v) { return v ?? DBNull.Value; }
+
+        private static string Unisci<T>(T[] v) { return v == null ? "" : string.Join("#", v); }
+
+        private static void Dividi(object campo, byte[] v)
+        {
+            string[] s = myLib.general.ConvertiToString(campo).Split('#');
+            for (int i = 0; v != null && i < v.Length && i < s.Length; i++)
+                if (s[i] != "") v[i] = Convert.ToByte(s[i]);
+        }
+
+        private const string PassPhraseK = "<PASS_PHRASE>", SaltValueK = "<SALT_VALUE>", InitVectorK = "<INIT_VECTOR_16>";
+
+        // Local PINs (Codici[].pin), one row a code; this table keys on NUMEROSERIALE (see Eliminazione).
+        public void SavePin(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            SalvaTabella(seriale1, seriale2, miaConn, "LIVING_SERV_P", "NUMEROSERIALE", t =>
+            {
+                for (int i = 0; i < _ram.Codici.Length; i++)
+                {
+                    DataRow r = NuovaRiga(t, seriale2, "NUMEROSERIALE");
+                    r["PROGRESSIVO"] = i;
+                    r["PIN"] = Nz(_ram.Codici[i].pin);
+                }
+            });
+        }
+
+        public void LoadPin(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_SERV_P", "NUMEROSERIALE", "PROGRESSIVO"))
+            {
+                int i = myLib.general.ConvertiToInt32(r["PROGRESSIVO"]);
+                if (i < _ram.Codici.Length) _ram.Codici[i].pin = myLib.general.ConvertiToString(r["PIN"]);
+            }
+        }
+
+        // Key serials (keyserial[], the four bytes the panel reads per key), one row a key.
+        public void Savekey(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            SalvaTabella(seriale1, seriale2, miaConn, "LIVING_SERV_K", "NUMEROSERIE", t =>
+            {
+                for (int i = 0; i < _ram.keyserial.Length; i++)
+                {
+                    DataRow r = NuovaRiga(t, seriale2, "NUMEROSERIE");
+                    r["PROGRESSIVO"] = i;
+                    r["DATA0"] = _ram.keyserial[i].data0;
+                    r["DATA1"] = _ram.keyserial[i].data1;
+                    r["DATA2"] = _ram.keyserial[i].data2;
+                    r["DATA3"] = _ram.keyserial[i].data3;
+                }
+            });
+        }
+
+        public void LoadKey(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_SERV_K", "NUMEROSERIE", "PROGRESSIVO"))
+            {
+                int i = myLib.general.ConvertiToInt32(r["PROGRESSIVO"]);
+                if (i >= _ram.keyserial.Length) continue;
+                _ram.keyserial[i].data0 = myLib.general.ConvertiToByte(r["DATA0"]);
+                _ram.keyserial[i].data1 = myLib.general.ConvertiToByte(r["DATA1"]);
+                _ram.keyserial[i].data2 = myLib.general.ConvertiToByte(r["DATA2"]);
+                _ram.keyserial[i].data3 = myLib.general.ConvertiToByte(r["DATA3"]);
+            }
+        }
+
+        // Shared key and sequence numbers of each radio receiver: the columns of UpdateDatabase's LIVING_KEY_INFO,
+        // one row a receiver; the two "in use" flags go in NEW_FIELD_INT1/2 (inferred).
+        public void SavekeyInfo(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            SalvaTabella(seriale1, seriale2, miaConn, "LIVING_KEY_INFO", "NUMEROSERIE", t =>
+            {
+                for (int i = 0; i < _ram.SharedKeys.Length; i++)
+                {
+                    DataRow r = NuovaRiga(t, seriale2, "NUMEROSERIE");
+                    r["RICEVITORE"] = i;
+                    r["SHARED_KEY"] = Nz(_ram.SharedKeys[i].SharedKey);
+                    r["NEW_FIELD_INT1"] = _ram.SharedKeys[i].isUsato ? 1 : 0;
+                    r["SEQUENCE_NUMBER"] = Unisci(_ram.SequenceNumber[i].SequenceNumber);
+                    r["NEW_FIELD_INT2"] = _ram.SequenceNumber[i].isUsato ? 1 : 0;
+                }
+            });
+        }
+
+        public void LoadKeyInfo(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_KEY_INFO", "NUMEROSERIE", "RICEVITORE"))
+            {
+                int i = myLib.general.ConvertiToInt32(r["RICEVITORE"]);
+                if (i >= _ram.SharedKeys.Length) continue;
+                _ram.SharedKeys[i].SharedKey = myLib.general.ConvertiToString(r["SHARED_KEY"]);
+                _ram.SharedKeys[i].isUsato = myLib.general.ConvertiToInt32(r["NEW_FIELD_INT1"]) == 1;
+                _ram.SequenceNumber[i].isUsato = myLib.general.ConvertiToInt32(r["NEW_FIELD_INT2"]) == 1;
+                string[] s = myLib.general.ConvertiToString(r["SEQUENCE_NUMBER"]).Split('#');
+                string[] v = _ram.SequenceNumber[i].SequenceNumber;
+                for (int k = 0; v != null && k < v.Length && k < s.Length; k++) v[k] = s[k];
+            }
+        }
+
+        // GPRS access data (gprs); the APN password is kept encrypted in PASS_APN_K, as SaveSmartLan keeps its own.
+        public void SaveGPRS(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            SalvaTabella(seriale1, seriale2, miaConn, "LIVING_GPRS", "NUMEROSERIE", t =>
+            {
+                DataRow r = NuovaRiga(t, seriale2, "NUMEROSERIE");
+                r["APN_NAME"] = Nz(_ram.gprs.APN_NAME);
+                r["USER_APN"] = Nz(_ram.gprs.USER_APN);
+                r["PASS_APN"] = "";
+                r["PASS_APN_K"] = string.IsNullOrEmpty(_ram.gprs.PASS_APN) ? "" : general.Encrypt(_ram.gprs.PASS_APN, PassPhraseK, SaltValueK, "SHA1", 2, InitVectorK, 256);
+                r["PORT"] = Nz(_ram.gprs.PORT);
+                r["DOMAIN_NAME"] = Nz(_ram.gprs.DOMAIN_NAME);
+                r["USER_NAME"] = Nz(_ram.gprs.USER_NAME);
+                r["APN_DEFAULT"] = Nz(_ram.gprs.APN_DEFAULT);
+                r["AUTO_APN"] = _ram.gprs.AUTO_APN ? 1 : 0;
+            });
+        }
+
+        public void LoadGPRS(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_GPRS", "NUMEROSERIE", "NUMEROSERIE"))
+            {
+                _ram.gprs.APN_NAME = myLib.general.ConvertiToString(r["APN_NAME"]);
+                _ram.gprs.USER_APN = myLib.general.ConvertiToString(r["USER_APN"]);
+                string k = myLib.general.ConvertiToString(r["PASS_APN_K"]);
+                _ram.gprs.PASS_APN = k == "" ? "" : general.Decrypt(k, PassPhraseK, SaltValueK, "SHA1", 2, InitVectorK, 256);
+                _ram.gprs.PORT = myLib.general.ConvertiToString(r["PORT"]);
+                _ram.gprs.DOMAIN_NAME = myLib.general.ConvertiToString(r["DOMAIN_NAME"]);
+                _ram.gprs.USER_NAME = myLib.general.ConvertiToString(r["USER_NAME"]);
+                _ram.gprs.APN_DEFAULT = myLib.general.ConvertiToString(r["APN_DEFAULT"]);
+                _ram.gprs.AUTO_APN = myLib.general.ConvertiToInt32(r["AUTO_APN"]) == 1;
+            }
+        }
+
+        // E-mails sent on activation (EMailA, TIPO 0) and restore (EMailR, TIPO 1) of each event.
+        public void SaveSmartMail(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            SalvaTabella(seriale1, seriale2, miaConn, "LIVING_SMARTLAN_MAIL", "NUMEROSERIE", t =>
+            {
+                general.T_SmartLan_Email[][] liste = { _ram.SmartLan.EMailA, _ram.SmartLan.EMailR };
+                for (int tipo = 0; tipo < 2; tipo++)
+                    for (int i = 0; liste[tipo] != null && i < liste[tipo].Length; i++)
+                    {
+                        general.T_SmartLan_Email m = liste[tipo][i];
+                        DataRow r = NuovaRiga(t, seriale2, "NUMEROSERIE");
+                        r["PROGRESSIVO"] = tipo * liste[0].Length + i;
+                        r["TIPO"] = tipo;
+                        r["ID"] = m.ID;
+                        r["SEL"] = m.Sel ? 1 : 0;
+                        r["MODE"] = m.Mode;
+                        r["ADDRESS"] = m.Address;
+                        r["SUBJECT"] = Nz(m.Subject);
+                        r["BODY"] = Nz(m.Body);
+                        r["INSLOG"] = m.InsLog ? 1 : 0;
+                        r["ATTACHMENT"] = Nz(m.Attachment);
+                        r["IDWEBCAM"] = Nz(m.IDWebCam);
+                        r["PRESET1"] = Nz(m.Preset1);
+                        r["PRESET2"] = Nz(m.Preset2);
+                        r["STORE"] = Nz(m.Store);
+                    }
+            });
+        }
+
+        public void LoadSmartMail(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_SMARTLAN_MAIL", "NUMEROSERIE", "PROGRESSIVO"))
+            {
+                int tipo = myLib.general.ConvertiToInt32(r["TIPO"]);
+                general.T_SmartLan_Email[] lista = tipo == 0 ? _ram.SmartLan.EMailA : _ram.SmartLan.EMailR;
+                int i = myLib.general.ConvertiToInt32(r["PROGRESSIVO"]) - tipo * _ram.SmartLan.EMailA.Length;
+                if (i < 0 || i >= lista.Length) continue;
+                lista[i].ID = myLib.general.ConvertiToInt32(r["ID"]);
+                lista[i].Sel = myLib.general.ConvertiToInt32(r["SEL"]) == 1;
+                lista[i].Mode = myLib.general.ConvertiToByte(r["MODE"]);
+                lista[i].Address = myLib.general.ConvertiToInt32(r["ADDRESS"]);
+                lista[i].Subject = myLib.general.ConvertiToString(r["SUBJECT"]);
+                lista[i].Body = myLib.general.ConvertiToString(r["BODY"]);
+                lista[i].InsLog = myLib.general.ConvertiToInt32(r["INSLOG"]) == 1;
+                lista[i].Attachment = myLib.general.ConvertiToString(r["ATTACHMENT"]);
+                lista[i].IDWebCam = myLib.general.ConvertiToString(r["IDWEBCAM"]);
+                lista[i].Preset1 = myLib.general.ConvertiToString(r["PRESET1"]);
+                lista[i].Preset2 = myLib.general.ConvertiToString(r["PRESET2"]);
+                lista[i].Store = myLib.general.ConvertiToString(r["STORE"]);
+            }
+        }
+
+        // KNX gateway (SmartLan.KNX) in the columns of UpdateDatabase's LIVING_SMARTLAN_KNX: the gateway on every row,
+        // row PROGRESSIVO i holding entry i of the comment, panel-to-KNX and KNX-to-panel lists; the sync address,
+        // the activation/restore text and the sync flag of an entry go in SFIELD1, SFIELD2 and FIELD1 (inferred).
+        public void SaveSmartKNX(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            general.T_KONNEX k = _ram.SmartLan.KNX;
+            SalvaTabella(seriale1, seriale2, miaConn, "LIVING_SMARTLAN_KNX", "NUMEROSERIE", t =>
+            {
+                int n = Math.Max(1, Math.Max(Lunghezza(k.commenti), Math.Max(Lunghezza(k.Centrale2KNX), Lunghezza(k.KNX2Centrale))));
+                for (int i = 0; i < n; i++)
+                {
+                    DataRow r = NuovaRiga(t, seriale2, "NUMEROSERIE");
+                    r["PROGRESSIVO"] = i;
+                    r["ENABLED"] = k.Enabled ? 1 : 0;
+                    r["TIPO"] = 0;
+                    r["GW_IP"] = Nz(k.gw_ip);
+                    r["GW_PORT"] = k.gw_port;
+                    r["GW_KNX"] = Nz(k.gw_knx);
+                    r["CODE"] = k.code;
+                    r["POLLING"] = k.polling;
+                    r["HB"] = k.hb;
+                    r["SFIELD1"] = Nz(k.gw_indirizzoSync);
+                    r["COMMENTI"] = Nz(Elemento(k.commenti, i));
+                    r["CENTRALE2KNX"] = Nz(Elemento(k.Centrale2KNX, i));
+                    r["SFIELD2"] = Nz(Elemento(k.Centrale2KNX_AttRip, i));
+                    r["FIELD1"] = Lunghezza(k.Centrale2KNX_Sync) > i && k.Centrale2KNX_Sync[i] ? 1 : 0;
+                    r["KNX2CENTRALE"] = Nz(Elemento(k.KNX2Centrale, i));
+                }
+            });
+        }
+
+        public void LoadSmartKNX(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            DataRow[] righe = LeggiTabella(seriale, miaConn, "LIVING_SMARTLAN_KNX", "NUMEROSERIE", "PROGRESSIVO");
+            if (righe.Length == 0) return;
+            DataRow p = righe[0];
+            _ram.SmartLan.KNX.Enabled = myLib.general.ConvertiToInt32(p["ENABLED"]) == 1;
+            _ram.SmartLan.KNX.gw_ip = myLib.general.ConvertiToString(p["GW_IP"]);
+            _ram.SmartLan.KNX.gw_port = myLib.general.ConvertiToInt32(p["GW_PORT"]);
+            _ram.SmartLan.KNX.gw_knx = myLib.general.ConvertiToString(p["GW_KNX"]);
+            _ram.SmartLan.KNX.code = myLib.general.ConvertiToInt32(p["CODE"]);
+            _ram.SmartLan.KNX.polling = myLib.general.ConvertiToInt32(p["POLLING"]);
+            _ram.SmartLan.KNX.hb = myLib.general.ConvertiToInt32(p["HB"]);
+            _ram.SmartLan.KNX.gw_indirizzoSync = myLib.general.ConvertiToString(p["SFIELD1"]);
+            _ram.SmartLan.KNX.commenti = Colonna(righe, "COMMENTI");
+            _ram.SmartLan.KNX.Centrale2KNX = Colonna(righe, "CENTRALE2KNX");
+            _ram.SmartLan.KNX.KNX2Centrale = Colonna(righe, "KNX2CENTRALE");
+            int n = _ram.SmartLan.KNX.Centrale2KNX.Length;
+            _ram.SmartLan.KNX.Centrale2KNX_AttRip = new string[n];
+            _ram.SmartLan.KNX.Centrale2KNX_Sync = new bool[n];
+            for (int i = 0; i < n; i++)
+            {
+                _ram.SmartLan.KNX.Centrale2KNX_AttRip[i] = righe[i]["SFIELD2"] == DBNull.Value ? null : righe[i]["SFIELD2"].ToString();
+                _ram.SmartLan.KNX.Centrale2KNX_Sync[i] = myLib.general.ConvertiToInt32(righe[i]["FIELD1"]) == 1;
+            }
+        }
+
+        private static int Lunghezza(Array v) { return v == null ? 0 : v.Length; }
+
+        private static string Elemento(string[] v, int i) { return v != null && i < v.Length ? v[i] : null; }
+
+        // The entries stored in one column, up to the first row that holds none.
+        private static string[] Colonna(DataRow[] righe, string campo)
+        {
+            int n = 0;
+            while (n < righe.Length && righe[n][campo] != DBNull.Value) n++;
+            string[] v = new string[n];
+            for (int i = 0; i < n; i++) v[i] = righe[i][campo].ToString();
+            return v;
+        }
+
+        // Wireless programming data: the radio interface of the panel and of each receiver (type, release).
+        public void SaveWlsPgmData(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            SalvaTabella(seriale1, seriale2, miaConn, "LIVING_WLSPGMDATA", "NUMEROSERIE", t =>
+            {
+                DataRow r = NuovaRiga(t, seriale2, "NUMEROSERIE");
+                r["RADIOINTERFACE"] = _ram.Radiointerface;
+                r["RADIOTYPE"] = Nz(_ram.RadioType);
+                r["RADIORELEASE"] = Nz(_ram.RadioRelease);
+                r["RADIOINTERFACES_STR"] = Unisci(_ram.Radiointerfaces);
+                r["RADIOTYPES_STR"] = Unisci(_ram.RadioTypes);
+                r["RADIORELEASES_STR"] = Unisci(_ram.RadioReleases);
+            });
+        }
+
+        public void LoadWlsPgmData(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_WLSPGMDATA", "NUMEROSERIE", "NUMEROSERIE"))
+            {
+                _ram.Radiointerface = myLib.general.ConvertiToByte(r["RADIOINTERFACE"]);
+                _ram.RadioType = myLib.general.ConvertiToString(r["RADIOTYPE"]);
+                _ram.RadioRelease = myLib.general.ConvertiToString(r["RADIORELEASE"]);
+                Dividi(r["RADIOINTERFACES_STR"], _ram.Radiointerfaces);
+                string[] tipi = myLib.general.ConvertiToString(r["RADIOTYPES_STR"]).Split('#');
+                string[] rel = myLib.general.ConvertiToString(r["RADIORELEASES_STR"]).Split('#');
+                for (int i = 0; i < _ram.RadioTypes.Length && i < tipi.Length; i++) _ram.RadioTypes[i] = tipi[i];
+                for (int i = 0; i < _ram.RadioReleases.Length && i < rel.Length; i++) _ram.RadioReleases[i] = rel[i];
+            }
+        }
+
+        // Wireless expanders enabled (exp_wireless.abilitati), in the EXP_WIRELESS_STR column UpdateDatabase adds.
+        public void SaveViaradio(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            SalvaTabella(seriale1, seriale2, miaConn, "LIVING_VIARADIO", "NUMEROSERIE", t =>
+                NuovaRiga(t, seriale2, "NUMEROSERIE")["EXP_WIRELESS_STR"] = Unisci(_ram.exp_wireless.abilitati));
+        }
+
+        public void LoadViaradio(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_VIARADIO", "NUMEROSERIE", "NUMEROSERIE"))
+                Dividi(r["EXP_WIRELESS_STR"], _ram.exp_wireless.abilitati);
+        }
+
+        // Expanders: the presence mask in PRESENTE (as Load_default.LoadExpander reads it), the presence bytes in
+        // PRESENTE_STR, options and types in OPZIONI_EXP and TIPO_EXP (the columns UpdateDatabase adds).
+        public void SaveExpander(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            SalvaTabella(seriale1, seriale2, miaConn, "LIVING_EXPANDER", "NUMEROSERIE", t =>
+            {
+                DataRow r = NuovaRiga(t, seriale2, "NUMEROSERIE");
+                r["PRESENTE"] = unchecked((long)_ram.expanderXX.presenti);
+                r["PRESENTE_STR"] = Unisci(_ram.DevPresenti.Expander);
+                r["OPZIONI_EXP"] = Unisci(_ram.VettoreOpzioniEspansioni);
+                r["TIPO_EXP"] = Unisci(_ram.VettoreTipoEspansioni);
+            });
+        }
+
+        public void LoadExpander(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_EXPANDER", "NUMEROSERIE", "NUMEROSERIE"))
+            {
+                if (r["PRESENTE"] != DBNull.Value) _ram.expanderXX.presenti = unchecked((ulong)Convert.ToInt64(r["PRESENTE"]));
+                Dividi(r["PRESENTE_STR"], _ram.DevPresenti.Expander);
+                Dividi(r["OPZIONI_EXP"], _ram.VettoreOpzioniEspansioni);
+                Dividi(r["TIPO_EXP"], _ram.VettoreTipoEspansioni);
+            }
+        }
+
+        // frmPinKey deletes the stored PINs and keys of the client before saving the grid's ones.
+        public void EliminaPin(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram) { Eliminazione(seriale, "LIVING_SERV_P", miaConn); }
+        public void EliminaKey(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram) { Eliminazione(seriale, "LIVING_SERV_K", miaConn); }
+
+        // The 4G access data (gprs.GSM_4G_*) on the LIVING_GPRS row SaveGPRS has just written; the password
+        // encrypted as PASS_APN_K is.
+        public void SaveGPRS_4G(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            try
+            {
+                FbCommand cmd = new FbCommand("UPDATE LIVING_GPRS SET GSM_4G_NAME_APN = @nome, GSM_4G_USER_APN = @utente, GSM_4G_PASS_APN_K = @pass WHERE NUMEROSERIE = @seriale", miaConn);
+                cmd.Parameters.Add("@nome", FbDbType.VarChar).Value = _ram.gprs.GSM_4G_NAME_APN ?? "";
+                cmd.Parameters.Add("@utente", FbDbType.VarChar).Value = _ram.gprs.GSM_4G_USER_APN ?? "";
+                cmd.Parameters.Add("@pass", FbDbType.VarChar).Value = string.IsNullOrEmpty(_ram.gprs.GSM_4G_PASS_APN) ? "" : general.Encrypt(_ram.gprs.GSM_4G_PASS_APN, PassPhraseK, SaltValueK, "SHA1", 2, InitVectorK, 256);
+                cmd.Parameters.Add("@seriale", FbDbType.Integer).Value = seriale2;
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        public void LoadGPRS_4G(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_GPRS", "NUMEROSERIE", "NUMEROSERIE"))
+            {
+                _ram.gprs.GSM_4G_NAME_APN = myLib.general.ConvertiToString(r["GSM_4G_NAME_APN"]);
+                _ram.gprs.GSM_4G_USER_APN = myLib.general.ConvertiToString(r["GSM_4G_USER_APN"]);
+                string k = myLib.general.ConvertiToString(r["GSM_4G_PASS_APN_K"]);
+                _ram.gprs.GSM_4G_PASS_APN = k == "" ? "" : general.Decrypt(k, PassPhraseK, SaltValueK, "SHA1", 2, InitVectorK, 256);
+            }
+        }
+
+        // The 4.0 forms frmImportSmartLiving calls: the database keeps one layout for every firmware.
+        public void SaveExpander_40(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram) { SaveExpander(seriale1, seriale2, miaConn, _ram); }
+        public void SaveViaradio_40(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram) { SaveViaradio(seriale1, seriale2, miaConn, _ram); }
+    }
+}
