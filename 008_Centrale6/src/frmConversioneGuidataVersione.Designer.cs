@@ -173,7 +173,6 @@ namespace Centrale6
 			this.rbVDest40.Name = "rbVDest40";
 			this.rbVDest40.Size = new System.Drawing.Size(105, 20);
 			this.rbVDest40.TabIndex = 4;
-			this.rbVDest40.CheckedChanged += new System.EventHandler(this.rbVDest_Changed);
 			// 
 			// rbVDest50
 			// 
@@ -181,7 +180,6 @@ namespace Centrale6
 			this.rbVDest50.Name = "rbVDest50";
 			this.rbVDest50.Size = new System.Drawing.Size(105, 20);
 			this.rbVDest50.TabIndex = 5;
-			this.rbVDest50.CheckedChanged += new System.EventHandler(this.rbVDest_Changed);
 			// 
 			// lblMsg_1_4
 			// 

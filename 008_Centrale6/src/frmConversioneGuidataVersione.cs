@@ -1,6 +1,5 @@
 using myLib;
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -230,19 +229,6 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// A 5.0x target drops the source model from the list when the source is on 4.0x only if
-        /// the version stays the same, so the list is rebuilt when the target version changes.
-        /// </summary>
-        private void rbVDest_Changed(object sender, EventArgs e)
-        {
-            int Selezione = Convert.ToInt32(cmbModelli.Value);
-            CaricaComboModelli();
-            cmbModelli.Value = Selezione;
-            if (cmbModelli.Value == null && cmbModelli.Items.Count > 0)
-                cmbModelli.SelectedIndex = 0;
-        }
-
-        /// <summary>
         /// Step 1: the source image, built for the source model and firmware, is filled from the
         /// database with the solution's stored programming.
         /// </summary>
@@ -282,7 +268,6 @@ namespace Centrale6
             _RamGlobaleDEST = new general.Tag_RAM_Globale(_TipoCentraleDEST, _DatiGlobali, _FirmwareDEST);
             _ClienteDST.Firmware = _FirmwareDEST;
             _ClienteDST.Modello = _TipoCentraleDEST;
-            _ClienteDST.Nome = _ClienteSRC.Nome + " (FW" + _FirmwareDEST + ")";
             general.Inizializza(ref _RamGlobaleDEST, _DatiGlobali, ref _ClienteDST);
             for (int i = 0; i < _RamGlobaleDEST.Terminali.Length; i++)
                 _RamGlobaleDEST.Terminali[i].tipo_term = globaldef.TERM_TYPE.TERM_PIN;
@@ -368,13 +353,20 @@ namespace Centrale6
 
         /// <summary>
         /// The parts that travel outside the EEP/EXF images: voice messages, keypad graphics and
-        /// maps (up to the smaller keypad count), the LAN module, the phone module (Nexus, whose
-        /// image the native converter does not take), the radio lists and the probe settings.
-        /// The source image is dropped after the save, so its arrays are handed on, not copied.
+        /// maps, the LAN module, the phone module (Nexus, whose image the native converter does
+        /// not take), the radio lists and the probe settings. Tables sized by model or firmware are
+        /// copied up to the smaller length; the source image is dropped after the save, so the
+        /// other arrays are handed on, not copied.
         /// </summary>
         private void CopiaDatiFuoriBuffer()
         {
-            _RamGlobaleDEST.MessaggiVocali = _RamGlobaleSOURCE.MessaggiVocali;
+            Copia(_RamGlobaleSOURCE.MessaggiVocali.buffmsg, _RamGlobaleDEST.MessaggiVocali.buffmsg);
+            // As in Centrale5: a message without a description keeps the destination's default.
+            for (int i = 0; i < _RamGlobaleSOURCE.MessaggiVocali.messaggi.Length && i < _RamGlobaleDEST.MessaggiVocali.messaggi.Length; i++)
+            {
+                if (_RamGlobaleSOURCE.MessaggiVocali.messaggi[i].Descrizione != "")
+                    _RamGlobaleDEST.MessaggiVocali.messaggi[i] = _RamGlobaleSOURCE.MessaggiVocali.messaggi[i];
+            }
             for (int i = 0; i < _RamGlobaleSOURCE.tastiere.Length && i < _RamGlobaleDEST.tastiere.Length; i++)
             {
                 _RamGlobaleDEST.tastiere[i].TipoTastiera = _RamGlobaleSOURCE.tastiere[i].TipoTastiera;
@@ -388,7 +380,14 @@ namespace Centrale6
                 _RamGlobaleDEST.tastiere[i].MapAlien = _RamGlobaleSOURCE.tastiere[i].MapAlien;
                 _RamGlobaleDEST.tastiere[i].MapObjectAlien = _RamGlobaleSOURCE.tastiere[i].MapObjectAlien;
             }
+            // The e-mail actions are one per event, so they keep the destination's tables.
+            general.T_SmartLan_Email[] EMailA = _RamGlobaleDEST.SmartLan.EMailA;
+            general.T_SmartLan_Email[] EMailR = _RamGlobaleDEST.SmartLan.EMailR;
             _RamGlobaleDEST.SmartLan = _RamGlobaleSOURCE.SmartLan;
+            _RamGlobaleDEST.SmartLan.EMailA = EMailA;
+            _RamGlobaleDEST.SmartLan.EMailR = EMailR;
+            Copia(_RamGlobaleSOURCE.SmartLan.EMailA, EMailA);
+            Copia(_RamGlobaleSOURCE.SmartLan.EMailR, EMailR);
             _RamGlobaleDEST.NumTelSmartlink = _RamGlobaleSOURCE.NumTelSmartlink;
             _RamGlobaleDEST.MacroSmartLink = _RamGlobaleSOURCE.MacroSmartLink;
             _RamGlobaleDEST.smsSmartLink = _RamGlobaleSOURCE.smsSmartLink;
@@ -397,10 +396,16 @@ namespace Centrale6
             _RamGlobaleDEST.smartlinkopzioni = _RamGlobaleSOURCE.smartlinkopzioni;
             _RamGlobaleDEST.smartlinkvolume = _RamGlobaleSOURCE.smartlinkvolume;
             _RamGlobaleDEST.gprs = _RamGlobaleSOURCE.gprs;
-            _RamGlobaleDEST.RadioTypes = _RamGlobaleSOURCE.RadioTypes;
-            _RamGlobaleDEST.Radiointerfaces = _RamGlobaleSOURCE.Radiointerfaces;
-            _RamGlobaleDEST.RadioReleases = _RamGlobaleSOURCE.RadioReleases;
+            Copia(_RamGlobaleSOURCE.RadioTypes, _RamGlobaleDEST.RadioTypes);
+            Copia(_RamGlobaleSOURCE.Radiointerfaces, _RamGlobaleDEST.Radiointerfaces);
+            Copia(_RamGlobaleSOURCE.RadioReleases, _RamGlobaleDEST.RadioReleases);
             _RamGlobaleDEST.TTY_SONDETEMP = _RamGlobaleSOURCE.TTY_SONDETEMP;
+        }
+
+        private static void Copia<T>(T[] Da, T[] A)
+        {
+            if (Da != null && A != null)
+                Array.Copy(Da, A, Math.Min(Da.Length, A.Length));
         }
 
         /// <summary>
