@@ -22,6 +22,7 @@ namespace Centrale6
             // Nothing is loaded and RamGlobale is unchanged when the connection fails to open.
             if (myLib.general.ApriChiudiConnessione(ref firebird_data, "", "", nomedata, true))
             {
+                _cli = Cliente;
                 // The installer code is copied only for a logged-in user with authorization 2 and
                 // a non-empty CLIENTI_FLD. This happens before any table is loaded.
                 if (_DatiGlobali.islogged && myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 2) && ((Cliente.CLIENTI_FLD) != "") && ((Cliente.CLIENTI_FLD) != null))
