@@ -1063,6 +1063,7 @@ namespace Centrale5
             public byte brightness;
             public byte contrast;
             public byte term_fisico;
+            public byte richiedi_conferma;
             public t_pre_post_trigger pre_trigger;
             public t_video_gen_options video_gen_options;
             public t_video_sensor_options video_sensor_options;
