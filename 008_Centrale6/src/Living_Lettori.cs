@@ -178,7 +178,7 @@ namespace Centrale6
             // The LED coding panel is prepared only for the TALMENEX and DALNORO brands.
             if (MyPers.Brand == (int)Personal.personalSettings.PERSONAL_BRAND.TALMENEX || MyPers.Brand == (int)Personal.personalSettings.PERSONAL_BRAND.DALNORO)
             {
-                CodificaLed_TALMENEX((int)Costanti.CodificaLed.Lettore);
+                CodificaLed_INIM((byte)Costanti.CodificaLed.Lettore);
             }
 
             // A non-numeric value makes Convert.ToInt32 throw. A position at or past the number of

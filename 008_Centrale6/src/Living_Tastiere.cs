@@ -754,7 +754,7 @@ namespace Centrale6
             _ram.tastiere[Dest].flags = _ram.tastiere[Sorg].flags;
             _ram.tastiere[Dest].aree = _ram.tastiere[Sorg].aree;
 
-            for (byte b = 0; b < general.MAX_NUM_TASTI_FUNZ; b++)
+            for (byte b = 0; b < general.MAX_NUM_F_TASTIERE; b++)
             {
                 _ram.tastiere[Dest].tasti_funzione[b].opzioni.opzioni = _ram.tastiere[Sorg].tasti_funzione[b].opzioni.opzioni;
                 _ram.tastiere[Dest].tasti_funzione[b].parametro = _ram.tastiere[Sorg].tasti_funzione[b].parametro;
@@ -1315,9 +1315,9 @@ namespace Centrale6
 
                 _ram.tastiere[tastiera].TipoTastiera = 0;
 
-                // The count runs up to MAX_NUM_TASTIERA_BADGE but tests the keypad presence bits,
+                // The count runs up to MAX_NUM_TASTIERE but tests the keypad presence bits,
                 // giving the new keypad count shown in the side menu.
-                for (byte i = 0; i < general.MAX_NUM_TASTIERA_BADGE; i++)
+                for (byte i = 0; i < general.MAX_NUM_TASTIERE; i++)
                 {
                     if (general.IsBitSet32(_ram.DevPresenti.Tastiere, i))
                     {

@@ -209,7 +209,7 @@ namespace Centrale6
         private void frmBrowseFTP2_Load(object sender, System.EventArgs e)
         {
             //Verifica che la connessione cloud sia impostata
-            if (_DatiSeriale.TipoComm == (byte)general.SERIALCOMMTYPE.SERIALCOMMTYPE_NONE)
+            if (_DatiSeriale.TipoComm == (int)general.SERIALCOMMTYPE.SERIALCOMMTYPE_NONE)
             {
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(181, _DatiGlobali.StringheGlobali, 0, true));
 

@@ -151,7 +151,7 @@ namespace Centrale6
 
                 // The port tested is always the local serial port of entry 6 in CommSettings,
                 // whatever address this dialog was opened with.
-                if (myComm.TestLettura((byte)this._DatiGlobali.CommSettings[6].SerialeLocale.NumPorta))
+                if (myComm.TestLettura(this._DatiGlobali.CommSettings[6].SerialeLocale.NumPorta))
                 {
                     this.lblRESTestCOMM.ForeColor = Color.Green;
                     msg = myLib.StringheFunct.CercaStringa(20009, this._DatiGlobali.StringheGlobali, 107, true);

@@ -169,8 +169,8 @@ namespace Centrale6
             this.CaricaCombo("RIS", ref this.cmbRisoluzione, 0);
             this.CaricaCombo("COM", ref this.cmbCompressione, 0);
 
-            this.tsInvia.Enabled = general.IsAuth(this._DatiGlobali.Gruppo.Autorizzazioni, (byte)GruppoAut.Sistema);
-            this.tsRicevi.Enabled = general.IsAuth(this._DatiGlobali.Gruppo.Autorizzazioni, (byte)GruppoAut.Sistema);
+            this.tsInvia.Enabled = general.IsAuth(this._DatiGlobali.Gruppo.Autorizzazioni, globaldef.globaldatatype.AUT_SISTEMA);
+            this.tsRicevi.Enabled = general.IsAuth(this._DatiGlobali.Gruppo.Autorizzazioni, globaldef.globaldatatype.AUT_SISTEMA);
         }
 
         private void tsBrowse_Click(object sender, EventArgs e)
