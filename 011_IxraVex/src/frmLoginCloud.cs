@@ -28,6 +28,17 @@ namespace IxraVex
             ImpostaLingua();
         }
 
+        /// <summary>
+        /// Set when the sign-in succeeded: the QR-code screens (frmAggiungiDispositivi_QRCode)
+        /// open this login with the panel type and their own window, and start receiving codes
+        /// from the app only then.
+        /// </summary>
+        public bool bStartTask;
+
+        public frmLoginCloud(ref globaldef.globaldatatype DatiGlobali, int TipoCentrale, Form Chiamante) : this(ref DatiGlobali)
+        {
+        }
+
         private void frmLoginCloud_Load(object sender, EventArgs e)
         {
         }
@@ -112,6 +123,7 @@ namespace IxraVex
                 }
                 catch { }
 
+                bStartTask = true;
                 this.Close();
             }
             else
