@@ -731,7 +731,7 @@ namespace Centrale6
                 {
                     // Class 10 maps the fog generator number to its global terminal index for the
                     // current firmware and model.
-                    Indice_Globale = general.TrovaIndiceCorrispondente(_cliente.Firmware, _cliente.Modello, 10, Convert.ToInt16(ind));
+                    Indice_Globale = general.TrovaIndiceCorrispondente(_cliente.Firmware, _cliente.Modello, 10, Convert.ToInt16(ind), 0);
                     // Bit 1 of the output options is always set for a present fog generator.
                     _ram.Terminali[Indice_Globale].opt_out.opzioni = myLib.general.SetBit(_ram.Terminali[Indice_Globale].opt_out.opzioni, 1, true);
                     _ram.Terminali[Indice_Globale].tempo_mono_300 = Convert.ToUInt32(_ram.nebbiogeno[ind].fog.ShootTime + 1);//viene modificato il tempo di scatto perchè la centrale si spegne troppo presto 

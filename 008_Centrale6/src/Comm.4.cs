@@ -590,7 +590,7 @@ namespace Centrale6
                     nLen = mappaRam.k_cb + ((mappaRam.N_CODCENTRIPRI - 1) * general.AUSMAX + 1) + general.N_CENTRALIVOCALI - 1;
                     buffer = new byte[nLen];
 
-                    new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _datiglob.MyNodoCloud.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
+                    new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
 
                     if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], 6))
                     { this.Messaggio(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
@@ -636,7 +636,7 @@ namespace Centrale6
                     nLen = mappaRam.k_cb + ((mappaRam.N_CODCENTRIPRI - 1) * general.AUSMAX + 1) + general.N_CENTRALIVOCALI - 1;
                     buffer = new byte[nLen];
 
-                    new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _datiglob.MyNodoCloud.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
+                    new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
 
                     bOK = !myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], (byte)s_system_t.sysFLAG_DISINSERITA);
                 }

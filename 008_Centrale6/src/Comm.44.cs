@@ -575,7 +575,7 @@ namespace Centrale6
                 lunghezza = 698;
                 TempFabbrica2 = new byte[lunghezza];
                 TempFabbrica = new byte[lunghezza];
-                ErroreVersione = ApriConnessione();
+                ErroreVersione = (byte)ApriConnessione();
                 byte[] ram;
                 Personal.personalSettings personal = new Personal.personalSettings();
 

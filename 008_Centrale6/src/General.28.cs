@@ -69,7 +69,7 @@ namespace Centrale6
         /// at run time.
         /// </summary>
         [System.Serializable()]
-        public struct T_Centrale
+        public partial struct T_Centrale
         {
             /// <summary>
             /// Null until allocated; a default T_Centrale carries no options array.

@@ -131,7 +131,7 @@ namespace Centrale6
                     }
                     // PadRight only lengthens the string. It fills with '0' up to the number of
                     // installed partitions and never cuts a longer string.
-                    Partizioni = Partizioni.PadRight((int)(_Cliente.NumPartizioniInstallate), '0');
+                    Partizioni = Partizioni.PadRight((int)(general.MAX_NUM_PARTIZIONI), '0');
 
                     //Non inserire il radio. NB Il radio è letto in una casella di testo a parte.
                     Opzioni = "";
@@ -212,7 +212,7 @@ namespace Centrale6
                             else
                                 Partizioni += "1";
                         }
-                        Partizioni = Partizioni.PadRight((int)(_Cliente.NumPartizioniInstallate), '0');
+                        Partizioni = Partizioni.PadRight((int)(general.MAX_NUM_PARTIZIONI), '0');
 
                         // The prefix "1111" stands in for option positions that this logical zone
                         // does not have, so its flags stay aligned with the columns of the

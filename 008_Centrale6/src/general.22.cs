@@ -117,7 +117,7 @@ namespace Centrale6
             // Monocard keypads have their own mask but add to the same keypad count.
             for (byte i = 0; i < MAX_NUM_TASTIERE; i++)
             {
-                if (myLib.general.IsBitSet32(_ram.DevPresenti_Plus.TastiereMonocard, (int)i))
+                if (myLib.general.IsBitSet32(_ram.DevPresenti_Plus.TastiereMonocard, i))
                     Ctrl_Tastiere++;
             }
 

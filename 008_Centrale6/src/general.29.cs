@@ -359,7 +359,7 @@ namespace Centrale6
         }
 
         [System.Serializable]
-        public struct t_macro
+        public partial struct t_macro
         {
             public byte icona;
         }

@@ -54,7 +54,7 @@ namespace Centrale6
             CancellaMemCentrale = 44,
             LineaTelefonicaNonPresente = 45,
             RipristinoLineaTelefonica = 46,
-            FineDisponibilit = 47,
+            FineDisponibilitàSistema = 47,
             SegnalazEsclusioneBatteriaKO = 48,
             ModificaStatoTelecuscita = 49,
             TermSicuro = 50,
