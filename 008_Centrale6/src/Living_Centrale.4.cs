@@ -606,7 +606,7 @@ namespace Centrale6
             {
                 if (chbStartStop.Checked)
                 {
-                    btnStartStop.Text = "Stop";
+                    chbStartStop.Text = "Stop";
                     cts = new CancellationTokenSource();
                     Task task = Task.Run(async () =>
                     {
@@ -615,7 +615,7 @@ namespace Centrale6
                 }
                 else
                 {
-                    btnStartStop.Text = "Avvia";
+                    chbStartStop.Text = "Avvia";
                     cts.Cancel();
                 }
             }
