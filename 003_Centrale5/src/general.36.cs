@@ -497,7 +497,7 @@ namespace Centrale5
         /// In a default value, ControlledOut and ValueString are null. Both must be allocated
         /// before any element is written.
         /// </summary>
-        public struct T_PwrStatusComplete
+        public partial struct T_PwrStatusComplete
         {
             public T_GeneralFaultFlags GeneralFaultFlags;
             public T_ControlledOut[] ControlledOut;
