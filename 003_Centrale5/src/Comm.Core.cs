@@ -18891,7 +18891,7 @@ namespace Centrale5
                     // The cloud path and the direct path both put the same code at the same
                     // offset.
                     data[8] = 2;      // imposto la il comando da mandare per la lettura
-                    if (clPrime.PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, (int)PrimeAPIReqType.PRIME_GETPROTEZIONE_CLOUD, nBytesPay, data, ref pay, (int)_DatiSeriale.IDCentraleCloud,
+                    if (clPrime.PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, (int)PrimeAPIReqType.PRIME_GETPROTEZIONE_CLOUD, nBytesPay, data, ref pay, _DatiSeriale.IDCentraleCloud,
                         ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]) == 0)
                     {
                         // The cloud reply carries the block flag in byte 3 of the payload, the
@@ -18944,7 +18944,7 @@ namespace Centrale5
 
                     data[8] = 2;      // imposto la il comando da mandare per la lettura
                     myLib.MyCloud clPrime = new myLib.MyCloud();
-                    if (clPrime.PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, (int)PrimeAPIReqType.PRIME_GETPROTEZIONE_CLOUD, nBytesPay, data, ref pay, (int)_DatiSeriale.IDCentraleCloud,
+                    if (clPrime.PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, (int)PrimeAPIReqType.PRIME_GETPROTEZIONE_CLOUD, nBytesPay, data, ref pay, _DatiSeriale.IDCentraleCloud,
                         ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]) == 0)
                     {
                         // In the cloud payload the licence byte sits at the index named LICENZE,
