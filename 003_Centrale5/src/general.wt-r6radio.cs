@@ -1086,42 +1086,6 @@ namespace Centrale5
             // ********** FINE definizione delle VARIABILI a seconda del tipo di centrale
         }
 
-        /// <summary>
-        /// The radio keys a keypad's reader holds (Living_Servizio looks a key up in them), as a receiver holds its keys.
-        /// </summary>
-        [Serializable]
-        public struct t_tastiera_viaradio
-        {
-            public t_prg_chiavi_ricevitore[] prg_chiavi;
-        }
-
-        public partial class Tag_RAM_Globale
-        {
-            private byte[] configTastiereViaradio;
-            private t_tastiera_viaradio[] tastiereViaradio;
-
-            // Living_Servizio searches the receivers' keys again under this name; nothing keeps a second
-            // copy, so it reads the receivers as read.
-            public t_ricevitore[] _Ricevitore_viaradio
-            {
-                get { return Ricevitore_viaradio; }
-            }
-
-            // One bit per keypad whose reader's keys are held in Tastiere_viaradio. Sized on first use, after the
-            // constructor has set the model's sizes.
-            public byte[] _ConfigTastiere_viaradio
-            {
-                get { if (configTastiereViaradio == null) configTastiereViaradio = new byte[(MAX_NUM_TASTIERE + 7) / 8]; return configTastiereViaradio; }
-                set { configTastiereViaradio = value; }
-            }
-
-            public t_tastiera_viaradio[] Tastiere_viaradio
-            {
-                get { if (tastiereViaradio == null) tastiereViaradio = new t_tastiera_viaradio[MAX_NUM_TASTIERE]; return tastiereViaradio; }
-                set { tastiereViaradio = value; }
-            }
-        }
-
         public partial struct t_descr_user
         {
             public t_descr repeater;            // the repeater's description (Living_Home, frmArruolaManViaradio)
