@@ -259,7 +259,7 @@ namespace Centrale5
 			this.pnlSchedaDevice.ResumeLayout(false);
 			this.pnlSchedaDevice.PerformLayout();
 			this.cmbIndirizziDispositivi.EndInit();
-            this.pbImage.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pbImage).EndInit();
 			this.GrpDataOra.EndInit();
 			this.GrpDataOra.ResumeLayout(false);
 			this.GrpDataOra.PerformLayout();
@@ -1506,7 +1506,7 @@ this.uceG15.Tag = "14";
 	{
 		// Reads firmware and parameters from the panel and refreshes the whole form. The
 		// connection is closed on every path, including the early return.
-		Comm comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, bThread: true, general.TrovaFrmMain(_myForm));
+		Comm comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, general.TrovaFrmMain(_myForm));
 		Cursor = Cursors.WaitCursor;
 		try
 		{
@@ -2120,7 +2120,7 @@ this.uceG15.Tag = "14";
             {
                 if (chbStartStop.Checked)
                 {
-                    btnStartStop.Text = "Stop";
+                    chbStartStop.Text = "Stop";
                     cts = new CancellationTokenSource();
                     Task task = Task.Run(async () =>
                     {
@@ -2129,7 +2129,7 @@ this.uceG15.Tag = "14";
                 }
                 else
                 {
-                    btnStartStop.Text = "Avvia";
+                    chbStartStop.Text = "Avvia";
                     cts.Cancel();
                 }
             }

@@ -58,6 +58,7 @@ namespace Centrale5
         private System.Windows.Forms.Label lblLettoreNBYX;
         private System.Windows.Forms.Label lblLettoreNBYS;
         private System.Windows.Forms.Panel pnl_Lettori_LORVIVO;
+        private System.Windows.Forms.Panel pnl_Lettori_INIM;
         private System.Windows.Forms.Label lblInfoIndirizzi_LORVIVO;
         private System.Windows.Forms.Label lblLettoreNBYX_LORVIVO;
         private System.Windows.Forms.Label lblLettoreNBYS_LORVIVO;

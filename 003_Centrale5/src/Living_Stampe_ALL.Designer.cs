@@ -96,7 +96,7 @@ namespace Centrale5 {
                 return (myLib.general.IsBitSet(icona.DatiIco.dati[colonna + 2], riga));
             }
             else {
-                return (myLib.general.IsBitSet(icona.DatiIco.dati[colonna + 2 + general.MAX_NUM_COLONNE], Convert.ToByte(riga - 8)));
+                return (myLib.general.IsBitSet(icona.DatiIco.dati[colonna + 2 + general.MAX_NUM_COLONNE], System.Convert.ToByte(riga - 8)));
 
             }
         }

@@ -1829,7 +1829,7 @@ namespace Centrale5
 
                             // Radio3 and Radio5 keypads still get the menu configured, but it is
                             // not shown for them.
-                            if (!((miDevice == (int)devices.TASTIERA && (_ram.tastiere[miOrdDevice_effettivo].TipoTastiera == (byte)generale.enumTipoTastiera.Radio3 || _ram.tastiere[miOrdDevice_effettivo].TipoTastiera == (byte)generale.enumTipoTastiera.Radio5))))
+                            if (!((miDevice == (int)devices.TASTIERA && (_ram.tastiere[miOrdDevice_effettivo].TipoTastiera == (byte)general.enumTipoTastiera.Radio3 || _ram.tastiere[miOrdDevice_effettivo].TipoTastiera == (byte)general.enumTipoTastiera.Radio5))))
                                 contextMenuStrip1.Show(ct, new Point(0, 0));
                         }
                         else if (miDevice == (int)devices.TAPPARELLA)
