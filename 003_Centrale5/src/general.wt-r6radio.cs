@@ -1086,6 +1086,31 @@ namespace Centrale5
             // ********** FINE definizione delle VARIABILI a seconda del tipo di centrale
         }
 
+        /// <summary>
+        /// The panel's line (1, 2 or 3) whose device menu list (frmMain.lstMenuSx1/2/3) the enrolment form updates.
+        /// Placeholder data: no panel read in the first commit sets it, so it stays 0 and none of the lists, all
+        /// hidden, is updated.
+        /// </summary>
+        public partial struct T_Centrale
+        {
+            public byte Versione;
+        }
+
+        public static bool isLV1(byte Versione)
+        {
+            return Versione == 1;
+        }
+
+        public static bool isLV2(byte Versione)
+        {
+            return Versione == 2;
+        }
+
+        public static bool isLV3(byte Versione)
+        {
+            return Versione == 3;
+        }
+
         public partial struct t_descr_user
         {
             public t_descr repeater;            // the repeater's description (Living_Home, frmArruolaManViaradio)
