@@ -17558,9 +17558,9 @@ namespace Centrale5
                     return 1;
                 }
 
-                // Bit 1 of StatoPresenze marks the Nexus module as present. Its parameters are
-                // read only when that bit is set and the module is not reported as gone.
-                if ((_ram.Centrale.StatoPresenze & 0x02) != 0 && !isNexusScomparso()) //bit1
+                // DevPresenti.Nexus (read just above) marks the Nexus module as present. Its parameters are
+                // read only when it is present and the module is not reported as gone.
+                if (_ram.DevPresenti.Nexus == 1 && !isNexusScomparso())
                 {
                     // The inner bar is reset to 0..5 for the five steps that advance it. The sixth
                     // read leaves it at 5 and then hides it.
