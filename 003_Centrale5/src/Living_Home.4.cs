@@ -117,7 +117,7 @@ namespace Centrale5
 							{
 								if ((j + 8 * i) < general.MAX_NUM_PROXI)
 								{
-									mioPort.LeggiRicevitore (ref _ram, System.Convert.ToByte ( j  + 8 * i), ref _myForm.toolStripProgressBar2);
+									mioPort.LeggiRicevitore_ALL (ref _ram, System.Convert.ToByte ( j  + 8 * i), ref _myForm.toolStripProgressBar2);
 								}
 							}
 						}
@@ -125,7 +125,7 @@ namespace Centrale5
 					// Key serial, shared key, sequence number and repeater settings are read after
 					// all receivers, and the lists are then rebuilt for both receivers.
 					mioPort.LeggiKeySerial (ref _ram);
-					mioPort.LeggiSharedKey_SequenceNumber(ref _ram);
+					mioPort.LeggiSharedKey_SequenceNumber(ref _ram, IDRic);
 					mioPort.LeggiPRGRepeater(ref _ram);
 					RicaricaDispositivi (0);
 				}
@@ -388,7 +388,7 @@ namespace Centrale5
         base.Cursor = System.Windows.Forms.Cursors.Default;
         MyPort.ChiudiConnessione();
       }
-      else if(!MyPort.FindRadioInterface30(ref _ram))
+      else if(!MyPort.FindRadioInterface(ref _ram))
       {
         System.Windows.Forms.MessageBox.Show(myLib.StringheFunct.CercaStringa((short)9454, _DatiGlobali.StringheGlobali,  (short)0,  true));
         MyPort.ChiudiConnessione();
@@ -420,7 +420,7 @@ namespace Centrale5
                   else if (lstRadioChiavi.Items.Count > 0)
                     System.Windows.Forms.MessageBox.Show(myLib.StringheFunct.CercaStringa((short)30083, _DatiGlobali.StringheGlobali,  (short)103,  true));
                 }
-                if (MyPort.ScriviRicevitore(ref _ram, System.Convert.ToByte( k + 8 * j)))
+                if (MyPort.ScriviRicevitore(ref _ram, System.Convert.ToByte( k + 8 * j), ref _myForm.toolStripProgressBar2))
                 {
                   // The copy is updated only after a successful write, so a failed write keeps
                   // raising the channel warning on the next attempt.
@@ -433,7 +433,7 @@ namespace Centrale5
         }
         // These three writes run even when a receiver write has already failed.
         EsitiKey = MyPort.ScriviKeyserial (_ram);
-        EsitiSSK = MyPort.ScriviSharedKey_SequenceNumber (_ram);
+        EsitiSSK = MyPort.ScriviSharedKey_SequenceNumber (_ram, IDRic);
         EsitiRepeater = MyPort.ScriviPRGRepeater(_ram);
         // Programming mode is switched off only when every receiver write and all three extra
         // writes succeeded. Otherwise no OFF is sent from here.
@@ -472,7 +472,7 @@ namespace Centrale5
         // command.
         if (MyPort.LeggiRevisioneFirmwareNoMsg( _cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore)) //Lettura conferma firmware
         {
-          if(MyPort.FindRadioInterface30(ref _ram))
+          if(MyPort.FindRadioInterface(ref _ram))
           {
             for(int i = 0; i < _ram.Radiointerfaces.Length ; i ++)
             {
