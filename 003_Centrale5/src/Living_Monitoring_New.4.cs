@@ -75,7 +75,7 @@ namespace Centrale5
             {
                 if (myComm.VerificaComunicazione())
                 {
-                    if (!myComm.LeggiRevisioneFirmwareNoMsgCtrl(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore))
+                    if (myComm.LeggiRevisioneFirmwareNoMsgCtrl(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore) != 0)
                     {
                         myComm.ChiudiConnessione();
                         tabPages.Visible = false;
