@@ -1,6 +1,9 @@
+using System;
+
 namespace Centrale5
 {
-    // Comm overloads that Living_Monitoring_New calls with its own InfoDevices records. As in Centrale6's
+    // Comm members that Living_Monitoring_New and Living_Monitoring_NEW_SIC call. The overloads that
+    // Living_Monitoring_New calls with its own InfoDevices records. As in Centrale6's
     // COMM_AUX (one overload per monitoring screen), they read through the Living_Monitoring ones and
     // hand the same fields back.
     public partial class Comm
@@ -44,6 +47,61 @@ namespace Centrale5
                 }
             }
             return esito;
+        }
+            /// <summary>
+        /// Reads the 144-byte status block of the energy-metering module quale (bus device kind 3, address
+        /// 192), as Centrale6's Comm.LeggiTRDAC does: a 24-byte header, then one 24-byte block per
+        /// terminal, multi-byte values low byte first. On success sRes holds the raw bytes as decimal text;
+        /// on a failed read every value is zeroed so the display keeps nothing stale.
+        /// </summary>
+        public bool LeggiTRDAC(ref general.T_StatoDAC StatoDAC, byte quale, ref string sRes)
+        {
+            const int LUNG_STATO = 144, LUNG_BLOCCO = 24;
+            if (PortaSeriale == 255)
+                return false;
+            byte[] stato = new byte[LUNG_STATO];
+            try
+            {
+                sRes = "";
+                if (read_d_d(stato, LUNG_STATO, 192, LUNG_STATO, 3, quale, PortaSeriale) == 0)
+                {
+                    StatoDAC.f_line = stato[0];
+                    StatoDAC.zcs_status = stato[1];
+                    StatoDAC.v_line = BitConverter.ToUInt16(stato, 2);
+                    StatoDAC.v_supply = BitConverter.ToUInt16(stato, 4);
+                    StatoDAC.temperature = BitConverter.ToUInt16(stato, 6);
+                    StatoDAC.hw_rev = stato[8];
+                    StatoDAC.bus_status = stato[9];
+                    StatoDAC.kwh_tot_sys = BitConverter.ToUInt32(stato, 10);
+                    StatoDAC.kwh_trip1_sys = BitConverter.ToUInt32(stato, 14);
+                    StatoDAC.kwh_trip2_sys = BitConverter.ToUInt32(stato, 18);
+                    StatoDAC.ac_mask = BitConverter.ToUInt16(stato, 22);
+                    StatoDAC.hl_terminal = new general.hl_termianl_desc_t[(LUNG_STATO - LUNG_BLOCCO) / LUNG_BLOCCO];
+                    for (int j = 0; j < StatoDAC.hl_terminal.Length; j++)
+                    {
+                        int k = LUNG_BLOCCO + j * LUNG_BLOCCO;
+                        StatoDAC.hl_terminal[j].power_factor = BitConverter.ToUInt16(stato, k);
+                        StatoDAC.hl_terminal[j].kwh_tot = BitConverter.ToUInt32(stato, k + 2);
+                        StatoDAC.hl_terminal[j].kwh_trip1 = BitConverter.ToUInt32(stato, k + 6);
+                        StatoDAC.hl_terminal[j].kwh_trip2 = BitConverter.ToUInt32(stato, k + 10);
+                        StatoDAC.hl_terminal[j].current_trms = BitConverter.ToUInt16(stato, k + 14);
+                        StatoDAC.hl_terminal[j].power_trms = BitConverter.ToUInt16(stato, k + 16);
+                        StatoDAC.hl_terminal[j].current_rms = BitConverter.ToUInt16(stato, k + 18);
+                        StatoDAC.hl_terminal[j].power_rms = BitConverter.ToUInt16(stato, k + 20);
+                        StatoDAC.hl_terminal[j].triac_dimm_prc = BitConverter.ToUInt16(stato, k + 22);
+                    }
+                    for (int i = 0; i < stato.Length; i++)
+                        sRes = sRes + stato[i].ToString() + " ";
+                    return true;
+                }
+            }
+            catch { }
+            general.hl_termianl_desc_t[] terminali = StatoDAC.hl_terminal;
+            StatoDAC = new general.T_StatoDAC();
+            StatoDAC.hl_terminal = terminali;
+            if (terminali != null)
+                for (int j = 0; j < terminali.Length; j++) terminali[j] = new general.hl_termianl_desc_t();
+            return false;
         }
     }
 }

@@ -43,6 +43,7 @@ namespace Centrale5
         private general.T_Guasti_RealTime GuastiRealTime = new general.T_Guasti_RealTime();
         private general.T_WalkTEst_RealTime WTZoneRealTime = new general.T_WalkTEst_RealTime();
         private general.T_PwrStatusComplete StatoPower = new general.T_PwrStatusComplete();
+        private general.T_StatoDAC StatoDAC = new general.T_StatoDAC();
 
         private Infragistics.Win.UltraWinTabControl.UltraTabControl UT_PRJ;
         private Label lblIDStazione;
@@ -380,6 +381,22 @@ namespace Centrale5
             System.Collections.Generic.List<string[]> righe = new System.Collections.Generic.List<string[]>();
             for (int i = 0; i < general.MAX_NUM_SIRENE; i++)
                 righe.Add(new string[] { (i + 1).ToString(), _ram.Descrizioni.sirene[i].descrizione, "" });
+            MostraRighe(lstPeriferiche, righe);
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the first energy-metering module (bus index 0; this screen has no address chooser) and
+        /// lists its terminals; sRes gets the raw block.
+        /// </summary>
+        private bool AggiornaDAC(ref string sRes)
+        {
+            if (!myComm.LeggiTRDAC(ref StatoDAC, 0, ref sRes)) return false;
+            System.Collections.Generic.List<string[]> righe = new System.Collections.Generic.List<string[]>();
+            righe.Add(new string[] { "", "V " + StatoDAC.v_line + "  T " + StatoDAC.temperature, "kWh " + StatoDAC.kwh_tot_sys });
+            for (int j = 0; j < StatoDAC.hl_terminal.Length; j++)
+                righe.Add(new string[] { (j + 1).ToString(), "I " + StatoDAC.hl_terminal[j].current_rms + "  P " + StatoDAC.hl_terminal[j].power_rms,
+                    "kWh " + StatoDAC.hl_terminal[j].kwh_tot + "  dim " + StatoDAC.hl_terminal[j].triac_dimm_prc });
             MostraRighe(lstPeriferiche, righe);
             return true;
         }

@@ -674,7 +674,7 @@ namespace Centrale5
                 // The firmware revision is read before every DAC read. If that read fails, the
                 // polling timer is stopped, so no further refreshes happen until something
                 // restarts timer1.
-                if (!comm.myComm.LeggiRevisioneFirmwareNoMsg(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore))
+                if (!myComm.LeggiRevisioneFirmwareNoMsg(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore))
                 {
                     timer1.Stop();
                     timer1.Enabled = false;
@@ -685,7 +685,7 @@ namespace Centrale5
                 // The combo box holds a 1-based address and the read takes a 0-based index, so
                 // address 1 becomes index 0. A value of 0 gives -1, and Convert.ToByte throws
                 // OverflowException, which the catch below turns into false.
-                if (!comm.myComm.LeggiTRDAC(ref StatoDAC,  Convert.ToByte(Convert.ToByte(cmbIndirizzoPeriferica.Value) - 1), ref sRes))
+                if (!myComm.LeggiTRDAC(ref StatoDAC,  Convert.ToByte(Convert.ToByte(cmbIndirizzoPeriferica.Value) - 1), ref sRes))
                 {
                     // A failed DAC read returns false but leaves the timer running, so the next
                     // tick tries again. Only a firmware-read failure stops polling.
