@@ -103,5 +103,14 @@ namespace Centrale5
                 for (int j = 0; j < terminali.Length; j++) terminali[j] = new general.hl_termianl_desc_t();
             return false;
         }
+        /// <summary>
+        /// Sets the kind of the panel's own terminal IndiceFisico (0 = T1, 1 = T2: 0 not installed,
+        /// 1 NO, 2 NC, 3 double balance, 4 NO 10 s, as Living_Home's menus list them) in the RAM image
+        /// this Comm works on; Living_Home's StructToForm_ZoneFisse reads it back from Terminali[].tipo_term.
+        /// </summary>
+        public void InserisciTerminale(short IndiceFisico, byte TipoTerm)
+        {
+            _ram.Terminali[IndiceFisico].tipo_term = TipoTerm;
+        }
     }
 }

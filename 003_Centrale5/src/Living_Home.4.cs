@@ -190,7 +190,7 @@ namespace Centrale5
           // Same count for keypads, shown on the keypad entry of the side menu.
           for (byte i = 0; i < general.MAX_NUM_TASTIERE; i++)
           {
-            if (myLib.general.IsBitSet16(_ram.DevPresenti.Tastiere, i)) conteggio2++;
+            if (myLib.general.IsBitSet32(_ram.DevPresenti.Tastiere, i)) conteggio2++;
           }
           _myForm.lstMenuSx1.Items[_myForm.chiavi[16]].Value = myLib.StringheFunct.CercaStringa((short)9001, _DatiGlobali.StringheGlobali, (short)116, true) + " (" + conteggio2.ToString() + ")";
         }
@@ -506,7 +506,7 @@ namespace Centrale5
       // click does nothing.
       if(myLib.general.IsBitSet64(_ram.DevPresenti.Proxi,1 ) && myLib.general.IsBitSet64(_ram.DevPresenti.Proxi, 11 ))
       {
-        Centrale5.frmClonaradioChiavi mioform = new Centrale5.frmClonaradioChiavi(ref _ram, _DatiGlobali, _cliente, _myForm, _MyPrjMain);
+        Centrale5.frmClonaradioChiavi mioform = new Centrale5.frmClonaradioChiavi(ref _ram, _DatiGlobali, _cliente, _myForm, IDRic - 1, _MyPrjMain);
         mioform.ShowDialog();
       }
     }

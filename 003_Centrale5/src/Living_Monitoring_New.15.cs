@@ -892,7 +892,7 @@ namespace Centrale5
             // The main form is found by climbing six parents, so this form must stay embedded at
             // exactly that depth or the cast fails.
             IxraVex.frmAppSettings frmConnData = new IxraVex.frmAppSettings(
-                ref _ram, _DatiGlobali, _Cliente.TipoCentrale, _Cliente.Firmware, _Cliente.Modello, _Cliente.Seriale, (IxraVex.frmMain)this.Parent.Parent.Parent.Parent.Parent.Parent);
+                _DatiGlobali, _Cliente.TipoCentrale, _Cliente.Firmware, _Cliente.Modello, _Cliente.Seriale, (IxraVex.frmMain)this.Parent.Parent.Parent.Parent.Parent.Parent);
             frmConnData.Text = StringheFunct.CercaStringa(30041, _DatiGlobali.StringheGlobali, 105);
             DialogResult pulsante;
 
