@@ -13,5 +13,24 @@ namespace Centrale5
             TX_Combinatore = myLib.general.BUS_HW_GT1,
             TE_Solar = myLib.general.BUS_HW_SMT,
         }
+        /// <summary>
+        /// Where IsDimmer finds a DAC output among _ram.Terminali: the DAC is a bus expander-type module
+        /// (Comm reads it as device kind 3, as the expanders), so its five outputs sit where
+        /// general.TrovaIndiceCorrispondente_1_2 puts an expander's terminals: from SIZE_DATAMESS, five per
+        /// address. (inferred)
+        /// </summary>
+        private static class Module_settings
+        {
+            public static int ADD_DAC { get { return general.SIZE_DATAMESS; } }
+            public const int BLOCK_DACS = 5;
+        }
+
+        /// <summary>
+        /// Output option bits of opt_out.opzioni: Living_Uscite.Core lists bit 6 as the _DIMMER column. (inferred)
+        /// </summary>
+        private enum ExpOut : byte
+        {
+            DimmerON = 6,
+        }
     }
 }
