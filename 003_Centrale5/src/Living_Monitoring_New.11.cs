@@ -71,7 +71,7 @@ namespace Centrale5
                 // conv_index is passed by ref, so FormattaCorrTens also sees the value left by the
                 // previous call. Only 2, 3 and 5 append a unit, and any other value leaves the
                 // text without one.
-                dspTensioneAux1.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_1].Volt, ref conv_index);
+                dspTensioneAux1.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_1].Volt, ref conv_index);
                 switch (conv_index)                   
                 {
                     case 2:
@@ -89,7 +89,7 @@ namespace Centrale5
 
                 // This uses the same conv_index-to-suffix table as the voltage field above, so the
                 // suffix follows conv_index and not the kind of reading.
-                dspCorrenteAux1.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_1].Curr, ref conv_index);
+                dspCorrenteAux1.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_1].Curr, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -109,7 +109,7 @@ namespace Centrale5
 
 
                 // This repeats the aux_1 pattern for channel aux_2, with the same unit table.
-                dspTensioneAux2.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_2].Volt, ref conv_index);
+                dspTensioneAux2.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_2].Volt, ref conv_index);
                 switch (conv_index)                   
                 {
                     case 2:
@@ -125,7 +125,7 @@ namespace Centrale5
                         break;
                 }// switch
 
-                dspCorrenteAux2.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_2].Curr, ref conv_index);
+                dspCorrenteAux2.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_2].Curr, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -145,7 +145,7 @@ namespace Centrale5
 
 
                 // This repeats the aux_1 pattern for channel aux_3.
-                dspTensioneAux3.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_3].Volt, ref conv_index);
+                dspTensioneAux3.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_3].Volt, ref conv_index);
                 switch (conv_index)                   
                 {
                     case 2:
@@ -161,7 +161,7 @@ namespace Centrale5
                         break;
                 }// switch
 
-                dspCorrenteAux3.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_3].Curr, ref conv_index);
+                dspCorrenteAux3.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_3].Curr, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -181,7 +181,7 @@ namespace Centrale5
 
 
                 // This repeats the aux_1 pattern for the bus channel.
-                dspTensioneBus.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.bus].Volt, ref conv_index);
+                dspTensioneBus.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.bus].Volt, ref conv_index);
                 switch (conv_index)                   
                 {
                     case 2:
@@ -197,7 +197,7 @@ namespace Centrale5
                         break;
                 }// switch
 
-                dspCorrenteBus.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.bus].Curr, ref conv_index);
+                dspCorrenteBus.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.bus].Curr, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -393,7 +393,7 @@ namespace Centrale5
 
                 // The unit suffix comes only from the conv_index returned by FormattaCorrTens.
                 // Values other than 2, 3 and 5 leave no unit.
-                dspTensioneAux1_S.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_1].Volt, ref conv_index);
+                dspTensioneAux1_S.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_1].Volt, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -409,7 +409,7 @@ namespace Centrale5
                         break;
                 }// switch
 
-                dspCorrenteAux1_S.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_1].Curr, ref conv_index);
+                dspCorrenteAux1_S.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_1].Curr, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -428,7 +428,7 @@ namespace Centrale5
 
 
 
-                dspTensioneAux2_S.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_2].Volt, ref conv_index);
+                dspTensioneAux2_S.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_2].Volt, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -444,7 +444,7 @@ namespace Centrale5
                         break;
                 }// switch
 
-                dspCorrenteAux2_S.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_2].Curr, ref conv_index);
+                dspCorrenteAux2_S.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_2].Curr, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -463,7 +463,7 @@ namespace Centrale5
 
 
 
-                dspTensioneAux3_S.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_3].Volt, ref conv_index);
+                dspTensioneAux3_S.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_3].Volt, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -479,7 +479,7 @@ namespace Centrale5
                         break;
                 }// switch
 
-                dspCorrenteAux3_S.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_3].Curr, ref conv_index);
+                dspCorrenteAux3_S.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.aux_3].Curr, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -498,7 +498,7 @@ namespace Centrale5
 
 
 
-                dspTensioneBus_S.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.bus].Volt, ref conv_index);
+                dspTensioneBus_S.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.bus].Volt, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
@@ -514,7 +514,7 @@ namespace Centrale5
                         break;
                 }// switch
 
-                dspCorrenteBus_S.Text = FormattaCorrTens((double)StatoPower.ValueString[(byte)StatoPower.SupplierChannels.bus].Curr, ref conv_index);
+                dspCorrenteBus_S.Text = FormattaCorrTens(StatoPower.ValueString[(byte)StatoPower.SupplierChannels.bus].Curr, ref conv_index);
                 switch (conv_index)
                 {
                     case 2:
