@@ -23,6 +23,7 @@ using static myLib.general;
 using static Centrale5.general;
 using static globaldef.globaldatatype;
 using EquipComm = Centrale5;
+using modCloud = Centrale6.modCloud;
 using General = myLib.general;
 using MyErrors = Centrale6.MyErrors;
 using global_def = Centrale6.global_def;
@@ -12401,7 +12402,7 @@ namespace Centrale5
                     nLen = mappaRam.k_cb + ((mappaRam.N_CODCENTRIPRI - 1) * general.AUSMAX + 1) + general.N_CENTRALIVOCALI - 1;
                     buffer = new byte[nLen];
 
-                    new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _datiglob.MyNodoCloud.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
+                    new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
 
                     if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], 6))
                     { this.Messaggio(StringheFunct.CercaStringa(9396, _datiglob.StringheGlobali)); bOK = false; }
@@ -12447,7 +12448,7 @@ namespace Centrale5
                     nLen = mappaRam.k_cb + ((mappaRam.N_CODCENTRIPRI - 1) * general.AUSMAX + 1) + general.N_CENTRALIVOCALI - 1;
                     buffer = new byte[nLen];
 
-                    new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _datiglob.MyNodoCloud.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
+                    new MyCloud().PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, 13, nLen, dati, ref buffer, _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
 
                     bOK = !myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], (byte)s_system_t.sysFLAG_DISINSERITA);
                 }
