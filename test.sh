@@ -14,7 +14,6 @@ projects=(
   stubs/Charting/Charting.csproj
   stubs/Infragistics/Infragistics.csproj
   001_DorraLia/DorraLia.csproj
-  tests/Tests.csproj
   010_TALMENEXMultislider/TALMENEX.Multislider.csproj
   stubs/Microsoft.Web.Services3/Microsoft.Web.Services3.csproj
   Talmenex_Joystick/Talmenex_Joystick.csproj
@@ -23,6 +22,9 @@ projects=(
   Talmenex_Maps_Library/Talmenex_Maps_Library.csproj
   Talmenex_ResizeControl/Talmenex_ResizeControl.csproj
   INIM.Cloud.Models/INIM.Cloud.Models.csproj
+  011_IxraVex/IxraVex.csproj
+  006_DbManager/DbManager.csproj
+  tests/Tests.csproj
 )
 for p in "${projects[@]}"; do
   dotnet build "$p" -nologo -v q -clp:NoSummary
