@@ -276,7 +276,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnHeader Header { get; }
         public Appearance CellAppearance { get => cellAppearance.Value; set => cellAppearance.Value = value; }
         internal Appearance PeekCellAppearance => cellAppearance.Peek;
-        public int Width { get => View?.Width ?? width; set { width = value; if (View != null) View.Width = value; } }
+        public int Width { get => View?.Width ?? width; set { width = value; if (View != null) View.Width = Math.Max(value, View.MinimumWidth); } }
         public bool Hidden { get => hidden; set { hidden = value; if (View != null) View.Visible = !value; } }
         public ColumnStyle Style { get => style; set { if (style == value) return; style = value; Band?.Grid?.RebuildColumn(this); } }
         public IValueList ValueList { get => valueList; set { valueList = value; Band?.Grid?.RebuildColumn(this); } }

@@ -1,0 +1,159 @@
+using System;
+using System.Windows.Forms;
+using Centrale6;
+using globaldef;
+using Xunit;
+
+namespace Tests
+{
+    public class Centrale6ScreensTests
+    {
+        // The keypad skins the installation ships beside the program (Tag_RAM_Globale reads them from
+        // StartupPath\Alien\Skins\SkinN[_G]\N_xx.jpg|gif): blank images under the paths the constructor builds.
+        static Centrale6ScreensTests()
+        {
+            foreach (string skin in new[] { "1", "2", "3", "1_G", "2_G", "3_G" })
+            {
+                string dir = Application.StartupPath + "\\Alien\\Skins\\Skin" + skin;
+                System.IO.Directory.CreateDirectory(dir);
+                foreach (string f in new[] { "b0", "b1", "b2", "b3", "b4", "b5", "b6", "b7", "dk", "in" })
+                    foreach (string ext in new[] { ".jpg", ".gif" })
+                        using (var b = new System.Drawing.Bitmap(1, 1))
+                            b.Save(dir + "\\" + skin[0] + "_" + f + ext, ext == ".jpg" ? System.Drawing.Imaging.ImageFormat.Jpeg : System.Drawing.Imaging.ImageFormat.Gif);
+            }
+        }
+
+        // As the main window opens a Centrale6 solution (frmMain.3): the release list, the customer, the RAM,
+        // the firmware's variables, then general.Inizializza as Centrale6.frmMain's constructor runs it.
+        static general.Tag_RAM_Globale NuovaRam(out globaldatatype dg, out globaldatatype.DatiAnagrafici cliente)
+        {
+            dg = new globaldatatype();
+            dg.Inizializza_Global_Data(ref dg);
+            new general(0, dg, "");
+            cliente = new globaldatatype.DatiAnagrafici();
+            dg.InizializzaCliente(ref cliente, 6, 0, general.Release[0, 0]);
+            var ram = new general.Tag_RAM_Globale(0, dg, cliente.Firmware);
+            new general(0, dg, cliente.Firmware);
+            general.Inizializza(ref ram, dg, ref cliente);
+            return ram;
+        }
+
+        static object Campo(object o, string nome) =>
+            o.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+
+        static object Chiama(object o, string nome, params object[] a) =>
+            o.GetType().GetMethod(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(o, a);
+
+        // The page as frmMain's VaiAScheda hosts it: not top level, in the main window's panel, then shown
+        // (Load runs StructToForm).
+        static T Apri<T>(T f) where T : Form
+        {
+            var host = new Form();
+            host.Show();
+            f.TopLevel = false;
+            host.Controls.Add(f);
+            f.Show();
+            f.Disposed += (s, e) => { host.Controls.Remove(f); host.Dispose(); };
+            return f;
+        }
+
+        [Fact]
+        public void Timer_page_shows_the_week_and_stores_the_edits_back()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.Descrizioni.timers[2].descrizione = "Garage";
+            ram.Timers[2].week_days[1].h_on = 7; ram.Timers[2].week_days[1].min_on = 30;
+            ram.Timers[2].week_days[1].h_off = 18; ram.Timers[2].week_days[1].min_off = 45;
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            using (var f = Apri(new Living_Timer(ref ram, ref dg, new byte[] { 2 }, 1, pb, ref cliente, null, "", "", "", "")))
+            {
+                Assert.Equal("07:30", ((Control)Campo(f, "lunOn1")).Text);
+                ram.Descrizioni.timers[2].descrizione = "";
+                ram.Timers[2].week_days[1].h_on = 0; ram.Timers[2].week_days[1].min_on = 0;
+                ram.Timers[2].week_days[1].h_off = 0; ram.Timers[2].week_days[1].min_off = 0;
+                Chiama(f, "FormToStruct");
+            }
+            Assert.Equal("Garage", ram.Descrizioni.timers[2].descrizione);
+            Assert.Equal(new[] { 7, 30, 18, 45 }, new int[] { ram.Timers[2].week_days[1].h_on, ram.Timers[2].week_days[1].min_on, ram.Timers[2].week_days[1].h_off, ram.Timers[2].week_days[1].min_off });
+        }
+
+        [Fact]
+        public void Timer_print_hands_the_report_a_row_per_timer_with_its_times()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.Descrizioni.timers[2].descrizione = "Garage";
+            ram.Timers[2].week_days[1].h_on = 7; ram.Timers[2].week_days[1].min_on = 30;
+            using (var f = Apri(new Living_Stampe(ram, dg, 7, 0, cliente)))
+            {
+                var rpt = (CrystalDecisions.CrystalReports.Engine.ReportDocument)((CrystalDecisions.Windows.Forms.CrystalReportViewer)Campo(f, "CRViewer")).ReportSource;
+                Assert.EndsWith("Centrale6_Timers.rpt", rpt.FileName);
+                var timers = rpt.DataSource.Tables["timers"];
+                Assert.Equal(ram.Timers.Length, timers.Rows.Count);
+                Assert.Equal("Garage", timers.Rows[2]["Descrizione"]);
+                Assert.Equal("07.30", timers.Rows[2]["OraON2_1"]);
+            }
+        }
+
+        [Fact]
+        public void Code_page_round_trips_name_areas_and_options()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.Descrizioni.codici[3].descrizione = "Mario";
+            ram.Codici[3].aree = 0x21;
+            ram.Codici[3].opzioni.byte_opzioni = myLib.general.SetBit(ram.Codici[3].opzioni.byte_opzioni, general.CODICI_OPZ_REMOTO, true);
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            using (var f = Apri(new Living_Codice(ref ram, ref dg, new ushort[] { 3 }, 1, pb, ref cliente, null, "", "", "", "")))
+            {
+                ram.Descrizioni.codici[3].descrizione = "";
+                ram.Codici[3].aree = 0;
+                ram.Codici[3].opzioni.byte_opzioni = 0;
+                Chiama(f, "FormToStruct");
+            }
+            Assert.Equal("Mario", ram.Descrizioni.codici[3].descrizione);
+            Assert.Equal(0x21u, ram.Codici[3].aree);
+            Assert.True(myLib.general.IsBitSet(ram.Codici[3].opzioni.byte_opzioni, general.CODICI_OPZ_REMOTO));
+        }
+
+        [Fact]
+        public void Panel_page_round_trips_its_data_and_stores_the_bus_speed_buttons_in_reverse()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.Centrale.Descrizione = "Villa";
+            ram.Centrale.CodiceInstallatore = "9999";
+            ram.Centrale.ibus_baudrate = 2;
+            ram.Centrale.Opzioni = myLib.general.SetBit64(ram.Centrale.Opzioni, 13, true);
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            using (var f = Apri(new Living_Centrale(ref ram, ref dg, ref cliente, ref pb, null, "")))
+            {
+                Assert.True(((RadioButton)Campo(f, "rbBusRate1")).Checked);
+                ram.Centrale.Descrizione = ""; ram.Centrale.CodiceInstallatore = ""; ram.Centrale.ibus_baudrate = 0;
+                ram.Centrale.Opzioni = myLib.general.SetBit64(ram.Centrale.Opzioni, 13, false);
+                Chiama(f, "FormToStruct");
+            }
+            Assert.Equal("Villa", ram.Centrale.Descrizione);
+            Assert.Equal("9999", ram.Centrale.CodiceInstallatore);
+            Assert.Equal(2, ram.Centrale.ibus_baudrate);
+            Assert.True(myLib.general.IsBitSet64(ram.Centrale.Opzioni, 13));
+        }
+
+        [Fact]
+        public void Pin_page_masks_the_pins_and_stores_the_hidden_column_back()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            // The default template (no database here) would give every code a PIN text.
+            for (int i = 0; i < ram.Codici.Length; i++) ram.Codici[i].pin = "";
+            ram.Codici[1].pin = "123456";
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            using (var f = Apri(new frmPinKey(ref ram, ref dg, ref cliente, ref pb, null)))
+            {
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)Campo(f, "ugpin");
+                Assert.Equal("****", grid.Rows[1].Cells["_cod"].Value);
+                Assert.Equal("", grid.Rows[2].Cells["_cod"].Value);
+                ram.Codici[1].pin = "";
+                // What frmPinKey_FormClosing does before the page goes.
+                Chiama(f, "formtostruct_PIN");
+            }
+            Assert.Equal("123456", ram.Codici[1].pin);
+        }
+    }
+}
