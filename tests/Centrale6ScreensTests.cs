@@ -18,8 +18,9 @@ namespace Tests
                 System.IO.Directory.CreateDirectory(dir);
                 foreach (string f in new[] { "b0", "b1", "b2", "b3", "b4", "b5", "b6", "b7", "dk", "in" })
                     foreach (string ext in new[] { ".jpg", ".gif" })
-                        using (var b = new System.Drawing.Bitmap(1, 1))
-                            b.Save(dir + "\\" + skin[0] + "_" + f + ext, ext == ".jpg" ? System.Drawing.Imaging.ImageFormat.Jpeg : System.Drawing.Imaging.ImageFormat.Gif);
+                        if (!System.IO.File.Exists(dir + "\\" + skin[0] + "_" + f + ext))
+                            using (var b = new System.Drawing.Bitmap(1, 1))
+                                b.Save(dir + "\\" + skin[0] + "_" + f + ext, ext == ".jpg" ? System.Drawing.Imaging.ImageFormat.Jpeg : System.Drawing.Imaging.ImageFormat.Gif);
             }
         }
 
@@ -154,6 +155,24 @@ namespace Tests
                 Chiama(f, "formtostruct_PIN");
             }
             Assert.Equal("123456", ram.Codici[1].pin);
+        }
+
+        [Fact]
+        public void Keypad_print_lists_only_the_present_keypads()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.DevPresenti.Tastiere = 0x12;
+            ram.Descrizioni.tastiere[4].descrizione = "Ingresso";
+            ram.tastiere[4].aree = 0x5;
+            using (var f = Apri(new Living_Stampe(ram, dg, 100, 0, cliente)))
+            {
+                var rpt = (CrystalDecisions.CrystalReports.Engine.ReportDocument)((CrystalDecisions.Windows.Forms.CrystalReportViewer)Campo(f, "CRViewer")).ReportSource;
+                Assert.EndsWith("Centrale6_Tastiere.rpt", rpt.FileName);
+                var t = rpt.DataSource.Tables["tastiere"];
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal("Ingresso", t.Rows[1]["Descrizione"]);
+                Assert.Equal("2121".PadRight(general.MAX_NUM_PARTIZIONI, '1').PadRight(30, '0'), t.Rows[1]["Aree"]);
+            }
         }
     }
 }
