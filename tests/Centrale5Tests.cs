@@ -1,0 +1,179 @@
+using System.Linq;
+using System.Windows.Forms;
+using Centrale5;
+using globaldef;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    public class Centrale5Tests
+    {
+        // The keypad skins the installation ships beside the program: Tag_RAM_Globale loads them from
+        // StartupPath\Alien\Skins\<skin>. Blank images under the same path strings the constructor builds.
+        static Centrale5Tests()
+        {
+            foreach (string skin in new[] { "Skin1", "Skin2", "Skin3", "Skin1_G", "Skin2_G", "Skin3_G" })
+            {
+                string dir = Application.StartupPath + "\\Alien\\Skins\\" + skin;
+                System.IO.Directory.CreateDirectory(dir);
+                for (int n = 1; n <= 3; n++)
+                    foreach (string f in new[] { "b0", "b1", "b2", "b3", "b4", "b5", "b6", "b7", "dk", "in" })
+                        foreach (string ext in new[] { ".jpg", ".gif" })
+                            using (var b = new System.Drawing.Bitmap(1, 1))
+                            using (var ms = new System.IO.MemoryStream())
+                            {
+                                b.Save(ms, ext == ".jpg" ? System.Drawing.Imaging.ImageFormat.Jpeg : System.Drawing.Imaging.ImageFormat.Gif);
+                                System.IO.File.WriteAllBytes(dir + "\\" + n + "_" + f + ext, ms.ToArray());
+                            }
+            }
+        }
+
+        // As frmSoluzioni opens a solution: global data, the firmware's variables, the RAM, then general.Inizializza.
+        static general.Tag_RAM_Globale NuovaRam(string fw, out globaldatatype dg, out globaldatatype.DatiAnagrafici cliente)
+        {
+            dg = new globaldatatype();
+            dg.Inizializza_Global_Data(ref dg);
+            cliente = new globaldatatype.DatiAnagrafici();
+            dg.InizializzaCliente(ref cliente, 5, 0, fw);
+            general.InizializzaVariabili(0, fw);
+            var ram = new general.Tag_RAM_Globale(0, dg, fw);
+            general.Inizializza(ref ram, dg, ref cliente);
+            return ram;
+        }
+
+        static frmMain Finestra(general.Tag_RAM_Globale ram, globaldatatype dg, globaldatatype.DatiAnagrafici cliente)
+        {
+            var tab = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+            var f = new frmMain(ref cliente, ref dg, ref ram, ref tab, null);
+            return f;
+        }
+
+        // #8: the panel options each firmware turns on, the counters left disarmed, the reference copy taken.
+        [Theory]
+        [InlineData("2.00", new[] { 28 })]
+        [InlineData("4.00", new[] { 28, 50, 53 })]
+        public void Inizializza_gives_a_blank_RAM_with_the_options_of_the_firmware(string fw, int[] bit)
+        {
+            var ram = NuovaRam(fw, out _, out var cliente);
+            Assert.Equal(bit, Enumerable.Range(0, 64).Where(i => (ram.Centrale.Opzioni >> i & 1) != 0));
+            Assert.Equal(0x3FFF, ram.temporizzatori[0].evento_reset[3].evento_fronte);
+            Assert.NotNull(cliente.CopiaStruttura_RAM);
+        }
+
+        // #8: the programming image of firmware 4.00: MemoryCopy "W" into the eep/exf buffers, "R" back into a new RAM.
+        [Fact]
+        public void MemoryCopy_writes_areas_and_timers_into_the_image_and_reads_them_back()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            ram.Aree[1].tempo_uscita = 30;
+            ram.Aree[1].tempo_and = 9;
+            ram.Aree[1].opzioni.self_arm = 1;
+            ram.Aree[2].tempo_ingresso = 0x80;
+            ram.Timers[2].week_days[3].h_on = 7;
+            ram.Timers[2].week_days[3].min_off2 = 45;
+            ram.Timers[2].Aree = 0x10203;
+            ram.AstroWatch.lat = 45.5;
+            byte[] eep = new byte[131072], exf = new byte[16777216], nexus = new byte[16777216];
+            var w = new MemoryCopy(ram, dg, "4.00", "4.00", "W", 0, 0, ref eep, ref exf, ref nexus, cliente);
+            Assert.True(w.ScriviPartizioni(ref ram, 65535));
+            Assert.True(w.ScriviTimer_31(ref ram, 65535));
+
+            var letta = NuovaRam("4.00", out dg, out cliente);
+            letta.Aree[2].tempo_ingresso = 5;
+            var r = new MemoryCopy(letta, dg, "4.00", "4.00", "R", 0, 0, ref eep, ref exf, ref nexus, cliente);
+            Assert.True(r.LeggiPartizioni(ref letta, 65535));
+            Assert.True(r.LeggiTimer_31(ref letta, 65535));
+            Assert.Equal(30, letta.Aree[1].tempo_uscita);
+            Assert.Equal(0, letta.Aree[1].tempo_and);
+            Assert.Equal(1, letta.Aree[1].opzioni.self_arm);
+            Assert.Equal(0, letta.Aree[2].tempo_ingresso);
+            Assert.Equal(7, letta.Timers[2].week_days[3].h_on);
+            Assert.Equal(45, letta.Timers[2].week_days[3].min_off2);
+            Assert.Equal(0x10203u, letta.Timers[2].Aree);
+            Assert.Equal(45.5, letta.AstroWatch.lat);
+        }
+
+        // #8: one area written alone lands in its own record of the image and nowhere else.
+        [Fact]
+        public void MemoryCopy_writes_a_single_area_at_its_own_record()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            ram.Aree[3].tempo_ronda = 12;
+            ram.Aree[2].tempo_ronda = 99;
+            byte[] eep = new byte[131072], exf = new byte[16777216], nexus = new byte[16777216];
+            var w = new MemoryCopy(ram, dg, "4.00", "4.00", "W", 0, 0, ref eep, ref exf, ref nexus, cliente);
+            Assert.True(w.ScriviPartizioni(ref ram, 3));
+
+            var r = new MemoryCopy(ram, dg, "4.00", "4.00", "R", 0, 0, ref eep, ref exf, ref nexus, cliente);
+            Assert.True(r.LeggiPartizioni(ref ram, 65535));
+            Assert.Equal(12, ram.Aree[3].tempo_ronda);
+            Assert.Equal(0, ram.Aree[2].tempo_ronda);
+        }
+
+        // #8: the panel window shows the page it is asked for and closes the one shown before.
+        [Fact]
+        public void VaiAScheda_shows_the_named_page_in_place_of_the_previous_one()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            using (var f = Finestra(ram, dg, cliente))
+            {
+                f.VaiAScheda("ZONE");
+                Assert.IsType<Living_Zone>(Assert.Single(f.mainPanel.Controls.Cast<Control>()));
+                f.VaiAScheda("USCITE");
+                Assert.IsType<Living_Uscite>(Assert.Single(f.mainPanel.Controls.Cast<Control>()));
+                f.VaiAScheda("NESSUNA");
+                Assert.Empty(f.mainPanel.Controls);
+            }
+        }
+
+        // #9: Living_Zone: the grid shows the RAM (StructToForm), an edit goes back into it when the page closes
+        // (FormToStruct), and the page opened again shows it.
+        [Fact]
+        public void Zone_page_keeps_the_edited_name_type_and_cycles()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            using (var f = Finestra(ram, dg, cliente))
+            {
+                f.VaiAScheda("ZONE");
+                UltraGridRow riga = Griglia(f).Rows[0];
+                int id = System.Convert.ToInt32(riga.Cells["_ID"].Value);
+                Assert.Equal(ram.Descrizioni.logici[id].descrizione, riga.Cells[1].Value);
+                riga.Cells[1].Value = "Ingresso";
+                riga.Cells[3].Value = 2;
+                riga.Cells[5].Value = 4;
+                _ = f.mainPanel.Controls[0].Handle;  // the page has its window, as inside the shown main window
+                f.VaiAScheda("USCITE");
+                Assert.Equal("Ingresso", ram.Descrizioni.logici[id].descrizione);
+                Assert.Equal(2, ram.Zone[id].tipo_zona);
+                Assert.Equal(4, ram.Zone[id].cicli);
+                f.VaiAScheda("ZONE");
+                Assert.Equal("Ingresso", Griglia(f).Rows[0].Cells[1].Value);
+            }
+        }
+
+        static UltraGrid Griglia(frmMain f) => (UltraGrid)f.mainPanel.Controls[0].Controls.Find("dgZone", true)[0];
+
+        // #9: frmSubjectEmail shows the subject of the chosen e-mail; "add to all" gives the typed subject to the
+        // selected e-mails of the table chosen ("0" the activations, else the restorals) and to no other.
+        [Fact]
+        public void Subject_dialog_writes_the_subject_to_the_selected_mails_of_its_table_only()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            ram.SmartLan.EMailR[4].Subject = "Vecchio";
+            ram.SmartLan.EMailR[4].Sel = ram.SmartLan.EMailR[7].Sel = ram.SmartLan.EMailA[7].Sel = true;
+            using (var d = new frmSubjectEmail(ref ram, 4, "1", 0, cliente, dg, "", null, 0))
+            {
+                d.Show();
+                var testo = (TextBox)d.Controls.Find("txtSubject", true)[0];
+                Assert.Equal("Vecchio", testo.Text);
+                testo.Text = "Allarme";
+                ((Button)d.Controls.Find("btnAddAll", true)[0]).PerformClick();
+            }
+            Assert.Equal("Allarme", ram.SmartLan.EMailR[4].Subject);
+            Assert.Equal("Allarme", ram.SmartLan.EMailR[7].Subject);
+            Assert.NotEqual("Allarme", ram.SmartLan.EMailR[5].Subject);
+            Assert.NotEqual("Allarme", ram.SmartLan.EMailA[7].Subject);
+        }
+    }
+}
