@@ -63,7 +63,7 @@ namespace Tests
 
         // #8: the programming image of firmware 4.00: MemoryCopy "W" into the eep/exf buffers, "R" back into a new RAM.
         [Fact]
-        public void MemoryCopy_writes_areas_and_timers_into_the_image_and_reads_them_back()
+        public void MemoryCopy_writes_areas_their_names_and_timers_into_the_image_and_reads_them_back()
         {
             var ram = NuovaRam("4.00", out var dg, out var cliente);
             ram.Aree[1].tempo_uscita = 30;
@@ -74,16 +74,20 @@ namespace Tests
             ram.Timers[2].week_days[3].min_off2 = 45;
             ram.Timers[2].Aree = 0x10203;
             ram.AstroWatch.lat = 45.5;
+            ram.Descrizioni.aree[1].descrizione = "Garage";
             byte[] eep = new byte[131072], exf = new byte[16777216], nexus = new byte[16777216];
             var w = new MemoryCopy(ram, dg, "4.00", "4.00", "W", 0, 0, ref eep, ref exf, ref nexus, cliente);
             Assert.True(w.ScriviPartizioni(ref ram, 65535));
             Assert.True(w.ScriviTimer_31(ref ram, 65535));
+            Assert.True(w.ScriviDescrizioniAree(ref ram, 65535));
 
             var letta = NuovaRam("4.00", out dg, out cliente);
             letta.Aree[2].tempo_ingresso = 5;
             var r = new MemoryCopy(letta, dg, "4.00", "4.00", "R", 0, 0, ref eep, ref exf, ref nexus, cliente);
             Assert.True(r.LeggiPartizioni(ref letta, 65535));
             Assert.True(r.LeggiTimer_31(ref letta, 65535));
+            Assert.True(r.LeggiDescrizioniAree(ref letta, 65535));
+            Assert.Equal("Garage", letta.Descrizioni.aree[1].descrizione.Trim());
             Assert.Equal(30, letta.Aree[1].tempo_uscita);
             Assert.Equal(0, letta.Aree[1].tempo_and);
             Assert.Equal(1, letta.Aree[1].opzioni.self_arm);

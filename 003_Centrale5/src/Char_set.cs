@@ -34,11 +34,11 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// As MyGetBytes(desc), cut to MAX_CARATTERI bytes.
+        /// As MyGetBytes(desc), padded with spaces or cut to MAX_CARATTERI bytes: the fixed slot its callers copy.
         /// </summary>
         public byte[] MyGetBytes(string desc, byte MAX_CARATTERI)
         {
-            byte[] testo = Latino.GetBytes(desc);
+            byte[] testo = Latino.GetBytes(desc.PadRight(MAX_CARATTERI, ' '));
             if (testo.Length > MAX_CARATTERI) Array.Resize(ref testo, MAX_CARATTERI);
             return testo;
         }
