@@ -179,5 +179,29 @@ namespace Tests
             Assert.NotEqual("Allarme", ram.SmartLan.EMailR[5].Subject);
             Assert.NotEqual("Allarme", ram.SmartLan.EMailA[7].Subject);
         }
+
+        // #9: ucConfHTTP (the HTTP page of the services screen): the strings grid shows the RAM and goes back
+        // into it, a timeout outside 200..20000 ms stored as 200.
+        [Fact]
+        public void Http_strings_control_keeps_names_and_timeouts_and_stores_a_wrong_timeout_as_200()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            using (var f = Finestra(ram, dg, cliente))
+            {
+                ram.comandi_http_out[1].timeout = 900;
+                using (var uc = new ucConfHTTP(ref ram, dg, cliente, null, f))
+                {
+                    var righe = ((UltraGrid)uc.Controls.Find("dgStringheHttp", true)[0]).Rows;
+                    Assert.Equal(900, System.Convert.ToInt32(righe[1].Cells["_TIMEOUT"].Value));
+                    righe[0].Cells["_TIMEOUT"].Value = 150;
+                    righe[1].Cells["_DESCRIZIONE"].Value = "Apri cancello";
+                    righe[1].Cells["_TIMEOUT"].Value = 5000;
+                    uc.FormToStruct();
+                }
+            }
+            Assert.Equal(200, ram.comandi_http_out[0].timeout);
+            Assert.Equal(5000, ram.comandi_http_out[1].timeout);
+            Assert.Equal("Apri cancello", new string(ram.comandi_http_out[1].descrizione));
+        }
     }
 }
