@@ -1,0 +1,90 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using Centrale6;
+using Xunit;
+
+namespace Tests
+{
+    public class Centrale6CoreTests
+    {
+        const string Fw40 = "4.07";
+        readonly globaldef.globaldatatype dg = new globaldef.globaldatatype();
+        globaldef.globaldatatype.DatiAnagrafici cliente;
+
+        public Centrale6CoreTests()
+        {
+            // The panel image loads the keypad skins from beside the running program; the first
+            // commit carries none, so blank ones stand where Tag_RAM_Globale looks for them.
+            foreach (string dir in new[] { "1", "2", "3", "1_G", "2_G", "3_G" })
+                for (int i = 0; i < 9; i++)
+                {
+                    string f = Application.StartupPath + @"\Alien\Skins\Skin" + dir + @"\" + dir[0] + (i == 8 ? "_dk" : "_b" + i) + ".jpg";
+                    Directory.CreateDirectory(Path.GetDirectoryName(f));
+                    if (!File.Exists(f))
+                        using (var b = new Bitmap(1, 1)) b.Save(f, ImageFormat.Jpeg);
+                }
+        }
+
+        general.Tag_RAM_Globale NuovaRam(string fw)
+        {
+            dg.InizializzaCliente(ref cliente, 6, 0, fw);
+            var ram = new general.Tag_RAM_Globale(0, dg, fw);
+            general.Inizializza(ref ram, dg, ref cliente);
+            return ram;
+        }
+
+        [Fact]
+        public void A_programming_image_of_firmware_40_reads_back_into_a_fresh_panel_image()
+        {
+            // As frmConversioneGuidataVersione: the source image to the EEP/EXF buffers, a new image reads them.
+            var src = NuovaRam(Fw40);
+            src.Aree[1].tempo_uscita = 30;
+            src.Aree[1].opzioni.self_arm = 1;
+            src.Codici[2].aree = 0x80000005;
+            src.Codici[2].timer = 7;
+            byte[] eep = null, exf = null, nexus = null;
+            general.CopiaProgrammazioneSuBuffer(src, dg, Fw40, 0, ref cliente, ref eep, ref exf, ref nexus, false);
+
+            var dst = NuovaRam(Fw40);
+            var mc = new MemoryCopy(dst, dg, Fw40, Fw40, "R", 0, 0, ref eep, ref exf);
+            Assert.True(mc.LeggiPartizioni(ref dst, general.LEGGI_TUTTI) && mc.LeggiCodici(ref dst, general.LEGGI_TUTTI));
+            Assert.Equal(30, dst.Aree[1].tempo_uscita);
+            Assert.Equal(1, dst.Aree[1].opzioni.self_arm);
+            Assert.Equal(0x80000005u, dst.Codici[2].aree);
+            Assert.Equal(7, dst.Codici[2].timer);
+        }
+
+        [Fact]
+        public void One_partition_written_alone_lands_in_its_own_record_with_the_default_times_stored_as_zero()
+        {
+            var ram = NuovaRam(Fw40);
+            ram.Aree[3].tempo_uscita = 0x80;
+            ram.Aree[3].tempo_ingresso = 12;
+            ram.Aree[3].tempo_and = 9;
+            byte[] eep = new byte[0x20000], exf = new byte[0x1000000], nexus = new byte[0x1000000];
+            var mc = new MemoryCopy(ram, dg, Fw40, Fw40, "W", 0, 0, ref eep, ref exf, ref nexus, cliente);
+            Assert.True(mc.ScriviPartizioni(ref ram, 3));
+
+            var dst = NuovaRam(Fw40);
+            Assert.True(new MemoryCopy(dst, dg, Fw40, Fw40, "R", 0, 0, ref eep, ref exf).LeggiPartizioni(ref dst, general.LEGGI_TUTTI));
+            Assert.Equal(0, dst.Aree[3].tempo_uscita);
+            Assert.Equal(12, dst.Aree[3].tempo_ingresso);
+            Assert.Equal(0, dst.Aree[3].tempo_and);
+            Assert.Equal(0, dst.Aree[2].tempo_ingresso);
+        }
+
+        [Fact]
+        public void A_firmware_family_without_a_map_gets_no_programming_image()
+        {
+            var ram = NuovaRam(Fw40);
+            cliente.Firmware = "3.10";
+            byte[] eep = new byte[1], exf = new byte[1], nexus = new byte[1];
+            general.CopiaProgrammazioneSuBuffer(ram, dg, "3.10", 0, ref cliente, ref eep, ref exf, ref nexus, false);
+            Assert.Null(eep);
+            Assert.Null(exf);
+            Assert.Null(nexus);
+        }
+    }
+}
