@@ -10,7 +10,7 @@ namespace Tests
     public class Centrale6CoreTests
     {
         const string Fw40 = "4.07";
-        readonly globaldef.globaldatatype dg = new globaldef.globaldatatype();
+        globaldef.globaldatatype dg = new globaldef.globaldatatype();
         globaldef.globaldatatype.DatiAnagrafici cliente;
 
         public Centrale6CoreTests()
