@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
@@ -85,6 +86,38 @@ namespace Tests
             Assert.Null(eep);
             Assert.Null(exf);
             Assert.Null(nexus);
+        }
+
+        static object Chiama(object o, string metodo, params object[] args) =>
+            o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+
+        [Fact]
+        public void The_walk_test_screen_reads_each_zone_state_from_its_bit_of_the_status_data()
+        {
+            var ram = NuovaRam(Fw40);
+            using (var screen = new Living_Monitoring(ref dg, ref ram, cliente, null))
+            {
+                var wt = new general.T_WalkTEst_RealTime { TRWTZone = new byte[] { 0, 0x20 } };
+                screen.GetType().GetField("WTZoneRealTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(screen, wt);
+                Assert.Equal((byte)1, Chiama(screen, "DeterminaStatoWT", 13));
+                Assert.Equal((byte)0, Chiama(screen, "DeterminaStatoWT", 12));
+                Assert.Equal((byte)0, Chiama(screen, "DeterminaStatoWT", 5));
+            }
+        }
+
+        [Theory]
+        [InlineData("13.8 V", "13.8", Costanti.UDM.Volt)]
+        [InlineData("1.2A", "1.2", Costanti.UDM.Ampere)]
+        [InlineData("250mA", "250", Costanti.UDM.MilliAmpere)]
+        public void The_power_station_readings_lose_their_unit_and_report_it(string letto, string valore, Costanti.UDM udm)
+        {
+            var ram = NuovaRam(Fw40);
+            using (var screen = new Living_Monitoring(ref dg, ref ram, cliente, null))
+            {
+                var args = new object[] { letto, (byte)255 };
+                Assert.Equal(valore, Chiama(screen, "FormattaCorrTens", args));
+                Assert.Equal((byte)udm, args[1]);
+            }
         }
     }
 }
