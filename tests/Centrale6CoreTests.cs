@@ -57,19 +57,21 @@ namespace Tests
             Assert.Equal(7, dst.Codici[2].timer);
         }
 
-        [Fact]
-        public void One_partition_written_alone_lands_in_its_own_record_with_the_default_times_stored_as_zero()
+        [Theory]
+        [InlineData(Fw40)]
+        [InlineData("5.02")]
+        public void One_partition_written_alone_lands_in_its_own_record_with_the_default_times_stored_as_zero(string fw)
         {
-            var ram = NuovaRam(Fw40);
+            var ram = NuovaRam(fw);
             ram.Aree[3].tempo_uscita = 0x80;
             ram.Aree[3].tempo_ingresso = 12;
             ram.Aree[3].tempo_and = 9;
             byte[] eep = new byte[0x20000], exf = new byte[0x1000000], nexus = new byte[0x1000000];
-            var mc = new MemoryCopy(ram, dg, Fw40, Fw40, "W", 0, 0, ref eep, ref exf, ref nexus, cliente);
+            var mc = new MemoryCopy(ram, dg, fw, fw, "W", 0, 0, ref eep, ref exf, ref nexus, cliente);
             Assert.True(mc.ScriviPartizioni(ref ram, 3));
 
-            var dst = NuovaRam(Fw40);
-            Assert.True(new MemoryCopy(dst, dg, Fw40, Fw40, "R", 0, 0, ref eep, ref exf).LeggiPartizioni(ref dst, general.LEGGI_TUTTI));
+            var dst = NuovaRam(fw);
+            Assert.True(new MemoryCopy(dst, dg, fw, fw, "R", 0, 0, ref eep, ref exf).LeggiPartizioni(ref dst, general.LEGGI_TUTTI));
             Assert.Equal(0, dst.Aree[3].tempo_uscita);
             Assert.Equal(12, dst.Aree[3].tempo_ingresso);
             Assert.Equal(0, dst.Aree[3].tempo_and);
@@ -117,6 +119,18 @@ namespace Tests
                 var args = new object[] { letto, (byte)255 };
                 Assert.Equal(valore, Chiama(screen, "FormattaCorrTens", args));
                 Assert.Equal((byte)udm, args[1]);
+            }
+        }
+
+        [Fact]
+        public void The_SIC_monitoring_screen_shows_the_raw_registration_state_only_past_the_named_ones()
+        {
+            var ram = NuovaRam(Fw40);
+            using (var screen = new Living_Monitoring_SIC(ref dg, ref ram, cliente, null))
+            {
+                Assert.DoesNotContain("(", (string)Chiama(screen, "CodificaStatiRegistrazione", "CS_STATUS", (byte)5));
+                Assert.EndsWith("(7)", (string)Chiama(screen, "CodificaStatiRegistrazione", "CS_STATUS", (byte)7));
+                Assert.EndsWith("(11)", (string)Chiama(screen, "CodificaStatiRegistrazione", "CS_STATUS", (byte)11));
             }
         }
     }
