@@ -133,5 +133,22 @@ namespace Tests
                 Assert.EndsWith("(11)", (string)Chiama(screen, "CodificaStatiRegistrazione", "CS_STATUS", (byte)11));
             }
         }
+
+        [Fact]
+        public void Without_a_panel_a_walk_test_read_over_the_network_fails_and_leaves_the_zone_states_unread()
+        {
+            // As the main window opens a solution: its firmware on the image, the default password and no address.
+            var ram = NuovaRam(Fw40);
+            ram.firmware = cliente.Firmware;
+            dg.CommSettings[6].TipoComm = 1;
+            dg.CommSettings[6].PasswordTCP = "pass";
+            dg.CommSettings[6].IPAddress = "";
+            using (var main = new IxraVex.frmMain())
+            {
+                var wt = new general.T_WalkTEst_RealTime();
+                Assert.Equal(1, new Comm(ram, dg, ref cliente, 2, true, main).WalkTest_Check(ref wt));
+                Assert.Null(wt.TRWTZone);
+            }
+        }
     }
 }
