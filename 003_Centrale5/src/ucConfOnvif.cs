@@ -19,6 +19,7 @@ using onvif10_device;
 using onvif.services;
 using onvif20_ptz;
 using PasswordDigestBehavior = Centrale6.PasswordDigestBehavior;
+using frmTestCamera = Centrale6.frmTestCamera;
 
 namespace Centrale5
 {
