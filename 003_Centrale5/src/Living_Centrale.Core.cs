@@ -9301,6 +9301,7 @@ this.uceG15.Tag = "14";
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
         }
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUsoGSM4G;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceSpegniLedCentrale;
