@@ -203,5 +203,22 @@ namespace Tests
             Assert.Equal(5000, ram.comandi_http_out[1].timeout);
             Assert.Equal("Apri cancello", new string(ram.comandi_http_out[1].descrizione));
         }
+
+        // #8: Comm without a panel: the walk-test read Living_Monitoring_New polls fails (1) and leaves the zone states unread.
+        [Fact]
+        public void Without_a_panel_the_walk_test_read_fails_and_leaves_the_zone_states_unread()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            ram.firmware = cliente.Firmware;
+            dg.CommSettings[6].TipoComm = 1;
+            dg.CommSettings[6].PasswordTCP = "pass";
+            dg.CommSettings[6].IPAddress = "";
+            using (var main = new IxraVex.frmMain())
+            {
+                var wt = new general.T_WalkTEst_RealTime();
+                Assert.Equal(1, new Comm(ram, dg, ref cliente, 2, true, main).WalkTest_Check(ref wt));
+                Assert.Null(wt.TRWTZone);
+            }
+        }
     }
 }
