@@ -13,6 +13,15 @@ namespace Centrale6
         /// </summary>
         private void InitializeComponentPart22()
         {
+            // The image lists: no part loads their images, while the page's code draws with them by index (e.g.
+            // imageList3.Images[6]); each reads its ImageStream entry of the page's resources as the other forms'
+            // Designer code does.
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_NEW));
+            ImageList[] liste = { imageList1, imageList2, imageList3, imageList4, imageList5, imageList6, imageList7, imageList8, imageList9, imageList10, imageList11, imageList12, imageList13, imageLED, imageListBattery, imageListTimers, imageList_IB200, imgEsito, imageListMenu };
+            string[] nomiListe = { "imageList1", "imageList2", "imageList3", "imageList4", "imageList5", "imageList6", "imageList7", "imageList8", "imageList9", "imageList10", "imageList11", "imageList12", "imageList13", "imageLED", "imageListBattery", "imageListTimers", "imageList_IB200", "imgEsito", "imageListMenu" };
+            for (int i = 0; i < liste.Length; i++)
+                liste[i].ImageStream = (ImageListStreamer)resources.GetObject(nomiListe[i] + ".ImageStream");
+
             // Header
             pnlHeader.Dock = DockStyle.Top;
             pnlHeader.Height = 40;
