@@ -9,24 +9,9 @@ namespace Tests
 {
     public class Centrale5Tests
     {
-        // The keypad skins the installation ships beside the program: Tag_RAM_Globale loads them from
-        // StartupPath\Alien\Skins\<skin>. Blank images under the same path strings the constructor builds.
         static Centrale5Tests()
         {
-            foreach (string skin in new[] { "Skin1", "Skin2", "Skin3", "Skin1_G", "Skin2_G", "Skin3_G" })
-            {
-                string dir = Application.StartupPath + "\\Alien\\Skins\\" + skin;
-                System.IO.Directory.CreateDirectory(dir);
-                for (int n = 1; n <= 3; n++)
-                    foreach (string f in new[] { "b0", "b1", "b2", "b3", "b4", "b5", "b6", "b7", "dk", "in" })
-                        foreach (string ext in new[] { ".jpg", ".gif" })
-                            using (var b = new System.Drawing.Bitmap(1, 1))
-                            using (var ms = new System.IO.MemoryStream())
-                            {
-                                b.Save(ms, ext == ".jpg" ? System.Drawing.Imaging.ImageFormat.Jpeg : System.Drawing.Imaging.ImageFormat.Gif);
-                                System.IO.File.WriteAllBytes(dir + "\\" + n + "_" + f + ext, ms.ToArray());
-                            }
-            }
+            PanelSkins.BesideTheRunner();
         }
 
         // As frmSoluzioni opens a solution: global data, the firmware's variables, the RAM, then general.Inizializza.

@@ -16,16 +16,7 @@ namespace Tests
 
         public Centrale6CoreTests()
         {
-            // The panel image loads the keypad skins from beside the running program; the first
-            // commit carries none, so blank ones stand where Tag_RAM_Globale looks for them.
-            foreach (string dir in new[] { "1", "2", "3", "1_G", "2_G", "3_G" })
-                for (int i = 0; i < 9; i++)
-                {
-                    string f = Application.StartupPath + @"\Alien\Skins\Skin" + dir + @"\" + dir[0] + (i == 8 ? "_dk" : "_b" + i) + ".jpg";
-                    Directory.CreateDirectory(Path.GetDirectoryName(f));
-                    if (!File.Exists(f))
-                        using (var b = new Bitmap(1, 1)) b.Save(f, ImageFormat.Jpeg);
-                }
+            PanelSkins.BesideTheRunner();
         }
 
         general.Tag_RAM_Globale NuovaRam(string fw)
