@@ -8,26 +8,11 @@ namespace Tests
 {
     public class Centrale6ScreensTests
     {
-        // The keypad skins the installation ships beside the program (Tag_RAM_Globale reads them from
-        // StartupPath\Alien\Skins\SkinN[_G]\N_xx.jpg|gif): blank images under the paths the constructor builds.
-        static Centrale6ScreensTests()
-        {
-            foreach (string skin in new[] { "1", "2", "3", "1_G", "2_G", "3_G" })
-            {
-                string dir = Application.StartupPath + "\\Alien\\Skins\\Skin" + skin;
-                System.IO.Directory.CreateDirectory(dir);
-                foreach (string f in new[] { "b0", "b1", "b2", "b3", "b4", "b5", "b6", "b7", "dk", "in" })
-                    foreach (string ext in new[] { ".jpg", ".gif" })
-                        if (!System.IO.File.Exists(dir + "\\" + skin[0] + "_" + f + ext))
-                            using (var b = new System.Drawing.Bitmap(1, 1))
-                                b.Save(dir + "\\" + skin[0] + "_" + f + ext, ext == ".jpg" ? System.Drawing.Imaging.ImageFormat.Jpeg : System.Drawing.Imaging.ImageFormat.Gif);
-            }
-        }
-
         // As the main window opens a Centrale6 solution (frmMain.3): the release list, the customer, the RAM,
         // the firmware's variables, then general.Inizializza as Centrale6.frmMain's constructor runs it.
         static general.Tag_RAM_Globale NuovaRam(out globaldatatype dg, out globaldatatype.DatiAnagrafici cliente)
         {
+            PanelSkins.BesideTheRunner();
             dg = new globaldatatype();
             dg.Inizializza_Global_Data(ref dg);
             new general(0, dg, "");
@@ -172,6 +157,49 @@ namespace Tests
                 Assert.Equal(2, t.Rows.Count);
                 Assert.Equal("Ingresso", t.Rows[1]["Descrizione"]);
                 Assert.Equal("2121".PadRight(general.MAX_NUM_PARTIZIONI, '1').PadRight(30, '0'), t.Rows[1]["Aree"]);
+            }
+        }
+
+        [Theory]
+        [InlineData("1.2.3", 1, 2, 3)]
+        [InlineData("1.2", 1, 1, 1)]
+        [InlineData("1.x.3", 1, 0, 3)]
+        // The page as Living_SmartLAN hosts it; an address that is not three numbers keeps 1.1.1, a part that is not a
+        // number takes the field's minimum, times in ms show in seconds.
+        public void Knx_page_shows_the_gateway_settings_it_is_given(string indirizzo, int a, int b, int c)
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.SmartLan.KNX.gw_knx = indirizzo;
+            ram.SmartLan.KNX.gw_port = 3671;
+            ram.SmartLan.KNX.polling = 2500;
+            using (var host = new Form())
+            using (var uc = new ucConfKNX(ref ram, dg, cliente, null, null))
+            {
+                host.Controls.Add(uc);
+                host.Show();
+                Func<string, decimal> v = n => ((NumericUpDown)Campo(uc, n)).Value;
+                Assert.Equal(new decimal[] { a, b, c }, new[] { v("nudIndFisico1_KNX"), v("nudIndFisico2_KNX"), v("nudIndFisico3_KNX") });
+                Assert.Equal(3671, v("nudPorta_KNX"));
+                Assert.Equal(2, v("nudPolling_KNX"));
+            }
+        }
+
+        [Fact]
+        // The list's edit command opens the card on a stored code (mode = its index); Salva renames it in the list.
+        public void Scanned_device_card_decodes_the_code_and_saves_the_new_name_in_the_list()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            using (var lista = new frmAggiungiDispositivi_QRCode(ref ram, ref dg, ref cliente, "", null, null))
+            {
+                lista.ListaDispositivi_QRCode.Add(new frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde { CodiceQR = "R0212345678A01", SerialNumber = "12345678", Descrizione = "Vecchio" });
+                lista.lvCodici.Items.Add(new ListViewItem("Vecchio") { Name = "12345678" });
+                var f = Apri(new frmScansioneQRCode(ref ram, dg, cliente, lista, null, 0));
+                Assert.Equal("12345678", ((Control)Campo(f, "txtSerialNumber")).Text);
+                Assert.Equal("Vecchio", ((Control)Campo(f, "txtDescrizione")).Text);
+                ((Control)Campo(f, "txtDescrizione")).Text = "Nuovo ";
+                Chiama(f, "btnSalva_Click", null, EventArgs.Empty);
+                Assert.Equal("Nuovo", lista.ListaDispositivi_QRCode[0].Descrizione);
+                Assert.StartsWith("Nuovo" + Environment.NewLine, lista.lvCodici.Items[0].Text);
             }
         }
     }
