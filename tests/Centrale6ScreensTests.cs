@@ -143,6 +143,26 @@ namespace Tests
         }
 
         [Fact]
+        public void Keypad_page_round_trips_name_areas_and_flags()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.Descrizioni.tastiere[4].descrizione = "Ingresso";
+            ram.tastiere[4].aree = 0x6;
+            ram.tastiere[4].flags = 0x42;
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            using (var f = Apri(new Living_Tastiera(ref ram, ref dg, new byte[] { 4 }, 1, ref pb, ref cliente, null, "", "", "", "")))
+            {
+                ram.Descrizioni.tastiere[4].descrizione = "";
+                ram.tastiere[4].aree = 0;
+                ram.tastiere[4].flags = 0;
+                f.FormToStruct();
+            }
+            Assert.Equal("Ingresso", ram.Descrizioni.tastiere[4].descrizione);
+            Assert.Equal(0x6u, ram.tastiere[4].aree);
+            Assert.Equal(0x42, ram.tastiere[4].flags);
+        }
+
+        [Fact]
         public void Keypad_print_lists_only_the_present_keypads()
         {
             var ram = NuovaRam(out var dg, out var cliente);
