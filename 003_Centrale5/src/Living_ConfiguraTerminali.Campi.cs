@@ -14,7 +14,7 @@ namespace Centrale5
         private globaldef.globaldatatype _DatiGlobali;
         private globaldef.globaldatatype.DatiAnagrafici _cliente;
         private frmMain _myForm;
-        private Personal.personalSettings mypers;
+        private Personal.personalSettings mypers = new Personal.personalSettings();
         private string _sWhere;
         // 0 zone, 1 output, 2 input/output, 3 double (FrmCrmConfigTerminali.enuTipoTerminale).
         private int _TipoTerminale;

@@ -38062,7 +38062,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
             this.currimpianto.TipoCentrale = (int)general.TipoCentrale.DORBERO;
             // The central unit always occupies slot 0, so each device family's slot offset starts
             // at 1.
-            this.InserisciOggetto("C1", 0, 0);
+            this.InserisciOggetto("C2", 0, 0);
             // mostra i dispositivi collegati alla centrale
             for (byte i = 0; i < general.MAX_NUM_EXPANDER; i++) {
 

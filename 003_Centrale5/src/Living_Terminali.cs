@@ -100,7 +100,7 @@ namespace Centrale5
 
         private string _sWhere;
 
-        private Personal.personalSettings mypers;
+        private Personal.personalSettings mypers = new Personal.personalSettings();
 
         private System.ComponentModel.IContainer components;
         private Label lblPlaceHolder;

@@ -26,6 +26,7 @@ namespace Centrale5
             this.menuselezione = new ContextMenuStrip(this.components);
             this.toolStripMenuItem1 = new ToolStripMenuItem();
             this.imageList2 = new ImageList(this.components);
+            this.imageList2.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Zone)).GetObject("imageList2.ImageStream");
             this.tcRiepGenerico = new TabControl();
             this.tpRiepilogo = new TabPage();
             this.panel1 = new Panel();

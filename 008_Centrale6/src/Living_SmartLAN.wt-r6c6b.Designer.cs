@@ -86,6 +86,7 @@ namespace Centrale6
             this.TabRipristino = new TabPage();
             this.contextMenuStrip1 = new ContextMenuStrip();
             this.imageList1 = new ImageList();
+            this.imageList1.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_SmartLAN)).GetObject("imageList1.ImageStream");
             this.txtMaiSender = new TextBox();
             this.txtMailServerAddress = new TextBox();
             this.lblMittente = new Label();

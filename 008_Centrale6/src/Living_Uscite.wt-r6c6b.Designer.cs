@@ -64,6 +64,7 @@ namespace Centrale6
             this.pc_check = new System.Windows.Forms.PictureBox();
             this.pb_uncheck = new System.Windows.Forms.PictureBox();
             this.imageList2 = new System.Windows.Forms.ImageList();
+            this.imageList2.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Uscite)).GetObject("imageList2.ImageStream");
             this.tcRiepGenerico = new System.Windows.Forms.TabControl();
             this.tpRiepilogo = new System.Windows.Forms.TabPage();
             this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();

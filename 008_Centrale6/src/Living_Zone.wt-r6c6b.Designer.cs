@@ -57,6 +57,7 @@ namespace Centrale6
             this.menuselezione = new System.Windows.Forms.ContextMenuStrip();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.imageList2 = new System.Windows.Forms.ImageList();
+            this.imageList2.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Zone)).GetObject("imageList2.ImageStream");
             this.tcRiepGenerico = new System.Windows.Forms.TabControl();
             this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
             this.tpRiepilogo = new System.Windows.Forms.TabPage();

@@ -52,6 +52,7 @@ namespace Centrale6
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.imageList1 = new System.Windows.Forms.ImageList();
+            this.imageList1.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(frmAggFirmwarePrime)).GetObject("imageList1.ImageStream");
             this.lblPkgName_Primelan = new System.Windows.Forms.Label();
             this.lblPkgName_Primelan_Code = new System.Windows.Forms.Label();
             this.pbOp0_1 = new System.Windows.Forms.PictureBox();
@@ -108,6 +109,7 @@ namespace Centrale6
             this.lblFase1_1_PRIME_ESITO = new System.Windows.Forms.Label();
             this.lblFase1_0_PRIME_ESITO = new System.Windows.Forms.Label();
             this.imageList2 = new System.Windows.Forms.ImageList();
+            this.imageList2.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(frmAggFirmwarePrime)).GetObject("imageList2.ImageStream");
             this.progressBar3 = new System.Windows.Forms.ProgressBar();
             this.pbOp_Info_11 = new System.Windows.Forms.PictureBox();
             this.pbOp_Info_10 = new System.Windows.Forms.PictureBox();
