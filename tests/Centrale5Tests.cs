@@ -100,13 +100,15 @@ namespace Tests
             Assert.Equal(0, ram.Aree[2].tempo_ronda);
         }
 
-        // #8: the panel window shows the page it is asked for and closes the one shown before.
+        // #8: the panel window shows the page it is asked for (the terminal page first, as on opening) and closes the one shown before.
         [Fact]
         public void VaiAScheda_shows_the_named_page_in_place_of_the_previous_one()
         {
             var ram = NuovaRam("4.00", out var dg, out var cliente);
             using (var f = Finestra(ram, dg, cliente))
             {
+                f.Show();
+                Assert.IsType<Living_Terminali>(Assert.Single(f.mainPanel.Controls.Cast<Control>()));
                 f.VaiAScheda("ZONE");
                 Assert.IsType<Living_Zone>(Assert.Single(f.mainPanel.Controls.Cast<Control>()));
                 f.VaiAScheda("USCITE");
