@@ -28,6 +28,7 @@ namespace Centrale5
 
         /// <summary>Time window of one timer (Living_Monitoring_New.InizializzaTIMER): kind, start and end
         /// time, and whether it is perpetual (tipo_globale 0) or timed.</summary>
+        [Serializable]
         public struct t_timer_orario
         {
             public byte tipologia;

@@ -1,3 +1,4 @@
+using System;
 namespace Centrale5
 {
     // Members of general that the Living_* screens of this piece's owner read and no other piece holds.
@@ -41,6 +42,7 @@ namespace Centrale5
         }
 
         /// <summary>A radio keypad's key slots, as a receiver's (the three serial bytes, 0xFF when empty).</summary>
+        [Serializable]
         public struct t_tastiera_viaradio
         {
             public t_prg_chiavi_ricevitore[] prg_chiavi;

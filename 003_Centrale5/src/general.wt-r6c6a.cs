@@ -1,3 +1,4 @@
+using System;
 namespace Centrale5
 {
     public partial class general
@@ -13,6 +14,7 @@ namespace Centrale5
         /// Channel indices of the power-supply status: Centrale6's twin page (Living_Monitoring_NEW.13/.14) shows
         /// ValueString[2], [3], [4] as outputs AUX 1-3 and [5] as the bus (inferred: from that twin).
         /// </summary>
+        [Serializable]
         public struct T_SupplierChannels
         {
             public byte aux_1 => 2;

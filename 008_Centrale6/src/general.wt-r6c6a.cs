@@ -45,6 +45,7 @@ namespace Centrale6
 
         // Keypads with their own presence mask (general.22 adds them to the keypad count). No read in the first
         // commit fills it, so it stays 0 until one does.
+        [Serializable]
         public struct t_dev_presenti_plus
         {
             public uint TastiereMonocard;

@@ -1,3 +1,4 @@
+using System;
 namespace Centrale6
 {
     public partial class general
@@ -102,6 +103,7 @@ namespace Centrale6
             }
         }
 
+        [Serializable]
         public struct t_tastiera_viaradio
         {
             public t_prg_chiavi_ricevitore[] prg_chiavi;
