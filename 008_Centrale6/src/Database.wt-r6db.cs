@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
+using static myLib.DatabaseTabelle;
 
 namespace Centrale6
 {
@@ -13,78 +14,6 @@ namespace Centrale6
         // LIVING_SMARTLAN_KNX, LIVING_WLSPGMDATA, LIVING_VIARADIO, LIVING_EXPANDER) are the ones EliminaProgrammazione
         // clears and UpdateDatabase alters; where no CREATE TABLE names a column, the column is named after the RAM
         // field it holds (inferred: from the field names and the columns UpdateDatabase adds).
-
-        // Deletes the rows of seriale1 (none when it is -1), then adds the rows riempi builds for seriale2, all in
-        // one transaction, the way the other savers of this class do.
-        private void SalvaTabella(long seriale1, long seriale2, FbConnection miaConn, string tabella, string colSeriale, Action<DataTable> riempi)
-        {
-            DataSet ds = new DataSet();
-            FbTransaction tr = null;
-            try
-            {
-                tr = miaConn.BeginTransaction();
-                if (seriale1 != -1)
-                {
-                    FbCommand del = new FbCommand("DELETE FROM " + tabella + " WHERE " + colSeriale + " = @seriale", miaConn, tr);
-                    del.Parameters.Add("@seriale", FbDbType.Integer).Value = seriale1;
-                    del.ExecuteNonQuery();
-                }
-                FbCommand sel = new FbCommand("SELECT * FROM " + tabella + " WHERE " + colSeriale + " = @seriale", miaConn, tr);
-                sel.Parameters.Add("@seriale", FbDbType.Integer).Value = seriale2;
-                FbDataAdapter da = new FbDataAdapter(sel);
-                new FbCommandBuilder(da);
-                da.Fill(ds, tabella);
-                riempi(ds.Tables[tabella]);
-                da.Update(ds, tabella);
-                tr.Commit();
-            }
-            catch (Exception ex)
-            {
-                if (tr != null) tr.Rollback();
-                MessageBox.Show(ex.Message);
-            }
-        }
-
-        private DataRow[] LeggiTabella(long seriale, FbConnection miaConn, string tabella, string colSeriale, string ordine)
-        {
-            DataSet ds = new DataSet();
-            try
-            {
-                FbDataAdapter da = new FbDataAdapter("SELECT * FROM " + tabella + " WHERE " + colSeriale + " = @seriale ORDER BY " + ordine, miaConn);
-                da.SelectCommand.Parameters.Add("@seriale", seriale);
-                da.Fill(ds, tabella);
-                da.Dispose();
-                DataRow[] righe = new DataRow[ds.Tables[tabella].Rows.Count];
-                ds.Tables[tabella].Rows.CopyTo(righe, 0);
-                return righe;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-                return new DataRow[0];
-            }
-        }
-
-        private static DataRow NuovaRiga(DataTable t, long seriale, string colSeriale)
-        {
-            DataRow r = t.NewRow();
-            r[colSeriale] = seriale;
-            t.Rows.Add(r);
-            return r;
-        }
-
-        private static object Nz(object v) { return v ?? DBNull.Value; }
-
-        private static string Unisci<T>(T[] v) { return v == null ? "" : string.Join("#", v); }
-
-        private static void Dividi(object campo, byte[] v)
-        {
-            string[] s = myLib.general.ConvertiToString(campo).Split('#');
-            for (int i = 0; v != null && i < v.Length && i < s.Length; i++)
-                if (s[i] != "") v[i] = Convert.ToByte(s[i]);
-        }
-
-        private const string PassPhraseK = "<PASS_PHRASE>", SaltValueK = "<SALT_VALUE>", InitVectorK = "<INIT_VECTOR_16>";
 
         // Local PINs (Codici[].pin), one row a code; this table keys on NUMEROSERIALE (see Eliminazione).
         public void SavePin(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
@@ -313,20 +242,6 @@ namespace Centrale6
                 _ram.SmartLan.KNX.Centrale2KNX_AttRip[i] = righe[i]["SFIELD2"] == DBNull.Value ? null : righe[i]["SFIELD2"].ToString();
                 _ram.SmartLan.KNX.Centrale2KNX_Sync[i] = myLib.general.ConvertiToInt32(righe[i]["FIELD1"]) == 1;
             }
-        }
-
-        private static int Lunghezza(Array v) { return v == null ? 0 : v.Length; }
-
-        private static string Elemento(string[] v, int i) { return v != null && i < v.Length ? v[i] : null; }
-
-        // The entries stored in one column, up to the first row that holds none.
-        private static string[] Colonna(DataRow[] righe, string campo)
-        {
-            int n = 0;
-            while (n < righe.Length && righe[n][campo] != DBNull.Value) n++;
-            string[] v = new string[n];
-            for (int i = 0; i < n; i++) v[i] = righe[i][campo].ToString();
-            return v;
         }
 
         // Wireless programming data: the radio interface of the panel and of each receiver (type, release).
