@@ -11,10 +11,11 @@ namespace Centrale5
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager risorseImmagini = new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New));
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList1.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList1.ImageStream");
+            this.imageList1.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList1.ImageStream");
             this.imageList2 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList2.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList2.ImageStream");
+            this.imageList2.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList2.ImageStream");
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -317,9 +318,9 @@ namespace Centrale5
             this.pictureBox50 = new System.Windows.Forms.PictureBox();
             this.pictureBox49 = new System.Windows.Forms.PictureBox();
             this.imageList3 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList3.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList3.ImageStream");
+            this.imageList3.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList3.ImageStream");
             this.imageList4 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList4.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList4.ImageStream");
+            this.imageList4.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList4.ImageStream");
             this.pbTX_SC1 = new System.Windows.Forms.PictureBox();
             this.pbTX_SA1 = new System.Windows.Forms.PictureBox();
             this.pbTX_AT1 = new System.Windows.Forms.PictureBox();
@@ -452,7 +453,7 @@ namespace Centrale5
             this.pd1_S2_V1 = new System.Windows.Forms.PictureBox();
             this.lblSI1 = new System.Windows.Forms.Label();
             this.imageList5 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList5.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList5.ImageStream");
+            this.imageList5.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList5.ImageStream");
             this.lbl1_Grp3 = new System.Windows.Forms.Label();
             this.lbl1_Grp2 = new System.Windows.Forms.Label();
             this.lbl1_Grp1 = new System.Windows.Forms.Label();
@@ -507,7 +508,7 @@ namespace Centrale5
             this.pictureBox274 = new System.Windows.Forms.PictureBox();
             this.btnRefreshNexus = new System.Windows.Forms.Button();
             this.imageList7 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList7.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList7.ImageStream");
+            this.imageList7.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList7.ImageStream");
             this.GrpiNexusPER = new Infragistics.Win.Misc.UltraGroupBox();
             this.lbliNX_Credito = new System.Windows.Forms.Label();
             this.lbliNX_Voltage = new System.Windows.Forms.Label();
@@ -519,7 +520,7 @@ namespace Centrale5
             this.pbField = new System.Windows.Forms.PictureBox();
             this.lblFieldLevel = new System.Windows.Forms.Label();
             this.imageList8 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList8.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList8.ImageStream");
+            this.imageList8.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList8.ImageStream");
             this.lbliNX_IMEI = new System.Windows.Forms.Label();
             this.lbliNX_GSMModuleRevision = new System.Windows.Forms.Label();
             this.pbiNX_Troubles = new System.Windows.Forms.PictureBox();
@@ -529,7 +530,7 @@ namespace Centrale5
             this.label8 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.imageLED = new System.Windows.Forms.ImageList(this.components);
-            this.imageLED.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageLED.ImageStream");
+            this.imageLED.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageLED.ImageStream");
             this.display15 = new Display1();
             this.pictureBox162 = new System.Windows.Forms.PictureBox();
             this.btnStopMonitoring = new System.Windows.Forms.Button();
@@ -591,9 +592,9 @@ namespace Centrale5
             this.btnOFF_DAC_Out = new System.Windows.Forms.Button();
             this.textBox2 = new System.Windows.Forms.TextBox();
             this.imageListCampo = new System.Windows.Forms.ImageList(this.components);
-            this.imageListCampo.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageListCampo.ImageStream");
+            this.imageListCampo.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageListCampo.ImageStream");
             this.imageListBattery = new System.Windows.Forms.ImageList(this.components);
-            this.imageListBattery.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageListBattery.ImageStream");
+            this.imageListBattery.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageListBattery.ImageStream");
             this.btnInfoWireless1 = new System.Windows.Forms.Button();
             this.grdZoneWirelesInfo = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ultraDataZoneWirelesInfo = new Infragistics.Win.UltraWinDataSource.UltraDataSource();
@@ -725,7 +726,7 @@ namespace Centrale5
             this.pictureBox88 = new System.Windows.Forms.PictureBox();
             this.lblInserimentoCodice = new System.Windows.Forms.Label();
             this.imageListTimers = new System.Windows.Forms.ImageList(this.components);
-            this.imageListTimers.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageListTimers.ImageStream");
+            this.imageListTimers.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageListTimers.ImageStream");
             this.pictureBox93 = new System.Windows.Forms.PictureBox();
             this.pictureBox89 = new System.Windows.Forms.PictureBox();
             this.txtCodiceUtenteZone = new System.Windows.Forms.TextBox();
@@ -742,7 +743,7 @@ namespace Centrale5
             this.pbUscitaON = new System.Windows.Forms.PictureBox();
             this.pbUscitaOFF = new System.Windows.Forms.PictureBox();
             this.imageList6 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList6.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList6.ImageStream");
+            this.imageList6.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList6.ImageStream");
             this.pnl3G = new System.Windows.Forms.Panel();
             this.lblBatteryStatus = new System.Windows.Forms.Label();
             this.lblRAT = new System.Windows.Forms.Label();
@@ -750,9 +751,9 @@ namespace Centrale5
             this.pbModello_Nexus3GP = new System.Windows.Forms.PictureBox();
             this.pbModello_Nexus3GU = new System.Windows.Forms.PictureBox();
             this.imageList9 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList9.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList9.ImageStream");
+            this.imageList9.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList9.ImageStream");
             this.imageList_IB200 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList_IB200.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList_IB200.ImageStream");
+            this.imageList_IB200.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList_IB200.ImageStream");
             this.pnlIB200 = new System.Windows.Forms.Panel();
             this.lblIB200_Modello_16 = new System.Windows.Forms.Label();
             this.lblIB200_Modello_15 = new System.Windows.Forms.Label();
@@ -1032,7 +1033,7 @@ namespace Centrale5
             this.pbEX91 = new System.Windows.Forms.PictureBox();
             this.label59 = new System.Windows.Forms.Label();
             this.imageList10 = new System.Windows.Forms.ImageList(this.components);
-            this.imageList10.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imageList10.ImageStream");
+            this.imageList10.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList10.ImageStream");
             this.btnTT29 = new System.Windows.Forms.Button();
             this.btnTT28 = new System.Windows.Forms.Button();
             this.btnTT27 = new System.Windows.Forms.Button();
@@ -1749,7 +1750,7 @@ namespace Centrale5
             this.lblG_2 = new System.Windows.Forms.Label();
             this.lblG_1 = new System.Windows.Forms.Label();
             this.imgEsito = new System.Windows.Forms.ImageList(this.components);
-            this.imgEsito.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(Living_Monitoring_New)).GetObject("imgEsito.ImageStream");
+            this.imgEsito.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imgEsito.ImageStream");
             this.grpMoniorAlimentazione = new System.Windows.Forms.GroupBox();
             this.grpMoniorVarie = new System.Windows.Forms.GroupBox();
             this.grpMoniorComunicazione = new System.Windows.Forms.GroupBox();

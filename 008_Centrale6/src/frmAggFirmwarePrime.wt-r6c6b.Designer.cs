@@ -51,8 +51,9 @@ namespace Centrale6
             this.lstPkgPrimeLan = new System.Windows.Forms.ListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
+            System.ComponentModel.ComponentResourceManager risorseImmagini = new System.ComponentModel.ComponentResourceManager(typeof(frmAggFirmwarePrime));
             this.imageList1 = new System.Windows.Forms.ImageList();
-            this.imageList1.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(frmAggFirmwarePrime)).GetObject("imageList1.ImageStream");
+            this.imageList1.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList1.ImageStream");
             this.lblPkgName_Primelan = new System.Windows.Forms.Label();
             this.lblPkgName_Primelan_Code = new System.Windows.Forms.Label();
             this.pbOp0_1 = new System.Windows.Forms.PictureBox();
@@ -109,7 +110,7 @@ namespace Centrale6
             this.lblFase1_1_PRIME_ESITO = new System.Windows.Forms.Label();
             this.lblFase1_0_PRIME_ESITO = new System.Windows.Forms.Label();
             this.imageList2 = new System.Windows.Forms.ImageList();
-            this.imageList2.ImageStream = (System.Windows.Forms.ImageListStreamer)new System.ComponentModel.ComponentResourceManager(typeof(frmAggFirmwarePrime)).GetObject("imageList2.ImageStream");
+            this.imageList2.ImageStream = (System.Windows.Forms.ImageListStreamer)risorseImmagini.GetObject("imageList2.ImageStream");
             this.progressBar3 = new System.Windows.Forms.ProgressBar();
             this.pbOp_Info_11 = new System.Windows.Forms.PictureBox();
             this.pbOp_Info_10 = new System.Windows.Forms.PictureBox();
