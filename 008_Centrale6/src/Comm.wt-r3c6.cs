@@ -38,8 +38,8 @@ namespace Centrale6
             BusTastiera = 15,
         }
 
-        /// <summary>Bit of the system status byte that Comm.4 tests; the status layout is not in the first commit,
-        /// so it is a 0 placeholder.</summary>
+        /// <summary>Bit of the system status byte that Comm.4 tests: set while every area is disarmed (inferred: the
+        /// readers refuse with "areas armed" when it is clear; the byte's layout is in Map.wt-r3c6.cs).</summary>
         public enum s_system_t : byte
         {
             sysFLAG_DISINSERITA = 0,
