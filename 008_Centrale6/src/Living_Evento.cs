@@ -19,7 +19,7 @@ namespace Centrale6
 		/// back into it.
 		/// </summary>
 		[DllImport("Messaggi.DLL", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
-        private static extern bool play_message(byte[] bufmsg, int length, int NMess, [Out][In][MarshalAs(UnmanagedType.AnsiBStr)] string Canale);
+        private static extern bool play_message(byte[] bufmsg, int length, int NMess, [Out][In][MarshalAs(UnmanagedType.LPStr)] string Canale);
 
 		[DllImport("Messaggi.DLL", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         private static extern bool stop_message();

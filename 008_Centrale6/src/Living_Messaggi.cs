@@ -29,7 +29,7 @@ namespace Centrale6
         private static extern bool InizializzaOggetti(int NMesasggi);
 
         [System.Runtime.InteropServices.DllImport("Messaggi.DLL", EntryPoint = "play_message", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private static extern bool play_message(byte[] bufmsg, int length, int NMess, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.AnsiBStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string Canale);
+        private static extern bool play_message(byte[] bufmsg, int length, int NMess, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string Canale);
 
         /// <summary>
         /// Returns the stored length of a message in tenths of a second. DurataMessaggio clamps a
@@ -43,13 +43,13 @@ namespace Centrale6
         /// buffer, using the encoding code passed as a string.
         /// </summary>
         [System.Runtime.InteropServices.DllImport("Messaggi.DLL", EntryPoint = "esegui_speech", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private static extern void esegui_speech(byte[] bufmsg, int length, int nMess, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.AnsiBStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string Canale, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.AnsiBStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string Code);
+        private static extern void esegui_speech(byte[] bufmsg, int length, int nMess, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string Canale, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string Code);
 
         [System.Runtime.InteropServices.DllImport("Messaggi.DLL", EntryPoint = "clean_selected_messages", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
         private static extern void clean_selected_messages(byte[] bufmsg, int length, int NMessaggio);
 
         [System.Runtime.InteropServices.DllImport("Messaggi.DLL", EntryPoint = "put_message_in_buffer", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private static extern void put_message_in_buffer(byte[] bufmsg, int length, int NMessaggio, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.AnsiBStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string Canale);
+        private static extern void put_message_in_buffer(byte[] bufmsg, int length, int NMessaggio, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] string Canale);
 
         /// <summary>
         /// Converters that turn a whole board image from one board format into the next. They

@@ -17,13 +17,13 @@ namespace Centrale6
 		private ACTIVEVOICEPROJECTLib.DirectSS axDirectSS1;
 		private const int SIZE_DATA_FLASH = 4325376 ;
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		static extern bool record_message(byte[] bufmsg, int length, int NMess, [In(), Out(), MarshalAs(UnmanagedType.AnsiBStr)] string Codifica, [In(), Out(), MarshalAs(UnmanagedType.AnsiBStr)] string Canale);		
+		static extern bool record_message(byte[] bufmsg, int length, int NMess, [In(), Out(), MarshalAs(UnmanagedType.LPStr)] string Codifica, [In(), Out(), MarshalAs(UnmanagedType.LPStr)] string Canale);		
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		private static extern bool play_message(byte[] bufmsg, int length, int NMess, [In(), Out(), MarshalAs(UnmanagedType.AnsiBStr)] string Canale);
+		private static extern bool play_message(byte[] bufmsg, int length, int NMess, [In(), Out(), MarshalAs(UnmanagedType.LPStr)] string Canale);
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 		private static extern bool stop_message();
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		private static extern int get_message_space(byte[] bufmsg, int length, int nMess, [In(), Out(), MarshalAs(UnmanagedType.AnsiBStr)] string Codifica);
+		private static extern int get_message_space(byte[] bufmsg, int length, int nMess, [In(), Out(), MarshalAs(UnmanagedType.LPStr)] string Codifica);
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 		private static extern int load_message_features(byte[] bufmsg, int length, int nMess);
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
@@ -31,13 +31,13 @@ namespace Centrale6
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 		private static extern bool message_is_void(byte[] bufmsg, int length, int nMess);
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		private static extern void esegui_speech(byte[] bufmsg, int length, int nMess, [In(), Out(), MarshalAs(UnmanagedType.AnsiBStr)] string Canale, [In(), Out(), MarshalAs(UnmanagedType.AnsiBStr)] string Code);
+		private static extern void esegui_speech(byte[] bufmsg, int length, int nMess, [In(), Out(), MarshalAs(UnmanagedType.LPStr)] string Canale, [In(), Out(), MarshalAs(UnmanagedType.LPStr)] string Code);
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		private static extern void put_message_in_buffer(byte[] bufmsg, int length, int NMessaggio, [In(), Out(), MarshalAs(UnmanagedType.AnsiBStr)] string Canale);
+		private static extern void put_message_in_buffer(byte[] bufmsg, int length, int NMessaggio, [In(), Out(), MarshalAs(UnmanagedType.LPStr)] string Canale);
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 		private static extern void clean_selected_messages(byte[] bufmsg, int length, int NMessaggio);
 		[DllImport("Messaggi.DLL", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		private static extern void put_message_from_file(byte[] bufmsg, int length, int nMess, [In(), Out(), MarshalAs(UnmanagedType.AnsiBStr)] string Canale, [In(), Out(), MarshalAs(UnmanagedType.AnsiBStr)] string Code);
+		private static extern void put_message_from_file(byte[] bufmsg, int length, int nMess, [In(), Out(), MarshalAs(UnmanagedType.LPStr)] string Canale, [In(), Out(), MarshalAs(UnmanagedType.LPStr)] string Code);
 		private byte[] messaggio;
 		private double MsgSpaceSec;
 		private double MsgSpaceSecReale;

@@ -38,15 +38,15 @@ namespace Centrale6
 		[DllImport("Messaggi.DLL", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 		private static extern bool InizializzaOggetti(int NMesasggi);
 		[DllImport("Messaggi.DLL", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		private static extern bool play_message(byte[] bufmsg, int length, int NMess, [MarshalAs(UnmanagedType.AnsiBStr)][In, Out] string Canale);
+		private static extern bool play_message(byte[] bufmsg, int length, int NMess, [MarshalAs(UnmanagedType.LPStr)][In, Out] string Canale);
 		[DllImport("Messaggi.DLL", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 		private static extern int load_message_features(byte[] bufmsg, int length, int nMess);
 		[DllImport("Messaggi.DLL", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		private static extern void esegui_speech(byte[] bufmsg, int length, int nMess, [MarshalAs(UnmanagedType.AnsiBStr)][In, Out] string Canale, [MarshalAs(UnmanagedType.AnsiBStr)][In, Out] string Code);
+		private static extern void esegui_speech(byte[] bufmsg, int length, int nMess, [MarshalAs(UnmanagedType.LPStr)][In, Out] string Canale, [MarshalAs(UnmanagedType.LPStr)][In, Out] string Code);
 		[DllImport("Messaggi.DLL", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 		private static extern void clean_selected_messages(byte[] bufmsg, int length, int NMessaggio);
 		[DllImport("Messaggi.DLL", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
-		private static extern void put_message_in_buffer(byte[] bufmsg, int length, int NMessaggio, [MarshalAs(UnmanagedType.AnsiBStr)][In, Out] string Canale);
+		private static extern void put_message_in_buffer(byte[] bufmsg, int length, int NMessaggio, [MarshalAs(UnmanagedType.LPStr)][In, Out] string Canale);
 
 		[DllImport("transfer.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 		static extern byte transfer_message_fm_1_to_2(byte[] vect_in, byte[] vect_out, byte[] nomefile);
