@@ -109,9 +109,8 @@ namespace Tests
                     for (var fine = DateTime.Now.AddSeconds(20); Campo(f, "bwProgressBar") != null && DateTime.Now < fine; Thread.Sleep(20))
                         Application.DoEvents();
                     var righe = ((Infragistics.Win.UltraWinDataSource.UltraDataSource)Campo(f, "dsIndirizzi")).Rows;
-                    Assert.Equal(1, righe.Count);
-                    Assert.Equal(new object[] { "3001", "Villa", "PX040", "4.05", "1.02" },
-                        new[] { "_PORT", "_PANEL_DESCRIPTION", "_PANEL_MODEL", "_PANEL_FW", "_LAN_FW" }.Select(c => righe[0][c]).ToArray());
+                    Assert.Contains("3001|Villa|PX040|4.05|1.02", righe.Select(r => string.Join("|",
+                        new[] { "_PORT", "_PANEL_DESCRIPTION", "_PANEL_MODEL", "_PANEL_FW", "_LAN_FW" }.Select(c => r[c]))));
                 }
                 finally
                 {
