@@ -31,8 +31,9 @@ namespace Tests
             return wav.ToArray();
         }
 
-        [Fact]
-        public void A_WAV_file_loaded_on_the_message_page_is_put_in_the_voice_image()
+        // The sheet of message 7 (Living_Messaggio) as frmMain hosts it, over a new Centrale6 solution's RAM, its message
+        // folder a new one written Windows-style as the program writes it; the sheet is handed to use, then closed.
+        static void PaginaMessaggio(Action<Living_Messaggio, general.Tag_RAM_Globale, string> uso)
         {
             PanelSkins.BesideTheRunner();
             var dg = new globaldatatype();
@@ -43,12 +44,10 @@ namespace Tests
             var ram = new general.Tag_RAM_Globale(0, dg, cliente.Firmware);
             new general(0, dg, cliente.Firmware);
             general.Inizializza(ref ram, dg, ref cliente);
-
             string cartella = Path.Combine(Path.GetTempPath(), "voce" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(cartella);
             dg.path_msg = cartella + "\\";
-            byte[] campioni = Enumerable.Range(0, 4000).Select(i => (byte)(128 + 100 * Math.Sin(i / 5.0))).ToArray();
-            File.WriteAllBytes(Path.Combine(cartella, "voce.wav"), Wav8k8bit(campioni));
+            dg.selected_voice_sapi = 2;
             var host = new Form();
             try
             {
@@ -56,6 +55,31 @@ namespace Tests
                 var pagina = new Living_Messaggio(ref ram, ref dg, 0, 7, 7, 1, ref cliente, null, "") { TopLevel = false };
                 host.Controls.Add(pagina);
                 pagina.Show();
+                uso(pagina, ram, cartella);
+            }
+            finally
+            {
+                host.Dispose();
+                Directory.Delete(cartella, true);
+            }
+        }
+
+        // Message 7's table entry (at 60): the start and end of its body, and its coding.
+        static byte[] Corpo(general.Tag_RAM_Globale ram, out short codifica)
+        {
+            byte[] immagine = ram.MessaggiVocali.buffmsg;
+            int da = BitConverter.ToInt32(immagine, 60), a = BitConverter.ToInt32(immagine, 64);
+            codifica = BitConverter.ToInt16(immagine, 68);
+            return immagine.Skip(da).Take(a - da).ToArray();
+        }
+
+        [Fact]
+        public void A_WAV_file_loaded_on_the_message_page_is_put_in_the_voice_image()
+        {
+            byte[] campioni = Enumerable.Range(0, 4000).Select(i => (byte)(128 + 100 * Math.Sin(i / 5.0))).ToArray();
+            PaginaMessaggio((pagina, ram, cartella) =>
+            {
+                File.WriteAllBytes(Path.Combine(cartella, "voce.wav"), Wav8k8bit(campioni));
                 ((CheckBox)Campo(pagina, "chkQualita")).Checked = true;
                 ((OpenFileDialog)Campo(pagina, "openFileDialog1")).FileName = Path.Combine(cartella, "voce.wav");
                 // The file dialog the page opens is closed as it appears; the name chosen stays in it.
@@ -65,18 +89,31 @@ namespace Tests
                 Chiama(pagina, "btnLoad_Click");
                 chiudi.Stop();
                 Assert.Equal(0.5.ToString("##0.00") + " sec.", ((Label)Campo(pagina, "lblDurataMsgReale")).Text);
-            }
-            finally
+                // Coding 2 (8-bit, the quality box checked): the WAV's own samples.
+                Assert.Equal(campioni, Corpo(ram, out short codifica));
+                Assert.Equal(2, codifica);
+                Assert.Equal(2, ram.MessaggiVocali.messaggi[6].TipoCodifica);
+            });
+        }
+
+        [Fact]
+        public void Text_spoken_on_the_message_page_is_put_in_the_voice_image()
+        {
+            PaginaMessaggio((pagina, ram, cartella) =>
             {
-                host.Dispose();
-                Directory.Delete(cartella, true);
-            }
-            // Message 7's table entry (at 60): the body's start and end, coding 2 (8-bit, the quality box checked).
-            byte[] immagine = ram.MessaggiVocali.buffmsg;
-            int da = BitConverter.ToInt32(immagine, 60), a = BitConverter.ToInt32(immagine, 64);
-            Assert.Equal(campioni, immagine.Skip(da).Take(a - da).ToArray());
-            Assert.Equal(2, BitConverter.ToInt16(immagine, 68));
-            Assert.Equal(2, ram.MessaggiVocali.messaggi[6].TipoCodifica);
+                ((TextBox)Campo(pagina, "txtTTS")).Text = "Allarme zona uno";
+                Chiama(pagina, "btnRecTTS_Click");
+                // The speech engine's tts.wav (48 kHz, 16-bit mono) at 8 kHz in coding 1 (the quality box unchecked):
+                // two samples a byte.
+                byte[] wav = File.ReadAllBytes(Path.Combine(cartella, "tts.wav"));
+                int dati = Enumerable.Range(12, wav.Length - 16).First(i => wav[i] == 'd' && wav[i + 1] == 'a' && wav[i + 2] == 't' && wav[i + 3] == 'a');
+                long campioni = (BitConverter.ToInt32(wav, dati + 4) / 2 * 8000L + 47999) / 48000;
+                byte[] corpo = Corpo(ram, out short codifica);
+                Assert.True(campioni > 4000);
+                Assert.Equal((campioni + 1) / 2, corpo.Length);
+                Assert.Equal(1, codifica);
+                Assert.Equal((corpo.Length * 10 / 4000 / 10.0).ToString("##0.00") + " sec.", ((Label)Campo(pagina, "lblDurataMsgReale")).Text);
+            });
         }
 
         [Fact]
