@@ -2,14 +2,16 @@
  * program's hello with the configured panel's fields.
  *
  * frmDiscoverySmartLan broadcasts "hello_spring" to port 5000 (the panel's own LAN board) or "hello_primelan" to port
- * 7000 (the added LAN board, which the settings offer for Centrale5 panels only: frmAppSettings shows rbLanAdd for
- * type 5), and lists each reply that reaches port 5001 / 7001 as "fw|model|descr|lanfw|port" from the board's address.
+ * 7000 (the added LAN board, which the settings offer for Centrale5 panels only (inferred: frmAppSettings shows
+ * rbLanAdd for type 5 and hides it for 6)), and lists each reply that reaches port 5001 / 7001 as
+ * "fw|model|descr|lanfw|port" from the board's address.
  * The responder answers each hello at the sender's address with the environment's
  *   PANEL_FW     panel firmware (e.g. 4.05)          PANEL_MODEL  model (PX020/PX040 Centrale6, PR060-PR500 Centrale5)
  *   PANEL_DESCR  panel description                   PANEL_LAN_FW the LAN board's firmware
  *   PANEL_PORT   the TCP port the panel answers on   PANEL_FAMILY 5 (answers both hellos) or 6 (the first only)
  * All are needed: the window drops empty fields before it splits the reply, which would shift the others.
- *   PANEL_FAMILY=6 PANEL_MODEL=PX040 PANEL_FW=4.05 PANEL_DESCR=Demo PANEL_LAN_FW=1.00 PANEL_PORT=3001 ./discovery_responder
+ *   PANEL_FAMILY=6 PANEL_MODEL=PX040 PANEL_FW=4.05 PANEL_DESCR=Demo PANEL_LAN_FW=1.00 PANEL_PORT=3001 \
+ *     ./discovery_responder
  */
 #include <arpa/inet.h>
 #include <poll.h>
@@ -28,11 +30,13 @@ int main(void)
 {
     const char *family = setting("PANEL_FAMILY"), *fw = setting("PANEL_FW"), *model = setting("PANEL_MODEL"),
                *descr = setting("PANEL_DESCR"), *lanfw = setting("PANEL_LAN_FW"), *port = setting("PANEL_PORT");
-    struct { int port, reply_port; const char *hello; } boards[2] = {{5000, 5001, "hello_spring"}, {7000, 7001, "hello_primelan"}};
+    struct { int port, reply_port; const char *hello; } boards[2] = {
+        {5000, 5001, "hello_spring"}, {7000, 7001, "hello_primelan"}};
     struct pollfd sockets[2];
     char reply[1024];
     if (!family || (strcmp(family, "5") && strcmp(family, "6")) || !fw || !model || !descr || !lanfw || !port) {
-        fprintf(stderr, "set PANEL_FAMILY (5 or 6), PANEL_FW, PANEL_MODEL, PANEL_DESCR, PANEL_LAN_FW and PANEL_PORT (no '|')\n");
+        fprintf(stderr, "set PANEL_FAMILY (5 or 6), PANEL_FW, PANEL_MODEL, PANEL_DESCR, PANEL_LAN_FW and PANEL_PORT"
+                        " (no '|')\n");
         return 2;
     }
     snprintf(reply, sizeof reply, "%s|%s|%s|%s|%s", fw, model, descr, lanfw, port);

@@ -4,18 +4,19 @@
  * 003 Comm.wt-r5c5msg.cs). Each function works on the program's voice image bufmsg (general.SIZE_DATA_FLASH,
  * 4,325,376 bytes), which Comm reads from and writes to the board unchanged:
  * - a table of one 10-byte entry a message at 0 (message i at i*10): bytes 0-3 the start, 4-7 the end of its body
- *   (little-endian offsets into the image), 8-9 its coding (little-endian); a message whose end is not past its start,
- *   or lies beyond the image, is void. The table holds InizializzaOggetti's count of entries (500, the program's
- *   MAX_NUM_MESSAGGI, until it is called); the bodies lie after it and below 0x3FFFF0, where the board keeps its
- *   version (LeggiVersioneSchedaLogos). A new body takes the first free stretch that holds it, else the largest one,
- *   cut to its size; no other message moves, so a message written alone (ScriviMessaggi(quale)) leaves the others
- *   as the board holds them.
- * - coding 2 (code "1", the quality box checked) is 8 kHz 8-bit unsigned PCM, coding 1 (code "2") 8 kHz 4-bit IMA
- *   ADPCM, low nibble first (inferred: from the two codes the pages pass and store, and the half-second steps of
- *   their timers; the board's own codings are not in the first commit). Durations are in tenths of a second.
+ *   (little-endian offsets into the image), 8-9 its coding (little-endian), as Comm.26 and FormToStruct read them;
+ *   a message whose end is not past its start, or lies beyond the image, is void. The table holds
+ *   InizializzaOggetti's count of entries (500, the program's MAX_NUM_MESSAGGI, until it is called); the bodies lie
+ *   after it and below 0x3FFFF0, where the board keeps its version (inferred: from LeggiVersioneSchedaLogos). A new
+ *   body takes the first free stretch that holds it, else the largest one, cut to its size; no other message moves,
+ *   so a message written alone (ScriviMessaggi(quale)) leaves the others as the board holds them.
+ * - coding 2 (code "1", the quality box checked) is 8-bit unsigned PCM, coding 1 (code "2") 4-bit IMA ADPCM, low
+ *   nibble first, both at 8 kHz (inferred: the pages pass the two codes and read back codings 2 and 1, and count
+ *   durations in tenths of a second; the board's own codings and rate are not in the first commit).
  * - the sound files are in the folder Canale (the program's path_msg, backslashes allowed): file.wav (a file the
- *   user loads), tts.wav (the speech engine's output), rec.wav (what record_message records), play.wav (what
- *   play_message plays); any PCM or float WAV, mixed to mono and resampled to 8 kHz.
+ *   user loads, Living_Messaggio.btnLoad_Click), tts.wav (the speech engine's output, EseguiSpeakSuFileAppoggio4/51),
+ *   rec.wav (what record_message records) and play.wav (what play_message plays), the last two named here; any PCM
+ *   or float WAV is mixed to mono and resampled to 8 kHz.
  * - sound goes through ALSA's default device (libasound.so.2, loaded when first needed); without one, play_message
  *   and record_message return false and the image is left as it was. */
 #include <dlfcn.h>

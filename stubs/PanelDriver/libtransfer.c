@@ -3,9 +3,10 @@
  *
  * - transfer_message_fm_N_to_M (008 Living_Messaggi.TransferMessage, frmScriviMessaggi): the voice image's layout is
  *   the one the Messaggi stand-in keeps (libMessaggi.c: a table of 10-byte entries, start/end/coding, then the bodies)
- *   in every format version the code names; format 1 holds 400 messages and the later ones 485
- *   (Living_Messaggi.ScriviMessaggiVocaliSuScheda). The layouts agree, so each conversion copies the 4,325,376-byte
- *   image through (vect_in and vect_out may be one buffer), and 1 to 2 leaves the 85 messages format 2 adds void.
+ *   in every format version the code names (inferred: Comm reads and writes that one table whatever the version);
+ *   format 1 holds 400 messages and the later ones 485 (Living_Messaggi.ScriviMessaggiVocaliSuScheda). The layouts
+ *   agree, so each conversion copies the 4,325,376-byte image through (vect_in and vect_out may be one buffer), and
+ *   1 to 2 leaves the 85 messages format 2 adds void.
  *   nomefile (the default message file, an empty path from every caller) is not read. 0 is success.
  * - open_w(address, password, port) opens a TCP link to the board and close_w closes it (frmCheckConnection declares
  *   them; nothing calls them); the password is not sent, as no caller shows what the board expects of it.
