@@ -24,6 +24,7 @@ projects=(
   INIM.Cloud.Models/INIM.Cloud.Models.csproj
   011_IxraVex/IxraVex.csproj
   006_DbManager/DbManager.csproj
+  stubs/Cloud/Cloud.csproj
   tests/Tests.csproj
 )
 for p in "${projects[@]}"; do

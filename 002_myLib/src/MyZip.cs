@@ -44,10 +44,10 @@ namespace myLib
                     byte[] buffer = new byte[0x1000];
                     foreach (string str in ListaFileDaComprimere)
                     {
-                        // Entry names are made relative by removing "source\"; a trailing
-                        // backslash on the source path leaves names absolute. Every entry gets the
-                        // current time, not the file's own time.
-                        ZipEntry entry = new ZipEntry(str.Replace(PathArchivioDirSRC + @"\", ""));
+                        // Entry names are the paths below the source folder: TrovaFileCartella's
+                        // paths start with it, followed by a backslash on Windows and '/' under Mono. Every
+                        // entry gets the current time, not the file's own time.
+                        ZipEntry entry = new ZipEntry(str.Substring(PathArchivioDirSRC.Length).TrimStart('\\', '/'));
                         entry.DateTime = DateTime.Now;
                         stream.PutNextEntry(entry);
                         using (FileStream stream2 = File.OpenRead(str))
@@ -105,7 +105,7 @@ namespace myLib
                     byte[] buffer = new byte[0x1000];
                     foreach (string str in ListaFileDaComprimere)
                     {
-                        ZipEntry entry = new ZipEntry(str.Replace(PathArchivioDirSRC + @"\", ""));
+                        ZipEntry entry = new ZipEntry(str.Substring(PathArchivioDirSRC.Length).TrimStart('\\', '/'));
                         entry.DateTime = DateTime.Now;
                         stream.PutNextEntry(entry);
                         using (FileStream stream2 = File.OpenRead(str))

@@ -4262,6 +4262,10 @@ namespace myLib
 				{
 					uriPRI = new Uri("https://data.example/software/comevosoft/manifest.info");
 				}
+				if (!string.IsNullOrEmpty(personalSettings.url_manifest))
+				{
+					uriPRI = new Uri(personalSettings.url_manifest);
+				}
 
 				byte[] bytes = webClient.DownloadData(uriPRI);
 

@@ -75,7 +75,9 @@ namespace myLib
         public enum ConnessioneCentrale
         {
             Nessuna = -1,
-            Cloud = 3
+            // The TipoComm of a cloud connection (inferred: frmConnessioneGuidata and frmAppSettings store 4 for it, 3
+            // is GPRS, and the Comm classes take 4 as the cloud).
+            Cloud = 4
         }
 
         public enum Costruttore

@@ -1909,7 +1909,7 @@ namespace Centrale5
             try
             {
                 _clientWebSocket = new ClientWebSocket();
-                await _clientWebSocket.ConnectAsync(new Uri("ws://10.105.200.31:80/"), CancellationToken.None);
+                await _clientWebSocket.ConnectAsync(new Uri(new Personal.personalSettings().url_app_qrcode), CancellationToken.None);
                 // The receive loop is started without await, so this method returns at once.
                 // Incoming codes are then picked up only by timer1_Tick.
                 ReceiveMessagesAsync();

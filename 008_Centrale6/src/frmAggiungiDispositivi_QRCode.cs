@@ -1627,7 +1627,7 @@ namespace Centrale6
             try
             {
                 _clientWebSocket = new ClientWebSocket();
-                await _clientWebSocket.ConnectAsync(new Uri("ws://10.105.200.31:80/"), CancellationToken.None );
+                await _clientWebSocket.ConnectAsync(new Uri(new Personal.personalSettings().url_app_qrcode), CancellationToken.None );
 
                 ReceiveMessagesAsync(); // Avvia la ricezione dei messaggi
             }

@@ -66,6 +66,10 @@ namespace Personal
         // Prime Cloud ------------------------------------------------------------------------------------------------------------
         public string prime_Url_Api_Cloud;
         public string prime_Url_Data_Cloud;
+        // The update manifest (myLib.general.ReadManifest: "" keeps its fixed address) and the phone app's WebSocket
+        // (frmAggiungiDispositivi_QRCode.RiceviQRCODE), from the registry values "manifest" and "appqrcode".
+        public string url_manifest;
+        public string url_app_qrcode;
 
         public personalSettings()
         {
@@ -84,7 +88,8 @@ namespace Personal
             // "0" is the default when the value is absent, so a machine with no "curl" entry gets
             // the production addresses.
             String type_url = MyReg.Read("curl", "0");
-            // Only "0", "1" and "2" are recognized; any other value leaves both cloud URLs null.
+            // "0", "1" and "2" pick a fixed service, an address ("http://host:port/") gives both cloud URLs (the
+            // stand-in of stubs/Cloud); any other value leaves both cloud URLs null.
             if (type_url == "0")                // Produzione
             {
                 // "{0}" is a String.Format placeholder that receives the request parameter.
@@ -101,6 +106,12 @@ namespace Personal
                 prime_Url_Api_Cloud = "https://api-pre.vendorcloud.example/?req={0}";
                 prime_Url_Data_Cloud = "https://data-pre.vendorcloud.example/?req={0}";
             }
+            else if (type_url != null && type_url.StartsWith("http"))
+            {
+                prime_Url_Api_Cloud = prime_Url_Data_Cloud = type_url.TrimEnd('/') + "/?req={0}";
+            }
+            url_manifest = MyReg.Read("manifest", "");
+            url_app_qrcode = MyReg.Read("appqrcode", "ws://10.105.200.31:80/");
         }
 
         /// <summary>
@@ -129,7 +140,8 @@ namespace Personal
         /// </summary>
         public enum ComunicationType
         {
-            PRIME_CLOUD = 3
+            // (inferred: the TipoComm 4 that frmAppSettings and frmConnessioneGuidata store for the cloud)
+            PRIME_CLOUD = 4
         }
     }
 }

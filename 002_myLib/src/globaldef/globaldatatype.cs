@@ -494,7 +494,7 @@ namespace globaldef
             public short ModelloDaCentrale;
             public int IndiceInStruttura;
             public int IndiceInTabControl;
-            public int TipoComm; //-1=> Nessuna comunicazione impostata 0 => RS232 1 => TCP/IP 2 => Convertitore 3 => Cloud
+            public int TipoComm; //-1=> Nessuna comunicazione impostata 0 => RS232 1 => TCP/IP 2 => Convertitore 3 => GPRS 4 => Cloud
             public byte SecureSI; //0 => Nessuna, 1=> Secure ...
             public string HandleCloud;
             public string IPAddress;
@@ -666,7 +666,7 @@ namespace globaldef
         }
 
         // Connection kinds in the TipoComm codes of DatiAnagrafici and SerialTCPSettings:
-        // -1 none, 0 RS232, 1 TCP/IP, 2 converter, 3 cloud.
+        // -1 none, 0 RS232, 1 TCP/IP, 2 converter, 3 GPRS, 4 cloud.
         public enum CommType
         {
             USB = 0
@@ -679,7 +679,8 @@ namespace globaldef
 
         public enum TIPO_COMUNICAZIONE
         {
-            COMUNICAZIONE_TCP_CLOUD_PORT = 3
+            // (inferred: the TipoComm 4 that frmAppSettings and frmConnessioneGuidata store for the cloud)
+            COMUNICAZIONE_TCP_CLOUD_PORT = 4
         }
 
         public enum COM
