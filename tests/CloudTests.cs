@@ -342,6 +342,7 @@ namespace Tests
         public void A_QR_code_sent_by_the_app_appears_in_the_QR_pages_list()
         {
             using (var cloud = new Cloud())
+            using (var msg = new Messaggi())
             {
                 var log = new StringBuilder();
                 var app = Avvia("--qr " + cloud.PortaApp + " 00012345678A01", log);
@@ -368,6 +369,7 @@ namespace Tests
                             System.Threading.Thread.Sleep(20);
                         }
                         Assert.Equal("00012345678A01", Assert.Single(lista.Items.Cast<ListViewItem>()).Tag);
+                        Assert.Empty(msg.Testi);
                     }
                 }
                 finally
