@@ -204,8 +204,6 @@ namespace Tests
                 var form = (Centrale6.frmMain)main.Talmenex_Form[0];
                 var ram = Ram(main);
                 var comm = new Centrale6.Comm(ram, main.DatiGlobali, ref main.ArrayClienti[0], 0, true, main);
-                // As LetturaGenerale_40 reads the revision.
-                comm.bVerificaAreeInserite = false;
                 Assert.True(comm.LeggiRevisioneFirmware(main.ArrayClienti[0].Firmware, ref main.ArrayClienti[0], ram.Centrale.CodiceInstallatore, ref form._ActiveTab));
 
                 ram.Descrizioni.logici[3].descrizione = "Ingresso";
@@ -231,7 +229,6 @@ namespace Tests
                 var form = (Centrale6.frmMain)main.Talmenex_Form[0];
                 var ram = Ram(main);
                 var comm = new Centrale6.Comm(ram, main.DatiGlobali, ref main.ArrayClienti[0], 0, true, main);
-                comm.bVerificaAreeInserite = false;
                 Assert.False(comm.LeggiRevisioneFirmware(main.ArrayClienti[0].Firmware, ref main.ArrayClienti[0], ram.Centrale.CodiceInstallatore, ref form._ActiveTab));
             }
         }

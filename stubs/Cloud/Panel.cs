@@ -117,6 +117,10 @@ namespace Cloud
                     answer[6] = 1 << 3;
                     answer[8] = (1 << 2) | (1 << 4);
                     answer[9] = 1 << 0;
+                    // The program's cloud branches read the system byte one place further on (buffer[ucByteSystem]) than its
+                    // serial ones (ucByteSystem - 1), while both read the flag bytes [6]-[8] at the same places: the
+                    // answer carries the system byte at [10] as well.
+                    answer[10] = answer[9];
                     break;
                 case 19:
                     // prog_session (Centrale6 Comm.Programmazione_ON_OFF): [0] 0 enters programming, 1 leaves it, 2 leaves
