@@ -154,8 +154,9 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// Closes the page shown in mainPanel and opens the Centrale5 page named by Tipo. A Tipo
-        /// whose Centrale5 page does not exist leaves the panel empty.
+        /// Closes the page shown in mainPanel and opens the Centrale5 page named by Tipo, with the
+        /// names and arguments of Centrale6.frmMain.VaiAScheda. A Tipo whose Centrale5 page does not
+        /// exist leaves the panel empty (README, Centrale5 pages, lists those names).
         /// </summary>
         public void VaiAScheda(string Tipo, string Id = "", string IdMultipla = "", string sWhere = "", string parWhere = "", string indiceRiga = "", bool daHome = false)
         {
@@ -212,6 +213,19 @@ namespace Centrale5
                     tmpForm = new Living_Scenari(ref _RAM_Globale, _DatiGlobali, 2, ref progressBar1, 65535, _Cliente, this, ref chiavi, indiceRiga);
                     tmpForm.Tag = "2";
                     break;
+                case "TIMER":
+                    if (IdMultipla == "")
+                    {
+                        Dispositivo[0] = Convert.ToByte(Id);
+                        tmpForm = new Living_Timer(ref _RAM_Globale, ref _DatiGlobali, Dispositivo, 1, progressBar1, ref _Cliente, this, IdMultipla, sWhere, parWhere, indiceRiga);
+                        tmpForm.Tag = "7" + "-" + Dispositivo[0].ToString();
+                    }
+                    else
+                    {
+                        tmpForm = new Living_Timer(ref _RAM_Globale, ref _DatiGlobali, null, 1, progressBar1, ref _Cliente, this, IdMultipla, sWhere, parWhere, indiceRiga);
+                        tmpForm.Tag = "7" + "-" + "MULTI";
+                    }
+                    break;
                 case "CODICI":
                     tmpForm = new Living_Codici(ref _RAM_Globale, _DatiGlobali, 5, ref progressBar1, 65535, _Cliente, this, ref chiavi, indiceRiga);
                     tmpForm.Tag = "5";
@@ -257,6 +271,13 @@ namespace Centrale5
                     {
                         tmpForm = new Living_Terminali(ref _RAM_Globale, ref _DatiGlobali, Dispositivo, 0, this, _Cliente, ref progressBar1, ref chiavi, sWhere);
                         tmpForm.Tag = "11";
+                    }
+                    break;
+                case "ZONAAI":
+                    if (IdMultipla == "")
+                    {
+                        tmpForm = new Living_ConfiguraCameraNVR(ref _RAM_Globale, Id, _DatiGlobali, _Cliente, this, sWhere, parWhere, indiceRiga);
+                        tmpForm.Tag = "52" + "-" + Id;
                     }
                     break;
                 case "FW_UPDATE":
