@@ -396,8 +396,9 @@ namespace Centrale5
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraToolTipManager1;
 
         /// <summary>
-        /// Fills cmb with one of the page's lists and selects the item at index sel. "ICON": 255 (no icon) and then
-        /// the panel's icons by index, as in Centrale6's Living_ConfiguraUscite. "TERMO": 65535 (no probe) and then
+        /// Fills cmb with one of the page's lists and selects an item. "ICON": 255 (no icon) and then the panel's icons
+        /// by index, as in Centrale6's Living_ConfiguraUscite; sel is the icon's value (ImpostaLinguaIO passes 255, no
+        /// icon, which is no index of the list). "TERMO", the item at index sel: 65535 (no probe) and then
         /// the thermal probes, whose values start at MAX_NUM_TASTIERE_EVENTI (FormToStructZona takes that offset off
         /// to reach Descrizioni.sondatermica). Another mode leaves cmb as it was.
         /// </summary>
@@ -410,7 +411,7 @@ namespace Centrale5
                     cmb.Items.Add(255, StringheFunct.CercaStringa(9872, _DatiGlobali.StringheGlobali, 101, true));
                     for (byte i = 0; i < general.MAX_NUM_ICONE; i++)
                         cmb.Items.Add(i, _ram.Icona[i].descrizione);
-                    cmb.SelectedIndex = sel;
+                    cmb.Value = sel;
                     break;
                 case "TERMO":
                     cmb.Items.Clear();

@@ -140,8 +140,8 @@ namespace Centrale5
         {
             if (lstMenuSx.SelectedItems.Count == 0) return;
             string key = lstMenuSx.SelectedItems[0].Name;
-            string[] tipi = { "CENTRALE", "SCENARI", "CODICI", "CHIAVI", "TERMINALI", "ZONE", "USCITE", "TASTIERE", "SERVIZI" };
-            int[] indici = { 0, 2, 5, 6, 11, 12, 13, 16, 51 };
+            string[] tipi = { "CENTRALE", "SCENARI", "CODICI", "CHIAVI", "TERMINALI", "ZONE", "USCITE", "TASTIERE", "LETTORI", "SERVIZI" };
+            int[] indici = { 0, 2, 5, 6, 11, 12, 13, 16, 17, 51 };
             for (int i = 0; i < indici.Length; i++)
             {
                 if (key == chiavi[indici[i]]) VaiAScheda(tipi[i]);
@@ -188,6 +188,43 @@ namespace Centrale5
                     tmpForm = new Living_Tastiere(ref _RAM_Globale, ref _DatiGlobali, ref _Cliente, ref progressBar1, this, indiceRiga);
                     tmpForm.Tag = "16";
                     break;
+                case "LETTORE":
+                    if (IdMultipla == "")
+                    {
+                        // The module's page of a reader is the readers' list (no Living_Lettore): it opens on the
+                        // reader's row, its position among the readers present (the rows StructToFormGriglia adds).
+                        Dispositivo[0] = Convert.ToByte(Id);
+                        int riga = 0;
+                        for (byte i = 0; i < Dispositivo[0]; i++)
+                        {
+                            if (myLib.general.IsBitSet64(_RAM_Globale.DevPresenti.Proxi, i)) riga++;
+                        }
+                        tmpForm = new Living_Lettori(ref _RAM_Globale, ref _DatiGlobali, ref _Cliente, this, myLib.general.IsBitSet64(_RAM_Globale.DevPresenti.Proxi, Dispositivo[0]) ? riga.ToString() : "");
+                        tmpForm.Tag = "17" + "-" + Dispositivo[0].ToString();
+                    }
+                    break;
+                case "LETTORI":
+                    tmpForm = new Living_Lettori(ref _RAM_Globale, ref _DatiGlobali, ref _Cliente, this, indiceRiga);
+                    tmpForm.Tag = "17";
+                    break;
+                case "SIRENA":
+                    Dispositivo[0] = Convert.ToByte(Id);
+                    tmpForm = new Living_Sirena(ref _RAM_Globale, ref _DatiGlobali, Dispositivo, 1, ref progressBar1, ref _Cliente, this, indiceRiga, sWhere);
+                    tmpForm.Tag = "19" + "-" + Dispositivo[0].ToString();
+                    break;
+                case "TAPPARELLA":
+                    if (IdMultipla == "")
+                    {
+                        Dispositivo[0] = Convert.ToByte(Id);
+                        tmpForm = new Living_Tapparella(ref _RAM_Globale, ref _DatiGlobali, Dispositivo, 1, ref progressBar1, ref _Cliente, this, "", sWhere, parWhere, indiceRiga);
+                        tmpForm.Tag = "21" + "-" + Dispositivo[0].ToString();
+                    }
+                    else
+                    {
+                        tmpForm = new Living_Tapparella(ref _RAM_Globale, ref _DatiGlobali, null, 1, ref progressBar1, ref _Cliente, this, IdMultipla, sWhere, parWhere, indiceRiga);
+                        tmpForm.Tag = "21" + "-" + "MULTI";
+                    }
+                    break;
                 case "SENSOREVIDEO":
                     tmpForm = new Living_SensoreVideo(ref _RAM_Globale, ref _DatiGlobali, Convert.ToByte(Id), ref progressBar1, ref _Cliente, this);
                     tmpForm.Tag = "20" + "-" + Id;
@@ -212,19 +249,6 @@ namespace Centrale5
                 case "SCENARI":
                     tmpForm = new Living_Scenari(ref _RAM_Globale, _DatiGlobali, 2, ref progressBar1, 65535, _Cliente, this, ref chiavi, indiceRiga);
                     tmpForm.Tag = "2";
-                    break;
-                case "TIMER":
-                    if (IdMultipla == "")
-                    {
-                        Dispositivo[0] = Convert.ToByte(Id);
-                        tmpForm = new Living_Timer(ref _RAM_Globale, ref _DatiGlobali, Dispositivo, 1, progressBar1, ref _Cliente, this, IdMultipla, sWhere, parWhere, indiceRiga);
-                        tmpForm.Tag = "7" + "-" + Dispositivo[0].ToString();
-                    }
-                    else
-                    {
-                        tmpForm = new Living_Timer(ref _RAM_Globale, ref _DatiGlobali, null, 1, progressBar1, ref _Cliente, this, IdMultipla, sWhere, parWhere, indiceRiga);
-                        tmpForm.Tag = "7" + "-" + "MULTI";
-                    }
                     break;
                 case "CODICI":
                     tmpForm = new Living_Codici(ref _RAM_Globale, _DatiGlobali, 5, ref progressBar1, 65535, _Cliente, this, ref chiavi, indiceRiga);
@@ -259,6 +283,39 @@ namespace Centrale5
                     tmpForm = new Living_Zone(ref _RAM_Globale, _DatiGlobali, 12, ref progressBar1, 65535, _Cliente, this, ref chiavi, indiceRiga);
                     tmpForm.Tag = "12";
                     break;
+                case "ZONA_M":
+                    tmpForm = new Living_ConfiguraTerminali_Multi(ref _RAM_Globale, _DatiGlobali, _Cliente, this, sWhere);
+                    tmpForm.Tag = "12" + "-" + "MULTI";
+                    break;
+                case "ZONA":
+                    if (IdMultipla == "")
+                    {
+                        Int16 ordineDescrizione = 0;
+                        Int16 OrdDevice = 0;
+                        Int16 NumDevice = 0;
+                        Int16 idxAttuale = Convert.ToInt16(Id);
+
+                        general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), idxAttuale, ref ordineDescrizione, ref OrdDevice, ref NumDevice);
+                        tmpForm = new Living_ConfiguraTerminali(ref _RAM_Globale, idxAttuale, _DatiGlobali, _Cliente, ordineDescrizione, OrdDevice, NumDevice, this, EspansioneRadio(ordineDescrizione, OrdDevice), sWhere, parWhere, indiceRiga);
+                        tmpForm.Tag = "12" + "-" + idxAttuale.ToString();
+                    }
+                    break;
+                case "USCITA":
+                    // A negative Id is a fixed output, whose page (Centrale6's Living_ConfiguraUscite) the module does not
+                    // hold; a terminal index from MAX_NUM_TERMINALI_LOGICI up is the second half of a double terminal.
+                    Int16 idxAttualeSel = Convert.ToInt16(Id);
+                    if (idxAttualeSel >= 0)
+                    {
+                        Int16 ordineDescrizioneSel = 0;
+                        Int16 OrdDeviceSel = 0;
+                        Int16 NumDeviceSel = 0;
+
+                        if (idxAttualeSel >= general.MAX_NUM_TERMINALI_LOGICI) idxAttualeSel = Convert.ToInt16(idxAttualeSel - general.MAX_NUM_TERMINALI_LOGICI);
+                        general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), idxAttualeSel, ref ordineDescrizioneSel, ref OrdDeviceSel, ref NumDeviceSel);
+                        tmpForm = new Living_ConfiguraTerminali(ref _RAM_Globale, idxAttualeSel, _DatiGlobali, _Cliente, ordineDescrizioneSel, OrdDeviceSel, NumDeviceSel, this, EspansioneRadio(ordineDescrizioneSel, OrdDeviceSel), sWhere, "", indiceRiga);
+                        tmpForm.Tag = "13" + "-" + idxAttualeSel.ToString();
+                    }
+                    break;
                 case "MONITOR":
                     if (mypersonal.Brand == 2)
                         tmpForm = new Living_Monitoring_NEW_SIC(ref _DatiGlobali, ref _RAM_Globale, _Cliente, this);
@@ -273,12 +330,9 @@ namespace Centrale5
                         tmpForm.Tag = "11";
                     }
                     break;
-                case "ZONAAI":
-                    if (IdMultipla == "")
-                    {
-                        tmpForm = new Living_ConfiguraCameraNVR(ref _RAM_Globale, Id, _DatiGlobali, _Cliente, this, sWhere, parWhere, indiceRiga);
-                        tmpForm.Tag = "52" + "-" + Id;
-                    }
+                case "STAMPA_ALL":
+                    tmpForm = new FrmSelStampaALL(_RAM_Globale, _DatiGlobali, _Cliente);
+                    tmpForm.Tag = "201";
                     break;
                 case "FW_UPDATE":
                     tmpForm = new frmAggFirmwarePrime(ref _RAM_Globale, ref _DatiGlobali, ref _Cliente, ref progressBar1, _MyMain);
@@ -297,6 +351,17 @@ namespace Centrale5
                 tmpForm.Show();
                 mainPanel.Refresh();
             }
+        }
+
+        /// <summary>
+        /// Whether the device a terminal belongs to is an enrolled radio expansion: an expansion (device 2 of
+        /// general.Trova_Device_OrdDevice_Corrispondente) whose bit is set in exp_wireless.abilitati, the check
+        /// Centrale6.frmMain makes for its wireless expanders (inferred: the device number from Living_Servizio, which
+        /// reads the same bit for device 2).
+        /// </summary>
+        private bool EspansioneRadio(Int16 Device, Int16 OrdDevice)
+        {
+            return Device == (Int16)general.TipoDispositiviSistema.Espansione && myLib.general.IsBitSet_Array(_RAM_Globale.exp_wireless.abilitati, Convert.ToByte(OrdDevice));
         }
 
         private void InitializeComponent()
