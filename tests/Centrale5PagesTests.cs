@@ -57,18 +57,24 @@ namespace Tests
             }
         }
 
-        // A route of Centrale6's names that the module's own Living_Timer page answers: the timer named by Id.
+        // The zone list's jump (ZONA) to the terminal page: the page of the zone the clicked row shows (zone 6 on row 5, as
+        // terminal 3 is unused and gets no row), on the page of that terminal's kind (a double zone).
         [Fact]
-        public void TIMER_opens_the_page_of_the_timer_it_names()
+        public void A_double_click_on_the_zone_list_opens_the_terminal_page_of_that_zone()
         {
             using (var f = Finestra(out var ram))
             {
-                ram.Descrizioni.timers[2].descrizione = "Irrigazione";
+                ram.Terminali[3].tipo_term = 4;
+                ram.Terminali[6].tipo_term = 3;
                 f.Show();
-                f.VaiAScheda("TIMER", "2");
-                var scheda = Assert.IsType<Living_Timer>(Pagina(f));
-                Assert.Equal("7-2", scheda.Tag);
-                Assert.Equal("Irrigazione", scheda.Controls.Find("tbDescr", true)[0].Text.Trim());
+                f.VaiAScheda("ZONE");
+                var griglia = (UltraGrid)Pagina(f).Controls.Find("dgZone", true)[0];
+                Assert.Equal("6", griglia.Rows[5].Cells["_ID"].Value.ToString());
+                DoppioClic(griglia, 5);
+                var scheda = Assert.IsType<Living_ConfiguraTerminali>(Pagina(f));
+                Assert.Equal("12-6", scheda.Tag);
+                Assert.True(scheda.Controls.Find("pnlDOUBLE", true)[0].Visible);
+                Assert.False(scheda.Controls.Find("pnlZona", true)[0].Visible);
             }
         }
     }
