@@ -110,7 +110,7 @@ namespace Cloud
                     answer = new byte[32];
                     break;
                 case 13:
-                    // read_status: the 54-byte status frame (/work/briefs/statusframe.md): [6] bit 3 in service, [8] bit 2
+                    // read_status: the 54-byte status frame (its layout: Centrale6 Map.wt-r3c6.cs): [6] bit 3 in service, [8] bit 2
                     // remote connection allowed, bit 4 installer enabled, [9] the system byte with sysFLAG_DISINSERITA
                     // (bit 0) set, as nothing arms an area here.
                     answer = new byte[54];
