@@ -1,0 +1,1169 @@
+/* Stand-in of the panel driver library libdriver.dll (Mono loads this libdriver.so for it): one simulated panel.
+ *
+ * Written from the program's calls (the P/Invoke declarations in 003_Centrale5, 008_Centrale6 and 011_IxraVex and the
+ * code around them); it is a device stand-in, not the device. The panel is a sparse 64-bit memory image kept in the
+ * file named by PANEL_IMAGE, with its live state (areas, zones, outputs, walk test, event log, enrolments) in the
+ * file's header. The first open of a missing image makes it for the panel that PANEL_FAMILY (5 or 6), PANEL_MODEL
+ * (the model code the program reads, e.g. PX040 or PR060), PANEL_FIRMWARE (e.g. 4.05) and PANEL_PIN (installer PIN,
+ * default 9999, the RAM image's default) name: the 12-byte identity at k_revision and the installer PIN are written
+ * into it. open_port succeeds only on PANEL_PORT ("COMn" for the serial mode, "host:port" for the LAN modes).
+ * Unwritten memory reads 0. PANEL_PASSWORD, when set, is the LAN password (checked by the LAN modes and set_pwd).
+ * PANEL_FIRMWARE_FILE is the firmware image update_panel puts on the panel (internal flash from 0x1A000000; its
+ * 12 bytes at offset 0x2400 are the new identity, so the file carries its own version and model).
+ *
+ * What the stand-in makes of the calls (inferred from their callers, see the comment of each function):
+ * - conversions: equazione_to_eeprom_* / eeprom_to_equazione_* copy the equation text through the record (the
+ *   panel's compiled form is not known), so text written and read back agree; dll_convert_prog_data copies the
+ *   EXF (16 MiB) and EEP (128 KiB) images through, as the layouts of the address tables in the first commit agree;
+ *   converti_dati_sl copies the file's EEP, message and custom blocks through at the offsets its caller names;
+ *   get_events_fm_terminals_* lists no terminal event range (it does not decode the terminal programming), so the
+ *   callers read only the fixed ranges they add after the end mark.
+ * - hardware the simulated panel does not have (bus and radio devices' data, GSM/4G and WiFi modules, the LAN
+ *   board's commands, thermostats, remote/cloud links, the modem server) answers with an error; commands whose
+ *   result the code only checks succeed once their arguments are valid.
+ * - licence data (license_applier) and the panel unlock code (enable_panel) are refused: the stand-in grants none.
+ */
+#define _GNU_SOURCE
+#include <ctype.h>
+#include <errno.h>
+#include <fcntl.h>
+#include <pthread.h>
+#include <stdint.h>
+#include <stdio.h>
+#include <stdlib.h>
+#include <string.h>
+#include <sys/stat.h>
+#include <time.h>
+#include <unistd.h>
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* The panels the stand-in can be. Addresses and limits are the program's (inferred: from maps_400 / maps_100 and the  */
+/* InizializzaVariabili_* limits of each family); 3.x and 5.x have no address table in the first commit.              */
+
+struct famiglia {
+    int family;            /* TipoCentrale: 5 or 6 */
+    int fw_lo, fw_hi;      /* firmware range in hundredths */
+    const char *models[4]; /* model codes at chars 5-9 of the identity, in the program's model order */
+    uint64_t k_revision;   /* spring_k_software_data */
+    uint64_t pin_codici;   /* spring_exf_pin_codici: 6 bytes a code, installer after MAX_NUM_CODICI_PER_PIN codes */
+    int codes_per_pin[4];  /* MAX_NUM_CODICI_PER_PIN per model */
+    int areas[4];          /* MAX_NUM_PARTIZIONI per model */
+    int zones;             /* MAX_NUM_ZONE (= MAX_NUM_TERMINALI) */
+    int doubling;          /* MAX_NUM_ZONE_DOUBLING */
+    int fixed_outputs;     /* MAX_NUM_USCITE_FISSE */
+};
+
+static const struct famiglia famiglie[] = {
+    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5 },
+    { 5, 400, 409, { "PR060", "PR120", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5 },
+    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5 },
+    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5 },
+};
+
+#define PAGE 4096
+#define HDR_RESERVED 65536
+#define MAX_AREAS 64
+#define MAX_TERM 1600
+#define LOG_MAX 4000          /* MAX_NUM_LOGGER of both families */
+#define LOG_REC 16            /* size of one event record (the stand-in's own layout, see interpreta_logger) */
+#define LOG_FILTER 32         /* size of the event filter table get_logger_rules names */
+/* Where the event log lives in the panel's memory: a window of its own, below 2^31 as LeggiLogger needs, between
+ * the external flash (0x14xxxxxx) and the internal flash (0x1Axxxxxx) that the address tables use. */
+#define LOG_RECORDS 0x16000000ULL
+#define LOG_FILTERS 0x16100000ULL
+#define LOG_MAXEV 0x16200000ULL
+#define FLASH_INT 0x1A000000ULL
+#define FLASH_INT_SIZE 0x40000
+#define EXF_BASE 0x14000000ULL
+/* The panel software's description tables (areas, zones, codes, ...): the software data at k_revision points at
+ * them, 4 bytes a table from k_revision + 20 (the k_sw_str_* slots of both families' Map, +20 to +92 and +808 to
+ * +828). The stand-in's image gives each its own 64 KiB from this address, in a window no address table uses. */
+#define STR_TABLES 0x17000000ULL
+
+struct live {
+    uint8_t enabled;             /* get_enable_status: the panel lets the installer program it */
+    uint8_t lan_allowed;         /* status [8] bit 2 */
+    uint8_t installer;           /* status [8] bit 4 */
+    uint8_t in_service;          /* status [6] bit 3 */
+    uint8_t language[3];         /* get_lingua */
+    uint8_t prog_session;        /* 1 while a programming session is open */
+    uint8_t area_state[MAX_AREAS];   /* 1 disarmed, 2 armed, 3 partial one, 4 partial two (Living_Monitoring_NEW.6) */
+    uint8_t area_mem[MAX_AREAS];     /* bit 0 alarm memory, bit 1 tamper memory */
+    uint8_t zone_flags[MAX_TERM][2]; /* per terminal, zone 0 and 1: bit 4 bypassed (comm.35 ZoneRealTime) */
+    uint8_t term_value[MAX_TERM];    /* analog value / output level: an output is on while it is above 0 */
+    uint8_t walk[MAX_TERM * 2 / 8 + 1]; /* walk test: one bit a zone walked since the test started */
+    uint8_t walk_running;
+    uint8_t enrolling, enrol_receiver, enrol_device;  /* radio enrolment in progress */
+    uint8_t enrolled[MAX_TERM / 8 + 1];              /* radio devices enrolled, by device number */
+    uint16_t key_pending; uint8_t key_reader, key_active; /* key enrolment in progress */
+    uint8_t keys[126];                               /* keys acquired, one bit a key */
+    uint32_t log_head;           /* next record of the event log ring */
+    uint32_t log_count;          /* events logged so far (the event number of the next one) */
+    char password[17];           /* LAN password, "" = none */
+};
+
+struct header {
+    char magic[8];
+    uint32_t version;
+    uint32_t family;
+    char model[8];
+    char serial[17];
+    uint16_t brand;
+    struct live live;
+};
+
+struct pagina {
+    uint64_t addr;
+    off_t off;
+    uint8_t data[PAGE];
+};
+
+static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
+static char image_path[4096];
+static int image_fd = -1;
+static struct header hdr;
+static struct stat image_stat;
+static struct pagina **pagine;
+static size_t n_pagine, cap_pagine;
+static size_t *tabella; /* open addressing: index + 1 into pagine, 0 = empty */
+static size_t cap_tabella;
+static int port_open;
+static int port_mode = -1;
+/* firmware update progress (read_progress polls it from another thread) */
+static volatile int upd_from, upd_to, upd_progress, upd_active, upd_phase, upd_device;
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* Sparse memory kept in the image file.                                                                             */
+
+static size_t hash(uint64_t a) { a ^= a >> 33; a *= 0xff51afd7ed558ccdULL; a ^= a >> 33; return (size_t)a; }
+
+static void tabella_inserisci(size_t idx)
+{
+    size_t i = hash(pagine[idx]->addr) & (cap_tabella - 1);
+    while (tabella[i]) i = (i + 1) & (cap_tabella - 1);
+    tabella[i] = idx + 1;
+}
+
+static void tabella_cresci(void)
+{
+    free(tabella);
+    cap_tabella = cap_tabella ? cap_tabella * 2 : 1024;
+    tabella = calloc(cap_tabella, sizeof *tabella);
+    for (size_t i = 0; i < n_pagine; i++) tabella_inserisci(i);
+}
+
+static struct pagina *pagina_trova(uint64_t addr)
+{
+    if (!cap_tabella) return NULL;
+    size_t i = hash(addr) & (cap_tabella - 1);
+    while (tabella[i]) {
+        if (pagine[tabella[i] - 1]->addr == addr) return pagine[tabella[i] - 1];
+        i = (i + 1) & (cap_tabella - 1);
+    }
+    return NULL;
+}
+
+static struct pagina *pagina_aggiungi(uint64_t addr, off_t off)
+{
+    if (n_pagine == cap_pagine) {
+        cap_pagine = cap_pagine ? cap_pagine * 2 : 256;
+        pagine = realloc(pagine, cap_pagine * sizeof *pagine);
+    }
+    struct pagina *p = calloc(1, sizeof *p);
+    p->addr = addr;
+    p->off = off;
+    pagine[n_pagine++] = p;
+    if (n_pagine * 2 > cap_tabella) tabella_cresci(); else tabella_inserisci(n_pagine - 1);
+    return p;
+}
+
+static void immagine_chiudi(void)
+{
+    for (size_t i = 0; i < n_pagine; i++) free(pagine[i]);
+    free(pagine); pagine = NULL; n_pagine = cap_pagine = 0;
+    free(tabella); tabella = NULL; cap_tabella = 0;
+    if (image_fd >= 0) close(image_fd);
+    image_fd = -1;
+    image_path[0] = 0;
+}
+
+static void stat_aggiorna(void) { fstat(image_fd, &image_stat); }
+
+static void header_salva(void)
+{
+    if (image_fd < 0) return;
+    if (pwrite(image_fd, &hdr, sizeof hdr, 0) != (ssize_t)sizeof hdr) return;
+    stat_aggiorna();
+}
+
+static void mem_read(uint64_t addr, uint8_t *buf, uint32_t n)
+{
+    while (n) {
+        uint64_t base = addr & ~(uint64_t)(PAGE - 1);
+        uint32_t off = (uint32_t)(addr - base), k = PAGE - off;
+        if (k > n) k = n;
+        struct pagina *p = pagina_trova(base);
+        if (p) memcpy(buf, p->data + off, k); else memset(buf, 0, k);
+        buf += k; addr += k; n -= k;
+    }
+}
+
+static int mem_write(uint64_t addr, const uint8_t *buf, uint32_t n)
+{
+    while (n) {
+        uint64_t base = addr & ~(uint64_t)(PAGE - 1);
+        uint32_t off = (uint32_t)(addr - base), k = PAGE - off;
+        if (k > n) k = n;
+        struct pagina *p = pagina_trova(base);
+        if (!p) {
+            off_t end = lseek(image_fd, 0, SEEK_END);
+            if (end < HDR_RESERVED) end = HDR_RESERVED;
+            p = pagina_aggiungi(base, end);
+            if (pwrite(image_fd, &p->addr, 8, end) != 8) return -1;
+        }
+        memcpy(p->data + off, buf, k);
+        if (pwrite(image_fd, p->data + off, k, p->off + 8 + off) != (ssize_t)k) return -1;
+        buf += k; addr += k; n -= k;
+    }
+    stat_aggiorna();
+    return 0;
+}
+
+static int fw_hundredths(const char *v) /* "4.05" -> 405, -1 if not a version */
+{
+    if (!isdigit((unsigned char)v[0]) || v[1] != '.' || !isdigit((unsigned char)v[2]) || !isdigit((unsigned char)v[3])) return -1;
+    return (v[0] - '0') * 100 + (v[2] - '0') * 10 + (v[3] - '0');
+}
+
+/* The panel the image holds now: its identity at k_revision picks the table row (a firmware update changes it). */
+static const struct famiglia *fam_now(int *model)
+{
+    for (size_t i = 0; i < sizeof famiglie / sizeof *famiglie; i++) {
+        const struct famiglia *f = &famiglie[i];
+        if (f->family != (int)hdr.family) continue;
+        char id[13] = { 0 };
+        mem_read(f->k_revision, (uint8_t *)id, 12);
+        int v = fw_hundredths(id);
+        if (v < f->fw_lo || v > f->fw_hi) continue;
+        for (int m = 0; m < 4 && f->models[m]; m++)
+            if (!memcmp(id + 5, f->models[m], 5)) { if (model) *model = m; return f; }
+    }
+    return NULL;
+}
+
+static int immagine_crea(const char *path)
+{
+    const char *fam = getenv("PANEL_FAMILY"), *model = getenv("PANEL_MODEL"), *fw = getenv("PANEL_FIRMWARE");
+    const char *pin = getenv("PANEL_PIN");
+    if (!fam || !model || !fw || strlen(model) != 5 || strlen(fw) != 4) return -1;
+    if (!pin || !*pin) pin = "9999";
+    int family = atoi(fam), v = fw_hundredths(fw), m = -1;
+    const struct famiglia *f = NULL;
+    for (size_t i = 0; i < sizeof famiglie / sizeof *famiglie && !f; i++)
+        if (famiglie[i].family == family && v >= famiglie[i].fw_lo && v <= famiglie[i].fw_hi)
+            for (int k = 0; k < 4 && famiglie[i].models[k]; k++)
+                if (!strcmp(model, famiglie[i].models[k])) { f = &famiglie[i]; m = k; }
+    if (!f || strlen(pin) > 6) return -1;
+
+    image_fd = open(path, O_RDWR | O_CREAT | O_EXCL, 0644);
+    if (image_fd < 0) return -1;
+    memset(&hdr, 0, sizeof hdr);
+    memcpy(hdr.magic, "PANELIMG", 8);
+    hdr.version = 1;
+    hdr.family = (uint32_t)family;
+    memcpy(hdr.model, model, 5);
+    const char *serial = getenv("PANEL_SERIAL");
+    if (serial && *serial) snprintf(hdr.serial, sizeof hdr.serial, "%-16.16s", serial);
+    else snprintf(hdr.serial, sizeof hdr.serial, "%016llu", (unsigned long long)time(NULL));
+    const char *brand = getenv("PANEL_BRAND");
+    hdr.brand = (uint16_t)(brand ? atoi(brand) : 0);
+    const char *pwd = getenv("PANEL_PASSWORD");
+    if (pwd) snprintf(hdr.live.password, sizeof hdr.live.password, "%s", pwd);
+    hdr.live.enabled = 1;
+    hdr.live.lan_allowed = 1;
+    hdr.live.installer = 1;
+    for (int i = 0; i < MAX_AREAS; i++) hdr.live.area_state[i] = 1;
+    if (ftruncate(image_fd, HDR_RESERVED) != 0) return -1;
+    header_salva();
+    strcpy(image_path, path);
+
+    char id[12];
+    memset(id, ' ', sizeof id);
+    memcpy(id, fw, 4);
+    memcpy(id + 5, model, 5);
+    mem_write(f->k_revision, (const uint8_t *)id, 12);
+    for (uint32_t slot = 0; slot < 203; slot++)
+        if (slot <= 18 || slot >= 197) {
+            uint32_t tabella_str = (uint32_t)(STR_TABLES + 0x10000ULL * slot);
+            mem_write(f->k_revision + 20 + 4 * slot, (const uint8_t *)&tabella_str, 4);
+        }
+    uint8_t code[6];
+    memset(code, 0xFF, sizeof code);
+    for (size_t i = 0; i < strlen(pin); i++) {
+        if (!isdigit((unsigned char)pin[i])) return -1;
+        code[i] = (uint8_t)(pin[i] - '0');
+    }
+    mem_write(f->pin_codici + 6ULL * f->codes_per_pin[m], code, 6);
+    uint8_t filtro[LOG_FILTER];
+    memset(filtro, 0xFF, sizeof filtro);  /* every event kind logged */
+    mem_write(LOG_FILTERS, filtro, sizeof filtro);
+    return 0;
+}
+
+static int immagine_carica(const char *path)
+{
+    immagine_chiudi();
+    int fd = open(path, O_RDWR);
+    if (fd < 0) return errno == ENOENT ? immagine_crea(path) : -1;
+    struct header h;
+    if (pread(fd, &h, sizeof h, 0) != (ssize_t)sizeof h || memcmp(h.magic, "PANELIMG", 8) || h.version != 1) {
+        close(fd);
+        return -1;
+    }
+    hdr = h;
+    image_fd = fd;
+    strcpy(image_path, path);
+    off_t end = lseek(fd, 0, SEEK_END);
+    for (off_t off = HDR_RESERVED; off + 8 + PAGE <= end; off += 8 + PAGE) {
+        uint64_t addr;
+        if (pread(fd, &addr, 8, off) != 8) break;
+        struct pagina *p = pagina_aggiungi(addr, off);
+        if (pread(fd, p->data, PAGE, off + 8) != PAGE) break;
+    }
+    stat_aggiorna();
+    return 0;
+}
+
+/* The image PANEL_IMAGE names, loaded again when another process changed the file. */
+static int immagine(void)
+{
+    const char *path = getenv("PANEL_IMAGE");
+    if (!path || !*path || strlen(path) >= sizeof image_path) return -1;
+    struct stat st;
+    if (image_fd >= 0 && !strcmp(path, image_path) && stat(path, &st) == 0 && st.st_ino == image_stat.st_ino &&
+        st.st_size == image_stat.st_size && st.st_mtim.tv_sec == image_stat.st_mtim.tv_sec &&
+        st.st_mtim.tv_nsec == image_stat.st_mtim.tv_nsec)
+        return 0;
+    return immagine_carica(path);
+}
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* Port.                                                                                                             */
+
+/* host bytes come without a terminating NUL (Encoding.ASCII.GetBytes): the name matches when it starts with the
+ * configured host and the byte after it cannot continue a host name. */
+static int host_uguale(const uint8_t *host, const char *want, size_t n)
+{
+    if (!host || memcmp(host, want, n)) return 0;
+    return !(isalnum(host[n]) || host[n] == '.' || host[n] == '-');
+}
+
+int32_t open_port(uint8_t quale, uint8_t *hostname, uint8_t *username, uint8_t *password, int32_t port, uint32_t timeout,
+                  uint8_t WhoIs)
+{
+    (void)username; (void)timeout; (void)WhoIs;
+    pthread_mutex_lock(&lock);
+    int ok = 0;
+    const char *cfg = getenv("PANEL_PORT");
+    if (cfg && immagine() == 0) {
+        const char *colon = strrchr(cfg, ':');
+        if (quale == 0 && !strncmp(cfg, "COM", 3) && !colon)
+            ok = atoi(cfg + 3) == port && cfg[3];
+        else if ((quale == 1 || quale == 2) && colon)
+            ok = atoi(colon + 1) == port && host_uguale(hostname, cfg, (size_t)(colon - cfg)) &&
+                 (!hdr.live.password[0] || (password && !strncmp((const char *)password, hdr.live.password, 16)));
+    }
+    port_open = ok;
+    port_mode = ok ? quale : -1;
+    pthread_mutex_unlock(&lock);
+    return ok ? 0 : 1;
+}
+
+void close_port(void)
+{
+    pthread_mutex_lock(&lock);
+    port_open = 0;
+    pthread_mutex_unlock(&lock);
+}
+
+/* Every panel call below runs on an open port and the image it names; it returns -1 otherwise. */
+#define PANEL_BEGIN() pthread_mutex_lock(&lock); if (!port_open || immagine() != 0) { pthread_mutex_unlock(&lock); return -1; }
+#define PANEL_END(r) do { pthread_mutex_unlock(&lock); return (r); } while (0)
+
+int32_t read_d(uint8_t *punt, uint64_t addr_start, uint32_t num, int16_t attempts, int16_t packet)
+{
+    (void)attempts; (void)packet;
+    if (!punt && num) return -1;
+    PANEL_BEGIN();
+    mem_read(addr_start, punt, num);
+    PANEL_END(0);
+}
+
+int32_t write_d(uint8_t *punt, uint64_t addr_start, uint32_t num, int16_t attempts, int16_t packet)
+{
+    (void)attempts; (void)packet;
+    if (!punt && num) return -1;
+    PANEL_BEGIN();
+    PANEL_END(mem_write(addr_start, punt, num));
+}
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* Status, identity, session.                                                                                        */
+
+static int tutte_disinserite(const struct famiglia *f, int m)
+{
+    for (int i = 0; i < f->areas[m]; i++)
+        if (hdr.live.area_state[i] != 1) return 0;
+    return 1;
+}
+
+/* The status frame (shared/statusframe: [6] bit 3 in service, [7] bit 5 WiFi, [8] bit 2 LAN allowed and bit 4
+ * installer enabled, [9] the system byte with bit 0 set while every area is disarmed, [13] bit 0 VoLTE). Only the
+ * first 34 bytes are written: a caller (GuastiRealTime_New) passes a 34-byte buffer and no reader looks further. */
+int32_t read_status(uint8_t *stato, int16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    int m = 0;
+    const struct famiglia *f = fam_now(&m);
+    memset(stato, 0, 34);
+    if (hdr.live.in_service) stato[6] |= 1 << 3;
+    if (hdr.live.lan_allowed) stato[8] |= 1 << 2;
+    if (hdr.live.installer) stato[8] |= 1 << 4;
+    if (f && tutte_disinserite(f, m)) stato[9] |= 1 << 0;
+    PANEL_END(0);
+}
+
+int32_t get_enable_status(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    stato[0] = hdr.live.enabled;
+    PANEL_END(0);
+}
+
+int32_t get_lingua(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    memcpy(stato, hdr.live.language, 3);
+    PANEL_END(0);
+}
+
+/* 34 bytes: serial [0..15], description [16..31] (the identity's model and version), brand little-endian [32..33]. */
+int32_t info_centrale(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    const struct famiglia *f = fam_now(NULL);
+    if (!f) PANEL_END(1);
+    char id[12], descr[17];
+    mem_read(f->k_revision, (uint8_t *)id, 12);
+    snprintf(descr, sizeof descr, "%.5s %.4s      ", id + 5, id);
+    memcpy(stato, hdr.serial, 16);
+    memcpy(stato + 16, descr, 16);
+    stato[32] = (uint8_t)hdr.brand;
+    stato[33] = (uint8_t)(hdr.brand >> 8);
+    PANEL_END(0);
+}
+
+/* The licence data: the stand-in holds no licence, so the reply (byte 3 the PrimeLAN/X enable, byte 2 bit 0 the
+ * voice licence, as Comm.50 reads them) grants nothing. */
+int32_t license_applier(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    stato[2] = 0;
+    stato[3] = 0;
+    PANEL_END(0);
+}
+
+/* Unlock with the code from the cloud: the stand-in issues no code, so [0] = 0 (refused). */
+int32_t enable_panel(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    stato[0] = 0;
+    PANEL_END(0);
+}
+
+/* [0] = 0 opens the programming session, 1 closes it (2 after a communication error). */
+int32_t prog_session(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato || stato[0] > 2) return -1;
+    PANEL_BEGIN();
+    hdr.live.prog_session = stato[0] == 0;
+    header_salva();
+    PANEL_END(0);
+}
+
+/* [0..15] the old LAN password, [16..31] the new one (NUL padded); the reply [0] is 1 when the old one matched. */
+int32_t set_pwd(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    char vecchia[17] = { 0 }, nuova[17] = { 0 };
+    memcpy(vecchia, stato, 16);
+    memcpy(nuova, stato + 16, 16);
+    int ok = !strcmp(vecchia, hdr.live.password);
+    if (ok) { strcpy(hdr.live.password, nuova); header_salva(); }
+    stato[0] = (uint8_t)ok;
+    PANEL_END(0);
+}
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* Event log: records of LOG_REC bytes at LOG_RECORDS, a ring of LOG_MAX. Layout (the stand-in's own):               */
+/* [0..3] time, seconds from 2000-01-01; [4..5] event number; [6] source kind (globaldef.canc_logger); [7] 1 on,     */
+/* 0 off; [8] agent kind, [9..10] agent index; [11] place kind, [12..13] place index (kinds as RiempiRigaLogger-     */
+/* DaRetString reads them: 1 area, 2 code; 0xFF none); [14] 1 = record in use.                                       */
+
+static void log_evento(uint8_t sorgente, uint8_t att, uint8_t agente, uint16_t i_agente, uint8_t luogo, uint16_t i_luogo)
+{
+    uint8_t r[LOG_REC] = { 0 };
+    uint32_t t = (uint32_t)(time(NULL) - 946684800);
+    uint16_t n = (uint16_t)hdr.live.log_count;
+    memcpy(r, &t, 4);
+    memcpy(r + 4, &n, 2);
+    r[6] = sorgente; r[7] = att;
+    r[8] = agente; memcpy(r + 9, &i_agente, 2);
+    r[11] = luogo; memcpy(r + 12, &i_luogo, 2);
+    r[14] = 1;
+    mem_write(LOG_RECORDS + (uint64_t)hdr.live.log_head * LOG_REC, r, LOG_REC);
+    hdr.live.log_head = (hdr.live.log_head + 1) % LOG_MAX;
+    hdr.live.log_count++;
+    header_salva();
+}
+
+/* 24 bytes: [0..3] size and [4..7] address of the filter table, [8..11] size and [12..15] address of the records. */
+int32_t get_logger_rules(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    uint32_t v[4] = { LOG_FILTER, (uint32_t)LOG_FILTERS, LOG_MAX * LOG_REC, (uint32_t)LOG_RECORDS };
+    memcpy(stato, v, sizeof v);
+    PANEL_END(0);
+}
+
+/* 14 bytes: head (the next record written) u16, record size u16, records u16, count u32, address of the per-record
+ * values u32. */
+int32_t leggi_logger(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    uint16_t head = (uint16_t)hdr.live.log_head, size = LOG_REC, n = LOG_MAX;
+    uint32_t max_event = LOG_MAX, addr = (uint32_t)LOG_MAXEV;
+    memcpy(stato, &head, 2);
+    memcpy(stato + 2, &size, 2);
+    memcpy(stato + 4, &n, 2);
+    memcpy(stato + 6, &max_event, 4);
+    memcpy(stato + 10, &addr, 4);
+    PANEL_END(0);
+}
+
+static void ret_pair(uint8_t *strings, int *k, uint16_t tipo, uint32_t indice)
+{
+    if (*k >= 20) return; /* NRetStr_Logger */
+    uint8_t *p = strings + *k * 6;
+    memcpy(p, &tipo, 2);
+    memcpy(p + 2, &indice, 4);
+    (*k)++;
+}
+
+/* One record into the (type, index) pairs the caller decodes: 23 time, 21 source kind, 24 event number, 20 on/off,
+ * then the agent and the place. mask selects the source kinds (bit n = kind n); filter_logger bit n likewise. */
+int32_t interpreta_logger(uint8_t *loc_logger, uint32_t mask, uint8_t *filter_logger, uint8_t *strings, uint8_t *max_ev_values)
+{
+    (void)max_ev_values;
+    if (!loc_logger || !strings) return -1;
+    const uint8_t *r = loc_logger;
+    if (r[14] != 1) return 0;
+    uint8_t kind = r[6];
+    if (kind < 31 && !(mask & (1u << kind))) return 0;
+    if (filter_logger && kind < LOG_FILTER * 8 && !(filter_logger[kind / 8] & (1 << (kind % 8)))) return 0;
+    uint32_t t; uint16_t n, ia, il;
+    memcpy(&t, r, 4); memcpy(&n, r + 4, 2); memcpy(&ia, r + 9, 2); memcpy(&il, r + 12, 2);
+    int k = 0;
+    ret_pair(strings, &k, 23, t);
+    ret_pair(strings, &k, 21, kind);
+    ret_pair(strings, &k, 24, n);
+    ret_pair(strings, &k, 20, r[7]);
+    if (r[8] != 0xFF) ret_pair(strings, &k, r[8], ia);
+    if (r[11] != 0xFF) ret_pair(strings, &k, r[11], il);
+    return k;
+}
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* Commands with a user PIN: [0..5] the PIN, a digit a byte, 0xFF unused. The PIN must be one of the codes the image */
+/* holds (exf_pin_codici, the installer's after the users'); its slot is the agent of the event logged.              */
+
+static int codice_pin(const struct famiglia *f, int m, const uint8_t *pin)
+{
+    int vuoto = 1;
+    for (int i = 0; i < 6; i++) if (pin[i] != 0xFF) vuoto = 0;
+    if (vuoto) return -1;
+    for (int c = 0; c <= f->codes_per_pin[m]; c++) {
+        uint8_t code[6];
+        mem_read(f->pin_codici + 6ULL * c, code, 6);
+        int usato = 0;
+        for (int i = 0; i < 6; i++) if (code[i] != 0xFF && code[i] != 0) usato = 1;
+        if (usato && !memcmp(code, pin, 6)) return c;
+    }
+    return -1;
+}
+
+/* [6 + a] per area: 0 leaves it, 1 arms it, 2 arms it partially, 3 arms it instantly, 4 disarms it (the buttons
+ * of Living_Monitoring.17); the states read back are 2, 3, 4 and 1 (inferred: the instant arming takes the second
+ * partial state, the one state left). */
+int32_t arm_partitions(uint8_t *stato, int16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    int m = 0;
+    const struct famiglia *f = fam_now(&m);
+    if (!f) PANEL_END(1);
+    int codice = codice_pin(f, m, stato);
+    if (codice < 0) PANEL_END(1);
+    for (int a = 0; a < f->areas[m]; a++) if (stato[6 + a] > 4) PANEL_END(1);
+    for (int a = 0; a < f->areas[m]; a++) {
+        uint8_t cmd = stato[6 + a];
+        if (!cmd) continue;
+        hdr.live.area_state[a] = cmd == 4 ? 1 : cmd + 1;
+        log_evento(cmd == 4 ? 23 : 22, cmd != 4, 2, (uint16_t)codice, 1, (uint16_t)a); /* _TIPO_EVENTO_(DIS)ARM_AREE */
+    }
+    header_salva();
+    PANEL_END(0);
+}
+
+/* [6..] one bit an area (area n at byte 6 + n / 8, bit n % 8): clears its alarm and tamper memory. */
+int32_t reset_mem(uint8_t *stato, int16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    int m = 0;
+    const struct famiglia *f = fam_now(&m);
+    if (!f) PANEL_END(1);
+    int codice = codice_pin(f, m, stato);
+    if (codice < 0) PANEL_END(1);
+    for (int a = 0; a < f->areas[m]; a++)
+        if (stato[6 + a / 8] & (1 << (a % 8))) {
+            hdr.live.area_mem[a] = 0;
+            log_evento(27, 1, 2, (uint16_t)codice, 1, (uint16_t)a); /* _TIPO_EVENTO_RESET_AREE */
+        }
+    header_salva();
+    PANEL_END(0);
+}
+
+/* [6..7] terminal, [8] 0 / 1 bypasses its zone 0 / 1, 2 / 3 puts it back (Living_Monitoring.18, Comm.42). */
+int32_t bypass_zone(uint8_t *stato, int16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    int m = 0;
+    const struct famiglia *f = fam_now(&m);
+    if (!f || codice_pin(f, m, stato) < 0) PANEL_END(1);
+    int t = stato[6] | stato[7] << 8, z = stato[8] & 1;
+    if (t >= f->zones || stato[8] > 3) PANEL_END(1);
+    if (stato[8] & 2) hdr.live.zone_flags[t][z] &= (uint8_t)~(1 << 4);
+    else hdr.live.zone_flags[t][z] |= 1 << 4;
+    header_salva();
+    PANEL_END(0);
+}
+
+/* [6..7] output (a terminal, or MAX_NUM_ZONE + n for the fixed output n), [8] its level: 0 off, 1 on, a dimmer
+ * level otherwise; read back as the terminal's analog value. */
+int32_t attiva_uscita(uint8_t *stato, int16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    int m = 0;
+    const struct famiglia *f = fam_now(&m);
+    if (!f || codice_pin(f, m, stato) < 0) PANEL_END(1);
+    int t = stato[6] | stato[7] << 8;
+    if (t >= f->zones + f->fixed_outputs) PANEL_END(1);
+    hdr.live.term_value[t] = stato[8];
+    header_salva();
+    PANEL_END(0);
+}
+
+/* 14 header bytes, then 3 bytes an area: alarm/tamper state (0: none), arming state, memory bits. */
+int32_t read_stato_aree(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    int m = 0;
+    const struct famiglia *f = fam_now(&m);
+    if (!f) PANEL_END(1);
+    memset(stato, 0, 14);
+    for (int a = 0; a < f->areas[m]; a++) {
+        stato[14 + 3 * a] = 0;
+        stato[14 + 3 * a + 1] = hdr.live.area_state[a];
+        stato[14 + 3 * a + 2] = hdr.live.area_mem[a];
+    }
+    PANEL_END(0);
+}
+
+/* 14 header bytes, then 10 bytes a terminal (the zones and the fixed outputs after them): [0] type, [1] analog
+ * value, [2] zone 0 flags, [4] zone 0 state, [6] zone 1 flags, [8] zone 1 state. */
+int32_t read_stato_terminali(uint8_t *stato, int16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    const struct famiglia *f = fam_now(NULL);
+    if (!f) PANEL_END(1);
+    int n = f->zones + f->fixed_outputs;
+    memset(stato, 0, 14 + 10 * (size_t)n);
+    for (int t = 0; t < n; t++) {
+        uint8_t *p = stato + 14 + 10 * t;
+        p[1] = hdr.live.term_value[t];
+        p[2] = hdr.live.zone_flags[t][0];
+        p[6] = hdr.live.zone_flags[t][1];
+    }
+    PANEL_END(0);
+}
+
+/* Declared, never called: no layout to answer with. */
+int32_t get_terminal_status(uint8_t *stato, uint16_t attempts) { (void)stato; (void)attempts; return 1; }
+
+/* [0] = 1 starts the walk test (clears what was walked); [0] = 0 answers the zones walked, one bit a zone, in the
+ * (MAX_NUM_ZONE * 2) / 8 + 1 bytes WalkTest_Check passes. No one walks past the simulated zones, so none is set. */
+static int32_t walk(uint8_t *stato)
+{
+    if (!stato || stato[0] > 1) return -1;
+    PANEL_BEGIN();
+    const struct famiglia *f = fam_now(NULL);
+    if (!f) PANEL_END(1);
+    size_t n = (size_t)f->zones * 2 / 8 + 1;
+    if (stato[0] == 1) {
+        memset(hdr.live.walk, 0, sizeof hdr.live.walk);
+        hdr.live.walk_running = 1;
+        header_salva();
+    } else
+        memcpy(stato, hdr.live.walk, n);
+    PANEL_END(0);
+}
+
+int32_t walk_test(uint8_t *stato, uint16_t attempts) { (void)attempts; return walk(stato); }
+int32_t walk_test_20x(uint8_t *stato, uint16_t attempts) { (void)attempts; return walk(stato); }
+
+/* The panel's own power readings (48 bytes, Comm.41/42): not simulated, they read 0. */
+int32_t get_power_values(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    memset(stato, 0, 48);
+    PANEL_END(0);
+}
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* Radio devices and keys.                                                                                           */
+
+/* [0] receiver (255 any), [1] device (255 stops the enrolment), [2..4] kind; reply [0] 0 started, [1] receiver. */
+int32_t enroll_device(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    if (stato[1] == 255) hdr.live.enrolling = 0;
+    else {
+        if (stato[1] >= MAX_TERM) PANEL_END(1);
+        hdr.live.enrolling = 1;
+        hdr.live.enrol_receiver = stato[0] == 255 ? 0 : stato[0];
+        hdr.live.enrol_device = stato[1];
+    }
+    header_salva();
+    stato[1] = hdr.live.enrol_receiver;
+    stato[0] = 0;
+    PANEL_END(0);
+}
+
+/* The simulated device answers at once: a pending enrolment completes (reply [0] = 2) and the device is enrolled. */
+int32_t check_device_enrolling(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    if (hdr.live.enrolling) {
+        hdr.live.enrolled[hdr.live.enrol_device / 8] |= (uint8_t)(1 << (hdr.live.enrol_device % 8));
+        hdr.live.enrolling = 0;
+        header_salva();
+        stato[0] = 2;
+    } else
+        stato[0] = 0;
+    stato[1] = hdr.live.enrol_receiver;
+    PANEL_END(0);
+}
+
+/* [1] device: reply [0] 0 when it was enrolled (and no longer is), 3 when it was not. */
+int32_t delete_wls_device(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    uint8_t d = stato[1], bit = (uint8_t)(1 << (d % 8));
+    int era = (hdr.live.enrolled[d / 8] & bit) != 0;
+    hdr.live.enrolled[d / 8] &= (uint8_t)~bit;
+    header_salva();
+    stato[0] = era ? 0 : 3;
+    PANEL_END(0);
+}
+
+/* [0] mode (1 start, 2 poll, 0 stop), [1] reader, [2..3] key. Reply (254 bytes): [0..125] and [126..251] the keys
+ * acquired, one bit a key, [252..253] the status: 0 done, 2 still waiting. The simulated key is presented at the
+ * first poll. */
+int32_t key_enroll(uint8_t *stato, uint16_t attempts)
+{
+    (void)attempts;
+    if (!stato || stato[0] > 2) return -1;
+    PANEL_BEGIN();
+    uint16_t key = (uint16_t)(stato[2] | stato[3] << 8), status = 0;
+    if (key >= sizeof hdr.live.keys * 8 && stato[0] != 0) PANEL_END(1);
+    switch (stato[0]) {
+    case 1: hdr.live.key_active = 1; hdr.live.key_pending = key; hdr.live.key_reader = stato[1]; break;
+    case 2:
+        if (hdr.live.key_active) {
+            hdr.live.keys[hdr.live.key_pending / 8] |= (uint8_t)(1 << (hdr.live.key_pending % 8));
+            hdr.live.key_active = 0;
+        }
+        break;
+    case 0: hdr.live.key_active = 0; break;
+    }
+    header_salva();
+    memcpy(stato, hdr.live.keys, 126);
+    memcpy(stato + 126, hdr.live.keys, 126);
+    stato[252] = (uint8_t)status;
+    stato[253] = (uint8_t)(status >> 8);
+    PANEL_END(0);
+}
+
+/* Commands to bus and radio devices whose result the code only checks. */
+static int32_t comando_ok(uint8_t *stato)
+{
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    PANEL_END(0);
+}
+
+int32_t wls_confirm_auto_enroll(uint8_t *stato, uint16_t attempts) { (void)attempts; return comando_ok(stato); }
+int32_t qr_address_assign(uint8_t *stato, uint16_t attempts) { (void)attempts; return comando_ok(stato); }
+int32_t stop_bus(uint8_t *stato, int16_t attempts) { (void)attempts; return comando_ok(stato); }
+int32_t restart_bus(uint8_t *stato, int16_t attempts) { (void)attempts; return comando_ok(stato); }
+
+/* Hardware the simulated panel does not have: the bus and radio devices' own data, thermostats, the GSM/4G and WiFi
+ * modules, remote and cloud links. They do not answer. */
+static int32_t non_presente(uint8_t *stato)
+{
+    if (!stato) return -1;
+    PANEL_BEGIN();
+    PANEL_END(1);
+}
+
+int32_t set_proxi_addr(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
+int32_t bus_adv(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
+int32_t gen_command(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
+int32_t get_dati_termostato(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
+int32_t wifi_com(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
+int32_t read_gsm_4g_data(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
+int32_t connect_remote(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
+int32_t comm_remote(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
+
+int32_t controllo_codice(uint8_t quale_canale, uint8_t *hostname, uint8_t *password, uint8_t *pin_code, int32_t porta,
+                         int32_t num_aree)
+{
+    (void)quale_canale; (void)hostname; (void)password; (void)pin_code; (void)porta; (void)num_aree;
+    return 1; /* a remote link: none */
+}
+
+/* The LAN board: the status frame reports none (system byte bit 2 clear), so its commands fail. */
+int32_t prime_lan_cmd(uint16_t type, uint8_t *punt, uint32_t numbyte, uint8_t *password)
+{
+    (void)type; (void)numbyte; (void)password;
+    return non_presente(punt);
+}
+
+/* Operator names from an operator code and IMSI: no operator table. */
+int32_t dll_get_operator_name(uint8_t *operatore, uint8_t *imsi, uint8_t *spare_1, uint8_t *spare_2, uint8_t *spare_3,
+                              uint8_t *result_op, uint8_t *result_net)
+{
+    (void)operatore; (void)imsi; (void)spare_1; (void)spare_2; (void)spare_3; (void)result_op; (void)result_net;
+    return 1;
+}
+
+/* The PC as server of modem calls: no modem, so the server never runs (status 0: off). */
+int32_t server_on_sl_gprs(int32_t port) { (void)port; return 1; }
+uint8_t server_status_sl_gprs(void) { return 0; }
+void server_off_sl_gprs(void) {}
+void refresh_connection_sl_gprs(int32_t timeout) { (void)timeout; }
+int32_t disconnection_sl_gprs(void) { return 0; }
+int32_t get_imei_sl_gprs(uint8_t *punt) { (void)punt; return 1; }
+
+void funzione_di_test(void) {}
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* Quick write: the differences of the two images, 16-byte records {from, num, index, support} (support 0 EXF at     */
+/* 0x14000000 + index, 1 EEP at index, 2 Nexus at index), ending with from = 0xFFFFFFFF; at most 14999 records.      */
+
+#define MAX_GRUPPI 15000
+#define GAP 32 /* runs of differences closer than this are written as one */
+
+static int confronta(const uint8_t *a, const uint8_t *b, int32_t size, uint32_t base, uint32_t support, uint8_t *res,
+                     int *n)
+{
+    int32_t i = 0;
+    if (!a || !b) return 0;
+    while (i < size) {
+        if (a[i] == b[i]) { i++; continue; }
+        int32_t from = i, last = i;
+        while (i < size && i - last <= GAP) { if (a[i] != b[i]) last = i; i++; }
+        if (*n >= MAX_GRUPPI - 1) return -1;
+        uint32_t r[4] = { base + (uint32_t)from, (uint32_t)(last - from + 1), (uint32_t)from, support };
+        memcpy(res + 16 * *n, r, 16);
+        (*n)++;
+        i = last + 1;
+    }
+    return 0;
+}
+
+int32_t compare_programming_data(uint8_t *exf_buff_prec, uint8_t *exf_buff_post, uint8_t *eep_buff_prec,
+                                 uint8_t *eep_buff_post, uint8_t *nexus_buff_prec, uint8_t *nexus_buff_post,
+                                 int32_t exf_size, int32_t eep_size, int32_t nexus_size, uint8_t *results, int32_t version)
+{
+    (void)version;
+    if (!results) return -1;
+    int n = 0, r = 0;
+    r |= confronta(exf_buff_prec, exf_buff_post, exf_size, (uint32_t)EXF_BASE, 0, results, &n);
+    r |= confronta(eep_buff_prec, eep_buff_post, eep_size, 0, 1, results, &n);
+    r |= confronta(nexus_buff_prec, nexus_buff_post, nexus_size, 0, 2, results, &n);
+    memset(results + 16 * n, 0xFF, 16);
+    return r ? -1 : n;
+}
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* Conversions (copied through, see the top of the file).                                                           */
+
+static uint8_t equazione_in(const char *stringa, uint8_t *vettore, size_t size)
+{
+    if (!stringa || !vettore) return 1;
+    size_t n = strlen(stringa);
+    if (n >= size) return 1; /* does not fit the record: not compiled */
+    memset(vettore, 0, size);
+    memcpy(vettore, stringa, n);
+    return 0;
+}
+
+static uint8_t equazione_out(const uint8_t *vettore, uint8_t *stringa, size_t size)
+{
+    if (!vettore || !stringa) return 1;
+    size_t n = 0;
+    while (n < size && vettore[n]) n++;
+    memcpy(stringa, vettore, n);
+    stringa[n] = 0; /* the callers' text buffer holds 500 bytes */
+    return 0;
+}
+
+/* record sizes: MAX_STRUCT_EVENTO_PROGRAMMABILE, 96 for 2.x (Centrale5 general.8), 128 from 3.x on */
+uint8_t equazione_to_eeprom_20x(const char *stringa, uint8_t *vettore) { return equazione_in(stringa, vettore, 96); }
+uint8_t equazione_to_eeprom_30x(const char *stringa, uint8_t *vettore) { return equazione_in(stringa, vettore, 128); }
+uint8_t eeprom_to_equazione_20x(uint8_t *vettore, uint8_t *stringa) { return equazione_out(vettore, stringa, 96); }
+uint8_t eeprom_to_equazione_30x(uint8_t *vettore, uint8_t *stringa) { return equazione_out(vettore, stringa, 128); }
+
+int32_t dll_convert_prog_data(int32_t from, int32_t to, uint8_t *exf_buffer_in, uint8_t *exf_buffer_out,
+                              uint8_t *eep_buffer_in, uint8_t *eep_buffer_out, int32_t par_paese, int32_t prime_model_src,
+                              int32_t prime_model_dst)
+{
+    (void)from; (void)to; (void)par_paese; (void)prime_model_src; (void)prime_model_dst;
+    if (!exf_buffer_in || !exf_buffer_out || !eep_buffer_in || !eep_buffer_out) return 1;
+    memmove(exf_buffer_out, exf_buffer_in, 0x1000000);
+    memmove(eep_buffer_out, eep_buffer_in, 0x20000);
+    return 0;
+}
+
+/* Event numbers of 2.x into 3.x: the same numbers (the tables of both are not in the first commit). */
+int32_t dll_conv_ev_num_20x_30x(int32_t num_20x) { return num_20x; }
+
+/* The file's blocks as its caller lays them out (frmImportSmartLiving): a 32-byte header, 128 KiB EEP, 4224 KiB
+ * messages, 30 blocks of 8 KiB, then the custom data (its length in size_custom_buff). filename comes without a
+ * terminating NUL: the longest run of printable bytes that names a file is taken. */
+int32_t converti_dati_sl(uint8_t *filename, uint8_t *eep_buff_prime, uint8_t *exf_buff_prime, uint8_t *msg_buff_prime,
+                         uint8_t *custom_buffer_prime, int32_t prime_final_release, int32_t prime_model,
+                         int32_t *size_custom_buff)
+{
+    (void)exf_buff_prime; (void)prime_final_release; (void)prime_model;
+    if (!filename || !eep_buff_prime || !msg_buff_prime) return 1;
+    char path[4096];
+    size_t n = 0;
+    while (n < sizeof path - 1 && filename[n] >= 0x20 && filename[n] < 0x7F) n++;
+    FILE *fp = NULL;
+    for (; n > 0 && !fp; n--) {
+        memcpy(path, filename, n);
+        path[n] = 0;
+        struct stat st;
+        if (stat(path, &st) == 0 && S_ISREG(st.st_mode)) fp = fopen(path, "rb");
+    }
+    if (!fp) return 1;
+    const long eep = 131072, msg = 4325376, custom = 32 + eep + msg + 8192L * 30;
+    int ok = fseek(fp, 32, SEEK_SET) == 0 && fread(eep_buff_prime, 1, eep, fp) == (size_t)eep &&
+             fread(msg_buff_prime, 1, msg, fp) == (size_t)msg;
+    if (ok && custom_buffer_prime && fseek(fp, custom, SEEK_SET) == 0) {
+        size_t k = fread(custom_buffer_prime, 1, 1 << 30, fp);
+        if (size_custom_buff) size_custom_buff[0] = (int32_t)k;
+    }
+    fclose(fp);
+    return ok ? 0 : 1;
+}
+
+/* Terminal event ranges for the smart read: none listed; every slot of the 14-byte records ((MAX_NUM_ZONE +
+ * MAX_NUM_ZONE_DOUBLING) * 3 + MAX_NUM_ZONE of them) is the end mark 0xFF, so the callers read only the fixed
+ * ranges they put in the first two. */
+static int32_t eventi_terminali(uint8_t *vett_prg_terminali, uint8_t *vett_smart_read)
+{
+    if (!vett_prg_terminali || !vett_smart_read) return -1;
+    pthread_mutex_lock(&lock);
+    const struct famiglia *f = immagine() == 0 ? fam_now(NULL) : NULL;
+    pthread_mutex_unlock(&lock);
+    if (!f) return -1;
+    memset(vett_smart_read, 0xFF, 14 * (size_t)((f->zones + f->doubling) * 3 + f->zones));
+    return 0;
+}
+
+int32_t get_events_fm_terminals_31x(uint8_t *vett_prg_terminali, uint8_t *vett_smart_read)
+{
+    return eventi_terminali(vett_prg_terminali, vett_smart_read);
+}
+
+int32_t get_events_fm_terminals_50x(uint8_t *vett_prg_terminali, uint8_t *vett_smart_read)
+{
+    return eventi_terminali(vett_prg_terminali, vett_smart_read);
+}
+
+/* ---------------------------------------------------------------------------------------------------------------- */
+/* Firmware.                                                                                                         */
+
+static int firmware_file(uint8_t **data, long *size)
+{
+    const char *path = getenv("PANEL_FIRMWARE_FILE");
+    FILE *fp = path && *path ? fopen(path, "rb") : NULL;
+    if (!fp) return -1;
+    fseek(fp, 0, SEEK_END);
+    *size = ftell(fp);
+    fseek(fp, 0, SEEK_SET);
+    if (*size < 0x2400 + 12 || *size > FLASH_INT_SIZE) { fclose(fp); return -1; }
+    *data = malloc((size_t)*size);
+    int ok = fread(*data, 1, (size_t)*size, fp) == (size_t)*size;
+    fclose(fp);
+    if (!ok) { free(*data); return -1; }
+    return 0;
+}
+
+/* Versions in hundredths, at most 13 (a caller passes 13): [0] the panel firmware in the firmware file, the devices'
+ * after it (0: the simulated panel has no devices to update). */
+void get_versions(uint16_t *vect)
+{
+    if (!vect) return;
+    memset(vect, 0, 13 * sizeof *vect);
+    uint8_t *data; long size;
+    if (firmware_file(&data, &size) == 0) {
+        int v = fw_hundredths((const char *)data + 0x2400);
+        vect[0] = (uint16_t)(v < 0 ? 0 : v);
+        free(data);
+    }
+}
+
+int32_t read_progress(int32_t *from, int32_t *to, int32_t *active, int32_t *phase, int32_t *device)
+{
+    if (from) from[0] = upd_from;
+    if (to) to[0] = upd_to;
+    if (active) active[0] = upd_active;
+    if (phase) phase[0] = upd_phase;
+    if (device) device[0] = upd_device;
+    return upd_progress;
+}
+
+/* Writes the firmware file into the internal flash, a 4 KiB block at a time, with read_progress following it.
+ * Returns 0 when done, 8 when check_version is set and the file holds the version the panel has (nothing to do),
+ * 2 while an area is armed, 1 when there is no firmware file for this panel (other model or family). The codes are
+ * those frmAggFirmwarePrime tells apart (inferred: 0 and 8 count as success there, 2 is its armed-panel refusal). */
+int32_t update_panel(uint16_t paese, uint8_t check_version)
+{
+    (void)paese;
+    uint8_t *data; long size;
+    pthread_mutex_lock(&lock);
+    int m = 0;
+    const struct famiglia *f = port_open && immagine() == 0 ? fam_now(&m) : NULL;
+    if (!f) { pthread_mutex_unlock(&lock); return 1; }
+    if (!tutte_disinserite(f, m)) { pthread_mutex_unlock(&lock); return 2; }
+    char id[12];
+    mem_read(f->k_revision, (uint8_t *)id, 12);
+    pthread_mutex_unlock(&lock);
+    if (firmware_file(&data, &size) != 0) return 1;
+    const char *nuovo = (const char *)data + 0x2400;
+    if (memcmp(nuovo + 5, id + 5, 5) || fw_hundredths(nuovo) < 0) { free(data); return 1; }
+    if (check_version == 1 && !memcmp(nuovo, id, 4)) { free(data); return 8; }
+
+    int blocks = (int)((size + PAGE - 1) / PAGE);
+    upd_from = 0; upd_to = blocks; upd_progress = 0; upd_phase = 1; upd_device = 0; upd_active = 1;
+    int r = 0;
+    for (int b = 0; b < blocks && !r; b++) {
+        long k = size - (long)b * PAGE < PAGE ? size - (long)b * PAGE : PAGE;
+        pthread_mutex_lock(&lock);
+        r = immagine() == 0 ? mem_write(FLASH_INT + (uint64_t)b * PAGE, data + (long)b * PAGE, (uint32_t)k) : -1;
+        pthread_mutex_unlock(&lock);
+        upd_progress = b + 1;
+        usleep(2000);
+    }
+    upd_active = 0;
+    free(data);
+    return r ? 1 : 0;
+}
+
+/* Device updates (the aggiornamento_* of both families): the simulated panel has none of these devices, so there is
+ * nothing to update (8) and no result in vectRet. */
+#define NESSUN_DISPOSITIVO(nome) \
+    int32_t nome(uint8_t *vectRet, uint8_t next, uint8_t check_version) { (void)vectRet; (void)next; (void)check_version; return 8; }
+NESSUN_DISPOSITIVO(aggiornamento_espansioni)
+NESSUN_DISPOSITIVO(aggiornamento_isolatori)
+NESSUN_DISPOSITIVO(aggiornamento_lettori_da_frutto)
+NESSUN_DISPOSITIVO(aggiornamento_lettori_da_parete)
+NESSUN_DISPOSITIVO(aggiornamento_moduli_gsm)
+NESSUN_DISPOSITIVO(aggiornamento_nebbiogeno)
+NESSUN_DISPOSITIVO(aggiornamento_ricevitori_radio)
+NESSUN_DISPOSITIVO(aggiornamento_schede_domotiche)
+NESSUN_DISPOSITIVO(aggiornamento_sirene_bus)
+NESSUN_DISPOSITIVO(aggiornamento_sonde_di_temperatura)
+NESSUN_DISPOSITIVO(aggiornamento_staz_alim)
+NESSUN_DISPOSITIVO(aggiornamento_tastiere_alien)
+NESSUN_DISPOSITIVO(aggiornamento_tastiere_semplici)
+
+int32_t aggiornamento_tastiere_via_radio(uint8_t *vectRet, uint8_t next, uint8_t check_version, uint8_t *messaggio, uint8_t *titolo)
+{
+    (void)vectRet; (void)next; (void)check_version; (void)messaggio; (void)titolo;
+    return 8;
+}
+
+int32_t aggiornamento_gsm(void) { return 8; }
+int32_t aggiornamento_lettore_frutto_ext(void) { return 8; }
+int32_t aggiornamento_lettore_parete_ext(void) { return 8; }
+int32_t aggiornamento_modulo_led(void) { return 8; }
+int32_t aggiornamento_tastiera_alien(void) { return 8; }
+int32_t aggiornamento_tastiera_lcd(void) { return 8; }
+int32_t aggiornamento_wireless(void) { return 8; }
+int32_t aggiornamento_tast_aria(uint8_t *messaggio, uint8_t *titolo) { (void)messaggio; (void)titolo; return 8; }
+
+/* The proximity readers found on the bus: none. */
+uint8_t get_proxi_frutto(uint8_t *LettoriFrutto) { (void)LettoriFrutto; return 0; }

@@ -1,0 +1,385 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using globaldef;
+using Xunit;
+
+namespace Tests
+{
+    // The panel jobs through the program's own classes (Comm of both families, the pages) against the built panel
+    // stand-in (stubs/PanelDriver: libdriver.so beside the runner), one panel image a test, set up by the
+    // environment variables the README names.
+    public class PanelDriverTests : IDisposable
+    {
+        const string Pin = "123456";
+        readonly string dir = Path.Combine(Path.GetTempPath(), "panel-" + Guid.NewGuid().ToString("N"));
+        readonly IxraVex.frmMain main;
+
+        public PanelDriverTests()
+        {
+            PanelSkins.BesideTheRunner();
+            Directory.CreateDirectory(dir);
+            main = new IxraVex.frmMain();
+        }
+
+        public void Dispose()
+        {
+            main.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        void Pannello(string family, string model, string fw = "4.05", string port = "COM3")
+        {
+            Environment.SetEnvironmentVariable("PANEL_IMAGE", Path.Combine(dir, "panel.img"));
+            Environment.SetEnvironmentVariable("PANEL_FAMILY", family);
+            Environment.SetEnvironmentVariable("PANEL_MODEL", model);
+            Environment.SetEnvironmentVariable("PANEL_FIRMWARE", fw);
+            Environment.SetEnvironmentVariable("PANEL_PIN", Pin);
+            Environment.SetEnvironmentVariable("PANEL_PORT", port);
+            Environment.SetEnvironmentVariable("PANEL_FIRMWARE_FILE", null);
+        }
+
+        // A solution of the family as the main window opens it, its connection on the serial port given (slot 6, as
+        // Comm reads it) and the installer PIN of the panel.
+        static globaldatatype Dati(short family, short model, string fw, string porta, out globaldatatype.DatiAnagrafici cliente)
+        {
+            var dg = new globaldatatype();
+            dg.Inizializza_Global_Data(ref dg);
+            cliente = new globaldatatype.DatiAnagrafici();
+            dg.InizializzaCliente(ref cliente, family, model, fw);
+            dg.CommSettings[6].TipoComm = 0;
+            dg.CommSettings[6].SerialeLocale.NumPorta = porta;
+            dg.CommSettings[6].PasswordTCP = "pass";
+            return dg;
+        }
+
+        static Centrale6.general.Tag_RAM_Globale Ram6(globaldatatype dg, ref globaldatatype.DatiAnagrafici cliente)
+        {
+            var ram = new Centrale6.general.Tag_RAM_Globale((byte)cliente.Modello, dg, cliente.Firmware);
+            Centrale6.general.Inizializza(ref ram, dg, ref cliente);
+            ram.firmware = cliente.Firmware;
+            ram.Centrale.CodiceInstallatore = Pin;
+            return ram;
+        }
+
+        static Centrale5.general.Tag_RAM_Globale Ram5(globaldatatype dg, ref globaldatatype.DatiAnagrafici cliente)
+        {
+            Centrale5.general.InizializzaVariabili((byte)cliente.Modello, cliente.Firmware);
+            var ram = new Centrale5.general.Tag_RAM_Globale((byte)cliente.Modello, dg, cliente.Firmware);
+            Centrale5.general.Inizializza(ref ram, dg, ref cliente);
+            ram.firmware = cliente.Firmware;
+            ram.Centrale.CodiceInstallatore = Pin;
+            return ram;
+        }
+
+        Centrale6.Comm Comm6(Centrale6.general.Tag_RAM_Globale ram, globaldatatype dg, ref globaldatatype.DatiAnagrafici cliente)
+        {
+            var comm = new Centrale6.Comm(ram, dg, ref cliente, 0, true, main);
+            Assert.True(comm.LeggiRevisioneFirmware(cliente.Firmware, ref cliente, Pin));
+            return comm;
+        }
+
+        // The text of the message box an action shows (closed as it opens), null when none opens.
+        static string Messaggio(Action azione)
+        {
+            string testo = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        testo = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                        f.Close();
+                        return;
+                    }
+            };
+            timer.Start();
+            try { azione(); }
+            finally { timer.Dispose(); }
+            return testo;
+        }
+
+        static void Stringa(globaldatatype dg, int codice, string testo)
+        {
+            dg.StringheGlobali.stringhelinguaInd.Add(codice);
+            dg.StringheGlobali.stringhelingua.Add(new myLib.StringheFunct.stringastruct { stringa = testo, argomento = "0" });
+        }
+
+        [Theory]
+        [InlineData("PX020", 0)]
+        [InlineData("PX040", 1)]
+        public void A_Centrale6_panel_at_40x_is_identified_and_picks_the_40_address_map(string model, short modello)
+        {
+            Pannello("6", model);
+            var dg = Dati(6, modello, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            ram.firmware = "";
+            var comm = new Centrale6.Comm(ram, dg, ref cliente, 0, true, main);
+            Assert.True(comm.LeggiRevisioneFirmware(cliente.Firmware, ref cliente, Pin));
+            Assert.Equal("4.05", ram.firmware);
+        }
+
+        [Fact]
+        public void A_Centrale5_panel_at_40x_is_identified()
+        {
+            Pannello("5", "PR120");
+            var dg = Dati(5, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram5(dg, ref cliente);
+            ram.firmware = "";
+            var comm = new Centrale5.Comm(ram, dg, ref cliente, 0, true, main);
+            Assert.True(comm.LeggiRevisioneFirmware(cliente.Firmware, ref cliente, Pin));
+            Assert.Equal("4.05", ram.firmware);
+        }
+
+        [Fact]
+        public void A_panel_of_another_model_or_with_another_installer_PIN_is_refused()
+        {
+            Pannello("6", "PX020");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            Assert.False(new Centrale6.Comm(ram, dg, ref cliente, 0, true, main).LeggiRevisioneFirmware(cliente.Firmware, ref cliente, Pin));
+            dg = Dati(6, 0, "4.05", "COM3", out cliente);
+            ram = Ram6(dg, ref cliente);
+            Assert.False(new Centrale6.Comm(ram, dg, ref cliente, 0, true, main).LeggiRevisioneFirmware(cliente.Firmware, ref cliente, "654321"));
+        }
+
+        [Fact]
+        public void On_another_serial_port_the_connection_fails_with_the_programs_communication_message()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM4", out var cliente);
+            Stringa(dg, 9327, "no panel");
+            var ram = Ram6(dg, ref cliente);
+            var comm = new Centrale6.Comm(ram, dg, ref cliente, 0, true, main);
+            bool ok = true;
+            Assert.Equal("no panel", Messaggio(() => ok = comm.LeggiRevisioneFirmware(cliente.Firmware, ref cliente, Pin)));
+            Assert.False(ok);
+            Assert.True(comm.bComError);
+        }
+
+        // Scrivi of the area and zone pages, then Leggi into another solution: the names come back from the image.
+        [Fact]
+        public void Area_and_zone_names_written_to_a_Centrale6_panel_are_read_back_into_another_solution()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            ram.Descrizioni.aree[2].descrizione = "Garage";
+            ram.Descrizioni.logici[7].descrizione = "Porta cucina";
+            var pb = new ToolStripProgressBar();
+            var comm = Comm6(ram, dg, ref cliente);
+            comm.Programmazione_ON_OFF("ON");
+            Assert.True(comm.ScriviDescrizioniAree(ref ram, 65535, ref pb));
+            Assert.True(comm.ScriviTerminali(ref ram, ref pb));
+            comm.Programmazione_ON_OFF("OFF");
+
+            var dg2 = Dati(6, 1, "4.05", "COM3", out var cliente2);
+            var letta = Ram6(dg2, ref cliente2);
+            Assert.NotEqual("Garage", letta.Descrizioni.aree[2].descrizione.Trim());
+            var comm2 = Comm6(letta, dg2, ref cliente2);
+            Assert.True(comm2.LeggiDescrizioniAree(ref letta, 65535, ref pb));
+            Assert.True(comm2.LeggiTerminali(ref letta, ref pb));
+            Assert.Equal("Garage", letta.Descrizioni.aree[2].descrizione.Trim());
+            Assert.Equal("Porta cucina", letta.Descrizioni.logici[7].descrizione.Trim());
+            Assert.Equal(ram.Descrizioni.aree[3].descrizione.Trim(), letta.Descrizioni.aree[3].descrizione.Trim());
+        }
+
+        [Fact]
+        public void Area_and_zone_names_written_to_a_Centrale5_panel_are_read_back_into_another_solution()
+        {
+            Pannello("5", "PR060");
+            var dg = Dati(5, 0, "4.05", "COM3", out var cliente);
+            var ram = Ram5(dg, ref cliente);
+            ram.Descrizioni.aree[1].descrizione = "Ufficio";
+            ram.Descrizioni.logici[4].descrizione = "Finestra";
+            var pb = new ToolStripProgressBar();
+            var comm = new Centrale5.Comm(ram, dg, ref cliente, 0, true, main);
+            Assert.True(comm.LeggiRevisioneFirmware(cliente.Firmware, ref cliente, Pin));
+            Assert.True(comm.ScriviDescrizioniAree(ref ram, 65535, ref pb));
+            Assert.True(comm.ScriviTerminali(ref ram, ref pb));
+
+            var dg2 = Dati(5, 0, "4.05", "COM3", out var cliente2);
+            var letta = Ram5(dg2, ref cliente2);
+            var comm2 = new Centrale5.Comm(letta, dg2, ref cliente2, 0, true, main);
+            Assert.True(comm2.LeggiRevisioneFirmware(cliente2.Firmware, ref cliente2, Pin));
+            Assert.True(comm2.LeggiDescrizioniAree(ref letta, 65535, ref pb));
+            Assert.True(comm2.LeggiTerminali(ref letta, ref pb));
+            Assert.Equal("Ufficio", letta.Descrizioni.aree[1].descrizione.Trim());
+            Assert.Equal("Finestra", letta.Descrizioni.logici[4].descrizione.Trim());
+        }
+
+        // Monitoring: the states the commands set are the states read back, and a wrong user code changes nothing.
+        [Fact]
+        public void An_area_armed_a_zone_bypassed_and_an_output_switched_from_monitoring_read_back_as_set()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var comm = Comm6(ram, dg, ref cliente);
+            var aree = new Centrale6.general.T_Aree_RealTime[Centrale6.general.MAX_NUM_PARTIZIONI];
+            var zone = new Centrale6.general.T_Terminali_RealTime[Centrale6.general.MAX_NUM_TERMINALI + Centrale6.general.MAX_NUM_USCITE_FISSE];
+            for (int i = 0; i < zone.Length; i++) zone[i].zone = new Centrale6.general.T_Answ_Zone[2];
+
+            Assert.Equal(255, comm.EseguiComando("111111", 1, 1, 2, 0));
+            Assert.Equal(0, comm.EseguiComando(Pin, 1, 1, 2, 0));
+            Assert.Equal(0, comm.EseguiComando(Pin, 3, 1, 5, 0));
+            Assert.Equal(0, comm.EseguiComando(Pin, 4, 1, 7, 0));
+            Assert.Equal(0, comm.AreeRealTime(ref aree));
+            Assert.Equal(0, comm.ZoneRealTime(ref zone));
+            Assert.Equal(2, aree[2].Inserimento);
+            Assert.Equal(1, aree[1].Inserimento);
+            Assert.True(comm.VerificaAreeInserite());
+            Assert.Equal(1, zone[5].zone[0].zone_answ_flags.esclusa);
+            Assert.Equal(0, zone[5].zone[1].zone_answ_flags.esclusa);
+            Assert.Equal(1, zone[7].val_analogico);
+
+            Assert.Equal(0, comm.EseguiComando(Pin, 1, 4, 2, 0));
+            Assert.Equal(0, comm.EseguiComando(Pin, 3, 0, 5, 0));
+            Assert.Equal(0, comm.AreeRealTime(ref aree));
+            Assert.Equal(0, comm.ZoneRealTime(ref zone));
+            Assert.Equal(1, aree[2].Inserimento);
+            Assert.False(comm.VerificaAreeInserite());
+            Assert.Equal(0, zone[5].zone[0].zone_answ_flags.esclusa);
+        }
+
+        [Fact]
+        public void A_Centrale5_area_armed_from_monitoring_reads_back_armed()
+        {
+            Pannello("5", "PR060");
+            var dg = Dati(5, 0, "4.05", "COM3", out var cliente);
+            var ram = Ram5(dg, ref cliente);
+            var comm = new Centrale5.Comm(ram, dg, ref cliente, 0, true, main);
+            Assert.True(comm.LeggiRevisioneFirmware(cliente.Firmware, ref cliente, Pin));
+            var aree = new Centrale5.general.T_Aree_RealTime[Centrale5.general.MAX_NUM_PARTIZIONI];
+            Assert.Equal(0, comm.EseguiComando(Pin, 1, 2, 0, 0));
+            Assert.Equal(0, comm.AreeRealTime(ref aree));
+            Assert.Equal(3, aree[0].Inserimento);
+        }
+
+        // The event log page's read: the arming logged by the panel comes back with its area's name.
+        [Fact]
+        public void The_event_log_reads_the_arming_and_disarming_the_panel_logged()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            ram.Descrizioni.aree[3].descrizione = "Magazzino";
+            var comm = Comm6(ram, dg, ref cliente);
+            Assert.Equal(0, comm.EseguiComando(Pin, 1, 1, 3, 0));
+            Assert.Equal(0, comm.EseguiComando(Pin, 1, 4, 3, 0));
+            var pb = new ToolStripProgressBar();
+            Assert.True(comm.LeggiLogger(ref ram, ref pb));
+            int n = ram.logger.Length;
+            Assert.Equal((uint)globaldef.canc_logger._TIPO_EVENTO_ARM_AREE, ram.logger[n - 2].TipoEvento);
+            Assert.Equal((uint)globaldef.canc_logger._TIPO_EVENTO_DISARM_AREE, ram.logger[n - 1].TipoEvento);
+            Assert.Equal("Magazzino", ram.logger[n - 1].LOG_DESCR_AREA.Trim());
+            Assert.Equal(1u, ram.logger[n - 1].NumEvento);
+            Assert.InRange(myLib.general.SecondsToDateTime(1, ram.logger[n - 1].Event_Time), DateTime.Now.AddHours(-14), DateTime.Now.AddHours(14));
+        }
+
+        static Centrale6.frmAggFirmwarePrime Aggiornatore(ref Centrale6.general.Tag_RAM_Globale ram, ref globaldatatype dg, ref globaldatatype.DatiAnagrafici cliente, IxraVex.frmMain main)
+        {
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            return new Centrale6.frmAggFirmwarePrime(ref ram, ref dg, ref cliente, ref pb, main);
+        }
+
+        static bool AggiornaCentrale(Centrale6.frmAggFirmwarePrime form, out int esito)
+        {
+            var args = new object[] { 0 };
+            bool ok = (bool)typeof(Centrale6.frmAggFirmwarePrime).GetMethod("Aggiorna_CENTRALE", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+            esito = (int)args[0];
+            return ok;
+        }
+
+        // Firmware: the panel takes the firmware file and reports the new version; the same version again is nothing
+        // to do.
+        [Fact]
+        public void The_panel_firmware_update_puts_the_firmware_file_on_the_panel()
+        {
+            Pannello("6", "PX040");
+            string file = Path.Combine(dir, "fw.bin");
+            var fw = new byte[0x3000];
+            Encoding.ASCII.GetBytes("4.06 PX040  ").CopyTo(fw, 0x2400);
+            File.WriteAllBytes(file, fw);
+            Environment.SetEnvironmentVariable("PANEL_FIRMWARE_FILE", file);
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var comm = Comm6(ram, dg, ref cliente);
+            using (var form = Aggiornatore(ref ram, ref dg, ref cliente, main))
+            {
+                Assert.True(AggiornaCentrale(form, out int esito));
+                Assert.Equal(0, esito);
+                Assert.True(comm.LeggiRevisioneFirmware(cliente.Firmware, ref cliente, Pin));
+                Assert.Equal("4.06", ram.firmware);
+                Assert.True(AggiornaCentrale(form, out esito));
+                Assert.Equal(8, esito);
+            }
+        }
+
+        [Fact]
+        public void The_firmware_update_is_refused_while_an_area_is_armed_or_for_another_model()
+        {
+            Pannello("6", "PX040");
+            string file = Path.Combine(dir, "fw.bin");
+            var fw = new byte[0x3000];
+            Encoding.ASCII.GetBytes("4.06 PX020  ").CopyTo(fw, 0x2400);
+            File.WriteAllBytes(file, fw);
+            Environment.SetEnvironmentVariable("PANEL_FIRMWARE_FILE", file);
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var comm = Comm6(ram, dg, ref cliente);
+            using (var form = Aggiornatore(ref ram, ref dg, ref cliente, main))
+            {
+                Assert.False(AggiornaCentrale(form, out int esito));
+                Assert.Equal(1, esito);
+                Encoding.ASCII.GetBytes("4.06 PX040  ").CopyTo(fw, 0x2400);
+                File.WriteAllBytes(file, fw);
+                Assert.Equal(0, comm.EseguiComando(Pin, 1, 1, 0, 0));
+                comm.ApriConnessione();
+                Assert.False(AggiornaCentrale(form, out esito));
+                Assert.Equal(2, esito);
+            }
+        }
+
+        // The connection check of Impostazioni over LAN (the address and port the settings take).
+        [Theory]
+        [InlineData("127.0.0.1:6004", true)]
+        [InlineData("127.0.0.1:6005", false)]
+        public void The_connection_check_of_the_settings_reports_the_panel_on_its_LAN_address_only(string indirizzo, bool trovata)
+        {
+            Pannello("6", "PX040", port: "127.0.0.1:6004");
+            var dg = Dati(6, 1, "4.05", "COM3", out _);
+            using (var form = new IxraVex.frmCheckConnection("4.05", 1, 1, indirizzo, "", "pass", "", "", 6, dg, main))
+            {
+                var ping = (CheckBox)typeof(IxraVex.frmCheckConnection).GetField("chkTestPING", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                var comm = (CheckBox)typeof(IxraVex.frmCheckConnection).GetField("chkTestCOMM", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                ping.Checked = false;
+                comm.Checked = true;
+                typeof(IxraVex.frmCheckConnection).GetMethod("btnChiudi_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                var esito = (Label)typeof(IxraVex.frmCheckConnection).GetField("lblRESTestCOMM", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal(trovata ? System.Drawing.Color.Green : System.Drawing.Color.Red, esito.ForeColor);
+            }
+        }
+
+        // Key enrolment: the key presented is acquired and reported in the panel's key list.
+        [Fact]
+        public void A_key_enrolled_from_the_panel_is_reported_acquired()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var comm = Comm6(ram, dg, ref cliente);
+            byte[] r = null;
+            Assert.Equal(0, comm.KeyEnroll(1, 0, 10, ref r));
+            Assert.Equal(0, r[252] + (r[253] << 8));
+            Assert.Equal(0, comm.KeyEnroll(2, 0, 10, ref r));
+            Assert.Equal(0, r[252] + (r[253] << 8));
+            Assert.Equal(1 << 2, r[126 + 1]);
+            Assert.Equal(0, comm.KeyEnroll(0, 0, 10, ref r));
+            Assert.Equal(1 << 2, r[1]);
+        }
+    }
+}
