@@ -187,6 +187,34 @@ namespace Tests
             Assert.Equal(ram.Descrizioni.aree[3].descrizione.Trim(), letta.Descrizioni.aree[3].descrizione.Trim());
         }
 
+        // Scrittura veloce: only the blocks that differ from the solution's reference copy reach the panel.
+        [Fact]
+        public void A_quick_write_to_a_Centrale6_panel_writes_what_changed_since_the_reference_copy()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var tab = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+            tab.Tabs.AddRange(new[] { new Infragistics.Win.UltraWinTabControl.UltraTab() });
+            tab.SelectedTab = tab.Tabs[0];
+            // The panel window takes the solution's reference copy as it opens; the page changes come after.
+            using (var finestra = new Centrale6.frmMain(ref cliente, ref dg, ref ram, ref tab, main))
+            {
+                ram.Aree[4].tempo_uscita = 45;
+                ram.Descrizioni.aree[4].descrizione = "Cantina";
+                Assert.Equal(0, new Centrale6.Comm(ram, dg, ref cliente, 0, true, main).ScritturaGenerale_Fast(finestra));
+            }
+
+            var dg2 = Dati(6, 1, "4.05", "COM3", out var cliente2);
+            var letta = Ram6(dg2, ref cliente2);
+            var comm2 = Comm6(letta, dg2, ref cliente2);
+            var pb = new ToolStripProgressBar();
+            Assert.True(comm2.LeggiPartizioni(ref letta, 65535, ref pb));
+            Assert.True(comm2.LeggiDescrizioniAree(ref letta, 65535, ref pb));
+            Assert.Equal(45, letta.Aree[4].tempo_uscita);
+            Assert.Equal("Cantina", letta.Descrizioni.aree[4].descrizione.TrimEnd('\0', ' '));
+        }
+
         [Fact]
         public void Area_and_zone_names_written_to_a_Centrale5_panel_are_read_back_into_another_solution()
         {

@@ -51,13 +51,24 @@ struct famiglia {
     int zones;             /* MAX_NUM_ZONE (= MAX_NUM_TERMINALI) */
     int doubling;          /* MAX_NUM_ZONE_DOUBLING */
     int fixed_outputs;     /* MAX_NUM_USCITE_FISSE */
+    uint32_t str[17];      /* the description tables, in the order of str_slot */
 };
 
+/* The k_sw_str_* slots (4 bytes each from k_revision + 20: areas, zones, codes, proximity readers, keypads,
+ * expanders, keys, phone numbers, arming modes, timers, outputs, sirens, programmable events, shutters, fog
+ * generators, power stations, output scenarios) and, in famiglie, the addresses the family's MemoryCopy
+ * (InizializzaIndirizziStringhe) gives those tables in the programming image. */
+static const int str_slot[17] = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 12, 17, 197, 200, 201, 202 };
+
 static const struct famiglia famiglie[] = {
-    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5 },
-    { 5, 400, 409, { "PR060", "PR120", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5 },
-    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5 },
-    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5 },
+    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
+      { 335744288, 335744768, 335776928, 335784928, 335785888, 335786608, 335788208, 335796208, 335796448, 335797248, 335797936, 335798016, 335798304, 335799424, 335803264, 335803424, 335803584 } },
+    { 5, 400, 409, { "PR060", "PR120", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
+      { 0x14030D20, 0x14030F00, 0x14038CA0, 0x1403ABE0, 0x1403AFA0, 0x1403B270, 0x1403B8B0, 0x1403D7F0, 0x1403D8E0, 0x1403DC00, 0x1403DEB0, 0x1403DF00, 0x1403E020, 0x1403E480, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
+    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+      { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
+    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+      { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
 };
 
 #define PAGE 4096
@@ -75,9 +86,10 @@ static const struct famiglia famiglie[] = {
 #define FLASH_INT 0x1A000000ULL
 #define FLASH_INT_SIZE 0x40000
 #define EXF_BASE 0x14000000ULL
-/* The panel software's description tables (areas, zones, codes, ...): the software data at k_revision points at
- * them, 4 bytes a table from k_revision + 20 (the k_sw_str_* slots of both families' Map, +20 to +92 and +808 to
- * +828). The stand-in's image gives each its own 64 KiB from this address, in a window no address table uses. */
+/* The panel software's description tables: the software data at k_revision points at them, 4 bytes a table from
+ * k_revision + 20 (the k_sw_str_* slots of both families' Map, +20 to +92 and +808 to +828). Those the program's
+ * image builder places are put where it places them (famiglia.str); the others get 64 KiB each from this address,
+ * in a window no address table uses. */
 #define STR_TABLES 0x17000000ULL
 
 struct live {
@@ -295,6 +307,8 @@ static int immagine_crea(const char *path)
     for (uint32_t slot = 0; slot < 203; slot++)
         if (slot <= 18 || slot >= 197) {
             uint32_t tabella_str = (uint32_t)(STR_TABLES + 0x10000ULL * slot);
+            for (int k = 0; k < 17; k++)
+                if (str_slot[k] == (int)slot && f->str[k]) tabella_str = f->str[k];
             mem_write(f->k_revision + 20 + 4 * slot, (const uint8_t *)&tabella_str, 4);
         }
     uint8_t code[6];
