@@ -287,6 +287,21 @@ namespace Tests
             Assert.Equal(3, aree[0].Inserimento);
         }
 
+        // The walk test started from monitoring: the zones walked since the start (none walk past a simulated one).
+        [Fact]
+        public void A_walk_test_started_from_monitoring_reports_its_zones()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var comm = Comm6(ram, dg, ref cliente);
+            var wt = new Centrale6.general.T_WalkTEst_RealTime();
+            Assert.Equal(0, comm.WalkTest_Start());
+            Assert.Equal(0, comm.WalkTest_Check(ref wt));
+            Assert.Equal(Centrale6.general.MAX_NUM_ZONE * 2 / 8 + 1, wt.TRWTZone.Length);
+            Assert.All(wt.TRWTZone, b => Assert.Equal(0, b));
+        }
+
         // The event log page's read: the arming logged by the panel comes back with its area's name.
         [Fact]
         public void The_event_log_reads_the_arming_and_disarming_the_panel_logged()

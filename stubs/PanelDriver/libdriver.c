@@ -364,11 +364,31 @@ static int immagine(void)
 /* ---------------------------------------------------------------------------------------------------------------- */
 /* Port.                                                                                                             */
 
-/* host bytes come without a terminating NUL (Encoding.ASCII.GetBytes): the name matches when it starts with the
- * configured host and the byte after it cannot continue a host name. */
+/* An IPv4 address as four decimal numbers ("127.000.000.001" is 127.0.0.1, as the settings' masked field gives
+ * it); the text ends at n bytes or at the first byte that cannot continue it. */
+static int ipv4(const uint8_t *t, size_t n, uint32_t *ip)
+{
+    uint32_t v = 0, part = 0;
+    int parts = 0, digits = 0;
+    for (size_t i = 0;; i++) {
+        int c = i < n ? t[i] : 0;
+        if (isdigit(c)) { part = part * 10 + (uint32_t)(c - '0'); if (++digits > 3 || part > 255) return 0; continue; }
+        if (!digits) return 0;
+        v = v << 8 | part; parts++; part = 0; digits = 0;
+        if (c != '.') break;
+    }
+    *ip = v;
+    return parts == 4;
+}
+
+/* host bytes come without a terminating NUL (Encoding.ASCII.GetBytes): they match the configured host when both are
+ * the same IPv4 address, or when they start with the configured name and the byte after it cannot continue a name. */
 static int host_uguale(const uint8_t *host, const char *want, size_t n)
 {
-    if (!host || memcmp(host, want, n)) return 0;
+    uint32_t a, b;
+    if (!host) return 0;
+    if (ipv4((const uint8_t *)want, n, &b) && ipv4(host, (size_t)-1, &a)) return a == b;
+    if (memcmp(host, want, n)) return 0;
     return !(isalnum(host[n]) || host[n] == '.' || host[n] == '-');
 }
 
