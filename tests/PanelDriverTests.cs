@@ -160,31 +160,79 @@ namespace Tests
             Assert.True(comm.bComError);
         }
 
-        // Scrivi of the area and zone pages, then Leggi into another solution: the names come back from the image.
+        static Infragistics.Win.UltraWinTabControl.UltraTabControl Schede()
+        {
+            var tab = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+            tab.Tabs.AddRange(new[] { new Infragistics.Win.UltraWinTabControl.UltraTab() });
+            tab.SelectedTab = tab.Tabs[0];
+            return tab;
+        }
+
+        // Leggi into a new solution, an area and a zone renamed, Scrivi, then Leggi into another solution: the names
+        // come back from the image. (Without the database, #19, both report the failed open of inimdata.fdb in a
+        // message box, closed here, and go on.)
         [Fact]
-        public void Area_and_zone_names_written_to_a_Centrale6_panel_are_read_back_into_another_solution()
+        public void Leggi_Scrivi_and_Leggi_again_carry_an_area_and_a_zone_name_through_a_Centrale6_panel()
         {
             Pannello("6", "PX040");
             var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
             var ram = Ram6(dg, ref cliente);
-            ram.Descrizioni.aree[2].descrizione = "Garage";
-            ram.Descrizioni.logici[7].descrizione = "Porta cucina";
-            var pb = new ToolStripProgressBar();
-            var comm = Comm6(ram, dg, ref cliente);
-            comm.Programmazione_ON_OFF("ON");
-            Assert.True(comm.ScriviDescrizioniAree(ref ram, 65535, ref pb));
-            Assert.True(comm.ScriviTerminali(ref ram, ref pb));
-            comm.Programmazione_ON_OFF("OFF");
+            var tab = Schede();
+            using (var finestra = new Centrale6.frmMain(ref cliente, ref dg, ref ram, ref tab, main))
+            {
+                byte letto = 1, scritto = 1;
+                Messaggio(() => letto = new Centrale6.Comm(ram, dg, ref cliente, 0, true, main).LetturaGenerale(finestra));
+                Assert.Equal(0, letto);
+                ram.Descrizioni.aree[2].descrizione = "Garage";
+                ram.Descrizioni.logici[7].descrizione = "Porta cucina";
+                Messaggio(() => scritto = new Centrale6.Comm(ram, dg, ref cliente, 0, true, main).ScritturaGenerale_40(finestra));
+                Assert.Equal(0, scritto);
+            }
 
             var dg2 = Dati(6, 1, "4.05", "COM3", out var cliente2);
             var letta = Ram6(dg2, ref cliente2);
-            Assert.NotEqual("Garage", letta.Descrizioni.aree[2].descrizione.Trim());
-            var comm2 = Comm6(letta, dg2, ref cliente2);
-            Assert.True(comm2.LeggiDescrizioniAree(ref letta, 65535, ref pb));
-            Assert.True(comm2.LeggiTerminali(ref letta, ref pb));
+            using (var finestra = new Centrale6.frmMain(ref cliente2, ref dg2, ref letta, ref tab, main))
+            {
+                byte letto = 1;
+                Messaggio(() => letto = new Centrale6.Comm(letta, dg2, ref cliente2, 0, true, main).LetturaGenerale(finestra));
+                Assert.Equal(0, letto);
+            }
             Assert.Equal("Garage", letta.Descrizioni.aree[2].descrizione.Trim());
             Assert.Equal("Porta cucina", letta.Descrizioni.logici[7].descrizione.Trim());
             Assert.Equal(ram.Descrizioni.aree[3].descrizione.Trim(), letta.Descrizioni.aree[3].descrizione.Trim());
+        }
+
+        // The same on a Centrale5 panel, with a user code's areas (read and written with the family's own limits).
+        [Fact]
+        public void Leggi_Scrivi_and_Leggi_again_carry_an_area_and_a_zone_name_through_a_Centrale5_panel()
+        {
+            Pannello("5", "PR060");
+            var dg = Dati(5, 0, "4.05", "COM3", out var cliente);
+            var ram = Ram5(dg, ref cliente);
+            var tab = Schede();
+            using (var finestra = new Centrale5.frmMain(ref cliente, ref dg, ref ram, ref tab, main))
+            {
+                byte letto = 1, scritto = 1;
+                Messaggio(() => letto = new Centrale5.Comm(ram, dg, ref cliente, 0, true, main).LetturaGenerale(finestra));
+                Assert.Equal(0, letto);
+                ram.Descrizioni.aree[1].descrizione = "Ufficio";
+                ram.Descrizioni.logici[4].descrizione = "Finestra";
+                ram.Codici[3].aree = 0x5;
+                Messaggio(() => scritto = new Centrale5.Comm(ram, dg, ref cliente, 0, true, main).ScritturaGenerale(finestra));
+                Assert.Equal(0, scritto);
+            }
+
+            var dg2 = Dati(5, 0, "4.05", "COM3", out var cliente2);
+            var letta = Ram5(dg2, ref cliente2);
+            using (var finestra = new Centrale5.frmMain(ref cliente2, ref dg2, ref letta, ref tab, main))
+            {
+                byte letto = 1;
+                Messaggio(() => letto = new Centrale5.Comm(letta, dg2, ref cliente2, 0, true, main).LetturaGenerale(finestra));
+                Assert.Equal(0, letto);
+            }
+            Assert.Equal("Ufficio", letta.Descrizioni.aree[1].descrizione.Trim());
+            Assert.Equal("Finestra", letta.Descrizioni.logici[4].descrizione.Trim());
+            Assert.Equal(0x5u, letta.Codici[3].aree);
         }
 
         // Scrittura veloce: only the blocks that differ from the solution's reference copy reach the panel.
@@ -194,9 +242,7 @@ namespace Tests
             Pannello("6", "PX040");
             var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
             var ram = Ram6(dg, ref cliente);
-            var tab = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
-            tab.Tabs.AddRange(new[] { new Infragistics.Win.UltraWinTabControl.UltraTab() });
-            tab.SelectedTab = tab.Tabs[0];
+            var tab = Schede();
             // The panel window takes the solution's reference copy as it opens; the page changes come after.
             using (var finestra = new Centrale6.frmMain(ref cliente, ref dg, ref ram, ref tab, main))
             {
@@ -213,30 +259,6 @@ namespace Tests
             Assert.True(comm2.LeggiDescrizioniAree(ref letta, 65535, ref pb));
             Assert.Equal(45, letta.Aree[4].tempo_uscita);
             Assert.Equal("Cantina", letta.Descrizioni.aree[4].descrizione.TrimEnd('\0', ' '));
-        }
-
-        [Fact]
-        public void Area_and_zone_names_written_to_a_Centrale5_panel_are_read_back_into_another_solution()
-        {
-            Pannello("5", "PR060");
-            var dg = Dati(5, 0, "4.05", "COM3", out var cliente);
-            var ram = Ram5(dg, ref cliente);
-            ram.Descrizioni.aree[1].descrizione = "Ufficio";
-            ram.Descrizioni.logici[4].descrizione = "Finestra";
-            var pb = new ToolStripProgressBar();
-            var comm = new Centrale5.Comm(ram, dg, ref cliente, 0, true, main);
-            Assert.True(comm.LeggiRevisioneFirmware(cliente.Firmware, ref cliente, Pin));
-            Assert.True(comm.ScriviDescrizioniAree(ref ram, 65535, ref pb));
-            Assert.True(comm.ScriviTerminali(ref ram, ref pb));
-
-            var dg2 = Dati(5, 0, "4.05", "COM3", out var cliente2);
-            var letta = Ram5(dg2, ref cliente2);
-            var comm2 = new Centrale5.Comm(letta, dg2, ref cliente2, 0, true, main);
-            Assert.True(comm2.LeggiRevisioneFirmware(cliente2.Firmware, ref cliente2, Pin));
-            Assert.True(comm2.LeggiDescrizioniAree(ref letta, 65535, ref pb));
-            Assert.True(comm2.LeggiTerminali(ref letta, ref pb));
-            Assert.Equal("Ufficio", letta.Descrizioni.aree[1].descrizione.Trim());
-            Assert.Equal("Finestra", letta.Descrizioni.logici[4].descrizione.Trim());
         }
 
         // Monitoring: the states the commands set are the states read back, and a wrong user code changes nothing.

@@ -28012,53 +28012,53 @@ namespace Centrale5
                 byte[] dati_local = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
                 pb1.Visible = true;
                 pb1.Minimum = 0;
-                pb1.Maximum = (int)Centrale6.general.MAX_NUM_CODICI;
+                pb1.Maximum = (int)general.MAX_NUM_CODICI;
                 pb1.Value = 0;
                 ris = read_d_d(dati_local, mappaRam.MAX_NUM_STRUCT_CODICI, mappaRam.exf_prg_codici, mappaRam.MAX_NUM_STRUCT_CODICI, 255, 0, PortaSeriale);
                 if (ris == 0)
                 {
-                    for (int conta2 = 0; conta2 < Centrale6.general.MAX_NUM_CODICI; conta2++)
+                    for (int conta2 = 0; conta2 < general.MAX_NUM_CODICI; conta2++)
                     {
                         // Each code occupies MAX_NUM_DATI_CODICI bytes, so code 2 starts at byte 2
                         // * MAX_NUM_DATI_CODICI. The 32-bit area mask is stored low byte first.
-                        _ram.Codici[conta2].aree = (UInt32)(((UInt32)dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI)]) + ((UInt32)dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI) + 1] << 8) + ((UInt32)dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI) + 2] << 16) + ((UInt32)dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI) + 3] << 24));
-                        _ram.Codici[conta2].menu_abilitati = (UInt16)((UInt16)dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI) + 4] + ((UInt16)dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI) + 5] << 8));
+                        _ram.Codici[conta2].aree = (UInt32)(((UInt32)dati_local[(conta2 * general.MAX_NUM_DATI_CODICI)]) + ((UInt32)dati_local[(conta2 * general.MAX_NUM_DATI_CODICI) + 1] << 8) + ((UInt32)dati_local[(conta2 * general.MAX_NUM_DATI_CODICI) + 2] << 16) + ((UInt32)dati_local[(conta2 * general.MAX_NUM_DATI_CODICI) + 3] << 24));
+                        _ram.Codici[conta2].menu_abilitati = (UInt16)((UInt16)dati_local[(conta2 * general.MAX_NUM_DATI_CODICI) + 4] + ((UInt16)dati_local[(conta2 * general.MAX_NUM_DATI_CODICI) + 5] << 8));
                         // The key entries start after the 4 area bytes and the 2 menu bytes. The
                         // reads below must advance through the record in the same order that
                         // ScriviCodici packs it.
                         conta = 6;
-                        for (byte conta1 = 0; conta1 < Centrale6.general.MAX_TASTI_FUNZIONE; conta1++)
+                        for (byte conta1 = 0; conta1 < general.MAX_TASTI_FUNZIONE; conta1++)
                         {
                             // Each key entry takes 4 bytes: the type, one spare byte that is
                             // skipped here and written as 0, then the 16-bit parameter, low byte
                             // first.
-                            _ram.Codici[conta2].tasti_funzione[conta1].tipo = dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta)];
+                            _ram.Codici[conta2].tasti_funzione[conta1].tipo = dati_local[(conta2 * general.MAX_NUM_DATI_CODICI + conta)];
                             conta = conta + 2;
-                            _ram.Codici[conta2].tasti_funzione[conta1].parametro = (ushort)((UInt16)dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] + ((UInt16)dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta) + 1] << 8));
+                            _ram.Codici[conta2].tasti_funzione[conta1].parametro = (ushort)((UInt16)dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] + ((UInt16)dati_local[(conta2 * general.MAX_NUM_DATI_CODICI + conta) + 1] << 8));
                             conta = conta + 2;
                         }
-                        for (byte conta1 = 0; conta1 < Centrale6.general.MAX_TASTI_GENERICI; conta1++)
+                        for (byte conta1 = 0; conta1 < general.MAX_TASTI_GENERICI; conta1++)
                         {
-                            _ram.Codici[conta2].tasti_generici[conta1].tipo = dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta)];
+                            _ram.Codici[conta2].tasti_generici[conta1].tipo = dati_local[(conta2 * general.MAX_NUM_DATI_CODICI + conta)];
                             conta = conta + 2;
-                            _ram.Codici[conta2].tasti_generici[conta1].parametro = (ushort)((UInt16)dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] + ((UInt16)dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta) + 1] << 8));
+                            _ram.Codici[conta2].tasti_generici[conta1].parametro = (ushort)((UInt16)dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] + ((UInt16)dati_local[(conta2 * general.MAX_NUM_DATI_CODICI + conta) + 1] << 8));
                             conta = conta + 2;
                         }
-                        _ram.Codici[conta2].opzioni.byte_opzioni = dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta)];
+                        _ram.Codici[conta2].opzioni.byte_opzioni = dati_local[(conta2 * general.MAX_NUM_DATI_CODICI + conta)];
                         conta = conta + 1;
-                        _ram.Codici[conta2].timer = dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta)];
+                        _ram.Codici[conta2].timer = dati_local[(conta2 * general.MAX_NUM_DATI_CODICI + conta)];
                         conta = conta + 1;
                         // There is one output enable byte per mask, in array order, after the
                         // options and timer bytes.
-                        for (byte conta1 = 0; conta1 < Centrale6.general.MAX_NUM_MASK_USCITE; conta1++)
+                        for (byte conta1 = 0; conta1 < general.MAX_NUM_MASK_USCITE; conta1++)
                         {
-                            _ram.Codici[conta2].out_enable[conta1] = dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta)];
+                            _ram.Codici[conta2].out_enable[conta1] = dati_local[(conta2 * general.MAX_NUM_DATI_CODICI + conta)];
                             conta = conta + 1;
                         }
 
                         // The user code type is the last field. Nothing follows it, so conta is
                         // not advanced.
-                        _ram.Codici[conta2].tipo_cod_utente = dati_local[(conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta)];
+                        _ram.Codici[conta2].tipo_cod_utente = dati_local[(conta2 * general.MAX_NUM_DATI_CODICI + conta)];
 
                         // The bar advances once per decoded code, which is why its maximum is
                         // MAX_NUM_CODICI.
@@ -28078,13 +28078,13 @@ namespace Centrale5
             }
             else
             {
-                byte[] dati_local = new byte[Centrale6.general.MAX_NUM_DATI_CODICI];
+                byte[] dati_local = new byte[general.MAX_NUM_DATI_CODICI];
                 pb1.Visible = true;
                 pb1.Minimum = 0;
                 pb1.Maximum = 2;
                 pb1.Value = 0;
                 // A single code record sits at a fixed stride from the start of the code area.
-                ris = read_d_d(dati_local, Centrale6.general.MAX_NUM_DATI_CODICI, mappaRam.exf_prg_codici + (quale * Centrale6.general.MAX_NUM_DATI_CODICI), Centrale6.general.MAX_NUM_DATI_CODICI, 255, 0, PortaSeriale);
+                ris = read_d_d(dati_local, general.MAX_NUM_DATI_CODICI, mappaRam.exf_prg_codici + (quale * general.MAX_NUM_DATI_CODICI), general.MAX_NUM_DATI_CODICI, 255, 0, PortaSeriale);
                 pb1.Value = 1;
                 if (ris == 0)
                 {
@@ -28093,14 +28093,14 @@ namespace Centrale5
                     _ram.Codici[quale].aree = (UInt32)(((UInt32)dati_local[0]) + ((UInt32)dati_local[1] << 8) + ((UInt32)dati_local[2] << 16) + ((UInt32)dati_local[3] << 24));
                     _ram.Codici[quale].menu_abilitati = (UInt16)((UInt16)dati_local[4] + ((UInt16)dati_local[5] << 8));
                     conta = 6;
-                    for (byte conta1 = 0; conta1 < Centrale6.general.MAX_TASTI_FUNZIONE; conta1++)
+                    for (byte conta1 = 0; conta1 < general.MAX_TASTI_FUNZIONE; conta1++)
                     {
                         _ram.Codici[quale].tasti_funzione[conta1].tipo = dati_local[conta];
                         conta = conta + 2;
                         _ram.Codici[quale].tasti_funzione[conta1].parametro = (ushort)((UInt16)dati_local[conta] + ((UInt16)dati_local[conta + 1] << 8));
                         conta = conta + 2;
                     }
-                    for (byte conta1 = 0; conta1 < Centrale6.general.MAX_TASTI_GENERICI; conta1++)
+                    for (byte conta1 = 0; conta1 < general.MAX_TASTI_GENERICI; conta1++)
                     {
                         _ram.Codici[quale].tasti_generici[conta1].tipo = dati_local[conta];
                         conta = conta + 2;
@@ -28111,7 +28111,7 @@ namespace Centrale5
                     conta = conta + 1;
                     _ram.Codici[quale].timer = dati_local[conta];
                     conta = conta + 1;
-                    for (byte conta1 = 0; conta1 < Centrale6.general.MAX_NUM_MASK_USCITE; conta1++)
+                    for (byte conta1 = 0; conta1 < general.MAX_NUM_MASK_USCITE; conta1++)
                     {
                         _ram.Codici[quale].out_enable[conta1] = dati_local[conta];
                         conta = conta + 1;
@@ -28160,52 +28160,52 @@ namespace Centrale5
                 pb1.Minimum = 0;
                 pb1.Maximum = 2;
                 pb1.Value = 0;
-                for (int conta2 = 0; conta2 < Centrale6.general.MAX_NUM_CODICI; conta2++)
+                for (int conta2 = 0; conta2 < general.MAX_NUM_CODICI; conta2++)
                 {
                     // Each code is packed at conta2 * MAX_NUM_DATI_CODICI, using the same field
                     // order that LeggiCodici decodes.
                     conta = 0;
-                    dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI] = (byte)(_ram.Codici[conta2].aree & 0x000000FF);
-                    dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + 1] = (byte)((_ram.Codici[conta2].aree & 0x0000FF00) >> 8);
-                    dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + 2] = (byte)((_ram.Codici[conta2].aree & 0x00FF0000) >> 16);
-                    dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + 3] = (byte)((_ram.Codici[conta2].aree & 0xFF000000) >> 24);
-                    dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + 4] = (byte)(_ram.Codici[conta2].menu_abilitati & 0x00FF);
-                    dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + 5] = (byte)((_ram.Codici[conta2].menu_abilitati & 0xFF00) >> 8);
+                    dati_local[conta2 * general.MAX_NUM_DATI_CODICI] = (byte)(_ram.Codici[conta2].aree & 0x000000FF);
+                    dati_local[conta2 * general.MAX_NUM_DATI_CODICI + 1] = (byte)((_ram.Codici[conta2].aree & 0x0000FF00) >> 8);
+                    dati_local[conta2 * general.MAX_NUM_DATI_CODICI + 2] = (byte)((_ram.Codici[conta2].aree & 0x00FF0000) >> 16);
+                    dati_local[conta2 * general.MAX_NUM_DATI_CODICI + 3] = (byte)((_ram.Codici[conta2].aree & 0xFF000000) >> 24);
+                    dati_local[conta2 * general.MAX_NUM_DATI_CODICI + 4] = (byte)(_ram.Codici[conta2].menu_abilitati & 0x00FF);
+                    dati_local[conta2 * general.MAX_NUM_DATI_CODICI + 5] = (byte)((_ram.Codici[conta2].menu_abilitati & 0xFF00) >> 8);
                     conta = 6;
-                    for (byte conta1 = 0; conta1 < Centrale6.general.MAX_TASTI_FUNZIONE; conta1++)
+                    for (byte conta1 = 0; conta1 < general.MAX_TASTI_FUNZIONE; conta1++)
                     {
-                        dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = (byte)_ram.Codici[conta2].tasti_funzione[conta1].tipo;
+                        dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = (byte)_ram.Codici[conta2].tasti_funzione[conta1].tipo;
                         conta = conta + 1;
                         // The spare byte after the type is always sent as 0.
-                        dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = 0;
+                        dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = 0;
                         conta = conta + 1;
-                        dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = (byte)(_ram.Codici[conta2].tasti_funzione[conta1].parametro & 0x00FF);
+                        dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = (byte)(_ram.Codici[conta2].tasti_funzione[conta1].parametro & 0x00FF);
                         conta = conta + 1;
-                        dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = (byte)((_ram.Codici[conta2].tasti_funzione[conta1].parametro & 0xFF00) >> 8);
-                        conta = conta + 1;
-                    }
-                    for (byte conta1 = 0; conta1 < Centrale6.general.MAX_TASTI_GENERICI; conta1++)
-                    {
-                        dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = (byte)_ram.Codici[conta2].tasti_generici[conta1].tipo;
-                        conta = conta + 1;
-                        dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = 0;
-                        conta = conta + 1;
-                        dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = (byte)(_ram.Codici[conta2].tasti_generici[conta1].parametro & 0x00FF);
-                        conta = conta + 1;
-                        dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = (byte)((_ram.Codici[conta2].tasti_generici[conta1].parametro & 0xFF00) >> 8);
+                        dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = (byte)((_ram.Codici[conta2].tasti_funzione[conta1].parametro & 0xFF00) >> 8);
                         conta = conta + 1;
                     }
-                    dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = _ram.Codici[conta2].opzioni.byte_opzioni;
-                    conta = conta + 1;
-                    dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = _ram.Codici[conta2].timer;
-                    conta = conta + 1;
-                    for (byte conta1 = 0; conta1 < Centrale6.general.MAX_NUM_MASK_USCITE; conta1++)
+                    for (byte conta1 = 0; conta1 < general.MAX_TASTI_GENERICI; conta1++)
                     {
-                        dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = _ram.Codici[conta2].out_enable[conta1];
+                        dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = (byte)_ram.Codici[conta2].tasti_generici[conta1].tipo;
+                        conta = conta + 1;
+                        dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = 0;
+                        conta = conta + 1;
+                        dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = (byte)(_ram.Codici[conta2].tasti_generici[conta1].parametro & 0x00FF);
+                        conta = conta + 1;
+                        dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = (byte)((_ram.Codici[conta2].tasti_generici[conta1].parametro & 0xFF00) >> 8);
+                        conta = conta + 1;
+                    }
+                    dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = _ram.Codici[conta2].opzioni.byte_opzioni;
+                    conta = conta + 1;
+                    dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = _ram.Codici[conta2].timer;
+                    conta = conta + 1;
+                    for (byte conta1 = 0; conta1 < general.MAX_NUM_MASK_USCITE; conta1++)
+                    {
+                        dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = _ram.Codici[conta2].out_enable[conta1];
                         conta = conta + 1;
                     }
 
-                    dati_local[conta2 * Centrale6.general.MAX_NUM_DATI_CODICI + conta] = _ram.Codici[conta2].tipo_cod_utente;
+                    dati_local[conta2 * general.MAX_NUM_DATI_CODICI + conta] = _ram.Codici[conta2].tipo_cod_utente;
 
                 }
                 pb1.Value = 1;
@@ -28229,7 +28229,7 @@ namespace Centrale5
             else
             {
 
-                byte[] dati_local = new byte[Centrale6.general.MAX_NUM_DATI_CODICI];
+                byte[] dati_local = new byte[general.MAX_NUM_DATI_CODICI];
 
                 pb1.Visible = true;
                 pb1.Minimum = 0;
@@ -28243,7 +28243,7 @@ namespace Centrale5
                 dati_local[4] = (byte)(_ram.Codici[quale].menu_abilitati & 0x00FF);
                 dati_local[5] = (byte)((_ram.Codici[quale].menu_abilitati & 0xFF00) >> 8);
                 conta = 6;
-                for (byte conta1 = 0; conta1 < Centrale6.general.MAX_TASTI_FUNZIONE; conta1++)
+                for (byte conta1 = 0; conta1 < general.MAX_TASTI_FUNZIONE; conta1++)
                 {
                     dati_local[conta] = (byte)_ram.Codici[quale].tasti_funzione[conta1].tipo;
                     conta = conta + 1;
@@ -28254,7 +28254,7 @@ namespace Centrale5
                     dati_local[conta] = (byte)((_ram.Codici[quale].tasti_funzione[conta1].parametro & 0xFF00) >> 8);
                     conta = conta + 1;
                 }
-                for (byte conta1 = 0; conta1 < Centrale6.general.MAX_TASTI_GENERICI; conta1++)
+                for (byte conta1 = 0; conta1 < general.MAX_TASTI_GENERICI; conta1++)
                 {
                     dati_local[conta] = (byte)_ram.Codici[quale].tasti_generici[conta1].tipo;
                     conta = conta + 1;
@@ -28272,7 +28272,7 @@ namespace Centrale5
                 conta = conta + 1;
                 dati_local[conta] = _ram.Codici[quale].timer;
                 conta = conta + 1;
-                for (byte conta1 = 0; conta1 < Centrale6.general.MAX_NUM_MASK_USCITE; conta1++)
+                for (byte conta1 = 0; conta1 < general.MAX_NUM_MASK_USCITE; conta1++)
                 {
                     dati_local[conta] = _ram.Codici[quale].out_enable[conta1];
                     conta = conta + 1;
@@ -28284,7 +28284,7 @@ namespace Centrale5
                 pb1.Value = 1;
                 // The address is exf_prg_codici plus quale record strides, matching the
                 // single-code read.
-                ris = write_d_d(dati_local, Centrale6.general.MAX_NUM_DATI_CODICI, mappaRam.exf_prg_codici + (quale * Centrale6.general.MAX_NUM_DATI_CODICI), Centrale6.general.MAX_NUM_DATI_CODICI, 255, 0, PortaSeriale);
+                ris = write_d_d(dati_local, general.MAX_NUM_DATI_CODICI, mappaRam.exf_prg_codici + (quale * general.MAX_NUM_DATI_CODICI), general.MAX_NUM_DATI_CODICI, 255, 0, PortaSeriale);
                 pb1.Value = 2;
                 pb1.Visible = false;
 
@@ -28345,7 +28345,7 @@ namespace Centrale5
         public bool LeggiPatternSirene(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
         {
             byte ris = 255;
-            byte[] data_local = new byte[Centrale6.general.MAX_NUM_DATI_PATTERN * 10];
+            byte[] data_local = new byte[general.MAX_NUM_DATI_PATTERN * 10];
             byte[] data_local_402 = new byte[mappaRam.MAX_NUM_STRUCT_PATTERN_402];
             bool compila420 = false;
 
@@ -28368,7 +28368,7 @@ namespace Centrale5
 
             byte ret, ret1;
             // The first block always holds 10 patterns, each MAX_NUM_DATI_PATTERN bytes long.
-            ret1 = read_d_d(data_local, Centrale6.general.MAX_NUM_DATI_PATTERN * 10, mappaRam.exf_pattern_sirena, Centrale6.general.MAX_NUM_DATI_PATTERN * 10, 255, 0, PortaSeriale);
+            ret1 = read_d_d(data_local, general.MAX_NUM_DATI_PATTERN * 10, mappaRam.exf_pattern_sirena, general.MAX_NUM_DATI_PATTERN * 10, 255, 0, PortaSeriale);
 
             if (compila420)
             {
@@ -28389,43 +28389,43 @@ namespace Centrale5
                     for (byte conta1 = 0; conta1 < 10; conta1++)
                     {
                         // Only the first 7 bytes of each pattern record are decoded.
-                        _ram.PatternSirene[conta1].att_sel_suono_sirena = (byte)data_local[conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN];
-                        _ram.PatternSirene[conta1].att_durata_sirena = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 1];
-                        _ram.PatternSirene[conta1].att_livello_sirena = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 2];
-                        _ram.PatternSirene[conta1].att_sel_lamp_flash = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 3];
-                        _ram.PatternSirene[conta1].att_durata_flash = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 4];
-                        _ram.PatternSirene[conta1].Opzioni1 = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 5];
-                        _ram.PatternSirene[conta1].Opzioni2 = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 6];
+                        _ram.PatternSirene[conta1].att_sel_suono_sirena = (byte)data_local[conta1 * general.MAX_NUM_DATI_PATTERN];
+                        _ram.PatternSirene[conta1].att_durata_sirena = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 1];
+                        _ram.PatternSirene[conta1].att_livello_sirena = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 2];
+                        _ram.PatternSirene[conta1].att_sel_lamp_flash = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 3];
+                        _ram.PatternSirene[conta1].att_durata_flash = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 4];
+                        _ram.PatternSirene[conta1].Opzioni1 = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 5];
+                        _ram.PatternSirene[conta1].Opzioni2 = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 6];
                         pb1.Value += 1;
                     }
                 }
                 else
                 {
-                    pb1.Maximum = Centrale6.general.MAX_NUM_PATTERN_SIRENE;
-                    for (byte conta1 = 0; conta1 < Centrale6.general.MAX_NUM_PATTERN_SIRENE; conta1++)
+                    pb1.Maximum = general.MAX_NUM_PATTERN_SIRENE;
+                    for (byte conta1 = 0; conta1 < general.MAX_NUM_PATTERN_SIRENE; conta1++)
                     {
                         if (conta1 <= 9)
                         {
                             // 0-9 normali
-                            _ram.PatternSirene[conta1].att_sel_suono_sirena = (byte)data_local[conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN];
-                            _ram.PatternSirene[conta1].att_durata_sirena = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 1];
-                            _ram.PatternSirene[conta1].att_livello_sirena = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 2];
-                            _ram.PatternSirene[conta1].att_sel_lamp_flash = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 3];
-                            _ram.PatternSirene[conta1].att_durata_flash = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 4];
-                            _ram.PatternSirene[conta1].Opzioni1 = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 5];
-                            _ram.PatternSirene[conta1].Opzioni2 = (byte)data_local[(conta1 * Centrale6.general.MAX_NUM_DATI_PATTERN) + 6];
+                            _ram.PatternSirene[conta1].att_sel_suono_sirena = (byte)data_local[conta1 * general.MAX_NUM_DATI_PATTERN];
+                            _ram.PatternSirene[conta1].att_durata_sirena = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 1];
+                            _ram.PatternSirene[conta1].att_livello_sirena = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 2];
+                            _ram.PatternSirene[conta1].att_sel_lamp_flash = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 3];
+                            _ram.PatternSirene[conta1].att_durata_flash = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 4];
+                            _ram.PatternSirene[conta1].Opzioni1 = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 5];
+                            _ram.PatternSirene[conta1].Opzioni2 = (byte)data_local[(conta1 * general.MAX_NUM_DATI_PATTERN) + 6];
                         }
                         else
                         {
                             // Pattern 10 maps to offset 0 of the second block, so the index is
                             // shifted down by 10.
-                            _ram.PatternSirene[conta1].att_sel_suono_sirena = (byte)data_local_402[(conta1 - 10) * Centrale6.general.MAX_NUM_DATI_PATTERN];
-                            _ram.PatternSirene[conta1].att_durata_sirena = (byte)data_local_402[((conta1 - 10) * Centrale6.general.MAX_NUM_DATI_PATTERN) + 1];
-                            _ram.PatternSirene[conta1].att_livello_sirena = (byte)data_local_402[((conta1 - 10) * Centrale6.general.MAX_NUM_DATI_PATTERN) + 2];
-                            _ram.PatternSirene[conta1].att_sel_lamp_flash = (byte)data_local_402[((conta1 - 10) * Centrale6.general.MAX_NUM_DATI_PATTERN) + 3];
-                            _ram.PatternSirene[conta1].att_durata_flash = (byte)data_local_402[((conta1 - 10) * Centrale6.general.MAX_NUM_DATI_PATTERN) + 4];
-                            _ram.PatternSirene[conta1].Opzioni1 = (byte)data_local_402[((conta1 - 10) * Centrale6.general.MAX_NUM_DATI_PATTERN) + 5];
-                            _ram.PatternSirene[conta1].Opzioni2 = (byte)data_local_402[((conta1 - 10) * Centrale6.general.MAX_NUM_DATI_PATTERN) + 6];
+                            _ram.PatternSirene[conta1].att_sel_suono_sirena = (byte)data_local_402[(conta1 - 10) * general.MAX_NUM_DATI_PATTERN];
+                            _ram.PatternSirene[conta1].att_durata_sirena = (byte)data_local_402[((conta1 - 10) * general.MAX_NUM_DATI_PATTERN) + 1];
+                            _ram.PatternSirene[conta1].att_livello_sirena = (byte)data_local_402[((conta1 - 10) * general.MAX_NUM_DATI_PATTERN) + 2];
+                            _ram.PatternSirene[conta1].att_sel_lamp_flash = (byte)data_local_402[((conta1 - 10) * general.MAX_NUM_DATI_PATTERN) + 3];
+                            _ram.PatternSirene[conta1].att_durata_flash = (byte)data_local_402[((conta1 - 10) * general.MAX_NUM_DATI_PATTERN) + 4];
+                            _ram.PatternSirene[conta1].Opzioni1 = (byte)data_local_402[((conta1 - 10) * general.MAX_NUM_DATI_PATTERN) + 5];
+                            _ram.PatternSirene[conta1].Opzioni2 = (byte)data_local_402[((conta1 - 10) * general.MAX_NUM_DATI_PATTERN) + 6];
                         }
                         pb1.Value += 1;
                     }
