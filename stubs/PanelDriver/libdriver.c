@@ -5,8 +5,9 @@
  * file named by PANEL_IMAGE, with its live state (areas, zones, outputs, walk test, event log, enrolments) in the
  * file's header. The first open of a missing image makes it for the panel that PANEL_FAMILY (5 or 6), PANEL_MODEL
  * (the model code the program reads, e.g. PX040 or PR060), PANEL_FIRMWARE (e.g. 4.05) and PANEL_PIN (installer PIN,
- * default 9999, the RAM image's default) name: the 12-byte identity at k_revision and the installer PIN are written
- * into it. open_port succeeds only on PANEL_PORT ("COMn" for the serial mode, "host:port" for the LAN modes).
+ * default 9999, the RAM image's default) name: the 12-byte identity at k_revision, the pointers to the description
+ * tables after it (where the family's image builder places them) and the installer PIN are written into it; later
+ * opens take the panel from the image. open_port succeeds only on PANEL_PORT ("COMn" for the serial mode, "host:port" for the LAN modes).
  * Unwritten memory reads 0. PANEL_PASSWORD, when set, is the LAN password (checked by the LAN modes and set_pwd).
  * PANEL_FIRMWARE_FILE is the firmware image update_panel puts on the panel (internal flash from 0x1A000000; its
  * 12 bytes at offset 0x2400 are the new identity, so the file carries its own version and model).
@@ -22,6 +23,8 @@
  *   board's commands, thermostats, remote/cloud links, the modem server) answers with an error; commands whose
  *   result the code only checks succeed once their arguments are valid.
  * - licence data (license_applier) and the panel unlock code (enable_panel) are refused: the stand-in grants none.
+ * - the event log holds the arming, disarming and memory resets of areas, in a record layout of the stand-in's own
+ *   (see interpreta_logger); the device updates (aggiornamento_*) find no device to update.
  */
 #define _GNU_SOURCE
 #include <ctype.h>
@@ -275,7 +278,7 @@ static int immagine_crea(const char *path)
         if (famiglie[i].family == family && v >= famiglie[i].fw_lo && v <= famiglie[i].fw_hi)
             for (int k = 0; k < 4 && famiglie[i].models[k]; k++)
                 if (!strcmp(model, famiglie[i].models[k])) { f = &famiglie[i]; m = k; }
-    if (!f || strlen(pin) > 6) return -1;
+    if (!f || strlen(pin) > 6 || strspn(pin, "0123456789") != strlen(pin)) return -1;
 
     image_fd = open(path, O_RDWR | O_CREAT | O_EXCL, 0644);
     if (image_fd < 0) return -1;
@@ -313,10 +316,7 @@ static int immagine_crea(const char *path)
         }
     uint8_t code[6];
     memset(code, 0xFF, sizeof code);
-    for (size_t i = 0; i < strlen(pin); i++) {
-        if (!isdigit((unsigned char)pin[i])) return -1;
-        code[i] = (uint8_t)(pin[i] - '0');
-    }
+    for (size_t i = 0; i < strlen(pin); i++) code[i] = (uint8_t)(pin[i] - '0');
     mem_write(f->pin_codici + 6ULL * f->codes_per_pin[m], code, 6);
     uint8_t filtro[LOG_FILTER];
     memset(filtro, 0xFF, sizeof filtro);  /* every event kind logged */
