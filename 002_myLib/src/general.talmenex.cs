@@ -1845,7 +1845,16 @@ namespace myLib
 			try
 			{
 				new personalSettings();
-				miaConn.ConnectionString = "user id=" + userId + ";password=" + pwd + ";initial catalog=" + DataName + ";server type=Embedded; Pooling = false";
+				// The engine takes the path with the platform's separators; the code spells the file in several
+				// cases (inimdata.fdb, INIMDATA.FDB), so it is found without regard to case; the embedded engine
+				// needs a user, and the callers that pass none mean the default one.
+				DataName = DataName.Replace('\\', Path.DirectorySeparatorChar);
+				string cartella = Path.GetDirectoryName(Path.GetFullPath(DataName));
+				if (!File.Exists(DataName) && Directory.Exists(cartella))
+				{
+					DataName = Directory.GetFiles(cartella).FirstOrDefault((string f) => string.Equals(Path.GetFileName(f), Path.GetFileName(DataName), StringComparison.OrdinalIgnoreCase)) ?? DataName;
+				}
+				miaConn.ConnectionString = "user id=" + (string.IsNullOrEmpty(userId) ? "SYSDBA" : userId) + ";password=" + pwd + ";initial catalog=" + DataName + ";server type=Embedded; Pooling = false";
 				if (c_d)
 				{
 					try

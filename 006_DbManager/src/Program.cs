@@ -9,12 +9,13 @@ namespace DbManager
     static class Program
     {
         /// <summary>
-        /// Opens the database maintenance window with its structure tools (CALL_UTILITY). The
+        /// Opens the database maintenance window in the mode its command line names (AggiornaDB's
+        /// from: 0 the structure tools, 1 export customers, 2 import; 0 when none is given). The
         /// global data is prepared as the main window prepares it: defaults, then the language and
         /// the data folder from the brand's registry key, then the language strings.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
@@ -44,7 +45,7 @@ namespace DbManager
             }
             StringheFunct.LoadStringheInd(DatiGlobali.path_lang + DatiGlobali.LinguaCorrente + personal.lngExt, 0, 99999, ref DatiGlobali.StringheGlobali);
 
-            Application.Run(new AggiornaDB(ref DatiGlobali, 0));
+            Application.Run(new AggiornaDB(ref DatiGlobali, args.Length > 0 ? byte.Parse(args[0]) : (byte)0));
         }
     }
 }
