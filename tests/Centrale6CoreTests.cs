@@ -17,6 +17,8 @@ namespace Tests
         public Centrale6CoreTests()
         {
             PanelSkins.BesideTheRunner();
+            // As the program prepares its global data: the data folder holds the template general.Inizializza reads.
+            dg.Inizializza_Global_Data(ref dg);
         }
 
         general.Tag_RAM_Globale NuovaRam(string fw)
