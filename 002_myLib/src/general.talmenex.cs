@@ -4271,6 +4271,10 @@ namespace myLib
 				{
 					uriPRI = new Uri("https://data.example/software/comevosoft/manifest.info");
 				}
+				if (!string.IsNullOrEmpty(personalSettings.url_manifest))
+				{
+					uriPRI = new Uri(personalSettings.url_manifest);
+				}
 
 				byte[] bytes = webClient.DownloadData(uriPRI);
 
