@@ -75,9 +75,17 @@ namespace Tests
         {
             var dg = TestDatabase.DatiGlobali();
             var cn = new FbConnection();
-            Assert.True(myLib.general.ApriChiudiConnessione(ref cn, "", "", dg.path_data.Replace('/', '\\') + "INIMDATA.FDB", true));
-            Assert.Equal(242, Convert.ToInt32(Valore(cn, "SELECT VERSIONE FROM DATABASE_VER")));
-            cn.Close();
+            bool aperta = false;
+            object versione = null;
+            var box = MessageBoxes.Durante(() =>
+            {
+                aperta = myLib.general.ApriChiudiConnessione(ref cn, "", "", dg.path_data.Replace('/', '\\') + "INIMDATA.FDB", true);
+                if (aperta) versione = Valore(cn, "SELECT VERSIONE FROM DATABASE_VER");
+                cn.Close();
+            });
+            Assert.Empty(box);
+            Assert.True(aperta);
+            Assert.Equal(242, Convert.ToInt32(versione));
         }
 
         [Fact]
@@ -125,12 +133,17 @@ namespace Tests
                     Centrale5.general.Inizializza(ref ram, dg, ref cliente);
                 }
             });
+            var eventi = new List<int>();
+            box.AddRange(MessageBoxes.Durante(() =>
+            {
+                var cn = new FbConnection();
+                Assert.True(myLib.general.ApriChiudiConnessione(ref cn, "", "", dg.path_data + template, true));
+                foreach (int chiave in new[] { 1, 2, 3 })
+                    eventi.Add(Convert.ToInt32(Valore(cn, "SELECT COUNT(*) FROM LIVING_EVENTO WHERE NUMEROSERIE = @p0 AND NUMEROEVENTO = 5", chiave)));
+                cn.Close();
+            }));
             Assert.Empty(box);
-            var cn = new FbConnection();
-            Assert.True(myLib.general.ApriChiudiConnessione(ref cn, "", "", dg.path_data + template, true));
-            foreach (int chiave in new[] { 1, 2, 3 })
-                Assert.Equal(1, Convert.ToInt32(Valore(cn, "SELECT COUNT(*) FROM LIVING_EVENTO WHERE NUMEROSERIE = @p0 AND NUMEROEVENTO = 5", chiave)));
-            cn.Close();
+            Assert.Equal(new[] { 1, 1, 1 }, eventi);
         }
 
         [Fact]
@@ -138,23 +151,29 @@ namespace Tests
         {
             const string fw = "5.02";
             var dg = TestDatabase.DatiGlobali();
-            var cliente = NuovoCliente(dg, 6, fw, "Villa Rossi", "C6-1");
-            var ram = new Centrale6.general.Tag_RAM_Globale(0, dg, fw);
-            Centrale6.general.Inizializza(ref ram, dg, ref cliente);
-            ram.Descrizioni.aree[1].descrizione = "Piano terra";
-            ram.Descrizioni.zone[3].descrizione = "Cucina";
-            ram.Aree[1].tempo_uscita = 30;
-            long seriale = cliente.Seriale;
-            var box = MessageBoxes.Durante(() => new Centrale6.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram));
-            Assert.Empty(box);
-            Assert.Contains("Villa Rossi", Archivio(dg));
-
             var riletto = new globaldatatype.DatiAnagrafici();
-            myLib.general.LoadCliente(ref riletto, RigaCliente(dg, seriale), dg.CommSettings, dg);
-            var ram2 = new Centrale6.general.Tag_RAM_Globale(0, dg, riletto.Firmware);
-            Centrale6.general.Inizializza(ref ram2, dg, ref riletto);
-            box = MessageBoxes.Durante(() => new Centrale6.Database(dg.StringheGlobali, dg).LoadProgrammazione_No_Progress(ref riletto, dg, dg.path_data + "INIMDATA.fdb", ref ram2, RigaCliente(dg, seriale)));
+            Centrale6.general.Tag_RAM_Globale ram2 = null;
+            List<string> archivio = null;
+            var box = MessageBoxes.Durante(() =>
+            {
+                var cliente = NuovoCliente(dg, 6, fw, "Villa Rossi", "C6-1");
+                var ram = new Centrale6.general.Tag_RAM_Globale(0, dg, fw);
+                Centrale6.general.Inizializza(ref ram, dg, ref cliente);
+                ram.Descrizioni.aree[1].descrizione = "Piano terra";
+                ram.Descrizioni.zone[3].descrizione = "Cucina";
+                ram.Aree[1].tempo_uscita = 30;
+                long seriale = cliente.Seriale;
+                new Centrale6.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram);
+                archivio = Archivio(dg);
+
+                // As the main window reopens a solution: its customer row, a new RAM, the stored programming.
+                myLib.general.LoadCliente(ref riletto, RigaCliente(dg, seriale), dg.CommSettings, dg);
+                ram2 = new Centrale6.general.Tag_RAM_Globale(0, dg, riletto.Firmware);
+                Centrale6.general.Inizializza(ref ram2, dg, ref riletto);
+                new Centrale6.Database(dg.StringheGlobali, dg).LoadProgrammazione_No_Progress(ref riletto, dg, dg.path_data + "INIMDATA.fdb", ref ram2, RigaCliente(dg, seriale));
+            });
             Assert.Empty(box);
+            Assert.Contains("Villa Rossi", archivio);
             Assert.Equal(fw, riletto.Firmware);
             Assert.Equal("Piano terra", ram2.Descrizioni.aree[1].descrizione.Trim());
             Assert.Equal("Cucina", ram2.Descrizioni.zone[3].descrizione.Trim());
@@ -166,24 +185,29 @@ namespace Tests
         {
             const string fw = "4.00";
             var dg = TestDatabase.DatiGlobali();
-            var cliente = NuovoCliente(dg, 5, fw, "Negozio Bianchi", "C5-1");
-            Centrale5.general.InizializzaVariabili(0, fw);
-            var ram = new Centrale5.general.Tag_RAM_Globale(0, dg, fw);
-            Centrale5.general.Inizializza(ref ram, dg, ref cliente);
-            ram.Descrizioni.aree[2].descrizione = "Magazzino";
-            ram.Descrizioni.zone[7].descrizione = "Vetrina";
-            long seriale = cliente.Seriale;
-            var box = MessageBoxes.Durante(() => new Centrale5.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram));
-            Assert.Empty(box);
-            Assert.Contains("Negozio Bianchi", Archivio(dg));
-
             var riletto = new globaldatatype.DatiAnagrafici();
-            myLib.general.LoadCliente(ref riletto, RigaCliente(dg, seriale), dg.CommSettings, dg);
-            Centrale5.general.InizializzaVariabili(0, riletto.Firmware);
-            var ram2 = new Centrale5.general.Tag_RAM_Globale(0, dg, riletto.Firmware);
-            Centrale5.general.Inizializza(ref ram2, dg, ref riletto);
-            box = MessageBoxes.Durante(() => new Centrale5.Database(dg.StringheGlobali, dg).LoadProgrammazione_No_Progress(ref riletto, dg, dg.path_data + "INIMDATA.fdb", ref ram2, RigaCliente(dg, seriale)));
+            Centrale5.general.Tag_RAM_Globale ram2 = null;
+            List<string> archivio = null;
+            var box = MessageBoxes.Durante(() =>
+            {
+                var cliente = NuovoCliente(dg, 5, fw, "Negozio Bianchi", "C5-1");
+                Centrale5.general.InizializzaVariabili(0, fw);
+                var ram = new Centrale5.general.Tag_RAM_Globale(0, dg, fw);
+                Centrale5.general.Inizializza(ref ram, dg, ref cliente);
+                ram.Descrizioni.aree[2].descrizione = "Magazzino";
+                ram.Descrizioni.zone[7].descrizione = "Vetrina";
+                long seriale = cliente.Seriale;
+                new Centrale5.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram);
+                archivio = Archivio(dg);
+
+                myLib.general.LoadCliente(ref riletto, RigaCliente(dg, seriale), dg.CommSettings, dg);
+                Centrale5.general.InizializzaVariabili(0, riletto.Firmware);
+                ram2 = new Centrale5.general.Tag_RAM_Globale(0, dg, riletto.Firmware);
+                Centrale5.general.Inizializza(ref ram2, dg, ref riletto);
+                new Centrale5.Database(dg.StringheGlobali, dg).LoadProgrammazione_No_Progress(ref riletto, dg, dg.path_data + "INIMDATA.fdb", ref ram2, RigaCliente(dg, seriale));
+            });
             Assert.Empty(box);
+            Assert.Contains("Negozio Bianchi", archivio);
             Assert.Equal(5, riletto.TipoCentrale);
             Assert.Equal("Magazzino", ram2.Descrizioni.aree[2].descrizione.Trim());
             Assert.Equal("Vetrina", ram2.Descrizioni.zone[7].descrizione.Trim());
@@ -194,30 +218,39 @@ namespace Tests
         {
             const string fw = "4.00";
             var dg = TestDatabase.DatiGlobali();
-            var cliente = NuovoCliente(dg, 5, fw, "Ufficio", "100");
-            Centrale5.general.InizializzaVariabili(0, fw);
-            var ram = new Centrale5.general.Tag_RAM_Globale(0, dg, fw);
-            Centrale5.general.Inizializza(ref ram, dg, ref cliente);
-            ram.Descrizioni.aree[1].descrizione = "Reception";
-            long seriale = cliente.Seriale;
-            new Centrale5.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram);
+            long seriale = -1;
+            int copia = 0;
+            object codice = null, area = null, zoneCopia = null, zoneOriginale = null;
+            List<string> archivio = null;
+            var box = MessageBoxes.Durante(() =>
+            {
+                var cliente = NuovoCliente(dg, 5, fw, "Ufficio", "100");
+                Centrale5.general.InizializzaVariabili(0, fw);
+                var ram = new Centrale5.general.Tag_RAM_Globale(0, dg, fw);
+                Centrale5.general.Inizializza(ref ram, dg, ref cliente);
+                ram.Descrizioni.aree[1].descrizione = "Reception";
+                new Centrale5.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram);
 
-            List<string> box;
-            using (var archivio = new IxraVex.frmSoluzioni(ref dg, null))
-                box = MessageBoxes.Durante(() => Chiama(archivio, "DuplicaSoluzione", (int)seriale, (byte)5, (byte)0, fw));
-            Assert.Empty(box);
-            var cn = Apri(dg);
-            int copia = Convert.ToInt32(Valore(cn, "SELECT NUMEROSERIE FROM CLIENTI WHERE NOME = @p0", "Ufficio (Copia)"));
-            Assert.NotEqual("100", Valore(cn, "SELECT CODICE FROM CLIENTI WHERE NUMEROSERIE = @p0", copia));
-            Assert.Equal("Reception", Valore(cn, "SELECT DESCRIZIONE FROM LIVING_DESCRIZIONI WHERE NUMEROSERIE = @p0 AND TIPO = 1 AND PROGRESSIVO = 1", copia).ToString().Trim());
+                using (var finestra = new IxraVex.frmSoluzioni(ref dg, null))
+                    Chiama(finestra, "DuplicaSoluzione", (int)seriale, (byte)5, (byte)0, fw);
+                var cn = Apri(dg);
+                copia = Convert.ToInt32(Valore(cn, "SELECT NUMEROSERIE FROM CLIENTI WHERE NOME = @p0", "Ufficio (Copia)"));
+                codice = Valore(cn, "SELECT CODICE FROM CLIENTI WHERE NUMEROSERIE = @p0", copia);
+                area = Valore(cn, "SELECT DESCRIZIONE FROM LIVING_DESCRIZIONI WHERE NUMEROSERIE = @p0 AND TIPO = 1 AND PROGRESSIVO = 1", copia);
 
-            // As the archive's delete button does for a Centrale5 solution.
-            box = MessageBoxes.Durante(() => new Centrale5.Database((Centrale5.frmMain)null, dg.StringheGlobali).EliminaProgrammazione(copia, dg.path_data + "INIMDATA.fdb"));
+                // As the archive's delete button does for a Centrale5 solution.
+                new Centrale5.Database((Centrale5.frmMain)null, dg.StringheGlobali).EliminaProgrammazione(copia, dg.path_data + "INIMDATA.fdb");
+                archivio = Archivio(dg);
+                zoneCopia = Valore(cn, "SELECT COUNT(*) FROM LIVING_ZONE WHERE NUMEROSERIE = @p0", copia);
+                zoneOriginale = Valore(cn, "SELECT COUNT(*) FROM LIVING_ZONE WHERE NUMEROSERIE = @p0", seriale);
+                cn.Close();
+            });
             Assert.Empty(box);
-            Assert.Equal(new[] { "Ufficio" }, Archivio(dg));
-            Assert.Equal(0, Convert.ToInt32(Valore(cn, "SELECT COUNT(*) FROM LIVING_ZONE WHERE NUMEROSERIE = @p0", copia)));
-            Assert.NotEqual(0, Convert.ToInt32(Valore(cn, "SELECT COUNT(*) FROM LIVING_ZONE WHERE NUMEROSERIE = @p0", seriale)));
-            cn.Close();
+            Assert.NotEqual("100", codice);
+            Assert.Equal("Reception", area.ToString().Trim());
+            Assert.Equal(new[] { "Ufficio" }, archivio);
+            Assert.Equal(0, Convert.ToInt32(zoneCopia));
+            Assert.NotEqual(0, Convert.ToInt32(zoneOriginale));
         }
 
         [Fact]
@@ -251,14 +284,18 @@ namespace Tests
             var riavvio = new globaldatatype();
             riavvio.Inizializza_Global_Data(ref riavvio);
             riavvio.path_data = dg.path_data;
-            new IxraVex.UpdateDatabase(riavvio).VerificaControlloutente(ref riavvio.controllo_utente);
-            Assert.True(riavvio.controllo_utente);
-            using (var login = new IxraVex.frmLogin(ref riavvio))
+            box = MessageBoxes.Durante(() =>
             {
-                ((TextBox)Campo(login, "txtNomeUtente")).Text = "mario";
-                ((TextBox)Campo(login, "txtPassword")).Text = "segreta";
-                Chiama(login, "btnOk_Click", null, EventArgs.Empty);
-            }
+                new IxraVex.UpdateDatabase(riavvio).VerificaControlloutente(ref riavvio.controllo_utente);
+                using (var login = new IxraVex.frmLogin(ref riavvio))
+                {
+                    ((TextBox)Campo(login, "txtNomeUtente")).Text = "mario";
+                    ((TextBox)Campo(login, "txtPassword")).Text = "segreta";
+                    Chiama(login, "btnOk_Click", null, EventArgs.Empty);
+                }
+            });
+            Assert.Empty(box);
+            Assert.True(riavvio.controllo_utente);
             Assert.True(riavvio.islogged);
             Assert.Equal("Verdi", riavvio.Utente.Cognome);
             Assert.Equal("Installatori", riavvio.Gruppo.NomeGruppo);
@@ -271,11 +308,14 @@ namespace Tests
         public void DbManager_opens_in_its_mode_on_the_program_database(byte modo)
         {
             var dg = TestDatabase.DatiGlobali();
-            var cn = Apri(dg);
-            Valore(cn, "INSERT INTO CLIENTI (NUMEROSERIE, CODICE, NOME, TIPOCENTRALE, MODELLO, FIRMWARE) VALUES (1, @p0, @p1, 6, 0, @p2)", "7", "Studio Neri", "5.02");
-            cn.Close();
             DbManager.AggiornaDB finestra = null;
-            var box = MessageBoxes.Durante(() => finestra = new DbManager.AggiornaDB(ref dg, modo));
+            var box = MessageBoxes.Durante(() =>
+            {
+                var cn = Apri(dg);
+                Valore(cn, "INSERT INTO CLIENTI (NUMEROSERIE, CODICE, NOME, TIPOCENTRALE, MODELLO, FIRMWARE) VALUES (1, @p0, @p1, 6, 0, @p2)", "7", "Studio Neri", "5.02");
+                cn.Close();
+                finestra = new DbManager.AggiornaDB(ref dg, modo);
+            });
             using (finestra)
             {
                 Assert.Empty(box);

@@ -29,11 +29,12 @@ namespace Tests
         {
             if (modello == null)
             {
-                modello = NuovaCartellaTemporanea();
-                var p = Process.Start(new ProcessStartInfo("sh", "\"" + Path.Combine(Origine, "Data", "crea.sh") + "\" \"" + modello + "\"") { UseShellExecute = false, RedirectStandardError = true });
+                string cartellaModello = NuovaCartellaTemporanea();
+                var p = Process.Start(new ProcessStartInfo("sh", "\"" + Path.Combine(Origine, "Data", "crea.sh") + "\" \"" + cartellaModello + "\"") { UseShellExecute = false, RedirectStandardError = true });
                 string errori = p.StandardError.ReadToEnd();
                 p.WaitForExit();
                 if (p.ExitCode != 0) throw new InvalidOperationException("crea.sh: " + errori);
+                modello = cartellaModello;
             }
             string cartella = NuovaCartellaTemporanea();
             foreach (string file in Directory.GetFiles(modello))
