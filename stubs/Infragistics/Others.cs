@@ -702,12 +702,15 @@ namespace Infragistics.Win.UltraWinSchedule
             }
         }
 
-        /// <summary>Reads appointments written by Save, in place of those held.</summary>
+        /// <summary>Reads appointments written by Save, in place of those held; what follows the saved data in the
+        /// stream (a longer earlier save in a file that was not truncated) is not read.</summary>
         public void Load(Stream stream, CalendarInfoCategories categories)
         {
             if ((categories & CalendarInfoCategories.Appointments) == 0) return;
             var doc = new XmlDocument();
-            doc.Load(stream);
+            XmlReader r = XmlReader.Create(stream);
+            r.MoveToContent();
+            doc.Load(r.ReadSubtree());
             Appointments.List.Clear();
             foreach (XmlElement e in doc.GetElementsByTagName("Appointment"))
                 Appointments.List.Add(new Appointment
