@@ -219,5 +219,49 @@ namespace Tests
                 Assert.Equal(2, Clienti(dg2).Rows.Count);
             }
         }
+
+        [Fact]
+        public void DB_utility_compacts_exports_and_replaces_the_database_keeping_a_backup_copy()
+        {
+            var dg = TestDatabase.DatiGlobali();
+            DueSoluzioni(dg);
+            string db = dg.path_data + "inimdata.fdb";
+            string cartella = TestDatabase.NuovaCartellaTemporanea();
+            using (var host = new Form())
+            {
+                host.Show();
+                var utility = Mostra(host, new IxraVex.frmDBUtility(ref dg, null));
+
+                // Compatta: the pages a deleted solution leaves are given back, the solutions stay.
+                new Centrale5.Database((Centrale5.frmMain)null, dg.StringheGlobali).EliminaProgrammazione(Convert.ToInt32(Clienti(dg).Select("NOME = 'Negozio Bianchi'").Single()["NUMEROSERIE"]), db);
+                long prima = new FileInfo(db).Length;
+                Assert.Empty(Rispondendo(() => Chiama(utility, "btnShrink_Click")));
+                Assert.True(new FileInfo(db).Length < prima, new FileInfo(db).Length + " >= " + prima);
+                Assert.Equal("Villa Rossi", Clienti(dg).Rows.Cast<DataRow>().Single()["NOME"]);
+                Assert.Equal(1, Convert.ToInt32(Scalare(dg, "SELECT COUNT(*) FROM LIVING_DESCRIZIONI WHERE DESCRIZIONE = 'Zona Villa Rossi'")));
+
+                // Esporta: a copy of the database file where the user names it.
+                ((SaveFileDialog)Campo(utility, "saveFileDialog1")).FileName = Path.Combine(cartella, "copia.fdb");
+                Assert.Equal(new[] { "30004" }, Rispondendo(() => Chiama(utility, "btnImport_DB_Click")));
+                byte[] attuale = File.ReadAllBytes(db);
+                Assert.Equal(attuale, File.ReadAllBytes(Path.Combine(cartella, "copia.fdb")));
+
+                // A file that is no database of the program: its message, and the database stays.
+                var apri = (OpenFileDialog)Campo(utility, "openFileDialog1");
+                File.WriteAllText(Path.Combine(cartella, "altro.fdb"), "non un database");
+                apri.FileName = Path.Combine(cartella, "altro.fdb");
+                Assert.Equal("30004", Rispondendo(() => Chiama(utility, "btnExport_DB_Click")).Last());
+                Assert.Equal(attuale, File.ReadAllBytes(db));
+                Assert.False(File.Exists(dg.path_data + "inimdata_BKP.fdb"));
+
+                // Sostituisci with another database of the program (made from the scripts, no solution): confirmed, the
+                // old one is kept as inimdata_BKP.fdb.
+                apri.FileName = TestDatabase.Cartella() + "inimdata.fdb";
+                Assert.Equal(new[] { "30004", "30004" }, Rispondendo(() => Chiama(utility, "btnExport_DB_Click")));
+                Assert.Equal(attuale, File.ReadAllBytes(dg.path_data + "inimdata_BKP.fdb"));
+                Assert.Equal(File.ReadAllBytes(apri.FileName), File.ReadAllBytes(db));
+                Assert.Empty(Clienti(dg).Rows);
+            }
+        }
     }
 }

@@ -79,6 +79,21 @@ namespace IxraVex
 
         public void Compatta_Ripristina_DB(string PathData, string NomeData)
         {
+            // Firebird compacts and repairs a database by a backup and a restore over it (inferred: from the name and
+            // frmDBUtility's Shrink, which shows the file's size after it); the engine is the embedded one the program opens.
+            // Verbose: each Execute returns when its service has ended (not as soon as it is started).
+            string ConnString = "user id=SYSDBA;password=masterkey;database=" + PathData + NomeData + ";server type=Embedded";
+            string FileBackup = PathData + System.IO.Path.GetFileNameWithoutExtension(NomeData) + ".fbk";
+            FirebirdSql.Data.Services.FbBackup Backup = new FirebirdSql.Data.Services.FbBackup(ConnString);
+            Backup.BackupFiles.Add(new FirebirdSql.Data.Services.FbBackupFile(FileBackup));
+            Backup.Verbose = true;
+            Backup.Execute();
+            FirebirdSql.Data.Services.FbRestore Restore = new FirebirdSql.Data.Services.FbRestore(ConnString);
+            Restore.BackupFiles.Add(new FirebirdSql.Data.Services.FbBackupFile(FileBackup));
+            Restore.Options = FirebirdSql.Data.Services.FbRestoreFlags.Replace;
+            Restore.Verbose = true;
+            Restore.Execute();
+            System.IO.File.Delete(FileBackup);
         }
 
 
