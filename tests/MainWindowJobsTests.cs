@@ -163,9 +163,7 @@ namespace Tests
             long nuovo = Convert.ToInt64(convertite[0]["NUMEROSERIE"]);
             string[] convertita = ZonaEArea(dg, nuovo, out var cliente);
             Assert.Equal("Piano terra", convertita[1]);
-            // Centrale5's conversion still loses the zone names (its read-back of the 4.0 buffer stops at the codes: the
-            // two tables of 4.0 limits, general's and MemoryCopy's, disagree), so only Centrale6's zone is checked.
-            if (tipo == 6) Assert.Equal("Cucina", convertita[0]);
+            Assert.Equal("Cucina", convertita[0]);
             Assert.Equal(1, cliente.Modello);
             Assert.StartsWith("4.0", cliente.Firmware);
             Assert.Equal("Villa Rossi", cliente.Nome);
