@@ -281,6 +281,62 @@ namespace Tests
             }
         }
 
+        // A solution's cloud backup (frmEsportaSoluzioni, cloud tab): the saved solution is sent, frmImportaSoluzioni lists it
+        // and restores it into the archive as a new solution with its programming.
+        [Fact]
+        public void A_solution_backed_up_to_the_cloud_is_listed_and_restored_with_its_zone_names()
+        {
+            using (new Cloud())
+            using (var msg = new Messaggi())
+            {
+                var dg = TestDatabase.DatiGlobali();
+                var cliente = new globaldef.globaldatatype.DatiAnagrafici();
+                dg.InizializzaCliente(ref cliente, 6, 0, "5.02");
+                cliente.Seriale = -1;
+                cliente.Nome = "Villa Rossi";
+                cliente.Codice = "C6-1";
+                cliente.Nazione = "";
+                var ram = new Centrale6.general.Tag_RAM_Globale(0, dg, "5.02");
+                Centrale6.general.Inizializza(ref ram, dg, ref cliente);
+                ram.Descrizioni.zone[3].descrizione = "Cucina";
+                long seriale = cliente.Seriale;
+                new Centrale6.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram);
+                using (var login = new IxraVex.frmLoginCloud(ref dg))
+                {
+                    ((TextBox)Campo(login, "txtNomeUtenteCloud")).Text = Utente;
+                    ((TextBox)Campo(login, "txtPasswordCloud")).Text = Password;
+                    Chiama(login, "btnConnettiCloud_Click", null, EventArgs.Empty);
+                }
+                using (var esporta = new IxraVex.frmEsportaSoluzioni(ref dg, null))
+                {
+                    esporta.Show();
+                    ((Infragistics.Win.UltraWinDataSource.UltraDataSource)Campo(esporta, "udClienti_Cloud")).Rows[0]["sel"] = true;
+                    Chiama(esporta, "EsportaSoluzioniSuCloud");
+                }
+                using (var importa = new IxraVex.frmImportaSoluzioni(ref dg, null))
+                {
+                    importa.Show();
+                    Chiama(importa, "LeggiSoluzioniSuCloud");
+                    var righe = ((Infragistics.Win.UltraWinDataSource.UltraDataSource)Campo(importa, "udClienti_CLOUD")).Rows;
+                    Assert.Equal("Villa Rossi", Assert.Single(righe)["nome"]);
+                    righe[0]["sel"] = true;
+                    Chiama(importa, "ImportaSoluzioniDaCloud");
+                }
+                Assert.Equal(new[] { StringheFunct.CercaStringa(30069, dg.StringheGlobali, 0, true), StringheFunct.CercaStringa(30069, dg.StringheGlobali, 0, true) }, msg.Testi);
+
+                var elenco = new System.Collections.ArrayList();
+                myLib.general.LoadCustomersORD(dg.path_data + "INIMDATA.fdb", 0, ref elenco);
+                var ripristinato = elenco.Cast<System.Data.DataRow>().Single(r => Convert.ToInt64(r["NUMEROSERIE"]) != seriale);
+                Assert.Equal("Villa Rossi", ripristinato["NOME"]);
+                var riletto = new globaldef.globaldatatype.DatiAnagrafici();
+                myLib.general.LoadCliente(ref riletto, ripristinato, dg.CommSettings, dg);
+                var ram2 = new Centrale6.general.Tag_RAM_Globale(0, dg, riletto.Firmware);
+                Centrale6.general.Inizializza(ref ram2, dg, ref riletto);
+                new Centrale6.Database(dg.StringheGlobali, dg).LoadProgrammazione_No_Progress(ref riletto, dg, dg.path_data + "INIMDATA.fdb", ref ram2, ripristinato);
+                Assert.Equal("Cucina", ram2.Descrizioni.zone[3].descrizione.Trim());
+            }
+        }
+
         // The cloud file browser's transfers (MyCloud_FTP, as frmBrowseFTP1_Cloud calls them): a file packed by
         // general.ComprimiFileSuArchivio into its folder on the panel's board is listed there and downloaded again.
         [Fact]

@@ -1376,12 +1376,12 @@ namespace IxraVex
 
             FirebirdSql.Data.FirebirdClient.FbConnection miaConn = new FirebirdSql.Data.FirebirdClient.FbConnection();
 
-            if (System.IO.File.Exists(PathDireZip + "\\SOL.XML"))
+            if (System.IO.File.Exists(PathDireZip + "\\SOL.xml"))
             {
                 if (myLib.general.ApriChiudiConnessione(ref miaConn, "sysdba", "masterkey", NomeData, true))
                 {
                     System.Collections.ArrayList list = new System.Collections.ArrayList();
-                    DataSet XmlDs = (DataSet)myLib.general.LoadCustomersFromXml(PathDireZip + "\\SOL.XML", 0, ref list);
+                    DataSet XmlDs = (DataSet)myLib.general.LoadCustomersFromXml(PathDireZip + "\\SOL.xml", 0, ref list);
                     // The import runs only when the file has no LINE_CENTRALE table but does have
                     // LIVING_SMARTLAN_KNX. Otherwise a message is shown and nothing is written.
                     if (VerificaSeSoluzione_PR(XmlDs))

@@ -43,6 +43,7 @@ namespace Infragistics.Win.UltraWinGrid
             Rows = new RowsCollection(this);
             View.CellValueChanged += View_CellValueChanged;
             View.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
+            View.CellContentClick += View_CheckBoxContentClick;
             View.CellPainting += View_CellPainting;
             View.CellFormatting += View_CellFormatting;
             View.CellParsing += View_CellParsing;
@@ -624,6 +625,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell != null) OnCellChange(new CellEventArgs(cell));
             if (View.CurrentCell is DataGridViewCheckBoxCell || View.CurrentCell is DataGridViewComboBoxCell)
                 View.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        /// <summary>
+        /// Mono's check box cell toggles on a click without marking the current cell dirty, so no
+        /// CurrentCellDirtyStateChanged comes: the toggled, uncommitted value raises CellChange here and is committed.
+        /// </summary>
+        private void View_CheckBoxContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (!(View.CurrentCell is DataGridViewCheckBoxCell box) || !box.EditingCellValueChanged || View.IsCurrentCellDirty) return;
+            UltraGridCell cell = CellOf(box);
+            if (cell != null) OnCellChange(new CellEventArgs(cell));
+            View.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)

@@ -449,12 +449,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         public object Value { get => Row.Grid.GetCellValue(this); set => Row.Grid.SetCellValue(this, value); }
 
-        /// <summary>The text the cell shows: the value list's display text for the value, else the value.</summary>
+        /// <summary>
+        /// The text the cell shows: the value list's display text for the value, else the value; in edit mode, the
+        /// editor's (the value not yet committed, which CellChange handlers read).
+        /// </summary>
         public string Text
         {
             get
             {
-                object v = Value;
+                object v = Row.Grid.GetEditedValue(this);
                 ValueListItem item = (ValueListResolved as ValueList)?.FindByDataValue(v);
                 return item != null ? item.DisplayText : Convert.ToString(v is DBNull ? null : v);
             }
