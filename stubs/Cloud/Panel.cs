@@ -110,13 +110,17 @@ namespace Cloud
                     answer = new byte[32];
                     break;
                 case 13:
-                    // read_status: the 54-byte status frame (/work/briefs/statusframe.md): [6] bit 3 in service, [8] bit 2
+                    // read_status: the 54-byte status frame (its layout: Centrale6 Map.wt-r3c6.cs): [6] bit 3 in service, [8] bit 2
                     // remote connection allowed, bit 4 installer enabled, [9] the system byte with sysFLAG_DISINSERITA
                     // (bit 0) set, as nothing arms an area here.
                     answer = new byte[54];
                     answer[6] = 1 << 3;
                     answer[8] = (1 << 2) | (1 << 4);
                     answer[9] = 1 << 0;
+                    // The program's cloud branches read the system byte one place further on (buffer[ucByteSystem]) than its
+                    // serial ones (ucByteSystem - 1), while both read the flag bytes [6]-[8] at the same places: the
+                    // answer carries the system byte at [10] as well.
+                    answer[10] = answer[9];
                     break;
                 case 19:
                     // prog_session (Centrale6 Comm.Programmazione_ON_OFF): [0] 0 enters programming, 1 leaves it, 2 leaves

@@ -6,11 +6,12 @@
  * rbLanAdd for type 5 and hides it for 6)), and lists each reply that reaches port 5001 / 7001 as
  * "fw|model|descr|lanfw|port" from the board's address.
  * The responder answers each hello at the sender's address with the environment's
- *   PANEL_FW     panel firmware (e.g. 4.05)          PANEL_MODEL  model (PX020/PX040 Centrale6, PR060-PR500 Centrale5)
+ *   PANEL_FIRMWARE panel firmware (e.g. 4.05)        PANEL_MODEL  model (PX020/PX040 Centrale6, PR060-PR500 Centrale5)
  *   PANEL_DESCR  panel description                   PANEL_LAN_FW the LAN board's firmware
- *   PANEL_PORT   the TCP port the panel answers on   PANEL_FAMILY 5 (answers both hellos) or 6 (the first only)
+ *   PANEL_PORT   where the panel answers, as libdriver's stand-in takes it (host:port: the port is answered)
+ *   PANEL_FAMILY 5 (answers both hellos) or 6 (the first only)
  * All are needed: the window drops empty fields before it splits the reply, which would shift the others.
- *   PANEL_FAMILY=6 PANEL_MODEL=PX040 PANEL_FW=4.05 PANEL_DESCR=Demo PANEL_LAN_FW=1.00 PANEL_PORT=3001 \
+ *   PANEL_FAMILY=6 PANEL_MODEL=PX040 PANEL_FIRMWARE=4.05 PANEL_DESCR=Demo PANEL_LAN_FW=1.00 PANEL_PORT=127.0.0.1:6004 \
  *     ./discovery_responder
  */
 #include <arpa/inet.h>
@@ -28,17 +29,18 @@ static const char *setting(const char *name)
 
 int main(void)
 {
-    const char *family = setting("PANEL_FAMILY"), *fw = setting("PANEL_FW"), *model = setting("PANEL_MODEL"),
+    const char *family = setting("PANEL_FAMILY"), *fw = setting("PANEL_FIRMWARE"), *model = setting("PANEL_MODEL"),
                *descr = setting("PANEL_DESCR"), *lanfw = setting("PANEL_LAN_FW"), *port = setting("PANEL_PORT");
     struct { int port, reply_port; const char *hello; } boards[2] = {
         {5000, 5001, "hello_spring"}, {7000, 7001, "hello_primelan"}};
     struct pollfd sockets[2];
     char reply[1024];
     if (!family || (strcmp(family, "5") && strcmp(family, "6")) || !fw || !model || !descr || !lanfw || !port) {
-        fprintf(stderr, "set PANEL_FAMILY (5 or 6), PANEL_FW, PANEL_MODEL, PANEL_DESCR, PANEL_LAN_FW and PANEL_PORT"
+        fprintf(stderr, "set PANEL_FAMILY (5 or 6), PANEL_FIRMWARE, PANEL_MODEL, PANEL_DESCR, PANEL_LAN_FW and PANEL_PORT"
                         " (no '|')\n");
         return 2;
     }
+    if (strrchr(port, ':')) port = strrchr(port, ':') + 1;
     snprintf(reply, sizeof reply, "%s|%s|%s|%s|%s", fw, model, descr, lanfw, port);
     int count = strcmp(family, "5") == 0 ? 2 : 1, on = 1;
     for (int i = 0; i < count; i++) {
