@@ -131,10 +131,10 @@ namespace Tests
             };
             avvio.EnvironmentVariables["PANEL_FAMILY"] = "6";
             avvio.EnvironmentVariables["PANEL_MODEL"] = "PX040";
-            avvio.EnvironmentVariables["PANEL_FW"] = "4.05";
+            avvio.EnvironmentVariables["PANEL_FIRMWARE"] = "4.05";
             avvio.EnvironmentVariables["PANEL_DESCR"] = "Villa";
             avvio.EnvironmentVariables["PANEL_LAN_FW"] = "1.02";
-            avvio.EnvironmentVariables["PANEL_PORT"] = "3001";
+            avvio.EnvironmentVariables["PANEL_PORT"] = "127.0.0.1:3001";
             using (var scheda = Process.Start(avvio))
             using (var f = new IxraVex.frmDiscoverySmartLan("1", dg))
             {
