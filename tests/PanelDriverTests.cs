@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -445,6 +446,54 @@ namespace Tests
             Assert.Equal(1 << 2, r[126 + 1]);
             Assert.Equal(0, comm.KeyEnroll(0, 0, 10, ref r));
             Assert.Equal(1 << 2, r[1]);
+        }
+
+        // Voice message 7 loaded from a WAV file on its page (Living_Messaggio, in the solution's window, which sits in a
+        // page of the main window's tab control as frmMain.apriCliente puts it: the page's Comm finds the main window
+        // four parents up) and written with the page's write button: read again from the panel into another solution,
+        // its body is the WAV's samples.
+        [Fact]
+        public void A_voice_message_loaded_from_a_WAV_file_on_its_page_and_written_is_on_the_panel()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            dg.path_msg = dir + "\\";
+            byte[] campioni = new byte[4000];
+            for (int i = 0; i < campioni.Length; i++) campioni[i] = (byte)(128 + 100 * Math.Sin(i / 5.0));
+            File.WriteAllBytes(Path.Combine(dir, "voce.wav"), PanelVoiceLanTests.Wav8k8bit(campioni));
+            var tab = main.ultraTabControl1;
+            var scheda = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+            tab.Controls.Add(scheda);
+            using (var finestra = new Centrale6.frmMain(ref cliente, ref dg, ref ram, ref tab, main) { TopLevel = false })
+            using (var host = new Form())
+            {
+                scheda.Controls.Add(finestra);
+                host.Show();
+                var pagina = new Centrale6.Living_Messaggio(ref ram, ref dg, 0, 7, 7, 1, ref cliente, finestra, "") { TopLevel = false };
+                host.Controls.Add(pagina);
+                pagina.Show();
+                Func<string, object> campo = n => typeof(Centrale6.Living_Messaggio).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina);
+                Action<string> clic = n => typeof(Centrale6.Living_Messaggio).GetMethod(n, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, EventArgs.Empty });
+                ((CheckBox)campo("chkQualita")).Checked = true;
+                ((OpenFileDialog)campo("openFileDialog1")).FileName = Path.Combine(dir, "voce.wav");
+                // The file dialog the page opens is closed as it appears; the name chosen stays in it.
+                var chiudi = new Timer { Interval = 100 };
+                chiudi.Tick += (s, e) => { foreach (Form f in new System.Collections.ArrayList(Application.OpenForms)) if (f.Modal) f.Close(); };
+                chiudi.Start();
+                clic("btnLoad_Click");
+                chiudi.Dispose();
+                Messaggio(() => clic("toolStripButton2_Click"));
+            }
+
+            var dg2 = Dati(6, 1, "4.05", "COM3", out var cliente2);
+            var letta = Ram6(dg2, ref cliente2);
+            var pb = new ToolStripProgressBar();
+            Assert.True(Comm6(letta, dg2, ref cliente2).LeggiMessaggi(ref letta, 6, ref pb));
+            byte[] msg = letta.MessaggiVocali.buffmsg;
+            int da = BitConverter.ToInt32(msg, 60), a = BitConverter.ToInt32(msg, 64);
+            Assert.Equal(2, BitConverter.ToInt16(msg, 68));
+            Assert.Equal(campioni, msg.Skip(da).Take(a - da).ToArray());
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Tests
         static void Chiama(object o, string nome) =>
             o.GetType().GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
 
-        static byte[] Wav8k8bit(byte[] campioni)
+        internal static byte[] Wav8k8bit(byte[] campioni)
         {
             var wav = new MemoryStream();
             var w = new BinaryWriter(wav);
