@@ -165,11 +165,22 @@ namespace Infragistics.Win.UltraWinTabControl
             View.Selecting += View_Selecting;
             View.SelectedIndexChanged += View_SelectedIndexChanged;
             View.MouseMove += View_MouseMove;
-            ControlAdded += (s, e) => { if (e.Control is UltraTabPageControl p && p.Tab != null && p.Tab.TabControl == this) p.Tab.Attach(); };
+            ControlAdded += (s, e) =>
+            {
+                if (e.Control is UltraTabPageControl p && p.Tab != null && p.Tab.TabControl == this) p.Tab.Attach();
+                // A page control added outside the designer's code gets a tab of its own, the last one (frmMain's
+                // apriCliente and nuovoCliente add one, then name Tabs[Tabs.Count - 1] and fill that tab's page).
+                else if (!initializing && e.Control is UltraTabPageControl q && q.Tab == null && !(q is UltraTabSharedControlsPage))
+                    Tabs.AddRange(new[] { new UltraTab { TabPage = q } });
+            };
             Size = new Size(200, 100);
         }
 
         public UltraTabsCollection Tabs { get; }
+
+        private bool initializing;
+        public override void BeginInit() => initializing = true;
+        public override void EndInit() => initializing = false;
 
         /// <summary>Shows the TabPages of the visible tabs, in the tabs' order.</summary>
         internal void ShowTabs()
