@@ -146,7 +146,7 @@ namespace myLib
                 RegistryKey sk1 = rk.CreateSubKey(subKey);
 
                 //Save
-                sk1.SetValue(KeyName, Value, RegistryValueKind.String);
+                sk1.SetValue(KeyName, Value.ToString(), RegistryValueKind.String);
                 return true;
             }
             catch (Exception e)
