@@ -64,12 +64,17 @@ namespace Infragistics.Win.UltraWinTabControl
         /// <summary>Puts the page control in this tab's TabPage.</summary>
         internal void Attach()
         {
+            if (Loose && tabPage != null) { TabControl.Place(this); return; }
             if (tabPage == null || tabPage.Parent == Page) return;
             tabPage.Parent?.Controls.Remove(tabPage);
             tabPage.Dock = DockStyle.Fill;
             tabPage.Visible = true;
             Page.Controls.Add(tabPage);
         }
+
+        /// <summary>A page control added at run time stays a child of the tab control, as the real one keeps its pages
+        /// (frmMain's solution windows find the main window four parents up), laid over the tab strip's page area.</summary>
+        internal bool Loose;
 
         public bool Visible
         {
@@ -171,7 +176,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 // A page control added outside the designer's code gets a tab of its own, the last one (frmMain's
                 // apriCliente and nuovoCliente add one, then name Tabs[Tabs.Count - 1] and fill that tab's page).
                 else if (!initializing && e.Control is UltraTabPageControl q && q.Tab == null && !(q is UltraTabSharedControlsPage))
-                    Tabs.AddRange(new[] { new UltraTab { TabPage = q } });
+                    Tabs.AddRange(new[] { new UltraTab { Loose = true, TabPage = q } });
             };
             Size = new Size(200, 100);
         }
@@ -229,11 +234,25 @@ namespace Infragistics.Win.UltraWinTabControl
             if (tab == previous) return;
             UltraTab old = previous;
             previous = tab;
+            foreach (UltraTab t in Tabs) if (t.Loose && t.TabPage != null) Place(t);
             OnTabShown(tab);
             SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(tab, old));
         }
 
         internal virtual void OnTabShown(UltraTab tab) { }
+
+        /// <summary>Lays a loose tab's page control over the page area, shown while its tab is selected.</summary>
+        internal void Place(UltraTab tab)
+        {
+            Control p = tab.TabPage;
+            Rectangle r = View.DisplayRectangle;
+            r.Offset(View.Location);
+            p.Dock = DockStyle.None;
+            p.Bounds = r;
+            p.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            p.Visible = tab == SelectedTab;
+            if (p.Visible) p.BringToFront();
+        }
 
         private void View_MouseMove(object sender, MouseEventArgs e)
         {
