@@ -173,9 +173,9 @@ namespace Infragistics.Win.UltraWinTabControl
             ControlAdded += (s, e) =>
             {
                 if (e.Control is UltraTabPageControl p && p.Tab != null && p.Tab.TabControl == this) p.Tab.Attach();
-                // A page control added outside the designer's code gets a tab of its own, the last one (frmMain's
-                // apriCliente and nuovoCliente add one, then name Tabs[Tabs.Count - 1] and fill that tab's page).
-                else if (!initializing && e.Control is UltraTabPageControl q && q.Tab == null && !(q is UltraTabSharedControlsPage))
+                // A page control added to a tab control on screen (not by designer code) gets a tab of its own, the last
+                // one (frmMain's apriCliente and nuovoCliente add one, then name Tabs[Tabs.Count - 1] and fill its page).
+                else if (!initializing && IsHandleCreated && e.Control is UltraTabPageControl q && q.Tab == null && !(q is UltraTabSharedControlsPage))
                     Tabs.AddRange(new[] { new UltraTab { Loose = true, TabPage = q } });
             };
             Size = new Size(200, 100);
