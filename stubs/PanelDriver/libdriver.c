@@ -234,7 +234,7 @@ static int mem_write(uint64_t addr, const uint8_t *buf, uint32_t n)
             off_t end = lseek(image_fd, 0, SEEK_END);
             if (end < HDR_RESERVED) end = HDR_RESERVED;
             p = pagina_aggiungi(base, end);
-            if (pwrite(image_fd, &p->addr, 8, end) != 8) return -1;
+            if (pwrite(image_fd, &p->addr, 8, end) != 8 || pwrite(image_fd, p->data, PAGE, end + 8) != PAGE) return -1;
         }
         memcpy(p->data + off, buf, k);
         if (pwrite(image_fd, p->data + off, k, p->off + 8 + off) != (ssize_t)k) return -1;
