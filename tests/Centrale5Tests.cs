@@ -197,9 +197,9 @@ namespace Tests
         {
             var ram = NuovaRam("4.00", out var dg, out var cliente);
             ram.firmware = cliente.Firmware;
-            dg.CommSettings[6].TipoComm = 1;
-            dg.CommSettings[6].PasswordTCP = "pass";
-            dg.CommSettings[6].IPAddress = "";
+            dg.CommSettings[5].TipoComm = 1;
+            dg.CommSettings[5].PasswordTCP = "pass";
+            dg.CommSettings[5].IPAddress = "";
             using (var main = new IxraVex.frmMain())
             {
                 var wt = new general.T_WalkTEst_RealTime();

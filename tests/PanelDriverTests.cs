@@ -42,17 +42,17 @@ namespace Tests
             Environment.SetEnvironmentVariable("PANEL_FIRMWARE_FILE", null);
         }
 
-        // A solution of the family as the main window opens it, its connection on the serial port given (slot 6, as
-        // Comm reads it) and the installer PIN of the panel.
+        // A solution of the family as the main window opens it, its connection on the serial port given (the family's
+        // slot, as Impostazioni writes it and the family's Comm reads it) and the installer PIN of the panel.
         static globaldatatype Dati(short family, short model, string fw, string porta, out globaldatatype.DatiAnagrafici cliente)
         {
             var dg = new globaldatatype();
             dg.Inizializza_Global_Data(ref dg);
             cliente = new globaldatatype.DatiAnagrafici();
             dg.InizializzaCliente(ref cliente, family, model, fw);
-            dg.CommSettings[6].TipoComm = 0;
-            dg.CommSettings[6].SerialeLocale.NumPorta = porta;
-            dg.CommSettings[6].PasswordTCP = "pass";
+            dg.CommSettings[family].TipoComm = 0;
+            dg.CommSettings[family].SerialeLocale.NumPorta = porta;
+            dg.CommSettings[family].PasswordTCP = "pass";
             return dg;
         }
 
@@ -308,6 +308,19 @@ namespace Tests
             Assert.Equal(0, comm.EseguiComando(Pin, 1, 2, 0, 0));
             Assert.Equal(0, comm.AreeRealTime(ref aree));
             Assert.Equal(3, aree[0].Inserimento);
+        }
+
+        // Monitoraggio's own check of the panel (Living_Monitoring_New) takes a Centrale5 panel of the solution's model.
+        [Fact]
+        public void Monitoring_check_takes_a_Centrale5_panel_of_the_solutions_model()
+        {
+            Pannello("5", "PR120");
+            var dg = Dati(5, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram5(dg, ref cliente);
+            var comm = new Centrale5.Comm(ram, dg, ref cliente, 2, true, main);
+            var esito = false;
+            Assert.Null(Messaggio(() => esito = comm.LeggiRevisioneFirmwareNoMsg(cliente.Firmware, ref cliente, Pin)));
+            Assert.True(esito);
         }
 
         // The walk test started from monitoring: the zones walked since the start (none walk past a simulated one).

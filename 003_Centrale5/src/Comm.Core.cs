@@ -18701,10 +18701,14 @@ namespace Centrale5
                         _ram.firmware = _ram.firmware.PadRight(4, '0');
                     }
 
-                    if (rel.Substring(5, 5) == "PX020")
+                    if (rel.Substring(5, 5) == "PR060")
                         Modello = (byte)0;
-                    if (rel.Substring(5, 5) == "PX040")
+                    if (rel.Substring(5, 5) == "PR120")
                         Modello = (byte)1;
+                    if (rel.Substring(5, 5) == "PR240")
+                        Modello = (byte)2;
+                    if (rel.Substring(5, 5) == "PR500")
+                        Modello = (byte)3;
 
                     if (cliente.Modello != Modello)
                     {
@@ -24016,9 +24020,9 @@ namespace Centrale5
                 // Stops the main form's connection check while this object is in use;
                 // ChiudiConnessione restarts it.
                 _MyMain.StopControlloConnessione();
-                // Slot 6 of CommSettings holds the settings used for every panel connection in
+                // Slot 5 of CommSettings holds the settings used for every panel connection in
                 // this class.
-                _DatiSeriale = DatiGlobali.CommSettings[6];
+                _DatiSeriale = DatiGlobali.CommSettings[5];
 
             }
             catch { }
@@ -24033,7 +24037,7 @@ namespace Centrale5
                 MyMain.StopControlloConnessione();
                 _ram = ram;
                 _datiglob = DatiGlobali;
-                _DatiSeriale = DatiGlobali.CommSettings[6];
+                _DatiSeriale = DatiGlobali.CommSettings[5];
                 _cliente = cliente;
                 mappaRam = new Map(cliente.Firmware, _cliente.Modello);
                 inizializzaParametri();
@@ -24050,7 +24054,7 @@ namespace Centrale5
                 MyMain.StopControlloConnessione();
                 _ram = ram;
                 _datiglob = DatiGlobali;
-                _DatiSeriale = DatiGlobali.CommSettings[6];
+                _DatiSeriale = DatiGlobali.CommSettings[5];
                 // TipoComm 0 is the serial case; only then is the port number parsed from the port
                 // name.
                 if (_DatiSeriale.TipoComm == 0)

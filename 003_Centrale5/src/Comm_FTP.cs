@@ -84,8 +84,8 @@ namespace Centrale5
                 // Stops the main form's connection check before this class takes over the line.
                 MyMain.StopControlloConnessione();
 
-                // Settings slot 6 holds the parameters for this connection.
-                _DatiSeriale = DatiGlobali.CommSettings[6];
+                // Settings slot 5 holds the parameters for this connection.
+                _DatiSeriale = DatiGlobali.CommSettings[5];
                 _datiglob = DatiGlobali;
 
                 if (_DatiSeriale.TipoComm == 0)         //Seriale locale

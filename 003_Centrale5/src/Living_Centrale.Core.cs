@@ -1585,7 +1585,7 @@ this.uceG15.Tag = "14";
         private bool VerificaDatiInseriti()
         {
             // controlla la presenza di un eventuale porta nell'indirizzo IP e nel caso lo elimina
-            string myServerIP = _DatiGlobali.CommSettings[6].IPAddress.Split(':')[0].Trim();
+            string myServerIP = _DatiGlobali.CommSettings[5].IPAddress.Split(':')[0].Trim();
 
             // Static IP, port, subnet and gateway are checked only when DHCP is off. The checks
             // run in this order, so the user sees one message at a time, for the first failing

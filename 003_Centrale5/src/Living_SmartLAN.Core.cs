@@ -2377,9 +2377,9 @@ namespace Centrale5
                 {
                     //aggiorno struttura
                     this.FormToStructEMAIL();
-                    // CommSettings[6] decides whether photos are browsed through the cloud or
+                    // CommSettings[5] decides whether photos are browsed through the cloud or
                     // through a direct FTP connection.
-                    if (_DatiGlobali.CommSettings[6].TipoComm == globaldef.TIPOCOMUNICATORE.CLOUD)
+                    if (_DatiGlobali.CommSettings[5].TipoComm == globaldef.TIPOCOMUNICATORE.CLOUD)
                     {
                         // A result of 0 opens the browser, 1 shows one message, and any other
                         // value shows another.
@@ -2696,7 +2696,7 @@ namespace Centrale5
                 {
                     FormToStructEMAIL();
 
-                    if (_DatiGlobali.CommSettings[6].TipoComm == 4)
+                    if (_DatiGlobali.CommSettings[5].TipoComm == 4)
                     {
                         Resp = general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
 
@@ -2838,7 +2838,7 @@ namespace Centrale5
                 {
                     FormToStructEMAIL();
 
-                    if (_DatiGlobali.CommSettings[6].TipoComm == 4)
+                    if (_DatiGlobali.CommSettings[5].TipoComm == 4)
                     {
                         Resp = general.VerifyConnSDCard_Cloud(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data);
 

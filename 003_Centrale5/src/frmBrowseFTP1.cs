@@ -848,7 +848,7 @@ namespace Centrale5
             _DatiGlobali = DatiGlobali;
             // The FTP channel settings are taken from entry 6 of CommSettings. Load requires
             // TipoComm == 2 there.
-            _DatiSeriale = DatiGlobali.CommSettings[6];
+            _DatiSeriale = DatiGlobali.CommSettings[5];
             _MyMain = MyMain;
             // The client must exist before InitializeComponent, because handlers that use it are
             // wired there.

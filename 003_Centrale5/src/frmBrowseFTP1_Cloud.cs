@@ -44,7 +44,7 @@ namespace Centrale5
 
         /// <summary>
         /// The constructor only stores its arguments. The cloud port settings are always read from
-        /// CommSettings slot 6. InitializeComponent must run before ApplicaSkin and ImpostaLingua,
+        /// CommSettings slot 5. InitializeComponent must run before ApplicaSkin and ImpostaLingua,
         /// because both touch controls and grid columns that it creates.
         /// </summary>
         public frmBrowseFTP1_Cloud(ref general.Tag_RAM_Globale ram, int SelIndex, string AttRip, int dett, globaldef.globaldatatype.DatiAnagrafici Cliente, ref globaldef.globaldatatype DatiGlobali)
@@ -57,7 +57,7 @@ namespace Centrale5
             _Cliente = Cliente;
             // Frm_Load checks TipoComm on these settings; any value other than 4 closes the dialog
             // before any cloud call is made.
-            _DatiSeriale = DatiGlobali.CommSettings[6];		//Porta Cloud sempre numerica 6
+            _DatiSeriale = DatiGlobali.CommSettings[5];		//Porta Cloud sempre numerica 5
             myCloud = new MyCloud_FTP();
             InitializeComponent();
             ApplicaSkin();
