@@ -338,6 +338,32 @@ namespace Tests
             Assert.All(wt.TRWTZone, b => Assert.Equal(0, b));
         }
 
+        // Monitoraggio's own page: Start on its areas page reads the areas from the panel and lists every area in its grid.
+        [Fact]
+        public void Start_on_the_monitoring_areas_page_lists_the_panels_areas()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var tab = Schede();
+            using (var finestra = new Centrale6.frmMain(ref cliente, ref dg, ref ram, ref tab, main) { TopLevel = false })
+            using (var pagina = new Centrale6.Living_Monitoring_NEW(ref dg, ref ram, cliente, finestra))
+            {
+                // The solution's window four levels under the main window, as its tab hosts it (TrovaFrmMain).
+                Control sopra = main;
+                for (int i = 0; i < 3; i++) { var p = new Panel(); sopra.Controls.Add(p); sopra = p; }
+                sopra.Controls.Add(finestra);
+                pagina.Show();
+                Button Pulsante(string nome) => (Button)pagina.Controls.Find(nome, true)[0];
+                Pulsante("btnAree").PerformClick();
+                Pulsante("btnStart").PerformClick();
+                Pulsante("btnStop").PerformClick();
+                var righe = ((Infragistics.Win.UltraWinGrid.UltraGrid)pagina.Controls.Find("grdAree", true)[0]).Rows;
+                Assert.Equal(Centrale6.general.MAX_NUM_PARTIZIONI, righe.Count);
+                Assert.Equal("3", righe[2].Cells["_ID"].Value);
+            }
+        }
+
         // The event log page's read: the arming logged by the panel comes back with its area's name.
         [Fact]
         public void The_event_log_reads_the_arming_and_disarming_the_panel_logged()

@@ -40,6 +40,7 @@ namespace Centrale6
                 pnlHeader.Controls.Add(comandi[i]);
             }
             pnlHeader.Controls.Add(lblPaginaMonitoraggio);
+            btnStart.Click += btnStart_Click;
             btnStop.Click += btnStop_Click;
 
             // Menu: page numbers as TabMonitor_Click and GestisciTastiStartStop use them.
@@ -111,6 +112,7 @@ namespace Centrale6
             pnlAree.Dock = DockStyle.Fill;
             grdAree.Name = "grdAree";
             grdAree.Dock = DockStyle.Fill;
+            grdAree.DataSource = ultraDataSourceAree;
             grdAree.CellListSelect += grdAree_CellListSelect;
             pnlAree.Controls.Add(grdAree);
             tabPageAree.Controls.Add(pnlAree);
