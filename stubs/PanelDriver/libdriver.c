@@ -1143,7 +1143,9 @@ int32_t update_panel(uint16_t paese, uint8_t check_version)
     if (!f) { pthread_mutex_unlock(&lock); return 1; }
     if (!tutte_disinserite(f, m)) { pthread_mutex_unlock(&lock); return 2; }
     char id[12];
+    uint8_t puntatori[4 * 203];  /* the description tables' pointers: the panel's programming, kept by the update */
     mem_read(f->k_revision, (uint8_t *)id, 12);
+    mem_read(f->k_revision + 20, puntatori, sizeof puntatori);
     pthread_mutex_unlock(&lock);
     if (firmware_file(&data, &size) != 0) return 1;
     const char *nuovo = (const char *)data + 0x2400;
@@ -1161,6 +1163,9 @@ int32_t update_panel(uint16_t paese, uint8_t check_version)
         upd_progress = b + 1;
         usleep(2000);
     }
+    pthread_mutex_lock(&lock);
+    if (!r) r = immagine() == 0 ? mem_write(f->k_revision + 20, puntatori, sizeof puntatori) : -1;
+    pthread_mutex_unlock(&lock);
     upd_active = 0;
     free(data);
     return r ? 1 : 0;
