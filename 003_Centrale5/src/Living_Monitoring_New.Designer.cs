@@ -14724,12 +14724,10 @@ namespace Centrale5
             this.tabPages.Controls.Add(this.tabPageTimers);
             this.tabPages.Controls.Add(this.tabPageDispositiviViaRadio);
             this.tabPages.Controls.Add(this.tabPageWalkTest);
-            this.tabPages.ItemSize = new System.Drawing.Size(0, 1);
             this.tabPages.Location = new System.Drawing.Point(0, 0);
             this.tabPages.Name = "tabPages";
             this.tabPages.SelectedIndex = 0;
             this.tabPages.Size = new System.Drawing.Size(1213, 923);
-            this.tabPages.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.tabPages.TabIndex = 1;
             this.tabPages.Tag = "1";
             this.tabStatoCentrale.BackColor = System.Drawing.Color.White;
@@ -15744,7 +15742,7 @@ namespace Centrale5
             this.GrpAzioniAree.Name = "GrpAzioniAree";
             this.GrpAzioniAree.Location = new System.Drawing.Point(138, 8);
             this.pnlArea.Controls.Add(this.GrpAzioniAree);
-            this.GrpAzioniAree.AutoSize = true;
+            this.GrpAzioniAree.Size = new System.Drawing.Size(620, 50);
             this.btnResetAllarme.Name = "btnResetAllarme";
             this.btnResetAllarme.Location = new System.Drawing.Point(8, 8);
             this.GrpAzioniAree.Controls.Add(this.btnResetAllarme);
@@ -15752,7 +15750,7 @@ namespace Centrale5
             this.btnInserimentoTotale.Location = new System.Drawing.Point(138, 8);
             this.GrpAzioniAree.Controls.Add(this.btnInserimentoTotale);
             this.GrpControlli.Name = "GrpControlli";
-            this.GrpControlli.Location = new System.Drawing.Point(268, 8);
+            this.GrpControlli.Location = new System.Drawing.Point(138, 68);
             this.pnlArea.Controls.Add(this.GrpControlli);
             this.GrpControlli.AutoSize = true;
             this.lblStatoSabotaggio.Name = "lblStatoSabotaggio";
@@ -16686,7 +16684,7 @@ namespace Centrale5
             this.pictureBox89.Visible = false;
             this.Controls.Add(this.pictureBox89);
             this.txtCodiceUtenteZone.Name = "txtCodiceUtenteZone";
-            this.txtCodiceUtenteZone.Location = new System.Drawing.Point(398, 38);
+            this.txtCodiceUtenteZone.Location = new System.Drawing.Point(14, 6);
             this.tabPageZone.Controls.Add(this.txtCodiceUtenteZone);
             this.lblLegendaZonaESCL.Name = "lblLegendaZonaESCL";
             this.lblLegendaZonaESCL.Location = new System.Drawing.Point(528, 38);
@@ -17264,6 +17262,16 @@ namespace Centrale5
             this.tabPagePeriferiche.Click += this.tabPagePeriferiche_Click;
             this.tabPages.Selected += this.tabPages_Selected;
             this.timer1.Tick += this.timer1_Tick;
+            // Each area button selects its area, in rows of five above the area's panel (inferred: from btnAREA_Click, which
+            // reads the area index from 0 in the Tag, and AggiornaAree, which finds the buttons by their number from 1).
+            for (int i = 1; i <= 30; i++)
+            {
+                Control btnArea = this.pnlAree.Controls["btnArea" + i];
+                btnArea.Tag = i - 1;
+                btnArea.Click += this.btnAREA_Click;
+                btnArea.Bounds = new Rectangle(8 + (i - 1) % 5 * 130, 8 + (i - 1) / 5 * 30, 120, 23);
+                btnArea.BringToFront();
+            }
             this.tabPages.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPageTastiera.Tag = 0;
             this.tabPageAree.Tag = 1;

@@ -616,7 +616,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridRow FirstRow
         {
-            get { int i = grid.View.FirstDisplayedScrollingRowIndex; return i < 0 ? null : grid.Rows[i]; }
+            get { int i = grid.View.FirstDisplayedScrollingRowIndex; return i < 0 || i >= grid.View.Rows.Count ? null : grid.Rows[i]; }
             set { if (value != null && value.View.Visible) grid.View.FirstDisplayedScrollingRowIndex = value.Index; }
         }
     }

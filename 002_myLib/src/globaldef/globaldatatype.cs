@@ -674,7 +674,8 @@ namespace globaldef
 
         public static class EnumTipoComm
         {
-            public const int CE_TCP = 1;
+            // (inferred: from the branch it guards, the request through MyCloud, which the other cloud branches of Comm take at TipoComm 4)
+            public const int CE_TCP = 4;
         }
 
         public enum TIPO_COMUNICAZIONE
