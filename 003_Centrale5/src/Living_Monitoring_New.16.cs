@@ -51,9 +51,8 @@ namespace Centrale5
             }
 
             // A non-empty _ESCLUSIONE cell sends 0 as the third argument and an empty cell sends
-            // 1, so the cell text picks the direction of the zone command. A null cell value
-            // throws here.
-            if (this.grdZone.Rows[Cell.Row.Index].Cells["_ESCLUSIONE"].Value.ToString() != "")
+            // 1, so the cell text picks the direction of the zone command.
+            if (Convert.ToString(this.grdZone.Rows[Cell.Row.Index].Cells["_ESCLUSIONE"].Value) != "")
             {
                 // The user code is trimmed, so leading or trailing spaces typed in the box are
                 // never sent.
