@@ -12,7 +12,7 @@ namespace Tests
     // The panel jobs through the program's own classes (Comm of both families, the pages) against the built panel
     // stand-in (stubs/PanelDriver: libdriver.so beside the runner), one panel image a test, set up by the
     // environment variables the README names.
-    public class PanelDriverTests : IDisposable
+    public partial class PanelDriverTests : IDisposable
     {
         const string Pin = "123456";
         readonly string dir = Path.Combine(Path.GetTempPath(), "panel-" + Guid.NewGuid().ToString("N"));

@@ -74,18 +74,27 @@ namespace Centrale6
             dgLogger.Rows.Clear();
             if (_ram.logger == null)
                 return;
+            // The rows are made whole and put in at once, the columns sized after: a row added to the grid and then
+            // filled (or sized on each add) costs a pass over the rows before it, and the panel's thousands of
+            // records took the page minutes.
+            var righe = new System.Collections.Generic.List<DataGridViewRow>();
             for (int i = 0; i < _ram.logger.Length; i++)
             {
                 general.t_logger item = _ram.logger[i];
                 if (item.Logger_Type == 0xFF)
                     continue;
-                dgLogger.Rows.Add((i + 1).ToString(),
+                var riga = new DataGridViewRow();
+                riga.CreateCells(dgLogger, (i + 1).ToString(),
                     myLib.general.SecondsToDateTime(1, item.Event_Time).ToString(),
                     general.DecodificaTipoEvento(item, _DatiGlobali, _Cliente.Firmware),
                     general.DecodificaMaschera(item),
                     general.DecodificaAgente(_ram, item, _DatiGlobali),
                     general.DecodificaLocazione(item, _DatiGlobali));
+                righe.Add(riga);
             }
+            dgLogger.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            dgLogger.Rows.AddRange(righe.ToArray());
+            dgLogger.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)

@@ -913,6 +913,7 @@ namespace Infragistics.Win.UltraWinGrid
         private void Combo_SelectionChangeCommitted(object sender, EventArgs e)
         {
             UltraGridCell c = View.CurrentCell == null ? null : CellOf(View.CurrentCell);
+            if (c?.ValueListResolved != null) c.ValueListResolved.SelectedItemIndex = ((ComboBox)sender).SelectedIndex;
             if (c != null) CellListSelect?.Invoke(this, new CellEventArgs(c));
         }
 

@@ -416,8 +416,9 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Selected { get => View.Selected; set => View.Selected = value; }
         public int Height { get => View.Height; set => View.Height = value; }
 
-        /// <summary>Commits the row's pending edit to its data.</summary>
-        public bool Update() { Grid.UpdateData(); return true; }
+        /// <summary>Commits the row's changes to its data, which the view's edits reach as they are committed; a cell
+        /// in edit stays in edit, its list open (the monitoring pages update every row on each poll).</summary>
+        public bool Update() => true;
 
         private void ApplyStyle()
         {

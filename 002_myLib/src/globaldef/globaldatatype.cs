@@ -674,7 +674,9 @@ namespace globaldef
 
         public static class EnumTipoComm
         {
-            public const int CE_TCP = 1;
+            // (inferred: from the callers, AreeRealTime of both families, whose CE_TCP branch sends through MyCloud,
+            // as the other reads do on TipoComm 4)
+            public const int CE_TCP = 4;
         }
 
         public enum TIPO_COMUNICAZIONE
