@@ -525,11 +525,12 @@ namespace IxraVex
                     break;
             }
 
-            // After any creation, every panel type's shared settings go back to serial, even for
-            // types that have no open tab.
+            // After any creation, every other panel type's shared settings go back to serial, even for
+            // types that have no open tab. The new type's entry was set to serial above, and the
+            // DoEvents since may have let the user set the new tab's channel in Impostazioni.
             for (byte nCounter = 0; nCounter < DatiGlobali.MAX_NUM_TIPI_CENTRALE; nCounter++)
             {
-                DatiGlobali.CommSettings[nCounter].TipoComm = (int)regComm.SERIALE;
+                if (nCounter != tipo) DatiGlobali.CommSettings[nCounter].TipoComm = (int)regComm.SERIALE;
             }
         }
     }

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Tests
+{
+    // The channel a new solution is given in Impostazioni is the one its first Leggi checks, through the main window's
+    // nuovoCliente, tsImpostazioni_Click and the settings window's OK.
+    public class SettingsLanTests
+    {
+        public SettingsLanTests()
+        {
+            PanelSkins.BesideTheRunner();
+        }
+
+        const BindingFlags Tutti = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        static object Campo(object o, string nome) => o.GetType().GetField(nome, Tutti).GetValue(o);
+
+        [Fact]
+        public void LAN_set_on_the_new_tab_while_Crea_is_still_making_it_is_the_channel_Leggi_checks()
+        {
+            const string chiave = "SOFTWARE\\TalmenexPrimeSoftware";
+            var registro = new[] { chiave, chiave + "\\TALMENEX_6" }.ToDictionary(k => k, k =>
+            {
+                using (RegistryKey r = Registry.LocalMachine.OpenSubKey(k))
+                    return r == null ? new Dictionary<string, object>() : r.GetValueNames().ToDictionary(n => n, n => r.GetValue(n));
+            });
+            IxraVex.frmMain main = null;
+            MessageBoxes.Durante(() =>
+            {
+                main = new IxraVex.frmMain();
+                main.Show();
+            });
+            Timer timer = new Timer { Interval = 50 }, dialogo = new Timer { Interval = 50 };
+            try
+            {
+                main.DatiGlobali.path_lang = System.IO.Path.Combine(TestDatabase.Origine, "Language") + System.IO.Path.DirectorySeparatorChar;
+                var tabs = main.ultraTabControl1;
+                bool aperta = false, ok = false;
+                // The new tab is on screen while nuovoCliente still lets input through (Application.DoEvents): the user
+                // selects it and opens Impostazioni from the toolbar, picks LAN, writes the address, OK.
+                dialogo.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null) f.Close();
+                    var impostazioni = Application.OpenForms.OfType<IxraVex.frmAppSettings>().FirstOrDefault();
+                    if (impostazioni != null && !ok)
+                    {
+                        ok = true;
+                        ((RadioButton)Campo(impostazioni, "rbLan")).Checked = true;
+                        ((TextBox)Campo(impostazioni, "tbIndirizzo")).Text = "127.0.0.1:6165";
+                        impostazioni.GetType().GetMethod("btnOk_Click", Tutti).Invoke(impostazioni, new object[] { null, EventArgs.Empty });
+                    }
+                };
+                timer.Tick += (s, e) =>
+                {
+                    if (!aperta && tabs.Tabs.Count > 1 && tabs.Tabs[tabs.Tabs.Count - 1].Tag != null)
+                    {
+                        aperta = true;
+                        tabs.SelectedTab = tabs.Tabs[tabs.Tabs.Count - 1];
+                        main.tsImpostazioni_Click(null, null);
+                    }
+                };
+                timer.Start();
+                dialogo.Start();
+                // Crea on the start page: the PX040 tile with its 4.0x release.
+                new Centrale6.general(0, main.DatiGlobali, "");
+                main.nuovoCliente(6, 1, 0);
+                timer.Stop();
+                dialogo.Stop();
+                Assert.True(ok);
+
+                // What Leggi's Comm takes as its channel and CanaleComunicazione checks.
+                int slot = Convert.ToInt32(tabs.Tabs[tabs.Tabs.Count - 1].Tag);
+                Assert.Equal(1, main.ArrayClienti[slot].TipoComm);
+                Assert.Equal(1, main.DatiGlobali.CommSettings[6].TipoComm);
+                Assert.Equal("127.0.0.1:6165", main.DatiGlobali.CommSettings[6].IPAddress);
+            }
+            finally
+            {
+                timer.Dispose();
+                dialogo.Dispose();
+                main.Dispose();
+                foreach (var k in registro)
+                    using (RegistryKey r = Registry.LocalMachine.CreateSubKey(k.Key))
+                    {
+                        foreach (string n in r.GetValueNames()) if (!k.Value.ContainsKey(n)) r.DeleteValue(n);
+                        foreach (var v in k.Value) r.SetValue(v.Key, v.Value);
+                    }
+            }
+        }
+    }
+}
