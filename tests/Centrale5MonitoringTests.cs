@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using globaldef;
@@ -9,56 +8,24 @@ namespace Tests
 {
     // Monitoraggio of a Centrale5 panel (Living_Monitoring_New) on the LAN connection Impostazioni sets, against the panel
     // stand-in (stubs/PanelDriver).
-    public class Centrale5MonitoringTests : IDisposable
+    public partial class PanelDriverTests
     {
-        const string Pin = "123456";
-        const string Indirizzo = "127.0.0.1:6097";
-        readonly string dir = Path.Combine(Path.GetTempPath(), "panel-" + Guid.NewGuid().ToString("N"));
-        readonly IxraVex.frmMain main;
-
-        public Centrale5MonitoringTests()
-        {
-            PanelSkins.BesideTheRunner();
-            Directory.CreateDirectory(dir);
-            main = new IxraVex.frmMain();
-        }
-
-        public void Dispose()
-        {
-            main.Dispose();
-            Directory.Delete(dir, true);
-        }
-
         // A PR060 at 4.05 answering on the LAN address, and a solution whose Centrale5 slot is on the LAN channel (TipoComm 1).
-        Centrale5.general.Tag_RAM_Globale Pannello(out globaldatatype dg, out globaldatatype.DatiAnagrafici cliente)
+        Centrale5.general.Tag_RAM_Globale Pannello5Lan(out globaldatatype dg, out globaldatatype.DatiAnagrafici cliente)
         {
-            Environment.SetEnvironmentVariable("PANEL_IMAGE", Path.Combine(dir, "panel.img"));
-            Environment.SetEnvironmentVariable("PANEL_FAMILY", "5");
-            Environment.SetEnvironmentVariable("PANEL_MODEL", "PR060");
-            Environment.SetEnvironmentVariable("PANEL_FIRMWARE", "4.05");
-            Environment.SetEnvironmentVariable("PANEL_PIN", Pin);
-            Environment.SetEnvironmentVariable("PANEL_PORT", Indirizzo);
-            Environment.SetEnvironmentVariable("PANEL_FIRMWARE_FILE", null);
-            dg = new globaldatatype();
-            dg.Inizializza_Global_Data(ref dg);
-            cliente = new globaldatatype.DatiAnagrafici();
-            dg.InizializzaCliente(ref cliente, 5, 0, "4.05");
+            const string indirizzo = "127.0.0.1:6097";
+            Pannello("5", "PR060", port: indirizzo);
+            dg = Dati(5, 0, "4.05", "COM3", out cliente);
             dg.CommSettings[5].TipoComm = 1;
-            dg.CommSettings[5].IPAddress = Indirizzo;
-            dg.CommSettings[5].PasswordTCP = "pass";
-            Centrale5.general.InizializzaVariabili((byte)cliente.Modello, cliente.Firmware);
-            var ram = new Centrale5.general.Tag_RAM_Globale((byte)cliente.Modello, dg, cliente.Firmware);
-            Centrale5.general.Inizializza(ref ram, dg, ref cliente);
-            ram.firmware = cliente.Firmware;
-            ram.Centrale.CodiceInstallatore = Pin;
-            return ram;
+            dg.CommSettings[5].IPAddress = indirizzo;
+            return Ram5(dg, ref cliente);
         }
 
         // Over LAN the areas' state is read from the panel (not through the cloud): an area armed reads back armed.
         [Fact]
         public void Over_LAN_an_area_armed_from_monitoring_reads_back_armed()
         {
-            var ram = Pannello(out var dg, out var cliente);
+            var ram = Pannello5Lan(out var dg, out var cliente);
             var comm = new Centrale5.Comm(ram, dg, ref cliente, 2, true, main);
             Assert.True(comm.LeggiRevisioneFirmwareNoMsg(cliente.Firmware, ref cliente, Pin));
             var aree = new Centrale5.general.T_Aree_RealTime[Centrale5.general.MAX_NUM_PARTIZIONI];
@@ -72,10 +39,8 @@ namespace Tests
         [Fact]
         public void The_button_of_an_area_selects_it_on_the_areas_page()
         {
-            var ram = Pannello(out var dg, out var cliente);
-            var tab = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
-            tab.Tabs.AddRange(new[] { new Infragistics.Win.UltraWinTabControl.UltraTab() });
-            tab.SelectedTab = tab.Tabs[0];
+            var ram = Pannello5Lan(out var dg, out var cliente);
+            var tab = Schede();
             using (var finestra = new Centrale5.frmMain(ref cliente, ref dg, ref ram, ref tab, main) { TopLevel = false })
             using (var pagina = new Centrale5.Living_Monitoring_New(ref dg, ref ram, cliente, finestra))
             {
@@ -90,12 +55,10 @@ namespace Tests
         [Fact]
         public void The_button_of_a_zone_row_bypasses_it_on_the_zones_page()
         {
-            var ram = Pannello(out var dg, out var cliente);
+            var ram = Pannello5Lan(out var dg, out var cliente);
             var comm = new Centrale5.Comm(ram, dg, ref cliente, 2, true, main);
             Assert.True(comm.LeggiRevisioneFirmwareNoMsg(cliente.Firmware, ref cliente, Pin));
-            var tab = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
-            tab.Tabs.AddRange(new[] { new Infragistics.Win.UltraWinTabControl.UltraTab() });
-            tab.SelectedTab = tab.Tabs[0];
+            var tab = Schede();
             using (var finestra = new Centrale5.frmMain(ref cliente, ref dg, ref ram, ref tab, main) { TopLevel = false })
             using (var pagina = new Centrale5.Living_Monitoring_New(ref dg, ref ram, cliente, finestra))
             {

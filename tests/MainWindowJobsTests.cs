@@ -216,7 +216,7 @@ namespace Tests
         }
 
         // The registry key of the program (brand PRIME) and its per-panel subkeys: the values of each, to be put back.
-        static Dictionary<string, Dictionary<string, object>> Registro(params string[] chiavi)
+        internal static Dictionary<string, Dictionary<string, object>> Registro(params string[] chiavi)
         {
             var copia = new Dictionary<string, Dictionary<string, object>>();
             foreach (string chiave in chiavi)
@@ -230,7 +230,7 @@ namespace Tests
             return copia;
         }
 
-        static void Ripristina(Dictionary<string, Dictionary<string, object>> copia)
+        internal static void Ripristina(Dictionary<string, Dictionary<string, object>> copia)
         {
             foreach (var chiave in copia)
                 using (RegistryKey k = Registry.LocalMachine.CreateSubKey(chiave.Key))

@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using Xunit;
 
 namespace Tests
@@ -25,11 +23,7 @@ namespace Tests
         public void LAN_set_on_the_new_tab_while_Crea_is_still_making_it_is_the_channel_Leggi_checks()
         {
             const string chiave = "SOFTWARE\\TalmenexPrimeSoftware";
-            var registro = new[] { chiave, chiave + "\\TALMENEX_6" }.ToDictionary(k => k, k =>
-            {
-                using (RegistryKey r = Registry.LocalMachine.OpenSubKey(k))
-                    return r == null ? new Dictionary<string, object>() : r.GetValueNames().ToDictionary(n => n, n => r.GetValue(n));
-            });
+            var registro = MainWindowJobsTests.Registro(chiave, chiave + "\\TALMENEX_6");
             IxraVex.frmMain main = null;
             MessageBoxes.Durante(() =>
             {
@@ -86,12 +80,7 @@ namespace Tests
                 timer.Dispose();
                 dialogo.Dispose();
                 main.Dispose();
-                foreach (var k in registro)
-                    using (RegistryKey r = Registry.LocalMachine.CreateSubKey(k.Key))
-                    {
-                        foreach (string n in r.GetValueNames()) if (!k.Value.ContainsKey(n)) r.DeleteValue(n);
-                        foreach (var v in k.Value) r.SetValue(v.Key, v.Value);
-                    }
+                MainWindowJobsTests.Ripristina(registro);
             }
         }
     }

@@ -94,6 +94,8 @@ static const struct famiglia famiglie[] = {
  * image builder places are put where it places them (famiglia.str); the others get 64 KiB each from this address,
  * in a window no address table uses. */
 #define STR_TABLES 0x17000000ULL
+#define STR_PTRS 20     /* the k_sw_str_* slots start at k_revision + 20 */
+#define STR_SLOTS 203
 
 struct live {
     uint8_t enabled;             /* get_enable_status: the panel lets the installer program it */
@@ -307,12 +309,12 @@ static int immagine_crea(const char *path)
     memcpy(id, fw, 4);
     memcpy(id + 5, model, 5);
     mem_write(f->k_revision, (const uint8_t *)id, 12);
-    for (uint32_t slot = 0; slot < 203; slot++)
+    for (uint32_t slot = 0; slot < STR_SLOTS; slot++)
         if (slot <= 18 || slot >= 197) {
             uint32_t tabella_str = (uint32_t)(STR_TABLES + 0x10000ULL * slot);
             for (int k = 0; k < 17; k++)
                 if (str_slot[k] == (int)slot && f->str[k]) tabella_str = f->str[k];
-            mem_write(f->k_revision + 20 + 4 * slot, (const uint8_t *)&tabella_str, 4);
+            mem_write(f->k_revision + STR_PTRS + 4 * slot, (const uint8_t *)&tabella_str, 4);
         }
     uint8_t code[6];
     memset(code, 0xFF, sizeof code);
@@ -1143,9 +1145,9 @@ int32_t update_panel(uint16_t paese, uint8_t check_version)
     if (!f) { pthread_mutex_unlock(&lock); return 1; }
     if (!tutte_disinserite(f, m)) { pthread_mutex_unlock(&lock); return 2; }
     char id[12];
-    uint8_t puntatori[4 * 203];  /* the description tables' pointers: the panel's programming, kept by the update */
+    uint8_t puntatori[4 * STR_SLOTS];  /* the description tables' pointers: the panel's programming, kept by the update */
     mem_read(f->k_revision, (uint8_t *)id, 12);
-    mem_read(f->k_revision + 20, puntatori, sizeof puntatori);
+    mem_read(f->k_revision + STR_PTRS, puntatori, sizeof puntatori);
     pthread_mutex_unlock(&lock);
     if (firmware_file(&data, &size) != 0) return 1;
     const char *nuovo = (const char *)data + 0x2400;
@@ -1164,7 +1166,7 @@ int32_t update_panel(uint16_t paese, uint8_t check_version)
         usleep(2000);
     }
     pthread_mutex_lock(&lock);
-    if (!r) r = immagine() == 0 ? mem_write(f->k_revision + 20, puntatori, sizeof puntatori) : -1;
+    if (!r) r = immagine() == 0 ? mem_write(f->k_revision + STR_PTRS, puntatori, sizeof puntatori) : -1;
     pthread_mutex_unlock(&lock);
     upd_active = 0;
     free(data);
