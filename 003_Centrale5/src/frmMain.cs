@@ -408,6 +408,7 @@ namespace Centrale5
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.toolStrip1);
             this.ClientSize = new Size(1024, 700);
+            this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "frmMain";
             this.Load += new EventHandler(this.formMain_Load);
         }
