@@ -1295,8 +1295,8 @@ namespace Centrale6
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     _LocalFileName = openFileDialog1.FileName;
-                    // Splits only on '\', so the local path must be a Windows path.
-                    string[] vett = _LocalFileName.Split(new char[] { '\\' });
+                    // The local name after its last '\' (Windows) or '/' (Mono on Linux).
+                    string[] vett = _LocalFileName.Split(new char[] { '\\', '/' });
                     _RemoteFileName = sPathDirAttach1 + vett[vett.Length - 1].ToString();
                     Cursor = Cursors.WaitCursor;
 

@@ -20,7 +20,8 @@
  *   get_events_fm_terminals_* lists no terminal event range (it does not decode the terminal programming), so the
  *   callers read only the fixed ranges they add after the end mark.
  * - hardware the simulated panel does not have (bus and radio devices' data, GSM/4G and WiFi modules, the LAN
- *   board's commands, thermostats, remote/cloud links, the modem server) answers with an error; commands whose
+ *   board unless PANEL_LAN_BOARD names its folder (see prime_lan_cmd), thermostats, remote/cloud links, the modem
+ *   server) answers with an error; commands whose
  *   result the code only checks succeed once their arguments are valid.
  * - licence data (license_applier) and the panel unlock code (enable_panel) are refused: the stand-in grants none.
  * - the event log holds the arming, disarming and memory resets of areas, in a record layout of the stand-in's own
@@ -29,7 +30,9 @@
 #define _GNU_SOURCE
 #include <ctype.h>
 #include <errno.h>
+#include <dirent.h>
 #include <fcntl.h>
+#include <ftw.h>
 #include <pthread.h>
 #include <stdint.h>
 #include <stdio.h>
@@ -453,8 +456,11 @@ static int tutte_disinserite(const struct famiglia *f, int m)
     return 1;
 }
 
+static const char *scheda_lan(void);
+
 /* The status frame (shared/statusframe: [6] bit 3 in service, [7] bit 5 WiFi, [8] bit 2 LAN allowed and bit 4
- * installer enabled, [9] the system byte with bit 0 set while every area is disarmed, [13] bit 0 VoLTE). Only the
+ * installer enabled, [9] the system byte with bit 0 set while every area is disarmed and bit 2 while the LAN board is
+ * there (ucSysFLAG_BIDIREZIONALE_OK, VerificaPresenzaPrimelan), [13] bit 0 VoLTE). Only the
  * first 34 bytes are written: a caller (GuastiRealTime_New) passes a 34-byte buffer and no reader looks further. */
 int32_t read_status(uint8_t *stato, int16_t attempts)
 {
@@ -468,6 +474,7 @@ int32_t read_status(uint8_t *stato, int16_t attempts)
     if (hdr.live.lan_allowed) stato[8] |= 1 << 2;
     if (hdr.live.installer) stato[8] |= 1 << 4;
     if (f && tutte_disinserite(f, m)) stato[9] |= 1 << 0;
+    if (scheda_lan()) stato[9] |= 1 << 2;
     PANEL_END(0);
 }
 
@@ -926,11 +933,172 @@ int32_t controllo_codice(uint8_t quale_canale, uint8_t *hostname, uint8_t *passw
     return 1; /* a remote link: none */
 }
 
-/* The LAN board: the status frame reports none (system byte bit 2 clear), so its commands fail. */
+/* The LAN board (SmartLAN): the panel has one when PANEL_LAN_BOARD names a folder, which holds the board's files
+ * (the board's "/"); the status frame then reports it (system byte bit 2). Without the variable the status frame
+ * reports none and its commands fail. A folder that does not exist yet is made as a blank board: /etc/PRIMELAN
+ * (empty: the program's read of the board needs it and only keeps its text), /etc/remotize/ (where the write puts
+ * email.xml, apikey and webapp), /usr/bin/mailx (empty: the mail client, whose presence the read and write test
+ * before the mail account's msmtprc) and a card with /mnt/card/maps/ (the folder the program finds the card by) and
+ * /mnt/card/attach/ (the e-mail attachments, the folder the file browser lists). */
+static const char *scheda_lan(void)
+{
+    static const char *cartelle[] = { "", "/etc", "/etc/remotize", "/usr", "/usr/bin", "/mnt", "/mnt/card", "/mnt/card/maps",
+                                      "/mnt/card/attach" };
+    static const char *file[] = { "/etc/PRIMELAN", "/usr/bin/mailx" };
+    const char *d = getenv("PANEL_LAN_BOARD");
+    char p[4096];
+    struct stat st;
+    if (!d || !*d || strlen(d) > 2048) return NULL;
+    if (stat(d, &st) == 0) return S_ISDIR(st.st_mode) ? d : NULL;
+    for (size_t i = 0; i < sizeof cartelle / sizeof *cartelle; i++) {
+        snprintf(p, sizeof p, "%s%s", d, cartelle[i]);
+        if (mkdir(p, 0755) != 0) return NULL;
+    }
+    for (size_t i = 0; i < sizeof file / sizeof *file; i++) {
+        snprintf(p, sizeof p, "%s%s", d, file[i]);
+        int fd = open(p, O_WRONLY | O_CREAT, 0644);
+        if (fd < 0) return NULL;
+        close(fd);
+    }
+    return d;
+}
+
+/* A board path in the folder; 0 when it names the board's "/" itself, leaves it ("..") or does not fit. */
+static int percorso_lan(const char *radice, const char *nome, char *p, size_t n)
+{
+    int parti = 0;
+    for (const char *c = nome; *c; ) {
+        size_t k = strcspn(c, "/");
+        if (k == 2 && !strncmp(c, "..", 2)) return 0;
+        if (k && !(k == 1 && *c == '.')) parti++;
+        c += k + (c[k] == '/');
+    }
+    return parti && snprintf(p, n, "%s/%s", radice, nome) < (int)n;
+}
+
+/* One shell word in single quotes as Comm_FTP's QuotaShell writes it ('\'' for a quote in it): the text after it. */
+static const char *parola_lan(const char *s, char *out, size_t n)
+{
+    size_t k = 0;
+    if (*s++ != '\'') return NULL;
+    while (k + 1 < n && *s) {
+        if (!strncmp(s, "'\\''", 4)) { out[k++] = '\''; s += 4; }
+        else if (*s == '\'') { out[k] = 0; return s + 1; }
+        else out[k++] = *s++;
+    }
+    return NULL;
+}
+
+static int rimuovi_lan(const char *p, const struct stat *st, int tipo, struct FTW *ftw)
+{
+    (void)st; (void)tipo; (void)ftw;
+    return remove(p);
+}
+
+/* What `ls -elha DIR|sed 1,1d|awk '{o=substr($1,0,1)" "$5;for(i=7;i<=NF;i++){o=o" "$i};print o}'` prints: a line an
+ * entry (".", ".." and the others by name), its type, human-readable size, date (month, day, time, year) and name. */
+static size_t elenco_lan(const char *dir, char *out, size_t n)
+{
+    static const char *mesi[] = { "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec" };
+    struct dirent **voci;
+    int k = scandir(dir, &voci, NULL, alphasort);
+    size_t len = 0;
+    for (int i = 0; i < k; i++) {
+        char p[4400], dim[24];
+        struct stat st;
+        struct tm tm;
+        snprintf(p, sizeof p, "%s/%s", dir, voci[i]->d_name);
+        if (lstat(p, &st) == 0 && len < n) {
+            unsigned long long b = (unsigned long long)st.st_size, u = 1;
+            int e = 0;
+            while (b >= u * 1024 && e < 4) { u *= 1024; e++; }
+            unsigned long long decimi = (b * 10 + u - 1) / u;
+            if (!e) snprintf(dim, sizeof dim, "%llu", b);
+            else if (decimi < 100) snprintf(dim, sizeof dim, "%llu.%llu%c", decimi / 10, decimi % 10, "KMGT"[e - 1]);
+            else snprintf(dim, sizeof dim, "%llu%c", (b + u - 1) / u, "KMGT"[e - 1]);
+            localtime_r(&st.st_mtime, &tm);
+            int r = snprintf(out + len, n - len, "%c %s %s %d %02d:%02d:%02d %d %s\n",
+                             S_ISDIR(st.st_mode) ? 'd' : S_ISLNK(st.st_mode) ? 'l' : S_ISREG(st.st_mode) ? '-' : '?', dim,
+                             mesi[tm.tm_mon], tm.tm_mday, tm.tm_hour, tm.tm_min, tm.tm_sec, tm.tm_year + 1900, voci[i]->d_name);
+            len = r < 0 ? len : len + (size_t)r < n ? len + (size_t)r : n;
+        }
+        free(voci[i]);
+    }
+    if (k >= 0) free(voci);
+    return len;
+}
+
+static uint32_t le32(const uint8_t *b) { return (uint32_t)b[0] | (uint32_t)b[1] << 8 | (uint32_t)b[2] << 16 | (uint32_t)b[3] << 24; }
+static void le32_put(uint8_t *b, uint32_t v) { b[0] = (uint8_t)v; b[1] = (uint8_t)(v >> 8); b[2] = (uint8_t)(v >> 16); b[3] = (uint8_t)(v >> 24); }
+
+/* The board's commands (type 4), in Comm_FTP's framing: a little-endian code at [0], answered by its complement.
+ * 0x53560000 get: [4] length wanted, [8] offset, [12] file name; the reply echoes the length at [4], gives the file's
+ * size at [8] (Comm_FTP's first request, length 1 at 0, reads it there) and the bytes at [12].
+ * 0x53560001 / 0x53560002 put the first / next piece: [4] length, [8] file name (200 bytes), [208] the bytes; the
+ * reply echoes the length at [4]. 0x53560004 a shell command at [12]: the reply gives its output's length at [4] and
+ * the output at [12]; the board runs the commands Comm_FTP sends (ls of a folder, mkdir, rm -fr, mv, the existence
+ * test, reboot), on the folder. A frame the board does not take keeps its code and gives -1; the program's buffer
+ * holds 70000 bytes, so a reply is at most 12 + 69800 bytes. */
 int32_t prime_lan_cmd(uint16_t type, uint8_t *punt, uint32_t numbyte, uint8_t *password)
 {
-    (void)type; (void)numbyte; (void)password;
-    return non_presente(punt);
+    (void)password;
+    const char *radice = scheda_lan();
+    if (!radice) return non_presente(punt);
+    if (!punt || numbyte < 12) return -1;
+    PANEL_BEGIN();
+    uint32_t code = le32(punt), len = le32(punt + 4), off = le32(punt + 8);
+    char nome[201] = { 0 }, p[4096], q[4096], a[256], b[256];
+    int32_t r = -1;
+    if (type == 4 && code == 0x53560000u && len <= 69800) {
+        memcpy(nome, punt + 12, numbyte - 12 < 200 ? numbyte - 12 : 200);
+        int fd = percorso_lan(radice, nome, p, sizeof p) ? open(p, O_RDONLY) : -1;
+        struct stat st;
+        if (fd >= 0 && fstat(fd, &st) == 0 && S_ISREG(st.st_mode) && off <= (uint64_t)st.st_size) {
+            uint32_t n = (uint64_t)st.st_size - off < len ? (uint32_t)(st.st_size - off) : len;
+            if (pread(fd, punt + 12, n, off) == (ssize_t)n) {
+                le32_put(punt, ~code);
+                le32_put(punt + 8, (uint32_t)st.st_size);
+                r = (int32_t)(12 + n);
+            }
+        }
+        if (fd >= 0) close(fd);
+    } else if (type == 4 && (code == 0x53560001u || code == 0x53560002u) && numbyte >= 208 && len == numbyte - 208) {
+        memcpy(nome, punt + 8, 200);
+        int fd = percorso_lan(radice, nome, p, sizeof p) ?
+                 open(p, O_WRONLY | O_CREAT | (code == 0x53560001u ? O_TRUNC : O_APPEND), 0644) : -1;
+        if (fd >= 0 && write(fd, punt + 208, len) == (ssize_t)len) {
+            le32_put(punt, ~code);
+            r = 8;
+        }
+        if (fd >= 0) close(fd);
+    } else if (type == 4 && code == 0x53560004u) {
+        char cmd[201] = { 0 }, *uscita = (char *)punt + 12;
+        const char *c;
+        size_t n = 0;
+        int ok = 1;
+        memcpy(cmd, punt + 12, numbyte - 12 < 200 ? numbyte - 12 : 200);
+        if (!strncmp(cmd, "ls -elha ", 9) && (c = parola_lan(cmd + 9, a, sizeof a)) && !strncmp(c, "|sed 1,1d|awk ", 14))
+            n = percorso_lan(radice, a, p, sizeof p) || !strcmp(a, "/") ? elenco_lan(!strcmp(a, "/") ? radice : p, uscita, 69800) : 0;
+        else if (!strncmp(cmd, "mkdir ", 6) && (c = parola_lan(cmd + 6, a, sizeof a)) && !*c) {
+            if (percorso_lan(radice, a, p, sizeof p)) mkdir(p, 0755);
+        } else if (!strncmp(cmd, "rm -fr ", 7) && (c = parola_lan(cmd + 7, a, sizeof a)) && !*c) {
+            if (percorso_lan(radice, a, p, sizeof p)) nftw(p, rimuovi_lan, 16, FTW_DEPTH | FTW_PHYS);
+        } else if (!strncmp(cmd, "mv ", 3) && (c = parola_lan(cmd + 3, a, sizeof a)) && *c++ == ' ' &&
+                   (c = parola_lan(c, b, sizeof b)) && !*c) {
+            if (percorso_lan(radice, a, p, sizeof p) && percorso_lan(radice, b, q, sizeof q)) rename(p, q);
+        } else if (!strncmp(cmd, "if [ -e ", 8) && (c = parola_lan(cmd + 8, a, sizeof a)) &&
+                   !strcmp(c, " ];then echo 1;else echo 0;fi")) {
+            struct stat st;
+            n = (size_t)sprintf(uscita, "%d\n", (percorso_lan(radice, a, p, sizeof p) && stat(p, &st) == 0) || !strcmp(a, "/"));
+        } else
+            ok = !strcmp(cmd, "reboot");
+        if (ok) {
+            le32_put(punt, ~code);
+            le32_put(punt + 4, (uint32_t)n);
+            r = (int32_t)(12 + n);
+        }
+    }
+    PANEL_END(r);
 }
 
 /* Operator names from an operator code and IMSI: no operator table. */
