@@ -3,12 +3,12 @@ namespace Centrale5
     public partial class Comm
     {
         /// <summary>
-        /// Values of CommSettings[].TipoComm that Living_SmartLAN tests: 1 an IP link, 4 the cloud (frmMain.6);
-        /// TCP_CLIENT is taken to be the first IP value (inferred).
+        /// Values of CommSettings[].TipoComm that Living_SmartLAN tests: TCP_CLIENT the LAN board's own IP link, 2
+        /// (Impostazioni's added LAN, which ScriviSchedaLAN and frmBrowseFTP1 take), 4 the cloud (inferred).
         /// </summary>
         public enum TipoCom : byte
         {
-            TCP_CLIENT = 1,
+            TCP_CLIENT = 2,
             CLOUD = 4,
         }
 

@@ -227,18 +227,18 @@ namespace IxraVex
                 DatiGlobali.path_img = Directory.Exists(pathdati_per_app + "image\\") ? pathdati_per_app + @"image\" : pathdati + @"image\";
 
                 DatiGlobali.path_data_lan = Directory.Exists(pathdati_per_app + "Lan\\") ? pathdati_per_app + @"Lan\" : pathdati + @"Lan\";
-                // The Lan and firmware folders are created when missing, because the code writes
-                // into them. The other folders are expected to exist already.
-                if (!Directory.Exists(DatiGlobali.path_data_lan))
-                {
-                    Directory.CreateDirectory(DatiGlobali.path_data_lan);
-                }
 
                 DatiGlobali.path_data_fw = Directory.Exists(pathdati_per_app + @"Data\FW\") ? pathdati_per_app + @"Data\FW\" : pathdati + @"Data\FW\";
-                if (!Directory.Exists(DatiGlobali.path_data_fw))
-                {
-                    Directory.CreateDirectory(DatiGlobali.path_data_fw);
-                }
+            }
+            // The Lan and firmware folders are created when missing, because the code writes
+            // into them. The other folders are expected to exist already.
+            if (!Directory.Exists(DatiGlobali.path_data_lan))
+            {
+                Directory.CreateDirectory(DatiGlobali.path_data_lan);
+            }
+            if (!Directory.Exists(DatiGlobali.path_data_fw))
+            {
+                Directory.CreateDirectory(DatiGlobali.path_data_fw);
             }
 
             // PRINTER SETTINGS
