@@ -13,7 +13,7 @@ namespace Tests
 {
     // The voice messages and the LAN discovery against the built stand-ins of stubs/PanelDriver (beside the runner's
     // copy of the program): libMessaggi.so for Messaggi.DLL (App.config's dllmap), the discovery_responder program.
-    public class PanelVoiceLanTests
+    public partial class PanelVoiceLanTests
     {
         static object Campo(object o, string nome) =>
             o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
@@ -47,7 +47,7 @@ namespace Tests
             string cartella = Path.Combine(Path.GetTempPath(), "voce" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(cartella);
             dg.path_msg = cartella + "\\";
-            dg.selected_voice_sapi = 2;
+            dg.selected_voice_sapi = (int)globaldatatype.SAPI.SAPI5;
             var host = new Form();
             try
             {

@@ -12,6 +12,8 @@ namespace Centrale6
         {
             InitializeComponent();
             ApplicaSkin();
+            axDirectSS1 = new ACTIVEVOICEPROJECTLib.DirectSS();
+            axDirectSS1.AudioStop += axDirectSS1_AudioStop;
             _ram = ram;
             _DatiGlobali = DatiGlobali;
             _CatMsg = CatMsg;

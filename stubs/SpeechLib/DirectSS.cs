@@ -1,6 +1,7 @@
 // Stand-in for the SAPI 4 DirectSS speech control (ACTIVEVOICEPROJECTLib, a COM ActiveX control),
 // over espeak-ng (see Espeak.cs): engines are numbered from 1, Speak speaks with the selected one,
-// into FileName as WAV when it is set. Speaking is synchronous, so Speaking is 0 after it.
+// into FileName as WAV when it is set. Speaking is synchronous, so Speaking is 0 after it, and
+// AudioStop (the time it stopped, as high and low 32 bits of a file time) is raised before Speak returns.
 using System.Collections.Generic;
 using SpeechLib;
 
@@ -14,6 +15,8 @@ namespace ACTIVEVOICEPROJECTLib
         public string FileName { get; set; }
 
         public int Speaking { get; private set; }
+
+        public event System.Action<int, int> AudioStop;
 
         public int CountEngines
         {
@@ -43,6 +46,8 @@ namespace ACTIVEVOICEPROJECTLib
             {
                 Speaking = 0;
             }
+            long fine = System.DateTime.Now.ToFileTime();
+            AudioStop?.Invoke((int)(fine >> 32), (int)fine);
         }
 
         private List<EspeakVoice> Engines

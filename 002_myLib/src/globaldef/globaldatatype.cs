@@ -661,8 +661,8 @@ namespace globaldef
 
         public enum SAPI
         {
-            SAPI4 = 4,
-            SAPI5 = 5
+            SAPI4 = 1,
+            SAPI5 = 2
         }
 
         // Connection kinds in the TipoComm codes of DatiAnagrafici and SerialTCPSettings:
