@@ -8,6 +8,55 @@ using Xunit;
 
 namespace Tests
 {
+    // Centrale6 jobs: timers, event log print and customer codes through the panel stand-in.
+    public partial class PanelDriverTests
+    {
+        static object Membro(object o, string nome) =>
+            o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        // A page as the panel window hosts it, under the main window as TrovaFrmMain finds it.
+        Centrale6.frmMain Finestra(ref globaldatatype.DatiAnagrafici cliente, ref globaldatatype dg, ref Centrale6.general.Tag_RAM_Globale ram)
+        {
+            var tab = Schede();
+            var finestra = new Centrale6.frmMain(ref cliente, ref dg, ref ram, ref tab, main) { TopLevel = false };
+            Control sopra = main;
+            for (int i = 0; i < 3; i++) { var p = new Panel(); sopra.Controls.Add(p); sopra = p; }
+            sopra.Controls.Add(finestra);
+            return finestra;
+        }
+
+        // The timers page after a read of a new panel: a timer's times take typing, and the page's write puts them on
+        // the panel, where a read finds them.
+        [Fact]
+        public void Times_typed_on_the_timers_page_after_a_read_are_written_to_the_panel()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            using (var finestra = Finestra(ref cliente, ref dg, ref ram))
+            {
+                var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+                var chiavi = finestra.chiavi;
+                using (var pagina = new Centrale6.Living_Timers(ref ram, dg, 1, ref pb, 65535, cliente, finestra, ref chiavi))
+                {
+                    pagina.Show();
+                    ((ToolStripButton)Membro(pagina, "toolStripButton1")).PerformClick();
+                    var righe = ((UltraGrid)Membro(pagina, "dgTimers")).Rows;
+                    Assert.Equal(Activation.AllowEdit, righe[2].Cells["_ORAON1"].Activation);
+                    righe[2].Cells["_ORAON1"].Value = "07:30";
+                    righe[2].Cells["_ORAOFF1"].Value = "18:45";
+                    ((ToolStripButton)Membro(pagina, "toolStripButton2")).PerformClick();
+                }
+            }
+            ram.Timers[2].week_days[1] = new Centrale6.general.t_timerange();
+            var pb1 = new ToolStripProgressBar();
+            Assert.True(Comm6(ram, dg, ref cliente).LeggiTimer(ref ram, 65535, ref pb1));
+            var lunedi = ram.Timers[2].week_days[1];
+            Assert.Equal(new[] { 7, 30, 18, 45 }, new int[] { lunedi.h_on, lunedi.min_on, lunedi.h_off, lunedi.min_off });
+        }
+
+    }
+
     public partial class PanelVoiceLanTests
     {
         // SAPI 4 chosen in the TTS settings: the message page speaks through the DirectSS control, whose AudioStop puts

@@ -6,8 +6,9 @@
  * file's header. The first open of a missing image makes it for the panel that PANEL_FAMILY (5 or 6), PANEL_MODEL
  * (the model code the program reads, e.g. PX040 or PR060), PANEL_FIRMWARE (e.g. 4.05) and PANEL_PIN (installer PIN,
  * default 9999, the RAM image's default) name: the 12-byte identity at k_revision, the pointers to the description
- * tables after it (where the family's image builder places them) and the installer PIN are written into it; later
- * opens take the panel from the image. open_port succeeds only on PANEL_PORT ("COMn" for the serial mode, "host:port" for the LAN modes).
+ * tables after it (where the family's image builder places them), the installer PIN and, at 4.0x, the timers'
+ * astronomical offsets (100000 each: ordinary timers, as the program's initialisation gives them) are written into
+ * it; later opens take the panel from the image. open_port succeeds only on PANEL_PORT ("COMn" for the serial mode, "host:port" for the LAN modes).
  * Unwritten memory reads 0. PANEL_PASSWORD, when set, is the LAN password (checked by the LAN modes and set_pwd).
  * PANEL_FIRMWARE_FILE is the firmware image update_panel puts on the panel (internal flash from 0x1A000000; its
  * 12 bytes at offset 0x2400 are the new identity, so the file carries its own version and model).
@@ -96,6 +97,10 @@ static const struct famiglia famiglie[] = {
 #define STR_TABLES 0x17000000ULL
 #define STR_PTRS 20     /* the k_sw_str_* slots start at k_revision + 20 */
 #define STR_SLOTS 203
+/* spring_exf_prg_astro_watch of both families' 4.0x tables: MAX_NUM_ASTRO_WATCH (40) entries of MAX_NUM_DATI_ASTRO_WATCH
+ * (8) bytes, the Int32 sunset and sunrise offsets; 100000 in both marks a timer that is not astronomical. */
+#define ASTRO_WATCH 0x14100894ULL
+#define ASTRO_ENTRIES 40
 
 struct live {
     uint8_t enabled;             /* get_enable_status: the panel lets the installer program it */
@@ -320,6 +325,11 @@ static int immagine_crea(const char *path)
     memset(code, 0xFF, sizeof code);
     for (size_t i = 0; i < strlen(pin); i++) code[i] = (uint8_t)(pin[i] - '0');
     mem_write(f->pin_codici + 6ULL * f->codes_per_pin[m], code, 6);
+    if (f->fw_lo == 400) {
+        int32_t ordinario[2 * ASTRO_ENTRIES];
+        for (int i = 0; i < 2 * ASTRO_ENTRIES; i++) ordinario[i] = 100000;
+        mem_write(ASTRO_WATCH, (const uint8_t *)ordinario, sizeof ordinario);
+    }
     uint8_t filtro[LOG_FILTER];
     memset(filtro, 0xFF, sizeof filtro);  /* every event kind logged */
     mem_write(LOG_FILTERS, filtro, sizeof filtro);
