@@ -55,6 +55,48 @@ namespace Tests
             Assert.Equal(new[] { 7, 30, 18, 45 }, new int[] { lunedi.h_on, lunedi.min_on, lunedi.h_off, lunedi.min_off });
         }
 
+        // The event log page's print lists the records read, the arming among them.
+        [Fact]
+        public void The_event_log_page_prints_the_records_it_read()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var comm = Comm6(ram, dg, ref cliente);
+            Assert.Equal(0, comm.EseguiComando(Pin, 1, 1, 3, 0));
+            var pb = new ToolStripProgressBar();
+            Assert.True(comm.LeggiLogger(ref ram, ref pb));
+            comm.ChiudiConnessione();
+            System.Data.DataTable stampata = null;
+            string messaggio = null;
+            using (var pagina = new Centrale6.Living_Logger(ref ram, ref dg, ref cliente, null))
+            {
+                pagina.Show();
+                var pulsanti = pagina.Controls.OfType<ToolStrip>().Single().Items;
+                // The print's preview (or the no-data message) is read and closed as it opens.
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (f is Centrale6.Living_Stampe)
+                            stampata = ((CrystalDecisions.CrystalReports.Engine.ReportDocument)((CrystalDecisions.Windows.Forms.CrystalReportViewer)Membro(f, "CRViewer")).ReportSource).DataSource.Tables["logger"];
+                        else
+                            messaggio = f.Text;
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                pulsanti[1].PerformClick();
+                timer.Dispose();
+            }
+            Assert.Null(messaggio);
+            var letti = ram.logger.Where(l => l.Logger_Type != 0xFF).ToList();
+            Assert.Equal(letti.Count, stampata.Rows.Count);
+            int armo = letti.FindIndex(l => l.TipoEvento == (uint)canc_logger._TIPO_EVENTO_ARM_AREE);
+            Assert.Equal(Centrale6.general.DecodificaTipoEvento(letti[armo], dg, cliente.Firmware), stampata.Rows[armo]["Evento"]);
+        }
+
     }
 
     public partial class PanelVoiceLanTests

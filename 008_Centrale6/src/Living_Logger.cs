@@ -118,7 +118,7 @@ namespace Centrale6
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
             toolStrip1.Focus();
-            Living_Stampe stampa = new Living_Stampe(_ram, _DatiGlobali, (byte)Costanti.RPT.Logger, 0, _Cliente);
+            Living_Stampe stampa = new Living_Stampe(_ram, _DatiGlobali, (byte)Costanti.RPT.Logger, 0, _Cliente, true);
             stampa.ShowDialog();
         }
     }

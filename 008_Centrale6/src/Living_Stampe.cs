@@ -45,6 +45,16 @@ namespace Centrale6
         }
 
         /// <summary>
+        /// Prints the event log: mostratutto lists every record read; otherwise the date, category and order fields
+        /// choose them.
+        /// </summary>
+        public Living_Stampe(general.Tag_RAM_Globale RamGlobale, globaldef.globaldatatype DatiGlob, byte RptType, int dettaglio, globaldef.globaldatatype.DatiAnagrafici Cliente, bool mostratutto)
+            : this(RamGlobale, DatiGlob, RptType, dettaglio, Cliente)
+        {
+            _mostratutto = mostratutto;
+        }
+
+        /// <summary>
         /// Load handler that builds the whole preview. It prepares the logo and report datasets,
         /// then the case matching _RPT_TYPE fills its dataset, loads its .rpt, binds the data and
         /// gives every report parameter a value. At the end the viewer is shown, or a message
