@@ -97,6 +97,30 @@ namespace Tests
             Assert.Equal(Centrale6.general.DecodificaTipoEvento(letti[armo], dg, cliente.Firmware), stampata.Rows[armo]["Evento"]);
         }
 
+        // The customer code (a phone of a type other than Contact ID and SIA IP: four characters) comes back as written,
+        // through the full write and read and through the single ones.
+        [Fact]
+        public void Customer_codes_written_to_a_Centrale6_panel_read_back_as_written()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var pb = new ToolStripProgressBar();
+            var comm = Comm6(ram, dg, ref cliente);
+            ram.NumeriTel[0].data.tipo = 1;
+            ram.NumeriTel[0].data.codice_cliente = "0000";
+            Assert.True(comm.ScriviTelefono(ref ram, 0xFFFF, ref pb));
+            ram.NumeriTel[3].data.tipo = 7;
+            ram.NumeriTel[3].data.codice_cliente = "12AB";
+            Assert.True(comm.ScriviTelefono(ref ram, 3, ref pb));
+
+            ram.NumeriTel[0].data.codice_cliente = ram.NumeriTel[3].data.codice_cliente = "";
+            Assert.True(comm.LeggiTelefono(ref ram, 0xFFFF, ref pb));
+            Assert.Equal("0000", ram.NumeriTel[0].data.codice_cliente.Substring(0, 4));
+            ram.NumeriTel[3].data.codice_cliente = "";
+            Assert.True(comm.LeggiTelefono(ref ram, 3, ref pb));
+            Assert.Equal("12AB", ram.NumeriTel[3].data.codice_cliente.Substring(0, 4));
+        }
     }
 
     public partial class PanelVoiceLanTests

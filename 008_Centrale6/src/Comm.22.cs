@@ -193,29 +193,16 @@ namespace Centrale6
                     else
                     {
                         // Codice utente di 6 caratteri max
-                        // Codice utente SIA codifica a 7 bit = Ascii
                         _ram.NumeriTel[x].data.codice_cliente = _ram.NumeriTel[x].data.codice_cliente.PadRight(6, '0');
                     }
 
                     // Carica Codice utente 
                     for (byte i = 0; i < 6; i++)
                     {
-                        // Codice utente SIA IP codifica a 4 bit = Hex
-                        if ((_ram.NumeriTel[x].data.tipo == 8) ||
-                            (_ram.NumeriTel[x].data.tipo == 11))
-                        {
-                            ptrNumTelefono[(x * general.MAX_NUM_DATI_TELEFONO) +
-                                            general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                            Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[x].data.codice_cliente[i]), 16, 10));
-                        }
-                        else
-                        {
-                            // Codice utente SIA codifica a 7 bit = Ascii
-                            ptrNumTelefono[(x * general.MAX_NUM_DATI_TELEFONO) +
-                                            general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                            Convert.ToByte(_ram.NumeriTel[x].data.codice_cliente[i]);
-                        }
-
+                        // Codice utente codifica a 4 bit = Hex
+                        ptrNumTelefono[(x * general.MAX_NUM_DATI_TELEFONO) +
+                                        general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
+                                        Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[x].data.codice_cliente[i]), 16, 10));
                     }
 
                     // Opzioni telefono
@@ -342,27 +329,15 @@ namespace Centrale6
                 else
                 {
                     // Codice utente di 6 caratteri max
-                    // Codice utente SIA codifica a 7 bit = Ascii
                     _ram.NumeriTel[quale].data.codice_cliente = _ram.NumeriTel[quale].data.codice_cliente.PadRight(6, '0');
                 }
 
                 // Carica Codice utente 
                 for (byte i = 0; i < 6; i++)
                 {
-                    // Codice utente SIA IP codifica a 4 bit = Hex
-                    if ((_ram.NumeriTel[quale].data.tipo == 8) ||
-                            (_ram.NumeriTel[quale].data.tipo == 11))
-                    {
-                        ptrSendTel[general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                        Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[quale].data.codice_cliente[i]), 16, 10));
-                    }
-                    else
-                    {
-                        // Codice utente SIA codifica a 7 bit = Ascii
-                        ptrSendTel[general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                         Convert.ToByte(_ram.NumeriTel[quale].data.codice_cliente[i]);
-                    }
-
+                    // Codice utente codifica a 4 bit = Hex
+                    ptrSendTel[general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
+                                    Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[quale].data.codice_cliente[i]), 16, 10));
                 }
 
                 // Opzioni telefono
