@@ -4233,7 +4233,6 @@ namespace Centrale5
                     else
                     {
                         // Codice utente di 6 caratteri max
-                        // Codice utente SIA codifica a 7 bit = Ascii
                         _ram.NumeriTel[x].data.codice_cliente = _ram.NumeriTel[x].data.codice_cliente.PadRight(6, '0');
                     }
 
@@ -4250,10 +4249,9 @@ namespace Centrale5
                         }
                         else
                         {
-                            // Codice utente SIA codifica a 7 bit = Ascii
                             ptrNumTelefono[(x * general.MAX_NUM_DATI_TELEFONO) +
                                             general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                            Convert.ToByte(_ram.NumeriTel[x].data.codice_cliente[i]);
+                                            Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[x].data.codice_cliente[i]), 16, 10));
                         }
 
                     }
@@ -4382,7 +4380,6 @@ namespace Centrale5
                 else
                 {
                     // Codice utente di 6 caratteri max
-                    // Codice utente SIA codifica a 7 bit = Ascii
                     _ram.NumeriTel[quale].data.codice_cliente = _ram.NumeriTel[quale].data.codice_cliente.PadRight(6, '0');
                 }
 
@@ -4398,9 +4395,8 @@ namespace Centrale5
                     }
                     else
                     {
-                        // Codice utente SIA codifica a 7 bit = Ascii
                         ptrSendTel[general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                         Convert.ToByte(_ram.NumeriTel[quale].data.codice_cliente[i]);
+                                         Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[quale].data.codice_cliente[i]), 16, 10));
                     }
 
                 }
