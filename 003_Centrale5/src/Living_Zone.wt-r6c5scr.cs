@@ -1,6 +1,6 @@
 // Living_Zone's InitializeComponent, which its constructor (Living_Zone_Form.cs) calls and no piece holds. It
 // creates the controls the class declares, laid out as the sibling Living_* summaries (Living_Chiavi): tool strip
-// on top, one tab with the grid bound to ultraDataSource1, and wires the two handlers the class holds.
+// on top, one tab with the grid bound to ultraDataSource1, and wires the handlers the class holds.
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
@@ -41,9 +41,13 @@ namespace Centrale5
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new Size(873, 50);
             this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
             this.toolStripButton2.Name = "toolStripButton2";
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             this.toolStripButton3.Name = "toolStripButton3";
+            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
             this.toolStripButton4.Name = "toolStripButton4";
+            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
             this.toolStripProgressBar1.Name = "toolStripProgressBar1";
             this.toolStripProgressBar1.Visible = false;
 
@@ -59,6 +63,11 @@ namespace Centrale5
             this.dgZone.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             this.dgZone.UpdateMode = UpdateMode.OnCellChangeOrLostFocus;
             this.dgZone.DoubleClickCell += new DoubleClickCellEventHandler(this.ultraGrid1_DoubleClickCell);
+            this.dgZone.ClickCell += new ClickCellEventHandler(this.ultraGrid1_ClickCell);
+            this.dgZone.CellChange += new CellEventHandler(this.ultraGrid1_CellChange);
+            this.dgZone.AfterCellUpdate += new CellEventHandler(this.ultraGrid1_AfterCellUpdate);
+            this.dgZone.MouseClick += new MouseEventHandler(this.ultraGrid1_MouseClick);
+            this.dgZone.InitializeLayout += new InitializeLayoutEventHandler(this.dgZone_InitializeLayout);
 
             this.pbCopy.Name = "pbCopy";
             this.pbCopy.Size = new Size(16, 18);
