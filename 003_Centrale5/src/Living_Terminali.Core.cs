@@ -1955,7 +1955,7 @@ namespace Centrale5
                 if (myLib.general.IsBitSet32(_ram.DevPresenti.Tapparella, x))
                     numTapparelle++;
             }
-            this.UT_PRJ.Tabs["STAP"].Text = myLib.StringheFunct.CercaStringa(30080, _DatiGlobali.StringheGlobali, 104, true) + " (" + numTapparelle.ToString() + ")";
+            if (UT_PRJ.Tabs.Exists("STAP")) this.UT_PRJ.Tabs["STAP"].Text = myLib.StringheFunct.CercaStringa(30080, _DatiGlobali.StringheGlobali, 104, true) + " (" + numTapparelle.ToString() + ")";
 
             // Conta sonde termiche
             for (byte x = 0; x < general.MAX_NUM_SONDATERMICA; x++)
@@ -1963,7 +1963,7 @@ namespace Centrale5
                 if (myLib.general.IsBitSet16(_ram.DevPresenti.SensoriTemperatura, x))
                     numSondeTermiche++;
             }
-            this.UT_PRJ.Tabs["STEM"].Text = myLib.StringheFunct.CercaStringa(30080, _DatiGlobali.StringheGlobali, 105, true) + " (" + numSondeTermiche.ToString() + ")";
+            if (UT_PRJ.Tabs.Exists("STEM")) this.UT_PRJ.Tabs["STEM"].Text = myLib.StringheFunct.CercaStringa(30080, _DatiGlobali.StringheGlobali, 105, true) + " (" + numSondeTermiche.ToString() + ")";
 
             // Conta stazioni utenti
             for (byte x = 0; x < general.MAX_NUM_STAZIONI; x++)
@@ -1971,10 +1971,10 @@ namespace Centrale5
                 if (myLib.general.IsBitSet16(_ram.DevPresenti.Stazioni, x))
                     numStazioniUtenti++;
             }
-            this.UT_PRJ.Tabs["STAZ"].Text = myLib.StringheFunct.CercaStringa(30129, _DatiGlobali.StringheGlobali, 103, true) + " (" + numStazioniUtenti.ToString() + ")";
+            if (UT_PRJ.Tabs.Exists("STAZ")) this.UT_PRJ.Tabs["STAZ"].Text = myLib.StringheFunct.CercaStringa(30129, _DatiGlobali.StringheGlobali, 103, true) + " (" + numStazioniUtenti.ToString() + ")";
 
             // Conta Nebbiogeni o Diffusori esterni
-            if (mypers.Brand != 2)
+            if (mypers.Brand != 2 && UT_PRJ.Tabs.Exists("NEBB"))
             {
                 for (byte x = 0; x < general.MAX_NUM_NEBBIOGENI; x++)
                 {

@@ -726,8 +726,6 @@ _myMainForm.imageListVarie.Images[0],_ram.Descrizioni.logici[riga].descrizione,
                 }
             }
 
-            RidimensionaColonneUscite();
-
             dgUscite.DrawFilter = new HeaderDrawUscite(_datiglob, _ram);
         }
 
