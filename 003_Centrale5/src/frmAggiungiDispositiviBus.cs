@@ -46,7 +46,7 @@ namespace Centrale5
         /// </summary>
         string _pbName;
         frmMain _myMainForm;
-        Personal.personalSettings MyPers;
+        Personal.personalSettings MyPers = new Personal.personalSettings();
 
         /// <summary>
         /// This is the designer's container. Components added to it, such as the image lists and

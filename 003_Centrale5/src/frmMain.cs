@@ -79,6 +79,10 @@ namespace Centrale5
             keys[18] = "_LIVING_ESPANSIONI";
             keys[19] = "_LIVING_SIRENE";
             keys[20] = "_LIVING_SENSORIVIDEO";
+            keys[21] = "LIVING_SCHEDETAPPARELLA";
+            keys[22] = "_LIVING_STAZIONI";
+            keys[23] = "_LIVING_NEBBIOGENO";
+            keys[24] = "LIVING_SENSORITEMPERATURA";
             keys[51] = "_LIVING_SERVIZI";
             for (int i = 0; i < chiaviLV2.Length; i++)
             {
@@ -90,7 +94,8 @@ namespace Centrale5
         /// <summary>
         /// Fills the left menu with the pages this window opens, each under its key, with the
         /// captions and user rights of Centrale6.frmMain. The device entries carry a " (n)" count
-        /// that Comm and the pages update through the key.
+        /// that Comm and the pages update through the key; those of the kinds with no Centrale5 list
+        /// page (shutters, probes, stations, fog generators from firmware 3.0) open nothing.
         /// </summary>
         private void RicaricaListaSx()
         {
@@ -101,6 +106,10 @@ namespace Centrale5
             AggiungiVoce(18, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 118, true) + " (0)", Diritto(5));
             AggiungiVoce(19, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 119, true) + " (0)", Diritto(6));
             AggiungiVoce(20, StringheFunct.CercaStringa(9865, _DatiGlobali.StringheGlobali, 100, true) + " (0)", mypersonal.sensorivideo);
+            AggiungiVoce(21, StringheFunct.CercaStringa(30080, _DatiGlobali.StringheGlobali, 115, true) + " (0)", myLib.general.FirmwareMaggioreDi(_Cliente, "3.0") && Diritto(26));
+            AggiungiVoce(24, StringheFunct.CercaStringa(30101, _DatiGlobali.StringheGlobali, 101, true), myLib.general.FirmwareMaggioreDi(_Cliente, "3.0") && Diritto(27));
+            AggiungiVoce(22, StringheFunct.CercaStringa(30129, _DatiGlobali.StringheGlobali, 100, true) + " (0)", myLib.general.FirmwareMaggioreDi(_Cliente, "3.1") && Diritto(28));
+            AggiungiVoce(23, StringheFunct.CercaStringa(30190, _DatiGlobali.StringheGlobali, 101, true) + " (0)", mypersonal.Brand != 2 && myLib.general.FirmwareMaggioreDi(_Cliente, "4.0") && Diritto(28));
             AggiungiVoce(0, StringheFunct.CercaStringa(9346, _DatiGlobali.StringheGlobali, 0, true), Diritto(8));
             AggiungiVoce(12, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 112, true), Diritto(10));
             AggiungiVoce(13, StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 113, true), Diritto(10));
