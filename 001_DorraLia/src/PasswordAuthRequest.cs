@@ -39,6 +39,14 @@ namespace Centrale6
 
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
+            // The callers' bindings ask for HTTP Digest: Mono's HTTP channel takes its user from
+            // ClientCredentials.UserName and refuses to send without one.
+            ClientCredentials credenziali = endpoint.Behaviors.Find<ClientCredentials>();
+            if (credenziali != null)
+            {
+                credenziali.UserName.UserName = Username;
+                credenziali.UserName.Password = Password;
+            }
             clientRuntime.MessageInspectors.Add(new PasswordDigestMessageInspector(Username, Password, Opzioni));
         }
 

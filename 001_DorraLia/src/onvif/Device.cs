@@ -51,12 +51,12 @@ namespace onvif10_device
 
         public GetCapabilitiesResponse GetCapabilities(GetCapabilitiesRequest request)
         {
-            return Channel.GetCapabilities(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GetCapabilities(request));
         }
 
         public GetDeviceInformationResponse GetDeviceInformation(GetDeviceInformationRequest request)
         {
-            return Channel.GetDeviceInformation(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GetDeviceInformation(request));
         }
     }
 }

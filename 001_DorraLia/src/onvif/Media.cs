@@ -98,17 +98,17 @@ namespace onvif10_media
 
         public GetProfilesResponse GetProfiles(GetProfilesRequest request)
         {
-            return Channel.GetProfiles(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GetProfiles(request));
         }
 
         public GetStreamUriResponse GetStreamUri(GetStreamUriRequest request)
         {
-            return Channel.GetStreamUri(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GetStreamUri(request));
         }
 
         public GetSnapshotUriResponse GetSnapshotUri(GetSnapshotUriRequest request)
         {
-            return Channel.GetSnapshotUri(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GetSnapshotUri(request));
         }
     }
 }

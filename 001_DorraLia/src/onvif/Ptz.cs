@@ -227,37 +227,37 @@ namespace onvif20_ptz
 
         public GetNodesResponse GetNodes(GetNodesRequest request)
         {
-            return Channel.GetNodes(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GetNodes(request));
         }
 
         public GetStatusResponse GetStatus(GetStatusRequest request)
         {
-            return Channel.GetStatus(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GetStatus(request));
         }
 
         public GetPresetsResponse GetPresets(GetPresetsRequest request)
         {
-            return Channel.GetPresets(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GetPresets(request));
         }
 
         public ContinuousMoveResponse ContinuousMove(ContinuousMoveRequest request)
         {
-            return Channel.ContinuousMove(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.ContinuousMove(request));
         }
 
         public StopResponse Stop(StopRequest request)
         {
-            return Channel.Stop(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.Stop(request));
         }
 
         public GotoHomePositionResponse GotoHomePosition(GotoHomePositionRequest request)
         {
-            return Channel.GotoHomePosition(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GotoHomePosition(request));
         }
 
         public GotoPresetResponse GotoPreset(GotoPresetRequest request)
         {
-            return Channel.GotoPreset(request);
+            return onvif10_common.Sincrono.Chiama(() => Channel.GotoPreset(request));
         }
     }
 }

@@ -13,6 +13,28 @@ namespace onvif10_common
         public const string Media = "http://www.onvif.org/ver10/media/wsdl";
         public const string Ptz = "http://www.onvif.org/ver20/ptz/wsdl";
     }
+
+    /// <summary>
+    /// The clients' calls are synchronous and their callers make them on the UI thread: under Mono the HTTP channel's
+    /// completion may be posted to that thread's SynchronizationContext, which the waiting call blocks (the call then hung
+    /// until its send timeout). The call runs without it.
+    /// </summary>
+    internal static class Sincrono
+    {
+        internal static T Chiama<T>(System.Func<T> chiamata)
+        {
+            System.Threading.SynchronizationContext contesto = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return chiamata();
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(contesto);
+            }
+        }
+    }
 }
 
 namespace onvif.services
