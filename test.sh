@@ -25,6 +25,7 @@ projects=(
   011_IxraVex/IxraVex.csproj
   006_DbManager/DbManager.csproj
   stubs/Cloud/Cloud.csproj
+  stubs/OnvifCamera/OnvifCamera.csproj
   tests/Tests.csproj
 )
 for p in "${projects[@]}"; do

@@ -1,84 +1,128 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Security.Cryptography;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
+using System.Reflection;
 using System.Text;
-using System.Threading.Tasks;
-using System.Xml;
+using System.Windows.Forms;
+using Centrale5;
+using globaldef;
 using Xunit;
 
 namespace Tests
 {
+    /// <summary>
+    /// The ONVIF page of the services screen (Centrale5's ucConfOnvif and the windows it opens) against the camera
+    /// stand-in of stubs/OnvifCamera, started on a free port, a camera typed in as the user types it.
+    /// </summary>
     public class OnvifTests
     {
-        const string Wsse = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
-        const string Wsu = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd";
+        sealed class Telecamera : IDisposable
+        {
+            readonly Process p;
+            public readonly int Porta;
+            public readonly StringBuilder Log = new StringBuilder();
+
+            public Telecamera()
+            {
+                var l = new TcpListener(IPAddress.Loopback, 0);
+                l.Start();
+                Porta = ((IPEndPoint)l.LocalEndpoint).Port;
+                l.Stop();
+                string exe = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(OnvifTests).Assembly.Location), "../../../../stubs/OnvifCamera/bin/Debug/net48/OnvifCamera.exe"));
+                p = new Process
+                {
+                    StartInfo = new ProcessStartInfo("mono", exe + " --port " + Porta + " --user admin:segreta --name Ingresso" +
+                        " --profile Profile_1:Principale:H264:1920x1080 --profile Profile_2:Secondario --ptz 0.1,-0.2,0.35 --preset 1:Porta --preset 2:Cancello")
+                    { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }
+                };
+                p.ErrorDataReceived += (s, e) => { lock (Log) Log.AppendLine(e.Data); };
+                p.Start();
+                p.BeginErrorReadLine();
+                Assert.StartsWith("listening", p.StandardOutput.ReadLine());
+            }
+
+            public void Dispose()
+            {
+                try { p.Kill(); } catch { }
+                p.Dispose();
+            }
+        }
+
+        static object Campo(object o, string nome) =>
+            o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        // A Centrale5 solution's services page as Living_SmartLAN hosts it, a new camera added from its toolbar and its
+        // address, port, user and password typed in.
+        static ucConfOnvif Pagina(Form host, int porta, string password)
+        {
+            var dg = new globaldatatype();
+            dg.Inizializza_Global_Data(ref dg);
+            var cliente = new globaldatatype.DatiAnagrafici();
+            dg.InizializzaCliente(ref cliente, 5, 0, "4.00");
+            general.InizializzaVariabili(0, "4.00");
+            var ram = new general.Tag_RAM_Globale(0, dg, "4.00");
+            var uc = new ucConfOnvif(ref ram, dg, cliente, null, null) { Dock = DockStyle.Fill };
+            host.Controls.Add(uc);
+            host.Show();
+            ((ToolStripButton)Campo(uc, "tsNewCamera")).PerformClick();
+            ((TextBox)Campo(uc, "txtIP")).Text = "127.0.0.1";
+            ((NumericUpDown)Campo(uc, "nudPorta")).Value = porta;
+            ((TextBox)Campo(uc, "txtNomeUtente")).Text = "admin";
+            ((TextBox)Campo(uc, "txtNomePassword")).Text = password;
+            return uc;
+        }
+
+        static void Clic(ucConfOnvif uc, string pulsante) => ((Button)Campo(uc, pulsante)).PerformClick();
 
         [Fact]
-        public void A_ptz_call_sends_the_ws_security_digest_and_reads_the_camera_reply()
+        public void A_camera_typed_in_gives_its_profiles_stream_address_and_presets_and_the_test_window_shows_them()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string url = "http://127.0.0.1:" + port + "/onvif/ptz_service/";
-            var listener = new HttpListener();
-            listener.Prefixes.Add(url);
-            listener.Start();
-            string requestXml = null;
-            var server = Task.Run(() =>
+            using (var camera = new Telecamera())
+            using (var host = new Form())
             {
-                var ctx = listener.GetContext();
-                using (var reader = new StreamReader(ctx.Request.InputStream))
-                    requestXml = reader.ReadToEnd();
-                byte[] reply = Encoding.UTF8.GetBytes(
-                    "<s:Envelope xmlns:s=\"http://www.w3.org/2003/05/soap-envelope\"><s:Body>" +
-                    "<tptz:GetStatusResponse xmlns:tptz=\"http://www.onvif.org/ver20/ptz/wsdl\" xmlns:tt=\"http://www.onvif.org/ver10/schema\">" +
-                    "<tptz:PTZStatus><tt:Position><tt:PanTilt x=\"0.1\" y=\"-0.2\"/><tt:Zoom x=\"0.35\"/></tt:Position></tptz:PTZStatus>" +
-                    "</tptz:GetStatusResponse></s:Body></s:Envelope>");
-                ctx.Response.ContentType = "application/soap+xml; charset=utf-8";
-                ctx.Response.OutputStream.Write(reply, 0, reply.Length);
-                ctx.Response.Close();
-            });
-            try
-            {
-                var encoding = new TextMessageEncodingBindingElement { MessageVersion = MessageVersion.CreateVersion(EnvelopeVersion.Soap12, AddressingVersion.None) };
-                var binding = new CustomBinding(encoding, new HttpTransportBindingElement());
-                var client = new onvif20_ptz.PTZClient(binding, new EndpointAddress(url));
-                client.Endpoint.Behaviors.Add(new Centrale6.PasswordDigestBehavior("admin", "s3cret"));
+                var uc = Pagina(host, camera.Porta, "segreta");
+                Assert.Empty(MessageBoxes.Durante(() => Clic(uc, "btnLeggiProfili")));
+                var profili = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(uc, "cmbProfili");
+                Assert.Equal(new[] { "Principale", "Secondario" }, profili.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DisplayText));
+                Assert.Equal("Profile_1", profili.Value);
+                Assert.True(((CheckBox)Campo(uc, "chkPTZ")).Checked);
+                Assert.Empty(MessageBoxes.Durante(() => { Clic(uc, "btnLeggiStreamUri"); Clic(uc, "btnLeggiPreset"); }));
+                Assert.Equal("rtsp://127.0.0.1:554/Profile_1", ((TextBox)Campo(uc, "txtStreamURI")).Text);
+                Assert.Equal(new[] { "Porta", "Cancello" }, ((ListBox)Campo(uc, "lbPreset")).Items.Cast<string>());
 
-                var status = client.GetStatus(new onvif20_ptz.GetStatusRequest("Profile_1")).PTZStatus;
-                Assert.True(server.Wait(10000));
-                Assert.Equal(0.35f, status.position.zoom.x);
-                Assert.Equal(-0.2f, status.position.panTilt.y);
-
-                var doc = new XmlDocument();
-                doc.LoadXml(requestXml);
-                var ns = new XmlNamespaceManager(doc.NameTable);
-                ns.AddNamespace("wsse", Wsse);
-                ns.AddNamespace("wsu", Wsu);
-                ns.AddNamespace("tptz", "http://www.onvif.org/ver20/ptz/wsdl");
-                Assert.Equal("Profile_1", doc.SelectSingleNode("//tptz:GetStatus/tptz:ProfileToken", ns).InnerText);
-                var token = doc.SelectSingleNode("//wsse:Security/wsse:UsernameToken", ns);
-                Assert.Equal("admin", token.SelectSingleNode("wsse:Username", ns).InnerText);
-                byte[] nonce = Convert.FromBase64String(token.SelectSingleNode("wsse:Nonce", ns).InnerText);
-                string created = token.SelectSingleNode("wsu:Created", ns).InnerText;
-                var password = (XmlElement)token.SelectSingleNode("wsse:Password", ns);
-                Assert.EndsWith("#PasswordDigest", password.GetAttribute("Type"));
-                byte[] tail = Encoding.UTF8.GetBytes(created + "s3cret");
-                byte[] all = new byte[nonce.Length + tail.Length];
-                nonce.CopyTo(all, 0);
-                tail.CopyTo(all, nonce.Length);
-                using (var sha1 = SHA1.Create())
-                    Assert.Equal(Convert.ToBase64String(sha1.ComputeHash(all)), password.InnerText);
-                Assert.DoesNotContain("s3cret", requestXml);
+                // The snapshot picture opens the test window (modal): its rows are read and it is closed.
+                string[] righe = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.OfType<Centrale6.frmTestCamera>().FirstOrDefault();
+                    if (f == null) return;
+                    righe = f.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + "=" + i.SubItems[1].Text).ToArray();
+                    f.Close();
+                };
+                timer.Start();
+                uc.GetType().GetMethod("pbSnapshot_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(uc, new object[] { null, EventArgs.Empty });
+                timer.Dispose();
+                Assert.Contains("Stream URI=rtsp://127.0.0.1:554/Profile_1", righe);
+                Assert.Contains("Profile=1 Principale (Profile_1)", righe);
+                Assert.Contains("Preset 2=Cancello", righe);
             }
-            finally
+        }
+
+        [Fact]
+        public void A_wrong_password_is_refused_by_the_camera_and_gives_the_programs_message()
+        {
+            using (var camera = new Telecamera())
+            using (var host = new Form())
             {
-                listener.Close();
+                var uc = Pagina(host, camera.Porta, "sbagliata");
+                var messaggi = MessageBoxes.Durante(() => Clic(uc, "btnLeggiProfili"));
+                Assert.Single(messaggi);
+                Assert.Empty(((Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(uc, "cmbProfili")).Items);
+                lock (camera.Log) Assert.Contains("GetCapabilities -> 400", camera.Log.ToString());
             }
         }
     }
