@@ -322,13 +322,28 @@ namespace IxraVex
             // Load the generic customer data in a cliente object
             myLib.general.LoadCliente(ref _Cliente, RigaRiferimento, _DatiGlobali.CommSettings, _DatiGlobali);
             toolStripProgressBar1.Value++;
+            // A Centrale6 solution is loaded and saved through Centrale6's classes, as frmMain opens it.
+            if (TipoCentrale == 6)
+            {
+                Centrale6.general.Tag_RAM_Globale RAM6 = new Centrale6.general.Tag_RAM_Globale(ModelloCentrale, _DatiGlobali, Firmware);
+                Centrale6.general.Inizializza(ref RAM6, _DatiGlobali, ref _Cliente);
+                Centrale6.Database obDatabase6 = new Centrale6.Database(_DatiGlobali.StringheGlobali, _DatiGlobali);
+                obDatabase6.LoadProgrammazione_No_Progress(ref _Cliente, _DatiGlobali, _DatiGlobali.path_data + "INIMDATA.fdb", ref RAM6, RigaRiferimento);
+                long seriale6 = -1;
+                _Cliente.Nome = _Cliente.Nome + " (Copia)";
+                _Cliente.Codice = myLib.general.SearchCodiceLibero(_Cliente.Codice, _DatiGlobali.path_data + @"\INIMDATA.fdb");
+                obDatabase6.SaveProgrammazione(_Cliente, ref seriale6, _DatiGlobali.path_data + "INIMDATA.fdb", RAM6);
+                this.Cursor = Cursors.Default;
+                toolStripProgressBar1.Visible = false;
+                return;
+            }
             // Definisce le variabili e le stringhe per il Firmware richiesto
             Centrale5.general.InizializzaVariabili(ModelloCentrale, Firmware);
             toolStripProgressBar1.Value++;
             //-------------------------------------------------------------------------------------
             //   INIZIALIZZA STRUTTURA DATI RAM CENTRALE
             //-------------------------------------------------------------------------------------
-            Centrale5.general.Tag_RAM_Globale RAM5 = new Centrale5.general.Tag_RAM_Globale(TipoCentrale, _DatiGlobali, Firmware);
+            Centrale5.general.Tag_RAM_Globale RAM5 = new Centrale5.general.Tag_RAM_Globale(ModelloCentrale, _DatiGlobali, Firmware);
             toolStripProgressBar1.Value++;
             //------------------------------
             //  Inizializza dati in RAM
