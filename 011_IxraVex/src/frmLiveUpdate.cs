@@ -152,7 +152,7 @@ namespace IxraVex
             this.lblLiveUpdateAlertNewVersion.Text = StringheFunct.CercaStringa(30170, _datiglob.StringheGlobali, 124, true) + " : " + this.CompilaStringaVersione(this.ManifestVersionNEW);
             this.btnDetails.Text = StringheFunct.CercaStringa(30170, _datiglob.StringheGlobali, 130, true);
             this.lblLiveUpdateAlert.Text = StringheFunct.CercaStringa(30170, _datiglob.StringheGlobali, 101, true);
-            this.lblLiveUpdateInfo1.Text = StringheFunct.CercaStringa(30170, _datiglob.StringheGlobali, 102, true) + System.Reflection.AssemblyName.GetAssemblyName("Personal.dll").Version?.ToString();
+            this.lblLiveUpdateInfo1.Text = StringheFunct.CercaStringa(30170, _datiglob.StringheGlobali, 102, true) + typeof(Personal.Resource).Assembly.GetName().Version;
 
             this.lblLiveUpdateInfo2.Text = StringheFunct.CercaStringa(30170, _datiglob.StringheGlobali, 103, true) + this.CompilaStringaVersione(this.ManifestVersionNEW);
             this.lblLiveUpdateInfo3.Text = StringheFunct.CercaStringa(30170, _datiglob.StringheGlobali, 104, true);
