@@ -1061,7 +1061,7 @@ namespace Centrale6
                 // through ConvertiToByte, is false.
                 _ram.Centrale.ServiziIP.ntp.Sel = myLib.general.ConvertiToByte(myrow["NET_SERVICE_NTP_SEL"]) == 1;
                 _ram.Centrale.ServiziIP.ntp.server = myLib.general.ConvertiToString(myrow["NET_SERVICE_NTP_SERVER"]);
-                _ram.Centrale.ServiziIP.ntp.refresh = myLib.general.ConvertiToUInt16(myrow["NET_SERVICE_NTP_REFRESH"], 0);
+                _ram.Centrale.ServiziIP.ntp.refresh = myLib.general.ConvertiToUInt32(myrow["NET_SERVICE_NTP_REFRESH"]);
 
                 _ram.Centrale.ServiziIP.upnp.enabled = myLib.general.ConvertiToByte(myrow["NET_SERVICE_UPNP_ENABLED"]);
 
