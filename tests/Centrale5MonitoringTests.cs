@@ -56,6 +56,7 @@ namespace Tests
         public void The_button_of_a_zone_row_bypasses_it_on_the_zones_page()
         {
             var ram = Pannello5Lan(out var dg, out var cliente);
+            for (int i = 0; i < 3; i++) ram.Terminali[i].tipo_term = 0;  // zones (a blank panel's terminals are unused, 4)
             var comm = new Centrale5.Comm(ram, dg, ref cliente, 2, true, main);
             Assert.True(comm.LeggiRevisioneFirmwareNoMsg(cliente.Firmware, ref cliente, Pin));
             var tab = Schede();

@@ -64,6 +64,7 @@ namespace Tests
         {
             using (var f = Finestra(out var ram))
             {
+                for (int i = 0; i < 7; i++) ram.Terminali[i].tipo_term = 0;  // zones (a blank panel's terminals are unused, 4)
                 ram.Terminali[3].tipo_term = 4;
                 ram.Terminali[6].tipo_term = 3;
                 f.Show();

@@ -126,6 +126,7 @@ namespace Tests
             var ram = NuovaRam("4.00", out var dg, out var cliente);
             using (var f = Finestra(ram, dg, cliente))
             {
+                ram.Terminali[0].tipo_term = 0;  // a zone (a blank panel's terminals are unused, 4)
                 f.VaiAScheda("ZONE");
                 UltraGridRow riga = Griglia(f).Rows[0];
                 int id = System.Convert.ToInt32(riga.Cells["_ID"].Value);
@@ -175,6 +176,7 @@ namespace Tests
             var ram = NuovaRam("4.00", out var dg, out var cliente);
             using (var f = Finestra(ram, dg, cliente))
             {
+                ram.Terminali[0].tipo_term = 0;  // a zone for the zone lists (a blank panel's terminals are unused, 4)
                 ram.comandi_http_out[1].timeout = 900;
                 using (var uc = new ucConfHTTP(ref ram, dg, cliente, null, f))
                 {

@@ -6,8 +6,9 @@
  * file's header. The first open of a missing image makes it for the panel that PANEL_FAMILY (5 or 6), PANEL_MODEL
  * (the model code the program reads, e.g. PX040 or PR060), PANEL_FIRMWARE (e.g. 4.05) and PANEL_PIN (installer PIN,
  * default 9999, the RAM image's default) name: the 12-byte identity at k_revision, the pointers to the description
- * tables after it (where the family's image builder places them) and the installer PIN are written into it; later
- * opens take the panel from the image. open_port succeeds only on PANEL_PORT ("COMn" for the serial mode, "host:port" for the LAN modes).
+ * tables after it (where the family's image builder places them), the installer PIN and every terminal's type 4
+ * (unused) are written into it; later opens take the panel from the image. open_port succeeds only on PANEL_PORT
+ * ("COMn" for the serial mode, "host:port" for the LAN modes).
  * Unwritten memory reads 0. PANEL_PASSWORD, when set, is the LAN password (checked by the LAN modes and set_pwd).
  * PANEL_FIRMWARE_FILE is the firmware image update_panel puts on the panel (internal flash from 0x1A000000; its
  * 12 bytes at offset 0x2400 are the new identity, so the file carries its own version and model).
@@ -320,6 +321,12 @@ static int immagine_crea(const char *path)
     memset(code, 0xFF, sizeof code);
     for (size_t i = 0; i < strlen(pin); i++) code[i] = (uint8_t)(pin[i] - '0');
     mem_write(f->pin_codici + 6ULL * f->codes_per_pin[m], code, 6);
+    /* Every terminal unused: type 4 (what the program's EliminaTerminale writes) at [11] of its 12-byte record from
+     * spring_exf_prg_terminals (maps_400, maps_100). */
+    uint8_t *term = calloc((size_t)f->zones, 12);
+    for (int i = 0; i < f->zones; i++) term[12 * i + 11] = 4;
+    mem_write(f->fw_lo >= 400 ? 0x140704F8ULL : 0x14065330ULL, term, 12u * (uint32_t)f->zones);
+    free(term);
     uint8_t filtro[LOG_FILTER];
     memset(filtro, 0xFF, sizeof filtro);  /* every event kind logged */
     mem_write(LOG_FILTERS, filtro, sizeof filtro);
