@@ -50,6 +50,16 @@ CREATE TABLE CLIENTI (
   USERNAMETCP2 VARCHAR(255),
   PRIMARY KEY (NUMEROSERIE));
 
+/* A customer inserted without a serial (DbManager's import, AggiornaDB.ScriviTabCliente, which reads it back by its
+   code) takes the next one, as the program numbers its own (myLib.general.GetMaxID: the highest plus one). */
+SET TERM ^ ;
+CREATE TRIGGER CLIENTI_NUMEROSERIE FOR CLIENTI ACTIVE BEFORE INSERT POSITION 0 AS
+BEGIN
+  IF (NEW.NUMEROSERIE IS NULL) THEN
+    SELECT COALESCE(MAX(NUMEROSERIE), 0) + 1 FROM CLIENTI INTO NEW.NUMEROSERIE;
+END^
+SET TERM ; ^
+
 CREATE TABLE DATABASE_VER (
   NUMEROSERIE INTEGER NOT NULL,
   VERSIONE INTEGER,
