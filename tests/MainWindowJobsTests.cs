@@ -16,7 +16,7 @@ namespace Tests
 {
     // #24: the main window's conversion, calendar, settings, print and About jobs, through the program's own classes
     // on databases made from the shipped scripts (TestDatabase).
-    public class MainWindowJobsTests
+    public partial class MainWindowJobsTests
     {
         public MainWindowJobsTests()
         {
