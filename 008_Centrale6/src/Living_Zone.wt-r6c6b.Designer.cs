@@ -104,6 +104,11 @@ namespace Centrale6
             this.Controls.Add(this._pb);
             this.FormClosing += this.Living_Zone_FormClosing;
             this.dgZone.InitializeLayout += this.dgZone_InitializeLayout;
+            this.dgZone.AfterCellUpdate += this.ultraGrid1_AfterCellUpdate;
+            this.dgZone.CellChange += this.ultraGrid1_CellChange;
+            this.dgZone.ClickCell += this.ultraGrid1_ClickCell;
+            this.dgZone.DoubleClickCell += this.ultraGrid1_DoubleClickCell;
+            this.dgZone.MouseClick += this.ultraGrid1_MouseClick;
             this.toolStripButton1.Click += this.toolStripButton1_Click;
             this.toolStripButton2.Click += this.toolStripButton2_Click;
             this.toolStripButton3.Click += this.toolStripButton3_Click;
