@@ -3282,7 +3282,7 @@ namespace Centrale6
             // 
             this.tabRicevitori.Location = new System.Drawing.Point(8, 56);
             this.tabRicevitori.Name = "tabRicevitori";
-            this.tabRicevitori.SelectedIndex = 0;
+            this.tabRicevitori.SelectedIndex = -1;
             this.tabRicevitori.Size = new System.Drawing.Size(593, 468);
             this.tabRicevitori.TabIndex = 66;
             this.tabRicevitori.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
