@@ -319,6 +319,7 @@ namespace Centrale6
 				}
 				codici[i].opzioni.byte_opzioni = 0;
 				codici[i].timer = 0;
+				codici[i].pin = "";
 				for(byte j=0; j<general.MAX_NUM_MASK_USCITE; j++)
 					codici[i].out_enable[j] = 0;
 
