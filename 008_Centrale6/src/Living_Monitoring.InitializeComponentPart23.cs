@@ -983,6 +983,7 @@ namespace Centrale6
             this.pnlTastiera1.Controls.Add(this.btnDOWN);
             this.pnlTastiera1.Controls.Add(this.pnlDisplay);
             this.pnlTastiera1.Controls.Add(this.btnEmulazioneJoyBack);
+            this.btnEmulazioneJoyBack.Click += new System.EventHandler(this.btnEmulazioneJoyBack_Click);
         }
     }
 }

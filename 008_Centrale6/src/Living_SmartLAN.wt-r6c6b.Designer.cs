@@ -149,12 +149,16 @@ namespace Centrale6
             this.btnWizardGenerazioneURL_URL = new Button();
             this.lblWizardGenerazioneURL = new Label();
             this.UGEventiA.Name = "UGEventiA";
-            this.Controls.Add(this.UGEventiA);
+            this.UGEventiA.DataSource = this.UDSEventiA;
+            this.TabAttivazione.Controls.Add(this.UGEventiA);
             this.UGEventiR.Name = "UGEventiR";
-            this.Controls.Add(this.UGEventiR);
+            this.UGEventiR.DataSource = this.UDSEventiR;
+            this.TabRipristino.Controls.Add(this.UGEventiR);
             this.GrpEmail.Name = "GrpEmail";
             this.Controls.Add(this.GrpEmail);
             this.ugAddress.Name = "ugAddress";
+            this.udAddress.Band.Columns.AddRange(new object[] { new Infragistics.Win.UltraWinDataSource.UltraDataColumn("IDAddress"), new Infragistics.Win.UltraWinDataSource.UltraDataColumn("Nome"), new Infragistics.Win.UltraWinDataSource.UltraDataColumn("Indirizzo") });
+            this.ugAddress.DataSource = this.udAddress;
             this.Controls.Add(this.ugAddress);
             this.cmbMailAccount.Name = "cmbMailAccount";
             this.Controls.Add(this.cmbMailAccount);
@@ -211,6 +215,7 @@ namespace Centrale6
             this.Controls.Add(this.panel1);
             this.tabControl1.Name = "tabControl1";
             this.Controls.Add(this.tabControl1);
+            this.tabControl1.Controls.Add(this.tabAddress);
             this.tabControl1.Controls.Add(this.tabEMail);
             this.tabEMail.Name = "tabEMail";
             this.panel2.Name = "panel2";
@@ -219,9 +224,9 @@ namespace Centrale6
             this.Controls.Add(this.lblTipoEventi);
             this.tabControl2.Name = "tabControl2";
             this.Controls.Add(this.tabControl2);
-            this.tabControl1.Controls.Add(this.TabAttivazione);
+            this.tabControl2.Controls.Add(this.TabAttivazione);
             this.TabAttivazione.Name = "TabAttivazione";
-            this.tabControl1.Controls.Add(this.TabRipristino);
+            this.tabControl2.Controls.Add(this.TabRipristino);
             this.TabRipristino.Name = "TabRipristino";
             this.txtMaiSender.Name = "txtMaiSender";
             this.Controls.Add(this.txtMaiSender);
@@ -237,7 +242,6 @@ namespace Centrale6
             this.Controls.Add(this.txtOggettoEMail);
             this.lblOggettoEMail.Name = "lblOggettoEMail";
             this.Controls.Add(this.lblOggettoEMail);
-            this.tabControl1.Controls.Add(this.tabAddress);
             this.tabAddress.Name = "tabAddress";
             this.lblPasswordSMTP.Name = "lblPasswordSMTP";
             this.Controls.Add(this.lblPasswordSMTP);
