@@ -1,0 +1,152 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    // Issue 29 on Centrale6's pages: each page made as the solution's window makes it (the constructor call of its
+    // VaiAScheda name or menu entry) over a new 4.0x solution, and shown.
+    public partial class PanelDriverTests
+    {
+        // The solution's window as the main window opens it (a new RAM, which the window initialises) and hosts it: not top
+        // level, four levels under the main window (where the pages find it); the pages it opens by name go in its panel.
+        Centrale6.frmMain Finestra6(out Centrale6.general.Tag_RAM_Globale ram)
+        {
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            ram = new Centrale6.general.Tag_RAM_Globale((byte)cliente.Modello, dg, cliente.Firmware);
+            var tab = Schede();
+            var f = new Centrale6.frmMain(ref cliente, ref dg, ref ram, ref tab, main) { TopLevel = false };
+            ram.firmware = cliente.Firmware;
+            ram.Centrale.CodiceInstallatore = Pin;
+            Control sopra = main;
+            for (int i = 0; i < 3; i++) { var p = new Panel(); sopra.Controls.Add(p); sopra = p; }
+            sopra.Controls.Add(f);
+            return f;
+        }
+
+        // A page the window opens, on screen (the window's own panel is not shown here): not top level, in a shown window.
+        static T Mostra<T>(T pagina) where T : Form
+        {
+            var host = new Form { Size = new System.Drawing.Size(1400, 900) };
+            host.Show();
+            pagina.TopLevel = false;
+            pagina.Dock = DockStyle.Fill;
+            host.Controls.Add(pagina);
+            pagina.Show();
+            pagina.Disposed += (s, e) => host.Dispose();
+            Application.DoEvents();
+            return pagina;
+        }
+
+        static Control Pagina6(Centrale6.frmMain f) => Assert.Single(f.mainPanel.Controls.Cast<Control>());
+
+        static T Campo6<T>(object o, string nome) =>
+            (T)o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
+
+        // A click (or double click) on a grid cell, as the user gives it: the grid's own cell event.
+        static void Clic(UltraGrid griglia, int riga, string colonna, string evento = "OnCellClick")
+        {
+            griglia.ActiveRow = griglia.Rows[riga];
+            var vista = griglia.Controls.OfType<DataGridView>().Single();
+            typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(vista, new object[] { new DataGridViewCellEventArgs(vista.Columns[colonna].Index, riga) });
+        }
+
+        [Fact]
+        public void Maintenance_opens_and_reads_the_keypads_and_sirens_from_the_panel()
+        {
+            Pannello("6", "PX040");
+            using (var f = Finestra6(out var ram))
+            using (var pagina = Mostra(new Centrale6.Living_Servizio(ref ram, f._DatiGlobali, f._Cliente, f)))
+            {
+                Messaggio(() => ((Button)pagina.Controls.Find("btnLetturaDati", true)[0]).PerformClick());
+                var righe = ((UltraGrid)pagina.Controls.Find("GridListaOggetti", true)[0]).Rows;
+                Assert.Equal(Centrale6.general.MAX_NUM_TASTIERE + Centrale6.general.MAX_NUM_SIRENE, righe.Count);
+                Assert.Equal("T", righe[0].Cells["_TIPO"].Value);
+                Assert.Equal("S", righe[righe.Count - 1].Cells["_TIPO"].Value);
+            }
+        }
+
+        [Fact]
+        public void The_outputs_page_lists_the_outputs_and_its_detail_cell_opens_the_output()
+        {
+            using (var f = Finestra6(out var ram))
+            using (var pagina = Mostra(new Centrale6.Living_Uscite(ref ram, f._DatiGlobali, 13, ref f.progressBar1, 65535, f._Cliente, f, ref f.chiavi, "")))
+            {
+                var griglia = (UltraGrid)pagina.Controls.Find("dgUscite", true)[0];
+                Assert.NotEmpty(griglia.Rows);
+                Clic(griglia, 1, "_DETTAGLIO");
+                var scheda = Assert.IsType<Centrale6.Living_ConfiguraUscite>(Pagina6(f));
+                Assert.Equal("13-" + (-System.Convert.ToInt32(griglia.Rows[1].Cells["_ID"].Value)), scheda.Tag);
+            }
+        }
+
+        // The outputs page's Configura button cell shows the list of what drives the output (its own grid).
+        [Fact]
+        public void The_outputs_page_button_cell_shows_the_list_of_what_drives_the_output()
+        {
+            using (var f = Finestra6(out var ram))
+            using (var pagina = Mostra(new Centrale6.Living_Uscite(ref ram, f._DatiGlobali, 13, ref f.progressBar1, 65535, f._Cliente, f, ref f.chiavi, "")))
+            {
+                var griglia = (UltraGrid)pagina.Controls.Find("dgUscite", true)[0];
+                Clic(griglia, 0, griglia.DisplayLayout.Bands[0].Columns[15].Key, "OnCellContentClick");
+                Assert.True(pagina.Controls.Find("pnlListaOggetti", true)[0].Visible);
+                Assert.NotEmpty(((UltraGrid)pagina.Controls.Find("GridListaOggetti", true)[0]).Rows);
+            }
+        }
+
+        [Fact]
+        public void A_click_or_double_click_on_a_zone_opens_that_zones_page()
+        {
+            using (var f = Finestra6(out var ram))
+            using (var pagina = Mostra(new Centrale6.Living_Zone(ref ram, f._DatiGlobali, 12, ref f.progressBar1, 65535, f._Cliente, f, ref f.chiavi, "")))
+            {
+                var griglia = (UltraGrid)pagina.Controls.Find("dgZone", true)[0];
+                Clic(griglia, 2, "_DETTAGLIO");
+                Assert.Equal("12-" + griglia.Rows[2].Cells["_ID"].Value, Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f)).Tag);
+                Clic(griglia, 4, "_DESCRIZIONE", "OnCellDoubleClick");
+                Assert.Equal("12-" + griglia.Rows[4].Cells["_ID"].Value, Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f)).Tag);
+            }
+        }
+
+        // With no receiver the page opens empty (the receivers' tabs cleared); with receivers 1 and 3 it has their tabs.
+        [Fact]
+        public void The_wireless_page_opens_without_receivers_and_lists_the_receivers()
+        {
+            using (var f = Finestra6(out var ram))
+            {
+                var dg = f._DatiGlobali; var cliente = f._Cliente;
+                var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+                using (var vuota = new Centrale6.frmRicevitoreWireless(ref ram, ref dg, ref cliente, ref pb, f, main))
+                    Assert.Empty(Campo6<TabControl>(vuota, "tabRicevitori").TabPages);
+                ram.Radiointerfaces[0] = 0x05;
+                using (var pagina = new Centrale6.frmRicevitoreWireless(ref ram, ref dg, ref cliente, ref pb, f, main))
+                {
+                    var schede = Campo6<TabControl>(pagina, "tabRicevitori");
+                    Assert.Equal(new[] { "0", "2" }, schede.TabPages.Cast<TabPage>().Select(t => t.Name));
+                    Assert.Same(schede.TabPages[0], schede.SelectedTab);
+                }
+            }
+        }
+
+        // A new solution's unused codes have no PIN: leaving the page stores the grid's PINs back, empty.
+        [Fact]
+        public void The_pin_page_of_a_new_solution_opens_and_closes()
+        {
+            using (var f = Finestra6(out var ram))
+            {
+                var dg = f._DatiGlobali; var cliente = f._Cliente;
+                var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+                using (var pagina = new Centrale6.frmPinKey(ref ram, ref dg, ref cliente, ref pb, f))
+                {
+                    // What the page's FormClosing does when the user leaves it.
+                    typeof(Centrale6.frmPinKey).GetMethod("frmPinKey_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(pagina, new object[] { pagina, new FormClosingEventArgs(CloseReason.UserClosing, false) });
+                }
+                Assert.All(ram.Codici, c => Assert.Equal("", c.pin));
+            }
+        }
+    }
+}
