@@ -6,8 +6,9 @@
  * file's header. The first open of a missing image makes it for the panel that PANEL_FAMILY (5 or 6), PANEL_MODEL
  * (the model code the program reads, e.g. PX040 or PR060), PANEL_FIRMWARE (e.g. 4.05) and PANEL_PIN (installer PIN,
  * default 9999, the RAM image's default) name: the 12-byte identity at k_revision, the pointers to the description
- * tables after it (where the family's image builder places them) and the installer PIN are written into it; later
- * opens take the panel from the image. open_port succeeds only on PANEL_PORT ("COMn" for the serial mode, "host:port" for the LAN modes).
+ * tables after it (where the family's image builder places them), the installer PIN and, for a "host:port"
+ * PANEL_PORT, that address, port and LAN password in the network programming are written into it; later opens take
+ * the panel from the image. open_port succeeds only on PANEL_PORT ("COMn" for the serial mode, "host:port" for the LAN modes).
  * Unwritten memory reads 0. PANEL_PASSWORD, when set, is the LAN password (checked by the LAN modes and set_pwd).
  * PANEL_FIRMWARE_FILE is the firmware image update_panel puts on the panel (internal flash from 0x1A000000; its
  * 12 bytes at offset 0x2400 are the new identity, so the file carries its own version and model).
@@ -49,6 +50,7 @@ struct famiglia {
     const char *models[4]; /* model codes at chars 5-9 of the identity, in the program's model order */
     uint64_t k_revision;   /* spring_k_software_data */
     uint64_t pin_codici;   /* spring_exf_pin_codici: 6 bytes a code, installer after MAX_NUM_CODICI_PER_PIN codes */
+    uint64_t net_address;  /* spring_exf_net_address: the panel's network programming (113 bytes) */
     int codes_per_pin[4];  /* MAX_NUM_CODICI_PER_PIN per model */
     int areas[4];          /* MAX_NUM_PARTIZIONI per model */
     int zones;             /* MAX_NUM_ZONE (= MAX_NUM_TERMINALI) */
@@ -64,13 +66,13 @@ struct famiglia {
 static const int str_slot[17] = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 12, 17, 197, 200, 201, 202 };
 
 static const struct famiglia famiglie[] = {
-    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
+    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
       { 335744288, 335744768, 335776928, 335784928, 335785888, 335786608, 335788208, 335796208, 335796448, 335797248, 335797936, 335798016, 335798304, 335799424, 335803264, 335803424, 335803584 } },
-    { 5, 400, 409, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x1407E360ULL, { 500, 500, 500, 500 }, { 10, 20, 30, 30 }, 1005, 1005, 5,
+    { 5, 400, 409, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, { 500, 500, 500, 500 }, { 10, 20, 30, 30 }, 1005, 1005, 5,
       { 0x14030D20, 0x14030F00, 0x14038CA0, 0x1403ABE0, 0x1403AFA0, 0x1403B270, 0x1403B8B0, 0x1403D7F0, 0x1403D8E0, 0x1403DC00, 0x1403DEB0, 0x1403DF00, 0x1403E020, 0x1403E480, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
-    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
       { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
-    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
       { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
 };
 
@@ -268,6 +270,8 @@ static const struct famiglia *fam_now(int *model)
     return NULL;
 }
 
+static int ipv4(const uint8_t *t, size_t n, uint32_t *ip);
+
 static int immagine_crea(const char *path)
 {
     const char *fam = getenv("PANEL_FAMILY"), *model = getenv("PANEL_MODEL"), *fw = getenv("PANEL_FIRMWARE");
@@ -320,6 +324,18 @@ static int immagine_crea(const char *path)
     memset(code, 0xFF, sizeof code);
     for (size_t i = 0; i < strlen(pin); i++) code[i] = (uint8_t)(pin[i] - '0');
     mem_write(f->pin_codici + 6ULL * f->codes_per_pin[m], code, 6);
+    /* The network programming holds the LAN address the panel answers on (address [0..3] and port [16..17] little-endian,
+     * DHCP [22] off, password [83..112]), which the program takes as its LAN settings after a write. */
+    const char *porta = getenv("PANEL_PORT"), *colon = porta ? strrchr(porta, ':') : NULL;
+    uint32_t ip;
+    if (colon && ipv4((const uint8_t *)porta, (size_t)(colon - porta), &ip)) {
+        uint8_t rete[113] = { 0 };
+        uint16_t p = (uint16_t)atoi(colon + 1);
+        memcpy(rete, &ip, 4);
+        memcpy(rete + 16, &p, 2);
+        memcpy(rete + 83, hdr.live.password, strlen(hdr.live.password));
+        mem_write(f->net_address, rete, sizeof rete);
+    }
     uint8_t filtro[LOG_FILTER];
     memset(filtro, 0xFF, sizeof filtro);  /* every event kind logged */
     mem_write(LOG_FILTERS, filtro, sizeof filtro);
@@ -1065,15 +1081,14 @@ int32_t converti_dati_sl(uint8_t *filename, uint8_t *eep_buff_prime, uint8_t *ex
 }
 
 /* Terminal event ranges for the smart read: none listed; every slot of the 14-byte records ((MAX_NUM_ZONE +
- * MAX_NUM_ZONE_DOUBLING) * 3 + MAX_NUM_ZONE of them) is the end mark 0xFF, so the callers read only the fixed
- * ranges they put in the first two. */
+ * MAX_NUM_ZONE_DOUBLING) * 3 + MAX_NUM_ZONE of them, with the limits of Centrale6 4.0x: the callers are Centrale6's,
+ * and the stand-ins make its panels of 4.0x only) is the end mark 0xFF, so the callers read only the fixed ranges
+ * they put in the first two. The answer comes from the arguments alone, with or without an image (a read over the
+ * cloud has none). */
 static int32_t eventi_terminali(uint8_t *vett_prg_terminali, uint8_t *vett_smart_read)
 {
+    const struct famiglia *f = &famiglie[0];
     if (!vett_prg_terminali || !vett_smart_read) return -1;
-    pthread_mutex_lock(&lock);
-    const struct famiglia *f = immagine() == 0 ? fam_now(NULL) : NULL;
-    pthread_mutex_unlock(&lock);
-    if (!f) return -1;
     memset(vett_smart_read, 0xFF, 14 * (size_t)((f->zones + f->doubling) * 3 + f->zones));
     return 0;
 }
