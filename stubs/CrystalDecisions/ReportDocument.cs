@@ -144,7 +144,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             text.Append(indent).Append("Report: ").AppendLine(FileName);
             foreach (ParameterFieldDefinition field in DataDefinition.ParameterFields)
-                text.Append(indent).Append("  ").Append(field.Name).Append(" = ").AppendLine(Convert.ToString(field.Value));
+                text.Append(indent).Append("  ").Append(field.Name).Append(" = ").AppendLine(AsDrawn(field.Value));
             if (DataSource != null)
             {
                 foreach (DataTable table in DataSource.Tables)
@@ -158,13 +158,22 @@ namespace CrystalDecisions.CrystalReports.Engine
                     {
                         cells.Clear();
                         foreach (object cell in row.ItemArray)
-                            cells.Add(cell is byte[] ? "(" + ((byte[])cell).Length + " bytes)" : Convert.ToString(cell));
+                            cells.Add(cell is byte[] ? "(" + ((byte[])cell).Length + " bytes)" : AsDrawn(cell));
                         text.Append(indent).Append("    ").AppendLine(string.Join(" | ", cells));
                     }
                 }
             }
             foreach (ReportDocument subreport in Subreports.All)
                 subreport.AppendTo(text, indent + "  ");
+        }
+
+        /// <summary>A value's text as a report draws it: it ends at its first NUL character (a blank name read from a
+        /// panel is all NULs).</summary>
+        private static string AsDrawn(object value)
+        {
+            string s = Convert.ToString(value);
+            int nul = s.IndexOf('\0');
+            return nul < 0 ? s : s.Substring(0, nul);
         }
     }
 
