@@ -832,6 +832,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private RowScrollRegion rowScrollRegion;
         private int lastRow = -1;
+        private int cellDownRow = -1, cellDownTime;
 
         public UltraGrid()
         {
@@ -849,6 +850,14 @@ namespace Infragistics.Win.UltraWinGrid
                 if (c != null) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(c));
                 DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(Rows[e.RowIndex]));
             };
+            // DataGridView raises CellDoubleClick for neither the row selector nor a cell whose editor, shown by the first
+            // click, takes the second (Editor_MouseDown).
+            View.MouseDoubleClick += (s, e) =>
+            {
+                DataGridView.HitTestInfo hit = View.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(Rows[hit.RowIndex]));
+            };
+            View.CellMouseDown += (s, e) => { cellDownRow = e.ColumnIndex < 0 ? -1 : e.RowIndex; cellDownTime = Environment.TickCount; };
             View.SelectionChanged += (s, e) => AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow)));
             View.CellBeginEdit += (s, e) => { var a = new CancelEventArgs(); BeforeEnterEditMode?.Invoke(this, a); e.Cancel = a.Cancel; };
             View.CellValidating += (s, e) =>
@@ -894,11 +903,21 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            e.Control.MouseDown -= Editor_MouseDown;
+            e.Control.MouseDown += Editor_MouseDown;
             if (!(e.Control is ComboBox combo)) return;
             combo.DropDown -= Combo_DropDown;
             combo.DropDown += Combo_DropDown;
             combo.SelectionChangeCommitted -= Combo_SelectionChangeCommitted;
             combo.SelectionChangeCommitted += Combo_SelectionChangeCommitted;
+        }
+
+        private void Editor_MouseDown(object sender, MouseEventArgs e)
+        {
+            int row = View.CurrentCell?.RowIndex ?? -1;
+            bool second = row == cellDownRow && Environment.TickCount - cellDownTime <= SystemInformation.DoubleClickTime;
+            if (row >= 0 && (e.Clicks == 2 || second)) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(Rows[row]));
+            cellDownRow = -1;
         }
 
         private void Combo_DropDown(object sender, EventArgs e)

@@ -34,8 +34,11 @@ namespace Infragistics.Win.UltraWinTree
     public class UltraTreeNode : KeyedSubObjectBase
     {
         internal readonly TreeNode View;
+        private readonly UltraTree tree;
+        internal CheckState checkedState;
         internal UltraTreeNode(UltraTree tree, string key, string text)
         {
+            this.tree = tree;
             View = new TreeNode(text) { Name = key ?? "", Tag = this };
             Key = key;
             Nodes = new TreeNodesCollection(tree, View.Nodes);
@@ -45,7 +48,19 @@ namespace Infragistics.Win.UltraWinTree
         public TreeNodesCollection Nodes { get; }
         public UltraTreeNode Parent => View.Parent?.Tag as UltraTreeNode;
         public TreeNodesCollection ParentNodesCollection { get; internal set; }
-        public CheckState CheckedState { get => View.Checked ? CheckState.Checked : CheckState.Unchecked; set => View.Checked = value != CheckState.Unchecked; }
+        /// <summary>Three states, as the tree keeps them; the box shows Indeterminate ticked. A change raises AfterCheck
+        /// (through the box when it changes the tick).</summary>
+        public CheckState CheckedState
+        {
+            get => checkedState;
+            set
+            {
+                if (value == checkedState) return;
+                checkedState = value;
+                if (View.Checked != (value != CheckState.Unchecked)) View.Checked = value != CheckState.Unchecked;
+                else tree.OnAfterCheck(this);
+            }
+        }
         public AllowCellEdit AllowCellEdit { get; set; }
         public bool Selected { get => View.IsSelected; set { if (value && View.TreeView != null) View.TreeView.SelectedNode = View; } }
         public void ExpandAll() => View.ExpandAll();
@@ -106,7 +121,12 @@ namespace Infragistics.Win.UltraWinTree
             Host(View);
             NodeOverride = new Override(this);
             Nodes = new TreeNodesCollection(this, View.Nodes);
-            View.AfterCheck += (s, e) => { if (e.Node.Tag is UltraTreeNode n) AfterCheck?.Invoke(this, new NodeEventArgs(n)); };
+            View.AfterCheck += (s, e) =>
+            {
+                if (!(e.Node.Tag is UltraTreeNode n)) return;
+                if (e.Node.Checked != (n.checkedState != CheckState.Unchecked)) n.checkedState = e.Node.Checked ? CheckState.Checked : CheckState.Unchecked;
+                OnAfterCheck(n);
+            };
             View.AfterSelect += (s, e) => AfterSelect?.Invoke(this, new SelectEventArgs(SelectedNodes));
         }
 
@@ -115,6 +135,7 @@ namespace Infragistics.Win.UltraWinTree
         public bool HideSelection { get => View.HideSelection; set => View.HideSelection = value; }
         public NodeConnectorStyle NodeConnectorStyle { get => connectorStyle; set { connectorStyle = value; View.ShowLines = value != NodeConnectorStyle.None; } }
         public void ExpandAll() => View.ExpandAll();
+        internal void OnAfterCheck(UltraTreeNode n) => AfterCheck?.Invoke(this, new NodeEventArgs(n));
 
         public event AfterNodeChangedEventHandler AfterCheck;
         public event AfterNodeSelectEventHandler AfterSelect;
