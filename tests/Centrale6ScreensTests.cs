@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class Centrale6ScreensTests
+    public partial class Centrale6ScreensTests
     {
         // As the main window opens a Centrale6 solution (frmMain.3): the release list, the customer, the RAM,
         // the firmware's variables, then general.Inizializza as Centrale6.frmMain's constructor runs it.

@@ -16,7 +16,7 @@ namespace Tests
     /// The cloud jobs (#22) through the program's own classes against the stand-in of stubs/Cloud, started on a free port
     /// and named by the registry value "curl" as a user sets it.
     /// </summary>
-    public class CloudTests
+    public partial class CloudTests
     {
         const string Utente = "installatore@example", Password = "segreta";
 
