@@ -75,6 +75,7 @@ namespace Tests
             bool stampata = false;
             using (var f = FinestraSulPannello(ram, dg, cliente))
             {
+                for (int i = 0; i < 3; i++) ram.Terminali[i].tipo_term = 0;  // zones (a blank panel's terminals are unused, 4)
                 var pagina = Apri(f, "ZONE");
                 var griglia = (UltraGrid)pagina.Controls.Find("dgZone", true)[0];
                 var pulsanti = CampoPrivato<ToolStrip>(pagina, "toolStrip1").Items;

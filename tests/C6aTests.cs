@@ -101,13 +101,16 @@ namespace Tests
         public void A_click_or_double_click_on_a_zone_opens_that_zones_page()
         {
             using (var f = Finestra6(out var ram))
-            using (var pagina = Mostra(new Centrale6.Living_Zone(ref ram, f._DatiGlobali, 12, ref f.progressBar1, 65535, f._Cliente, f, ref f.chiavi, "")))
             {
-                var griglia = (UltraGrid)pagina.Controls.Find("dgZone", true)[0];
-                Clic(griglia, 2, "_DETTAGLIO");
-                Assert.Equal("12-" + griglia.Rows[2].Cells["_ID"].Value, Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f)).Tag);
-                Clic(griglia, 4, "_DESCRIZIONE", "OnCellDoubleClick");
-                Assert.Equal("12-" + griglia.Rows[4].Cells["_ID"].Value, Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f)).Tag);
+                for (int i = 0; i < 5; i++) ram.Terminali[i].tipo_term = 0;  // zones (a blank panel's terminals are unused, 4)
+                using (var pagina = Mostra(new Centrale6.Living_Zone(ref ram, f._DatiGlobali, 12, ref f.progressBar1, 65535, f._Cliente, f, ref f.chiavi, "")))
+                {
+                    var griglia = (UltraGrid)pagina.Controls.Find("dgZone", true)[0];
+                    Clic(griglia, 2, "_DETTAGLIO");
+                    Assert.Equal("12-" + griglia.Rows[2].Cells["_ID"].Value, Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f)).Tag);
+                    Clic(griglia, 4, "_DESCRIZIONE", "OnCellDoubleClick");
+                    Assert.Equal("12-" + griglia.Rows[4].Cells["_ID"].Value, Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f)).Tag);
+                }
             }
         }
 
