@@ -4240,19 +4240,9 @@ namespace Centrale5
                     for (byte i = 0; i < 6; i++)
                     {
                         // Codice utente SIA IP codifica a 4 bit = Hex
-                        if ((_ram.NumeriTel[x].data.tipo == 8) ||
-                            (_ram.NumeriTel[x].data.tipo == 11))
-                        {
-                            ptrNumTelefono[(x * general.MAX_NUM_DATI_TELEFONO) +
-                                            general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                            Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[x].data.codice_cliente[i]), 16, 10));
-                        }
-                        else
-                        {
-                            ptrNumTelefono[(x * general.MAX_NUM_DATI_TELEFONO) +
-                                            general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                            Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[x].data.codice_cliente[i]), 16, 10));
-                        }
+                        ptrNumTelefono[(x * general.MAX_NUM_DATI_TELEFONO) +
+                                        general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
+                                        Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[x].data.codice_cliente[i]), 16, 10));
 
                     }
 
@@ -4387,17 +4377,8 @@ namespace Centrale5
                 for (byte i = 0; i < 6; i++)
                 {
                     // Codice utente SIA IP codifica a 4 bit = Hex
-                    if ((_ram.NumeriTel[quale].data.tipo == 8) ||
-                            (_ram.NumeriTel[quale].data.tipo == 11))
-                    {
-                        ptrSendTel[general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                        Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[quale].data.codice_cliente[i]), 16, 10));
-                    }
-                    else
-                    {
-                        ptrSendTel[general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
-                                         Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[quale].data.codice_cliente[i]), 16, 10));
-                    }
+                    ptrSendTel[general.MAX_NUM_CIFRE_TELEFONO + 2 + i] =
+                                    Convert.ToByte(myLib.general.ConvertAny2Any(Convert.ToString(_ram.NumeriTel[quale].data.codice_cliente[i]), 16, 10));
 
                 }
 

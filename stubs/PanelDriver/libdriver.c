@@ -56,6 +56,7 @@ struct famiglia {
     uint64_t k_revision;   /* spring_k_software_data */
     uint64_t pin_codici;   /* spring_exf_pin_codici: 6 bytes a code, installer after MAX_NUM_CODICI_PER_PIN codes */
     uint64_t net_address;  /* spring_exf_net_address: the panel's network programming (113 bytes) */
+    uint64_t terminals;    /* spring_exf_prg_terminals: 12 bytes a terminal, its type at [11] */
     int codes_per_pin[4];  /* MAX_NUM_CODICI_PER_PIN per model */
     int areas[4];          /* MAX_NUM_PARTIZIONI per model */
     int zones;             /* MAX_NUM_ZONE (= MAX_NUM_TERMINALI) */
@@ -71,13 +72,13 @@ struct famiglia {
 static const int str_slot[17] = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 12, 17, 197, 200, 201, 202 };
 
 static const struct famiglia famiglie[] = {
-    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
+    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
       { 335744288, 335744768, 335776928, 335784928, 335785888, 335786608, 335788208, 335796208, 335796448, 335797248, 335797936, 335798016, 335798304, 335799424, 335803264, 335803424, 335803584 } },
-    { 5, 400, 409, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, { 500, 500, 500, 500 }, { 10, 20, 30, 30 }, 1005, 1005, 5,
+    { 5, 400, 409, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, { 500, 500, 500, 500 }, { 10, 20, 30, 30 }, 1005, 1005, 5,
       { 0x14030D20, 0x14030F00, 0x14038CA0, 0x1403ABE0, 0x1403AFA0, 0x1403B270, 0x1403B8B0, 0x1403D7F0, 0x1403D8E0, 0x1403DC00, 0x1403DEB0, 0x1403DF00, 0x1403E020, 0x1403E480, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
-    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
       { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
-    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
       { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
 };
 
@@ -338,11 +339,10 @@ static int immagine_crea(const char *path)
         for (int i = 0; i < 2 * ASTRO_ENTRIES; i++) ordinario[i] = 100000;
         mem_write(ASTRO_WATCH, (const uint8_t *)ordinario, sizeof ordinario);
     }
-    /* Every terminal unused: type 4 (what the program's EliminaTerminale writes) at [11] of its 12-byte record from
-     * spring_exf_prg_terminals (maps_400, maps_100). */
+    /* Every terminal unused: type 4 (what the program's EliminaTerminale writes) at [11] of its 12-byte record. */
     uint8_t *term = calloc((size_t)f->zones, 12);
     for (int i = 0; i < f->zones; i++) term[12 * i + 11] = 4;
-    mem_write(f->fw_lo >= 400 ? 0x140704F8ULL : 0x14065330ULL, term, 12u * (uint32_t)f->zones);
+    mem_write(f->terminals, term, 12u * (uint32_t)f->zones);
     free(term);
     /* The network programming holds the LAN address the panel answers on (address [0..3] and port [16..17] little-endian,
      * DHCP [22] off, password [83..112]), which the program takes as its LAN settings after a write. */
