@@ -32,7 +32,6 @@ namespace Centrale5
         public int n_max_ATS;
         public int n_max_set;
         public int setCustomTime2;
-        public int exf_talveza_data;
         public int eep_radiolettori_releases;
     }
 }

@@ -107,7 +107,7 @@ namespace Centrale5
             // PadRight only lengthens, so a description shorter than 50 characters is filled with
             // spaces and a longer one is not cut. The write still sends only 50 bytes.
             temp_d_exf_Talveza_Data = MyGetBytes(_ram.Centrale.Descrizione.PadRight(50, ' '));
-            write_exf_Talveza_Data = write_d_d(temp_d_exf_Talveza_Data, 50, mappaRam.exf_talveza_data, 50, 255);
+            write_exf_Talveza_Data = write_d_d(temp_d_exf_Talveza_Data, 50, mappaRam.exf_peppe_data, 50, 255);
 
             byte[] temp_d_eep_PRG_OPZIONI_PER_EV = new byte[4];
             byte read_eep_PRG_OPZIONI_PER_EV = 255;

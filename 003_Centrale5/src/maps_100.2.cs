@@ -400,7 +400,7 @@ namespace Centrale5
                 case "spring_IP_TCP_Global": i = spring_IP_TCP_Global; break;
                 case "spring_uart_rx_temp_ora": i = spring_uart_rx_temp_ora; break;
                 case "spring_USB_StringDescriptor": i = spring_USB_StringDescriptor; break;
-                case "spring_exf_peppe_data": i = spring_exf_peppe_data; break;
+                case "spring_exf_peppe_data": i = spring_exf_talveza_data; break;
                 case "spring__pfOnTx": i = spring__pfOnTx; break;
                 case "spring_exf_lingua": i = spring_exf_lingua; break;
                 case "spring_command_pointer": i = spring_command_pointer; break;

@@ -93,7 +93,7 @@ namespace Centrale6
             pb1.Value += 1;
             retVal_index27 = read_d_d(gnp, 4, mappaRam.eep_guasti_non_pronto, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
-            read_d_d(descrizionecentrale, 50, mappaRam.exf_talveza_data, 50, 255, 0, PortaSeriale);
+            read_d_d(descrizionecentrale, 50, mappaRam.exf_peppe_data, 50, 255, 0, PortaSeriale);
             pb1.Value += 1;
             retVal_index36 = read_d_d(options_ev_per_ip, 4, mappaRam.eep_opt_per_ev, 4, 255, 0, PortaSeriale);
             pb1.Value += 1;
