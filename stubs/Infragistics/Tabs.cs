@@ -224,7 +224,9 @@ namespace Infragistics.Win.UltraWinTabControl
             if (showing || !(e.TabPage?.Tag is UltraTab tab)) return;
             var args = new SelectedTabChangingEventArgs(tab);
             SelectedTabChanging?.Invoke(this, args);
-            e.Cancel = args.Cancel;
+            // A handler that closed the form the control is on (Terminali's NEXU tab opens the NEXUS page) ends the
+            // change: the TabControl would go on to look for its closed pages.
+            e.Cancel = args.Cancel || IsDisposed;
         }
 
         private void View_SelectedIndexChanged(object sender, EventArgs e)
@@ -240,6 +242,15 @@ namespace Infragistics.Win.UltraWinTabControl
         }
 
         internal virtual void OnTabShown(UltraTab tab) { }
+
+        /// <summary>The control's context menu opens for a right click on the tabs. A right click in a tab's page passes
+        /// on without it: Mono raises that WM_CONTEXTMENU after the click, so the menu would open over the one the page's
+        /// click opened (the main window's solution menu over a terminal's menu on the Terminali pages).</summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x7B && m.WParam != Handle && m.WParam != View.Handle) DefWndProc(ref m);
+            else base.WndProc(ref m);
+        }
 
         /// <summary>Lays a loose tab's page control over the page area, shown while its tab is selected.</summary>
         internal void Place(UltraTab tab)
