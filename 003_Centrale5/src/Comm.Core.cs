@@ -2083,7 +2083,47 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// Both firmware branches read with the same layout. Firmware must have at least 3
+        /// Reads the keys in the 1.0/2.0 record layout (MemoryCopy's LeggiChiavi_10_20): areas at
+        /// +0..+3, four macros (type, a byte not read, parameter low byte first) from +4, options
+        /// at +20 and timer at +21. quale is a key index, or 0xFFFF for every key; the enabled
+        /// bitmap is read whole. Returns false after MessaggioErrore(1, 0) when either read fails.
+        /// </summary>
+        public Boolean LeggiChiavi_10_20(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
+        {
+            if (PortaSeriale == 255)
+                return false;
+            int primo = quale == 0xFFFF ? 0 : quale;
+            int quante = quale == 0xFFFF ? general.MAX_NUM_CHIAVI : 1;
+            byte[] temp = new byte[quante * general.MAX_NUM_DATI_CHIAVI];
+            byte[] tempChiavi_abilitate = new byte[general.MAX_NUM_CHIAVI / 8 + 1];
+            byte res = read_d_d(tempChiavi_abilitate, tempChiavi_abilitate.Length, mappaRam.eep_chiavi_abilitate, tempChiavi_abilitate.Length, 0xFF, 0, PortaSeriale);
+            if (res != 0 || read_d_d(temp, temp.Length, mappaRam.exf_prg_chiavi + primo * general.MAX_NUM_DATI_CHIAVI, temp.Length, 255, 0, PortaSeriale) != 0)
+            {
+                MessaggioErrore(1, 0);
+                return false;
+            }
+            for (int i = primo; i < primo + quante; i++)
+            {
+                int o = (i - primo) * general.MAX_NUM_DATI_CHIAVI;
+                _ram.Chiavi[i].abilitato = VerificaAbilitazioneChiave(tempChiavi_abilitate, (ushort)i);
+                _ram.Chiavi[i].aree = BitConverter.ToUInt32(temp, o);
+                _ram.Chiavi[i].macro_chiave.tipo = temp[o + 4];
+                _ram.Chiavi[i].macro_chiave.parametro = BitConverter.ToUInt16(temp, o + 6);
+                _ram.Chiavi[i].macro_chiave1.tipo = temp[o + 8];
+                _ram.Chiavi[i].macro_chiave1.parametro = BitConverter.ToUInt16(temp, o + 10);
+                _ram.Chiavi[i].macro_chiave2.tipo = temp[o + 12];
+                _ram.Chiavi[i].macro_chiave2.parametro = BitConverter.ToUInt16(temp, o + 14);
+                _ram.Chiavi[i].macro_chiave3.tipo = temp[o + 16];
+                _ram.Chiavi[i].macro_chiave3.parametro = BitConverter.ToUInt16(temp, o + 18);
+                _ram.Chiavi[i].opzioni.byte_opzioni = temp[o + 20];
+                _ram.Chiavi[i].timer = temp[o + 21];
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Picks the record layout from the first three characters of the firmware: 1.0/2.0 have
+        /// their own, the others are read with the 4.0 layout. Firmware must have at least 3
         /// characters, or Substring throws.
         /// </summary>
         public Boolean LeggiChiavi(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
@@ -2092,6 +2132,8 @@ namespace Centrale5
             bool ret;
 
                 string strTemp = _cliente.Firmware.Substring(0, 3);
+                if (strTemp == "1.0" || strTemp == "2.0")
+                    return LeggiChiavi_10_20(ref _ram, quale, ref pb1);
                 
                 if (strTemp == "4.0" || strTemp == "5.0")
                 {
@@ -2277,14 +2319,52 @@ namespace Centrale5
 
 
         /// <summary>
-        /// Both firmware branches write with the same layout. Firmware must have at least 3
-        /// characters.
+        /// Writes the keys in the 1.0/2.0 record layout that LeggiChiavi_10_20 reads (the byte
+        /// after each macro type written as 0). quale is a key index, or 0xFFFF for every key; the
+        /// enabled bitmap is left untouched. Returns false after MessaggioErrore(1, 1) when the
+        /// write fails.
+        /// </summary>
+        public Boolean ScriviChiavi_10_20(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
+        {
+            if (PortaSeriale == 255)
+                return false;
+            int primo = quale == 0xFFFF ? 0 : quale;
+            int quante = quale == 0xFFFF ? general.MAX_NUM_CHIAVI : 1;
+            byte[] temp = new byte[quante * general.MAX_NUM_DATI_CHIAVI];
+            for (int i = primo; i < primo + quante; i++)
+            {
+                int o = (i - primo) * general.MAX_NUM_DATI_CHIAVI;
+                BitConverter.GetBytes(_ram.Chiavi[i].aree).CopyTo(temp, o);
+                temp[o + 4] = (byte)_ram.Chiavi[i].macro_chiave.tipo;
+                BitConverter.GetBytes(_ram.Chiavi[i].macro_chiave.parametro).CopyTo(temp, o + 6);
+                temp[o + 8] = (byte)_ram.Chiavi[i].macro_chiave1.tipo;
+                BitConverter.GetBytes(_ram.Chiavi[i].macro_chiave1.parametro).CopyTo(temp, o + 10);
+                temp[o + 12] = (byte)_ram.Chiavi[i].macro_chiave2.tipo;
+                BitConverter.GetBytes(_ram.Chiavi[i].macro_chiave2.parametro).CopyTo(temp, o + 14);
+                temp[o + 16] = (byte)_ram.Chiavi[i].macro_chiave3.tipo;
+                BitConverter.GetBytes(_ram.Chiavi[i].macro_chiave3.parametro).CopyTo(temp, o + 18);
+                temp[o + 20] = _ram.Chiavi[i].opzioni.byte_opzioni;
+                temp[o + 21] = _ram.Chiavi[i].timer;
+            }
+            if (write_d_d(temp, temp.Length, mappaRam.exf_prg_chiavi + primo * general.MAX_NUM_DATI_CHIAVI, temp.Length, 255, 0, PortaSeriale) != 0)
+            {
+                MessaggioErrore(1, 1);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Picks the record layout as LeggiChiavi does: 1.0/2.0 their own, the others the 4.0
+        /// layout. Firmware must have at least 3 characters.
         /// </summary>
         public Boolean ScriviChiavi(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
         {
             bool ret;
 
             string strTemp = _cliente.Firmware.Substring(0, 3);
+            if (strTemp == "1.0" || strTemp == "2.0")
+                return ScriviChiavi_10_20(ref _ram, quale, ref pb1);
             
             if (strTemp == "4.0" || strTemp == "5.0")
             {
@@ -2741,14 +2821,57 @@ namespace Centrale5
 		}
 
 		/// <summary>
-		/// Both firmware branches call the same routine. Substring(0, 3) throws if Firmware is
-		/// shorter than three characters.
+		/// Reads the timers in the layout of firmware 1.0 to 3.0, the one ScriviTimer_10_30 writes:
+		/// the timer records alone, with no astro area and no coordinates. quale == 0xFFFF reads
+		/// every timer, any other value only timer quale.
+		/// </summary>
+		public bool LeggiTimer_10_30(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
+		{
+			if (PortaSeriale == 0xFF)
+			{
+				return false;
+			}
+			int primo = quale == 0xFFFF ? 0 : quale, quanti = quale == 0xFFFF ? general.MAX_NUM_TIMERS : 1;
+			byte[] buffer = new byte[quanti * general.MAX_NUM_DATI_TIMERS];
+			if (read_d_d(buffer, buffer.Length, mappaRam.exf_prg_timers + primo * general.MAX_NUM_DATI_TIMERS, buffer.Length, 0xFF, 0, PortaSeriale) != 0)
+			{
+				MessaggioErrore(1, 0);
+				return false;
+			}
+			for (int i = primo; i < primo + quanti; i++)
+			{
+				int x = (i - primo) * general.MAX_NUM_DATI_TIMERS;
+				for (int j = 0; j < general.MAX_NUM_DAYSOFWEEK; j++)
+				{
+					_ram.Timers[i].week_days[j].h_on = buffer[x++]; _ram.Timers[i].week_days[j].h_on2 = buffer[x++];
+					_ram.Timers[i].week_days[j].h_off = buffer[x++]; _ram.Timers[i].week_days[j].h_off2 = buffer[x++];
+					_ram.Timers[i].week_days[j].min_on = buffer[x++]; _ram.Timers[i].week_days[j].min_on2 = buffer[x++];
+					_ram.Timers[i].week_days[j].min_off = buffer[x++]; _ram.Timers[i].week_days[j].min_off2 = buffer[x++];
+				}
+				for (int j = 0; j < general.MAX_NUM_EXCEPTIONS; j++)
+				{
+					_ram.Timers[i].exceptions[j].mese_start = buffer[x++]; _ram.Timers[i].exceptions[j].giorno_start = buffer[x++];
+					_ram.Timers[i].exceptions[j].mese_stop = buffer[x++]; _ram.Timers[i].exceptions[j].giorno_stop = buffer[x++];
+					_ram.Timers[i].exceptions[j].giorno.h_on = buffer[x++]; _ram.Timers[i].exceptions[j].giorno.min_on = buffer[x++];
+					_ram.Timers[i].exceptions[j].giorno.h_off = buffer[x++]; _ram.Timers[i].exceptions[j].giorno.min_off = buffer[x++];
+				}
+				_ram.Timers[i].Aree = BitConverter.ToUInt32(buffer, x);
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Picks the layout as ScriviTimer does: 1.0, 2.0 and 3.0 the timer records alone, the
+		/// others with the astro area. Substring(0, 3) throws if Firmware is shorter than three
+		/// characters.
 		/// </summary>
 		public bool LeggiTimer(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
 		{
 			bool stato = true;
 
 			string myFirmware = _cliente.Firmware.Substring(0, 3);
+			if (myFirmware == "1.0" || myFirmware == "2.0" || myFirmware == "3.0")
+				return LeggiTimer_10_30(ref _ram, quale, ref pb1);
 
 			if (myFirmware == "4.0" || myFirmware == "5.0")
 			{
@@ -5865,9 +5988,10 @@ namespace Centrale5
             byte ret_val_s = 0xff;
             byte ret_val_a = 0xff;
 
-            byte[] TTYscomparsi_tst = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI];
-            byte[] TTYsabotati_tst = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE_SABOTATE];
-            byte[] TTYattivati_tst = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE_ATTIVATI];
+            // Four bytes each, the masks' width: 1.x/2.x read two, the others stay 0.
+            byte[] TTYscomparsi_tst = new byte[4];
+            byte[] TTYsabotati_tst = new byte[4];
+            byte[] TTYattivati_tst = new byte[4];
 
             // Porta Aperta?
             if (PortaSeriale == 0xff)
@@ -5894,8 +6018,7 @@ namespace Centrale5
             if (ret_val_p == 0 && ret_val_s == 0 && ret_val_a == 0)
             {
                 // The four bytes are combined little-endian into a mask. For example, 05 00 00 00
-                // gives 0x00000005, with bits 0 and 2 set. Each array must be at least 4 bytes
-                // long.
+                // gives 0x00000005, with bits 0 and 2 set.
                 _ram.DevScomparsi.Tastiere = (uint)(TTYscomparsi_tst[0] + (TTYscomparsi_tst[1] << 8) + (TTYscomparsi_tst[2] << 16) + (TTYscomparsi_tst[3] << 24));
                 _ram.DevSabotati.Tastiere = (uint)(TTYsabotati_tst[0] + (TTYsabotati_tst[1] << 8) + (TTYsabotati_tst[2] << 16) + (TTYsabotati_tst[3] << 24));
                 _ram.DevAttivati.Tastiere = (uint)(TTYattivati_tst[0] + (TTYattivati_tst[1] << 8) + (TTYattivati_tst[2] << 16) + (TTYattivati_tst[3] << 24));
@@ -5972,7 +6095,9 @@ namespace Centrale5
         {
             byte ret_val = 0xff;
 
-            byte[] TTYpresenti_tst = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI];
+            // The 32-bit mask's four bytes: 1.x/2.x hold two (MAX_NUM_STRUCT_TASTIERE_PRESENTI), the
+            // others stay 0.
+            byte[] TTYpresenti_tst = new byte[4];
 
             // Porta Aperta?
             if (PortaSeriale == 0xff)
@@ -6056,7 +6181,8 @@ namespace Centrale5
         public bool LeggiTastiereVocali_40(ref uint TTY_Vocali)
         {
             byte ret_val = 0xff;
-            byte[] TTY_voc = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI];
+            // The mask's four bytes: 1.x/2.x read two, the others stay 0.
+            byte[] TTY_voc = new byte[4];
 
             // Porta Aperta?
             if (PortaSeriale == 0xff)
@@ -6450,6 +6576,9 @@ namespace Centrale5
             bool ris = true;
             // Substring throws if the firmware string is shorter than 3 characters.
             string fw = _cliente.Firmware.Substring(0, 3);
+            // 1.0/2.0 have their own keypad layout and no probes, as LeggiTastiere reads them.
+            if (fw == "1.0" || fw == "2.0")
+                return ScriviTastiere_10_20(ref _ram, quale, ref pb1);
             // Both branches currently make the same calls.
             if (fw == "4.0" || fw == "5.0")
             {
@@ -8739,6 +8868,9 @@ namespace Centrale5
 
             if (PortaSeriale == byte.MaxValue)
                 return false;
+            // 1.x/2.x have no shutter boards: their map gives the mask no bytes.
+            if (mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE_PRESENTI == 0)
+                return true;
 
             // This address must match the one in ScriviTapparelleConfigurate so that reading and
             // writing use the same table.
@@ -8822,6 +8954,9 @@ namespace Centrale5
 
             if (PortaSeriale == byte.MaxValue)
                 return false;
+            // 1.x/2.x have no shutter boards (no table in their map).
+            if (mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE == 0)
+                return true;
 
             if (quale == ushort.MaxValue)
             {
@@ -8999,6 +9134,9 @@ namespace Centrale5
 
             if (PortaSeriale == 255)
                 return false;
+            // 1.x/2.x have no temperature probes: their map gives the mask no bytes.
+            if (mappaRam.MAX_NUM_STRUCT_SONDETEMPERATURA_PRESENTI == 0)
+                return true;
 
             // This address must match ScriviSensoriTemperaturaConfigurati so that a read followed
             // by a write touches the same bytes.
@@ -9500,6 +9638,8 @@ namespace Centrale5
             Byte err = 0xFF;
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             if (PortaSeriale == 0xFF) return false;
+            // 1.x/2.x have no outputs on thermostats: their map gives the table no address.
+            if (mappaRam.exf_prg_out_termostato == 0) return true;
 
             if (quale == 0xFFFF)
             {

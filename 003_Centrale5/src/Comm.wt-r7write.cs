@@ -66,9 +66,9 @@ namespace Centrale5
                         () => ScriviChiavi(ref _ram, 0xFFFF, ref pb),
                         () => ScriviDescrizioniChiavi(ref _ram, 0xFFFF, ref pb),
                         () => ScriviKeyserial(_ram))) != 0
-                    // LeggiTimer reads every firmware with the 4.0 layout.
+                    // Timers in the layouts LeggiTimer reads (1.0 to 3.0 without the astro area).
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 106,
-                        () => ScriviTimer_40(ref _ram, 0xFFFF, ref pb),
+                        () => !da31 ? ScriviTimer_10_30(ref _ram, 0xFFFF, ref pb) : ScriviTimer_40(ref _ram, 0xFFFF, ref pb),
                         () => ScriviDescrizioniTimers(ref _ram, 0xFFFF, ref pb))) != 0
                     // The 3.0 event record is the layout of 3.1 and later too (as MemoryCopy's
                     // ScriviEventi_40 says). EventiProgrammabili, DescrizioniEvProg,
@@ -112,15 +112,17 @@ namespace Centrale5
                         () => ScriviPrgSirena_VR(_ram, 0xFFFF, ref pb),
                         () => ScriviWLSDevice_Sirene(ref _ram),
                         () => ScriviLedSirena(ref _ram, 0xFFFF, ref pb))) != 0
-                    || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30083, 101,
+                    // 1.0/2.0 have no shutter boards and no temperature probes (their map has no
+                    // table for them; the reads skip them too).
+                    || (!fw10_20 && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30083, 101,
                         () => ScriviTapparelle(ref _ram, 0xFFFF, ref pb),
                         () => ScriviTapparelleConfigurate(_ram),
                         () => ScriviDescrizioniTapparelle(ref _ram, 0xFFFF, ref pb),
-                        () => !da40 || ScriviWLSDevice_Tapparelle(ref _ram))) != 0
-                    || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30083, 103,
+                        () => !da40 || ScriviWLSDevice_Tapparelle(ref _ram))) != 0)
+                    || (!fw10_20 && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30083, 103,
                         () => ScriviSensoriTemperaturaConfigurati(_ram),
                         () => ScriviDescrizioniSensoriTemperatura(ref _ram, 0xFFFF, ref pb),
-                        () => !da31 || ScriviWLSDevice_SondeTermiche(ref _ram))) != 0
+                        () => !da31 || ScriviWLSDevice_SondeTermiche(ref _ram))) != 0)
                     // StazioniConfigurate: no Scrivi* here.
                     || (da31 && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30129, 102,
                         () => ScriviDescrizioniStazioni(ref _ram, 0xFFFF, ref pb))) != 0)
@@ -129,8 +131,9 @@ namespace Centrale5
                         () => ScriviNebbiogeniConfigurati(_ram),
                         () => ScriviDescrizioniNebbiogeni(ref _ram, 0xFFFF, ref pb),
                         () => ScriviWLSDevice_Nebbiogeni(ref _ram))) != 0)
-                    || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30087, 100,
-                        () => ScriviUsciteSuTermostati(ref _ram, 0xFFFF, ref pb))) != 0)
+                    // Nor outputs on thermostats.
+                    || (!fw10_20 && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30087, 100,
+                        () => ScriviUsciteSuTermostati(ref _ram, 0xFFFF, ref pb))) != 0))
                     return FineScritturaGenerale(_Mainform, esito);
 
                 nBlocco++;
