@@ -170,7 +170,7 @@ namespace Tests
     {
         // A mouse message as the X server hands it to a control (WM_LBUTTONDOWN 0x201, WM_LBUTTONUP 0x202,
         // WM_LBUTTONDBLCLK 0x203), at a point of the control, the pointer there.
-        static void Mouse(Control c, int messaggio, Point p)
+        internal static void Mouse(Control c, int messaggio, Point p)
         {
             Cursor.Position = c.PointToScreen(p);
             var m = Message.Create(c.Handle, messaggio, (IntPtr)(messaggio == 0x202 ? 0 : 1), (IntPtr)((p.Y << 16) | p.X));

@@ -833,6 +833,7 @@ namespace Infragistics.Win.UltraWinGrid
         private RowScrollRegion rowScrollRegion;
         private int lastRow = -1;
         private int cellDownRow = -1, cellDownTime;
+        private Control editor;
 
         public UltraGrid()
         {
@@ -859,7 +860,7 @@ namespace Infragistics.Win.UltraWinGrid
             };
             View.CellMouseDown += (s, e) => { cellDownRow = e.ColumnIndex < 0 ? -1 : e.RowIndex; cellDownTime = Environment.TickCount; };
             View.SelectionChanged += (s, e) => AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow)));
-            View.CellBeginEdit += (s, e) => { var a = new CancelEventArgs(); BeforeEnterEditMode?.Invoke(this, a); e.Cancel = a.Cancel; };
+            View.CellBeginEdit += (s, e) => { editor = null; var a = new CancelEventArgs(); BeforeEnterEditMode?.Invoke(this, a); e.Cancel = a.Cancel; };
             View.CellValidating += (s, e) =>
             {
                 if (!View.IsCurrentCellInEditMode) return;
@@ -905,6 +906,15 @@ namespace Infragistics.Win.UltraWinGrid
         {
             e.Control.MouseDown -= Editor_MouseDown;
             e.Control.MouseDown += Editor_MouseDown;
+            // The keys typed in a cell reach the grid's KeyDown/KeyPress first (a handler's Handled drops them), and each
+            // change of a text cell's text raises CellChange (the editor's text set when the edit begins does not).
+            e.Control.KeyDown -= Editor_KeyDown;
+            e.Control.KeyDown += Editor_KeyDown;
+            e.Control.KeyPress -= Editor_KeyPress;
+            e.Control.KeyPress += Editor_KeyPress;
+            e.Control.TextChanged -= Editor_TextChanged;
+            e.Control.TextChanged += Editor_TextChanged;
+            editor = e.Control;
             if (!(e.Control is ComboBox combo)) return;
             combo.DropDown -= Combo_DropDown;
             combo.DropDown += Combo_DropDown;
@@ -912,12 +922,24 @@ namespace Infragistics.Win.UltraWinGrid
             combo.SelectionChangeCommitted += Combo_SelectionChangeCommitted;
         }
 
+        private void Editor_KeyDown(object sender, KeyEventArgs e) => OnKeyDown(e);
+        private void Editor_KeyPress(object sender, KeyPressEventArgs e) => OnKeyPress(e);
+
+        private void Editor_TextChanged(object sender, EventArgs e)
+        {
+            UltraGridCell c = sender == editor && sender is TextBox && View.IsCurrentCellInEditMode ? CellOf(View.CurrentCell) : null;
+            if (c != null) OnCellChange(new CellEventArgs(c));
+        }
+
         private void Editor_MouseDown(object sender, MouseEventArgs e)
         {
             int row = View.CurrentCell?.RowIndex ?? -1;
             bool second = row == cellDownRow && Environment.TickCount - cellDownTime <= SystemInformation.DoubleClickTime;
-            if (row >= 0 && (e.Clicks == 2 || second)) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(Rows[row]));
             cellDownRow = -1;
+            if (row < 0 || (e.Clicks != 2 && !second)) return;
+            UltraGridCell c = CellOf(View.CurrentCell);
+            if (c != null) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(c));
+            DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(Rows[row]));
         }
 
         private void Combo_DropDown(object sender, EventArgs e)
