@@ -94,7 +94,7 @@ namespace Centrale6
             this.pnlListaOggetti.Visible = false;
             this.GridListaOggetti.Name = "GridListaOggetti";
             this.GridListaOggetti.DataSource = this.ultraDataSource2;
-            this.GridListaOggetti.Width = 680;
+            this.GridListaOggetti.Size = new System.Drawing.Size(680, 160);
             this.pnlListaOggetti.Controls.Add(this.GridListaOggetti);
             this.lblIndex.Name = "lblIndex";
             this.pnlListaOggetti.Controls.Add(this.lblIndex);
