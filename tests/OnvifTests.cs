@@ -17,7 +17,7 @@ namespace Tests
     /// The ONVIF page of the services screen (Centrale5's ucConfOnvif and the windows it opens) against the camera
     /// stand-in of stubs/OnvifCamera, started on a free port, a camera typed in as the user types it.
     /// </summary>
-    public class OnvifTests
+    public partial class OnvifTests
     {
         sealed class Telecamera : IDisposable
         {

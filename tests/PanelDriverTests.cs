@@ -40,6 +40,7 @@ namespace Tests
             Environment.SetEnvironmentVariable("PANEL_PIN", Pin);
             Environment.SetEnvironmentVariable("PANEL_PORT", port);
             Environment.SetEnvironmentVariable("PANEL_FIRMWARE_FILE", null);
+            Environment.SetEnvironmentVariable("PANEL_RECEIVERS", null);
         }
 
         // A solution of the family as the main window opens it, its connection on the serial port given (the family's

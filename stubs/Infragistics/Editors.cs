@@ -73,6 +73,9 @@ namespace Infragistics.Win.UltraWinEditors
                 RaiseIfChanged();
             };
             combo.TextChanged += (s, e) => { if (!filling) { OnTextChanged(e); RaiseIfChanged(); } };
+            // Escape closes the list without a choice and keeps the selected item: its character, which Mono's ComboBox
+            // hands to its text box as a key typed (dropping the selection), goes no further.
+            combo.KeyPress += (s, e) => { if (e.KeyChar == (char)Keys.Escape) e.Handled = true; };
             combo.SelectionChangeCommitted += Combo_SelectionChangeCommitted;
             combo.DropDownClosed += (s, e) => AfterCloseUp?.Invoke(this, EventArgs.Empty);
             combo.Enter += (s, e) => BeforeEnterEditMode?.Invoke(this, new CancelEventArgs());

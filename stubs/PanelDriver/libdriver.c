@@ -14,6 +14,7 @@
  * Unwritten memory reads 0. PANEL_PASSWORD, when set, is the LAN password (checked by the LAN modes and set_pwd).
  * PANEL_FIRMWARE_FILE is the firmware image update_panel puts on the panel (internal flash from 0x1A000000; its
  * 12 bytes at offset 0x2400 are the new identity, so the file carries its own version and model).
+ * PANEL_RECEIVERS ("1,3": numbers from 1) names the wireless receivers written into a new image (see immagine_crea).
  *
  * What the stand-in makes of the calls (inferred from their callers, see the comment of each function):
  * - conversions: equazione_to_eeprom_* / eeprom_to_equazione_* copy the equation text through the record (the
@@ -295,6 +296,15 @@ static int immagine_crea(const char *path)
             for (int k = 0; k < 4 && famiglie[i].models[k]; k++)
                 if (!strcmp(model, famiglie[i].models[k])) { f = &famiglie[i]; m = k; }
     if (!f || strlen(pin) > 6 || strspn(pin, "0123456789") != strlen(pin)) return -1;
+    /* The wireless receivers PANEL_RECEIVERS names ("1,3": numbers from 1), one bit each in the receivers' bitmap. */
+    uint8_t lettori[4] = { 0 };
+    for (const char *c = getenv("PANEL_RECEIVERS"); c && *c; c += *c == ',') {
+        char *fine;
+        long n = strtol(c, &fine, 10);
+        if (fine == c || n < 1 || n > 32 || (*fine && *fine != ',')) return -1;
+        lettori[(n - 1) / 8] |= (uint8_t)(1 << ((n - 1) % 8));
+        c = fine;
+    }
 
     image_fd = open(path, O_RDWR | O_CREAT | O_EXCL, 0644);
     if (image_fd < 0) return -1;
@@ -356,6 +366,17 @@ static int immagine_crea(const char *path)
         memcpy(rete + 83, hdr.live.password, strlen(hdr.live.password));
         mem_write(f->net_address, rete, sizeof rete);
     }
+    /* The receivers where Comm.8's FindRadioInterface reads them: the bitmap at spring_lettori_via_radio (4.0x tables,
+     * or the 1.x/2.x one) and each receiver's 7-byte release record at 7 * its index in its own memory (device 1: the
+     * program's ConvertiIndirizzoPeriferica adds 2^32 * (index + 1); the table's eep_radiolettori_releases is 0), the
+     * release at [2..5]: the panel's firmware. */
+    for (int r = 0; r < 32; r++)
+        if (lettori[r / 8] & (1 << (r % 8))) {
+            uint8_t release[7] = { 0 };
+            memcpy(release + 2, fw, 4);
+            mem_write(((uint64_t)(r + 1) << 32) + 7ULL * (uint64_t)r, release, sizeof release);
+        }
+    mem_write(f->fw_lo == 400 ? 0x10089C30ULL : 0x10089F28ULL, lettori, sizeof lettori);
     uint8_t filtro[LOG_FILTER];
     memset(filtro, 0xFF, sizeof filtro);  /* every event kind logged */
     mem_write(LOG_FILTERS, filtro, sizeof filtro);
@@ -430,11 +451,10 @@ static int host_uguale(const uint8_t *host, const char *want, size_t n)
     return !(isalnum(host[n]) || host[n] == '.' || host[n] == '-');
 }
 
-int32_t open_port(uint8_t quale, uint8_t *hostname, uint8_t *username, uint8_t *password, int32_t port, uint32_t timeout,
-                  uint8_t WhoIs)
+/* Whether a channel reaches the panel (called under the lock): PANEL_PORT names it and, on the LAN, the password is
+ * the panel's. */
+static int canale_ok(uint8_t quale, const uint8_t *hostname, const uint8_t *password, int32_t port)
 {
-    (void)username; (void)timeout; (void)WhoIs;
-    pthread_mutex_lock(&lock);
     int ok = 0;
     const char *cfg = getenv("PANEL_PORT");
     if (cfg && immagine() == 0) {
@@ -445,6 +465,15 @@ int32_t open_port(uint8_t quale, uint8_t *hostname, uint8_t *username, uint8_t *
             ok = atoi(colon + 1) == port && host_uguale(hostname, cfg, (size_t)(colon - cfg)) &&
                  (!hdr.live.password[0] || (password && !strncmp((const char *)password, hdr.live.password, 16)));
     }
+    return ok;
+}
+
+int32_t open_port(uint8_t quale, uint8_t *hostname, uint8_t *username, uint8_t *password, int32_t port, uint32_t timeout,
+                  uint8_t WhoIs)
+{
+    (void)username; (void)timeout; (void)WhoIs;
+    pthread_mutex_lock(&lock);
+    int ok = canale_ok(quale, hostname, password, port);
     port_open = ok;
     port_mode = ok ? quale : -1;
     pthread_mutex_unlock(&lock);
@@ -959,11 +988,37 @@ int32_t read_gsm_4g_data(uint8_t *stato, uint16_t attempts) { (void)attempts; re
 int32_t connect_remote(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
 int32_t comm_remote(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
 
+/* The code records of both families' 4.0x tables (spring_exf_prg_codici, MAX_NUM_DATI_CODICI bytes a code: the areas,
+ * one bit an area, u32 at [0], the user type (tipo_cod_utente, 2 master) in the last byte). */
+#define PRG_CODICI 0x14088164ULL
+#define DATI_CODICE 224
+
+/* The master-code check (Centrale6 Comm.CheckMasterCode, before Pin/Key's reads and writes) on the channel it names, as
+ * open_port takes it: the PIN [0..5] must be one of the image's codes (codice_pin), and the answer is the one the cloud
+ * path of the same method computes: -1 no code has it, -4 the code is not active on all num_aree areas, 0 it is a master
+ * code, -8 another code (the installer's, after the users', is no user code: not master). 1 when the channel does not
+ * reach the panel. */
 int32_t controllo_codice(uint8_t quale_canale, uint8_t *hostname, uint8_t *password, uint8_t *pin_code, int32_t porta,
                          int32_t num_aree)
 {
-    (void)quale_canale; (void)hostname; (void)password; (void)pin_code; (void)porta; (void)num_aree;
-    return 1; /* a remote link: none */
+    if (!pin_code) return -1;
+    pthread_mutex_lock(&lock);
+    int m = 0, r = 1;
+    const struct famiglia *f = canale_ok(quale_canale, hostname, password, porta) ? fam_now(&m) : NULL;
+    if (f) {
+        int c = codice_pin(f, m, pin_code);
+        r = c < 0 ? -1 : c == f->codes_per_pin[m] ? -8 : 0;
+        if (r == 0) {
+            uint8_t codice[DATI_CODICE];
+            uint32_t aree, tutte = 0;
+            mem_read(PRG_CODICI + (uint64_t)DATI_CODICE * (uint64_t)c, codice, sizeof codice);
+            memcpy(&aree, codice, 4);
+            for (int a = 0; a < num_aree && a < 32; a++) tutte |= 1u << a;
+            r = aree != tutte ? -4 : codice[DATI_CODICE - 1] == 2 ? 0 : -8;
+        }
+    }
+    pthread_mutex_unlock(&lock);
+    return r;
 }
 
 /* The LAN board (SmartLAN): the panel has one when PANEL_LAN_BOARD names a folder, which holds the board's files
