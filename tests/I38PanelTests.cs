@@ -35,23 +35,16 @@ namespace Tests
 
     public partial class PanelDriverTests
     {
-        // Pin/Key's write and read pass the master-code check with the PIN of a master code (user type 2) active on all
-        // areas, 9999, which the panel holds; a PIN no code has gets the page's message and reads nothing.
+        // Pin/Key's write and read pass the master-code check with the PIN of the panel's master code (user type 2, active
+        // on all areas: code 3, 9999); a PIN no code has gets the page's message and reads nothing.
         [Fact]
         public void Pin_Key_writes_and_reads_the_PINs_with_the_master_code_and_refuses_an_unknown_code()
         {
             Pannello("6", "PX040");
+            Environment.SetEnvironmentVariable("PANEL_MASTER", "3:9999");
             using (var f = Finestra6(out var ram))
             {
                 var dg = f._DatiGlobali; var cliente = f._Cliente;
-                ram.Codici[2].pin = "9999";
-                ram.Codici[2].tipo_cod_utente = 2;
-                ram.Codici[2].aree = 0x3FF;
-                var comm = Comm6(ram, dg, ref cliente);
-                var barra = new ToolStripProgressBar();
-                Assert.True(comm.ScriviCodici(ref ram, 0xFFFF, ref barra) && comm.ScriviPinCodici(65535, ram));
-                comm.ChiudiConnessione();
-
                 var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
                 using (var pagina = Mostra(new Centrale6.frmPinKey(ref ram, ref dg, ref cliente, ref pb, f)))
                 {

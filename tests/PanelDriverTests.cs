@@ -41,6 +41,7 @@ namespace Tests
             Environment.SetEnvironmentVariable("PANEL_PORT", port);
             Environment.SetEnvironmentVariable("PANEL_FIRMWARE_FILE", null);
             Environment.SetEnvironmentVariable("PANEL_RECEIVERS", null);
+            Environment.SetEnvironmentVariable("PANEL_MASTER", null);
         }
 
         // A solution of the family as the main window opens it, its connection on the serial port given (the family's

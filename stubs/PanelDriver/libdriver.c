@@ -15,6 +15,8 @@
  * PANEL_FIRMWARE_FILE is the firmware image update_panel puts on the panel (internal flash from 0x1A000000; its
  * 12 bytes at offset 0x2400 are the new identity, so the file carries its own version and model).
  * PANEL_RECEIVERS ("1,3": numbers from 1) names the wireless receivers written into a new image (see immagine_crea).
+ * PANEL_MASTER ("3:9999": a code's number from 1 and its PIN) makes that user code of a new image a master code (user
+ * type 2) active on all the model's areas, as a panel's own keypad would program it (Pin/Key's master-code check).
  *
  * What the stand-in makes of the calls (inferred from their callers, see the comment of each function):
  * - conversions: equazione_to_eeprom_* / eeprom_to_equazione_* copy the equation text through the record (the
@@ -281,6 +283,11 @@ static const struct famiglia *fam_now(int *model)
     return NULL;
 }
 
+/* The code records of both families' 4.0x tables (spring_exf_prg_codici, MAX_NUM_DATI_CODICI bytes a code: the areas,
+ * one bit an area, u32 at [0], the user type (tipo_cod_utente, 2 master) in the last byte). */
+#define PRG_CODICI 0x14088164ULL
+#define DATI_CODICE 224
+
 static int ipv4(const uint8_t *t, size_t n, uint32_t *ip);
 
 static int immagine_crea(const char *path)
@@ -304,6 +311,18 @@ static int immagine_crea(const char *path)
         if (fine == c || n < 1 || n > 32 || (*fine && *fine != ',')) return -1;
         lettori[(n - 1) / 8] |= (uint8_t)(1 << ((n - 1) % 8));
         c = fine;
+    }
+    /* The master code PANEL_MASTER names ("3:9999"): its number from 1 and its PIN. */
+    long master = 0;
+    uint8_t master_pin[6];
+    memset(master_pin, 0xFF, sizeof master_pin);
+    const char *mc = getenv("PANEL_MASTER");
+    if (mc && *mc) {
+        char *fine;
+        master = strtol(mc, &fine, 10);
+        size_t n = *fine == ':' ? strlen(fine + 1) : 0;
+        if (master < 1 || master > f->codes_per_pin[m] || n < 1 || n > 6 || strspn(fine + 1, "0123456789") != n) return -1;
+        for (size_t i = 0; i < n; i++) master_pin[i] = (uint8_t)(fine[1 + i] - '0');
     }
 
     image_fd = open(path, O_RDWR | O_CREAT | O_EXCL, 0644);
@@ -377,6 +396,14 @@ static int immagine_crea(const char *path)
             mem_write(((uint64_t)(r + 1) << 32) + 7ULL * (uint64_t)r, release, sizeof release);
         }
     mem_write(f->fw_lo == 400 ? 0x10089C30ULL : 0x10089F28ULL, lettori, sizeof lettori);
+    if (master) {
+        uint8_t codice[DATI_CODICE] = { 0 };
+        uint32_t aree = f->areas[m] >= 32 ? 0xFFFFFFFFu : (1u << f->areas[m]) - 1;
+        memcpy(codice, &aree, 4);
+        codice[DATI_CODICE - 1] = 2;
+        mem_write(PRG_CODICI + (uint64_t)DATI_CODICE * (uint64_t)(master - 1), codice, sizeof codice);
+        mem_write(f->pin_codici + 6ULL * (uint64_t)(master - 1), master_pin, 6);
+    }
     uint8_t filtro[LOG_FILTER];
     memset(filtro, 0xFF, sizeof filtro);  /* every event kind logged */
     mem_write(LOG_FILTERS, filtro, sizeof filtro);
@@ -987,11 +1014,6 @@ int32_t wifi_com(uint8_t *stato, uint16_t attempts) { (void)attempts; return non
 int32_t read_gsm_4g_data(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
 int32_t connect_remote(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
 int32_t comm_remote(uint8_t *stato, uint16_t attempts) { (void)attempts; return non_presente(stato); }
-
-/* The code records of both families' 4.0x tables (spring_exf_prg_codici, MAX_NUM_DATI_CODICI bytes a code: the areas,
- * one bit an area, u32 at [0], the user type (tipo_cod_utente, 2 master) in the last byte). */
-#define PRG_CODICI 0x14088164ULL
-#define DATI_CODICE 224
 
 /* The master-code check (Centrale6 Comm.CheckMasterCode, before Pin/Key's reads and writes) on the channel it names, as
  * open_port takes it: the PIN [0..5] must be one of the image's codes (codice_pin), and the answer is the one the cloud
