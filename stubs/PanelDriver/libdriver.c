@@ -11,7 +11,8 @@
  * gives them) and, for a "host:port" PANEL_PORT, that address, port and LAN password in the network programming are
  * written into it; later opens take the panel from the image. open_port succeeds only on PANEL_PORT ("COMn" for the
  * serial mode, "host:port" for the LAN modes).
- * Unwritten memory reads 0. PANEL_PASSWORD, when set, is the LAN password (checked by the LAN modes and set_pwd).
+ * Unwritten memory reads 0. PANEL_PASSWORD, when set, is the LAN password (checked by the LAN modes and set_pwd); a
+ * write of the network programming's password makes that the LAN password (see write_d).
  * PANEL_FIRMWARE_FILE is the firmware image update_panel puts on the panel (internal flash from 0x1A000000; its
  * 12 bytes at offset 0x2400 are the new identity, so the file carries its own version and model).
  * PANEL_RECEIVERS ("1,3": numbers from 1) names the wireless receivers written into a new image (see immagine_crea).
@@ -527,12 +528,21 @@ int32_t read_d(uint8_t *punt, uint64_t addr_start, uint32_t num, int16_t attempt
     PANEL_END(0);
 }
 
+/* A write of the network programming's password [83..112] (NUL padded) makes it the LAN password, as the program takes
+ * the password it wrote there as its LAN password after a full write (ReimpostaParametriComunicazioneIP). */
 int32_t write_d(uint8_t *punt, uint64_t addr_start, uint32_t num, int16_t attempts, int16_t packet)
 {
     (void)attempts; (void)packet;
     if (!punt && num) return -1;
     PANEL_BEGIN();
-    PANEL_END(mem_write(addr_start, punt, num));
+    int r = mem_write(addr_start, punt, num);
+    const struct famiglia *f = fam_now(NULL);
+    if (r == 0 && f && addr_start <= f->net_address + 83 && addr_start + num >= f->net_address + 113) {
+        memset(hdr.live.password, 0, sizeof hdr.live.password);
+        mem_read(f->net_address + 83, (uint8_t *)hdr.live.password, sizeof hdr.live.password - 1);
+        header_salva();
+    }
+    PANEL_END(r);
 }
 
 /* ---------------------------------------------------------------------------------------------------------------- */
