@@ -33,8 +33,7 @@ namespace Tests
         static void Mouse(Control c, int giu, System.Drawing.Point p)
         {
             foreach (int msg in new[] { giu, giu + 1 })
-                if (!c.IsDisposed)
-                    typeof(Control).GetMethod("WndProc", Tutti).Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == giu ? giu == 0x204 ? 2 : 1 : 0), (IntPtr)((p.Y << 16) | p.X)) });
+                if (!c.IsDisposed) Centrale5PagesTests.Mouse(c, msg, p);
         }
 
         // #37.2: a right click on a keypad's terminal opens the terminal's menu alone (the main window's solution menu

@@ -169,11 +169,11 @@ namespace Tests
     public partial class Centrale5PagesTests
     {
         // A mouse message as the X server hands it to a control (WM_LBUTTONDOWN 0x201, WM_LBUTTONUP 0x202,
-        // WM_LBUTTONDBLCLK 0x203), at a point of the control, the pointer there.
+        // WM_LBUTTONDBLCLK 0x203, WM_RBUTTONDOWN 0x204, WM_RBUTTONUP 0x205), at a point of the control, the pointer there.
         internal static void Mouse(Control c, int messaggio, Point p)
         {
             Cursor.Position = c.PointToScreen(p);
-            var m = Message.Create(c.Handle, messaggio, (IntPtr)(messaggio == 0x202 ? 0 : 1), (IntPtr)((p.Y << 16) | p.X));
+            var m = Message.Create(c.Handle, messaggio, (IntPtr)(messaggio == 0x204 ? 2 : messaggio == 0x202 || messaggio == 0x205 ? 0 : 1), (IntPtr)((p.Y << 16) | p.X));
             typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { m });
         }
 

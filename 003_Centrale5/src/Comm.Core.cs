@@ -5988,7 +5988,7 @@ namespace Centrale5
             byte ret_val_s = 0xff;
             byte ret_val_a = 0xff;
 
-            // Four bytes each, the masks' width: 1.x/2.x read two, the others stay 0.
+            // Four bytes each, the masks' width: 1.x/2.x read the two low ones, the high two stay 0.
             byte[] TTYscomparsi_tst = new byte[4];
             byte[] TTYsabotati_tst = new byte[4];
             byte[] TTYattivati_tst = new byte[4];
@@ -6095,8 +6095,8 @@ namespace Centrale5
         {
             byte ret_val = 0xff;
 
-            // The 32-bit mask's four bytes: 1.x/2.x hold two (MAX_NUM_STRUCT_TASTIERE_PRESENTI), the
-            // others stay 0.
+            // The 32-bit mask's four bytes: 1.x/2.x hold the two low ones (MAX_NUM_STRUCT_TASTIERE_PRESENTI),
+            // the high two stay 0.
             byte[] TTYpresenti_tst = new byte[4];
 
             // Porta Aperta?
@@ -6181,7 +6181,7 @@ namespace Centrale5
         public bool LeggiTastiereVocali_40(ref uint TTY_Vocali)
         {
             byte ret_val = 0xff;
-            // The mask's four bytes: 1.x/2.x read two, the others stay 0.
+            // The mask's four bytes: 1.x/2.x read the two low ones, the high two stay 0.
             byte[] TTY_voc = new byte[4];
 
             // Porta Aperta?

@@ -61,6 +61,7 @@ struct famiglia {
     uint64_t pin_codici;   /* spring_exf_pin_codici: 6 bytes a code, installer after MAX_NUM_CODICI_PER_PIN codes */
     uint64_t net_address;  /* spring_exf_net_address: the panel's network programming (113 bytes) */
     uint64_t terminals;    /* spring_exf_prg_terminals: 12 bytes a terminal, its type at [11] */
+    uint64_t receivers;    /* spring_lettori_via_radio: the wireless receivers' bitmap, one bit a receiver */
     int codes_per_pin[4];  /* MAX_NUM_CODICI_PER_PIN per model */
     int areas[4];          /* MAX_NUM_PARTIZIONI per model */
     int zones;             /* MAX_NUM_ZONE (= MAX_NUM_TERMINALI) */
@@ -76,13 +77,13 @@ struct famiglia {
 static const int str_slot[17] = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 12, 17, 197, 200, 201, 202 };
 
 static const struct famiglia famiglie[] = {
-    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
+    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, 0x10089C30ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
       { 335744288, 335744768, 335776928, 335784928, 335785888, 335786608, 335788208, 335796208, 335796448, 335797248, 335797936, 335798016, 335798304, 335799424, 335803264, 335803424, 335803584 } },
-    { 5, 400, 409, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, { 500, 500, 500, 500 }, { 10, 20, 30, 30 }, 1005, 1005, 5,
+    { 5, 400, 409, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, 0x10089C30ULL, { 500, 500, 500, 500 }, { 10, 20, 30, 30 }, 1005, 1005, 5,
       { 0x14030D20, 0x14030F00, 0x14038CA0, 0x1403ABE0, 0x1403AFA0, 0x1403B270, 0x1403B8B0, 0x1403D7F0, 0x1403D8E0, 0x1403DC00, 0x1403DEB0, 0x1403DF00, 0x1403E020, 0x1403E480, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
-    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, 0x10089F28ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
       { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
-    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, 0x10089F28ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
       { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
 };
 
@@ -386,17 +387,17 @@ static int immagine_crea(const char *path)
         memcpy(rete + 83, hdr.live.password, strlen(hdr.live.password));
         mem_write(f->net_address, rete, sizeof rete);
     }
-    /* The receivers where Comm.8's FindRadioInterface reads them: the bitmap at spring_lettori_via_radio (4.0x tables,
-     * or the 1.x/2.x one) and each receiver's 7-byte release record at 7 * its index in its own memory (device 1: the
-     * program's ConvertiIndirizzoPeriferica adds 2^32 * (index + 1); the table's eep_radiolettori_releases is 0), the
-     * release at [2..5]: the panel's firmware. */
+    /* The receivers where Comm.8's FindRadioInterface reads them: the bitmap at spring_lettori_via_radio and each
+     * receiver's 7-byte release record at 7 * its index in its own memory (device 1: the program's
+     * ConvertiIndirizzoPeriferica adds 2^32 * (index + 1); the table's eep_radiolettori_releases is 0), the release at
+     * [2..5]: the panel's firmware. */
     for (int r = 0; r < 32; r++)
         if (lettori[r / 8] & (1 << (r % 8))) {
             uint8_t release[7] = { 0 };
             memcpy(release + 2, fw, 4);
             mem_write(((uint64_t)(r + 1) << 32) + 7ULL * (uint64_t)r, release, sizeof release);
         }
-    mem_write(f->fw_lo == 400 ? 0x10089C30ULL : 0x10089F28ULL, lettori, sizeof lettori);
+    mem_write(f->receivers, lettori, sizeof lettori);
     if (master) {
         uint8_t codice[DATI_CODICE] = { 0 };
         uint32_t aree = f->areas[m] >= 32 ? 0xFFFFFFFFu : (1u << f->areas[m]) - 1;
