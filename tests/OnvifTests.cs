@@ -58,6 +58,7 @@ namespace Tests
         // address, port, user and password typed in.
         static ucConfOnvif Pagina(Form host, int porta, string password)
         {
+            PanelSkins.BesideTheRunner();
             var dg = new globaldatatype();
             dg.Inizializza_Global_Data(ref dg);
             var cliente = new globaldatatype.DatiAnagrafici();
