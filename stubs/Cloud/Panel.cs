@@ -31,6 +31,15 @@ namespace Cloud
         /// follows the slots, so any range apart from the addresses it reads directly serves).
         /// </summary>
         const ulong STR_TABLES = 0x1A100000;
+        /// <summary>The terminals, 12 bytes each, the type at [11] (maps_400 spring_exf_prg_terminals, MAX_NUM_TERMINALI 1005).</summary>
+        const ulong TERMINALI = 0x140704F8;
+        const int NUM_TERMINALI = 1005;
+        /// <summary>
+        /// The timers' astronomical offsets, sunset and sunrise an Int32 each (maps_400 spring_exf_prg_astro_watch,
+        /// MAX_NUM_ASTRO_WATCH 40 entries of 8 bytes); 100000 in both marks a timer that is not astronomical.
+        /// </summary>
+        const ulong ASTRO_WATCH = 0x14100894;
+        const int NUM_ASTRO_WATCH = 40;
         const int PAGE = 4096;
 
         public readonly int Id;
@@ -55,6 +64,14 @@ namespace Cloud
             Write(PIN_INSTALLATORE, pin, 6);
             for (int i = 0; i < STR_SLOTS.Length; i++)
                 Write(K_REVISION + 20 + (ulong)STR_SLOTS[i], BitConverter.GetBytes((uint)(STR_TABLES + (ulong)i * 0x10000)), 4);
+            // A blank panel, as the panel stand-in (libdriver.c immagine_crea) makes one: every terminal unused (type 4, what
+            // the program's EliminaTerminale writes) and every timer ordinary.
+            byte[] terminali = new byte[12 * NUM_TERMINALI];
+            for (int i = 0; i < NUM_TERMINALI; i++)
+                terminali[12 * i + 11] = 4;
+            Write(TERMINALI, terminali, terminali.Length);
+            for (int i = 0; i < 2 * NUM_ASTRO_WATCH; i++)
+                Write(ASTRO_WATCH + 4 * (ulong)i, BitConverter.GetBytes(100000), 4);
         }
 
         /// <summary>The entry of GetDevices (MyCloud.Par_Ret_DEV): family "PR"/"PX", model number "240", firmware "4" "07".</summary>

@@ -915,6 +915,10 @@ namespace Infragistics.Win.UltraWinGrid
             e.Control.TextChanged -= Editor_TextChanged;
             e.Control.TextChanged += Editor_TextChanged;
             editor = e.Control;
+            // Mono's editor takes the cell's MaxInputLength but not its column's (MaxLength): a cell with no limit of its own
+            // takes the column's.
+            if (e.Control is TextBox box && View.CurrentCell is DataGridViewTextBoxCell t && t.MaxInputLength == 32767 && t.OwningColumn is DataGridViewTextBoxColumn col)
+                box.MaxLength = col.MaxInputLength;
             if (!(e.Control is ComboBox combo)) return;
             combo.DropDown -= Combo_DropDown;
             combo.DropDown += Combo_DropDown;
