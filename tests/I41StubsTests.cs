@@ -40,36 +40,54 @@ namespace Tests
 
     public partial class CloudTests
     {
-        // After a Leggi over the cloud of a blank PX040 the Terminali page shows its 40 terminals free and the Zone page
-        // lists none; two terminals made zones are written with Scrivi and come back with Leggi.
+        // After a Leggi over the cloud of a blank PX040 and PR060 the Terminali page shows every terminal free and the
+        // Zone page lists none; two terminals made zones are written with Scrivi and come back with Leggi.
         [Fact]
         public void A_cloud_panels_terminals_read_free_and_two_made_zones_come_back_after_Scrivi_and_Leggi()
         {
-            using (new Cloud("--panel", "PX040:4.07:9999"))
+            Vuota("PX040:4.07:9999", "40/40", main =>
+            {
+                var form = (Centrale6.frmMain)main.Talmenex_Form[0];
+                var ram = Ram(main);
+                var comm = new Centrale6.Comm(ram, main.DatiGlobali, ref main.ArrayClienti[0], 0, true, main);
+                Assert.True(comm.LeggiRevisioneFirmware(main.ArrayClienti[0].Firmware, ref main.ArrayClienti[0], ram.Centrale.CodiceInstallatore, ref form._ActiveTab));
+                return (() => comm.LeggiTerminali(ref ram, ref form.toolStripProgressBar1), () => comm.ScriviTerminali(ref ram, ref form.toolStripProgressBar1),
+                    (i, tipo) => ram.Terminali[i].tipo_term = tipo, nome => { form.VaiAScheda(nome, "", "", "", "", ""); return form.mainPanel.Controls[0]; });
+            });
+            Vuota("PR060:4.05:9999", "60/60", main =>
+            {
+                var form = (Centrale5.frmMain)main.Talmenex_Form[0];
+                var ram = ((Centrale5.general.Tag_RAM_Globale[])Campo(main, "SmartLiving_Ram"))[0];
+                var comm = new Centrale5.Comm(ram, main.DatiGlobali, ref main.ArrayClienti[0], 0, true, main);
+                Assert.True(comm.LeggiRevisioneFirmware(main.ArrayClienti[0].Firmware, ref main.ArrayClienti[0], ram.Centrale.CodiceInstallatore, false, ref form._ActiveTab));
+                return (() => comm.LeggiTerminali(ref ram, ref form.toolStripProgressBar1), () => comm.ScriviTerminali(ref ram, ref form.toolStripProgressBar1),
+                    (i, tipo) => ram.Terminali[i].tipo_term = tipo, nome => { form.VaiAScheda(nome); return form.mainPanel.Controls[0]; });
+            });
+        }
+
+        // The stand-in with the one panel, opened in the shown main window as the guided connection opens it; apri checks
+        // the connection and gives the family's terminal Leggi and Scrivi, a terminal's type and the pages by name.
+        static void Vuota(string pannello, string libere, Func<IxraVex.frmMain, (Func<bool>, Func<bool>, Action<int, byte>, Func<string, Control>)> apri)
+        {
+            using (new Cloud("--panel", pannello))
             using (var msg = new Messaggi())
             using (var main = new IxraVex.frmMain())
             {
                 main.Show();
                 Chiama(Collega(main), "btn_tab1_Succ_Click", null, EventArgs.Empty);
-                var form = (Centrale6.frmMain)main.Talmenex_Form[0];
-                var ram = Ram(main);
-                var comm = new Centrale6.Comm(ram, main.DatiGlobali, ref main.ArrayClienti[0], 0, true, main);
-                Assert.True(comm.LeggiRevisioneFirmware(main.ArrayClienti[0].Firmware, ref main.ArrayClienti[0], ram.Centrale.CodiceInstallatore, ref form._ActiveTab));
-                Func<string, Control> pagina = nome =>
-                {
-                    form.VaiAScheda(nome, "", "", "", "", "");
-                    return form.mainPanel.Controls[0];
-                };
+                var (leggi, scrivi, tipo, pagina) = apri(main);
                 Func<int> zone = () => ((UltraGrid)pagina("ZONE").Controls.Find("dgZone", true)[0]).Rows.Count;
 
-                Assert.True(comm.LeggiTerminali(ref ram, ref form.toolStripProgressBar1));
-                Assert.Equal("40/40", ((Centrale6.Living_Terminali)pagina("TERMINALI")).lblZoneUsateNum.Text);
+                Assert.True(leggi());
+                Assert.Equal(libere, pagina("TERMINALI").Controls.Find("lblZoneUsateNum", true)[0].Text);
                 Assert.Equal(0, zone());
 
-                ram.Terminali[0].tipo_term = ram.Terminali[1].tipo_term = 0;
-                Assert.True(comm.ScriviTerminali(ref ram, ref form.toolStripProgressBar1));
-                ram.Terminali[0].tipo_term = ram.Terminali[1].tipo_term = 4;
-                Assert.True(comm.LeggiTerminali(ref ram, ref form.toolStripProgressBar1));
+                tipo(0, 0);
+                tipo(1, 0);
+                Assert.True(scrivi());
+                tipo(0, 4);
+                tipo(1, 4);
+                Assert.True(leggi());
                 Assert.Equal(2, zone());
                 Assert.Empty(msg.Testi);
             }
