@@ -155,12 +155,12 @@ namespace Centrale6
 
         /// <summary>
         /// Always lets the receiver be chosen automatically (255). indicefisco must be a valid
-        /// index into Terminali, whose tipo_term is passed along. True means the command result was
-        /// not 1.
+        /// index into Terminali, whose tipo_term is passed along; the command carries its low byte,
+        /// as AnnullaArruolaSensore's does. True means the command result was not 1.
         /// </summary>
-        public bool ArruolaSensore(ref general.Tag_RAM_Globale _ram, byte indicefisco, byte type, ref byte RicevitoreUsato)
+        public bool ArruolaSensore(ref general.Tag_RAM_Globale _ram, int indicefisco, byte type, ref byte RicevitoreUsato)
         {
-            if (EseguiComando_VIARADIO(5, 255, indicefisco, 0, 0, type,_ram.Terminali[indicefisco].tipo_term, ref RicevitoreUsato) != 1) return true;
+            if (EseguiComando_VIARADIO(5, 255, (byte)indicefisco, 0, 0, type,_ram.Terminali[indicefisco].tipo_term, ref RicevitoreUsato) != 1) return true;
             return false;
         }
 

@@ -202,7 +202,7 @@ namespace Centrale6
 
             // Tipo starts at 255 and is filled in by the device; VerificaArruolamento and
             // LeggiRicevitore_DEVICES then use that value.
-            if (myComm.ArruolaSensore(ref _ram, Convert.ToByte(_IndiceTerminale), _tipo_fw_Enroll, ref Tipo) == true)
+            if (myComm.ArruolaSensore(ref _ram, _IndiceTerminale, _tipo_fw_Enroll, ref Tipo) == true)
             {
                 ultraLabel1.Text = StringheFunct.CercaStringa(9446, _DatiGlobali.StringheGlobali, 0, true);
                 stop = false;
