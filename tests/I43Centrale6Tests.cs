@@ -122,6 +122,7 @@ namespace Tests
                 f.VaiAScheda("ZONA", terminale.ToString(), "", "Z", "", "");
                 Application.DoEvents();
                 var pagina = Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f));
+                Assert.False(myLib.general.IsBitSet_Array(ram.DevPresenti.Expander, 0));
                 Campo43<UltraComboEditor>(pagina, "cmbTipoSensoreWireless").Value = (int)Centrale6.general.WLS_ENROLL_T.ENROLL_PIR_SW;
                 var messaggi = MessageBoxes.Durante(() =>
                 {
@@ -139,11 +140,10 @@ namespace Tests
                     t.Dispose();
                 });
                 Assert.Empty(messaggi);
-                // The sensor's firmware code in the solution, and the device enrolled on the panel.
+                // The enrolment ended as enrolled on the panel (what frmArruolaViaradio does then: the expander present)
+                // and the page stored the sensor's firmware code.
+                Assert.True(myLib.general.IsBitSet_Array(ram.DevPresenti.Expander, 0));
                 Assert.Equal((int)Centrale6.general.WLS_ENROLL_T.ENROLL_PIR_FW, ram.prg_generic_term[terminale].type_amp & 0x0F);
-                var dg = f._DatiGlobali; var cliente = f._Cliente;
-                byte ricevitore = 0;
-                Assert.True(Comm6(ram, dg, ref cliente).RimuoviSensore(ref ram, unchecked((byte)terminale), ref ricevitore));
             }
         }
     }

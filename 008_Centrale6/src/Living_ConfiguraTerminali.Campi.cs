@@ -148,7 +148,11 @@ namespace Centrale6
             // The areas, as many as the Zone page shows for the model, each box's Tag its bit in Zone.Aree.
             c.GrpAree = new GroupBox { Name = "GrpAreeZona" + s, Location = new Point(10, 195), Size = new Size(960, 85) };
             for (byte a = 0; a < general.MAX_NUM_PARTIZIONI && a < _ram.Descrizioni.aree.Length; a++)
-                Spunta(c.GrpAree, "uceIN_" + s + (a + 1), 10 + (a % 5) * 190, 20 + (a / 5) * 28, null).Tag = a;
+            {
+                var area = Spunta(c.GrpAree, "uceIN_" + s + (a + 1), 10 + (a % 5) * 190, 20 + (a / 5) * 28, null);
+                area.Tag = a;
+                area.Width = 185;
+            }
             tab.Controls.Add(c.GrpAree);
 
             // The options: Tag 0-4 bits 0-4 of opzioni, 5-11 bits 0-6 of opzioni1, 12 bit 2 of opzioni2 (the Zone
