@@ -46,10 +46,7 @@ namespace Centrale6
             GrpSoglie = new UltraGroupBox { Name = "GrpSoglie", Location = new Point(490, 50), Size = new Size(120, 200) };
             for (int i = 0; i < 5; i++)
             {
-                NumericUpDown n = Numero("nudSoglia" + (i + 1), GrpSoglie, 15, 25 + i * 34, 25.5m);
-                n.DecimalPlaces = 1;
-                n.Increment = 0.1m;
-                n.Tag = i;
+                Numero("nudSoglia" + (i + 1), GrpSoglie, 15, 25 + i * 34, 255).Tag = i;
             }
 
             GrpAreeZona = new UltraGroupBox { Name = "GrpAreeZona", Location = new Point(10, 260), Size = new Size(600, 200) };

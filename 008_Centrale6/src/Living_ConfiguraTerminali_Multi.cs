@@ -116,7 +116,7 @@ namespace Centrale6
             lblTempoZona.Text = StringheFunct.CercaStringa(9303, _DatiGlobali.StringheGlobali, 100, true);
             lblDurataZona.Text = StringheFunct.CercaStringa(9303, _DatiGlobali.StringheGlobali, 102, true);
             lblImpulsiZona.Text = StringheFunct.CercaStringa(9303, _DatiGlobali.StringheGlobali, 103, true);
-            GrpSoglie.Text = StringheFunct.CercaStringa(9072, _DatiGlobali.StringheGlobali, 0, true) + " (k ohm)";
+            GrpSoglie.Text = StringheFunct.CercaStringa(9072, _DatiGlobali.StringheGlobali, 0, true) + " (0.1 k ohm)";
 
             // The areas as the Zone page shows them: the first ten, under their names.
             GrpAreeZona.Text = StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 101, true);
@@ -223,12 +223,12 @@ namespace Centrale6
                     _ram.Zone[zona].durata = myLib.general.SetBit(_ram.Zone[zona].durata, 7, cmbUdmDurataZona.SelectedIndex == 1);
                 }
 
-                // The thresholds in tenths of k ohm (16, 56, 91, 125, 180 as the device wizards set them).
+                // The thresholds as stored, in tenths of k ohm (16, 56, 91, 125, 180 as the device wizards set them).
                 foreach (Control c in GrpSoglie.Controls)
                 {
                     if (c is NumericUpDown && DCampiModificati[c.Name])
                     {
-                        _ram.Terminali[zona].soglie[Convert.ToInt32(c.Tag)] = Convert.ToByte(((NumericUpDown)c).Value * 10);
+                        _ram.Terminali[zona].soglie[Convert.ToInt32(c.Tag)] = Convert.ToByte(((NumericUpDown)c).Value);
                     }
                 }
             }
