@@ -15,7 +15,9 @@
  * write of the network programming's password makes that the LAN password (see write_d).
  * PANEL_FIRMWARE_FILE is the firmware image update_panel puts on the panel (internal flash from 0x1A000000; its
  * 12 bytes at offset 0x2400 are the new identity, so the file carries its own version and model).
- * PANEL_RECEIVERS ("1,3": numbers from 1) names the wireless receivers written into a new image (see immagine_crea).
+ * PANEL_RECEIVERS ("1,3": numbers from 1) names the wireless receivers written into a new image (see immagine_crea);
+ * PANEL_PROBES, PANEL_SHUTTERS and PANEL_FOGGERS (same form) name its temperature probes, shutter modules and fog
+ * generators, written into their presence bitmaps (4.0x).
  * PANEL_MASTER ("3:9999": a code's number from 1 and its PIN) makes that user code of a new image a master code (user
  * type 2) active on all the model's areas, as a panel's own keypad would program it (Pin/Key's master-code check).
  *
@@ -62,6 +64,7 @@ struct famiglia {
     uint64_t net_address;  /* spring_exf_net_address: the panel's network programming (113 bytes) */
     uint64_t terminals;    /* spring_exf_prg_terminals: 12 bytes a terminal, its type at [11] */
     uint64_t receivers;    /* spring_lettori_via_radio: the wireless receivers' bitmap, one bit a receiver */
+    uint64_t disp_presenti; /* spring_eep_disp_presenti: the bus devices' presence bitmaps (PRES_*), 0 none */
     int codes_per_pin[4];  /* MAX_NUM_CODICI_PER_PIN per model */
     int areas[4];          /* MAX_NUM_PARTIZIONI per model */
     int zones;             /* MAX_NUM_ZONE (= MAX_NUM_TERMINALI) */
@@ -77,15 +80,23 @@ struct famiglia {
 static const int str_slot[17] = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 12, 17, 197, 200, 201, 202 };
 
 static const struct famiglia famiglie[] = {
-    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, 0x10089C30ULL, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
+    { 6, 400, 409, { "PX020", "PX040", NULL, NULL }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, 0x10089C30ULL, 564, { 500, 500 }, { 10, 10 }, 1005, 1005, 5,
       { 335744288, 335744768, 335776928, 335784928, 335785888, 335786608, 335788208, 335796208, 335796448, 335797248, 335797936, 335798016, 335798304, 335799424, 335803264, 335803424, 335803584 } },
-    { 5, 400, 409, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, 0x10089C30ULL, { 500, 500, 500, 500 }, { 10, 20, 30, 30 }, 1005, 1005, 5,
+    { 5, 400, 409, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x1407E360ULL, 0x140F3B3CULL, 0x140704F8ULL, 0x10089C30ULL, 564, { 500, 500, 500, 500 }, { 10, 20, 30, 30 }, 1005, 1005, 5,
       { 0x14030D20, 0x14030F00, 0x14038CA0, 0x1403ABE0, 0x1403AFA0, 0x1403B270, 0x1403B8B0, 0x1403D7F0, 0x1403D8E0, 0x1403DC00, 0x1403DEB0, 0x1403DF00, 0x1403E020, 0x1403E480, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
-    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, 0x10089F28ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+    { 5, 100, 109, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, 0x10089F28ULL, 0, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
       { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
-    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, 0x10089F28ULL, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
+    { 5, 200, 209, { "PR060", "PR120", "PR240", "PR500" }, 0x1A002400ULL, 0x14069818ULL, 0x14090C58ULL, 0x14065330ULL, 0x10089F28ULL, 0, { 50, 100, 100, 500 }, { 10, 20, 30, 30 }, 240, 240, 5,
       { 0x14030D20, 0x14030F00, 0x14032D00, 0x14033340, 0x14033520, 0x14033700, 0x14033980, 0x140342E0, 0x140343D0, 0x140346F0, 0x140349A0, 0x140349F0, 0x14034B10, 0, 0x1403F380, 0x1403F420, 0x1403F4C0 } },
 };
+
+/* The presence bitmaps from disp_presenti, at the sums of the MAX_NUM_STRUCT_*_PRESENTI sizes before them in both
+ * families' 4.0x maps (proximity readers 8, expanders 14, keypads 4, sirens 2, flashers 2, bus sensors 23, video
+ * sensors 2; then the probes 2, the shutter modules 4, the flex boards 4, the fog generators 2), where Comm reads them:
+ * LeggiSensoriTemperaturaConfigurati, LeggiTapparelleConfigurate, the fog generators' read (Centrale6 Comm.28). */
+#define PRES_SONDE 55
+#define PRES_TAPPARELLE 57
+#define PRES_NEBBIOGENI 65
 
 #define PAGE 4096
 #define HDR_RESERVED 65536
@@ -292,6 +303,19 @@ static const struct famiglia *fam_now(int *model)
 
 static int ipv4(const uint8_t *t, size_t n, uint32_t *ip);
 
+/* The devices the environment variable var names ("1,3": numbers from 1), one bit each in a bitmap of n bytes. */
+static int elenco(const char *var, uint8_t *bitmap, size_t n)
+{
+    for (const char *c = getenv(var); c && *c; c += *c == ',') {
+        char *fine;
+        long d = strtol(c, &fine, 10);
+        if (fine == c || d < 1 || d > 8 * (long)n || (*fine && *fine != ',')) return -1;
+        bitmap[(d - 1) / 8] |= (uint8_t)(1 << ((d - 1) % 8));
+        c = fine;
+    }
+    return 0;
+}
+
 static int immagine_crea(const char *path)
 {
     const char *fam = getenv("PANEL_FAMILY"), *model = getenv("PANEL_MODEL"), *fw = getenv("PANEL_FIRMWARE");
@@ -305,15 +329,15 @@ static int immagine_crea(const char *path)
             for (int k = 0; k < 4 && famiglie[i].models[k]; k++)
                 if (!strcmp(model, famiglie[i].models[k])) { f = &famiglie[i]; m = k; }
     if (!f || strlen(pin) > 6 || strspn(pin, "0123456789") != strlen(pin)) return -1;
-    /* The wireless receivers PANEL_RECEIVERS names ("1,3": numbers from 1), one bit each in the receivers' bitmap. */
-    uint8_t lettori[4] = { 0 };
-    for (const char *c = getenv("PANEL_RECEIVERS"); c && *c; c += *c == ',') {
-        char *fine;
-        long n = strtol(c, &fine, 10);
-        if (fine == c || n < 1 || n > 32 || (*fine && *fine != ',')) return -1;
-        lettori[(n - 1) / 8] |= (uint8_t)(1 << ((n - 1) % 8));
-        c = fine;
-    }
+    /* The wireless receivers PANEL_RECEIVERS names ("1,3": numbers from 1), one bit each in the receivers' bitmap;
+     * the probes, shutter modules and fog generators PANEL_PROBES, PANEL_SHUTTERS and PANEL_FOGGERS name, in theirs. */
+    uint8_t lettori[4] = { 0 }, sonde[2] = { 0 }, tapparelle[4] = { 0 }, nebbiogeni[2] = { 0 };
+    if (elenco("PANEL_RECEIVERS", lettori, sizeof lettori) || elenco("PANEL_PROBES", sonde, sizeof sonde) ||
+        elenco("PANEL_SHUTTERS", tapparelle, sizeof tapparelle) || elenco("PANEL_FOGGERS", nebbiogeni, sizeof nebbiogeni))
+        return -1;
+    if (!f->disp_presenti && (sonde[0] | sonde[1] | tapparelle[0] | tapparelle[1] | tapparelle[2] | tapparelle[3] |
+                              nebbiogeni[0] | nebbiogeni[1]))
+        return -1;
     /* The master code PANEL_MASTER names ("3:9999"): its number from 1 and its PIN. */
     long master = 0;
     uint8_t master_pin[6];
@@ -398,6 +422,11 @@ static int immagine_crea(const char *path)
             mem_write(((uint64_t)(r + 1) << 32) + 7ULL * (uint64_t)r, release, sizeof release);
         }
     mem_write(f->receivers, lettori, sizeof lettori);
+    if (f->disp_presenti) {
+        mem_write(f->disp_presenti + PRES_SONDE, sonde, sizeof sonde);
+        mem_write(f->disp_presenti + PRES_TAPPARELLE, tapparelle, sizeof tapparelle);
+        mem_write(f->disp_presenti + PRES_NEBBIOGENI, nebbiogeni, sizeof nebbiogeni);
+    }
     if (master) {
         uint8_t codice[DATI_CODICE] = { 0 };
         uint32_t aree = f->areas[m] >= 32 ? 0xFFFFFFFFu : (1u << f->areas[m]) - 1;
