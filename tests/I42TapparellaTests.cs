@@ -58,9 +58,9 @@ namespace Tests
                     Campo6<RadioButton>(p, "rbTipo_Tapparella").Checked = true;
                     Campo6<ComboBox>(p, "cmbTipoFunzionamento").SelectedIndex = 5;
                     Nud(p, "nudNumImpulsiVeneziana").Value = 7;
-                    // Module 1: its travel times.
+                    // Module 1: its travel times, one typed (the text a user types, not yet the field's Value).
                     p = Scheda(0);
-                    Nud(p, "nudTempoSalita").Value = 1500;
+                    Nud(p, "nudTempoSalita").Text = "1500";
                     Nud(p, "nudTempoDiscesa").Value = 1600;
 
                     void Verifica(ushort salita0, ushort discesa0)

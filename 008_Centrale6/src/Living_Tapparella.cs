@@ -154,12 +154,16 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// Any exception raised while saving is swallowed, as the other pages do when they are left.
+        /// Any exception raised while saving is swallowed, as the other pages do when they are left. A number typed in
+        /// a field is taken first: Mono's NumericUpDown keeps it out of Value until the field itself loses the focus.
         /// </summary>
         public void FormToStruct()
         {
             try
             {
+                foreach (NumericUpDown nud in new[] { nudTempoSalita, nudTempoDiscesa, nudTempoAggiuntivo, nudTempoImpRotazione, nudNumImpulsiVeneziana })
+                    if (decimal.TryParse(nud.Text, out decimal v) && v != nud.Value)
+                        nud.Value = Math.Min(Math.Max(v, nud.Minimum), nud.Maximum);
                 if (_isMultiPRG)
                     formToStruct_multiprg();
                 else
@@ -181,7 +185,7 @@ namespace Centrale6
             bool modificato = Funzionamento(_ram.tapparelle[t].tapp_options) != nuovo;
             _ram.tapparelle[t].tapp_options.funz_autonomo = !rbTipo_Generico.Checked;
             ImpostaFunzionamento(t, modificato);
-            if (!_ram.tapparelle[t].tapp_options.funz_autonomo)
+            if (rbTipo_Generico.Checked)
                 general.EliminaSchedaTapparellaDaScenarioUscite(ref _ram, _Cliente.Firmware, t);
         }
 
