@@ -8,7 +8,7 @@
  * default 9999, the RAM image's default) name: the 12-byte identity at k_revision, the pointers to the description
  * tables after it (where the family's image builder places them), the installer PIN, every terminal's type 4
  * (unused), at 4.0x the timers' astronomical offsets (100000 each: ordinary timers, as the program's initialisation
- * gives them) and, for a "host:port" PANEL_PORT, that address, port and LAN password in the network programming are
+ * gives them) and the thermostat links of the keypads and probes (65535 each: unused, likewise) and, for a "host:port" PANEL_PORT, that address, port and LAN password in the network programming are
  * written into it; later opens take the panel from the image. open_port succeeds only on PANEL_PORT ("COMn" for the
  * serial mode, "host:port" for the LAN modes).
  * Unwritten memory reads 0. PANEL_PASSWORD, when set, is the LAN password (checked by the LAN modes and set_pwd); a
@@ -124,6 +124,10 @@ static const struct famiglia famiglie[] = {
  * (8) bytes, the Int32 sunset and sunrise offsets; 100000 in both marks a timer that is not astronomical. */
 #define ASTRO_WATCH 0x14100894ULL
 #define ASTRO_ENTRIES 40
+/* spring_exf_prg_ntc of both families' 4.0x tables: the keypads' then the probes' thermostat links (MAX_NUM_TASTIERE_EVENTI
+ * 30 and MAX_NUM_SONDATERMICA_EVENTI 15), 2 bytes each; 65535 marks an unused one (the program's initialisation). */
+#define PRG_NTC 0x1410B7A8ULL
+#define NTC_ENTRIES 45
 
 struct live {
     uint8_t enabled;             /* get_enable_status: the panel lets the installer program it */
@@ -393,6 +397,9 @@ static int immagine_crea(const char *path)
         int32_t ordinario[2 * ASTRO_ENTRIES];
         for (int i = 0; i < 2 * ASTRO_ENTRIES; i++) ordinario[i] = 100000;
         mem_write(ASTRO_WATCH, (const uint8_t *)ordinario, sizeof ordinario);
+        uint8_t ntc[2 * NTC_ENTRIES];
+        memset(ntc, 0xFF, sizeof ntc);
+        mem_write(PRG_NTC, ntc, sizeof ntc);
     }
     /* Every terminal unused: type 4 (what the program's EliminaTerminale writes) at [11] of its 12-byte record. */
     uint8_t *term = calloc((size_t)f->zones, 12);
