@@ -79,6 +79,10 @@ namespace Centrale6
             cmbModello.Items.Add(52, myLib.StringheFunct.CercaStringa(30190, _DatiGlobali.StringheGlobali, 111, true));
             cmbModello.Items.Add(68, myLib.StringheFunct.CercaStringa(30190, _DatiGlobali.StringheGlobali, 113, true));
             nudShootTime = new NumericUpDown { Name = "nudShootTime", Maximum = 255 };
+            // Mono's NumericUpDown can hold a number typed in its text only (it takes the first key after a value set in
+            // code for its own change) and puts its value back over the text when it loses focus (after LostFocus): the
+            // number typed is taken then, and before the page stores its fields.
+            nudShootTime.LostFocus += (s, e) => ConfermaShootTime();
             chkDisableTamper = new CheckBox { Name = "chkDisableTamper" };
             chkBatteriaGuasta = new CheckBox { Name = "chkBatteriaGuasta" };
             chkBatteriaBassa = new CheckBox { Name = "chkBatteriaBassa" };
@@ -149,6 +153,7 @@ namespace Centrale6
         /// </summary>
         private void FormToStruct()
         {
+            ConfermaShootTime();
             foreach (int id in _ids)
             {
                 if (!_isMultiPRG)
@@ -165,6 +170,11 @@ namespace Centrale6
                 if (Da_Scrivere(chkBatteriaBassa)) _ram.nebbiogeno[id].fog.FaultEnable.b09_battery_voltage_low = Convert.ToByte(chkBatteriaBassa.Checked);
                 if (Da_Scrivere(chkAlimentazione)) _ram.nebbiogeno[id].fog.FaultEnable.b10_DC_supply_voltage_not_connected = Convert.ToByte(chkAlimentazione.Checked);
             }
+        }
+
+        private void ConfermaShootTime()
+        {
+            if (decimal.TryParse(nudShootTime.Text, out decimal v) && v >= nudShootTime.Minimum && v <= nudShootTime.Maximum) nudShootTime.Value = v;
         }
 
         private bool Da_Scrivere(Control campo)

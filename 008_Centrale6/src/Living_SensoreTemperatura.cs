@@ -107,7 +107,16 @@ namespace Centrale6
         {
             var nud = new NumericUpDown { Name = nome, Maximum = massimo };
             nud.ValueChanged += Campo_Modificato;
+            nud.LostFocus += (s, e) => Conferma(nud);
             return nud;
+        }
+
+        // Mono's NumericUpDown can hold a number typed in its text only (it takes the first key after a value set in code
+        // for its own change) and puts its value back over the text when it loses focus (after LostFocus): the number
+        // typed is taken here.
+        private static void Conferma(NumericUpDown nud)
+        {
+            if (decimal.TryParse(nud.Text, out decimal v) && v >= nud.Minimum && v <= nud.Maximum) nud.Value = v;
         }
 
         private void Riga(string etichetta, Control campo, ref int y)
@@ -153,6 +162,9 @@ namespace Centrale6
         /// </summary>
         private void FormToStruct()
         {
+            Conferma(nudIsteresi);
+            Conferma(nudTerminaleNTC);
+            for (int i = 0; i < 4; i++) { Conferma(nudEstate[i]); Conferma(nudInverno[i]); }
             foreach (int id in _ids)
             {
                 if (!_isMultiPRG)
