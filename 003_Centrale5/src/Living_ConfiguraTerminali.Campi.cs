@@ -57,8 +57,8 @@ namespace Centrale5
         private System.Windows.Forms.Button btnTempoRealeZona_D2;
         private System.Windows.Forms.Button btnTempoRealeZona_IO;
         private System.Windows.Forms.Button btnTempoRealeZona_Zona;
-        private System.Windows.Forms.CheckBox chkBuzzer_OUT;
-        private System.Windows.Forms.CheckBox chkDimmer_OUT;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkBuzzer_OUT;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkDimmer_OUT;
         private System.Windows.Forms.CheckBox chkEnableOutCloud_OFF_IO;
         private System.Windows.Forms.CheckBox chkEnableOutCloud_OFF_OUT;
         private System.Windows.Forms.CheckBox chkEnableOutCloud_ON_IO;
@@ -69,7 +69,7 @@ namespace Centrale5
         private System.Windows.Forms.CheckBox chkRTIO;
         private System.Windows.Forms.CheckBox chkRTOut;
         private System.Windows.Forms.CheckBox chkRTZona;
-        private System.Windows.Forms.CheckBox chkUsoRele_OUT;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUsoRele_OUT;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cmbBilanciamentoD1;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cmbBilanciamentoIO;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cmbBilanciamentoZona;
@@ -400,7 +400,10 @@ namespace Centrale5
         /// by index, as in Centrale6's Living_ConfiguraUscite; sel is the icon's value (ImpostaLinguaIO passes 255, no
         /// icon, which is no index of the list). "TERMO", the item at index sel: 65535 (no probe) and then
         /// the thermal probes, whose values start at MAX_NUM_TASTIERE_EVENTI (FormToStructZona takes that offset off
-        /// to reach Descrizioni.sondatermica). Another mode leaves cmb as it was.
+        /// to reach Descrizioni.sondatermica). The lists of the Zone page's cells (Living_Zone GetTipoZona,
+        /// GetBilanciamento, GetTappIn, GetUDMMISE, GetUDMDurataZonaGenerica) and of the Uscite page's output type
+        /// (GetTIPOLOGIAOUT), item sel selected: "TIPO", "BILA", "TAPP", "SEMI", "DURATA", "TIPOUT". Another mode
+        /// leaves cmb as it was.
         /// </summary>
         private void CaricaCombo(string mode, ref Infragistics.Win.UltraWinEditors.UltraComboEditor cmb, int sel = 0)
         {
@@ -418,6 +421,44 @@ namespace Centrale5
                     cmb.Items.Add(65535, "");
                     for (int i = 0; i < _ram.Descrizioni.sondatermica.Length; i++)
                         cmb.Items.Add(general.MAX_NUM_TASTIERE_EVENTI + i, _ram.Descrizioni.sondatermica[i].descrizione);
+                    cmb.SelectedIndex = sel;
+                    break;
+                case "TIPO":
+                    cmb.Items.Clear();
+                    for (int i = 0; i < 11; i++)
+                        cmb.Items.Add(i, StringheFunct.CercaStringa(9064, _DatiGlobali.StringheGlobali, 100 + i, true));
+                    cmb.SelectedIndex = sel;
+                    break;
+                case "BILA":
+                    cmb.Items.Clear();
+                    for (int i = 0; i < 7; i++)
+                        cmb.Items.Add(i, StringheFunct.CercaStringa(9073, _DatiGlobali.StringheGlobali, 100 + i, true));
+                    cmb.SelectedIndex = sel;
+                    break;
+                case "TAPP":
+                    cmb.Items.Clear();
+                    cmb.Items.Add(0, StringheFunct.CercaStringa(9306, _DatiGlobali.StringheGlobali, 100, true));
+                    cmb.Items.Add(1, StringheFunct.CercaStringa(9306, _DatiGlobali.StringheGlobali, 101, true));
+                    cmb.Items.Add(2, StringheFunct.CercaStringa(9306, _DatiGlobali.StringheGlobali, 102, true));
+                    cmb.Items.Add(3, StringheFunct.CercaStringa(30140, _DatiGlobali.StringheGlobali, 100, true));
+                    cmb.Items.Add(12, StringheFunct.CercaStringa(30149, _DatiGlobali.StringheGlobali, 105, true));
+                    cmb.Items.Add(13, StringheFunct.CercaStringa(30173, _DatiGlobali.StringheGlobali, 101, true));
+                    cmb.Items.Add(14, StringheFunct.CercaStringa(30173, _DatiGlobali.StringheGlobali, 102, true));
+                    cmb.Items.Add(15, StringheFunct.CercaStringa(30173, _DatiGlobali.StringheGlobali, 103, true));
+                    cmb.Items.Add(16, StringheFunct.CercaStringa(30187, _DatiGlobali.StringheGlobali, 0, true));
+                    cmb.SelectedIndex = sel;
+                    break;
+                case "SEMI":
+                case "DURATA":
+                    cmb.Items.Clear();
+                    for (int i = 0; i < 2; i++)
+                        cmb.Items.Add(i, StringheFunct.CercaStringa(mode == "SEMI" ? 9307 : 9873, _DatiGlobali.StringheGlobali, 100 + i, true));
+                    cmb.SelectedIndex = sel;
+                    break;
+                case "TIPOUT":
+                    cmb.Items.Clear();
+                    for (int i = 0; i < 10; i++)
+                        cmb.Items.Add(i, StringheFunct.CercaStringa(30111, _DatiGlobali.StringheGlobali, 102 + i, true));
                     cmb.SelectedIndex = sel;
                     break;
             }

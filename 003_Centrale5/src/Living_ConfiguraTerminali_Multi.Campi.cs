@@ -132,7 +132,10 @@ namespace Centrale5
         /// <summary>
         /// Fills cmb with one of the page's lists and selects the item at index sel: "SEMI" and "SEMI1" the two
         /// time units, with the texts of Centrale6's Living_ConfiguraUscite_Multi and the values 0 and 1 that FormToStruct
-        /// reads back as the unit bit. Another mode leaves cmb as it was.
+        /// reads back as the unit bit; the zone type ("TIPO_T1"), terminal type ("TIPO_R_1", "TIPO_R_3") and balancing
+        /// ("BILA_B1" to "BILA_B3") lists of the Zone page's cells (Living_Zone GetTipoZona, GetTappIn, GetBilanciamento;
+        /// which items each variant leaves out is not in the first commit, so each holds the whole list). Another mode
+        /// leaves cmb as it was.
         /// </summary>
         private void CaricaCombo(string mode, ref UltraComboEditor cmb, int sel = 0)
         {
@@ -148,6 +151,34 @@ namespace Centrale5
                     cmb.Items.Clear();
                     for (int i = 0; i < 2; i++)
                         cmb.Items.Add(i, StringheFunct.CercaStringa(9308, _DatiGlobali.StringheGlobali, 100 + i, true));
+                    cmb.SelectedIndex = sel;
+                    break;
+                case "TIPO_T1":
+                    cmb.Items.Clear();
+                    for (int i = 0; i < 11; i++)
+                        cmb.Items.Add(i, StringheFunct.CercaStringa(9064, _DatiGlobali.StringheGlobali, 100 + i, true));
+                    cmb.SelectedIndex = sel;
+                    break;
+                case "TIPO_R_1":
+                case "TIPO_R_3":
+                    cmb.Items.Clear();
+                    cmb.Items.Add(0, StringheFunct.CercaStringa(9306, _DatiGlobali.StringheGlobali, 100, true));
+                    cmb.Items.Add(1, StringheFunct.CercaStringa(9306, _DatiGlobali.StringheGlobali, 101, true));
+                    cmb.Items.Add(2, StringheFunct.CercaStringa(9306, _DatiGlobali.StringheGlobali, 102, true));
+                    cmb.Items.Add(3, StringheFunct.CercaStringa(30140, _DatiGlobali.StringheGlobali, 100, true));
+                    cmb.Items.Add(12, StringheFunct.CercaStringa(30149, _DatiGlobali.StringheGlobali, 105, true));
+                    cmb.Items.Add(13, StringheFunct.CercaStringa(30173, _DatiGlobali.StringheGlobali, 101, true));
+                    cmb.Items.Add(14, StringheFunct.CercaStringa(30173, _DatiGlobali.StringheGlobali, 102, true));
+                    cmb.Items.Add(15, StringheFunct.CercaStringa(30173, _DatiGlobali.StringheGlobali, 103, true));
+                    cmb.Items.Add(16, StringheFunct.CercaStringa(30187, _DatiGlobali.StringheGlobali, 0, true));
+                    cmb.SelectedIndex = sel;
+                    break;
+                case "BILA_B1":
+                case "BILA_B2":
+                case "BILA_B3":
+                    cmb.Items.Clear();
+                    for (int i = 0; i < 7; i++)
+                        cmb.Items.Add(i, StringheFunct.CercaStringa(9073, _DatiGlobali.StringheGlobali, 100 + i, true));
                     cmb.SelectedIndex = sel;
                     break;
             }

@@ -17,7 +17,8 @@ namespace Centrale5
 
         /// <summary>
         /// Opens the page for the terminals that sWhere lists ('#'-separated indexes, as Living_Zone builds the list):
-        /// the kinds in the selection pick the lists and fields shown, which start empty.
+        /// the kinds in the selection pick the lists and fields shown, which start empty; the fields changed are stored
+        /// into each of them when the page is left.
         /// </summary>
         public Living_ConfiguraTerminali_Multi(ref general.Tag_RAM_Globale ram, globaldef.globaldatatype DatiGlobali, globaldef.globaldatatype.DatiAnagrafici Cliente, frmMain myForm, string sWhere)
         {
@@ -32,6 +33,39 @@ namespace Centrale5
             Inizializza();
             ImpostaLingua();
             StructToForm();
+
+            // The slider starts from the thresholds Inizializza gives it: only the bands moved off them are written.
+            multisliderFasce.Reload();
+            bSoglie0 = multisliderFasce.M_DefaultValue1;
+            bSoglie1 = multisliderFasce.M_DefaultValue2;
+            bSoglie2 = multisliderFasce.M_DefaultValue3;
+            bSoglie3 = multisliderFasce.M_DefaultValue4;
+            bSoglie4 = multisliderFasce.M_DefaultValue5;
+
+            // Each field starts as not changed; its change handler marks it, and FormToStruct writes only those
+            // (as Living_ConfiguraUscite_Multi does for outputs). A type chosen lays its fields out.
+            foreach (Control gruppo in new Control[] { panel1, ugbParametriDisp, GrpAreeZona, GrpOpzioniZona })
+                foreach (Control c in gruppo.Controls)
+                {
+                    DCampiModificati[c.Name] = false;
+                    if (c is Infragistics.Win.UltraWinEditors.UltraComboEditor cmb) cmb.ValueChanged += campoform_ValueChanged;
+                    else if (c is NumericUpDown nud) nud.ValueChanged += campoform_ValueChanged;
+                    else if (c is Infragistics.Win.UltraWinEditors.UltraCheckEditor uce) uce.CheckedChanged += campoform_ValueChanged;
+                }
+            cmbTappZona.ValueChanged += (s, e) => ConfiguraTempoImpulsiDurata();
+            this.FormClosing += new FormClosingEventHandler(this.Living_ConfiguraTerminali_Multi_FormClosing);
+        }
+
+        private void campoform_ValueChanged(object sender, EventArgs e)
+        {
+            DCampiModificati[((Control)sender).Name] = true;
+        }
+
+        private void Living_ConfiguraTerminali_Multi_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Moving focus off the editors ends an edit in progress before FormToStruct reads them.
+            toolStrip1.Focus();
+            FormToStruct();
         }
 
         private void InitializeComponent()

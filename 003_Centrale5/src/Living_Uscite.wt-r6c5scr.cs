@@ -1,5 +1,5 @@
-// Living_Uscite's InitializeComponent, CreaRiepilogoUscite_30 and TERMINALE_BIBLIOTECA, which its Centrale5
-// pieces use and none holds. The layout is the plain page of the sibling Living_* summaries (Living_Chiavi):
+// Living_Uscite's InitializeComponent, CreaRiepilogoUscite_30, TERMINALE_BIBLIOTECA and the detail cell's click, which
+// its Centrale5 pieces use and none holds. The layout is the plain page of the sibling Living_* summaries (Living_Chiavi):
 // tool strip on top, one tab with the grid bound to ultraDataSource1.
 using System.Drawing;
 using System.Windows.Forms;
@@ -56,6 +56,7 @@ namespace Centrale5
             this.dgUscite.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
             this.dgUscite.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             this.dgUscite.UpdateMode = UpdateMode.OnCellChangeOrLostFocus;
+            this.dgUscite.ClickCell += new ClickCellEventHandler(this.dgUscite_ClickCell);
 
             this.tpRiepilogo.Controls.Add(this.dgUscite);
             this.tpRiepilogo.Controls.Add(this.lntEliminaTutti);
@@ -72,6 +73,16 @@ namespace Centrale5
             this.Controls.Add(this.toolStrip1);
             this.Name = "Living_Uscite";
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// The _DETTAGLIO cell (the hand) of a terminal's output opens its page, as the Zone page's opens a zone's; a
+        /// fixed output (negative _ID) has no such page in this module, so its cell leaves this page open.
+        /// </summary>
+        private void dgUscite_ClickCell(object sender, ClickCellEventArgs e)
+        {
+            if (e.Cell.Column.Key == "_DETTAGLIO" && System.Convert.ToInt32(e.Cell.Row.Cells["_ID"].Value) >= 0)
+                _myMainForm.VaiAScheda("USCITA", System.Convert.ToString(e.Cell.Row.Cells["_ID"].Value), "", "O", "", e.Cell.Row.Index.ToString());
         }
 
         /// <summary>
