@@ -63,6 +63,15 @@ namespace Centrale5
                     StructToFormDouble();
                     break;
             }
+            // The radio options FormToStructViaRadio writes for a terminal of an enrolled radio expansion.
+            if (_viaradio)
+            {
+                uceSabRele.Checked = uceDisSens.Checked = myLib.general.IsBitSet(_ram.Zone[_IndiceFisico].opzioni, 5);
+                uceBroadRF.Checked = myLib.general.IsBitSet(_ram.Zone[_IndiceFisico].opzioni, 6);
+                uceUsaLedS.Checked = myLib.general.IsBitSet(_ram.Zone[_IndiceFisico].opzioni, 7);
+                uceEsclSab.Checked = myLib.general.IsBitSet(_ram.Zone[_IndiceFisico].opzioni1, 7);
+                uceEsclSupervisione.Checked = myLib.general.IsBitSet(_ram.Zone[_IndiceFisico].opzioni2, 1);
+            }
         }
 
         private void StructToFormZona()
