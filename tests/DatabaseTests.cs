@@ -147,7 +147,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A_Centrale6_solution_is_saved_listed_in_the_archive_and_reopened_with_its_zone_and_area_names()
+        public void A_Centrale6_solution_is_saved_listed_in_the_archive_and_reopened_with_its_zone_and_area_names_and_devices()
         {
             const string fw = "5.02";
             var dg = TestDatabase.DatiGlobali();
@@ -162,6 +162,9 @@ namespace Tests
                 ram.Descrizioni.aree[1].descrizione = "Piano terra";
                 ram.Descrizioni.zone[3].descrizione = "Cucina";
                 ram.Aree[1].tempo_uscita = 30;
+                ram.DevPresenti.SensoriTemperatura = 3;
+                ram.DevPresenti.Tapparella = 0x80000001;
+                ram.DevPresenti.Nebbiogeni = 6;
                 long seriale = cliente.Seriale;
                 new Centrale6.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram);
                 archivio = Archivio(dg);
@@ -178,6 +181,10 @@ namespace Tests
             Assert.Equal("Piano terra", ram2.Descrizioni.aree[1].descrizione.Trim());
             Assert.Equal("Cucina", ram2.Descrizioni.zone[3].descrizione.Trim());
             Assert.Equal(30, ram2.Aree[1].tempo_uscita);
+            // The probes, shutter modules and fog generators present, which their list pages list (#42).
+            Assert.Equal(3, ram2.DevPresenti.SensoriTemperatura);
+            Assert.Equal(0x80000001u, ram2.DevPresenti.Tapparella);
+            Assert.Equal(6, ram2.DevPresenti.Nebbiogeni);
         }
 
         [Fact]

@@ -49,19 +49,20 @@ namespace Tests
                 r.Zone[1].sensibilita = 20;
             }, "ZONE"))
             {
+                // Zone 2 first: the page's row made active before the page is laid out (the grid stand-in under Mono).
                 var griglia = Campo43<UltraGrid>((Control)Pagina6(f), "dgZone");
-                Clic(griglia, 0, "_DESCRIZIONE", "OnCellDoubleClick");
+                Clic(griglia, 1, "_DESCRIZIONE", "OnCellDoubleClick");
                 var pagina = Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f));
+                Assert.Equal(20, Campo43<NumericUpDown>(pagina, "nudTempoZona").Value);
+                Campo43<NumericUpDown>(pagina, "nudTempoZona").Value = 45;
+                griglia = Indietro(f, "dgZone");
+
+                Clic(griglia, 0, "_DESCRIZIONE", "OnCellDoubleClick");
+                pagina = Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f));
                 Assert.Equal(2, Convert.ToInt32(Campo43<UltraComboEditor>(pagina, "cmbBilanciamentoZona").Value));
                 Assert.Equal(3, Campo43<NumericUpDown>(pagina, "nudImpulsiZona").Value);
                 Campo43<UltraComboEditor>(pagina, "cmbBilanciamentoZona").Value = 4;
                 Campo43<NumericUpDown>(pagina, "nudImpulsiZona").Value = 2;
-                griglia = Indietro(f, "dgZone");
-
-                Clic(griglia, 1, "_DESCRIZIONE", "OnCellDoubleClick");
-                pagina = Assert.IsType<Centrale6.Living_ConfiguraTerminali>(Pagina6(f));
-                Assert.Equal(20, Campo43<NumericUpDown>(pagina, "nudTempoZona").Value);
-                Campo43<NumericUpDown>(pagina, "nudTempoZona").Value = 45;
                 griglia = Indietro(f, "dgZone");
                 Action celle = () =>
                 {

@@ -69,7 +69,8 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// Device type 0 holds the keypads present, type 1 the readers (LoadDispositivi).
+        /// Device type 0 holds the keypads present, type 1 the readers, 4 the temperature probes, 5 the shutter modules
+        /// (Centrale5's numbering) and 7 the fog generators (LoadDispositivi).
         /// </summary>
         public void SaveDispositivi(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
         {
@@ -89,6 +90,14 @@ namespace Centrale6
                 row["TIPODEVICE"] = 1;
                 row["PRESENTE"] = _ram.DevPresenti.Proxi;
                 dataset.Tables["LIVING_DEV_PRESENTI"].Rows.Add(row);
+                foreach (var tipo in new[] { Tuple.Create(4, (long)_ram.DevPresenti.SensoriTemperatura), Tuple.Create(5, (long)_ram.DevPresenti.Tapparella), Tuple.Create(7, (long)_ram.DevPresenti.Nebbiogeni) })
+                {
+                    row = dataset.Tables["LIVING_DEV_PRESENTI"].NewRow();
+                    row["NUMEROSERIE"] = seriale2;
+                    row["TIPODEVICE"] = tipo.Item1;
+                    row["PRESENTE"] = tipo.Item2;
+                    dataset.Tables["LIVING_DEV_PRESENTI"].Rows.Add(row);
+                }
                 da.Update(dataset, "LIVING_DEV_PRESENTI");
                 myTrans.Commit();
             }

@@ -89,8 +89,15 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 if (value == null) { View.CurrentCell = null; return; }
+                // Mono's DataGridView makes the cell current, then fails to scroll to it while the view has no room for a
+                // row (a page's constructor, before its layout); the cell stays current.
                 foreach (DataGridViewCell c in value.View.Cells)
-                    if (c.Visible) { View.CurrentCell = c; return; }
+                    if (c.Visible)
+                    {
+                        try { View.CurrentCell = c; }
+                        catch (ArgumentOutOfRangeException) when (View.DisplayedRowCount(false) == 0) { }
+                        return;
+                    }
             }
         }
 
