@@ -38,6 +38,7 @@ namespace Infragistics.Win.UltraWinGrid
                 SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
             };
             View.RowHeadersWidth = 24;
+            View.SizeChanged += (s, e) => { if (activePending != null && activePending.View.Index >= 0 && View.DisplayedRowCount(false) > 0) ActiveRow = activePending; };
             Host(View);
             DisplayLayout = new UltraGridLayout(this);
             Rows = new RowsCollection(this);
@@ -83,21 +84,21 @@ namespace Infragistics.Win.UltraWinGrid
             BindData();
         }
 
+        private UltraGridRow activePending;
+
         public UltraGridRow ActiveRow
         {
             get { DataGridViewRow r = View.CurrentRow; return r == null || r.IsNewRow ? null : RowOf(r); }
             set
             {
+                activePending = null;
                 if (value == null) { View.CurrentCell = null; return; }
-                // Mono's DataGridView makes the cell current, then fails to scroll to it while the view has no room for a
-                // row (a page's constructor, before its layout); the cell stays current.
+                // Mono's DataGridView scrolls to the cell made current, which fails while the view has no room for a row
+                // (a page's constructor, before its layout) and leaves the rows out of sight: the row is made active when
+                // the view has room.
+                if (View.DisplayedRowCount(false) == 0) { activePending = value; return; }
                 foreach (DataGridViewCell c in value.View.Cells)
-                    if (c.Visible)
-                    {
-                        try { View.CurrentCell = c; }
-                        catch (ArgumentOutOfRangeException) when (View.DisplayedRowCount(false) == 0) { }
-                        return;
-                    }
+                    if (c.Visible) { View.CurrentCell = c; return; }
             }
         }
 
