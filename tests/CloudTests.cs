@@ -20,6 +20,8 @@ namespace Tests
     {
         const string Utente = "installatore@example", Password = "segreta";
 
+        public CloudTests() { PanelSkins.BesideTheRunner(); }
+
         /// <summary>The stand-in (its command line after --port) and the registry values pointing the program at it.</summary>
         sealed class Cloud : IDisposable
         {

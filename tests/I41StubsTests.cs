@@ -39,8 +39,9 @@ namespace Tests
 
     public partial class CloudTests
     {
-        // After a Leggi over the cloud of a blank PX040 and PR060 the Terminali page shows every terminal free and the
-        // Zone page lists none; two terminals made zones are written with Scrivi and come back with Leggi.
+        // After a Leggi over the cloud of a blank PX040 and PR060 the Terminali page shows every terminal free, the Zone
+        // page lists none and the left menu no temperature probe; two terminals made zones are written with Scrivi and come
+        // back with Leggi.
         [Fact]
         public void A_cloud_panels_terminals_read_free_and_two_made_zones_come_back_after_Scrivi_and_Leggi()
         {
@@ -51,7 +52,8 @@ namespace Tests
                 var comm = new Centrale6.Comm(ram, main.DatiGlobali, ref main.ArrayClienti[0], 0, true, main);
                 Assert.True(comm.LeggiRevisioneFirmware(main.ArrayClienti[0].Firmware, ref main.ArrayClienti[0], ram.Centrale.CodiceInstallatore, ref form._ActiveTab));
                 return (() => comm.LeggiTerminali(ref ram, ref form.toolStripProgressBar1), () => comm.ScriviTerminali(ref ram, ref form.toolStripProgressBar1),
-                    (i, tipo) => ram.Terminali[i].tipo_term = tipo, nome => { form.VaiAScheda(nome, "", "", "", "", ""); return form.mainPanel.Controls[0]; });
+                    (i, tipo) => ram.Terminali[i].tipo_term = tipo, nome => { form.VaiAScheda(nome, "", "", "", "", ""); return form.mainPanel.Controls[0]; },
+                    () => { Centrale6.general.AggiornaLabelDispositivi(ram, form, main.DatiGlobali, main.ArrayClienti[0]); return form.lstMenuSx.Items[form.chiavi[24]].Text; });
             });
             Vuota("PR060:4.05:9999", "60/60", main =>
             {
@@ -60,13 +62,15 @@ namespace Tests
                 var comm = new Centrale5.Comm(ram, main.DatiGlobali, ref main.ArrayClienti[0], 0, true, main);
                 Assert.True(comm.LeggiRevisioneFirmware(main.ArrayClienti[0].Firmware, ref main.ArrayClienti[0], ram.Centrale.CodiceInstallatore, false, ref form._ActiveTab));
                 return (() => comm.LeggiTerminali(ref ram, ref form.toolStripProgressBar1), () => comm.ScriviTerminali(ref ram, ref form.toolStripProgressBar1),
-                    (i, tipo) => ram.Terminali[i].tipo_term = tipo, nome => { form.VaiAScheda(nome); return form.mainPanel.Controls[0]; });
+                    (i, tipo) => ram.Terminali[i].tipo_term = tipo, nome => { form.VaiAScheda(nome); return form.mainPanel.Controls[0]; },
+                    () => { Centrale5.general.AggiornaLabelDispositivi(ram, form, main.DatiGlobali, main.ArrayClienti[0]); return form.lstMenuSx.Items[form.chiavi[24]].Text; });
             });
         }
 
         // The stand-in with the one panel, opened in the shown main window as the guided connection opens it; apri checks
-        // the connection and gives the family's terminal Leggi and Scrivi, a terminal's type and the pages by name.
-        static void Vuota(string pannello, string libere, Func<IxraVex.frmMain, (Func<bool>, Func<bool>, Action<int, byte>, Func<string, Control>)> apri)
+        // the connection and gives the family's terminal Leggi and Scrivi, a terminal's type, the pages by name and the
+        // left menu's temperature probe entry.
+        static void Vuota(string pannello, string libere, Func<IxraVex.frmMain, (Func<bool>, Func<bool>, Action<int, byte>, Func<string, Control>, Func<string>)> apri)
         {
             using (new Cloud("--panel", pannello))
             using (var msg = new Messaggi())
@@ -74,12 +78,13 @@ namespace Tests
             {
                 main.Show();
                 Chiama(Collega(main), "btn_tab1_Succ_Click", null, EventArgs.Empty);
-                var (leggi, scrivi, tipo, pagina) = apri(main);
+                var (leggi, scrivi, tipo, pagina, sonde) = apri(main);
                 Func<int> zone = () => ((UltraGrid)pagina("ZONE").Controls.Find("dgZone", true)[0]).Rows.Count;
 
                 Assert.True(leggi());
                 Assert.Equal(libere, pagina("TERMINALI").Controls.Find("lblZoneUsateNum", true)[0].Text);
                 Assert.Equal(0, zone());
+                Assert.EndsWith("(0)", sonde());
 
                 tipo(0, 0);
                 tipo(1, 0);

@@ -40,6 +40,12 @@ namespace Cloud
         /// </summary>
         const ulong ASTRO_WATCH = 0x14100894;
         const int NUM_ASTRO_WATCH = 40;
+        /// <summary>
+        /// The keypads' then the probes' thermostat links, 2 bytes each (maps_400 spring_exf_prg_ntc, MAX_NUM_TASTIERE_EVENTI 30
+        /// and MAX_NUM_SONDATERMICA_EVENTI 15); 65535 marks an unused one.
+        /// </summary>
+        const ulong PRG_NTC = 0x1410B7A8;
+        const int NUM_PRG_NTC = 45;
         const int PAGE = 4096;
 
         public readonly int Id;
@@ -65,13 +71,14 @@ namespace Cloud
             for (int i = 0; i < STR_SLOTS.Length; i++)
                 Write(K_REVISION + 20 + (ulong)STR_SLOTS[i], BitConverter.GetBytes((uint)(STR_TABLES + (ulong)i * 0x10000)), 4);
             // A blank panel, as the panel stand-in (libdriver.c immagine_crea) makes one: every terminal unused (type 4, what
-            // the program's EliminaTerminale writes) and every timer ordinary.
+            // the program's EliminaTerminale writes), every timer ordinary and every thermostat link unused.
             byte[] terminali = new byte[12 * NUM_TERMINALI];
             for (int i = 0; i < NUM_TERMINALI; i++)
                 terminali[12 * i + 11] = 4;
             Write(TERMINALI, terminali, terminali.Length);
             for (int i = 0; i < 2 * NUM_ASTRO_WATCH; i++)
                 Write(ASTRO_WATCH + 4 * (ulong)i, BitConverter.GetBytes(100000), 4);
+            Write(PRG_NTC, Enumerable.Repeat((byte)0xFF, 2 * NUM_PRG_NTC).ToArray(), 2 * NUM_PRG_NTC);
         }
 
         /// <summary>The entry of GetDevices (MyCloud.Par_Ret_DEV): family "PR"/"PX", model number "240", firmware "4" "07".</summary>
