@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     // #19: the data folder's databases, made from the shipped scripts (TestDatabase), through the program's own classes.
-    public class DatabaseTests
+    public partial class DatabaseTests
     {
         public DatabaseTests()
         {
@@ -165,6 +165,7 @@ namespace Tests
                 ram.DevPresenti.SensoriTemperatura = 3;
                 ram.DevPresenti.Tapparella = 0x80000001;
                 ram.DevPresenti.Nebbiogeni = 6;
+                ram.DevPresenti.Sirene = 5;
                 long seriale = cliente.Seriale;
                 new Centrale6.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram);
                 archivio = Archivio(dg);
@@ -181,7 +182,8 @@ namespace Tests
             Assert.Equal("Piano terra", ram2.Descrizioni.aree[1].descrizione.Trim());
             Assert.Equal("Cucina", ram2.Descrizioni.zone[3].descrizione.Trim());
             Assert.Equal(30, ram2.Aree[1].tempo_uscita);
-            // The probes, shutter modules and fog generators present, which their list pages list (#42).
+            // The probes, shutter modules, fog generators (#42) and sirens (#46) present, which their pages list.
+            Assert.Equal(5, ram2.DevPresenti.Sirene);
             Assert.Equal(3, ram2.DevPresenti.SensoriTemperatura);
             Assert.Equal(0x80000001u, ram2.DevPresenti.Tapparella);
             Assert.Equal(6, ram2.DevPresenti.Nebbiogeni);

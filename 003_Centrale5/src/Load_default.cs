@@ -893,9 +893,10 @@ namespace Centrale5
                 {
                     datarow = miodataset.Tables["LIVING_DEV_PRESENTI"].Rows[k];
 
-                    // TIPODEVICE 0 is the keypad presence mask (16 bits) and 1 is the
-                    // proximity-reader mask (64 bits). A NULL PRESENTE leaves the current mask as
-                    // it was, and other types are ignored.
+                    // TIPODEVICE 0 is the keypad presence mask (16 bits), 1 the proximity-reader
+                    // mask (64 bits), 2 to 8 the sirens', video sensors', temperature probes',
+                    // shutter modules', stations', fog generators' and Nexus' (Database.SaveDispositivi_*).
+                    // A NULL PRESENTE leaves the current mask as it was, and other types are ignored.
                     if (myLib.general.ConvertiToByte(datarow["TIPODEVICE"]) == 0 &&
                         datarow["PRESENTE"] != DBNull.Value)
                         _ram.DevPresenti.Tastiere = Convert.ToUInt16(datarow["PRESENTE"]);
@@ -903,6 +904,18 @@ namespace Centrale5
                     if (myLib.general.ConvertiToByte(datarow["TIPODEVICE"]) == 1 &&
                         datarow["PRESENTE"] != DBNull.Value)
                         _ram.DevPresenti.Proxi = Convert.ToUInt64(datarow["PRESENTE"]);
+
+                    if (datarow["PRESENTE"] != DBNull.Value)
+                        switch (myLib.general.ConvertiToByte(datarow["TIPODEVICE"]))
+                        {
+                            case 2: _ram.DevPresenti.Sirene = Convert.ToUInt16(datarow["PRESENTE"]); break;
+                            case 3: _ram.DevPresenti.SensoriVideo = Convert.ToUInt16(datarow["PRESENTE"]); break;
+                            case 4: _ram.DevPresenti.SensoriTemperatura = Convert.ToUInt16(datarow["PRESENTE"]); break;
+                            case 5: _ram.DevPresenti.Tapparella = Convert.ToUInt32(datarow["PRESENTE"]); break;
+                            case 6: _ram.DevPresenti.Stazioni = Convert.ToUInt16(datarow["PRESENTE"]); break;
+                            case 7: _ram.DevPresenti.Nebbiogeni = Convert.ToUInt16(datarow["PRESENTE"]); break;
+                            case 8: _ram.DevPresenti.Nexus = Convert.ToByte(datarow["PRESENTE"]); break;
+                        }
                 }
 
                 fb.Dispose();

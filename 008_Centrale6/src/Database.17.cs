@@ -69,8 +69,9 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// Device type 0 holds the keypads present, type 1 the readers, 4 the temperature probes, 5 the shutter modules
-        /// (Centrale5's numbering) and 7 the fog generators (LoadDispositivi).
+        /// Device type 0 holds the keypads present, type 1 the readers, 2 the sirens, 3 the video sensors, 4 the
+        /// temperature probes, 5 the shutter modules, 6 the stations, 7 the fog generators and 8 the Nexus (Centrale5's
+        /// numbering; LoadDispositivi).
         /// </summary>
         public void SaveDispositivi(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
         {
@@ -90,7 +91,7 @@ namespace Centrale6
                 row["TIPODEVICE"] = 1;
                 row["PRESENTE"] = _ram.DevPresenti.Proxi;
                 dataset.Tables["LIVING_DEV_PRESENTI"].Rows.Add(row);
-                foreach (var tipo in new[] { Tuple.Create(4, (long)_ram.DevPresenti.SensoriTemperatura), Tuple.Create(5, (long)_ram.DevPresenti.Tapparella), Tuple.Create(7, (long)_ram.DevPresenti.Nebbiogeni) })
+                foreach (var tipo in new[] { Tuple.Create(2, (long)_ram.DevPresenti.Sirene), Tuple.Create(3, (long)_ram.DevPresenti.SensoriVideo), Tuple.Create(4, (long)_ram.DevPresenti.SensoriTemperatura), Tuple.Create(5, (long)_ram.DevPresenti.Tapparella), Tuple.Create(6, (long)_ram.DevPresenti.Stazioni), Tuple.Create(7, (long)_ram.DevPresenti.Nebbiogeni), Tuple.Create(8, (long)_ram.DevPresenti.Nexus) })
                 {
                     row = dataset.Tables["LIVING_DEV_PRESENTI"].NewRow();
                     row["NUMEROSERIE"] = seriale2;

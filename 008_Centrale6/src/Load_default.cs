@@ -959,9 +959,9 @@ namespace Centrale6
                     datarow = miodataset.Tables["LIVING_DEV_PRESENTI"].Rows[k];
 
                     // TIPODEVICE 0 is the keypad presence mask (16 bits), 1 the proximity-reader
-                    // mask (64 bits), 4, 5 and 7 the probes', shutter modules' and fog generators'
-                    // (SaveDispositivi). A NULL PRESENTE leaves the current mask as it was, and
-                    // other types are ignored.
+                    // mask (64 bits), 2 to 8 the sirens', video sensors', probes', shutter modules',
+                    // stations', fog generators' and Nexus' (SaveDispositivi). A NULL PRESENTE leaves
+                    // the current mask as it was, and other types are ignored.
                     if (myLib.general.ConvertiToByte(datarow["TIPODEVICE"]) == 0 &&
                         datarow["PRESENTE"] != DBNull.Value)
                         _ram.DevPresenti.Tastiere = Convert.ToUInt16(datarow["PRESENTE"]);
@@ -973,9 +973,13 @@ namespace Centrale6
                     if (datarow["PRESENTE"] != DBNull.Value)
                         switch (myLib.general.ConvertiToByte(datarow["TIPODEVICE"]))
                         {
+                            case 2: _ram.DevPresenti.Sirene = Convert.ToUInt16(datarow["PRESENTE"]); break;
+                            case 3: _ram.DevPresenti.SensoriVideo = Convert.ToUInt16(datarow["PRESENTE"]); break;
                             case 4: _ram.DevPresenti.SensoriTemperatura = Convert.ToUInt16(datarow["PRESENTE"]); break;
                             case 5: _ram.DevPresenti.Tapparella = Convert.ToUInt32(datarow["PRESENTE"]); break;
+                            case 6: _ram.DevPresenti.Stazioni = Convert.ToUInt16(datarow["PRESENTE"]); break;
                             case 7: _ram.DevPresenti.Nebbiogeni = Convert.ToUInt16(datarow["PRESENTE"]); break;
+                            case 8: _ram.DevPresenti.Nexus = Convert.ToByte(datarow["PRESENTE"]); break;
                         }
                 }
 
