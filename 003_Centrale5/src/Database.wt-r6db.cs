@@ -135,6 +135,36 @@ namespace Centrale5
             }
         }
 
+        // The 4G access data (gprs.GSM_4G_*) on the LIVING_GPRS row SaveGPRS has just written; the password
+        // encrypted as PASS_APN_K is.
+        public void SaveGPRS_4G(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
+        {
+            try
+            {
+                FbCommand cmd = new FbCommand("UPDATE LIVING_GPRS SET GSM_4G_NAME_APN = @nome, GSM_4G_USER_APN = @utente, GSM_4G_PASS_APN_K = @pass WHERE NUMEROSERIE = @seriale", miaConn);
+                cmd.Parameters.Add("@nome", FbDbType.VarChar).Value = _ram.gprs.GSM_4G_NAME_APN ?? "";
+                cmd.Parameters.Add("@utente", FbDbType.VarChar).Value = _ram.gprs.GSM_4G_USER_APN ?? "";
+                cmd.Parameters.Add("@pass", FbDbType.VarChar).Value = string.IsNullOrEmpty(_ram.gprs.GSM_4G_PASS_APN) ? "" : general.Encrypt(_ram.gprs.GSM_4G_PASS_APN, PassPhraseK, SaltValueK, "SHA1", 2, InitVectorK, 256);
+                cmd.Parameters.Add("@seriale", FbDbType.Integer).Value = seriale2;
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        public void LoadGPRS_4G(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
+        {
+            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_GPRS", "NUMEROSERIE", "NUMEROSERIE"))
+            {
+                _ram.gprs.GSM_4G_NAME_APN = myLib.general.ConvertiToString(r["GSM_4G_NAME_APN"]);
+                _ram.gprs.GSM_4G_USER_APN = myLib.general.ConvertiToString(r["GSM_4G_USER_APN"]);
+                string k = myLib.general.ConvertiToString(r["GSM_4G_PASS_APN_K"]);
+                _ram.gprs.GSM_4G_PASS_APN = k == "" ? "" : general.Decrypt(k, PassPhraseK, SaltValueK, "SHA1", 2, InitVectorK, 256);
+            }
+        }
+
         // E-mails sent on activation (EMailA, TIPO 0) and restore (EMailR, TIPO 1) of each event.
         public void SaveSmartMail(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
         {

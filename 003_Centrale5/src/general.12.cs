@@ -323,6 +323,9 @@ namespace Centrale5
         {
             ram.gprs.USER_NAME = "";
             ram.gprs.USER_APN = "";
+            ram.gprs.GSM_4G_NAME_APN = "";
+            ram.gprs.GSM_4G_USER_APN = "";
+            ram.gprs.GSM_4G_PASS_APN = "";
             ram.gprs.APN_NAME = "";
             ram.gprs.DOMAIN_NAME = "";
             ram.gprs.PASS_APN = "";
