@@ -43,6 +43,12 @@ namespace Centrale5
 
             if (!_isMultiPRG)
                 structToForm_prg();
+            // A kind or mode chosen on the page enables the fields it uses.
+            rbTipo_Tapparella.CheckedChanged += (s, e) => GestioneSchedaTapparella();
+            rbTipo_Luci.CheckedChanged += (s, e) => GestioneSchedaTapparella();
+            rbTipo_Generico.CheckedChanged += (s, e) => GestioneSchedaTapparella();
+            cmbTipoFunzionamento.ValueChanged += (s, e) => GestioneSchedaTapparella();
+            this.FormClosing += new FormClosingEventHandler(this.Living_Tapparella_FormClosing);
         }
 
         private void InitializeComponent()

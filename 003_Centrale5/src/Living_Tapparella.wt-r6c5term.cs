@@ -21,5 +21,13 @@ namespace Centrale5
             nudTempoImpRotazione.Enabled = tapparella && modo == 5;
             nudNumImpulsiVeneziana.Enabled = tapparella && modo == 5;
         }
+
+        /// <summary>
+        /// Copies the page back into _ram when it is left, as the module's other pages do.
+        /// </summary>
+        private void Living_Tapparella_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            FormToStruct();
+        }
     }
 }
