@@ -113,7 +113,7 @@ namespace Tests
         {
             Pannello("6", "PX040");
             Environment.SetEnvironmentVariable("PANEL_RECEIVERS", "1");
-            const int terminale = 585;
+            const int terminale = Centrale6.general.SIZE_DATAMESS;
             using (var f = Finestra6Mostrata(out var ram, r =>
             {
                 r.Terminali[terminale].tipo_term = 0;

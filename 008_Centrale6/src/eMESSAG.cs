@@ -27,10 +27,10 @@ namespace Centrale6
 
     /// <summary>
     /// Device a logical index belongs to, as general.Trova_Device_OrdDevice_Corrispondente returns
-    /// it (General.18: 4 = espansione).
+    /// it (General.18: 2 = periferica, the expansions whose ordinal exp_wireless.abilitati indexes).
     /// </summary>
     public enum eDevice : byte
     {
-        EXPANDER_WIRELESS = 4,
+        EXPANDER_WIRELESS = 2,
     }
 }

@@ -672,16 +672,16 @@ namespace Centrale6
         }
     }
 
-    /// <summary>Device codes of TrovaIndiceCorrispondente (its list in general.19: 1 expander, 4 proxi; shutter
-    /// and fog boards are not in it and follow its last code, 11, inferred).</summary>
+    /// <summary>Device codes of TrovaIndiceCorrispondente: the Terminali page's (Living_Terminali.2: 2 expansion,
+    /// 4 shutter module, 5 reader, 10 fog generator; COMM_AUX passes 2 and 10), as Centrale5's generic.</summary>
     public static class generic
     {
         public enum _ramIndex
         {
-            TIPO_DEVICE_ESP_ZX = 1,
-            TIPO_PROXI = 4,
-            TIPO_TAPPARELLA = 12,
-            TIPO_NEBBIO = 13,
+            TIPO_DEVICE_ESP_ZX = 2,
+            TIPO_PROXI = 5,
+            TIPO_TAPPARELLA = 4,
+            TIPO_NEBBIO = 10,
         }
     }
 
