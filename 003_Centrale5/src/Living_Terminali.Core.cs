@@ -8964,11 +8964,21 @@ this.pbESP_CONN_46_2.InitialImage = null;
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_OUT_2)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_OUT_3)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_OUT_1)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_10)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_9)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_8)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_7)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_6)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_5)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_4)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_3)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_2)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_TERM_1)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_CONN_10)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_CONN_9)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_CONN_8)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_CONN_7)).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)(this.pbCEN_CONN_6)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_CONN_5)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_CONN_4)).BeginInit();
                 ((System.ComponentModel.ISupportInitialize)(this.pbCEN_CONN_3)).BeginInit();
@@ -26706,11 +26716,21 @@ this.pbESP_CONN_46_2.InitialImage = null;
             pnlCentrale.Controls.Add(pbCEN_OUT_2);
             pnlCentrale.Controls.Add(pbCEN_OUT_3);
             pnlCentrale.Controls.Add(pbCEN_OUT_1);
+            pnlCentrale.Controls.Add(pbCEN_TERM_10);
+            pnlCentrale.Controls.Add(pbCEN_TERM_9);
+            pnlCentrale.Controls.Add(pbCEN_TERM_8);
+            pnlCentrale.Controls.Add(pbCEN_TERM_7);
+            pnlCentrale.Controls.Add(pbCEN_TERM_6);
             pnlCentrale.Controls.Add(pbCEN_TERM_5);
             pnlCentrale.Controls.Add(pbCEN_TERM_4);
             pnlCentrale.Controls.Add(pbCEN_TERM_3);
             pnlCentrale.Controls.Add(pbCEN_TERM_2);
             pnlCentrale.Controls.Add(pbCEN_TERM_1);
+            pnlCentrale.Controls.Add(pbCEN_CONN_10);
+            pnlCentrale.Controls.Add(pbCEN_CONN_9);
+            pnlCentrale.Controls.Add(pbCEN_CONN_8);
+            pnlCentrale.Controls.Add(pbCEN_CONN_7);
+            pnlCentrale.Controls.Add(pbCEN_CONN_6);
             pnlCentrale.Controls.Add(pbCEN_CONN_5);
             pnlCentrale.Controls.Add(pbCEN_CONN_4);
             pnlCentrale.Controls.Add(pbCEN_CONN_3);
@@ -28707,6 +28727,146 @@ this.pbESP_CONN_46_2.InitialImage = null;
             this.pbCEN_CONN_1.Visible = false;
             this.pbCEN_CONN_1.Click += new System.EventHandler(this.Conn_Click);
             this.pbCEN_CONN_1.DoubleClick += new System.EventHandler(this.Conn_DoubleClick);
+            // 
+            // pbCEN_TERM_10
+            // 
+            this.pbCEN_TERM_10.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_TERM_10.Image")));
+            this.pbCEN_TERM_10.InitialImage = null;
+            this.pbCEN_TERM_10.Location = new System.Drawing.Point(468, 127);
+            this.pbCEN_TERM_10.Name = "pbCEN_TERM_10";
+            this.pbCEN_TERM_10.Size = new System.Drawing.Size(23, 48);
+            this.pbCEN_TERM_10.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_TERM_10.TabIndex = 542;
+            this.pbCEN_TERM_10.TabStop = false;
+            this.pbCEN_TERM_10.Visible = false;
+            this.pbCEN_TERM_10.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pbCEN_TERM_MouseDown);
+            // 
+            // pbCEN_TERM_9
+            // 
+            this.pbCEN_TERM_9.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_TERM_9.Image")));
+            this.pbCEN_TERM_9.InitialImage = null;
+            this.pbCEN_TERM_9.Location = new System.Drawing.Point(437, 127);
+            this.pbCEN_TERM_9.Name = "pbCEN_TERM_9";
+            this.pbCEN_TERM_9.Size = new System.Drawing.Size(23, 23);
+            this.pbCEN_TERM_9.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_TERM_9.TabIndex = 541;
+            this.pbCEN_TERM_9.TabStop = false;
+            this.pbCEN_TERM_9.Visible = false;
+            this.pbCEN_TERM_9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pbCEN_TERM_MouseDown);
+            // 
+            // pbCEN_TERM_8
+            // 
+            this.pbCEN_TERM_8.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_TERM_8.Image")));
+            this.pbCEN_TERM_8.InitialImage = null;
+            this.pbCEN_TERM_8.Location = new System.Drawing.Point(406, 127);
+            this.pbCEN_TERM_8.Name = "pbCEN_TERM_8";
+            this.pbCEN_TERM_8.Size = new System.Drawing.Size(23, 48);
+            this.pbCEN_TERM_8.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_TERM_8.TabIndex = 540;
+            this.pbCEN_TERM_8.TabStop = false;
+            this.pbCEN_TERM_8.Visible = false;
+            this.pbCEN_TERM_8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pbCEN_TERM_MouseDown);
+            // 
+            // pbCEN_TERM_7
+            // 
+            this.pbCEN_TERM_7.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_TERM_7.Image")));
+            this.pbCEN_TERM_7.InitialImage = null;
+            this.pbCEN_TERM_7.Location = new System.Drawing.Point(375, 127);
+            this.pbCEN_TERM_7.Name = "pbCEN_TERM_7";
+            this.pbCEN_TERM_7.Size = new System.Drawing.Size(23, 23);
+            this.pbCEN_TERM_7.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_TERM_7.TabIndex = 539;
+            this.pbCEN_TERM_7.TabStop = false;
+            this.pbCEN_TERM_7.Visible = false;
+            this.pbCEN_TERM_7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pbCEN_TERM_MouseDown);
+            // 
+            // pbCEN_TERM_6
+            // 
+            this.pbCEN_TERM_6.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_TERM_6.Image")));
+            this.pbCEN_TERM_6.InitialImage = null;
+            this.pbCEN_TERM_6.Location = new System.Drawing.Point(344, 127);
+            this.pbCEN_TERM_6.Name = "pbCEN_TERM_6";
+            this.pbCEN_TERM_6.Size = new System.Drawing.Size(23, 48);
+            this.pbCEN_TERM_6.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_TERM_6.TabIndex = 538;
+            this.pbCEN_TERM_6.TabStop = false;
+            this.pbCEN_TERM_6.Visible = false;
+            this.pbCEN_TERM_6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pbCEN_TERM_MouseDown);
+            // 
+            // pbCEN_CONN_10
+            // 
+            this.pbCEN_CONN_10.BackColor = System.Drawing.Color.White;
+            this.pbCEN_CONN_10.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_CONN_10.Image")));
+            this.pbCEN_CONN_10.InitialImage = null;
+            this.pbCEN_CONN_10.Location = new System.Drawing.Point(471, 98);
+            this.pbCEN_CONN_10.Name = "pbCEN_CONN_10";
+            this.pbCEN_CONN_10.Size = new System.Drawing.Size(19, 27);
+            this.pbCEN_CONN_10.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_CONN_10.TabIndex = 537;
+            this.pbCEN_CONN_10.TabStop = false;
+            this.pbCEN_CONN_10.Visible = false;
+            this.pbCEN_CONN_10.Click += new System.EventHandler(this.Conn_Click);
+            this.pbCEN_CONN_10.DoubleClick += new System.EventHandler(this.Conn_DoubleClick);
+            // 
+            // pbCEN_CONN_9
+            // 
+            this.pbCEN_CONN_9.BackColor = System.Drawing.Color.White;
+            this.pbCEN_CONN_9.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_CONN_9.Image")));
+            this.pbCEN_CONN_9.InitialImage = null;
+            this.pbCEN_CONN_9.Location = new System.Drawing.Point(440, 98);
+            this.pbCEN_CONN_9.Name = "pbCEN_CONN_9";
+            this.pbCEN_CONN_9.Size = new System.Drawing.Size(19, 27);
+            this.pbCEN_CONN_9.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_CONN_9.TabIndex = 536;
+            this.pbCEN_CONN_9.TabStop = false;
+            this.pbCEN_CONN_9.Visible = false;
+            this.pbCEN_CONN_9.Click += new System.EventHandler(this.Conn_Click);
+            this.pbCEN_CONN_9.DoubleClick += new System.EventHandler(this.Conn_DoubleClick);
+            // 
+            // pbCEN_CONN_8
+            // 
+            this.pbCEN_CONN_8.BackColor = System.Drawing.Color.White;
+            this.pbCEN_CONN_8.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_CONN_8.Image")));
+            this.pbCEN_CONN_8.InitialImage = null;
+            this.pbCEN_CONN_8.Location = new System.Drawing.Point(409, 98);
+            this.pbCEN_CONN_8.Name = "pbCEN_CONN_8";
+            this.pbCEN_CONN_8.Size = new System.Drawing.Size(19, 27);
+            this.pbCEN_CONN_8.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_CONN_8.TabIndex = 535;
+            this.pbCEN_CONN_8.TabStop = false;
+            this.pbCEN_CONN_8.Visible = false;
+            this.pbCEN_CONN_8.Click += new System.EventHandler(this.Conn_Click);
+            this.pbCEN_CONN_8.DoubleClick += new System.EventHandler(this.Conn_DoubleClick);
+            // 
+            // pbCEN_CONN_7
+            // 
+            this.pbCEN_CONN_7.BackColor = System.Drawing.Color.White;
+            this.pbCEN_CONN_7.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_CONN_7.Image")));
+            this.pbCEN_CONN_7.InitialImage = null;
+            this.pbCEN_CONN_7.Location = new System.Drawing.Point(378, 98);
+            this.pbCEN_CONN_7.Name = "pbCEN_CONN_7";
+            this.pbCEN_CONN_7.Size = new System.Drawing.Size(19, 27);
+            this.pbCEN_CONN_7.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_CONN_7.TabIndex = 534;
+            this.pbCEN_CONN_7.TabStop = false;
+            this.pbCEN_CONN_7.Visible = false;
+            this.pbCEN_CONN_7.Click += new System.EventHandler(this.Conn_Click);
+            this.pbCEN_CONN_7.DoubleClick += new System.EventHandler(this.Conn_DoubleClick);
+            // 
+            // pbCEN_CONN_6
+            // 
+            this.pbCEN_CONN_6.BackColor = System.Drawing.Color.White;
+            this.pbCEN_CONN_6.Image = ((System.Drawing.Image)(resources.GetObject("pbCEN_CONN_6.Image")));
+            this.pbCEN_CONN_6.InitialImage = null;
+            this.pbCEN_CONN_6.Location = new System.Drawing.Point(347, 98);
+            this.pbCEN_CONN_6.Name = "pbCEN_CONN_6";
+            this.pbCEN_CONN_6.Size = new System.Drawing.Size(19, 27);
+            this.pbCEN_CONN_6.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pbCEN_CONN_6.TabIndex = 533;
+            this.pbCEN_CONN_6.TabStop = false;
+            this.pbCEN_CONN_6.Visible = false;
+            this.pbCEN_CONN_6.Click += new System.EventHandler(this.Conn_Click);
+            this.pbCEN_CONN_6.DoubleClick += new System.EventHandler(this.Conn_DoubleClick);
             // 
             // lblZoneUsateNum
             // 
@@ -31152,11 +31312,21 @@ this.pbESP_CONN_46_2.InitialImage = null;
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_OUT_2).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_OUT_3).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_OUT_1).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_10).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_9).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_8).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_7).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_6).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_5).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_4).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_3).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_2).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_TERM_1).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_CONN_10).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_CONN_9).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_CONN_8).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_CONN_7).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.pbCEN_CONN_6).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_CONN_5).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_CONN_4).EndInit();
 			((System.ComponentModel.ISupportInitialize)this.pbCEN_CONN_3).EndInit();
@@ -37407,11 +37577,21 @@ this.pbESP_CONN_46_2.InitialImage = null;
             this.pbCEN_OUT_2 = new System.Windows.Forms.PictureBox();
             this.pbCEN_OUT_3 = new System.Windows.Forms.PictureBox();
             this.pbCEN_OUT_1 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_TERM_10 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_TERM_9 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_TERM_8 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_TERM_7 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_TERM_6 = new System.Windows.Forms.PictureBox();
             this.pbCEN_TERM_5 = new System.Windows.Forms.PictureBox();
             this.pbCEN_TERM_4 = new System.Windows.Forms.PictureBox();
             this.pbCEN_TERM_3 = new System.Windows.Forms.PictureBox();
             this.pbCEN_TERM_2 = new System.Windows.Forms.PictureBox();
             this.pbCEN_TERM_1 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_CONN_10 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_CONN_9 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_CONN_8 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_CONN_7 = new System.Windows.Forms.PictureBox();
+            this.pbCEN_CONN_6 = new System.Windows.Forms.PictureBox();
             this.pbCEN_CONN_5 = new System.Windows.Forms.PictureBox();
             this.pbCEN_CONN_4 = new System.Windows.Forms.PictureBox();
             this.pbCEN_CONN_3 = new System.Windows.Forms.PictureBox();
@@ -38267,8 +38447,8 @@ this.pbESP_CONN_46_2.InitialImage = null;
                 // SCHEDA CENTRALE
                 case "CENT": {
                         //--------Disegno centrale------------
-                        for (int m = 0; m < 5; m++) {
-                            // The central board has five connectors and no device level, so
+                        for (int m = 0; m < N_TTX; m++) {
+                            // The central board has N_TTX connectors and no device level, so
                             // connectors are tested directly.
                             obj = this.GetImmagine("pbCEN_CONN_" + ((int)(m + 1)).ToString());
                             if (obj.Visible) {
@@ -46466,6 +46646,11 @@ this.pbESP_CONN_46_2.InitialImage = null;
         case "pbCEN_CONN_3":I=pbCEN_CONN_3;break;
         case "pbCEN_CONN_4":I=pbCEN_CONN_4;break;
         case "pbCEN_CONN_5":I=pbCEN_CONN_5;break;
+        case "pbCEN_CONN_6":I=pbCEN_CONN_6;break;
+        case "pbCEN_CONN_7":I=pbCEN_CONN_7;break;
+        case "pbCEN_CONN_8":I=pbCEN_CONN_8;break;
+        case "pbCEN_CONN_9":I=pbCEN_CONN_9;break;
+        case "pbCEN_CONN_10":I=pbCEN_CONN_10;break;
         case "pbCEN_OUT_1":I=pbCEN_OUT_1;break;
         case "pbCEN_OUT_2":I=pbCEN_OUT_2;break;
         case "pbCEN_OUT_3":I=pbCEN_OUT_3;break;
@@ -46474,6 +46659,11 @@ this.pbESP_CONN_46_2.InitialImage = null;
         case "pbCEN_TERM_3":I=pbCEN_TERM_3;break;
         case "pbCEN_TERM_4":I=pbCEN_TERM_4;break;
         case "pbCEN_TERM_5":I=pbCEN_TERM_5;break;
+        case "pbCEN_TERM_6":I=pbCEN_TERM_6;break;
+        case "pbCEN_TERM_7":I=pbCEN_TERM_7;break;
+        case "pbCEN_TERM_8":I=pbCEN_TERM_8;break;
+        case "pbCEN_TERM_9":I=pbCEN_TERM_9;break;
+        case "pbCEN_TERM_10":I=pbCEN_TERM_10;break;
 
         case "pbESP_1":I=pbESP_1;break;
         case "pbESP_CONN_1_1":I=pbESP_CONN_1_1;break;
