@@ -113,7 +113,6 @@ namespace Centrale5
 				new Load_default().LoadVolumeNexus(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadSirenaLed(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadGPRS(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				LoadGPRS_4G(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadContactIDTerminali(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadUsciteDimming(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 
@@ -442,7 +441,6 @@ namespace Centrale5
                 _mainform.ProgressBar0.Refresh();
 
                 LoadGPRS(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-                LoadGPRS_4G(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 

@@ -626,7 +626,6 @@ namespace Centrale5
                 }
 
                 SaveGPRS(serialOld, serialNew, miaConn, RamGlobale);
-                SaveGPRS_4G(serialOld, serialNew, miaConn, RamGlobale);
                 if (_mainform != null)
                 {
                     _mainform.ProgressBar0.Value += 1;

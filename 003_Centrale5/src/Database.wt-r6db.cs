@@ -101,7 +101,8 @@ namespace Centrale5
             }
         }
 
-        // GPRS access data (gprs); the APN password is kept encrypted in PASS_APN_K, as SaveSmartLan keeps its own.
+        // GPRS and 4G access data (gprs); the APN passwords are kept encrypted in PASS_APN_K and GSM_4G_PASS_APN_K, as
+        // SaveSmartLan keeps its own.
         public void SaveGPRS(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
         {
             SalvaTabella(seriale1, seriale2, miaConn, "LIVING_GPRS", "NUMEROSERIE", t =>
@@ -116,6 +117,9 @@ namespace Centrale5
                 r["USER_NAME"] = Nz(_ram.gprs.USER_NAME);
                 r["APN_DEFAULT"] = Nz(_ram.gprs.APN_DEFAULT);
                 r["AUTO_APN"] = _ram.gprs.AUTO_APN ? 1 : 0;
+                r["GSM_4G_NAME_APN"] = Nz(_ram.gprs.GSM_4G_NAME_APN);
+                r["GSM_4G_USER_APN"] = Nz(_ram.gprs.GSM_4G_USER_APN);
+                r["GSM_4G_PASS_APN_K"] = string.IsNullOrEmpty(_ram.gprs.GSM_4G_PASS_APN) ? "" : general.Encrypt(_ram.gprs.GSM_4G_PASS_APN, PassPhraseK, SaltValueK, "SHA1", 2, InitVectorK, 256);
             });
         }
 
@@ -132,35 +136,9 @@ namespace Centrale5
                 _ram.gprs.USER_NAME = myLib.general.ConvertiToString(r["USER_NAME"]);
                 _ram.gprs.APN_DEFAULT = myLib.general.ConvertiToString(r["APN_DEFAULT"]);
                 _ram.gprs.AUTO_APN = myLib.general.ConvertiToInt32(r["AUTO_APN"]) == 1;
-            }
-        }
-
-        // The 4G access data (gprs.GSM_4G_*) on the LIVING_GPRS row SaveGPRS has just written; the password
-        // encrypted as PASS_APN_K is.
-        public void SaveGPRS_4G(long seriale1, long seriale2, FbConnection miaConn, general.Tag_RAM_Globale _ram)
-        {
-            try
-            {
-                FbCommand cmd = new FbCommand("UPDATE LIVING_GPRS SET GSM_4G_NAME_APN = @nome, GSM_4G_USER_APN = @utente, GSM_4G_PASS_APN_K = @pass WHERE NUMEROSERIE = @seriale", miaConn);
-                cmd.Parameters.Add("@nome", FbDbType.VarChar).Value = _ram.gprs.GSM_4G_NAME_APN ?? "";
-                cmd.Parameters.Add("@utente", FbDbType.VarChar).Value = _ram.gprs.GSM_4G_USER_APN ?? "";
-                cmd.Parameters.Add("@pass", FbDbType.VarChar).Value = string.IsNullOrEmpty(_ram.gprs.GSM_4G_PASS_APN) ? "" : general.Encrypt(_ram.gprs.GSM_4G_PASS_APN, PassPhraseK, SaltValueK, "SHA1", 2, InitVectorK, 256);
-                cmd.Parameters.Add("@seriale", FbDbType.Integer).Value = seriale2;
-                cmd.ExecuteNonQuery();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
-        }
-
-        public void LoadGPRS_4G(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
-        {
-            foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_GPRS", "NUMEROSERIE", "NUMEROSERIE"))
-            {
                 _ram.gprs.GSM_4G_NAME_APN = myLib.general.ConvertiToString(r["GSM_4G_NAME_APN"]);
                 _ram.gprs.GSM_4G_USER_APN = myLib.general.ConvertiToString(r["GSM_4G_USER_APN"]);
-                string k = myLib.general.ConvertiToString(r["GSM_4G_PASS_APN_K"]);
+                k = myLib.general.ConvertiToString(r["GSM_4G_PASS_APN_K"]);
                 _ram.gprs.GSM_4G_PASS_APN = k == "" ? "" : general.Decrypt(k, PassPhraseK, SaltValueK, "SHA1", 2, InitVectorK, 256);
             }
         }
