@@ -413,7 +413,7 @@ namespace Centrale5
         public void LoadDispositivi_30(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram) { LeggiDispositivi(seriale, miaConn, _ram, 0, 1, 2, 3, 4, 5, 8); }
         public void LoadDispositivi_40(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram) { LeggiDispositivi(seriale, miaConn, _ram, 0, 1, 2, 3, 4, 5, 6, 7, 8); }
 
-        private void LeggiDispositivi(long seriale, FbConnection miaConn, general.Tag_RAM_Globale _ram, params int[] tipi)
+        internal static void LeggiDispositivi(long seriale, FbConnection miaConn, general.Tag_RAM_Globale _ram, params int[] tipi)
         {
             foreach (DataRow r in LeggiTabella(seriale, miaConn, "LIVING_DEV_PRESENTI", "NUMEROSERIE", "TIPODEVICE"))
             {

@@ -876,54 +876,13 @@ namespace Centrale5
             }
         }
 
+        /// <summary>
+        /// Every kind of device present that Database.SaveDispositivi_* writes into LIVING_DEV_PRESENTI (0 keypads, 1 readers,
+        /// 2 sirens, 3 video sensors, 4 temperature probes, 5 shutter modules, 6 stations, 7 fog generators, 8 Nexus).
+        /// </summary>
         public void LoadDispositivi(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
         {
-            DataSet miodataset = new DataSet();
-            FbDataAdapter fb = null;
-
-            try
-            {
-                fb = new FbDataAdapter("SELECT * FROM LIVING_DEV_PRESENTI WHERE NUMEROSERIE = @seriale", miaConn);
-                fb.SelectCommand.Parameters.Add("@seriale", seriale);
-                fb.Fill(miodataset, "LIVING_DEV_PRESENTI");
-
-                DataRow datarow;
-
-                for (int k = 0; k < miodataset.Tables["LIVING_DEV_PRESENTI"].Rows.Count; k++)
-                {
-                    datarow = miodataset.Tables["LIVING_DEV_PRESENTI"].Rows[k];
-
-                    // TIPODEVICE 0 is the keypad presence mask (16 bits), 1 the proximity-reader
-                    // mask (64 bits), 2 to 8 the sirens', video sensors', temperature probes',
-                    // shutter modules', stations', fog generators' and Nexus' (Database.SaveDispositivi_*).
-                    // A NULL PRESENTE leaves the current mask as it was, and other types are ignored.
-                    if (myLib.general.ConvertiToByte(datarow["TIPODEVICE"]) == 0 &&
-                        datarow["PRESENTE"] != DBNull.Value)
-                        _ram.DevPresenti.Tastiere = Convert.ToUInt16(datarow["PRESENTE"]);
-
-                    if (myLib.general.ConvertiToByte(datarow["TIPODEVICE"]) == 1 &&
-                        datarow["PRESENTE"] != DBNull.Value)
-                        _ram.DevPresenti.Proxi = Convert.ToUInt64(datarow["PRESENTE"]);
-
-                    if (datarow["PRESENTE"] != DBNull.Value)
-                        switch (myLib.general.ConvertiToByte(datarow["TIPODEVICE"]))
-                        {
-                            case 2: _ram.DevPresenti.Sirene = Convert.ToUInt16(datarow["PRESENTE"]); break;
-                            case 3: _ram.DevPresenti.SensoriVideo = Convert.ToUInt16(datarow["PRESENTE"]); break;
-                            case 4: _ram.DevPresenti.SensoriTemperatura = Convert.ToUInt16(datarow["PRESENTE"]); break;
-                            case 5: _ram.DevPresenti.Tapparella = Convert.ToUInt32(datarow["PRESENTE"]); break;
-                            case 6: _ram.DevPresenti.Stazioni = Convert.ToUInt16(datarow["PRESENTE"]); break;
-                            case 7: _ram.DevPresenti.Nebbiogeni = Convert.ToUInt16(datarow["PRESENTE"]); break;
-                            case 8: _ram.DevPresenti.Nexus = Convert.ToByte(datarow["PRESENTE"]); break;
-                        }
-                }
-
-                fb.Dispose();
-            }
-            catch (Exception er)
-            {
-                MessageBox.Show(er.Message, "");
-            }
+            Database.LeggiDispositivi(seriale, miaConn, _ram, 0, 1, 2, 3, 4, 5, 6, 7, 8);
         }
 
         public void LoadCentrale(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
