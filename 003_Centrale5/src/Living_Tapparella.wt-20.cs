@@ -90,6 +90,7 @@ namespace Centrale5
             this.tbDescr.Location = new System.Drawing.Point(218, 12);
             this.tbDescr.Name = "tbDescr";
             this.tbDescr.Size = new System.Drawing.Size(200, 22);
+            this.tbDescr.MaxLength = 16;
             this.tbDescr.TabIndex = 1;
             // 
             // lblTipoTapparella

@@ -39533,7 +39533,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
 
             // The border of the previously highlighted connector is cleared first, so only one
             // connector is ever outlined at a time.
-            if (Pb_Conn_Sel != "")
+            if (!string.IsNullOrEmpty(Pb_Conn_Sel))
             {
                 PictureBox p = GetImmagine(Pb_Conn_Sel);
                 p.BorderStyle = BorderStyle.None;
@@ -39541,7 +39541,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
 
             if (ControllaTerminaleSelezionato(sKey, x, y, ref liDevSottoMouse, ref liOrdSottoMouse ) == true)
             {
-                if (Pb_Conn_Sel != "")
+                if (!string.IsNullOrEmpty(Pb_Conn_Sel))
                 {
                     // Domotic bar and virtual connectors are never outlined, matching the drop,
                     // which refuses them.
@@ -39573,7 +39573,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
 
             // The border is cleared before the hit test, so moving off every connector leaves none
             // outlined.
-            if (Pb_Conn_Sel != "")
+            if (!string.IsNullOrEmpty(Pb_Conn_Sel))
             {
                 PictureBox p = GetImmagine(Pb_Conn_Sel);
                 p.BorderStyle = BorderStyle.None;
@@ -39582,7 +39582,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
             // The central panel always uses the fixed key "CENT" instead of a tab key.
             if (ControllaTerminaleSelezionato("CENT", x, y, ref liDevSottoMouse, ref liOrdSottoMouse) == true)
             {
-                if (Pb_Conn_Sel != "")
+                if (!string.IsNullOrEmpty(Pb_Conn_Sel))
                 {
                    
                         PictureBox p = GetImmagine(Pb_Conn_Sel);
@@ -39674,7 +39674,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
             int olddevice = -1, oldord = -1, oldord_disegnato=-1, oldtipotermX = -1;
 
 
-            if (Pb_Conn_Sel != "")
+            if (!string.IsNullOrEmpty(Pb_Conn_Sel))
             {
                 pb_volans = GetImmagine(Pb_Conn_Sel);
             }
@@ -39834,7 +39834,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
             // dati PUNTOMOUSE, uTAB,dati sotto il mouse vengono individuati i ter-ord-dev x  y e nomi immagini coinvolti
 
             
-            if (Pb_Conn_Sel != "")
+            if (!string.IsNullOrEmpty(Pb_Conn_Sel))
             {
                 pb_volans = GetImmagine(Pb_Conn_Sel);
             }
