@@ -467,7 +467,7 @@ namespace Centrale5
             byte ord;
             ushort ord_uscita_fissa = 0;
 
-            // Any conversion failure, such as a time above 255, stops the loop silently. Rows
+            // Any conversion failure, such as a time above 255, stops the loop and is reported. Rows
             // before the failing one are already written, and later rows are left unchanged.
             try
             {
@@ -557,9 +557,9 @@ namespace Centrale5
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
