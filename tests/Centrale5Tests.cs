@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Centrale5;
 using globaldef;
@@ -207,6 +210,29 @@ namespace Tests
                 var wt = new general.T_WalkTEst_RealTime();
                 Assert.Equal(1, new Comm(ram, dg, ref cliente, 2, true, main).WalkTest_Check(ref wt));
                 Assert.Null(wt.TRWTZone);
+            }
+        }
+
+        // The QR code list (frmAggiungiDispositivi_QRCode): one message with two codes joined by the record separator puts
+        // both devices in the list; bus devices (types 001, 002) kept in the solution and reloaded still get an address.
+        [Fact]
+        public void Qr_codes_received_together_each_join_the_list_and_bus_devices_keep_their_address_when_reloaded()
+        {
+            const BindingFlags Privati = BindingFlags.NonPublic | BindingFlags.Instance;
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            using (var lista = new frmAggiungiDispositivi_QRCode(ref ram, ref dg, ref cliente, "", null, null))
+            {
+                // The list files a device under the group named by its group's label (30204/114-128), which the
+                // shipped language file leaves empty: a group of that name stands in for the language's own.
+                foreach (var etichetta in Enumerable.Range(114, 15).Select(n => myLib.StringheFunct.CercaStringa(30204, dg.StringheGlobali, n)).Distinct())
+                    lista.lvCodici.Groups.Add(etichetta, etichetta);
+                var coda = (Queue<string>)typeof(frmAggiungiDispositivi_QRCode).GetField("qQRCODE", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                coda.Enqueue("00112345678A01£00287654321A01");
+                typeof(frmAggiungiDispositivi_QRCode).GetMethod("timer1_Tick", Privati).Invoke(lista, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "12345678", "87654321" }, lista.ListaDispositivi_QRCode.Select(d => d.SerialNumber));
+                typeof(frmAggiungiDispositivi_QRCode).GetMethod("FormToStruct", Privati).Invoke(lista, null);
+                typeof(frmAggiungiDispositivi_QRCode).GetMethod("StructToForm", Privati).Invoke(lista, null);
+                Assert.Equal(2, lista.ListaDispositivi_QRCode.Count(d => d.IsToAssignAddress));
             }
         }
     }

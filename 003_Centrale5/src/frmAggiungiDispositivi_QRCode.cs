@@ -60,6 +60,13 @@ namespace Centrale5
 
         private bool _taskContinua = true;
 
+        private static readonly string[] TipiPerifericaBus = new string[] {
+            "000", "001", "002", "003", "004", "005", "006", "007", "008", "009",
+            "00A", "00B", "00C", "00D", "00E", "00F", "00G", "00H", "00I", "00J",
+            "00K", "00L", "00M", "00N", "00O", "00P", "00Q", "00R", "00S", "00T",
+            "00U", "00V", "00W", "00X", "00Y", "00Z", "010", "I13"
+        };
+
         public frmAggiungiDispositivi_QRCode(ref general.Tag_RAM_Globale ram, ref globaldef.globaldatatype DatiGlobali, ref globaldef.globaldatatype.DatiAnagrafici cliente,
                                                 string sTab, frmMain myMainForm, Living_Terminali myFrmTerminali)
         {
@@ -544,6 +551,7 @@ namespace Centrale5
                     myDispositivoQRCode.Gruppo = this._ram.ListaDispositiviQRCode[i].Gruppo;
                     myDispositivoQRCode.GruppoShow = this._ram.ListaDispositiviQRCode[i].GruppoShow;
                     myDispositivoQRCode.IsViaRadio = this._ram.ListaDispositiviQRCode[i].IsViaRadio;
+                    myDispositivoQRCode.IsToAssignAddress = TipiPerifericaBus.Contains(myDispositivoQRCode.TipoPerifierica);
                     myDispositivoQRCode.IDRicevitoreVR = this._ram.ListaDispositiviQRCode[i].IDRicevitoreVR;
                     myDispositivoQRCode.SottoTipoPerifericaVR = this._ram.ListaDispositiviQRCode[i].SottoTipoPerifericaVR;
                     myDispositivoQRCode.ParametroSottoTipoPerifericaVR = this._ram.ListaDispositiviQRCode[i].ParametroSottoTipoPerifericaVR;
@@ -2057,14 +2065,17 @@ namespace Centrale5
                 // turns this into "nothing arrived yet" and re-arms the timer. A code shorter than
                 // 14 characters makes the Substring calls throw and is dropped the same way.
                 string Codice = qQRCODE.Dequeue();
-                // The duplicate check runs before the format check, and both parse the code by
-                // position. Index 13 is not "0" for the 3-character type layout and is "0" for the
-                // 2-character layout.
-                if (!EsisteQRCode(Codice))
+                // The format check runs first; each code in the message is then checked for
+                // duplicates and parsed by position. Index 13 is not "0" for the 3-character type
+                // layout and is "0" for the 2-character layout.
+                if (CheckDato(Codice))
                 {
-                    if (CheckDato(Codice))
+                    foreach (string myCodice in Codice.Split(Convert.ToChar(@"£")))
                     {
-                        Inserisci(Codice);
+                        if (!EsisteQRCode(myCodice))
+                        {
+                            Inserisci(myCodice);
+                        }
                     }
 
                 }
@@ -2113,7 +2124,7 @@ namespace Centrale5
                 }
                 general.CodificaInfoPeriferica(sTipoperif, sSezione, _DatiGlobali, ref sDescrizione, ref sTipoPalazzina, ref bmp, ref iImagePeriferica, ref sGruppoPeriferica, ref sGruppoPeriferica_show);
                 myItem.Tag = QRCode;
-                myItem.Name = sSeriale;
+                myItem.Name = sSeriale.PadLeft(8, '0');
                 myItem.Group = this.lvCodici.Groups[sGruppoPeriferica_show];
                 myItem.ImageIndex = iImagePeriferica;
                 // The text starts with a newline, so the split in AggiungiDispositivoInStruttura
@@ -2154,49 +2165,9 @@ namespace Centrale5
             myDispositivo.IDRicevitoreVR = -1;
             if (codice.Substring(13, 1) != "0")
             {
-                var TipoBusPeriperica = new List<string>(new string[] {
-					"000",
-					"001",
-					"002",
-					"003",
-					"004",
-					"005",
-					"006",
-					"007",
-					"008",
-					"009",
-					"00A",
-					"00B",
-					"00C",
-					"00D",
-					"00E",
-					"00F",
-					"00G",
-					"00H",
-					"00I",
-					"00J",
-					"00K",
-					"00L",
-					"00M",
-					"00N",
-					"00O",
-					"00P",
-					"00Q",
-					"00R",
-					"00S",
-					"00T",
-					"00U",
-                    "00V",
-                    "00W",
-                    "00X",
-                    "00Y",
-                    "00Z",
-                    "010",
-                    "I13"
-				});
                 myDispositivo.TipoPerifierica = codice.Substring(0, 3).Trim();
                 // In the 3-character layout, a type starting with "R" or "I" is radio.
-                // IsToAssignAddress is true only for the types in the list above, which includes
+                // IsToAssignAddress is true only for the types in TipiPerifericaBus, which includes
                 // "I13". A device can therefore be both radio and bus-addressed.
                 myDispositivo.IsViaRadio = Convert.ToBoolean(myDispositivo.TipoPerifierica.Substring(0, 1).ToUpper() == "R" ? true : false);
                 if (myDispositivo.TipoPerifierica.Substring(0, 1).ToUpper() == "I")
@@ -2207,7 +2178,7 @@ namespace Centrale5
                 myDispositivo.HW = codice.Substring(11, 1);
                 myDispositivo.Brand = codice.Substring(12, 1);
                 myDispositivo.Sezione = codice.Substring(13, 1);
-                myDispositivo.IsToAssignAddress = TipoBusPeriperica.Contains(myDispositivo.TipoPerifierica);
+                myDispositivo.IsToAssignAddress = TipiPerifericaBus.Contains(myDispositivo.TipoPerifierica);
             }
             else
             {

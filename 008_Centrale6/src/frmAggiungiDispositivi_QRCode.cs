@@ -58,6 +58,10 @@ namespace Centrale6
 
         private bool GStop = false;
         private bool _taskContinua = true;
+
+        private static readonly string[] TestSuBus = new string[] { "000", "001", "002", "003", "004", "005", "006", "007", "008", "009", "00A", "00B", "00C", "00D", "00E", "00F",
+                                                    "00G", "00H", "00I", "00J", "00K", "00L", "00M", "00N", "00O", "00P", "00Q", "00R", "00S", "00T", "00U",
+                                                    "00V", "00W", "00X", "00Y", "00Z", "010", "I13"};
         public frmAggiungiDispositivi_QRCode(ref general.Tag_RAM_Globale ram, ref globaldef.globaldatatype DatiGlobali, ref globaldef.globaldatatype.DatiAnagrafici cliente,
           string sTab, frmMain myMainForm, Living_Terminali myFrmTerminali)
         {
@@ -553,6 +557,7 @@ namespace Centrale6
                     newItem.Gruppo = _ram.ListaDispositiviQRCode[i].Gruppo;
                     newItem.GruppoShow = _ram.ListaDispositiviQRCode[i].GruppoShow;
                     newItem.IsViaRadio = _ram.ListaDispositiviQRCode[i].IsViaRadio;
+                    newItem.IsToAssignAddress = TestSuBus.Contains(newItem.TipoPerifierica);
                     newItem.IDRicevitoreVR = _ram.ListaDispositiviQRCode[i].IDRicevitoreVR;
                     newItem.SottoTipoPerifericaVR = _ram.ListaDispositiviQRCode[i].SottoTipoPerifericaVR;
                     newItem.ParametroSottoTipoPerifericaVR = _ram.ListaDispositiviQRCode[i].ParametroSottoTipoPerifericaVR;
@@ -1739,11 +1744,14 @@ namespace Centrale6
 
                 string smessage = qQRCODE.Dequeue();
 
-                if (!EsisteQRCode(smessage))
+                if (CheckDato(smessage))
                 {
-                    if (CheckDato(smessage))
+                    foreach (string codice in smessage.Split('£'))
                     {
-                        Inserisci(smessage);
+                        if (!EsisteQRCode(codice))
+                        {
+                            Inserisci(codice);
+                        }
                     }
                 }
                 if (!GStop)
@@ -1788,7 +1796,7 @@ namespace Centrale6
                 }
                 general.CodificaInfoPeriferica(TipoPeriferica, Sezione, _DatiGlobali, ref Descrizione, ref Desc2, ref Img, ref Immagine, ref Gruppo, ref GruppoShow);
                 newItem.Tag = QRCode;
-                newItem.Name = SerialNumber;
+                newItem.Name = SerialNumber.PadLeft(8, '0');
                 newItem.Group = lvCodici.Groups[GruppoShow];
                 newItem.ImageIndex = Immagine;
                 newItem.Text = Environment.NewLine + Descrizione;
@@ -1817,9 +1825,6 @@ namespace Centrale6
             newItemList.IDRicevitoreVR = -1;
             if (FinalStr.Substring(13, 1) != "0")
             {
-                string[] TestSuBus = new string[] { "000", "001", "002", "003", "004", "005", "006", "007", "008", "009", "00A", "00B", "00C", "00D", "00E", "00F",
-                                                    "00G", "00H", "00I", "00J", "00K", "00L", "00M", "00N", "00O", "00P", "00Q", "00R", "00S", "00T", "00U",
-                                                    "00V", "00W", "00X", "00Y", "00Z", "010", "I13"};
                 newItemList.TipoPerifierica = FinalStr.Substring(0, 3).Trim();
                 newItemList.IsViaRadio = Convert.ToBoolean(newItemList.TipoPerifierica.Substring(0, 1).ToUpper() == "R" ? true : false);
                 if (newItemList.TipoPerifierica.Substring(0, 1).ToUpper() == "I")
