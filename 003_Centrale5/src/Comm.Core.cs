@@ -13668,7 +13668,7 @@ namespace Centrale5
                     }
                 }
                 // This is reached after both the success branch and the cleared-data branch.
-                res = true;
+                return res;
             }
             catch
             {
@@ -13714,8 +13714,8 @@ namespace Centrale5
    /// <summary>
    /// Reads the power supply status block and unpacks it into StatoPower. Fault and status flags
    /// use 2 for set, 1 for clear and 0 for no data. Returns false early without touching StatoPower
-   /// when PortaSeriale is 255. Otherwise it returns true unless an exception is raised, so a
-   /// failed read also returns true, with the fields zeroed.
+   /// when PortaSeriale is 255. Otherwise it returns whether the read succeeded; a failed read
+   /// leaves the fields zeroed.
    /// </summary>
    public bool LeggiTRPower(ref general.T_PwrStatusComplete StatoPower,int IDStazione)
         {
@@ -13973,9 +13973,8 @@ namespace Centrale5
                  }
 
                 }
-                // Whether the read succeeded or was cleared, the method reports true here. Only an
-                // exception leads to false.
-                Result = true;
+                // Whether the read succeeded or was cleared, the method reports the read's result.
+                return Result;
             }
             catch
             {

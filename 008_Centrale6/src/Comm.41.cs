@@ -413,7 +413,7 @@ namespace Centrale6
                     }
                 }
                 // This is reached after both the success branch and the cleared-data branch.
-                res = true;
+                return res;
             }
             catch
             {
