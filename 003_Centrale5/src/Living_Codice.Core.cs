@@ -670,7 +670,7 @@ namespace Centrale5
                         }
                         if (this.DCampiModificati[this.ucpar_10.Name] == true)
                         {
-                            _ram.Codici[iContCodice].tasti_generici[9].parametro = Convert.ToByte(this.ucpar_10.SelectedItem.DataValue);
+                            _ram.Codici[iContCodice].tasti_generici[9].parametro = Convert.ToUInt16(this.ucpar_10.SelectedItem.DataValue);
                         }
                         //grid uscite
                         for (int iOut = 0; iOut < this.ultraGrid1.Rows.Count; iOut++)
@@ -710,7 +710,10 @@ namespace Centrale5
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// Firmware 4.0 uses its own routine. Every other firmware, including unknown ones, uses
@@ -1036,7 +1039,7 @@ namespace Centrale5
                             _ram.Codici[_iCod].tasti_generici[9].tipo = Convert.ToUInt16(ucmacro_10.Value);
 
                         if (DCampiModificati[ucpar_10.Name])
-                            _ram.Codici[_iCod].tasti_generici[9].parametro = Convert.ToByte(ucpar_10.SelectedItem.DataValue);
+                            _ram.Codici[_iCod].tasti_generici[9].parametro = Convert.ToUInt16(ucpar_10.SelectedItem.DataValue);
 
                         //uscite sul codice
                         for (int i = 0; i < ultraGrid1.Rows.Count; i++)
@@ -1064,12 +1067,12 @@ namespace Centrale5
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-                // An exception ends the whole loop. Codes processed before the failure keep their
-                // new values, while the failing code and the ones after it are left partly or
-                // wholly unchanged.
-                return;
+                // An exception ends the whole loop and is reported. Codes processed before the
+                // failure keep their new values, while the failing code and the ones after it are
+                // left partly or wholly unchanged.
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>

@@ -371,7 +371,7 @@ namespace Centrale6
                         }
                         if (this.DCampiModificati[this.ucpar_10.Name] == true)
                         {
-                            _ram.Codici[iContCodice].tasti_generici[9].parametro = Convert.ToByte(this.ucpar_10.SelectedItem.DataValue);
+                            _ram.Codici[iContCodice].tasti_generici[9].parametro = Convert.ToUInt16(this.ucpar_10.SelectedItem.DataValue);
                         }
                         //grid uscite
                         for (int iOut = 0; iOut < this.ultraGrid1.Rows.Count; iOut++)
@@ -411,7 +411,10 @@ namespace Centrale6
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
     }

@@ -334,7 +334,7 @@ namespace Centrale6
                             _ram.Codici[_iCod].tasti_generici[9].tipo = Convert.ToUInt16(ucmacro_10.Value);
 
                         if (DCampiModificati[ucpar_10.Name])
-                            _ram.Codici[_iCod].tasti_generici[9].parametro = Convert.ToByte(ucpar_10.SelectedItem.DataValue);
+                            _ram.Codici[_iCod].tasti_generici[9].parametro = Convert.ToUInt16(ucpar_10.SelectedItem.DataValue);
 
                         //uscite sul codice
                         for (int i = 0; i < ultraGrid1.Rows.Count; i++)
@@ -362,12 +362,12 @@ namespace Centrale6
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-                // An exception ends the whole loop. Codes processed before the failure keep their
-                // new values, while the failing code and the ones after it are left partly or
-                // wholly unchanged.
-                return;
+                // An exception ends the whole loop and is reported. Codes processed before the
+                // failure keep their new values, while the failing code and the ones after it are
+                // left partly or wholly unchanged.
+                MessageBox.Show(ex.Message);
             }
         }
     }
