@@ -1103,14 +1103,18 @@ namespace Centrale6
                         }
                     }
                     general.ComprimiFileSuArchivio(files, _DatiGlobali.path_data + "\\MyArchive", _DatiGlobali.path_data + "\\MyArchive.zip");
-                    myCloud.FtpUploadFile(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data + "\\MyArchive.zip", files.Length);
+                    if (myCloud.FtpUploadFile(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], _DatiGlobali.path_data + "\\MyArchive.zip", files.Length) != 0)
+                    {
+                        MessageBox.Show(StringheFunct.CercaStringa(9857, _DatiGlobali.StringheGlobali, 100, true));
+                    }
                     BrowseDir(txtAddress.Text.Trim());
                     this.Cursor = Cursors.Default;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -579,9 +579,12 @@ namespace Centrale6
                     // number of accepted files, not the number the user picked.
                     general.ComprimiFileSuArchivio(ListaFile, _DatiGlobali.path_data + "\\MyArchive", _DatiGlobali.path_data + "\\MyArchive.zip");
 
-                    myCloud.FtpUploadFile(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud,
+                    if (myCloud.FtpUploadFile(MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud,
                         _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud],
-                        _DatiGlobali.path_data + "\\MyArchive.zip", ListaFile.Length);
+                        _DatiGlobali.path_data + "\\MyArchive.zip", ListaFile.Length) != 0)
+                    {
+                        MessageBox.Show(myLib.StringheFunct.CercaStringa(9857, _DatiGlobali.StringheGlobali, 100, true));
+                    }
 
                     // The current folder is reloaded so the uploaded files appear in the list.
                     BrowseDir(txtAddress.Text.Trim());
@@ -589,9 +592,11 @@ namespace Centrale6
                     Cursor = System.Windows.Forms.Cursors.Default;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 Cursor = System.Windows.Forms.Cursors.Default;
+
+                MessageBox.Show(ex.Message);
             }
         }
 
