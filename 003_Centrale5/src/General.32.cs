@@ -141,8 +141,7 @@ namespace Centrale5
                     GruppoDispositivoRet = "sonda";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 120, true);
                     break;
-                // Display id 121 is shared by this "domotico" entry, by "R10"/"16", and by the
-                // "espansione" entries "00B", "00C" and "00V".
+                // Display id 121 is shared by this "domotico" entry and by "R10"/"16".
                 case "00A":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 189, true);
                     sHWDispositivo = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 139, true);
@@ -151,16 +150,14 @@ namespace Centrale5
                     GruppoDispositivoRet = "domotico";
                     GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
                     break;
-                // Internal group "espansione" paired with display id 121. "000" and "00G" pair the
-                // same key with 114, and 121 is also the label shown for "domotico". Labels cannot
-                // be mapped back to keys one-to-one, so compare on GruppoDispositivoRet.
+                // Internal group "espansione" paired with display id 114, as "000" and "00G".
                 case "00B":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 190, true);
                     sHWDispositivo = "--";
                     imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00B;
                     IndiceImmagine = 12;
                     GruppoDispositivoRet = "espansione";
-                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
+                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 114, true);
                     break;
                 case "00C":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 191, true);
@@ -168,7 +165,7 @@ namespace Centrale5
                     imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00C;
                     IndiceImmagine = 13;
                     GruppoDispositivoRet = "espansione";
-                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
+                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 114, true);
                     break;
                 case "00D":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 192, true);
@@ -357,7 +354,7 @@ namespace Centrale5
                     imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00V;
                     IndiceImmagine = 35;
                     GruppoDispositivoRet = "espansione";
-                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121, true);
+                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 114, true);
                     break;
                 case "00W":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 613, true);

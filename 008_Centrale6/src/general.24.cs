@@ -167,7 +167,7 @@ namespace Centrale6
                     imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00B;
                     IndiceImmagine = 12;
                     GruppoDispositivoRet = "espansione";
-                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121);
+                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 114);
 
                     break;
                 case "00C":
@@ -176,7 +176,7 @@ namespace Centrale6
                     imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00C;
                     IndiceImmagine = 13;
                     GruppoDispositivoRet = "espansione";
-                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121);
+                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 114);
                     break;
                 case "00D":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 192);
@@ -378,7 +378,7 @@ namespace Centrale6
                     imgDispositivo = myLib.Resources.ImmaginiDevicesInim._00V;
                     IndiceImmagine = 35;
                     GruppoDispositivoRet = "espansione";
-                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 121);
+                    GruppoDispositivoShowRet = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 114);
                     break;
                 case "00W":
                     sTipoPeriferica = StringheFunct.CercaStringa(30204, _DatiGlobali.StringheGlobali, 613);
