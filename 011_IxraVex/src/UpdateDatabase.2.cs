@@ -71,7 +71,7 @@ namespace IxraVex
 
         /// <summary>
         /// Creates LIVING_SMARTLAN_KNX with its composite key in one transaction. Errors are shown
-        /// and never thrown.
+        /// and thrown on.
         /// </summary>
         private void Genera_LIVING_SMARTLAN_KNX(FbConnection miaConn)
         {
@@ -108,6 +108,7 @@ namespace IxraVex
                 // The suffix names a different table from the one created here. Keep this in mind
                 // when matching a reported failure to a step.
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " LIVING_ALIEN_MAPS");
+                throw;
             }
         }
 
@@ -192,6 +193,7 @@ namespace IxraVex
                 SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show("Altera_LIVING_SERV_K_222_223");
+                throw;
             }
         }
 
@@ -204,9 +206,8 @@ namespace IxraVex
         {
             try
             {
-                // The Altera and Genera helpers catch every exception themselves and never
-                // rethrow, so the version row below is written whether or not the schema change
-                // committed.
+                // The Altera and Genera helpers show their errors and throw them on, so the version
+                // row below is written only when the schema change committed.
                 Altera_LIVING_SERV_K_222_223(miaConn);
 
                 FbCommand fbCmd = new FbCommand();
@@ -287,6 +288,7 @@ namespace IxraVex
                 SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show("Altera_LIVING_SMARTLAN_MAIL_223_224");
+                throw;
             }
         }
 
@@ -375,6 +377,7 @@ namespace IxraVex
                 SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " LIVING_KEY_INFO");
+                throw;
             }
         }
 
@@ -452,6 +455,7 @@ namespace IxraVex
                 SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE LIVING_DESCRIZIONI 225_226");
+                throw;
             }
         }
 
@@ -529,6 +533,7 @@ namespace IxraVex
                 SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE LIVING_TASTIERE 226_227");
+                throw;
             }
         }
 
@@ -616,6 +621,7 @@ namespace IxraVex
                 SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE CLIENTI 227_228");
+                throw;
             }
         }
 
@@ -705,6 +711,7 @@ namespace IxraVex
                 // The suffix text in this message does not match this method's version numbers.
                 // Match reported failures by the table name.
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_CLIENTI_223_224");
+                throw;
             }
         }
 
@@ -794,6 +801,7 @@ namespace IxraVex
                 SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_LIVING_EXPANDER_229_230");
+                throw;
             }
         }
 
@@ -828,6 +836,7 @@ namespace IxraVex
                 SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_LIVING_VIARADIO_229_230");
+                throw;
             }
         }
     }

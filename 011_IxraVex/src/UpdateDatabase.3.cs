@@ -142,6 +142,7 @@ namespace IxraVex
 				// String 4903 comes from the global string table. The method name is appended so
 				// the user can report which step failed.
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_LIVING_OUTADDR_229_230"); 
+				throw;
 			}
 		
 		}
@@ -177,6 +178,7 @@ namespace IxraVex
 				Personal.SplashScreen.fl_ChiudiSplash = true;
 				if (fbTrans != null) {fbTrans.Rollback();}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_LIVING_TERMINALI_229_230"); 
+				throw;
 			}
 		
 		}
@@ -205,6 +207,7 @@ namespace IxraVex
 				Personal.SplashScreen.fl_ChiudiSplash = true;
 				if (fbTrans != null) {fbTrans.Rollback();}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_LIVING_USCITE_229_230"); 
+				throw;
 			}
 		
 		}
@@ -259,6 +262,7 @@ namespace IxraVex
 	            }
 	            MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) +
 	                            " Genera_LIVING_SONDATERMICA");
+	        	throw;
 	        }
 
 	    }
@@ -266,8 +270,8 @@ namespace IxraVex
 
 		/// <summary>
 		/// Runs every 229 to 230 step and then writes 230 into DATABASE_VER. Each Altera or Genera
-		/// step catches its own exceptions and only shows a message, so the version is written even
-		/// when one of those steps has failed.
+		/// step shows its failure and throws it on, which stops the update before the version is
+		/// written.
 		/// </summary>
 		private bool Aggiorna_229_230(FirebirdSql.Data.FirebirdClient.FbConnection miaConn)
 		{
@@ -471,6 +475,7 @@ namespace IxraVex
 				Personal.SplashScreen.fl_ChiudiSplash = true;
 				if (fbTrans != null) {fbTrans.Rollback();}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_LIVING_CODICI_230_231"); 
+				throw;
 			}
 		
 		}
@@ -568,11 +573,12 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_LIVING_CHIAVI_231_232");
+                throw;
             }
 
         }
         /// <summary>
-        /// Same pattern with version 232. A failure in the ALTER is reported but does not stop the
+        /// Same pattern with version 232. A failure in the ALTER is reported and stops the
         /// version from being written.
         /// </summary>
         private bool Aggiorna_231_232(FirebirdSql.Data.FirebirdClient.FbConnection miaConn)
@@ -607,7 +613,7 @@ namespace IxraVex
                     if (fbTrans != null) { fbTrans.Rollback(); }
                 }
 
-                // true does not mean the schema change succeeded. The ALTER step swallows its own
+                // true does not mean the version row was written. The ALTER step rethrows its own
                 // errors.
                 return true;
 
@@ -659,6 +665,7 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) { fbTrans.Rollback(); }
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_LIVING_TASTIERE_232_233");
+                throw;
             }
 
         }

@@ -58,6 +58,7 @@ namespace IxraVex
                 // Text 4903 is looked up in the global strings, and the step name is appended so
                 // the user can tell which step failed.
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " Genera_LIVING_PULSESETTINGS");
+                throw;
             }
         }
         private void Genera_LIVING_CIAS(FbConnection miaConn)
@@ -92,6 +93,7 @@ namespace IxraVex
                     fbTrans.Rollback();
                 }
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " Genera_LIVING_CIAS");
+                throw;
             }
         }
         private void Genera_LIVING_AREA_CIAS(FbConnection miaConn)
@@ -128,6 +130,7 @@ namespace IxraVex
                 // This message carries the same suffix as Genera_LIVING_CIAS, so the text alone
                 // does not tell the two steps apart.
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " Genera_LIVING_CIAS");
+                throw;
             }
         }
         private void Genera_LIVING_DISPOSITIVI_AREA_CIAS(FbConnection miaConn)
@@ -164,6 +167,7 @@ namespace IxraVex
                 }
                 // This message also carries the Genera_LIVING_CIAS suffix.
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " Genera_LIVING_CIAS");
+                throw;
             }
         }
         private void Altera_LIVING_EXPANDER_233_234(FbConnection miaConn)
@@ -191,6 +195,7 @@ namespace IxraVex
                     fbTrans.Rollback();
                 }
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE LIVING_EXPANDER_233_234");
+                throw;
             }
         }
         private void Altera_LIVING_SONDATERMICA_233_234(FbConnection miaConn)
@@ -218,6 +223,7 @@ namespace IxraVex
                     fbTrans.Rollback();
                 }
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE LIVING_SONDATERMICA_233_234");
+                throw;
             }
         }
         private void Altera_LIVING_TASTIERE_233_234(FbConnection miaConn)
@@ -245,6 +251,7 @@ namespace IxraVex
                     fbTrans.Rollback();
                 }
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE LIVING_TASTIERE_233_234");
+                throw;
             }
         }
         #endregion
@@ -269,9 +276,8 @@ namespace IxraVex
 			*/
             try
             {
-                // Each Genera_/Altera_ step catches its own errors, rolls back and only shows a
-                // message, so a failed step never stops the later steps and never reaches the
-                // catch below. The version number is written even when a step has failed.
+                // Each Genera_/Altera_ step rolls back, shows a message and throws its error on,
+                // so a failed step stops the later steps and the version number is not written.
                 Genera_LIVING_PULSESETTING(miaConn);
                 Genera_LIVING_CIAS(miaConn);
                 Genera_LIVING_AREA_CIAS(miaConn);
@@ -365,6 +371,7 @@ namespace IxraVex
                     fbTrans.Rollback();
                 }
                 MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " Genera_LIVING_EVENT_LIM");
+                throw;
             }
         }
         /// <summary>
@@ -449,6 +456,7 @@ namespace IxraVex
                 // Unlike the earlier steps, this message shows only the step name, without text
                 // 4903.
                 MessageBox.Show("Altera_LIVING_TERMINALI_235_236");
+                throw;
             }
         }
         private void Altera_LIVING_TAPPARELLA_235_236(FbConnection miaConn)
@@ -475,6 +483,7 @@ namespace IxraVex
                     fbTrans.Rollback();
                 }
                 MessageBox.Show("Altera_LIVING_TAPPARELLA_235_236");
+                throw;
             }
         }
         /// <summary>
@@ -560,6 +569,7 @@ DATABASE_VER numero 236
                     fbTrans.Rollback();
                 }
                 MessageBox.Show("Altera_CLIENTI_236_237");
+                throw;
             }
         }
         private void Altera_LIVING_CENTRALE_236_237(FbConnection miaConn)
@@ -586,6 +596,7 @@ DATABASE_VER numero 236
                     fbTrans.Rollback();
                 }
                 MessageBox.Show("Altera_LIVING_CENTRALE_236_237");
+                throw;
             }
         }
         private void Altera_LIVING_SMARTLAN_236_237(FbConnection miaConn)
@@ -612,6 +623,7 @@ DATABASE_VER numero 236
                     fbTrans.Rollback();
                 }
                 MessageBox.Show("Altera_LIVING_SMARTLAN_236_237");
+                throw;
             }
         }
         private void Altera_LIVING_TELECAMERE_ONVIF_236_237(FbConnection miaConn)
@@ -638,6 +650,7 @@ DATABASE_VER numero 236
                     fbTrans.Rollback();
                 }
                 MessageBox.Show("Altera_LIVING_TELECAMERE_ONVIF_236_237");
+                throw;
             }
         }
         /// <summary>
@@ -669,6 +682,7 @@ DATABASE_VER numero 236
                     fbTrans.Rollback();
                 }
                 MessageBox.Show("Altera_LIVING_GPRS_236_237");
+                throw;
             }
         }
     }

@@ -97,9 +97,8 @@ namespace IxraVex
         /*================================================================================================================================*/
         private void Genera_LIVING_NEBBIOGENO(FbConnection miaConn)
         {
-            // The catch takes every exception type and does not rethrow. The calling Aggiorna
-            // method therefore carries on and records the new version even when this table was not
-            // created.
+            // The catch takes every exception type, shows it and throws it on, so the calling
+            // Aggiorna method does not record the new version when this table was not created.
             try
             {
                 // fbTrans is cleared first. If BeginTransaction throws, the catch then finds null
@@ -163,6 +162,7 @@ namespace IxraVex
                 // Message 4903 comes from the global string table, and the method name is appended
                 // so the user can see which step failed.
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " Genera_LIVING_NEBBIOGENO");
+                throw;
             }
         }
       
@@ -173,8 +173,8 @@ namespace IxraVex
         {
             try
             {
-                // This step's outcome is not visible here, because the method handles its own
-                // errors. The version is written as 238 regardless.
+                // A failure of this step is thrown on, so the version is written as 238 only
+                // after it succeeded.
                 Genera_LIVING_NEBBIOGENO(miaConn);
                 
                 //Aggiorna database version vers. 238
@@ -282,6 +282,7 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) fbTrans.Rollback();
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " Genera_LIVING_HTTP_OUT");
+                throw;
             }
         }
         
@@ -292,8 +293,8 @@ namespace IxraVex
         {
             try
             {
-                // Errors are handled inside the step itself, and the version is written as 239
-                // afterwards regardless.
+                // A failure of the step is thrown on, and the version is written as 239 only
+                // after it succeeded.
                 Genera_LIVING_HTTP_OUT(miaConn);
 
                 //Aggiorna database version vers. 239
@@ -380,6 +381,7 @@ namespace IxraVex
                 if (fbTrans != null) fbTrans.Rollback();
                 // The appended text names this step so the user can tell which step failed.
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " ALTER TABLE Altera_LIVING_CODICI_239_240");
+                throw;
             }
         }
                 
@@ -433,6 +435,7 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) fbTrans.Rollback();
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " Genera_LIVING_ZONE_AND");
+                throw;
             }
         }
        
@@ -487,6 +490,7 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) fbTrans.Rollback();
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " Genera_LIVING_VIDEO_TRIGGER");
+                throw;
             }
         }
 
@@ -531,6 +535,7 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) fbTrans.Rollback();
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " Genera_LIVING_NVR_COLLEGATI_PROG");
+                throw;
             }
         }
        
@@ -581,6 +586,7 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) fbTrans.Rollback();
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " Genera_LIVING_NVR_PROG_SINGLE_EVENT");
+                throw;
             }
         }
       
@@ -640,6 +646,7 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) fbTrans.Rollback();
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " Genera_LIVING_NVR_PROG");
+                throw;
             }
         }
                 
@@ -692,6 +699,7 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) fbTrans.Rollback();
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " Genera_LIVING_NVR_CFG_INBRIDGE");
+                throw;
             }
         }
        
@@ -752,6 +760,7 @@ namespace IxraVex
                 Personal.SplashScreen.fl_ChiudiSplash = true;
                 if (fbTrans != null) fbTrans.Rollback();
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali, 0, true) + " Genera_LIVING_NVR_CFG_NVR");
+                throw;
             }
         }       
     }

@@ -15,7 +15,7 @@ namespace IxraVex
 	{
 		/// <summary>
 		/// Creates the IP camera table, its key and its grants in one transaction. Any failure is
-		/// rolled back and shown here but not rethrown, so the caller carries on. If the table
+		/// rolled back, shown here and thrown on, so the caller stops. If the table
 		/// already exists, CREATE fails and the method ends up here.
 		/// </summary>
 		private void Genera_LIVING_NVR_CFG_IPCS(FbConnection miaConn)
@@ -51,6 +51,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				System.Windows.Forms.MessageBox.Show(StringheFunct.CercaStringa(4903,_DatiGlobali.StringheGlobali,0,true) + " Genera_LIVING_NVR_CFG_IPCS");
+				throw;
 			}
 		}
 		/// <summary>
@@ -145,6 +146,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				System.Windows.Forms.MessageBox.Show("Altera_LIVING_GPRS_240_241");
+				throw;
 			}
 		}
 		private void Altera_LIVING_SMARTLAN_240_241(FbConnection miaConn)
@@ -173,6 +175,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				System.Windows.Forms.MessageBox.Show("Altera_LIVING_SMARTLAN_240_241");
+				throw;
 			}
 		}
 		private void Altera_LIVING_TELECAMERE_ONVIF_240_241(FbConnection miaConn)
@@ -199,6 +202,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				System.Windows.Forms.MessageBox.Show("Altera_LIVING_TELECAMERE_ONVIF_240_241");
+				throw;
 			}
 		}
 		private void Altera_LIVING_CENTRALE_240_241(FbConnection miaConn)
@@ -225,6 +229,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				System.Windows.Forms.MessageBox.Show("Altera_LIVING_CENTRALE_240_241");
+				throw;
 			}
 		}
 		/// <summary>
@@ -305,10 +310,11 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				System.Windows.Forms.MessageBox.Show("Altera_VARIE_241_242");
+				throw;
 			}
 		}
 		/// <summary>
-		/// Records version 242 after the VARIE step, even when that step failed.
+		/// Records version 242 after the VARIE step has succeeded.
 		/// </summary>
 		private bool Aggiorna_241_242(FbConnection miaConn)
 		{

@@ -930,6 +930,7 @@ namespace IxraVex
                     this.fbTrans.Rollback();
                 }
                 MessageBox.Show("Altera_LIVING_CODICI_220_221");
+                throw;
             }
         }
     }

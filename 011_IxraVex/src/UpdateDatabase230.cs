@@ -157,9 +157,8 @@ namespace IxraVex
 			}
 			catch
 			{
-				// The catch swallows the exception and the method returns normally. Any following
-				// upgrade step still runs, and the failure reaches the user only through the
-				// message box below. The splash flag is set before the modal box is shown.
+				// The failure is shown in the message box below and thrown on, so the caller does
+				// not write the new version. The splash flag is set before the modal box is shown.
 				SplashScreen.fl_ChiudiSplash = true;
 
 				if (fbTrans != null)
@@ -169,6 +168,7 @@ namespace IxraVex
 				// Text 4903 from the global string table is followed by the step name, so the user
 				// can tell which upgrade step failed.
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE Altera_LIVING_USCITE_DIMMER_229_230");
+				throw;
 			}
 		}
 
@@ -215,6 +215,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " Genera_LIVING_TAPPARELLA");
+				throw;
 			}
 		}
 
@@ -262,6 +263,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE Altera_LIVING_CHIAVI_229_230");
+				throw;
 			}
 		}
 
@@ -295,6 +297,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE Altera_LIVING_CODICI_229_230");
+				throw;
 			}
 		}
 
@@ -328,6 +331,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE Altera_LIVING_SENSORIVIDEO_229_230");
+				throw;
 			}
 		}
 
@@ -369,6 +373,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE Altera_LIVING_TASTIERE_229_230");
+				throw;
 			}
 		}
 
@@ -401,6 +406,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE Altera_LIVING_PROXI_229_230");
+				throw;
 			}
 		}
 
@@ -433,6 +439,7 @@ namespace IxraVex
 					fbTrans.Rollback();
 				}
 				MessageBox.Show(StringheFunct.CercaStringa(4903, _DatiGlobali.StringheGlobali) + " ALTER TABLE Altera_LIVING_ZONE_229_230");
+				throw;
 			}
 		}
 	}
