@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Centrale5
 {
     // Radio enrolment members that frmArruolaManViaradio*, frmArruolaManViaradio_REPEATER, Living_Wizard and
-    // Living_Home call on Comm, and the input kinds Comm.12 normalises.
+    // Living_Home call on Comm, and the input kinds Comm.VerificaProgrammazione normalises.
     public partial class Comm
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace Centrale5
         /// <summary>
         /// Pulse settings of a terminal. DUAL_L = 0 is inferred (frmAggiungiDispositiviBus resets the pulse
         /// type to 0). The other values are placeholder data, set above every pulse type the screens use (0-2),
-        /// so Comm.12 resets any other type to DUAL_L, as frmAggiungiDispositiviBus does, until they are known.
+        /// so Comm.VerificaProgrammazione resets any other type to DUAL_L, as frmAggiungiDispositiviBus does, until they are known.
         /// </summary>
         public static class Pulse_settings_wide
         {

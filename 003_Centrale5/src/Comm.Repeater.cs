@@ -2,7 +2,7 @@ using System;
 
 namespace Centrale5
 {
-    // Repeater members that Living_Home calls, over the repeater calls of Comm.wt-r6radio.cs.
+    // Repeater members that Living_Home calls, over the repeater calls of Comm.Arruolamento.cs.
     public partial class Comm
     {
         /// <summary>Reads the repeater's presence flag (DevPresenti.Repater), as LeggiPRGRepeater does first.</summary>

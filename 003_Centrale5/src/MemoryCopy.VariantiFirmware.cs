@@ -2,7 +2,7 @@ using System;
 
 namespace Centrale5
 {
-    // MemoryCopy members the conversion screens, general.29-31 and frmImportSmartLiving call and the class lacked.
+    // MemoryCopy members the conversion screens, general.CopiaProgrammazioneSuBuffer10_30/31_40/_50 and frmImportSmartLiving call and the class lacked.
     public partial class MemoryCopy
     {
         /// <summary>

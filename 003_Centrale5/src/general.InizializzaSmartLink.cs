@@ -2,7 +2,7 @@ using System;
 
 namespace Centrale5
 {
-    // Members that general.Inizializza (general.12) and Living_Monitoring_New call and no piece of Centrale5 holds;
+    // Members that general.Inizializza (general.InizializzaRamEncrypt) and Living_Monitoring_New call and no piece of Centrale5 holds;
     // the initialisers follow Centrale6's (general.wt-r6c6a.cs), over the same structures.
     public partial class general
     {

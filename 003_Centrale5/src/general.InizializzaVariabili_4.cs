@@ -309,7 +309,7 @@ namespace Centrale5
 
             // What depends on the model, laid out per model as InizializzaVariabili_5 does: areas, codes and keys as
             // MemoryCopy's InizializzaVariabili_4 gives them for models 0 to 3 (enum_versione), commercial terminals as
-            // this module's 3.0, 3.1 and 5.0 tables give them (inferred: from general.9, general.10 and general.11, which
+            // this module's 3.0, 3.1 and 5.0 tables give them (inferred: from general.InizializzaVariabili_3, general.InizializzaVariabili_31 and general.InizializzaVariabili_5, which
             // agree). Any other TipoCentrale leaves every model-specific field as it was.
             switch (TipoCentrale)
             {

@@ -46,7 +46,7 @@ namespace Centrale5
         /// </summary>
         /// <summary>
         /// Values of CommSettings[].TipoComm as the wizard's connection page writes them: 0 is the local serial
-        /// port (Comm_FTP), 1 an IP link and 4 the cloud (frmMain.6, Comm.Core).
+        /// port (Comm_FTP), 1 an IP link and 4 the cloud (frmMain.EventiToolbar, Comm.Core).
         /// </summary>
         public enum TipoComm : byte
         {
