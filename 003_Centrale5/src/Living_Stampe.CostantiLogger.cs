@@ -1,6 +1,6 @@
 namespace Centrale5
 {
-    // The logger codes and tables that Living_Stampe.2 and .8 read for the event log print. No code of the
+    // The logger codes and tables that Living_Stampe.LeggiDescrizione and .RiempiDatasetModIns read for the event log print. No code of the
     // first commit defines them.
     public partial class Living_Stampe
     {
