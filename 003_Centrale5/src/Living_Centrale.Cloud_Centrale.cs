@@ -9,7 +9,7 @@ namespace Centrale5
         // Cancels the acquisition loop that chbStartStop starts.
         private CancellationTokenSource cts;
 
-        // Bits of Centrale.Opzioni (inferred: Living_Centrale.2 reads and writes uceOraLegaleAutomatica at bit 28).
+        // Bits of Centrale.Opzioni (inferred: Living_Centrale.StructToForm reads and writes uceOraLegaleAutomatica at bit 28).
         private enum CentraleOpzioni : byte
         {
             Centrale_Opzioni_Bit64_AbilitaPassaggioOra = 28,
