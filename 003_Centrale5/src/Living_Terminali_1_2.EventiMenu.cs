@@ -5,10 +5,10 @@ using myLib;
 namespace Centrale5
 {
     // Codes and handlers the terminal map of Living_Terminali_1_2 names and no piece holds; the handlers do what
-    // the same menu items and events do on the module's Living_Terminali_3 map (Living_Terminali_3.7).
+    // the same menu items and events do on the module's Living_Terminali_3 map (Living_Terminali_3.EventiMenu).
     public partial class Living_Terminali_1_2
     {
-        // Device codes of the map (inferred: Living_Terminali_3.6 builds the same device menu testing 0 for the
+        // Device codes of the map (inferred: Living_Terminali_3.ConfiguraContextMenu builds the same device menu testing 0 for the
         // virtual keypad, 2 for the concentrator and 1 for the keypad).
         private enum DEVICES_LOGICI
         {
@@ -17,7 +17,7 @@ namespace Centrale5
             CONCENTRATORE = 2,
         }
 
-        // Keypad kinds of tastiere[].TipoTastiera that get no device menu (inferred: Living_Terminali_3.6 tests
+        // Keypad kinds of tastiere[].TipoTastiera that get no device menu (inferred: Living_Terminali_3.ConfiguraContextMenu tests
         // 3 and 5 there).
         private enum TIPOTASTIERA
         {
@@ -41,7 +41,7 @@ namespace Centrale5
         // Codes of the board drawing: the digits of componenti[].terminali and the option bits of a terminal.
         private static class _16devices_varDoc
         {
-            // One digit per terminal (inferred: Living_Terminali_1_2.2 and Living_Terminali_3.3 draw 0 as off,
+            // One digit per terminal (inferred: Living_Terminali_1_2.DrawEspansione and Living_Terminali_3.DrawEspansione draw 0 as off,
             // leave 1 unused, and draw 2 sensor, 3 output, 4 in/out and 5 double with the same images).
             public enum e_tipi_dev
             {
