@@ -1,4 +1,4 @@
-// Living_Wizard's InitializeComponentPart5, which InitializeComponent (Living_Wizard.8.cs) calls and no piece holds.
+// Living_Wizard's InitializeComponentPart5, which InitializeComponent (Living_Wizard.InitializeComponent.cs) calls and no piece holds.
 // The other parts create every control and set up all pages but the phone list (tab 3), the Contact ID page (tab 7)
 // and the SIA-IP edit panel; this part lays those out as the sibling pages are (pnlAree/gb_tab1_Q1 for the lists,
 // pnlModTelefono for the edit panels) and wires the handlers of this class that no part wires.
@@ -49,7 +49,7 @@ namespace Centrale5
             this.btnBackContactID.Click += this.btnBackContactID_Click;
             this.btnSalvaContactID.Click += this.btnSalvaContactID_Click;
 
-            // SIA-IP edit panel; its list page (pnlSIAIP) is set up in Living_Wizard.2.Designer.cs.
+            // SIA-IP edit panel; its list page (pnlSIAIP) is set up in Living_Wizard.InitializeComponentPart6.Designer.cs.
             this.tabSIAIP.Controls.Add(this.pnlModSIAIP);
             this.tabSIAIP.Controls.Add(this.pnlSIAIP);
             this.tabSIAIP.Name = "tabSIAIP";
