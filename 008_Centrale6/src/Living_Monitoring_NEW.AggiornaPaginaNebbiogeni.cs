@@ -5,7 +5,7 @@ namespace Centrale6
 {
     public partial class Living_Monitoring_NEW
     {
-        // The fog-generator page (tab 11) has ten slots, controls ...NB1 to ...NB10 (Living_Monitoring_NEW.11.Designer).
+        // The fog-generator page (tab 11) has ten slots, controls ...NB1 to ...NB10 (Living_Monitoring_NEW.InitializeComponentPart20.Designer).
         private const int NUM_SLOT_NEBBIOGENI = 10;
 
         /// <summary>

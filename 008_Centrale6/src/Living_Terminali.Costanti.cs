@@ -2,7 +2,7 @@ namespace Centrale6
 {
     public partial class Living_Terminali
     {
-        // Kinds that Living_Terminali.5 passes to general.InserisciTerminale and tests on expansions; the input
+        // Kinds that Living_Terminali.DragDrop passes to general.InserisciTerminale and tests on expansions; the input
         // kinds follow the comments on its calls.
         private static class dgt
         {
