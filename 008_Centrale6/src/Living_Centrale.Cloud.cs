@@ -7,7 +7,7 @@ namespace Centrale6
     {
         // Bits of _ram.Centrale.Opzioni: the automatic daylight-saving change is bit 28, the bit
         // StructToForm_ParametriCentrale/FormToStruct read and write for uceOraLegaleAutomatica (inferred: from
-        // Living_Centrale.2 and .3).
+        // Living_Centrale.ImpostaLingua and .FormToStruct).
         private enum CentraleOpzioni : byte
         {
             Centrale_Opzioni_Bit64_AbilitaPassaggioOra = 28,
@@ -33,7 +33,7 @@ namespace Centrale6
         private readonly T_CloudCentrale _cloudCentrale = new T_CloudCentrale();
 
         // The acquisition runs only for a cloud-compatible panel, the setting uceCompatibileCloud shows
-        // (ModalitaCloud 1, Living_Centrale.2).
+        // (ModalitaCloud 1, Living_Centrale.ImpostaLingua).
         private T_CloudCentrale Cloud_Centrale
         {
             get

@@ -3,7 +3,7 @@ namespace Centrale6
     public partial class Living_NVR
     {
         // Terminal kinds of an NVR event: an input zone (tipo_term 0) and a door opener (tipo_term 10), the two
-        // kinds Living_ConfiguraCameraNVR.3 handles for camera zones (inferred).
+        // kinds Living_ConfiguraCameraNVR.Label_Click handles for camera zones (inferred).
         private enum Tipo_Term_Vir : byte
         {
             Zona = 0,

@@ -2,7 +2,7 @@ namespace Centrale6
 {
     public partial class Living_Stampe
     {
-        // Logger event codes that the log printout (Living_Stampe.2) compares with an entry's event, and the two
+        // Logger event codes that the log printout (Living_Stampe.LeggiDescrizione) compares with an entry's event, and the two
         // per-event tables it reads: TabellaLogger60[evento, 0/1/2] = kind of agent, kind of location, whether the
         // event carries an area mask; TabellaCategorie70[evento] = the category (string 9374 at 100 + value).
         // The first commit holds neither the codes nor the tables: placeholder data. The codes are numbered in

@@ -63,7 +63,7 @@ namespace Centrale6
 			}
 		}
 
-		// Layout of maps.bin / maps4Me.bin (ucConfMaps_ALIEN.4.cs): a 128-byte header, then MAX_MAPS_ALIEN maps of
+		// Layout of maps.bin / maps4Me.bin (ucConfMaps_ALIEN.ConversioneMappe.cs): a 128-byte header, then MAX_MAPS_ALIEN maps of
 		// an image name and MAX_MAP_PER_OBJECTS_ALIEN objects. An object holds NUM_STATI state blocks (two names
 		// of DIM_NOME_IMG bytes and six uints from offset 80), then the fields in the order the writer lays them.
 		private const int NUM_STATI = 10;
