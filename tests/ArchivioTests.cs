@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The main window's archive jobs (issue #24): Archivio (frmSoluzioni), the export and import of solutions to a backup
+    // The main window's archive jobs: Archivio (frmSoluzioni), the export and import of solutions to a backup
     // file (frmEsportaSoluzioni / frmImportaSoluzioni) and the database utility (frmDBUtility), each on two solutions
     // saved through the program's own classes in a database made from the shipped scripts.
     public class ArchivioTests

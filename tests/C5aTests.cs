@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Centrale5's pages in its window (#29 items 4 and 10, #34 item 2): the Zone page's toolbar, a 2.0x solution's
+    // Centrale5's pages in its window: the Zone page's toolbar, a 2.0x solution's
     // pages, the Terminali page's add-device buttons, against the panel stand-in where a page talks to the panel.
     public partial class PanelDriverTests
     {
@@ -63,7 +63,7 @@ namespace Tests
             finally { timer.Dispose(); }
         }
 
-        // #29.4 and Living_Zone's InitializeComponent: the Zone page's toolbar writes a zone's areas from the grid to the
+        // Living_Zone's InitializeComponent: the Zone page's toolbar writes a zone's areas from the grid to the
         // panel, prints (taking the grid, changed again, into the solution) and reads the panel's areas back; a click on
         // the zone's detail cell opens its terminal page.
         [Fact]
@@ -99,7 +99,7 @@ namespace Tests
             Assert.True(stampata);
         }
 
-        // #29.10: a 2.0x solution (no shutter, probe or station tabs) opens its outputs and terminal pages and adds a keypad
+        // A 2.0x solution (no shutter, probe or station tabs) opens its outputs and terminal pages and adds a keypad
         // from the terminal page.
         [Fact]
         public void A_Centrale5_20x_solution_opens_its_pages_and_adds_a_keypad()
@@ -116,7 +116,7 @@ namespace Tests
             }
         }
 
-        // #34.2: at 4.0x over LAN a keypad and a reader added from the terminal page are listed on the keypads and
+        // At 4.0x over LAN a keypad and a reader added from the terminal page are listed on the keypads and
         // readers pages, and the key acquisition offers the reader.
         [Fact]
         public void A_keypad_and_a_reader_added_on_the_Centrale5_terminal_page_are_listed_and_the_reader_acquires_keys()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #29 (sweep of Centrale5's and 011's earlier-work InitializeComponents): the jobs found broken in the running program.
+    // Jobs of Centrale5's and 011's pages, built by their InitializeComponents, as the running program runs them.
     public class C5bTests
     {
         public C5bTests()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 29 on Centrale6's pages: each page made as the solution's window makes it (the constructor call of its
+    // Centrale6's pages: each page made as the solution's window makes it (the constructor call of its
     // VaiAScheda name or menu entry) over a new 4.0x solution, and shown.
     public partial class PanelDriverTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 43 item 2: Centrale5's page of one terminal (ZONA, USCITA) and of several zones (ZONA_M) show and store
+    // Centrale5's page of one terminal (ZONA, USCITA) and of several zones (ZONA_M) show and store
     // their terminals, in the solution's window on screen, over a PR060 at 4.05 on the panel stand-in.
     public partial class PanelDriverTests
     {

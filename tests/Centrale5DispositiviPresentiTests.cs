@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 46 item 3: a Centrale5 solution keeps every kind of device present that its save writes (LIVING_DEV_PRESENTI).
+    // A Centrale5 solution keeps every kind of device present that its save writes (LIVING_DEV_PRESENTI).
     public partial class DatabaseTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #37 item 4: Centrale5 at firmware 2.00 on the LAN channel (a PR060 panel stand-in made for 2.00).
+    // Centrale5 at firmware 2.00 on the LAN channel (a PR060 panel stand-in made for 2.00).
     public partial class PanelDriverTests
     {
         // Leggi into a new 2.00 solution, an area and a zone renamed and the last key changed, Scrivi, then Leggi into

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #20: the pages the Centrale5 panel window opens by name (frmMain.VaiAScheda), from its menu and from the pages' jumps.
+    // The pages the Centrale5 panel window opens by name (frmMain.VaiAScheda), from its menu and from the pages' jumps.
     public partial class Centrale5PagesTests
     {
         static Centrale5PagesTests()

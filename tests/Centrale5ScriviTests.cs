@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 46 item 1: Scrivi of a Centrale5 solution not read from the panel (PR060 at 4.05 on the panel stand-in), and
+    // Scrivi of a Centrale5 solution not read from the panel (PR060 at 4.05 on the panel stand-in), and
     // the 4G access data it writes kept with the solution.
     public partial class PanelDriverTests
     {

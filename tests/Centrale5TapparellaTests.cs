@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 46 item 4: Centrale5's shutter module page (Living_Tapparella), opened as the Terminali page opens it, over a
+    // Centrale5's shutter module page (Living_Tapparella), opened as the Terminali page opens it, over a
     // PR060 at 4.05 on the panel stand-in with two shutter modules (PANEL_SHUTTERS).
     public partial class PanelDriverTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #37 items 2 and 3: Centrale5's Terminali page in a solution the main window shows, clicked as the user clicks
+    // Centrale5's Terminali page in a solution the main window shows, clicked as the user clicks
     // (the mouse messages to the control under the pointer).
     public partial class PanelDriverTests
     {
@@ -36,7 +36,7 @@ namespace Tests
                 if (!c.IsDisposed) Centrale5PagesTests.Mouse(c, msg, p);
         }
 
-        // #37.2: a right click on a keypad's terminal opens the terminal's menu alone (the main window's solution menu
+        // A right click on a keypad's terminal opens the terminal's menu alone (the main window's solution menu
         // opened over it, its Save where 9199 stands, and Save reopened the page under the menu), and 9199 makes the
         // terminal a zone.
         [Fact]
@@ -54,7 +54,7 @@ namespace Tests
             Assert.Equal(0, terminali._ram.Terminali[Centrale5.general.TrovaIndiceCorrispondente("4.05", 0, 1, 1, 0)].tipo_term);
         }
 
-        // #37.3: every tab of a 2.0x terminal page opens on a click; the last, NEXU, hands over to the NEXUS page
+        // Every tab of a 2.0x terminal page opens on a click; the last, NEXU, hands over to the NEXUS page
         // (VaiAScheda), which closes this page inside the click (the tab control then looked for its closed pages).
         [Fact]
         public void Every_tab_of_a_Centrale5_20x_terminal_page_opens_on_a_click()

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #51 item 1: on Centrale5's Terminali page a panel terminal dragged onto a free connector moves there.
+    // On Centrale5's Terminali page a panel terminal dragged onto a free connector moves there.
     public partial class PanelDriverTests
     {
         // T01 made a zone through the page's menu, then lifted as pbCEN_TERM_MouseDown lifts it (its name kept, its

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #46 item 2: Centrale5's Terminali page draws the panel's ten terminals (it drew 1 to 5 and stopped at the sixth).
+    // Centrale5's Terminali page draws the panel's ten terminals (it drew 1 to 5 and stopped at the sixth).
     public partial class PanelDriverTests
     {
         // The page loads with the tenth terminal's connector drawn; a right click on it opens the terminal's menu, whose

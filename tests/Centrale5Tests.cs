@@ -37,7 +37,7 @@ namespace Tests
             return f;
         }
 
-        // #8: the panel options each firmware turns on, the counters left disarmed, the reference copy taken.
+        // The panel options each firmware turns on, the counters left disarmed, the reference copy taken.
         [Theory]
         [InlineData("2.00", new[] { 28 })]
         [InlineData("4.00", new[] { 28, 50, 53 })]
@@ -49,7 +49,7 @@ namespace Tests
             Assert.NotNull(cliente.CopiaStruttura_RAM);
         }
 
-        // #8: the programming image of firmware 4.00: MemoryCopy "W" into the eep/exf buffers, "R" back into a new RAM.
+        // The programming image of firmware 4.00: MemoryCopy "W" into the eep/exf buffers, "R" back into a new RAM.
         [Fact]
         public void MemoryCopy_writes_areas_their_names_and_timers_into_the_image_and_reads_them_back()
         {
@@ -86,7 +86,7 @@ namespace Tests
             Assert.Equal(45.5, letta.AstroWatch.lat);
         }
 
-        // #8: one area written alone lands in its own record of the image and nowhere else.
+        // One area written alone lands in its own record of the image and nowhere else.
         [Fact]
         public void MemoryCopy_writes_a_single_area_at_its_own_record()
         {
@@ -103,7 +103,7 @@ namespace Tests
             Assert.Equal(0, ram.Aree[2].tempo_ronda);
         }
 
-        // #8: the panel window shows the page it is asked for (the terminal page first, as on opening) and closes the one shown before.
+        // The panel window shows the page it is asked for (the terminal page first, as on opening) and closes the one shown before.
         [Fact]
         public void VaiAScheda_shows_the_named_page_in_place_of_the_previous_one()
         {
@@ -121,7 +121,7 @@ namespace Tests
             }
         }
 
-        // #9: Living_Zone: the grid shows the RAM (StructToForm), an edit goes back into it when the page closes
+        // Living_Zone: the grid shows the RAM (StructToForm), an edit goes back into it when the page closes
         // (FormToStruct), and the page opened again shows it.
         [Fact]
         public void Zone_page_keeps_the_edited_name_type_and_cycles()
@@ -149,7 +149,7 @@ namespace Tests
 
         static UltraGrid Griglia(frmMain f) => (UltraGrid)f.mainPanel.Controls[0].Controls.Find("dgZone", true)[0];
 
-        // #9: frmSubjectEmail shows the subject of the chosen e-mail; "add to all" gives the typed subject to the
+        // frmSubjectEmail shows the subject of the chosen e-mail; "add to all" gives the typed subject to the
         // selected e-mails of the table chosen ("0" the activations, else the restorals) and to no other.
         [Fact]
         public void Subject_dialog_writes_the_subject_to_the_selected_mails_of_its_table_only()
@@ -171,7 +171,7 @@ namespace Tests
             Assert.NotEqual("Allarme", ram.SmartLan.EMailA[7].Subject);
         }
 
-        // #9: ucConfHTTP (the HTTP page of the services screen): the strings grid shows the RAM and goes back
+        // ucConfHTTP (the HTTP page of the services screen): the strings grid shows the RAM and goes back
         // into it, a timeout outside 200..20000 ms stored as 200.
         [Fact]
         public void Http_strings_control_keeps_names_and_timeouts_and_stores_a_wrong_timeout_as_200()
@@ -196,7 +196,7 @@ namespace Tests
             Assert.Equal("Apri cancello", new string(ram.comandi_http_out[1].descrizione));
         }
 
-        // #8: Comm without a panel: the walk-test read Living_Monitoring_New polls fails (1) and leaves the zone states unread.
+        // Comm without a panel: the walk-test read Living_Monitoring_New polls fails (1) and leaves the zone states unread.
         [Fact]
         public void Without_a_panel_the_walk_test_read_fails_and_leaves_the_zone_states_unread()
         {

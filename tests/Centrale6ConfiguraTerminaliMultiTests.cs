@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 43 item 1 on Centrale6's page of several zones (ZONA_M, Living_ConfiguraTerminali_Multi), opened from the
+    // Centrale6's page of several zones (ZONA_M, Living_ConfiguraTerminali_Multi), opened from the
     // Zone page's selection in the solution's window on screen.
     public partial class PanelDriverTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 43 on Centrale6 (items 1 and 3): the page of one terminal (Living_ConfiguraTerminali) as the solution's
+    // Centrale6: the page of one terminal (Living_ConfiguraTerminali) as the solution's
     // window opens it from the Zone and Uscite pages, over a PX040 4.05 panel stand-in.
     public partial class PanelDriverTests
     {

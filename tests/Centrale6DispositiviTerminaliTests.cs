@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 47 on Centrale6: the device codes of a shutter module and of a wireless expansion (generic._ramIndex,
+    // Centrale6: the device codes of a shutter module and of a wireless expansion (generic._ramIndex,
     // eDevice) act on that device's own terminals, not on the panel's.
     public partial class PanelDriverTests
     {

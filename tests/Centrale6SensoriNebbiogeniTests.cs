@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 42 on Centrale6 PX040 at 4.05: the temperature probe's and the fog generator's pages, opened from their list
+    // Centrale6 PX040 at 4.05: the temperature probe's and the fog generator's pages, opened from their list
     // pages as the solution's window opens them (VaiAScheda), over two devices present in the solution and written to the
     // panel stand-in with Scrivi.
     public partial class PanelDriverTests

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #42 on Centrale6's shutter module page (Living_Tapparella), over a PX040 4.05 panel stand-in with two shutter
+    // Centrale6's shutter module page (Living_Tapparella), over a PX040 4.05 panel stand-in with two shutter
     // modules (PANEL_SHUTTERS), opened from the list page as the solution's window opens it.
     public partial class PanelDriverTests
     {

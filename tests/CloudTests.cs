@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The cloud jobs (#22) through the program's own classes against the stand-in of stubs/Cloud, started on a free port
+    /// The cloud jobs through the program's own classes against the stand-in of stubs/Cloud, started on a free port
     /// and named by the registry value "curl" as a user sets it.
     /// </summary>
     public partial class CloudTests
@@ -237,7 +237,7 @@ namespace Tests
 
         // The database's cloud backup (frmDBUtility): the export button zips the database file and sends it, the list of
         // backups shows it, it counts in the quota, and the restore downloads and unpacks it again (the restore's check of
-        // the database itself needs a real database, #19).
+        // the database itself needs a real database).
         [Fact]
         public void A_database_backup_sent_to_the_cloud_is_listed_counted_in_the_quota_and_downloaded_again()
         {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 38: the combo editor's Escape, the panel stand-in's master-code check and its wireless receivers.
+    // The combo editor's Escape, the panel stand-in's master-code check and its wireless receivers.
     public partial class OnvifTests
     {
         // The profile list opened and closed with Escape (the key as the X server hands it to the focused combo: down,

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #19: the data folder's databases, made from the shipped scripts (TestDatabase), through the program's own classes.
+    // The data folder's databases, made from the shipped scripts (TestDatabase), through the program's own classes.
     public partial class DatabaseTests
     {
         public DatabaseTests()
@@ -182,7 +182,7 @@ namespace Tests
             Assert.Equal("Piano terra", ram2.Descrizioni.aree[1].descrizione.Trim());
             Assert.Equal("Cucina", ram2.Descrizioni.zone[3].descrizione.Trim());
             Assert.Equal(30, ram2.Aree[1].tempo_uscita);
-            // The probes, shutter modules, fog generators (#42) and sirens (#46) present, which their pages list.
+            // The probes, shutter modules, fog generators and sirens present, which their pages list.
             Assert.Equal(5, ram2.DevPresenti.Sirene);
             Assert.Equal(3, ram2.DevPresenti.SensoriTemperatura);
             Assert.Equal(0x80000001u, ram2.DevPresenti.Tapparella);

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 41: the grid stand-in's cell editor takes the column's MaxLength; the cloud stand-in's panels are blank as the
+    // The grid stand-in's cell editor takes the column's MaxLength; the cloud stand-in's panels are blank as the
     // panel stand-in makes them.
     public partial class PanelDriverTests
     {

@@ -6,8 +6,8 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 38 items 1-3 (the grid stand-in: keys typed in a cell, CellChange while a cell is edited, a double click on a
-    // cell whose editor takes the second click) and issue 37 item 5 (the list of what drives an output), on Centrale6's
+    // The grid stand-in (keys typed in a cell, CellChange while a cell is edited, a double click on a
+    // cell whose editor takes the second click) and the list of what drives an output, on Centrale6's
     // pages as the user gives the mouse and keys.
     public partial class PanelDriverTests
     {

@@ -10,11 +10,11 @@ using Xunit;
 
 namespace Tests
 {
-    // #31 items 1-5 and #32: the archive's duplicate, the recent solutions, About under another language, a 5.0x solution
+    // The archive's duplicate, the recent solutions, About under another language, a 5.0x solution
     // with a 32-bit NTP refresh, DbManager's import, through the program's own classes on databases made from the scripts.
     public partial class MainWindowJobsTests
     {
-        // #31.1: Gestione archivio's duplicate of a Centrale6 solution: the copy opens with its name, zones and areas.
+        // Gestione archivio's duplicate of a Centrale6 solution: the copy opens with its name, zones and areas.
         [Fact]
         public void A_duplicated_Centrale6_solution_opens_with_its_zones_and_areas()
         {
@@ -35,7 +35,7 @@ namespace Tests
             Assert.Equal("Villa Rossi (Copia)", cliente.Nome);
         }
 
-        // #31.2: the right bar's recent solutions: each solution opened is written to the data folder's lastsol.dat (shipped
+        // The right bar's recent solutions: each solution opened is written to the data folder's lastsol.dat (shipped
         // empty), from which the bar lists them, the latest first, with the serial a click opens.
         [Fact]
         public void Solutions_opened_are_listed_as_recent_from_the_data_folder()
@@ -73,7 +73,7 @@ namespace Tests
             }
         }
 
-        // #31.4: About under a language other than ITALIANO (as the Translator makes one) shows the licence text of the
+        // About under a language other than ITALIANO (as the Translator makes one) shows the licence text of the
         // data folder's EULA_ENG.rtf.
         [Fact]
         public void About_opens_under_a_language_other_than_the_italian_one()
@@ -100,7 +100,7 @@ namespace Tests
             }
         }
 
-        // #31.5: the NTP refresh is a 32-bit value (the conversion to 5.0x gives 0x02020202): a new 5.0x solution holding
+        // The NTP refresh is a 32-bit value (the conversion to 5.0x gives 0x02020202): a new 5.0x solution holding
         // one is saved and opened again with it.
         [Theory]
         [InlineData(5)]
@@ -143,7 +143,7 @@ namespace Tests
             Assert.Equal(ntp, letto);
         }
 
-        // #32: DbManager exports a customer (mode 1) and imports it (mode 2) into the database it was deleted from: the
+        // DbManager exports a customer (mode 1) and imports it (mode 2) into the database it was deleted from: the
         // import makes it again, under the serial the database gives it, with its zones and areas.
         [Fact]
         public void DbManager_imports_a_deleted_customer_again_with_its_zones_and_areas()
@@ -192,7 +192,7 @@ namespace Tests
 
     public partial class PanelDriverTests
     {
-        // #31.7: a new solution (the template) shows all the panel's terminals free on the Terminali page, and so does
+        // A new solution (the template) shows all the panel's terminals free on the Terminali page, and so does
         // one read from a blank panel; terminals the panel's board takes count down.
         [Fact]
         public void Free_terminals_of_a_new_solution_and_of_a_blank_panel_count_down_as_terminals_are_taken()
@@ -222,7 +222,7 @@ namespace Tests
 
     public partial class CloudTests
     {
-        // #31.3: Aggiornamento software (frmMain.tsSoftware_Click: the cloud test, the manifest, then the window): the
+        // Aggiornamento software (frmMain.tsSoftware_Click: the cloud test, the manifest, then the window): the
         // update window opens, showing the program's version and the one the stand-in's manifest offers.
         [Fact]
         public void The_update_window_opens_with_the_programs_version_and_the_manifests()

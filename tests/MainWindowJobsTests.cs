@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #24: the main window's conversion, calendar, settings, print and About jobs, through the program's own classes
+    // The main window's conversion, calendar, settings, print and About jobs, through the program's own classes
     // on databases made from the shipped scripts (TestDatabase).
     public partial class MainWindowJobsTests
     {

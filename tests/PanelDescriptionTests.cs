@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #37 item 1: the panel's description, written with the panel parameters (the Centrale page's write), comes back
+    // The panel's description, written with the panel parameters (the Centrale page's write), comes back
     // with their read, on both families and on Centrale5's 4.0x and 1.x/2.x address tables.
     public partial class PanelDriverTests
     {

@@ -172,7 +172,7 @@ namespace Tests
         }
 
         // Leggi into a new solution, an area and a zone renamed, Scrivi, then Leggi into another solution: the names
-        // come back from the image. (Without the database, #19, both report the failed open of inimdata.fdb in a
+        // come back from the image. (Without the database, both report the failed open of inimdata.fdb in a
         // message box, closed here, and go on.)
         [Fact]
         public void Leggi_Scrivi_and_Leggi_again_carry_an_area_and_a_zone_name_through_a_Centrale6_panel()

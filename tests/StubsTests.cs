@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    // #30: the jobs the stand-ins of stubs/ stopped (panel driver, report viewer, tree, grid) and the add-device buttons of
+    // The jobs the stand-ins of stubs/ stopped (panel driver, report viewer, tree, grid) and the add-device buttons of
     // Centrale6's Terminali page, through the program's own classes.
     public partial class PanelDriverTests
     {
