@@ -6,7 +6,7 @@ namespace Centrale6
 {
     public partial class Comm
     {
-        // Bit of the user_options byte that Comm.4 requires for tele-assistance. The first commit holds no layout
+        // Bit of the user_options byte that Comm.WIFIVerifica requires for tele-assistance. The first commit holds no layout
         // of that byte: placeholder data.
         public enum s_useroptions_t : byte
         {
@@ -21,7 +21,7 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// Shows that the panel's firmware asks for the newer web release (system status bit 6, Comm.4), as a
+        /// Shows that the panel's firmware asks for the newer web release (system status bit 6, Comm.WIFIVerifica), as a
         /// warning, where Messaggio shows plain text.
         /// </summary>
         public void MessaggioVersioneFirmwareWeb(string testo)

@@ -3,8 +3,8 @@ namespace Centrale6
     public partial class Comm
     {
         /// <summary>
-        /// Panel languages of _cliente.LinguaCentrale (the first byte of the language reply, Comm.4) that
-        /// VerificaCoerenzaLinguaMessaggiVocali (Comm.50) switches on. No caller or twin gives the codes: numbered in the
+        /// Panel languages of _cliente.LinguaCentrale (the first byte of the language reply, Comm.WIFIVerifica) that
+        /// VerificaCoerenzaLinguaMessaggiVocali (Comm.AggiungiDispositivoInConf) switches on. No caller or twin gives the codes: numbered in the
         /// order of that switch from 0 (inferred).
         /// </summary>
         public enum LINGUA
@@ -28,7 +28,7 @@ namespace Centrale6
         /// <summary>
         /// Device types of prg_sensori_ricevitore[].data4. Living_Servizio.3 finds the radio keypad as type 6;
         /// Living_Servizio.4 leaves out the keypads and sirens as 6, 7, 5, 14 and 15 with sub-type 1 or 2, and
-        /// Comm.50 counts a BusTastiera of sub-type 2 with the small keypads: BusTastiera is 15, and the two small
+        /// Comm.AggiungiDispositivoInConf counts a BusTastiera of sub-type 2 with the small keypads: BusTastiera is 15, and the two small
         /// keypads are 6 and 14 (inferred from those lists).
         /// </summary>
         public enum DEVICE_ID_TIPO : byte
@@ -38,14 +38,14 @@ namespace Centrale6
             BusTastiera = 15,
         }
 
-        /// <summary>Bit of the system status byte that Comm.4 tests: set while every area is disarmed (inferred: the
-        /// readers refuse with "areas armed" when it is clear; the byte's layout is in Map.wt-r3c6.cs).</summary>
+        /// <summary>Bit of the system status byte that Comm.WIFIVerifica tests: set while every area is disarmed (inferred: the
+        /// readers refuse with "areas armed" when it is clear; the byte's layout is in Map.StatusFrame.cs).</summary>
         public enum s_system_t : byte
         {
             sysFLAG_DISINSERITA = 0,
         }
 
-        // Zone settings that Comm.50 writes when it converts the third-party terminal list. The first commit gives no
+        // Zone settings that Comm.AggiungiDispositivoInConf writes when it converts the third-party terminal list. The first commit gives no
         // codes for them: each list is numbered in order of first use from 0 (inferred).
         public enum ZONA_TIPO : byte
         {
@@ -89,7 +89,7 @@ namespace Centrale6
             STANDARD = 2,
         }
 
-        /// <summary>generic_opt.free1 of a volumetric input: Comm.50's comment sets bit 0 for "redundant".</summary>
+        /// <summary>generic_opt.free1 of a volumetric input: Comm.AggiungiDispositivoInConf's comment sets bit 0 for "redundant".</summary>
         public enum VOLUM_INGR : byte
         {
             VREDUNDANT = 1,

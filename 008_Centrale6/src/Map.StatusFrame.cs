@@ -2,7 +2,7 @@ namespace Centrale6
 {
     public partial class Map
     {
-        // Status-frame and table addresses that Comm.4 and Comm.8 read. The map tables of the first commit
+        // Status-frame and table addresses that Comm.WIFIVerifica and Comm.WLSDevice read. The map tables of the first commit
         // give no name for them. The status frame (inferred: from its readers) is the 54 bytes of read_status (0x36,
         // as every caller sizes it; some take 53) with flags at fixed places: [6] bit 3 in service, [7] bit 5 WiFi,
         // [8] bits 2/4 LAN and installer enabled, [13] bit 0 VoLTE; the system byte is the first byte after the flag

@@ -3,7 +3,7 @@ namespace Centrale6
     public partial class MemoryCopy
     {
         // The nexus (SmartLink) blocks, written into the nexus image as Comm's methods of the same name write
-        // them to the panel (comm.6.cs, comm.7.cs): same layout and addresses, write_d_sl/read_d_sl on the image.
+        // them to the panel (comm.PinCodiciNexus.cs, comm.ScriviNexus.cs): same layout and addresses, write_d_sl/read_d_sl on the image.
 
         public bool ScriviComandiDaSMS(ref general.Tag_RAM_Globale _ram)
         {

@@ -3,9 +3,9 @@ using System;
 namespace Centrale6
 {
     /// <summary>
-    /// The description readers frmImportSmartLiving calls on the image: the mirror of MemoryCopy.20's writers
+    /// The description readers frmImportSmartLiving calls on the image: the mirror of MemoryCopy.ScriviDescrizioni's writers
     /// (same blocks and addresses), and the radio expander, temperature probe and shutter readers that mirror
-    /// MemoryCopy.22's writers.
+    /// MemoryCopy.ScriviNebbiogeniTapparelle's writers.
     /// </summary>
     public partial class MemoryCopy
     {

@@ -4,8 +4,8 @@ namespace Centrale6
 {
     public partial class MemoryCopy
     {
-        // Device configuration blocks general.22 copies into the image, laid out as Comm's methods of the same
-        // name write them to the panel (Comm.8.cs, Comm.31.cs).
+        // Device configuration blocks general.CopiaProgrammazioneSuBuffer_40 copies into the image, laid out as Comm's methods of the same
+        // name write them to the panel (Comm.WLSDevice.cs, Comm.SensoriTemperaturaVideo.cs).
 
         public bool ScriviSensoriTemperaturaConfigurati(general.Tag_RAM_Globale _ram)
         {
@@ -84,7 +84,7 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// Address of the fog generators' presence bits among the present devices (Comm.28.cs).
+        /// Address of the fog generators' presence bits among the present devices (Comm.ExpanderStazioni.cs).
         /// </summary>
         private int IndirizzoNebbiogeniPresenti()
         {

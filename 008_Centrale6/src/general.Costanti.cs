@@ -14,17 +14,17 @@ namespace Centrale6
         /// <summary>PortaSeriale when no port could be opened (the other Comm pieces test 0xFF).</summary>
         public const byte FLAG_ERRORE = 0xFF;
 
-        /// <summary>Device number of the panel's EEPROM (Comm.11 reads eep_options with 0xFF).</summary>
+        /// <summary>Device number of the panel's EEPROM (Comm.PartizioniModiInserimento reads eep_options with 0xFF).</summary>
         public const byte RAM_EEPROM = 0xFF;
-        /// <summary>Device number for the delayed EEPROM write (Comm.14 writes eep_options with 0xFF).</summary>
+        /// <summary>Device number for the delayed EEPROM write (Comm.ScriviParametriCentrale_40 writes eep_options with 0xFF).</summary>
         public const byte RAM_WITH_DELAY = 0xFF;
         /// <summary>Peripheral number of the panel itself (Comm.C6 reads exf_video_trigger with 0).</summary>
         public const byte device_i2c_ExtInDevAddress = 0;
-        /// <summary>Bit of options byte 7 mirrored by Opzioni bit 59 (MemoryCopy.5: opzioni[7] bit 3).</summary>
+        /// <summary>Bit of options byte 7 mirrored by Opzioni bit 59 (MemoryCopy.ScriviParametriCentraleCodici: opzioni[7] bit 3).</summary>
         public const byte OPTION_NVROUT_MAP = 3;
         /// <summary>Length of one terminal description (Comm4 reads them 16 bytes apart).</summary>
         public const byte MAX_NUM_DESCRIZIONI = 16;
-        /// <summary>Length of one device record of a radio receiver (Comm.52 allocates 65 bytes).</summary>
+        /// <summary>Length of one device record of a radio receiver (Comm.ArruolamentoManuale allocates 65 bytes).</summary>
         public const byte LUNGHEZZA_MESSAGGIO_DISPOSITIVO = 65;
         /// <summary>Brand flags, false unless the brand sets them (as ISGUARDAL / ISGUARDALSOFTWARE).</summary>
         public static bool ISVALROTRA = false;
@@ -44,7 +44,7 @@ namespace Centrale6
             SogliaOvercurrent = 4,
         }
 
-        /// <summary>Connection types (TipoComm) as Comm.3 switches on them: 0 serial port, 4 cloud.</summary>
+        /// <summary>Connection types (TipoComm) as Comm.read_d_d switches on them: 0 serial port, 4 cloud.</summary>
         public enum tipoComunicazione : byte
         {
             SERIALE = 0,

@@ -2,7 +2,7 @@ namespace Centrale6
 {
     public partial class general
     {
-        // Logger event codes that DecodificaTipoEvento and DecodificaMaschera (general.17) compare with
+        // Logger event codes that DecodificaTipoEvento and DecodificaMaschera (general.DecodificaTipoEvento) compare with
         // t_logger.TipoEvento. The first commit holds no table of these codes and no caller tells their values:
         // numbered in order of first use from 0 (inferred).
         public enum codTipoEventoLogger : uint
@@ -106,7 +106,7 @@ namespace Centrale6
             ApertVarcoPortaChiusa = 96,
         }
 
-        /// <summary>String tables and string numbers that DecodificaTipoEvento (general.17) reads with CercaStringa.</summary>
+        /// <summary>String tables and string numbers that DecodificaTipoEvento (general.DecodificaTipoEvento) reads with CercaStringa.</summary>
         public static class enums
         {
             // Table numbers: no caller tells them; numbered in order from 0 (inferred).
@@ -316,7 +316,7 @@ namespace Centrale6
             }
         }
 
-        /// <summary>String tables that general.19 reads with CercaStringa.</summary>
+        /// <summary>String tables that general.RiempiRigaLoggerDaRetString reads with CercaStringa.</summary>
         public enum StrLingue : ushort
         {
             // From the twin: Centrale5's general.24 reads the same strings from these tables.
@@ -331,7 +331,7 @@ namespace Centrale6
             SLG_ELI_USRTABSTESSOTELVOCE = 30209,
         }
 
-        // String numbers that general.25 reads from tables 30190 to 30194: the first commit holds no list of them, so
+        // String numbers that general.NvrVideoverifica reads from tables 30190 to 30194: the first commit holds no list of them, so
         // each is numbered in order of first use after the highest number the module reads from that table (inferred).
         public enum Lingugi_Stringhe1
         {
@@ -395,7 +395,7 @@ namespace Centrale6
             event_command_radar_alpr = 119,
         }
 
-        // Bits of t_eventi ev_opt.opzioni that general.25 clears, 16 names for the 16 bits, in order of use (inferred).
+        // Bits of t_eventi ev_opt.opzioni that general.NvrVideoverifica clears, 16 names for the 16 bits, in order of use (inferred).
         public enum e_opt
         {
             no_vocali = 0,
@@ -416,7 +416,7 @@ namespace Centrale6
             disconetti_first = 15,
         }
 
-        // NVR fault codes that general.25 decodes for Tipo 30; 0 taken as no fault, the rest in order (inferred).
+        // NVR fault codes that general.NvrVideoverifica decodes for Tipo 30; 0 taken as no fault, the rest in order (inferred).
         public enum Guasti_NVR
         {
             Guasto_ConnectionFail = 1,
@@ -436,10 +436,10 @@ namespace Centrale6
             Guasto_IPCConnectionFail = 15,
         }
 
-        /// <summary>Terminal, device, zone and output types that general.21 reads.</summary>
+        /// <summary>Terminal, device, zone and output types that general.InserisciTerminale reads.</summary>
         public static class globali
         {
-            // INUTILIZZATO is the 4 that general.20 writes into tipo_term in the same place ("zona non abilitata" in
+            // INUTILIZZATO is the 4 that general.EliminaTerminale writes into tipo_term in the same place ("zona non abilitata" in
             // Living_ConfiguraCameraNVR.4); the other types follow it in order (inferred).
             public enum TipoTerm
             {
@@ -472,7 +472,7 @@ namespace Centrale6
         }
 
         // Terminal types of Terminali[].tipo_term: 0 input, 1 output, 2 input/output and 3 doubled zone, as
-        // Living_Zone.6 and Living_Nexus.4 test them; 4 not enabled, as general.20 writes it; the device-level types
+        // Living_Zone.6 and Living_Nexus.4 test them; 4 not enabled, as general.EliminaTerminale writes it; the device-level types
         // that frmAggiungiDispositivi_QRCode sets follow in order (inferred).
         public enum TIPO_TERMINALE : byte
         {
@@ -507,7 +507,7 @@ namespace Centrale6
             bil_EOL1_2 = 3,
         }
 
-        // Sizes of the status frame that Comm.4 computes its cloud reply length from: not in the first commit, 0
+        // Sizes of the status frame that Comm.WIFIVerifica computes its cloud reply length from: not in the first commit, 0
         // placeholders.
         public const int AUSMAX = 0;
         public const int N_CENTRALIVOCALI = 0;
@@ -552,21 +552,21 @@ namespace Centrale6
             MOD_CENT_PRIME_G3 = 3,
         }
 
-        // Device type that TrovaDeviceCorrispondente returns for a wireless expander: its list (general.20) ends at
+        // Device type that TrovaDeviceCorrispondente returns for a wireless expander: its list (general.EliminaTerminale) ends at
         // 6, so it follows (inferred).
         public enum DEVICE_TYPE : byte
         {
             EXP_D_WLS = 7,
         }
 
-        // Terminals in the DAC status frame: the five 24-byte blocks after the header that Comm.41 reads from its
+        // Terminals in the DAC status frame: the five 24-byte blocks after the header that Comm.LeggiTRPower reads from its
         // 144-byte buffer (its comment).
         public enum DAC_HL_NUM_TERMINALS : byte
         {
             DAC_NUM_HL_TERMINALS = 5,
         }
 
-        // Command types and commands of Comm.EseguiComando (Comm.42): type 3 bypasses a zone (CMD 0 includes, 1
+        // Command types and commands of Comm.EseguiComando (Comm.EseguiComando): type 3 bypasses a zone (CMD 0 includes, 1
         // excludes), type 4 switches an output with CMD sent as is (0 off, 1 on inferred).
         public enum GestTasteCommand : byte
         {
@@ -595,7 +595,7 @@ namespace Centrale6
             WL_SMALLSIREN_850 = 3,
         }
 
-        // The same siren types as Comm.50 sets them from the device codes (07 external, 05 internal as
+        // The same siren types as Comm.AggiungiDispositivoInConf sets them from the device codes (07 external, 05 internal as
         // TipoSirene; the mini siren follows, inferred).
         public enum TIPO_SIRENA_VIA_RADIO : byte
         {
@@ -604,7 +604,7 @@ namespace Centrale6
             MINISIREN = 3,
         }
 
-        // Terminal kinds of Comm.49's EliminaTerminale: Inutilizzato is the 4 that general.20/21 write for a removed
+        // Terminal kinds of Comm.InviaFile_Alien's EliminaTerminale: Inutilizzato is the 4 that general.EliminaTerminale/InserisciTerminale write for a removed
         // terminal; a sensor is the input type 0.
         public enum MorsettoTipo : byte
         {
@@ -612,7 +612,7 @@ namespace Centrale6
             Inutilizzato = 4,
         }
 
-        // Output icons that Comm.49's EliminaTerminale restores: general.21's EliminaTerminale writes the defaults
+        // Output icons that Comm.InviaFile_Alien's EliminaTerminale restores: general.InserisciTerminale's EliminaTerminale writes the defaults
         // 4 (on) and 5 (off) in the same places.
         public enum IconeID : byte
         {
@@ -620,7 +620,7 @@ namespace Centrale6
             ICONA_OK = 5,
         }
 
-        // Expansion types of VettoreTipoEspansioni: 0 none, as Comm.32 resets it; the voltage expansion follows
+        // Expansion types of VettoreTipoEspansioni: 0 none, as Comm.DescrizioniEspansioni resets it; the voltage expansion follows
         // (inferred).
         public enum TipoEspansione : byte
         {
@@ -635,8 +635,8 @@ namespace Centrale6
             InBoard = 2,
         }
 
-        // Masks of ev_data.data that general.25 combines to clear an event's date and day flags: each clears one bit,
-        // the day bits in the low nibble and the date flags in the high one, in the order general.25 names them
+        // Masks of ev_data.data that general.NvrVideoverifica combines to clear an event's date and day flags: each clears one bit,
+        // the day bits in the low nibble and the date flags in the high one, in the order general.NvrVideoverifica names them
         // (inferred).
         public enum e1_i : byte
         {
@@ -650,7 +650,7 @@ namespace Centrale6
             NegMascheraData = 0x7F,
         }
 
-        // TipoCodifica of DecodificaNvrTelecamera: general.19 asks 0 for an NVR name and 1 for a camera name.
+        // TipoCodifica of DecodificaNvrTelecamera: general.RiempiRigaLoggerDaRetString asks 0 for an NVR name and 1 for a camera name.
         public enum Decodifiche_Nvr_Telecamera : byte
         {
             Decodifica_Nvr = 0,

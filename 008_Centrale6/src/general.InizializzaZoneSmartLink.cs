@@ -4,8 +4,8 @@ namespace Centrale6
 {
     public partial class general
     {
-        // Panel-model cases of InizializzaVariabili_5 (general.8): the same two models InizializzaVariabili_4 switches on
-        // as 0 and 1, where 1 is the one with 100 keys and codes, as general.8 says of _8_MEGA (inferred: from general.7).
+        // Panel-model cases of InizializzaVariabili_5 (general.InizializzaVariabili_5): the same two models InizializzaVariabili_4 switches on
+        // as 0 and 1, where 1 is the one with 100 keys and codes, as general.InizializzaVariabili_5 says of _8_MEGA (inferred: from general.InizializzaVariabili_4).
         public static class Stampe_Enum
         {
             public enum modello : byte
@@ -15,8 +15,8 @@ namespace Centrale6
             }
         }
 
-        // Activation value of a zone-in-AND slot that holds no event: InizializzaZoneInAnd (general.25) pairs
-        // LEGGI_TUTTI events with 0xFF activations (inferred: from general.25 and Centrale5's general.33).
+        // Activation value of a zone-in-AND slot that holds no event: InizializzaZoneInAnd (general.NvrVideoverifica) pairs
+        // LEGGI_TUTTI events with 0xFF activations (inferred: from general.NvrVideoverifica and Centrale5's general.33).
         public enum Evento_Zone_in_AND : byte
         {
             VALORE_ATTIVAZIONE_NONE = 0xFF,
@@ -40,10 +40,10 @@ namespace Centrale6
         }
 
         // Fog-generator output type for tipizzazioni_terminale[].tipo_uscita (COMM_AUX). Output types run 0..9
-        // (Comm.23 forces any larger value to 0) and no caller says which one a fog generator is: placeholder data.
+        // (Comm.LeggiTerminali_40 forces any larger value to 0) and no caller says which one a fog generator is: placeholder data.
         public const byte TIPO_NEBBIOGENO = 9;
 
-        // Keypads with their own presence mask (general.22 adds them to the keypad count). No read in the first
+        // Keypads with their own presence mask (general.CopiaProgrammazioneSuBuffer_40 adds them to the keypad count). No read in the first
         // commit fills it, so it stays 0 until one does.
         [Serializable]
         public struct t_dev_presenti_plus
@@ -56,8 +56,8 @@ namespace Centrale6
             public t_dev_presenti_plus DevPresenti_Plus;
         }
 
-        // Macro types of an event (evento4[].macro_type) that take a terminal as parameter: Comm.49 clears the
-        // same six, listed in the same order, as 4, 5, 2, 3, 12, 13, and resets them to 0 (inferred: from Comm.49).
+        // Macro types of an event (evento4[].macro_type) that take a terminal as parameter: Comm.InviaFile_Alien clears the
+        // same six, listed in the same order, as 4, 5, 2, 3, 12, 13, and resets them to 0 (inferred: from Comm.InviaFile_Alien).
         public partial struct t_macro
         {
             public const byte MACRO_JOK_NONE = 0;
@@ -189,7 +189,7 @@ namespace Centrale6
 namespace Centrale6
 {
     // Device kinds of Trova_Device_OrdDevice_Corrispondente that Load_default tests: a shutter board has the code
-    // the other screens use for it, generic._ramIndex.TIPO_TAPPARELLA (general.wt-r3c6).
+    // the other screens use for it, generic._ramIndex.TIPO_TAPPARELLA (general.Enumerazioni).
     public enum EM_TIPO_DEVICE : short
     {
         TAPPARELLA = (short)generic._ramIndex.TIPO_TAPPARELLA,

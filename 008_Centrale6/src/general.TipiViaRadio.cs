@@ -2,7 +2,7 @@ namespace Centrale6
 {
     public partial class general
     {
-        // Types Comm.50 writes for radio keypads, temperature sensors, shutters and fog generators, as
+        // Types Comm.AggiungiDispositivoInConf writes for radio keypads, temperature sensors, shutters and fog generators, as
         // Centrale5.general holds them: no code or table gives their codes, 0 placeholders (inferred).
         public enum TIPO_TASTIERA_VIA_RADIO : byte
         {

@@ -4,7 +4,7 @@ namespace Centrale6
     {
         /// <summary>
         /// Phone number types (NumeriTel[].data.tipo) whose customer code is hex and padded on the left.
-        /// Values inferred from Comm.ScriviTelefono (Comm.22.cs), which pads exactly types 8 and 11 so.
+        /// Values inferred from Comm.ScriviTelefono (Comm.TelefonoLogger.cs), which pads exactly types 8 and 11 so.
         /// </summary>
         public enum TipoTelefono : byte
         {

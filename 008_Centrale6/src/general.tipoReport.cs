@@ -68,7 +68,7 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// The panel models: 0 and 1 are the only ones the code knows (Map, general.21); their order as the
+        /// The panel models: 0 and 1 are the only ones the code knows (Map, general.InserisciTerminale); their order as the
         /// screens list them, SMALL before MEDIUM, gives the numbers (inferred).
         /// </summary>
         public enum Modello : short
@@ -78,7 +78,7 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// The connection of the plant's LAN board is CommSettings[6] (general.10 downloads the maps through it);
+        /// The connection of the plant's LAN board is CommSettings[6] (general.DownLoadMaps downloads the maps through it);
         /// TipoComm 2 is the direct LAN and 4 the cloud (Comm.ScriviSchedaLAN_MAPS, Comm.read_d_d).
         /// </summary>
         public const int IDX_LAN_PLANT = 6;
@@ -86,7 +86,7 @@ namespace Centrale6
         public const byte INIM_CLOUD = 4;
 
         /// <summary>
-        /// A firmware version as the number the FW* thresholds hold ("4.05" gives 405), as Comm.45 and the
+        /// A firmware version as the number the FW* thresholds hold ("4.05" gives 405), as Comm.LetturaGenerale_40 and the
         /// screens compute it inline.
         /// </summary>
         public static int Convert_Vers(string Firmware)
