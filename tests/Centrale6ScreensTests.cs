@@ -8,7 +8,7 @@ namespace Tests
 {
     public partial class Centrale6ScreensTests
     {
-        // As the main window opens a Centrale6 solution (frmMain.3): the release list, the customer, the RAM,
+        // As the main window opens a Centrale6 solution (frmMain.ApriCliente): the release list, the customer, the RAM,
         // the firmware's variables, then general.Inizializza as Centrale6.frmMain's constructor runs it.
         static general.Tag_RAM_Globale NuovaRam(out globaldatatype dg, out globaldatatype.DatiAnagrafici cliente)
         {

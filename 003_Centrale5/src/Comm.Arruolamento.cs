@@ -41,7 +41,7 @@ namespace Centrale5
 
         /// <summary>
         /// Expander types of VettoreTipoEspansioni (inferred: 59 is the domotic expander, "Tipo ragnetto" in
-        /// Living_Terminali.2, custype.TY_DIMMER).
+        /// Living_Terminali.DisegnaImpianto, custype.TY_DIMMER).
         /// </summary>
         public enum TipiPeriferica : byte
         {

@@ -46,7 +46,7 @@ namespace Centrale5
         public int LetturaParziale = 0;
         public string DescrLetturaParz = "";
 
-        /// <summary>Connection type (TipoComm) of the cloud link, case 4 of Comm.3.</summary>
+        /// <summary>Connection type (TipoComm) of the cloud link, case 4 of Centrale6's Comm.read_d_d.</summary>
         public enum enum_cloudSerialPort
         {
             CloudPort = 4,

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Centrale5
 {
-    // Members Living_Servizio calls on Comm, written from Centrale6's Comm.49 on Centrale5's RAM: the
+    // Members Living_Servizio calls on Comm, written from Centrale6's Comm.InviaFile_Alien on Centrale5's RAM: the
     // voice-message slot and default icons follow Centrale5's general.EliminaTerminale (message 34, icons 4 and 5).
     public partial class Comm
     {
@@ -88,7 +88,7 @@ namespace Centrale5
             }
         }
         /// <summary>
-        /// frmScriviMessaggi's check before writing the voice messages, from Centrale6's Comm.4: false, with
+        /// frmScriviMessaggi's check before writing the voice messages, from Centrale6's Comm.WIFIVerifica: false, with
         /// message 9397, when the ucSysFLAG_CEN_CB0 bit of the system status byte is set.
         /// </summary>
         public bool VerificaPresenzaVox()

@@ -14,7 +14,7 @@ namespace Centrale5
 {
     /// <summary>
     /// Comm members the Centrale5 screens call and this module's Comm does not hold, as
-    /// Centrale6.Comm writes them (Comm.14/17/18/29/31/32/39/48/52, comm.6/13).
+    /// Centrale6.Comm writes them (Comm.ScriviParametriCentrale_40, Chiavi, Timer, NebbiogeniSirene, SensoriTemperaturaVideo, DescrizioniEspansioni, MapsCloudPrgSirena, ProteggiSegmentiMemoria, ArruolamentoManuale; comm.PinCodiciNexus, LeggiParametriCentrale_50).
     /// </summary>
     public partial class Comm
     {

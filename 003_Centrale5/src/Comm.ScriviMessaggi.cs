@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Centrale5
 {
-    // The voice-message writing frmScriviMessaggi calls, from Centrale6's Comm (Comm.cs, Comm.25, Comm.26): the same
+    // The voice-message writing frmScriviMessaggi calls, from Centrale6's Comm (Comm.cs, Comm.ScriviTerminali_50, Comm.MessaggiTastiere): the same
     // Messaggi.DLL test and the same voice-board address (device 0xFE), which Centrale5's Comm does not name.
     public partial class Comm
     {

@@ -5,7 +5,7 @@ using Microsoft.VisualBasic;
 
 namespace Centrale5
 {
-    // The panel-parameter write Living_Centrale calls, from Centrale6's Comm.14 and Comm.15: Centrale5's
+    // The panel-parameter write Living_Centrale calls, from Centrale6's Comm.ScriviParametriCentrale_40 and Comm.ScriviParametriCentrale_50: Centrale5's
     // LeggiParametriCentrale_40 reads the same addresses into the same RAM fields as Centrale6's.
     public partial class Comm
     {

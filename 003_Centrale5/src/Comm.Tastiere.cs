@@ -16,7 +16,7 @@ namespace Centrale5
 
         /// <summary>
         /// Output types of tipizzazioni_terminale[].tipo_uscita: frmAggiungiDispositiviBus writes 9
-        /// for a fog generator's output in the same steps (relay bit, ShootTime + 1) Comm.12 takes.
+        /// for a fog generator's output in the same steps (relay bit, ShootTime + 1) Comm.VerificaProgrammazione takes.
         /// </summary>
         public enum TipiUscite : byte
         {

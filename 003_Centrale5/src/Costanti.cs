@@ -14,7 +14,7 @@ namespace Centrale5
 
         /// <summary>
         /// Panel models (_Cliente.Modello, the TipoCentrale of general.InizializzaVariabili): Living_Stampe_ALL
-        /// prints 10, 20 and 30 areas for them, as general.10 gives model 1 20 areas and models 2 and 3 30.
+        /// prints 10, 20 and 30 areas for them, as general.InizializzaVariabili_31 gives model 1 20 areas and models 2 and 3 30.
         /// </summary>
         public enum TipiCentrale
         {
@@ -25,7 +25,7 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// Values of Terminali[].tipo_term: 0 is a digital input (general.27), 1 and 2 the output kinds
+        /// Values of Terminali[].tipo_term: 0 is a digital input (general.ConfiguraTerminali), 1 and 2 the output kinds
         /// (Living_Uscite), 3 the double terminal. Order inferred from the wizard's terminal types.
         /// </summary>
         public enum TERM_TIPO : byte
@@ -38,7 +38,7 @@ namespace Centrale5
 
         /// <summary>
         /// Bit of Terminali[].opt_out.opzioni for a monostable output (inferred: bit 1 is "ad evento" and
-        /// bit 7 "contatto NO" in general.27, bit 0 is the one left).
+        /// bit 7 "contatto NO" in general.ConfiguraTerminali, bit 0 is the one left).
         /// </summary>
         public enum OPT_OUT : byte
         {

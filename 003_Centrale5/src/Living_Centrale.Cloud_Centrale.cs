@@ -16,7 +16,7 @@ namespace Centrale5
         }
 
         // Kind of system that answers the serial-number request: 0 none, 1 radio, 2 GSM, 3 GSM 4G (inferred: from
-        // the comment on the same reply in Centrale6's Living_Centrale.4).
+        // the comment on the same reply in Centrale6's Living_Centrale.EventiForm).
         private enum Sistema_Tipo : byte
         {
             Radio = 1,

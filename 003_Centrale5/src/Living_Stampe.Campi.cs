@@ -1,5 +1,5 @@
 // Living_Stampe's constructors and the fields its pieces use and no Centrale5 piece declares: the viewer and picture
-// box that InitializeComponent (Living_Stampe.10.cs) creates, with their types there, and the report's state, as in
+// box that InitializeComponent (Living_Stampe.RiempiDatasetEventi.cs) creates, with their types there, and the report's state, as in
 // Centrale6's Living_Stampe. The callers pass the panel, the strings, the report page and its detail, and the
 // customer; the walk-test page also the zones seen and when.
 using System;

@@ -25,14 +25,14 @@ namespace Centrale5
             BROWN = 5,
         }
 
-        // Voice message groups of general.DeterminaOrdinaleMsg (inferred: general.25's EliminaTerminale writes the
+        // Voice message groups of general.DeterminaOrdinaleMsg (inferred: general.TrovaCorrispondente's EliminaTerminale writes the
         // same terminal message at group 34).
         private enum ordTableLingue
         {
             Tabella_Terminali = 34,
         }
 
-        // Output icons of VettoreIconeUscite_ON (inferred: general.25's EliminaTerminale resets the same icon to 4).
+        // Output icons of VettoreIconeUscite_ON (inferred: general.TrovaCorrispondente's EliminaTerminale resets the same icon to 4).
         private enum ICONETERMINALI
         {
             NULL_ICON = 4,

@@ -21,7 +21,7 @@ namespace Centrale5
 
         // Status-frame and table addresses that the Comm core reads. The map tables of the first
         // commit give no name for them; the status frame is Centrale6's (inferred: from the same
-        // readers, see Centrale6's Map.wt-r3c6.cs): system byte [9] of the 54-byte frame, read as
+        // readers, see Centrale6's Map.StatusFrame.cs): system byte [9] of the 54-byte frame, read as
         // ucByteSystem - 1 over serial, BIDIREZIONALE_OK bit 2, cloud frame length k_cb = 54. The
         // other fields stay 0 placeholders, as every field the chosen constructor branch does not set.
         public int ucByteSystem = 10;

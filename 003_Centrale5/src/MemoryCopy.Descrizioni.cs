@@ -4,9 +4,9 @@ namespace Centrale5
 {
     /// <summary>
     /// The description blocks (16 bytes an entry) that the conversion and import forms read from and write into
-    /// the image, at the addresses InizializzaIndirizziStringhe gives; family 6's MemoryCopy.20 (the writers) is the
+    /// the image, at the addresses InizializzaIndirizziStringhe gives; family 6's MemoryCopy.ScriviDescrizioni (the writers) is the
     /// model, the readers are its mirror; then the device configuration and nexus writers those forms call
-    /// (family 6's MemoryCopy.21/.22 the model) and the readers that mirror them.
+    /// (family 6's MemoryCopy.ComandiDaSMS and .ScriviNebbiogeniTapparelle the model) and the readers that mirror them.
     /// </summary>
     public partial class MemoryCopy
     {
@@ -286,7 +286,7 @@ namespace Centrale5
         }
 
         // Device configuration blocks copied into the image, laid out as Comm's writers of the same name send
-        // them to the panel (family 6's MemoryCopy.22 the model; ScriviUscteSuTermostati under the name its callers use).
+        // them to the panel (family 6's MemoryCopy.ScriviNebbiogeniTapparelle the model; ScriviUscteSuTermostati under the name its callers use).
 
         public bool ScriviSensoriTemperaturaConfigurati(general.Tag_RAM_Globale _ram)
         {
@@ -365,7 +365,7 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// Address of the fog generators' presence bits among the present devices (Comm.28.cs).
+        /// Address of the fog generators' presence bits among the present devices (Comm.ExpanderStazioni.cs).
         /// </summary>
         private int IndirizzoNebbiogeniPresenti()
         {
@@ -485,7 +485,7 @@ namespace Centrale5
         }
 
         // The nexus (SmartLink) blocks, written into the nexus image as Comm's writers of the same name send them
-        // to the panel: same layout and addresses (family 6's MemoryCopy.21 the model).
+        // to the panel: same layout and addresses (family 6's MemoryCopy.ComandiDaSMS the model).
 
         public bool ScriviComandiDaSMS(ref general.Tag_RAM_Globale _ram)
         {

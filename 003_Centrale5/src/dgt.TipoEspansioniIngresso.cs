@@ -3,7 +3,7 @@ namespace Centrale5
     // Board and input kinds that Living_Terminali's drag and role handlers name under dgt.
     public static class dgt
     {
-        // Kinds of VettoreTipoEspansioni (inferred: Living_Terminali_3_New.5 makes the same drag test with 59).
+        // Kinds of VettoreTipoEspansioni (inferred: Living_Terminali_3_New.EventiDragDrop makes the same drag test with 59).
         public enum enum_tipo_espansioni
         {
             TALMENEX_PLUS = 59,

@@ -3,7 +3,7 @@ namespace Centrale5
     public partial class general
     {
         // Members the Comm pieces use that no other piece of general holds, with the values of
-        // Centrale6.general (general.30/31), whose Comm the Centrale5 Comm core was written from.
+        // Centrale6.general (general.Costanti and general.tipoReport), whose Comm the Centrale5 Comm core was written from.
 
         /// <summary>Result of a block transfer: read_d_d / write_d_d return 0 when it succeeded.</summary>
         public const byte FLAG_FALSE = 0;
@@ -21,7 +21,7 @@ namespace Centrale5
         public static bool AUTH_GR = false;
         public static bool AUTH_NORBAIN = false;
 
-        /// <summary>Connection types (TipoComm) as Comm.3 switches on them: 0 serial port, 4 cloud.</summary>
+        /// <summary>Connection types (TipoComm) as Centrale6's Comm.read_d_d switches on them: 0 serial port, 4 cloud.</summary>
         public enum tipoComunicazione : byte
         {
             SERIALE = 0,
@@ -36,7 +36,7 @@ namespace Centrale5
 
         /// <summary>
         /// Event types of a log entry (t_logger.TipoEvento, record tipo 21 of the logger read in
-        /// general.24), as DecodificaTipoEvento tests them. (inferred) No table of the panel's
+        /// general.RiempiRigaLoggerDaRetString), as DecodificaTipoEvento tests them. (inferred) No table of the panel's
         /// codes is in the first commit or in Centrale6 (which names them otherwise): they are
         /// numbered in the order of DecodificaTipoEvento's chain, whose 9864 texts 500 to 613
         /// follow the same order.
@@ -188,7 +188,7 @@ namespace Centrale5
 
         /// <summary>
         /// Value of t_logger.Att_Rip (record tipo 20) for a restore. (inferred) Att_Rip is a flag
-        /// that the logger reset leaves at 0 (general.7), so a restore is 1.
+        /// that the logger reset leaves at 0 (general.InizializzaTabelle), so a restore is 1.
         /// </summary>
         public enum flags_attivazione : byte
         {
@@ -243,7 +243,7 @@ namespace Centrale5
 
         /// <summary>
         /// Device type of a wireless expander, as Centrale6.general.DEVICE_TYPE (whose list in
-        /// general.20 ends at 6, so it follows; inferred there).
+        /// general.TrovaCategoriaDaEvento ends at 6, so it follows; inferred there).
         /// </summary>
         public enum DEVICE_TYPE : byte
         {
@@ -255,7 +255,7 @@ namespace Centrale5
         public static bool ISGUARDALSOFTWARE = false;
 
         /// <summary>
-        /// Panel model codes that the radio-terminal tests of general.21 switch on: each name
+        /// Panel model codes that the radio-terminal tests of general.ViaRadioDimmerAgente switch on: each name
         /// carries its code (CENTRALE_ID83 is model 83).
         /// </summary>
         public static class globalExt
@@ -266,13 +266,13 @@ namespace Centrale5
             public const int CENTRALE_ID127 = 127;
         }
 
-        /// <summary>Expansion board types of VettoreTipoEspansioni (general.21 notes the dimmer as 59).</summary>
+        /// <summary>Expansion board types of VettoreTipoEspansioni (general.ViaRadioDimmerAgente notes the dimmer as 59).</summary>
         public enum custype
         {
             TY_DIMMER = 59,
         }
 
-        // Message types of the TIPI_MSG combo (CaricaCombo, general.23), whose texts 30018/100 to
+        // Message types of the TIPI_MSG combo (CaricaCombo, general.DecodificaLocazione), whose texts 30018/100 to
         // 111 follow the same order. No code gives their codes: numbered in that order from 0
         // (inferred).
         public const int MSG_TYP_TOTINS = 0;
@@ -289,14 +289,14 @@ namespace Centrale5
         public const int MSG_TYP_COERCIZIONE = 11;
 
         /// <summary>
-        /// Panel codes that general.26 (PulisciEvento, InserisciTerminale) compares and writes.
+        /// Panel codes that general.InserisciTerminale (PulisciEvento, InserisciTerminale) compares and writes.
         /// </summary>
         public static class master_struture
         {
             /// <summary>
             /// Cliente.Modello of the panel lines. (inferred) PulisciEvento maps them to the
             /// default template's models 1 to 4 in this order, as RipristinaNumeroCloud
-            /// (general.24) maps Modello 0 to 3.
+            /// (general.RiempiRigaLoggerDaRetString) maps Modello 0 to 3.
             /// </summary>
             public enum t_enum_modello_centrale
             {
@@ -308,8 +308,8 @@ namespace Centrale5
 
             /// <summary>
             /// Terminal types of Terminali[].tipo_term. (inferred) The screens test 0 as a digital
-            /// input, 1 and 2 as "output or dialler", 3 as bus plus simple sensor (which general.26
-            /// writes as a literal beside these) and write 4 for a disabled zone where general.26
+            /// input, 1 and 2 as "output or dialler", 3 as bus plus simple sensor (which general.InserisciTerminale
+            /// writes as a literal beside these) and write 4 for a disabled zone where general.InserisciTerminale
             /// writes NOUSE. Which of 1 and 2 is OUTNC is not shown: the output comes first.
             /// </summary>
             public enum t_enum_dev : byte
@@ -331,8 +331,8 @@ namespace Centrale5
             }
 
             /// <summary>
-            /// Macro types of evento4[].macro_type. general.25 and Living_Zone list the macro types
-            /// whose macro_param is a terminal as 4, 5, 2, 3, 12 and 13, in the order general.26
+            /// Macro types of evento4[].macro_type. general.TrovaCorrispondente and Living_Zone list the macro types
+            /// whose macro_param is a terminal as 4, 5, 2, 3, 12 and 13, in the order general.InserisciTerminale
             /// lists these six; a macro switched off is type 0, as those files reset it.
             /// </summary>
             public enum macro_evento_macro_type : byte

@@ -2,10 +2,10 @@ using System;
 
 namespace Centrale5
 {
-    // Names the Centrale5 screens use that Centrale6's general.wt-r3c6 holds, written from that twin.
+    // Names the Centrale5 screens use that Centrale6's general.Enumerazioni holds, written from that twin.
     public partial class general
     {
-        // Kind of drawn system of Living_Terminali: Centrale6's Living_Terminali.4 sets the same field to the same value.
+        // Kind of drawn system of Living_Terminali: Centrale6's Living_Terminali.InizializzaComponenti sets the same field to the same value.
         public enum TipoCentrale
         {
             DORBERO = 1,
@@ -14,7 +14,7 @@ namespace Centrale5
         // Terminal kinds of Comm.RimuoviSensoreDaConf, as Centrale6's: 4 is the removed terminal that
         // general.EliminaTerminale writes.
         /// <summary>
-        /// Bits of tastiere[].flags that Living_Stampe.6 prints: Centrale6's Living_Stampe.6 builds the same keypad
+        /// Bits of tastiere[].flags that Living_Stampe.RiempiDatasetPeriferiche prints: Centrale6's Living_Stampe.RiempiDatasetTastiere builds the same keypad
         /// row from bits 0 to 7 in the same order, and this one names the first seven and reads bit 7 as a number.
         /// </summary>
         public enum Tastiere : byte
@@ -36,9 +36,9 @@ namespace Centrale5
     }
 
     /// <summary>
-    /// Terminal kinds of Terminali[].tipo_term that Living_Stampe.6's walk-test page lists: Centrale6's
-    /// Living_Stampe.6 lists the same three kinds in the same order with the same doubled last one
-    /// (SEGNALAZIONI, zone types 0, 2 and 3 of Living_Zone.6; inferred there).
+    /// Terminal kinds of Terminali[].tipo_term that Living_Stampe.RiempiDatasetPeriferiche's walk-test page lists: Centrale6's
+    /// Living_Stampe.RiempiDatasetPeriferiche lists the same three kinds in the same order with the same doubled last one
+    /// (SEGNALAZIONI, zone types 0, 2 and 3 of Living_Zone.RidimensionaColonneZone_30; inferred there).
     /// </summary>
     public enum tipologia_terminali : byte
     {
@@ -48,7 +48,7 @@ namespace Centrale5
     }
 
     /// <summary>
-    /// Kinds of SensoreTemperaturaViaRadio[].tipo that Living_Stampe.6 prints: Centrale6's Living_Stampe.6 switches
+    /// Kinds of SensoreTemperaturaViaRadio[].tipo that Living_Stampe.RiempiDatasetPeriferiche prints: Centrale6's Living_Stampe.RiempiDatasetTastiere switches
     /// on the same field with 0 (strings 30133/113) and 1 (30133/114), the same strings as here.
     /// </summary>
     public enum SENSORI_TEMP_RADIO : byte
@@ -58,7 +58,7 @@ namespace Centrale5
     }
 
     /// <summary>String tables of Living_Terminali: the same numbers as Centrale6's Enumeratore, whose
-    /// Living_Terminali.7 shows the same two messages (inferred there from general.StrLingue's).</summary>
+    /// Living_Terminali.MenuTapparella shows the same two messages (inferred there from general.StrLingue's).</summary>
     public static class Enumeratore
     {
         public static class StringaGlobale

@@ -3,7 +3,7 @@ using System;
 namespace Centrale5
 {
     // Members that general.Inizializza (general.InizializzaRamEncrypt) and Living_Monitoring_New call and no piece of Centrale5 holds;
-    // the initialisers follow Centrale6's (general.wt-r6c6a.cs), over the same structures.
+    // the initialisers follow Centrale6's (general.InizializzaZoneSmartLink.cs), over the same structures.
     public partial class general
     {
         public partial class Tag_RAM_Globale

@@ -6,17 +6,17 @@ namespace Centrale5
     public partial class general
     {
         // Product codes of the radio devices, as the enrolment form's buttons carry them in Tag and compare them
-        // with these names (inferred: each code's group is the one General.32 gives it; R01 "ripetitore", R04
+        // with these names (inferred: each code's group is the one general.CodificaInfoPeriferica gives it; R01 "ripetitore", R04
         // "radiocomando", R06 "tastiera", R05/R07/R11 "sirena", the rest "rivelatore").
         public const string RIVELATORE_VIA_RADIO_REPEATER = "R01";
         public const string RIVELATORE_VIA_RADIO_CHIAVE = "R04";
         public const string RIVELATORE_VIA_RADIO_TASTIERA = "R06";
-        public const string RIVELATORE_VIA_RADIO_SIRENA_INTERNA = "R05";   // receiver code 5 = internal siren (frmArruolaManViaradio.3)
-        public const string RIVELATORE_VIA_RADIO_SIRENA_ESTERNA = "R07";   // receiver code 7 = external siren (frmArruolaManViaradio.3)
+        public const string RIVELATORE_VIA_RADIO_SIRENA_INTERNA = "R05";   // receiver code 5 = internal siren (frmArruolaManViaradio.ArruolamentoManuale)
+        public const string RIVELATORE_VIA_RADIO_SIRENA_ESTERNA = "R07";   // receiver code 7 = external siren (frmArruolaManViaradio.ArruolamentoManuale)
         public const string RIVELATORE_VIA_RADIO_SIRENA_INTERNA_500 = "R11"; // the third siren code (inferred: by elimination)
         // Which detector name carries which "rivelatore" code is not known: placeholder data. Each detector code
-        // of General.32 is given to one name, so every detector button reaches the form's detector branch; the
-        // names left over get codes General.32 lists with no group.
+        // of general.CodificaInfoPeriferica is given to one name, so every detector button reaches the form's detector branch; the
+        // names left over get codes general.CodificaInfoPeriferica lists with no group.
         public const string RIVELATORE_VIA_RADIO_SENS_MAG = "R03";
         public const string RIVELATORE_VIA_RADIO_SENS_DUAL = "R09";
         public const string RIVELATORE_VIA_RADIO_SENS_PIR = "R0D";
@@ -36,7 +36,7 @@ namespace Centrale5
 
         /// <summary>
         /// Receiver code of a three-character product code: the two characters after the letter read as hex
-        /// ("R03" 3, "R11" 17), the pairing General.32 states for its two-digit twins ("R10" and "16").
+        /// ("R03" 3, "R11" 17), the pairing general.CodificaInfoPeriferica states for its two-digit twins ("R10" and "16").
         /// 255 when they are not hex ("R0Z").
         /// </summary>
         public static byte CodificaDispositivoPerRicevitore(string TipoDispositivo)
@@ -76,7 +76,7 @@ namespace Centrale5
 
         /// <summary>
         /// True when every device code in Codice (one 14-character code, or 31-character records ending in '£')
-        /// names a radio device the receiver knows: codes 1 to 0x12, the R01-R12 groups of General.32.
+        /// names a radio device the receiver knows: codes 1 to 0x12, the R01-R12 groups of general.CodificaInfoPeriferica.
         /// </summary>
         public static bool IsTipoDispositivoCorretto(string Codice)
         {

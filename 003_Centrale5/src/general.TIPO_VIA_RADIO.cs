@@ -7,10 +7,10 @@ namespace Centrale5
     {
         /// <summary>
         /// Device kinds of a wireless receiver record (t_BufferDispositivo_Ricevitore.Tipo, masked with
-        /// MAIN_TYPE_MASK). Inferred from Living_Home.2's MostraDispositiviRicevitore_R0, which switches on
-        /// the same field with numbers and gives each kind the same list and image as Living_Home.3.
+        /// MAIN_TYPE_MASK). Inferred from Living_Home.MostraDispositiviRicevitore_R0, which switches on
+        /// the same field with numbers and gives each kind the same list and image as Living_Home.MostraDispositiviRicevitore_REPEATER.
         /// </summary>
-        public const byte MAIN_TYPE_MASK = 0x0f;            // (inferred: Living_Home.2 masks Tipo & 0x0f)
+        public const byte MAIN_TYPE_MASK = 0x0f;            // (inferred: Living_Home.MostraDispositiviRicevitore_R0 masks Tipo & 0x0f)
         public const byte TIPO_VIA_RADIO_PIR_DT = 2;        // (inferred: IR224, image 11)
         public const byte TIPO_VIA_RADIO_PIR_DT_EX = 3;     // (inferred: Double_IR, image 5)
         public const byte TIPO_VIA_RADIO_SIRENA = 5;        // (inferred: siren, image 13)
@@ -29,7 +29,7 @@ namespace Centrale5
 
         /// <summary>
         /// Sub-kinds of a TIPO_VIA_RADIO_SENS_LIVINGKP device (low four bits of its living type byte).
-        /// Inferred from Living_Home.2: 1 nothing, 2 siren (image 15), 3 input (image 14), 4 button.
+        /// Inferred from Living_Home.MostraDispositiviRicevitore_R0: 1 nothing, 2 siren (image 15), 3 input (image 14), 4 button.
         /// </summary>
         public const byte LIVING_SENSORE = 1;
         public const byte LIVING_SIRENA = 2;

@@ -4,7 +4,7 @@ namespace Centrale5
     /// Device codes that frmAggiungiDispositiviBus hands to general.TrovaIndiceCorrispondente, under
     /// the names it calls them. The values are the Device cases of TrovaIndiceCorrispondente_3:
     /// expander 2 (5 terminals each; COMM_AUX passes 2 with a terminal), shutter 4 (Living_Tapparella
-    /// passes 4), fog generator 10 (Comm.12 and Living_Nebbiogeni pass 10). TIPO_PROXI = 5 is inferred:
+    /// passes 4), fog generator 10 (Comm.VerificaProgrammazione and Living_Nebbiogeni pass 10). TIPO_PROXI = 5 is inferred:
     /// the one-terminal band of 60 devices, the only one that holds the 64-bit reader presence mask.
     /// </summary>
     public static class generic

@@ -21,7 +21,7 @@ namespace optoesp
     }
 
     /// <summary>
-    /// Macro types of evento4.macro_type that point at a terminal: general.25 tests the same six as 4, 5, 2, 3, 12
+    /// Macro types of evento4.macro_type that point at a terminal: general.TrovaCorrispondente tests the same six as 4, 5, 2, 3, 12
     /// and 13 in this order, and writes 0 (NULLO) to disable one.
     /// </summary>
     public enum COMANDO : byte

@@ -13,7 +13,7 @@ namespace Centrale6
             FLAG_ENABLE_TELE_ASSISTANCE = 0,
         }
 
-        // Receiver kinds of Ricevitore_viaradio[].TipoRicevitore: Living_Monitoring.14 and Living_Monitoring_NEW.16
+        // Receiver kinds of Ricevitore_viaradio[].TipoRicevitore: Living_Monitoring.NexusWireless and Living_Monitoring_NEW.Wireless
         // take the mono-receiver branch for type 0 (inferred: from those twins).
         public enum TipoRicevitore : byte
         {
@@ -30,7 +30,7 @@ namespace Centrale6
         }
 
         // Reply of the serial-number broadcast (Broadcast_SerialNumber): the serial in bytes 0-13 and the control
-        // mode (Inim.Live.ModiDiControllo) in byte 32, as Living_Centrale.8 reads them. Where the reply carries the
+        // mode (Inim.Live.ModiDiControllo) in byte 32, as Living_Centrale.AcquisisciSerialNumberAsync reads them. Where the reply carries the
         // system kind is not in the first commit: placeholder data.
         public const int IDX_TIPO_SISTEMA = 33;
 
@@ -50,7 +50,7 @@ namespace Centrale6
 
         /// <summary>
         /// Repeats the broadcast, up to tentativi times, while the panel is still checking its type (control mode
-        /// ControlloTipoCentrale), as Living_Centrale.8 polls; then copies lunghezza bytes from inizio of the reply
+        /// ControlloTipoCentrale), as Living_Centrale.AcquisisciSerialNumberAsync polls; then copies lunghezza bytes from inizio of the reply
         /// into ret.bMessage. True, and one more in lettura_ok, when the panel reports a serial number found.
         /// </summary>
         public bool EffettuaLetturaVolatile(ref CommRetMessage ret, SSntf ntf, int lunghezza, int inizio, int tentativi, ref uint lettura_ok)
@@ -81,7 +81,7 @@ namespace Centrale6
             return (tipo >= 1 && tipo <= 3) ? tipo : 0u;
         }
 
-        /// <summary>The serial number of the reply: its first 14 bytes as ASCII, as Living_Centrale.8 reads it.</summary>
+        /// <summary>The serial number of the reply: its first 14 bytes as ASCII, as Living_Centrale.AcquisisciSerialNumberAsync reads it.</summary>
         public string RitornaSerialNumber(CommRetMessage ret)
         {
             return Encoding.ASCII.GetString(ret.GetActualMessage(), 0, 14).TrimEnd('\0');
@@ -91,7 +91,7 @@ namespace Centrale6
 
 namespace Centrale6
 {
-    // Request and notification kinds of the serial-number acquisition (Living_Centrale.4). The broadcast has a
+    // Request and notification kinds of the serial-number acquisition (Living_Centrale.EventiForm). The broadcast has a
     // single form, so they only name the caller's request: placeholder data.
     public enum SS_tiposon : byte
     {

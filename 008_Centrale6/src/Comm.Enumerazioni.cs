@@ -26,8 +26,8 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// Device types of prg_sensori_ricevitore[].data4. Living_Servizio.3 finds the radio keypad as type 6;
-        /// Living_Servizio.4 leaves out the keypads and sirens as 6, 7, 5, 14 and 15 with sub-type 1 or 2, and
+        /// Device types of prg_sensori_ricevitore[].data4. Living_Servizio.SireneTastiere finds the radio keypad as type 6;
+        /// Living_Servizio.GridListaOggetti_ClickCellButton leaves out the keypads and sirens as 6, 7, 5, 14 and 15 with sub-type 1 or 2, and
         /// Comm.AggiungiDispositivoInConf counts a BusTastiera of sub-type 2 with the small keypads: BusTastiera is 15, and the two small
         /// keypads are 6 and 14 (inferred from those lists).
         /// </summary>

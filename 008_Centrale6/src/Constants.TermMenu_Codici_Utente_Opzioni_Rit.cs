@@ -3,8 +3,8 @@ namespace Centrale6
     public static partial class Constants
     {
         /// <summary>
-        /// Bits of t_codici.menu_abilitati that Living_Codice.8 clears: 16 names for the 16 bits, in the order it
-        /// clears them, which Living_Stampe.9's bit-by-bit listing (ascending from bit 0) also follows (inferred).
+        /// Bits of t_codici.menu_abilitati that Living_Codice.EventiForm clears: 16 names for the 16 bits, in the order it
+        /// clears them, which Living_Stampe.RiempiDatasetUscite's bit-by-bit listing (ascending from bit 0) also follows (inferred).
         /// </summary>
         public enum TermMenu_Codici_Utente_Opzioni_Rit : byte
         {

@@ -1,5 +1,5 @@
 // InitializeComponentPart23 of Living_Monitoring, which no piece of it holds. The page has the design of
-// Living_Monitoring_SIC (the parts both hold are the same or nearly so), so this is Living_Monitoring_SIC.30.cs
+// Living_Monitoring_SIC (the parts both hold are the same or nearly so), so this is Living_Monitoring_SIC.InitializeComponentPart23.cs
 // written for Living_Monitoring; every control it sets is one that Living_Monitoring declares.
 using System;
 using System.ComponentModel;

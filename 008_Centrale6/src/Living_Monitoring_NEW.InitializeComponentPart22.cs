@@ -119,7 +119,7 @@ namespace Centrale6
             tabPageAree.Controls.Add(pnlCodiceUtente);
             btnAggiorna.Click += btnAggiornaAree_Click;
 
-            // Fog-generator page: the panel Living_Monitoring_NEW.11.Designer fills.
+            // Fog-generator page: the panel Living_Monitoring_NEW.InitializeComponentPart20.Designer fills.
             tabPageNebbiogeni.Controls.Add(pnlNebbiogeno);
 
             // Buttons placed by other parts whose handlers no part wires.

@@ -4,7 +4,7 @@ namespace Centrale6
     {
         /// <summary>
         /// Index of a device picture in imageList3 (keypads, expanders, temperature probes) or
-        /// imageList4 (proximity readers), as Living_Monitoring_SIC.10 picks them. Inferred from the
+        /// imageList4 (proximity readers), as Living_Monitoring_SIC.InizializzaPeriferiche picks them. Inferred from the
         /// key names the Designer gives those lists: *_RTX / *_USCITE (device not present) are
         /// NoDevice_51x51, *_SOSPESO/A the grey "P" picture, the probe states Termostato1 and
         /// Termostato2.
@@ -23,7 +23,7 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// imageList3 index of the picture Living_Monitoring_SIC.9 shows for a device that is not
+        /// imageList3 index of the picture Living_Monitoring_SIC.InizializzaPeriferiche_Default shows for a device that is not
         /// present: NoDevice_51x51, as for periferica_totale.TASTIERA_RTX.
         /// </summary>
         private enum butt3

@@ -6,7 +6,7 @@ namespace Centrale6
         // the place of USBCOM_WRITE_BMP_SIAIP_NEXUS (inferred).
         private const int USBCOM_WRITE_BMP_IXBERIA_NEXUS = 95;
 
-        // Device kind of a shutter in Trova_Device_OrdDevice_Corrispondente, as Living_Uscite.3 tests it (4; inferred).
+        // Device kind of a shutter in Trova_Device_OrdDevice_Corrispondente, as Living_Uscite.InizializzaTapparelle tests it (4; inferred).
         private enum TipoDevice
         {
             TAPPFIX = 4,

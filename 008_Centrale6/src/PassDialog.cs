@@ -2,7 +2,7 @@ namespace Centrale6
 {
     /// <summary>
     /// Connection choices Comm compares with its connection type (_DatiSeriale.TipoComm). The
-    /// values are the TipoComm cases Comm.3 handles: 0 serial port, 2 the LAN board's own IP link
+    /// values are the TipoComm cases Comm.read_d_d handles: 0 serial port, 2 the LAN board's own IP link
     /// (the one the board's write, ScriviSchedaLAN, and file browser take), 4 cloud.
     /// </summary>
     public static class PassDialog

@@ -2,7 +2,7 @@ namespace PrimeLib
 {
     /// <summary>
     /// Option bits of the panel's 64-bit T_Centrale.Opzioni word, as the telephone printout names them.
-    /// The numbers are the ones LeggiParametriTelefono (Comm.11.cs) fills from eep_options and the
+    /// The numbers are the ones LeggiParametriTelefono (Comm.PartizioniModiInserimento.cs) fills from eep_options and the
     /// Centrale5 telephone printout (Living_Stampe.Designer.cs) tests in the same order.
     /// </summary>
     public static class PrimeUtilities

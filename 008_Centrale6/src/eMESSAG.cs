@@ -27,7 +27,7 @@ namespace Centrale6
 
     /// <summary>
     /// Device a logical index belongs to, as general.Trova_Device_OrdDevice_Corrispondente returns
-    /// it (General.18: 2 = periferica, the expansions whose ordinal exp_wireless.abilitati indexes).
+    /// it (general.DecodificaLocazione: 2 = periferica, the expansions whose ordinal exp_wireless.abilitati indexes).
     /// </summary>
     public enum eDevice : byte
     {

@@ -1,6 +1,6 @@
 // PoE port monitoring of a recorder, opened from Living_NVR: it reads the recorder's PoE state through the panel
 // (Comm.LeggiPoeNvr, into nvr_cfg[].nvr.ipcs) and lists its cameras with their PoE flag and status. Written from
-// that caller and the fields LeggiPoeNvr and Database.16 fill.
+// that caller and the fields LeggiPoeNvr and Database.NVRCfgIPCS fill.
 using System;
 using System.Windows.Forms;
 

@@ -32,7 +32,7 @@ namespace Centrale6
         public static bool AUTH_GR = false;
 
         /// <summary>
-        /// Index in t_prg_terminals.soglie of each threshold (frmAggiungiDispositiviBus.2 writes the same
+        /// Index in t_prg_terminals.soglie of each threshold (frmAggiungiDispositiviBus.FormToStruct writes the same
         /// defaults 16, 56, 91, 125, 180 to soglie[0..4]).
         /// </summary>
         public enum SOGLIE_TERMINALE

@@ -242,7 +242,7 @@ namespace Centrale6
         /// <summary>Logger event types that DecodificaAgente (general_Programmazione) tests.</summary>
         public static class Enumeratori
         {
-            // Values from the twin: Centrale5's DecodificaAgente (general.21) has the same branches in the same
+            // Values from the twin: Centrale5's DecodificaAgente (general.ViaRadioDimmerAgente) has the same branches in the same
             // order, with the same descriptions chosen, under these numbers.
             public enum enum_EVENT_TYPE
             {
@@ -319,7 +319,7 @@ namespace Centrale6
         /// <summary>String tables that general.RiempiRigaLoggerDaRetString reads with CercaStringa.</summary>
         public enum StrLingue : ushort
         {
-            // From the twin: Centrale5's general.24 reads the same strings from these tables.
+            // From the twin: Centrale5's general.RiempiRigaLoggerDaRetString reads the same strings from these tables.
             SLG_PANIC_DESCR = 9836,
             SLG_NMU_DESCR = 9831,
             SLG_TIPOGUASTOGSM = 30121,
@@ -440,7 +440,7 @@ namespace Centrale6
         public static class globali
         {
             // INUTILIZZATO is the 4 that general.EliminaTerminale writes into tipo_term in the same place ("zona non abilitata" in
-            // Living_ConfiguraCameraNVR.4); the other types follow it in order (inferred).
+            // Living_ConfiguraCameraNVR.Videoverifica); the other types follow it in order (inferred).
             public enum TipoTerm
             {
                 INUTILIZZATO = 4,
@@ -472,7 +472,7 @@ namespace Centrale6
         }
 
         // Terminal types of Terminali[].tipo_term: 0 input, 1 output, 2 input/output and 3 doubled zone, as
-        // Living_Zone.6 and Living_Nexus.4 test them; 4 not enabled, as general.EliminaTerminale writes it; the device-level types
+        // Living_Zone.StructToForm_50 and Living_Nexus.CompilaDettaglioEventi test them; 4 not enabled, as general.EliminaTerminale writes it; the device-level types
         // that frmAggiungiDispositivi_QRCode sets follow in order (inferred).
         public enum TIPO_TERMINALE : byte
         {
@@ -488,7 +488,7 @@ namespace Centrale6
             NEBBIOGENO = 8,
         }
 
-        // The same tipo_term codes as Living_Monitoring.15 names them: 0 simple, 4 none; the rest follow (inferred).
+        // The same tipo_term codes as Living_Monitoring.RiempiTabellaInfoWireless names them: 0 simple, 4 none; the rest follow (inferred).
         public enum TipoTerminaleEnum : byte
         {
             TERMINALE_FISICO_SEMPLICE = 0,
@@ -532,7 +532,7 @@ namespace Centrale6
             WIRELESSTASTIERA = 5,
         }
 
-        // Siren types of SireneViaRadio[].tipo: 0 wired, then the radio types 1 and 2 that Living_Monitoring.13 draws,
+        // Siren types of SireneViaRadio[].tipo: 0 wired, then the radio types 1 and 2 that Living_Monitoring.DACSirene draws,
         // in the order frmAggiungiDispositivi_QRCode lists them (inferred).
         public enum TipoSirene : byte
         {
@@ -586,8 +586,8 @@ namespace Centrale6
             COMM_ON = 1,
         }
 
-        // Radio siren types of SireneViaRadio[].tipo: Living_Monitoring.13 draws 1 and 2 with the images that
-        // Living_Monitoring_SIC.13 gives WL_SIREN and WL_SMALLSIREN; the 850 model follows (inferred).
+        // Radio siren types of SireneViaRadio[].tipo: Living_Monitoring.DACSirene draws 1 and 2 with the images that
+        // Living_Monitoring_SIC.DACSirene gives WL_SIREN and WL_SMALLSIREN; the 850 model follows (inferred).
         public enum Tipo_WL_IDAtto : byte
         {
             WL_SIREN = 1,
@@ -657,13 +657,13 @@ namespace Centrale6
             Decodifica_Telecamera = 1,
         }
 
-        // Kind of drawn system of Living_Terminali.4: the Centrale5 twin Living_Terminali_3 sets the same field to 1.
+        // Kind of drawn system of Living_Terminali.InizializzaComponenti: the Centrale5 twin Living_Terminali_3 sets the same field to 1.
         public enum TipoCentrale
         {
             DORBERO = 1,
         }
 
-        // Permissions of the codes page's read, write and print buttons (Living_Codici.3): every other page tests 24
+        // Permissions of the codes page's read, write and print buttons (Living_Codici.RidimensionaColonneCodici): every other page tests 24
         // for the read and write buttons and 25 for the print button (tooltip string 9100), as Costanti.Autorizzazioni.
         public enum enum_autorizzazioniutenti : byte
         {
@@ -672,7 +672,7 @@ namespace Centrale6
         }
     }
 
-    /// <summary>Device codes of TrovaIndiceCorrispondente: the Terminali page's (Living_Terminali.2: 2 expansion,
+    /// <summary>Device codes of TrovaIndiceCorrispondente: the Terminali page's (Living_Terminali.DisegnaImpianto: 2 expansion,
     /// 4 shutter module, 5 reader, 10 fog generator; COMM_AUX passes 2 and 10), as Centrale5's generic.</summary>
     public static class generic
     {
@@ -685,7 +685,7 @@ namespace Centrale6
         }
     }
 
-    /// <summary>String tables of Living_Terminali.7: no caller gives the numbers, which follow general.StrLingue's
+    /// <summary>String tables of Living_Terminali.MenuTapparella: no caller gives the numbers, which follow general.StrLingue's
     /// (inferred).</summary>
     public static class Enumeratore
     {
@@ -697,8 +697,8 @@ namespace Centrale6
     }
 
     /// <summary>
-    /// Bits of tastiere[].flags that Living_Stampe_ALL.4 lists: Living_Stampe.6 builds the same keypad row from the
-    /// same bits, 0 to 7 in this order. PRG_SSL less one is the print page Living_SmartLAN.2 opens: the
+    /// Bits of tastiere[].flags that Living_Stampe_ALL.RiempiDatasetTastiere lists: Living_Stampe.RiempiDatasetTastiere builds the same keypad row from the
+    /// same bits, 0 to 7 in this order. PRG_SSL less one is the print page Living_SmartLAN.VerificaDatiInseriti opens: the
     /// SmartLAN report, general.tipoReport.SMARTLAN = 11.
     /// </summary>
     public enum Tastiere
@@ -715,7 +715,7 @@ namespace Centrale6
     }
 
     /// <summary>
-    /// Key codes that Living_Monitoring.4 sends to the keypad: the codes of Living_Monitoring.5's buttons (left 0x0f,
+    /// Key codes that Living_Monitoring.DisplayTastiera sends to the keypad: the codes of Living_Monitoring.EmulazioneTastiera's buttons (left 0x0f,
     /// right 0x0e, up 0x0c, down 0x0d, ESC 0x11 taken as back); the keypad has no settings button there, so SETTINGS
     /// follows its last code, 0x16 (inferred).
     /// </summary>
@@ -741,7 +741,7 @@ namespace Centrale6
     }
 
     /// <summary>
-    /// Zone kinds of tipo_term that Living_Stampe.6 lists: the three zone types 0, 2 and 3 of Living_Zone.6, the
+    /// Zone kinds of tipo_term that Living_Stampe.RiempiDatasetTastiere lists: the three zone types 0, 2 and 3 of Living_Zone.StructToForm_50, the
     /// last being the doubled zone that gets a second row (t_silent).
     /// </summary>
     public enum SEGNALAZIONI
@@ -752,7 +752,7 @@ namespace Centrale6
     }
 
     /// <summary>
-    /// Bits of Centrale.Opzioni that Living_Stampe_ALL.4 prints: Living_Stampe.6 builds the same keypad row from
+    /// Bits of Centrale.Opzioni that Living_Stampe_ALL.RiempiDatasetTastiere prints: Living_Stampe.RiempiDatasetTastiere builds the same keypad row from
     /// options 11, 12 and 34; the readers' one option is bit 10, the Tag of Living_Lettori's check box.
     /// </summary>
     public enum opzioni : byte
@@ -764,7 +764,7 @@ namespace Centrale6
     }
 
     /// <summary>
-    /// Probe types and flag bits that Living_Stampe_ALL.4 prints: Living_Stampe.6 gives type 0 string 113 and type
+    /// Probe types and flag bits that Living_Stampe_ALL.RiempiDatasetTastiere prints: Living_Stampe.RiempiDatasetTastiere gives type 0 string 113 and type
     /// 1 the next, and builds the same column from flag bits 5 (negated) and 6.
     /// </summary>
     public enum Sondatemperatura : byte
@@ -776,8 +776,8 @@ namespace Centrale6
     }
 
     /// <summary>
-    /// Bit of Terminali[].opt_out.opzioni that Living_Monitoring_SIC.17 tests for a relay output: bit 1, the bit that
-    /// frmAggiungiDispositiviBus.2 sets for a relay ("relè").
+    /// Bit of Terminali[].opt_out.opzioni that Living_Monitoring_SIC.Comandi tests for a relay output: bit 1, the bit that
+    /// frmAggiungiDispositiviBus.FormToStruct sets for a relay ("relè").
     /// </summary>
     public static class serieT
     {
@@ -786,7 +786,7 @@ namespace Centrale6
 
     public static partial class StringheDefault
     {
-        /// <summary>String tables of Living_Monitoring_SIC.17's messages: no caller gives the numbers, which follow
+        /// <summary>String tables of Living_Monitoring_SIC.Comandi's messages: no caller gives the numbers, which follow
         /// Enumeratore's (inferred).</summary>
         public static class Code
         {
@@ -795,8 +795,8 @@ namespace Centrale6
         }
     }
 
-    /// <summary>Device code of the repeater's expansion addresses that Living_Monitoring_SIC.17 passes to
-    /// LeggiPresenza_IB200: its twin Living_Monitoring.17 passes 8 in the same call.</summary>
+    /// <summary>Device code of the repeater's expansion addresses that Living_Monitoring_SIC.Comandi passes to
+    /// LeggiPresenza_IB200: its twin Living_Monitoring.Comandi passes 8 in the same call.</summary>
     public static class T_StatoPeriferica
     {
         public enum INDIRIZZI_UNO_RIPETITORE : byte
@@ -805,8 +805,8 @@ namespace Centrale6
         }
     }
 
-    // Output kinds of Terminali[].tipo_term that Living_Tastiera.5 and Living_Monitoring_NEW.8 offer: the two output
-    // types 1 and 2 that Living_Zone.6 accepts as outputs.
+    // Output kinds of Terminali[].tipo_term that Living_Tastiera.MacroAlien and Living_Monitoring_NEW.ZoneUscite offer: the two output
+    // types 1 and 2 that Living_Zone.StructToForm_50 accepts as outputs.
     public enum EnumTipoTerm : byte
     {
         T_USCITE = 1,
@@ -819,8 +819,8 @@ namespace Centrale6
         TERM_USCITE_IMPULSIVE = 2,
     }
 
-    // Zone kinds of Terminali[].tipo_term that Living_Nebbiogeni lists: the zone types 0, 2 and 3 of Living_Zone.6
-    // and Living_Nexus.4, in that order (inferred).
+    // Zone kinds of Terminali[].tipo_term that Living_Nebbiogeni lists: the zone types 0, 2 and 3 of Living_Zone.StructToForm_50
+    // and Living_Nexus.CompilaDettaglioEventi, in that order (inferred).
     public enum tipo_term : byte
     {
         IN_RIV = 0,

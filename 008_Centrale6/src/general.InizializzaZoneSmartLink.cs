@@ -16,14 +16,14 @@ namespace Centrale6
         }
 
         // Activation value of a zone-in-AND slot that holds no event: InizializzaZoneInAnd (general.NvrVideoverifica) pairs
-        // LEGGI_TUTTI events with 0xFF activations (inferred: from general.NvrVideoverifica and Centrale5's general.33).
+        // LEGGI_TUTTI events with 0xFF activations (inferred: from general.NvrVideoverifica and Centrale5's general.NvrVideoverifica).
         public enum Evento_Zone_in_AND : byte
         {
             VALORE_ATTIVAZIONE_NONE = 0xFF,
         }
 
         // Device kind that Trova_Device_OrdDevice_Corrispondente returns for a board whose ordinal indexes
-        // VettoreTipoEspansioni (inferred: from Living_Terminali.8 and General.15, which test device 2 that way).
+        // VettoreTipoEspansioni (inferred: from Living_Terminali.ConfiguraContextMenu and general.CompilaDettaglioEventi, which test device 2 that way).
         public enum TipiEspansione : short
         {
             SER = 2,

@@ -8,7 +8,7 @@ namespace Centrale6
         public const byte GwAbil_Abil_Scarica_Prog = 24;
         public const byte GwAbil_Man_Prog = 25;
 
-        // Fixed outputs that Living_Codice offers: the three that Living_Evento.7 lists, uscitefisse 0, 1 and 3 (inferred).
+        // Fixed outputs that Living_Codice offers: the three that Living_Evento.CaricaComboParametriMacro lists, uscitefisse 0, 1 and 3 (inferred).
         public enum TERMINALI_LOGICI_USCITA_FISSA : byte
         {
             PROBLEMA_INSERITORE_1 = 0,
@@ -16,7 +16,7 @@ namespace Centrale6
             PROBLEMA_SIRENA_ROTATIVA = 3,
         }
 
-        // Output kinds of Terminali[].tipo_term, the types 1 and 2 that Living_Evento.7 lists as outputs (inferred).
+        // Output kinds of Terminali[].tipo_term, the types 1 and 2 that Living_Evento.CaricaComboParametriMacro lists as outputs (inferred).
         public enum TIPO_TERMINALI : byte
         {
             PERIFERICA = 1,
@@ -64,7 +64,7 @@ namespace Centrale6
             SERIALCOMMTYPE_NONE = -1,
         }
 
-        // Shutter terminals Living_Tastiera.8 offers: the output kinds 1 and 2 (inferred, as TIPO_TERMINALI).
+        // Shutter terminals Living_Tastiera.formToStruct_multiprg offers: the output kinds 1 and 2 (inferred, as TIPO_TERMINALI).
         public const byte TIPOTERM_APERTURA = 1;
         public const byte TIPOTERM_CHIUSURA = 2;
 
@@ -83,7 +83,7 @@ namespace Centrale6
 
         public partial class Tag_RAM_Globale
         {
-            // Radio keypads that Living_Servizio.6 searches for a key: a presence bit per keypad, and the key
+            // Radio keypads that Living_Servizio.RadiocomandiSonde searches for a key: a presence bit per keypad, and the key
             // slots of each (SN 0xFF = empty). Nothing reads them from the panel yet.
             public byte[] _ConfigTastiere_viaradio = new byte[(MAX_NUM_TASTIERE / 8) + 1];
             public t_tastiera_viaradio[] Tastiere_viaradio = NuoveTastiereViaRadio((MAX_NUM_TASTIERE / 8 + 1) * 8);

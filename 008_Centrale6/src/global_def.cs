@@ -1,8 +1,8 @@
 namespace Centrale6
 {
     /// <summary>
-    /// Codes of the power-station status that Comm reads through the cloud (Comm.41). The bit
-    /// numbers are the ones Comm.40 reads from the same 48-byte frame over the serial line.
+    /// Codes of the power-station status that Comm reads through the cloud (Comm.LeggiTRPower). The bit
+    /// numbers are the ones Comm.LeggiTRStazioneAlimentazione reads from the same 48-byte frame over the serial line.
     /// </summary>
     public static class global_def
     {
@@ -54,7 +54,7 @@ namespace Centrale6
             BIT_BATT_oversink = 11,
             BIT_BATT_low_voltage_rt = 12,
             BIT_BATT_disconnect_rt = 13,
-            /// <summary>Next bit of the register; Comm.40 tests bit 13 for this flag as well.</summary>
+            /// <summary>Next bit of the register; Comm.LeggiTRStazioneAlimentazione tests bit 13 for this flag as well.</summary>
             BIT_VOUT_Reduced_by_THT = 14,
         }
     }

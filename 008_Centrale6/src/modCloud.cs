@@ -1,7 +1,7 @@
 namespace Centrale6
 {
     /// <summary>
-    /// Command codes of the cloud's PrimeCommand that Comm.43 sends for radio enrolment. The first commit gives no
+    /// Command codes of the cloud's PrimeCommand that Comm.CaricaStrutturaWHO sends for radio enrolment. The first commit gives no
     /// code for them (the other cloud calls pass bare numbers): placeholder data, chosen apart from every number
     /// those calls pass.
     /// </summary>

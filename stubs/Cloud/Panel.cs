@@ -128,13 +128,13 @@ namespace Cloud
             switch (command)
             {
                 case 0:
-                    // The licence read (globaldef PrimeAPIReqType.PRIME_GETPROTEZIONE_CLOUD, a placeholder 0, as Comm.50's
+                    // The licence read (globaldef PrimeAPIReqType.PRIME_GETPROTEZIONE_CLOUD, a placeholder 0, as Comm.AggiungiDispositivoInConf's
                     // VerificaBloccoPrimeLanPrimeX/VerificaLicenzaVocePrimeX send it): no licence held, so [3] != 2 and
                     // every licence bit clear.
                     answer = new byte[32];
                     break;
                 case 13:
-                    // read_status: the 54-byte status frame (its layout: Centrale6 Map.wt-r3c6.cs): [6] bit 3 in service, [8] bit 2
+                    // read_status: the 54-byte status frame (its layout: Centrale6 Map.StatusFrame.cs): [6] bit 3 in service, [8] bit 2
                     // remote connection allowed, bit 4 installer enabled, [9] the system byte with sysFLAG_DISINSERITA
                     // (bit 0) set, as nothing arms an area here.
                     answer = new byte[54];

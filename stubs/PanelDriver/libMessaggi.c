@@ -1,10 +1,10 @@
 /* Stand-in for Messaggi.DLL, the voice-message codec and store of the panel's voice board (App.config maps it here).
  *
- * Written from the program's calls (008 Living_Messaggi.cs, Living_Messaggio.cs, Living_Evento.cs, Comm.25/26.cs;
- * 003 Comm.wt-r5c5msg.cs). Each function works on the program's voice image bufmsg (general.SIZE_DATA_FLASH,
+ * Written from the program's calls (008 Living_Messaggi.cs, Living_Messaggio.cs, Living_Evento.cs, Comm.ScriviTerminali_50.cs, Comm.MessaggiTastiere.cs;
+ * 003 Comm.ScriviMessaggi.cs). Each function works on the program's voice image bufmsg (general.SIZE_DATA_FLASH,
  * 4,325,376 bytes), which Comm reads from and writes to the board unchanged:
  * - a table of one 10-byte entry a message at 0 (message i at i*10): bytes 0-3 the start, 4-7 the end of its body
- *   (little-endian offsets into the image), 8-9 its coding (little-endian), as Comm.26 and FormToStruct read them;
+ *   (little-endian offsets into the image), 8-9 its coding (little-endian), as Comm.MessaggiTastiere and FormToStruct read them;
  *   a message whose end is not past its start, or lies beyond the image, is void. The table holds
  *   InizializzaOggetti's count of entries (500, the program's MAX_NUM_MESSAGGI, until it is called); the bodies lie
  *   after it and below 0x3FFFF0, where the board keeps its version (inferred: from LeggiVersioneSchedaLogos). A new

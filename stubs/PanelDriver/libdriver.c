@@ -93,7 +93,7 @@ static const struct famiglia famiglie[] = {
 /* The presence bitmaps from disp_presenti, at the sums of the MAX_NUM_STRUCT_*_PRESENTI sizes before them in both
  * families' 4.0x maps (proximity readers 8, expanders 14, keypads 4, sirens 2, flashers 2, bus sensors 23, video
  * sensors 2; then the probes 2, the shutter modules 4, the flex boards 4, the fog generators 2), where Comm reads them:
- * LeggiSensoriTemperaturaConfigurati, LeggiTapparelleConfigurate, the fog generators' read (Centrale6 Comm.28). */
+ * LeggiSensoriTemperaturaConfigurati, LeggiTapparelleConfigurate, the fog generators' read (Centrale6 Comm.ExpanderStazioni). */
 #define PRES_SONDE 55
 #define PRES_TAPPARELLE 57
 #define PRES_NEBBIOGENI 65
@@ -136,9 +136,9 @@ struct live {
     uint8_t in_service;          /* status [6] bit 3 */
     uint8_t language[3];         /* get_lingua */
     uint8_t prog_session;        /* 1 while a programming session is open */
-    uint8_t area_state[MAX_AREAS];   /* 1 disarmed, 2 armed, 3 partial one, 4 partial two (Living_Monitoring_NEW.6) */
+    uint8_t area_state[MAX_AREAS];   /* 1 disarmed, 2 armed, 3 partial one, 4 partial two (Living_Monitoring_NEW.Aree) */
     uint8_t area_mem[MAX_AREAS];     /* bit 0 alarm memory, bit 1 tamper memory */
-    uint8_t zone_flags[MAX_TERM][2]; /* per terminal, zone 0 and 1: bit 4 bypassed (comm.35 ZoneRealTime) */
+    uint8_t zone_flags[MAX_TERM][2]; /* per terminal, zone 0 and 1: bit 4 bypassed (comm.RealTimeWalkTest ZoneRealTime) */
     uint8_t term_value[MAX_TERM];    /* analog value / output level: an output is on while it is above 0 */
     uint8_t walk[MAX_TERM * 2 / 8 + 1]; /* walk test: one bit a zone walked since the test started */
     uint8_t walk_running;
@@ -418,7 +418,7 @@ static int immagine_crea(const char *path)
         memcpy(rete + 83, hdr.live.password, strlen(hdr.live.password));
         mem_write(f->net_address, rete, sizeof rete);
     }
-    /* The receivers where Comm.8's FindRadioInterface reads them: the bitmap at spring_lettori_via_radio and each
+    /* The receivers where Comm.WLSDevice's FindRadioInterface reads them: the bitmap at spring_lettori_via_radio and each
      * receiver's 7-byte release record at 7 * its index in its own memory (device 1: the program's
      * ConvertiIndirizzoPeriferica adds 2^32 * (index + 1); the table's eep_radiolettori_releases is 0), the release at
      * [2..5]: the panel's firmware. */
@@ -651,7 +651,7 @@ int32_t info_centrale(uint8_t *stato, uint16_t attempts)
 }
 
 /* The licence data: the stand-in holds no licence, so the reply (byte 3 the PrimeLAN/X enable, byte 2 bit 0 the
- * voice licence, as Comm.50 reads them) grants nothing. */
+ * voice licence, as Comm.AggiungiDispositivoInConf reads them) grants nothing. */
 int32_t license_applier(uint8_t *stato, uint16_t attempts)
 {
     (void)attempts;
@@ -801,7 +801,7 @@ static int codice_pin(const struct famiglia *f, int m, const uint8_t *pin)
 }
 
 /* [6 + a] per area: 0 leaves it, 1 arms it, 2 arms it partially, 3 arms it instantly, 4 disarms it (the buttons
- * of Living_Monitoring.17); the states read back are 2, 3, 4 and 1 (inferred: the instant arming takes the second
+ * of Living_Monitoring.Comandi); the states read back are 2, 3, 4 and 1 (inferred: the instant arming takes the second
  * partial state, the one state left). */
 int32_t arm_partitions(uint8_t *stato, int16_t attempts)
 {
@@ -844,7 +844,7 @@ int32_t reset_mem(uint8_t *stato, int16_t attempts)
     PANEL_END(0);
 }
 
-/* [6..7] terminal, [8] 0 / 1 bypasses its zone 0 / 1, 2 / 3 puts it back (Living_Monitoring.18, Comm.42). */
+/* [6..7] terminal, [8] 0 / 1 bypasses its zone 0 / 1, 2 / 3 puts it back (Living_Monitoring.EventiRefresh, Comm.EseguiComando). */
 int32_t bypass_zone(uint8_t *stato, int16_t attempts)
 {
     (void)attempts;
@@ -940,7 +940,7 @@ static int32_t walk(uint8_t *stato)
 int32_t walk_test(uint8_t *stato, uint16_t attempts) { (void)attempts; return walk(stato); }
 int32_t walk_test_20x(uint8_t *stato, uint16_t attempts) { (void)attempts; return walk(stato); }
 
-/* The panel's own power readings (48 bytes, Comm.41/42): not simulated, they read 0. */
+/* The panel's own power readings (48 bytes, Comm.LeggiTRPower, Comm.EseguiComando): not simulated, they read 0. */
 int32_t get_power_values(uint8_t *stato, uint16_t attempts)
 {
     (void)attempts;
@@ -1338,7 +1338,7 @@ static uint8_t equazione_out(const uint8_t *vettore, uint8_t *stringa, size_t si
     return 0;
 }
 
-/* record sizes: MAX_STRUCT_EVENTO_PROGRAMMABILE, 96 for 2.x (Centrale5 general.8), 128 from 3.x on */
+/* record sizes: MAX_STRUCT_EVENTO_PROGRAMMABILE, 96 for 2.x (Centrale5 general.InizializzaVariabili_1_2), 128 from 3.x on */
 uint8_t equazione_to_eeprom_20x(const char *stringa, uint8_t *vettore) { return equazione_in(stringa, vettore, 96); }
 uint8_t equazione_to_eeprom_30x(const char *stringa, uint8_t *vettore) { return equazione_in(stringa, vettore, 128); }
 uint8_t eeprom_to_equazione_20x(uint8_t *vettore, uint8_t *stringa) { return equazione_out(vettore, stringa, 96); }
