@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 # The projects in the build (each one that compiles joins this list).
 projects=(
-  004_CustomCheckBox/CustomCheckBox.csproj
+  CustomCheckBox/CustomCheckBox.csproj
   stubs/CrystalDecisions/CrystalDecisions.csproj
   stubs/AForge/AForge.csproj
   stubs/aejw/aejw.csproj
@@ -13,8 +13,8 @@ projects=(
   stubs/SpeechLib/SpeechLib.csproj
   stubs/Charting/Charting.csproj
   stubs/Infragistics/Infragistics.csproj
-  001_DorraLia/DorraLia.csproj
-  010_TALMENEXMultislider/TALMENEX.Multislider.csproj
+  DorraLia/DorraLia.csproj
+  TALMENEX.Multislider/TALMENEX.Multislider.csproj
   stubs/Microsoft.Web.Services3/Microsoft.Web.Services3.csproj
   Talmenex_Joystick/Talmenex_Joystick.csproj
   Inim.Display/Inim.Display.csproj
@@ -22,8 +22,8 @@ projects=(
   Talmenex_Maps_Library/Talmenex_Maps_Library.csproj
   Talmenex_ResizeControl/Talmenex_ResizeControl.csproj
   INIM.Cloud.Models/INIM.Cloud.Models.csproj
-  011_IxraVex/IxraVex.csproj
-  006_DbManager/DbManager.csproj
+  IxraVex/IxraVex.csproj
+  DbManager/DbManager.csproj
   stubs/Cloud/Cloud.csproj
   stubs/OnvifCamera/OnvifCamera.csproj
   tests/Tests.csproj

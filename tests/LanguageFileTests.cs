@@ -23,7 +23,7 @@ namespace Tests
             var dg = new globaldatatype();
             dg.Inizializza_Global_Data(ref dg);
             string radice = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(LanguageFileTests).Assembly.Location), "..", "..", "..", ".."));
-            string file = Path.Combine(radice, "011_IxraVex", "INIMAPPDATA", "Language", dg.LinguaCorrente + new Personal.personalSettings().lngExt);
+            string file = Path.Combine(radice, "IxraVex", "INIMAPPDATA", "Language", dg.LinguaCorrente + new Personal.personalSettings().lngExt);
             StringheFunct.LoadStringheInd(file, 0, 99999, ref dg.StringheGlobali);
 
             // frmAppSettings' tab caption (a plain code), frmMain's toolbar items (records of one code by argomento).

@@ -13,7 +13,7 @@ namespace Tests
         public static void BesideTheRunner()
         {
             if (copiate) return;
-            string origine = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(PanelSkins).Assembly.Location), "../../../../011_IxraVex/bin/Debug/net48/Alien"));
+            string origine = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(PanelSkins).Assembly.Location), "../../../../IxraVex/bin/Debug/net48/Alien"));
             foreach (string file in Directory.GetFiles(origine, "*", SearchOption.AllDirectories))
             {
                 string dest = Path.Combine(Application.StartupPath, "Alien", file.Substring(origine.Length + 1));

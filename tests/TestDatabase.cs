@@ -15,14 +15,14 @@ namespace System.Runtime.CompilerServices
 
 namespace Tests
 {
-    // The program's databases for the tests: the shipped scripts (011_IxraVex/INIMAPPDATA/Data, crea.sh) are made into
+    // The program's databases for the tests: the shipped scripts (IxraVex/INIMAPPDATA/Data, crea.sh) are made into
     // .fdb files once a run in a temporary folder; each caller gets its own copy of that folder, to use as path_data.
     static class TestDatabase
     {
         static string modello;
 
         // The program's data folder in the repository.
-        internal static string Origine => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(TestDatabase).Assembly.Location), "../../../../011_IxraVex/INIMAPPDATA"));
+        internal static string Origine => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(TestDatabase).Assembly.Location), "../../../../IxraVex/INIMAPPDATA"));
 
         // A new folder holding inimdata.fdb and the templates as the scripts make them; the path ends with the separator.
         public static string Cartella()

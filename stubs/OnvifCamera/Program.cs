@@ -1,5 +1,5 @@
 // Stand-in for an ONVIF IP camera, which cannot be had here: a console program on HttpListener that answers the SOAP 1.2
-// calls the program's ONVIF client sends (001_DorraLia/src/onvif: GetCapabilities, GetProfiles, GetStreamUri,
+// calls the program's ONVIF client sends (DorraLia/src/onvif: GetCapabilities, GetProfiles, GetStreamUri,
 // GetSnapshotUri, GetPresets, GetStatus), in the elements its data contracts read, from its own state given on the
 // command line, and serves the snapshot picture at the snapshot address. Each call must carry the WS-Security
 // UsernameToken of its one user with the password digest Base64(SHA-1(nonce + created + password)); any other gets the

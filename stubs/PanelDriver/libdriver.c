@@ -1,6 +1,6 @@
 /* Stand-in of the panel driver library libdriver.dll (Mono loads this libdriver.so for it): one simulated panel.
  *
- * Written from the program's calls (the P/Invoke declarations in 003_Centrale5, 008_Centrale6 and 011_IxraVex and the
+ * Written from the program's calls (the P/Invoke declarations in Centrale5, Centrale6 and IxraVex and the
  * code around them); it is a device stand-in, not the device. The panel is a sparse 64-bit memory image kept in the
  * file named by PANEL_IMAGE, with its live state (areas, zones, outputs, walk test, event log, enrolments) in the
  * file's header. The first open of a missing image makes it for the panel that PANEL_FAMILY (5 or 6), PANEL_MODEL

@@ -1,5 +1,5 @@
 // Living_ConfiguraTerminali: the terminal between the solution (_ram) and the page, for each kind. FormToStruct*
-// are Centrale5's FormToStructZona/Out/IO/Double (003_Centrale5/src/Living_ConfiguraTerminali.FormToStructZona.cs, .FormToStructViaRadio.cs) on
+// are Centrale5's FormToStructZona/Out/IO/Double (Centrale5/src/Living_ConfiguraTerminali.FormToStructZona.cs, .FormToStructViaRadio.cs) on
 // Centrale6's structures, which have the same names; StructToForm* load the same fields the other way.
 using System;
 using myLib;

@@ -1,7 +1,7 @@
 // The controls of Living_ConfiguraTerminali, laid out in plain code: one tab for what the terminal is (a zone, an
 // output), two for an input/output (its input and its output) and for a double terminal (its two zones), and, for a
 // terminal of an enrolled wireless expander, the radio group under them. The fields each kind holds are the ones
-// Centrale5's FormToStructZona/Out/IO/Double store (003_Centrale5/src/Living_ConfiguraTerminali.FormToStructZona.cs, .FormToStructViaRadio.cs).
+// Centrale5's FormToStructZona/Out/IO/Double store (Centrale5/src/Living_ConfiguraTerminali.FormToStructZona.cs, .FormToStructViaRadio.cs).
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -5,7 +5,7 @@ namespace Personal
 {
     /// <summary>
     /// The brand images: the print logo and the window icon. Both are embedded in the program
-    /// assembly from 009_Personal/Resources (blank placeholders for the brand's own pictures).
+    /// assembly from Personal/Resources (blank placeholders for the brand's own pictures).
     /// </summary>
     public static class Resource
     {

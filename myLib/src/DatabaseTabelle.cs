@@ -5,7 +5,7 @@ using FirebirdSql.Data.FirebirdClient;
 
 namespace myLib
 {
-    // Table helpers both panel families' Database pieces (Database.TabelleEVarianti.cs in 003_Centrale5, Database.PinKeyGprs.cs in 008_Centrale6)
+    // Table helpers both panel families' Database pieces (Database.TabelleEVarianti.cs in Centrale5, Database.PinKeyGprs.cs in Centrale6)
     // use for the tables whose savers and loaders they hold: the same tables and layout in both families.
     internal static class DatabaseTabelle
     {
