@@ -12,7 +12,7 @@ namespace Tests
     {
         const BindingFlags Tutti = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-        // A Centrale5 PR060 solution opened in the main window on screen (as C5bTests opens one), its tab selected.
+        // A Centrale5 PR060 solution opened in the main window on screen (as DesignerPagesTests opens one), its tab selected.
         Centrale5.frmMain SoluzioneAperta(string fw)
         {
             MessageBoxes.Durante(main.Show);

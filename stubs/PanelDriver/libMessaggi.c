@@ -1,7 +1,7 @@
 /* Stand-in for Messaggi.DLL, the voice-message codec and store of the panel's voice board (App.config maps it here).
  *
- * Written from the program's calls (008 Living_Messaggi.cs, Living_Messaggio.cs, Living_Evento.cs, Comm.ScriviTerminali_50.cs, Comm.MessaggiTastiere.cs;
- * 003 Comm.ScriviMessaggi.cs). Each function works on the program's voice image bufmsg (general.SIZE_DATA_FLASH,
+ * Written from the program's calls (Centrale6 Living_Messaggi.cs, Living_Messaggio.cs, Living_Evento.cs, Comm.ScriviTerminali_50.cs, Comm.MessaggiTastiere.cs;
+ * Centrale5 Comm.ScriviMessaggi.cs). Each function works on the program's voice image bufmsg (general.SIZE_DATA_FLASH,
  * 4,325,376 bytes), which Comm reads from and writes to the board unchanged:
  * - a table of one 10-byte entry a message at 0 (message i at i*10): bytes 0-3 the start, 4-7 the end of its body
  *   (little-endian offsets into the image), 8-9 its coding (little-endian), as Comm.MessaggiTastiere and FormToStruct read them;

@@ -1,4 +1,4 @@
-/* Stand-in for TalmenexLan.dll: close_w, which 008 frmCheckConnection declares (nothing calls it) where 011's declares
+/* Stand-in for TalmenexLan.dll: close_w, which Centrale6's frmCheckConnection declares (nothing calls it) where IxraVex's declares
  * transfer.dll's open_w/close_w; it closes that LAN link, asking libtransfer.so beside this library (-1: none open). */
 #define _GNU_SOURCE
 #include <dlfcn.h>

@@ -1,7 +1,7 @@
 /* Stand-in for transfer.dll: the voice image's conversions between the voice board's format versions, the LAN link
  * open_w/close_w, and the GPRS server state the settings window shows.
  *
- * - transfer_message_fm_N_to_M (008 Living_Messaggi.TransferMessage, frmScriviMessaggi): the voice image's layout is
+ * - transfer_message_fm_N_to_M (Centrale6 Living_Messaggi.TransferMessage, frmScriviMessaggi): the voice image's layout is
  *   the one the Messaggi stand-in keeps (libMessaggi.c: a table of 10-byte entries, start/end/coding, then the bodies)
  *   in every format version the code names (inferred: Comm reads and writes that one table whatever the version);
  *   format 1 holds 400 messages and the later ones 485 (Living_Messaggi.ScriviMessaggiVocaliSuScheda). The layouts

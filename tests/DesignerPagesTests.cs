@@ -6,10 +6,10 @@ using Xunit;
 
 namespace Tests
 {
-    // Jobs of Centrale5's and 011's pages, built by their InitializeComponents, as the running program runs them.
-    public class C5bTests
+    // Jobs of Centrale5's and IxraVex's pages, built by their InitializeComponents, as the running program runs them.
+    public class DesignerPagesTests
     {
-        public C5bTests()
+        public DesignerPagesTests()
         {
             PanelSkins.BesideTheRunner();
         }
