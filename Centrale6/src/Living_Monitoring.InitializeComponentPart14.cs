@@ -1,5 +1,5 @@
 // InitializeComponentPart14 of Living_Monitoring, which no piece of it holds. The page has the design of
-// Living_Monitoring_SIC (the parts both hold are the same or nearly so), so this is Living_Monitoring_SIC.InitializeComponent1.cs
+// Living_Monitoring_SIC (the parts both hold are the same or nearly so), so this is Living_Monitoring_SIC.InitializeComponentPart14.cs
 // written for Living_Monitoring; every control it sets is one that Living_Monitoring declares.
 using System;
 using System.Windows.Forms;
