@@ -16,7 +16,8 @@ namespace System.Runtime.CompilerServices
 namespace Tests
 {
     // The program's databases for the tests: the shipped scripts (IxraVex/INIMAPPDATA/Data, crea.sh) are made into
-    // .fdb files once a run in a temporary folder; each caller gets its own copy of that folder, to use as path_data.
+    // .fdb files once a run in a temporary folder (or once by test.sh, in the folder TEST_DATABASES names); each caller
+    // gets its own copy of that folder, to use as path_data.
     static class TestDatabase
     {
         static string modello;
@@ -27,6 +28,8 @@ namespace Tests
         // A new folder holding inimdata.fdb and the templates as the scripts make them; the path ends with the separator.
         public static string Cartella()
         {
+            if (modello == null && !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("TEST_DATABASES")))
+                modello = Environment.GetEnvironmentVariable("TEST_DATABASES");
             if (modello == null)
             {
                 string cartellaModello = NuovaCartellaTemporanea();
