@@ -32,10 +32,10 @@ for p in "${projects[@]}"; do
   dotnet build "$p" -nologo -v q -clp:NoSummary
 done
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-# The tests run four at most in a process, each test file's in its own processes, two processes at a time, each of the
-# two on its own Xvfb display: the program forces a full collection after every panel read and write (GC.Collect),
-# and in one process for all the tests its cost grows with all that earlier tests leave in the heap. The databases
-# are made once for all of them (TEST_DATABASES, see tests/TestDatabase.cs).
+# The tests run at most four of one file in a process, two processes at a time, each of the two on its own Xvfb
+# display: the program forces a full collection after every panel read and write (GC.Collect), and in one process for
+# all the tests its cost grows with all that earlier tests leave in the heap. The databases are made once for all of
+# them (TEST_DATABASES, see tests/TestDatabase.cs).
 out=$(mktemp -d)
 export TEST_DATABASES="$out/db"
 mkdir "$TEST_DATABASES"

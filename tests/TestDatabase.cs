@@ -20,7 +20,7 @@ namespace Tests
     // gets its own copy of that folder, to use as path_data.
     static class TestDatabase
     {
-        static string modello;
+        static string modello = Environment.GetEnvironmentVariable("TEST_DATABASES");
 
         // The program's data folder in the repository.
         internal static string Origine => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(TestDatabase).Assembly.Location), "../../../../IxraVex/INIMAPPDATA"));
@@ -28,8 +28,6 @@ namespace Tests
         // A new folder holding inimdata.fdb and the templates as the scripts make them; the path ends with the separator.
         public static string Cartella()
         {
-            if (modello == null && !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("TEST_DATABASES")))
-                modello = Environment.GetEnvironmentVariable("TEST_DATABASES");
             if (modello == null)
             {
                 string cartellaModello = NuovaCartellaTemporanea();
