@@ -65,7 +65,7 @@ namespace Centrale5
 				LoadFunzTastiere(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadIcona(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadProxi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				new Load_default().LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadTimerEXCEPTION(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadTimerWOD(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadTerminali(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
@@ -95,7 +95,7 @@ namespace Centrale5
 				LoadWlsPgmData(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadViaradio(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadPatternSirena(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
-				new Load_default().LoadPrgSirene(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+				LoadPrgSirena(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadSireneViaRadio(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadPrgAssociazioniTerminali(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
 				LoadPrgChiaviRicevitore(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
@@ -279,7 +279,7 @@ namespace Centrale5
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
-                new Load_default().LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
 
@@ -375,7 +375,7 @@ namespace Centrale5
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();
                 // Siren programming and radio sirens share one progress step.
-                new Load_default().LoadPrgSirene(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
+                LoadPrgSirena(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 LoadSireneViaRadio(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), cn, ref RamGlobale);
                 _mainform.ProgressBar0.Value++;
                 _mainform.ProgressBar0.Refresh();

@@ -50,7 +50,7 @@ namespace Centrale6
                 LoadFunzTastiere(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadIcona(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadProxi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
-                new Load_default().LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadTimerEXCEPTION(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 LoadTimerWOD(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 // Terminals are loaded well before fog generators. VerificaCoerenzaDati relies on
@@ -228,7 +228,7 @@ namespace Centrale6
                 LoadProxi(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
-                new Load_default().LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
+                LoadExpander(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
                 _mainform.ProgressBar0.Value = _mainform.ProgressBar0.Value + 1;
                 _mainform.ProgressBar0.Refresh();
                 LoadTimerEXCEPTION(myLib.general.ConvertiToInt32(dr["NUMEROSERIE"]), firebird_data, ref RamGlobale);
