@@ -809,5 +809,6 @@ _myMainForm.imageListVarie.Images[0],_ram.Descrizioni.logici[riga].descrizione,
         private System.Windows.Forms.ToolStripButton toolStripButton3;
         private System.Windows.Forms.TabPage tpRiepilogo;
         private System.Windows.Forms.ToolStripButton toolStripButton4;
+        private System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
     }
 }

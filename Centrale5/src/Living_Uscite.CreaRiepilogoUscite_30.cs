@@ -32,6 +32,7 @@ namespace Centrale5
             this.toolStripButton2 = new ToolStripButton();
             this.toolStripButton3 = new ToolStripButton();
             this.toolStripButton4 = new ToolStripButton();
+            this.toolStripProgressBar1 = new ToolStripProgressBar();
             this.tpRiepilogo = new TabPage();
             this.dgUscite = new UltraGrid();
             this.lntEliminaTutti = new LinkLabel();
@@ -39,13 +40,18 @@ namespace Centrale5
 
             this.toolStrip1.AutoSize = false;
             this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripProgressBar1 });
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new Size(873, 50);
             this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
             this.toolStripButton2.Name = "toolStripButton2";
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             this.toolStripButton3.Name = "toolStripButton3";
+            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
             this.toolStripButton4.Name = "toolStripButton4";
+            this.toolStripProgressBar1.Name = "toolStripProgressBar1";
+            this.toolStripProgressBar1.Visible = false;
 
             this.lntEliminaTutti.Dock = DockStyle.Top;
             this.lntEliminaTutti.Name = "lntEliminaTutti";
@@ -72,6 +78,7 @@ namespace Centrale5
             this.Controls.Add(tcRiepGenerico);
             this.Controls.Add(this.toolStrip1);
             this.Name = "Living_Uscite";
+            this.FormClosing += new FormClosingEventHandler(this.Living_Uscite_FormClosing);
             this.ResumeLayout(false);
         }
 

@@ -296,7 +296,9 @@ namespace Centrale5
 
         /// <summary>
         /// Layout for 4.0, 5.0 and any unrecognised firmware. It matches the 3.x layout, but it
-        /// skips fogger terminals and adds fogger setup.
+        /// skips fogger terminals and adds fogger setup. Its grid (CreaRiepilogoUscite_40) has
+        /// _LISTA_SCENARI_USCITE before _TIPOLOGIA, so each row fills that column too and the
+        /// output type lands in _TIPOLOGIA.
         /// </summary>
         private void StructToFormUscite_40()
         {
@@ -346,6 +348,7 @@ namespace Centrale5
                                         myLib.StringheFunct.CercaStringa(9395, _datiglob.StringheGlobali, 100, true),
                                         myLib.StringheFunct.CercaStringa(9395, _datiglob.StringheGlobali, 101, true),
                                         myLib.StringheFunct.CercaStringa(30071, _datiglob.StringheGlobali, 102, true),
+                                        myLib.StringheFunct.CercaStringa(9866, _datiglob.StringheGlobali, 123, true),
                                         _ram.tipizzazioni_terminale[general.MAX_NUM_TERMINALI + vv].tipo_uscita});
             }
             #endregion
@@ -380,6 +383,7 @@ namespace Centrale5
                                         myLib.StringheFunct.CercaStringa(9395, _datiglob.StringheGlobali, 100, true),
                                         myLib.StringheFunct.CercaStringa(9395, _datiglob.StringheGlobali, 101, true),
                                         myLib.StringheFunct.CercaStringa(30071, _datiglob.StringheGlobali, 102, true),
+                                        myLib.StringheFunct.CercaStringa(9866, _datiglob.StringheGlobali, 123, true),
                                         _ram.tipizzazioni_terminale[kk].tipo_uscita //Tipo Uscita
                     });
 
@@ -561,6 +565,190 @@ namespace Centrale5
             {
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>
+        /// Writes the grid back to _ram for the 3.x and 4.0 layouts (and any later firmware), each
+        /// value to where StructToFormUscite_30 and _40 read it. Rows are matched by _ID: a negative
+        /// _ID is fixed output (-_ID) - 1, any other the terminal index. Column 4 is shown as 0 and
+        /// read from nothing, so nothing is written from it.
+        /// </summary>
+        private void formToStructUscite_30_40()
+        {
+            int id;
+            ushort ord;
+
+            try
+            {
+                for (int nr = 0; nr < dgUscite.Rows.Count; nr++)
+                {
+                    id = Convert.ToInt32(dgUscite.Rows[nr].Cells["_ID"].Value);
+                    if (id < 0)
+                    {   //Uscite fisse
+                        id = (id * -1) - 1;
+                        ord = Convert.ToUInt16(general.MAX_NUM_TERMINALI_LOGICI + id);
+                        _ram.Descrizioni.uscitefisse[id].descrizione = Convert.ToString(dgUscite.Rows[nr].Cells[1].Value);
+                        _ram.Uscite[id].tempo_mono_300 = Convert.ToUInt32(dgUscite.Rows[nr].Cells[3].Value);
+                        for (byte bit = 0; bit < 8; bit++)
+                        {
+                            _ram.Uscite[id].opt_out.opzioni = myLib.general.SetBit(_ram.Uscite[id].opt_out.opzioni, bit, Convert.ToBoolean(dgUscite.Rows[nr].Cells[5 + bit].Value));
+                        }
+                        _ram.VettoreAltreOpzioniUscite[ord] = myLib.general.SetBit(_ram.VettoreAltreOpzioniUscite[ord], 0, Convert.ToBoolean(dgUscite.Rows[nr].Cells[13].Value));
+                        _ram.tipizzazioni_terminale[general.MAX_NUM_TERMINALI + id].tipo_uscita = Convert.ToByte(dgUscite.Rows[nr].Cells["_TIPOLOGIA"].Value);
+                    }
+                    else
+                    {
+                        //Terminali logici
+                        _ram.Descrizioni.logici[id].descrizione = Convert.ToString(dgUscite.Rows[nr].Cells[1].Value);
+                        _ram.Terminali[id].tempo_mono_300 = Convert.ToUInt32(dgUscite.Rows[nr].Cells[3].Value);
+                        for (byte bit = 0; bit < 8; bit++)
+                        {
+                            _ram.Terminali[id].opt_out.opzioni = myLib.general.SetBit(_ram.Terminali[id].opt_out.opzioni, bit, Convert.ToBoolean(dgUscite.Rows[nr].Cells[5 + bit].Value));
+                        }
+                        _ram.VettoreAltreOpzioniUscite[id] = myLib.general.SetBit(_ram.VettoreAltreOpzioniUscite[id], 0, Convert.ToBoolean(dgUscite.Rows[nr].Cells[13].Value));
+                        _ram.tipizzazioni_terminale[id].tipo_uscita = Convert.ToByte(dgUscite.Rows[nr].Cells["_TIPOLOGIA"].Value);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Writes the grid back to _ram through the routine that matches the layout
+        /// StructToFormUscite picked for the firmware.
+        /// </summary>
+        private void FormToStruct()
+        {
+            switch (_Cliente.Firmware.Substring(0, 3))
+            {
+                case "1.0":
+                case "2.0":
+                    formToStructUscite_10_20();
+                    break;
+                default:
+                    formToStructUscite_30_40();
+                    break;
+            }
+        }
+
+        private void Living_Uscite_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Taking focus away from the grid ends a cell edit in progress, so the value being
+            // typed is in the grid before FormToStruct runs.
+            toolStrip1.Focus();
+
+            FormToStruct();
+        }
+
+        private void AbilitaDisabilitaOperazioniCom(byte Op)
+        {
+            dgUscite.Enabled = (Op == 0);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Writes the outputs (the terminals' programming, which holds the fixed outputs too) to
+        /// the panel, the grid taken into _ram first, as the Zone page writes its terminals.
+        /// </summary>
+        private void ToCom()
+        {
+            Comm _comint;
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+
+                FormToStruct();
+
+                _comint = new Comm(_ram, _datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
+                if (_comint.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
+                {
+                    _comint.Programmazione_ON_OFF("ON");
+                    _comint.ScriviTerminali(ref _ram, ref toolStripProgressBar1);
+                    _comint.Programmazione_ON_OFF("OFF");
+                }
+
+                _comint.ChiudiConnessione();
+                this.Cursor = Cursors.Default;
+            }
+            catch (Exception)
+            {
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        /// <summary>
+        /// Reads the outputs from the panel into _ram as the Zone page reads its terminals; the
+        /// caller shows them again with StructToFormUscite.
+        /// </summary>
+        private void FromCom()
+        {
+            Comm _comint;
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+
+                _comint = new Comm(_ram, _datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
+                if (_comint.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
+                {
+                    general.LeggiConfigurazioneHW(_comint, _ram, ref _myMainForm, _datiglob);
+                    if (_comint.LeggiTerminali(ref _ram, ref toolStripProgressBar1))
+                    {
+                        _comint.LeggiEventi(ref _ram, 65535, ref toolStripProgressBar1);
+                    }
+                }
+
+                _comint.ChiudiConnessione();
+                this.Cursor = Cursors.Default;
+            }
+            catch (Exception)
+            {
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        private void toolStripButton1_Click(object sender, EventArgs e)
+        {
+            toolStrip1.Focus();
+
+            if (dgUscite.ActiveRow != null)
+            {
+                AbilitaDisabilitaOperazioniCom(1);
+                FromCom();
+                StructToFormUscite();
+                this.Cursor = Cursors.Default;
+                AbilitaDisabilitaOperazioniCom(0);
+            }
+        }
+
+        private void toolStripButton2_Click(object sender, EventArgs e)
+        {
+            toolStrip1.Focus();
+
+            if (dgUscite.ActiveRow != null)
+            {
+                AbilitaDisabilitaOperazioniCom(1);
+                ToCom();
+                this.Cursor = Cursors.Default;
+                AbilitaDisabilitaOperazioniCom(0);
+            }
+        }
+
+        private void toolStripButton3_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                toolStrip1.Focus();
+                // The print dialog is given _ram, so the grid goes into it first.
+                FormToStruct();
+
+                Living_Stampe Stampe = new Living_Stampe(_ram, _datiglob, _pagina, _dettaglio, _Cliente);
+                Stampe.ShowDialog();
+            }
+            catch
+            { }
         }
         #endregion
     }
