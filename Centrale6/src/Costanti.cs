@@ -19,7 +19,9 @@ namespace Centrale6
 
         /// <summary>
         /// Report pages of Living_Stampe: the page numbers the pages pass when they print (frmMain opens the
-        /// same pages with the same numbers). Logger, Icone, SmartLan, WSS and AlbergoWeb are inferred.
+        /// same pages with the same numbers). Logger, Icone, SmartLan, WSS and AlbergoWeb are inferred: Icone is 15, the
+        /// icons page's number in frmMain and Centrale5's icon report, which Living_Icone prints with
+        /// (MyResDLL.DispFunzIngressi.INGRESSI); AlbergoWeb, which no page prints with, follows at 16.
         /// </summary>
         public enum RPT : byte
         {
@@ -32,12 +34,12 @@ namespace Centrale6
             Timers = 7,
             Eventi = 8,
             Telefoni = 9,
-            Icone = 10,
+            Icone = 15,
             SmartLan = 11,
             Zone = 12,
             Uscite = 13,
             WSS = 14,
-            AlbergoWeb = 15,
+            AlbergoWeb = 16,
             Tastiere = 100,
             Proxi = 101,
             Espansioni = 102,

@@ -20,7 +20,7 @@ namespace Centrale6
             TIMERS = 7,
             TERMINALI = 8,
             TELEFONI = 9,
-            ICONE = 10,
+            ICONE = 15,
             SMARTLAN = 11,
             ZONE = 12,
             USCITE = 13,

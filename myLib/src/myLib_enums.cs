@@ -119,9 +119,13 @@ namespace myLib
 
     public static class MyResDLL
     {
+        /// <summary>
+        /// Function code of Centrale6's icons page (inferred): Living_Icone prints with it and tags an icon's page
+        /// INGRESSI-n, as frmMain tags the icons page 15 and an icon's page 15-n; Centrale5's icon report is 15.
+        /// </summary>
         public enum DispFunzIngressi
         {
-            INGRESSI = 0
+            INGRESSI = 15
         }
     }
 
