@@ -223,7 +223,8 @@ namespace Tests
     public partial class CloudTests
     {
         // Aggiornamento software (frmMain.tsSoftware_Click: the cloud test, the manifest, then the window): the
-        // update window opens, showing the program's version and the one the stand-in's manifest offers.
+        // update window opens, showing the program's version and the one the stand-in's manifest offers, both listed
+        // from the change log the manifest names.
         [Fact]
         public void The_update_window_opens_with_the_programs_version_and_the_manifests()
         {
@@ -236,7 +237,9 @@ namespace Tests
                 using (var finestra = new IxraVex.frmLiveUpdate(null, dg, true))
                 {
                     Assert.EndsWith("3.0.0.0", ((Label)Campo(finestra, "lblLiveUpdateInfo1")).Text);
-                    Assert.EndsWith("0.0.0.15 (Rev. 0)", ((Label)Campo(finestra, "lblLiveUpdateInfo2")).Text);
+                    Assert.EndsWith("3.0.0.1 (Rev. 0)", ((Label)Campo(finestra, "lblLiveUpdateInfo2")).Text);
+                    Assert.Equal(new[] { "3.0.0.1.0", "3.0.0.0.0" }, ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(finestra, "cmbLiveUpdateVersion"))
+                        .Items.Cast<Infragistics.Win.ValueListItem>().Select(v => v.DataValue));
                 }
             }
         }

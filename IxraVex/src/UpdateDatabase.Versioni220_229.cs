@@ -120,8 +120,8 @@ namespace IxraVex
 
             try
             {
-                // Any error while creating the table has already been shown and rolled back inside
-                // the helper, so execution always continues to the version write.
+                // An error while creating the table is shown and rolled back inside the helper,
+                // which throws it on, so the version is written only after the table was made.
                 Genera_LIVING_SMARTLAN_KNX(miaConn);
 
                 FbCommand fbCmd = new FbCommand();

@@ -259,8 +259,8 @@ namespace IxraVex
         /// <summary>
         /// Schema step 233 to 234. It creates four tables and adds columns to three, each in a
         /// separate transaction, then sets VERSIONE to 234. Running it on a database that already
-        /// has these tables makes the CREATE steps fail and show messages, but the version is still
-        /// written.
+        /// has these tables makes the first CREATE step fail, show its message and throw it on, so
+        /// the later steps do not run and the version is not written.
         /// </summary>
         private Boolean Aggiorna_233_234(FbConnection miaConn)
         {
@@ -331,8 +331,8 @@ namespace IxraVex
                 {
                     MessageBox.Show(ex.Errors.ElementAt(i).Message);
                 }
-                // Reached only when an FbException escapes the inner try. Failures inside the step
-                // methods are already handled there.
+                // Reached when a step method throws its failure on (each shows its own message
+                // first), so the version is not written.
                 return false;
             }
         }
@@ -488,7 +488,7 @@ namespace IxraVex
         }
         /// <summary>
         /// Schema step 235 to 236. The two ALTER steps touch different tables, so their order does
-        /// not matter. The version becomes 236 whether or not they succeed.
+        /// not matter. The version becomes 236 only when both succeed: each throws its failure on.
         /// </summary>
         private Boolean Aggiorna_235_236(FbConnection miaConn)
         {

@@ -87,7 +87,7 @@ namespace IxraVex
                     }
                 }
                // false is returned only when an FbException reaches this outer catch, which means
-               // a step call threw it instead of handling it itself.
+               // a step call showed its failure and threw it on.
                return (false);
             }
         }

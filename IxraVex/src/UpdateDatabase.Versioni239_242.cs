@@ -56,8 +56,8 @@ namespace IxraVex
 		}
 		/// <summary>
 		/// Applies every 239 to 240 step in this order, then records version 240. Each step commits
-		/// on its own, so a failed step leaves the earlier ones applied, and the version is still
-		/// written.
+		/// on its own, so a failed step leaves the earlier ones applied; it throws its failure on,
+		/// so the later steps do not run and the version is not written.
 		/// </summary>
 		private bool Aggiorna_239_240(FbConnection miaConn)
 		{
@@ -113,8 +113,8 @@ namespace IxraVex
 				{
 					System.Windows.Forms.MessageBox.Show(e.Errors.ElementAt(i).Message) ;
 				}
-				// Returns false only when an FbException escapes the calls above. Each step
-				// handles its own errors.
+				// Returns false only when an FbException escapes the calls above: a step shows its
+				// own message, rolls back and throws its failure on to here.
 				return false;
 			}
 		}
@@ -233,8 +233,8 @@ namespace IxraVex
 			}
 		}
 		/// <summary>
-		/// Widens the password columns to 500, then records version 241 even if a widening step
-		/// failed.
+		/// Widens the password columns to 500, then records version 241. A failed widening step
+		/// throws its failure on, so the version is then not written.
 		/// </summary>
 		private bool Aggiorna_240_241(FbConnection miaConn)
 		{

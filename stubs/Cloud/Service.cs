@@ -1,7 +1,7 @@
 // Stand-in for the cloud service's methods: the request JSON {"Method","Token","ClientId","Params"} taken from ?req=
 // (MyCloud*.EseguiOpCloud: GET, or POST with the file as body) or from a form body "req=" (EseguiOpCloud_Post), answered
 // with {"Status","ErrMsg","ts","Data"} (GetConfiguration and FtpDownloadFiles answer the file itself) from this
-// process's account, sign-ins, open handles, panels and stored configurations; and the update manifest.
+// process's account, sign-ins, open handles, panels and stored configurations; and the update manifest and its change log.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,7 +28,8 @@ namespace Cloud
         /// The build number the manifest names (inferred: 14 is myLib.general.SoftwareBuildVers, the program's own build,
         /// so CompareVersions offers no update); a greater one offers an update.
         /// </summary>
-        public int UpdateBuild = 14;
+        public int UpdateBuild = ProgramBuild;
+        const int ProgramBuild = 14;
 
         readonly List<Panel> panels = new List<Panel>();
         readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
@@ -307,17 +308,49 @@ namespace Cloud
         /// <summary>
         /// The update manifest (any address without req=): the line myLib.general.ReadManifest reads is the second, its
         /// '|'-separated fields [1] version, [3] base address, [4] installer, [5] change log, [6] change log version,
-        /// [7] build (compared with SoftwareBuildVers), [8] version shown. The base address is this service.
+        /// [7] build (compared with SoftwareBuildVers), [8] version shown. The base address is this service, which also
+        /// serves the change log it names.
         /// </summary>
         Reply Manifest(HttpListenerRequest request)
         {
+            if (request.RawUrl.EndsWith("/" + ChangeLog))
+                return new Reply { File = Encoding.UTF8.GetBytes(ChangeLogXml()) };
             if (!request.RawUrl.EndsWith("manifest.info"))
                 return Error(BAD_REQUEST, "no file " + request.RawUrl);
-            // The program's assembly version is 0.0.0.0 (IxraVex sets none); the build number tells the versions apart.
-            string version = "0.0.0." + UpdateBuild;
-            string line = string.Join("|", "PrimeStudio", version, "setup", "http://" + request.Url.Authority + "/", "setup.exe", "changelog.xml",
-                UpdateBuild, UpdateBuild, version + ".0");
+            string line = string.Join("|", "PrimeStudio", Version(UpdateBuild), "setup", "http://" + request.Url.Authority + "/", "setup.exe",
+                ChangeLog, UpdateBuild, UpdateBuild, Version(UpdateBuild) + ".0");
             return new Reply { File = Encoding.UTF8.GetBytes("manifest" + Environment.NewLine + line + Environment.NewLine) };
+        }
+
+        const string ChangeLog = "changelog.xml";
+
+        /// <summary>
+        /// The version of a build: the program's (IxraVex/src/Properties/AssemblyInfo.cs, 3.0.0) at its build, and for
+        /// each later build one more in the fourth part (inferred: only the build number tells the versions apart).
+        /// </summary>
+        static string Version(int build)
+        {
+            return "3.0.0." + (build - ProgramBuild);
+        }
+
+        /// <summary>
+        /// The change log frmLiveUpdate reads (CaricaComboBox, ImpostaItemsComboBox, cmbLiveUpdateVersion_ValueChanged):
+        /// the root's version is the manifest's change log version; for each language (the current one, else the second)
+        /// a VersioneSoftware per version this service knows, the build offered first, then the program's: the version
+        /// as the manifest shows it (a.b.c.d.r) and as a number (a*1000 + b*100 + c*10 + d, then r).
+        /// </summary>
+        string ChangeLogXml()
+        {
+            var versioni = new StringBuilder();
+            foreach (int build in new[] { UpdateBuild, ProgramBuild }.Distinct())
+            {
+                int[] v = Version(build).Split('.').Select(int.Parse).ToArray();
+                versioni.AppendFormat("<VersioneSoftware><NEWSingolaVersioneSoftware>{0}.0</NEWSingolaVersioneSoftware><SingolaVersioneSoftware>{1}0"
+                    + "</SingolaVersioneSoftware><Titolo>{0}</Titolo><NoteTecnicheDiRilascio /><GiornoDiRilascio /></VersioneSoftware>",
+                    Version(build), v[0] * 1000 + v[1] * 100 + v[2] * 10 + v[3]);
+            }
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><ChangeLog version=\"" + UpdateBuild + "\"><Lingue>"
+                + "<Lingua idioma=\"ITALIANO\">" + versioni + "</Lingua><Lingua idioma=\"ENGLISH\">" + versioni + "</Lingua></Lingue></ChangeLog>";
         }
     }
 }
