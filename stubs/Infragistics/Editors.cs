@@ -107,7 +107,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         private void Items_Changed(object sender, EventArgs e) => Fill();
 
-        /// <summary>Puts the items in the ComboBox again, keeping the selected one where it stays.</summary>
+        /// <summary>Puts the items in the ComboBox again, keeping the selected one where it stays. Items cleared and added again
+        /// raise no ValueChanged, as in the control the pages were written for (a page refills a list its ValueChanged handler indexes).</summary>
         private void Fill()
         {
             object selected = combo.SelectedItem;
@@ -123,7 +124,7 @@ namespace Infragistics.Win.UltraWinEditors
                 else if (combo.DropDownStyle == ComboBoxStyle.DropDown) combo.Text = selected == null ? text : "";
             }
             finally { filling = false; }
-            RaiseIfChanged();
+            lastValue = Value;
         }
 
         public int SelectedIndex { get => combo.SelectedIndex; set => combo.SelectedIndex = value; }

@@ -227,7 +227,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>A drop-down column whose items follow the value list as it changes.</summary>
         private static DataGridViewComboBoxColumn ComboColumn(ValueList list)
         {
-            var v = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, FlatStyle = FlatStyle.Flat };
+            var v = new DataGridViewComboBoxColumn { CellTemplate = new ListCell(), DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, FlatStyle = FlatStyle.Flat };
             void Fill()
             {
                 v.Items.Clear();
@@ -239,6 +239,25 @@ namespace Infragistics.Win.UltraWinGrid
             list.ValueListItems.Changed += changed;
             v.Disposed += (s, e) => list.ValueListItems.Changed -= changed;
             return v;
+        }
+
+        /// <summary>A drop-down cell of value list items. Mono's editor shows the cell's item only where the item is the cell's
+        /// text, and Mono parses the edited text with the value's converter (raising no CellParsing), which an item's text
+        /// does not fit, so ending the edit (a click into another cell, Tab) failed and kept the cell current. The editor shows the
+        /// item standing for the cell's value, and the edit gives the picked item's DataValue (the value as it was, none picked).</summary>
+        private sealed class ListCell : DataGridViewComboBoxCell
+        {
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                if (!(DataGridView.EditingControl is ComboBox box)) return;
+                foreach (object i in box.Items)
+                    if (i is ValueListItem item && item.Matches(Value)) { box.SelectedItem = item; break; }
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
+                IsInEditMode && DataGridView.EditingControl is ComboBox box ? (box.SelectedItem as ValueListItem)?.DataValue ?? Value
+                    : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
 
         private void AddView(UltraGridColumn c)
@@ -278,7 +297,7 @@ namespace Infragistics.Win.UltraWinGrid
             DataGridViewCell fresh;
             if (cell.ValueList is ValueList list)
             {
-                var combo = new DataGridViewComboBoxCell { FlatStyle = FlatStyle.Flat };
+                var combo = new ListCell { FlatStyle = FlatStyle.Flat };
                 foreach (ValueListItem i in list.ValueListItems) combo.Items.Add(i);
                 fresh = combo;
             }
@@ -722,6 +741,14 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
                 DrawImage(e.Graphics, image, e.CellBounds, cell.ImageAlign);
+                e.Handled = true;
+                return;
+            }
+            // A button whose value is a picture shows the picture in its middle (DataGridView's button shows its value's text).
+            if (cell?.View is DataGridViewButtonCell && e.Value is Image picture)
+            {
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                DrawImage(e.Graphics, picture, e.CellBounds, HAlign.Center);
                 e.Handled = true;
                 return;
             }
