@@ -224,7 +224,7 @@ namespace Tests
     {
         // Aggiornamento software (frmMain.tsSoftware_Click: the cloud test, the manifest, then the window): the
         // update window opens, showing the program's version and the one the stand-in's manifest offers, both listed
-        // from the change log the manifest names.
+        // from the change log the manifest names, and its forward button to the download step.
         [Fact]
         public void The_update_window_opens_with_the_programs_version_and_the_manifests()
         {
@@ -240,6 +240,8 @@ namespace Tests
                     Assert.EndsWith("3.0.0.1 (Rev. 0)", ((Label)Campo(finestra, "lblLiveUpdateInfo2")).Text);
                     Assert.Equal(new[] { "3.0.0.1.0", "3.0.0.0.0" }, ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(finestra, "cmbLiveUpdateVersion"))
                         .Items.Cast<Infragistics.Win.ValueListItem>().Select(v => v.DataValue));
+                    finestra.Show();
+                    Assert.True(((Button)Campo(finestra, "btnLiveUpdateForwBack")).Visible);
                 }
             }
         }

@@ -389,7 +389,8 @@ namespace Infragistics.Win.UltraWinTabControl
                 sharedPage = value;
                 if (value == null) return;
                 value.Visible = false;
-                value.ControlAdded += (s, e) => { if (!shared.Contains(e.Control)) shared.Add(e.Control); };
+                // A control the Designer adds to the page after a tab is shown goes to that tab's page at once.
+                value.ControlAdded += (s, e) => OnTabShown(SelectedTab);
                 OnTabShown(SelectedTab);
             }
         }
