@@ -575,11 +575,17 @@ namespace DorraLia
                 My_D_Client = new onvif10_device.DeviceClient(MyBind, MyEndPointAddress_DEVICE);
                 My_D_Client.Endpoint.Behaviors.Add(behavior);
 
-                My_M_Client = new onvif10_media.MediaClient(MyBind, MyEndPointAddress_MEDIA);
-                My_M_Client.Endpoint.Behaviors.Add(behavior);
+                if (MyEndPointAddress_MEDIA != null)
+                {
+                    My_M_Client = new onvif10_media.MediaClient(MyBind, MyEndPointAddress_MEDIA);
+                    My_M_Client.Endpoint.Behaviors.Add(behavior);
+                }
 
-                My_PTZ_Client = new onvif20_ptz.PTZClient(MyBind, MyEndPointAddress_PTZ);
-                My_PTZ_Client.Endpoint.Behaviors.Add(behavior);
+                if (MyEndPointAddress_PTZ != null)
+                {
+                    My_PTZ_Client = new onvif20_ptz.PTZClient(MyBind, MyEndPointAddress_PTZ);
+                    My_PTZ_Client.Endpoint.Behaviors.Add(behavior);
+                }
 
                 return true;
             }
@@ -1066,20 +1072,24 @@ namespace DorraLia
 
         private void cmbPresets_ValueChanged(object sender, EventArgs e)
         {
-            if (cmbPresets.Value.ToString() != "")
+            try
             {
-                //Vado al preset
-                if (cmbPresets.Value.ToString() == "#")
+                if (cmbPresets.Value != null && cmbPresets.Value.ToString() != "")
                 {
-                    onvif20_ptz.GotoHomePositionRequest Richiesta = new onvif20_ptz.GotoHomePositionRequest(this.gsProfileToken, null);
-                    onvif20_ptz.GotoHomePositionResponse Risposta = My_PTZ_Client.GotoHomePosition(Richiesta);
-                }
-                else
-                {
-                    onvif20_ptz.GotoPresetRequest Richiesta = new onvif20_ptz.GotoPresetRequest(this.gsProfileToken, cmbPresets.Value.ToString(), null);
-                    onvif20_ptz.GotoPresetResponse Risposta = My_PTZ_Client.GotoPreset(Richiesta);
-                }
-            } // Fine Home o Preset
+                    //Vado al preset
+                    if (cmbPresets.Value.ToString() == "#")
+                    {
+                        onvif20_ptz.GotoHomePositionRequest Richiesta = new onvif20_ptz.GotoHomePositionRequest(this.gsProfileToken, null);
+                        onvif20_ptz.GotoHomePositionResponse Risposta = My_PTZ_Client.GotoHomePosition(Richiesta);
+                    }
+                    else
+                    {
+                        onvif20_ptz.GotoPresetRequest Richiesta = new onvif20_ptz.GotoPresetRequest(this.gsProfileToken, cmbPresets.Value.ToString(), null);
+                        onvif20_ptz.GotoPresetResponse Risposta = My_PTZ_Client.GotoPreset(Richiesta);
+                    }
+                } // Fine Home o Preset
+            }
+            catch { }
         }
 
 
