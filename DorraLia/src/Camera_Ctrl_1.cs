@@ -220,7 +220,7 @@ namespace DorraLia
 			cmbPresets.Items.Add("", "(_selezionare)");
 			cmbPresets.Items.Add("#", "_Home");
 
-			for (int Ciclo = 0; Ciclo < gslListaPreset.Length; Ciclo++)
+			for (int Ciclo = 0; gslListaPreset != null && Ciclo < gslListaPreset.Length; Ciclo++)
 			{
 				if (gslListaPreset[Ciclo] != "")
 				{
@@ -665,10 +665,16 @@ namespace DorraLia
 				//Creo i clients
 				My_D_Client = new onvif10_device.DeviceClient(MyBind, MyEndPointAddress_DEVICE);
 				My_D_Client.Endpoint.Behaviors.Add(MyPasswordDigestBehavior);
-				My_M_Client = new onvif10_media.MediaClient(MyBind, MyEndPointAddress_MEDIA);
-				My_M_Client.Endpoint.Behaviors.Add(MyPasswordDigestBehavior);
-				My_PTZ_Client = new onvif20_ptz.PTZClient(MyBind, MyEndPointAddress_PTZ);
-				My_PTZ_Client.Endpoint.Behaviors.Add(MyPasswordDigestBehavior);
+				if (MyEndPointAddress_MEDIA != null)
+				{
+					My_M_Client = new onvif10_media.MediaClient(MyBind, MyEndPointAddress_MEDIA);
+					My_M_Client.Endpoint.Behaviors.Add(MyPasswordDigestBehavior);
+				}
+				if (MyEndPointAddress_PTZ != null)
+				{
+					My_PTZ_Client = new onvif20_ptz.PTZClient(MyBind, MyEndPointAddress_PTZ);
+					My_PTZ_Client.Endpoint.Behaviors.Add(MyPasswordDigestBehavior);
+				}
 				//#################################
 				return true;
 			}
