@@ -289,7 +289,7 @@ namespace DorraLia
             string[] slRow=null;
             cmbPresets.Items.Clear();
             cmbPresets.Items.Add("", "(_selezionare)");
-            cmbPresets.Items.Add("", "_Home");
+            cmbPresets.Items.Add("#", "_Home");
             if (gslListaPreset != null)
             {
                 for (int i = 0; i < gslListaPreset.Length; i++)
@@ -586,6 +586,8 @@ namespace DorraLia
                         Uri MyUri = new Uri(mytempuri);
 
 
+                        if (Stream != null)
+                            Stream.Stop();
                         Stream = WebEye.Stream.FromUri(MyUri);
 
                         streamControl1.AttachStream(Stream);
@@ -730,11 +732,17 @@ namespace DorraLia
                 My_D_Client = new onvif10_device.DeviceClient(MyBind, MyEndPointAddress_DEVICE);
                 My_D_Client.Endpoint.Behaviors.Add(behavior);
 
-                My_M_Client = new onvif10_media.MediaClient(MyBind, MyEndPointAddress_MEDIA);
-                My_M_Client.Endpoint.Behaviors.Add(behavior);
+                if (MyEndPointAddress_MEDIA != null)
+                {
+                    My_M_Client = new onvif10_media.MediaClient(MyBind, MyEndPointAddress_MEDIA);
+                    My_M_Client.Endpoint.Behaviors.Add(behavior);
+                }
 
-                My_PTZ_Client = new onvif20_ptz.PTZClient(MyBind, MyEndPointAddress_PTZ);
-                My_PTZ_Client.Endpoint.Behaviors.Add(behavior);
+                if (MyEndPointAddress_PTZ != null)
+                {
+                    My_PTZ_Client = new onvif20_ptz.PTZClient(MyBind, MyEndPointAddress_PTZ);
+                    My_PTZ_Client.Endpoint.Behaviors.Add(behavior);
+                }
 
                 return true;
             }
@@ -881,7 +889,7 @@ namespace DorraLia
                     return 0;
 
                 if (Value != -1)
-                    fPan = (float)(pantiltSpace.xRange.max / 15) * Value;
+                    fPan = (float)(pantiltSpace.xRange.max / 15) * Math.Abs(Value);
                 else
                     fPan = (float)pantiltSpace.xRange.max;
 
@@ -903,7 +911,7 @@ namespace DorraLia
                     return 0;
 
                 if (Value != -1)
-                    fTilt = (float)(pantiltSpace.yRange.max / 15) * Value;
+                    fTilt = (float)(pantiltSpace.yRange.max / 15) * Math.Abs(Value);
                 else
                     fTilt = (float)pantiltSpace.yRange.max;
 
