@@ -484,8 +484,7 @@ namespace myLib
                     classe = Convert.ToInt32(PeripheralClass.Zona);
                     break;
 				case "I13":
-                    // 32 equals PeripheralClass.Codice.
-                    classe = 32;
+                    classe = Convert.ToInt32(PeripheralClass.Nebbiogeno);
                     break;
                 default:
                     classe = 0; // Sconosciuta
@@ -878,8 +877,8 @@ namespace myLib
                         // terminal i. These variables are shared across iterations.
                         Centrale5.general.Trova_Device_OrdDevice_Corrispondente(Cliente.Firmware, Convert.ToByte(Cliente.Modello), Convert.ToInt16(i), ref parentType, ref parentOrdDevice, ref WLSreceiver);
 
-                        // isRxWLS is updated only when the parent is a radio expansion. For any
-                        // other parent type it keeps the value from the previous terminal.
+                        // isRxWLS is true only when the parent is an enabled radio expansion.
+                        isRxWLS = false;
                         if (parentType == 2) //Log exp radio
                         {
                             // A radio expansion counts as a receiver only when its enable bit is
@@ -1375,10 +1374,8 @@ namespace myLib
                                     j = ListaDispositivi_QRCode.IndexOf(lst_find[0]);
 
                                     // The list elements are rebuilt and reassigned instead of
-                                    // modified in place, so the whole entry is replaced. Fields
-                                    // not copied here, such as Nome, Indirizzo_2, GruppoShow,
-                                    // QRCodeReceiver and the VR subtype fields, take their
-                                    // defaults in the new entry.
+                                    // modified in place, so the whole entry is replaced. Every
+                                    // field is copied, and only Indirizzo takes the returned Id.
                                     Centrale5.frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde prg = new Centrale5.frmAggiungiDispositivi_QRCode.prg_dispositivi_QRCOde();
                                     prg.CodiceQR = ListaDispositivi_QRCode[j].CodiceQR;
                                     prg.TipoPerifierica = ListaDispositivi_QRCode[j].TipoPerifierica;
@@ -1392,6 +1389,12 @@ namespace myLib
                                     prg.IsViaRadio = ListaDispositivi_QRCode[j].IsViaRadio;
                                     prg.IsToAssignAddress = ListaDispositivi_QRCode[j].IsToAssignAddress; ;
                                     prg.IDRicevitoreVR = ListaDispositivi_QRCode[j].IDRicevitoreVR;
+                                    prg.Indirizzo_2 = ListaDispositivi_QRCode[j].Indirizzo_2;
+                                    prg.Nome = ListaDispositivi_QRCode[j].Nome;
+                                    prg.GruppoShow = ListaDispositivi_QRCode[j].GruppoShow;
+                                    prg.QRCodeReceiver = ListaDispositivi_QRCode[j].QRCodeReceiver;
+                                    prg.SottoTipoPerifericaVR = ListaDispositivi_QRCode[j].SottoTipoPerifericaVR;
+                                    prg.ParametroSottoTipoPerifericaVR = ListaDispositivi_QRCode[j].ParametroSottoTipoPerifericaVR;
                                     prg.Indirizzo = per.Id;
                                     ListaDispositivi_QRCode[j] = prg;
                                 }
@@ -1422,6 +1425,12 @@ namespace myLib
                                     prg.IsViaRadio = ListaDispositivi_QRCode[j].IsViaRadio;
                                     prg.IsToAssignAddress = ListaDispositivi_QRCode[j].IsToAssignAddress;
                                     prg.IDRicevitoreVR = ListaDispositivi_QRCode[j].IDRicevitoreVR;
+                                    prg.Indirizzo_2 = ListaDispositivi_QRCode[j].Indirizzo_2;
+                                    prg.Nome = ListaDispositivi_QRCode[j].Nome;
+                                    prg.GruppoShow = ListaDispositivi_QRCode[j].GruppoShow;
+                                    prg.QRCodeReceiver = ListaDispositivi_QRCode[j].QRCodeReceiver;
+                                    prg.SottoTipoPerifericaVR = ListaDispositivi_QRCode[j].SottoTipoPerifericaVR;
+                                    prg.ParametroSottoTipoPerifericaVR = ListaDispositivi_QRCode[j].ParametroSottoTipoPerifericaVR;
                                     prg.Indirizzo = ter.Id;
                                     ListaDispositivi_QRCode[j] = prg;
                                 }
@@ -1457,6 +1466,12 @@ namespace myLib
                                     prg.IsViaRadio = ListaDispositivi_QRCode[j].IsViaRadio;
                                     prg.IsToAssignAddress = ListaDispositivi_QRCode[j].IsToAssignAddress;
                                     prg.IDRicevitoreVR = ListaDispositivi_QRCode[j].IDRicevitoreVR;
+                                    prg.Indirizzo_2 = ListaDispositivi_QRCode[j].Indirizzo_2;
+                                    prg.Nome = ListaDispositivi_QRCode[j].Nome;
+                                    prg.GruppoShow = ListaDispositivi_QRCode[j].GruppoShow;
+                                    prg.QRCodeReceiver = ListaDispositivi_QRCode[j].QRCodeReceiver;
+                                    prg.SottoTipoPerifericaVR = ListaDispositivi_QRCode[j].SottoTipoPerifericaVR;
+                                    prg.ParametroSottoTipoPerifericaVR = ListaDispositivi_QRCode[j].ParametroSottoTipoPerifericaVR;
                                     prg.Indirizzo = key.Id;
                                     ListaDispositivi_QRCode[j] = prg;
                                 }
