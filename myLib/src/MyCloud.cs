@@ -927,7 +927,7 @@ namespace myLib
                 HttpClient hc = new HttpClient();
                 hc.MaxResponseContentBufferSize = MaxResponseContentBufferSize_Piccolo;
 
-                Uri myUri = new Uri(string.Format(APIUrl, sJSon));
+                Uri myUri = new Uri(string.Format(APIUrl, Uri.EscapeDataString(sJSon)));
                 Task<HttpResponseMessage> esi = hc.GetAsync(myUri);
                 while (!esi.IsCompleted) { ; };
                 Task<System.IO.Stream> ss1 = esi.Result.Content.ReadAsStreamAsync();
