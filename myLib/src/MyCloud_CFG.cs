@@ -376,7 +376,7 @@ namespace myLib
 				// The request JSON is substituted into APIUrl through String.Format, so APIUrl
 				// must contain a {0} placeholder and any other literal braces in it must be
 				// doubled, or Format throws and the method returns 1.
-				var url = new Uri(String.Format(APIUrl, sJSon));
+				var url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 				Task<HttpResponseMessage> response = http.GetAsync(url);
 				// Busy-waits on the calling thread until the GET finishes; this blocks the UI
 				// thread for the whole request if called from a form, and it also burns a CPU core
@@ -426,13 +426,14 @@ namespace myLib
 				// The download runs on a worker, but WaitOne below blocks the caller until
 				// DownloadFileCallback sets waiter, so this method is synchronous from the
 				// caller's point of view.
+				statusRet = 0;
 				MyClient.DownloadFileAsync(url, PathSoluzione, waiter);
 				// The progress callback posts to the form with BeginInvoke; if this thread is that
 				// form's UI thread, those updates queue up and only run after WaitOne returns.
 				waiter.WaitOne();
-				// Returns 0 whatever the callback recorded in statusRet, so a cancelled or failed
-				// download still reports success here.
-				return 0;
+				// DownloadFileCallback sets statusRet to 100 only for a completed download, so a
+				// cancelled or failed download reports 1 here.
+				return statusRet == 100 ? 0 : 1;
 			}
 			catch
 			{
@@ -641,7 +642,7 @@ namespace myLib
 			try
 			{
 				waiter = new AutoResetEvent(false);
-				var url = new Uri(String.Format(APIUrl, sJSon));
+				var url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 				MyClient = new WebClient();
 				MyClient.Encoding = Encoding.UTF8;
 				MyClient.Headers[HttpRequestHeader.ContentType] = "application/octet-stream";
@@ -684,10 +685,14 @@ namespace myLib
 				Response_Parameters_SAVECONFIGURATION resp;
 
 				MemoryStream stream = new MemoryStream(downloadedData);
-				// A reply that is not valid SaveConfiguration JSON throws here; the finally still
-				// releases waiter, but statusRet keeps its value from the previous transfer.
+				// A reply that is not valid SaveConfiguration JSON throws here; the catch sets
+				// statusRet to 1 and the finally still releases waiter.
 				resp = (Response_Parameters_SAVECONFIGURATION)new DataContractJsonSerializer(typeof(Response_Parameters_SAVECONFIGURATION)).ReadObject(stream);
 				statusRet = resp.Status;
+			}
+			catch
+			{
+				statusRet = 1;
 			}
 			finally
 			{
@@ -806,7 +811,7 @@ namespace myLib
 			try
 			{
 				waiter = new AutoResetEvent(false);
-				var url = new Uri(String.Format(APIUrl, sJSon));
+				var url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 				MyClient = new WebClient();
 				MyClient.Encoding = Encoding.UTF8;
 				MyClient.UploadProgressChanged += new UploadProgressChangedEventHandler(UploadProgressCallback_BKP);
