@@ -933,7 +933,7 @@ namespace myLib
 
                 // ## invia richiesta al cloud
                 // costruisce la richesta
-                Uri Uri_Url = new Uri(String.Format(APIUrl, sJSon));
+                Uri Uri_Url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 // invia request a cloud
                 Task<HttpResponseMessage> MyHttp_ResponseMessage = myHttpClient.GetAsync(Uri_Url);
@@ -993,7 +993,7 @@ namespace myLib
 
                 // ## invia richiesta al cloud
                 // costruisce la richesta
-                Uri Uri_Url = new Uri(String.Format(APIUrl, sJSon));
+                Uri Uri_Url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 // invia request a cloud
                 Task<HttpResponseMessage> MyHttp_ResponseMessage = myHttpClient.GetAsync(Uri_Url);
@@ -1044,7 +1044,7 @@ namespace myLib
 
                 // ## invia richiesta al cloud
                 // costruisce la richesta
-                Uri Uri_Url = new Uri(String.Format(APIUrl, sJSon));
+                Uri Uri_Url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 // invia request a cloud
                 Task<HttpResponseMessage> MyHttp_ResponseMessage = myHttpClient.GetAsync(Uri_Url);
@@ -1091,7 +1091,7 @@ namespace myLib
 
                 // ## invia richiesta al cloud
                 // costruisce la richesta
-                Uri Uri_Url = new Uri(String.Format(APIUrl, sJSon));
+                Uri Uri_Url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 // invia request a cloud
                 Task<HttpResponseMessage> MyHttp_ResponseMessage = myHttpClient.GetAsync(Uri_Url);
@@ -1149,7 +1149,7 @@ namespace myLib
 
                 // ## invia richiesta al cloud
                 // costruisce la richesta
-                Uri Uri_Url = new Uri(String.Format(APIUrl, sJSon));
+                Uri Uri_Url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 // invia request a cloud
                 Task<HttpResponseMessage> MyHttp_ResponseMessage = myHttpClient.GetAsync(Uri_Url);
@@ -1203,7 +1203,7 @@ namespace myLib
 
                 // ## invia richiesta al cloud
                 // costruisce la richesta
-                Uri Uri_Url = new Uri(String.Format(APIUrl, sJSon));
+                Uri Uri_Url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 // invia request a cloud
                 Task<HttpResponseMessage> MyHttp_ResponseMessage = myHttpClient.GetAsync(Uri_Url);
@@ -1267,7 +1267,7 @@ namespace myLib
 
                 // ## invia richiesta al cloud
                 // costruisce la richesta
-                Uri Uri_Url = new Uri(String.Format(APIUrl, sJSon));
+                Uri Uri_Url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 // invia request a cloud
                 Task<HttpResponseMessage> myTask_HttpResponseMessage = myHttpClient.GetAsync(Uri_Url);
@@ -1321,7 +1321,7 @@ namespace myLib
 
                 // ## invia richiesta al cloud
                 // costruisce la richesta
-                Uri Uri_Url = new Uri(String.Format(APIUrl, sJSon));
+                Uri Uri_Url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 // invia request a cloud
                 Task<HttpResponseMessage> MyHttp_ResponseMessage = myHttpClient.GetAsync(Uri_Url);
@@ -1366,7 +1366,7 @@ namespace myLib
             {
                 HttpClient myHttpClient = new HttpClient();
                 myHttpClient.MaxResponseContentBufferSize = MaxResponseContentBufferSize_Grande;
-                Uri Uri_Url = new Uri(String.Format(APIUrl, sJSon));
+                Uri Uri_Url = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 HttpRequestMessage mentoperq = new HttpRequestMessage(HttpMethod.Post, Uri_Url);
 
