@@ -548,7 +548,7 @@ namespace myLib
 					// perc is assigned inside the posted lambda, so the catch around BeginInvoke
 					// does not cover exceptions from the conversion or from pb1.Value; they are
 					// raised on the UI thread.
-					perc = Convert.ToInt32(Convert.ToDouble(Convert.ToDouble(e.BytesReceived) / Convert.ToDouble(e.TotalBytesToReceive)) * 100);
+					perc = e.TotalBytesToReceive > 0 ? Convert.ToInt32(Convert.ToDouble(Convert.ToDouble(e.BytesReceived) / Convert.ToDouble(e.TotalBytesToReceive)) * 100) : 0;
 					_frmDBUtility.lblProgressDownload.Text = "Downloaded " + e.BytesReceived.ToString() + "/" + e.TotalBytesToReceive.ToString() + "b (" + perc.ToString() + "%)";
 					_frmDBUtility.pb1.Value = perc;
 					_frmDBUtility.pb1.Refresh();

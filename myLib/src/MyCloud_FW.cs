@@ -218,7 +218,7 @@ namespace myLib
                 HttpClient httpClient = new HttpClient();
 
                 httpClient.MaxResponseContentBufferSize = MaxResponseContentBufferSize_Piccolo;
-                Uri baseAddress = new Uri(String.Format(APIUrl, sJSon));
+                Uri baseAddress = new Uri(String.Format(APIUrl, Uri.EscapeDataString(sJSon)));
 
                 var taskCall = httpClient.GetAsync(baseAddress);
 
@@ -251,7 +251,7 @@ namespace myLib
                 _frmAggFirmwareSOL.BeginInvoke((MethodInvoker)(() =>
                 {
                     // aggiorna gauge di avanzamento
-                    perc = Convert.ToInt32((Convert.ToDouble(e.BytesReceived) / Convert.ToDouble(e.TotalBytesToReceive)) * 100);
+                    perc = e.TotalBytesToReceive > 0 ? Convert.ToInt32((Convert.ToDouble(e.BytesReceived) / Convert.ToDouble(e.TotalBytesToReceive)) * 100) : 0;
                     _frmAggFirmwareSOL.lblProgressDownload.Text = "Downloaded " + e.BytesReceived.ToString() + "/" + e.TotalBytesToReceive + "b (" + perc + "%)";
                     _frmAggFirmwareSOL.pbProgressDownload.Value = perc;
                     _frmAggFirmwareSOL.pbProgressDownload.Refresh();
