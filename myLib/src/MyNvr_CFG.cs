@@ -101,10 +101,11 @@ namespace myLib
 
             try
             {
+                cfgNVR = null;
                 this.EseguiOpCloud(buffer);
 
-                // A parse failure leaves cfgNVR null, because the previous successful call cleared
-                // it at the end.
+                // A parse failure leaves cfgNVR null, because it is cleared just before the
+                // parse.
                 if (cfgNVR == null)
                 {
                     errore = 1;
@@ -338,6 +339,7 @@ namespace myLib
 
             try
             {
+                poeNVR = null;
                 this.EseguiOpCloudPoe(buffer);
 
                 if (poeNVR == null)
@@ -396,6 +398,7 @@ namespace myLib
         public bool EseguiControllo(ref int countErrori, byte[] buffer)
         {
             bool bOk = false;
+            cfgNVR = null;
             try
             {
                 string[] ts = System.Text.Encoding.UTF8.GetString(buffer).Split(new[] { "\r\n\r\n" }, 2, StringSplitOptions.None);
