@@ -35,5 +35,14 @@ namespace Tests
                 Assert.Equal(new[] { "iot.example", "utente", "segreta" }, new[] { riaperta.gprs.GSM_4G_NAME_APN, riaperta.gprs.GSM_4G_USER_APN, riaperta.gprs.GSM_4G_PASS_APN });
             }
         }
+
+        // The 4G access point name as the panel's memory holds it (text, 255 after it) is read back as that text.
+        [Fact]
+        public void The_4G_access_point_name_read_from_the_panels_memory_is_its_text()
+        {
+            string apn = null;
+            myLib.general.byteToStrNexus(new byte[] { (byte)'i', (byte)'o', (byte)'t', 255, 255 }, 0, 5, ref apn);
+            Assert.Equal("iot", apn);
+        }
     }
 }

@@ -555,7 +555,7 @@ namespace myLib
 
 		private static FbTransaction fbTrans = null;
 
-		private static string[] parametri = new string[3] { "Tables", "Indexes", "Procedures" };
+		private static string[] parametri = new string[6] { "Tables", "PrimaryKeys", "Triggers", "Indexes", "Generators", "Procedures" };
 
 		private static byte[] keyb;
 
@@ -748,7 +748,7 @@ namespace myLib
 			fbTrans = fbConn.BeginTransaction();
 			FbCommand selectCommand = new FbCommand("SELECT * FROM STRUTTURA WHERE TIPOREC = @trec", fbConn, fbTrans);
 			FbDataAdapter fbDataAdapter = new FbDataAdapter(selectCommand);
-			fbDataAdapter.SelectCommand.Parameters.Add("@trec", FbDbType.Array);
+			fbDataAdapter.SelectCommand.Parameters.Add("@trec", (byte)0);
 			DataSet dataSet = new DataSet();
 			fbDataAdapter.Fill(dataSet, "STRUTTURA");
 			strtrans.count = 0;
@@ -1066,6 +1066,7 @@ namespace myLib
 							fbCommand.CommandText = text;
 							fbCommand.Prepare();
 							fbCommand.ExecuteNonQuery();
+							break;
 						}
 					}
 				}
@@ -2021,7 +2022,7 @@ namespace myLib
 				{
 					if (tipo == 0)
 					{
-						FbCommand fbCommand = new FbCommand("UPDATE CLIENTI SET NOME=@nome, INDIRIZZO=@indirizzo, CITTA=@citta, TELEFONO1=@telefono, NEWSTR1=@newstr1 WHERE NUMEROSERIE = @seriale", fbConn, fbTrans);
+						FbCommand fbCommand = new FbCommand("UPDATE CLIENTI SET NOME=@nome, INDIRIZZO=@indirizzo, CITTA=@citta, TELEFONO1=@telefono, NEWSTR1=@newstr1 WHERE NUMEROSERIE = @seriale", fbConn);
 						fbCommand.Parameters.Add("@seriale", FbDbType.VarChar).Value = parametri[0];
 						fbCommand.Parameters.Add("@nome", FbDbType.VarChar).Value = parametri[1];
 						fbCommand.Parameters.Add("@indirizzo", FbDbType.VarChar).Value = parametri[2];
@@ -2377,6 +2378,10 @@ namespace myLib
 			{
 				MessageBox.Show(ex.Message);
 				return false;
+			}
+			finally
+			{
+				fbConn.Close();
 			}
 		}
 
@@ -3184,9 +3189,9 @@ namespace myLib
 			int num = Marshal.SizeOf(Structure);
 			byte[] array = new byte[num];
 			IntPtr intPtr = Marshal.AllocCoTaskMem(num);
-			Marshal.StructureToPtr(Structure, intPtr, fDeleteOld: true);
+			Marshal.StructureToPtr(Structure, intPtr, fDeleteOld: false);
 			Marshal.Copy(intPtr, array, 0, num);
-			Marshal.FreeHGlobal(intPtr);
+			Marshal.FreeCoTaskMem(intPtr);
 			return array;
 		}
 
@@ -3275,7 +3280,7 @@ namespace myLib
 				{
 					break;
 				}
-				stringa += ConvertiToString(data[i]);
+				stringa += Convert.ToChar(data[i]).ToString();
 			}
 			stringa = stringa.Trim();
 		}
@@ -3358,7 +3363,7 @@ namespace myLib
 					text2 += text;
 					stringa = text2;
 				}
-				return text2;
+				return stringa;
 			}
 			catch
 			{
@@ -4527,7 +4532,7 @@ namespace myLib
 			}
 			if (_ram.Radiointerfaces.Length == 8)
 			{
-				num = (ulong)(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16) | (_ram.Radiointerfaces[3] << 24) | _ram.Radiointerfaces[3] | (_ram.Radiointerfaces[3] << 8) | (_ram.Radiointerfaces[3] << 16) | (_ram.Radiointerfaces[3] << 24));
+				num = (ulong)_ram.Radiointerfaces[0] | ((ulong)_ram.Radiointerfaces[1] << 8) | ((ulong)_ram.Radiointerfaces[2] << 16) | ((ulong)_ram.Radiointerfaces[3] << 24) | ((ulong)_ram.Radiointerfaces[4] << 32) | ((ulong)_ram.Radiointerfaces[5] << 40) | ((ulong)_ram.Radiointerfaces[6] << 48) | ((ulong)_ram.Radiointerfaces[7] << 56);
 			}
 			num &= 0x3FFFFFFFFFFFFFFFL;
 			for (byte b = 0; b <= exp; b = (byte)(b + 1))
@@ -4723,7 +4728,7 @@ namespace myLib
 			}
 			if (_ram.Radiointerfaces.Length == 8)
 			{
-				num = (ulong)(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16) | (_ram.Radiointerfaces[3] << 24) | _ram.Radiointerfaces[3] | (_ram.Radiointerfaces[3] << 8) | (_ram.Radiointerfaces[3] << 16) | (_ram.Radiointerfaces[3] << 24));
+				num = (ulong)_ram.Radiointerfaces[0] | ((ulong)_ram.Radiointerfaces[1] << 8) | ((ulong)_ram.Radiointerfaces[2] << 16) | ((ulong)_ram.Radiointerfaces[3] << 24) | ((ulong)_ram.Radiointerfaces[4] << 32) | ((ulong)_ram.Radiointerfaces[5] << 40) | ((ulong)_ram.Radiointerfaces[6] << 48) | ((ulong)_ram.Radiointerfaces[7] << 56);
 			}
 			num &= 0x3FFFFFFFFFFFFFFFL;
 			for (byte b = 0; b <= exp; b = (byte)(b + 1))
