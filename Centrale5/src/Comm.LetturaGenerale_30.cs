@@ -823,6 +823,7 @@ namespace Centrale5
             {
                 // Any exception thrown by a read or by a progress-bar update ends up here. It is
                 // reported with a generic error message and handled the same way as a failed step.
+                bVerificaAreeInserite = bVerificaAreeInseriteOld;
                 MessaggioErrore(1);
                 _Mainform.lblInfoProgresso.Text = "";
                 _Mainform.toolStrip1.Refresh();

@@ -902,6 +902,7 @@ namespace Centrale6
                 // Any exception thrown inside the try, including a failed firmware conversion or
                 // an out-of-range progress value, is reported with MessaggioErrore(1) and handled
                 // like a failed step.
+                bVerificaAreeInserite = verificaareeinserite_old;
                 MessaggioErrore(1);
                 _Mainform.lblInfoProgresso.Text = "";
                 _Mainform.toolStrip1.Refresh();
