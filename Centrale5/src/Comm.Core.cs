@@ -17865,6 +17865,7 @@ namespace Centrale5
             {
                 // Any exception in the reads above, including a progress bar overflow, is reported
                 // with the same generic error and closes the link.
+                bVerificaAreeInserite = itemp_block_verIns;
                 MessaggioErrore(1, 0);
                 _Mainform.lblInfoProgresso.Text = "";
                 _Mainform.toolStrip1.Refresh();

@@ -817,6 +817,7 @@ namespace Centrale5
             }
             catch
             {
+                bVerificaAreeInserite = m_VerificaAreeInserite;
                 MessaggioErrore(1, 0); //errore di comunicazione con la scheda
                 _Mainform.lblInfoProgresso.Text = "";
                 _Mainform.toolStrip1.Refresh();
