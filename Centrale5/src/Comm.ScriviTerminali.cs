@@ -162,7 +162,7 @@ namespace Centrale5
                 // The pointer is little-endian. For example, the bytes 10 20 00 00 give the
                 // address 0x2010.
                 int_Indirizzo = BytesIndirizzi[0] + (BytesIndirizzi[1] << 8) + (BytesIndirizzi[2] << 16) + (BytesIndirizzi[3] << 24);
-                byte_Errore_2 = write_d_d(Vettore_Descrizioni_Terminali, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16, int_Indirizzo, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16, 0xff, 0, PortaSeriale);
+                byte_Errore_2 = byte_Errore_5 == 0 ? write_d_d(Vettore_Descrizioni_Terminali, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16, int_Indirizzo, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16, 0xff, 0, PortaSeriale) : byte_Errore_5;
             }
             pb1.Value = 4;
             if (byte_Errore_1 == 0 & byte_Errore_2 == 0 & byte_Errore_5 == 0)
@@ -180,7 +180,7 @@ namespace Centrale5
                 // at k_sw_str_rele.
                 byte_Errore_11 = read_d_d(BytesIndirizzi, 4, mappaRam.k_sw_str_rele, 4, 0, 0, PortaSeriale);
                 int_Indirizzo = BytesIndirizzi[0] + (BytesIndirizzi[1] << 8) + (BytesIndirizzi[2] << 16) + (BytesIndirizzi[3] << 24);
-                byte_Errore_8 = write_d_d(Vettore_Desc_OutputFissi, general.MAX_NUM_USCITE_FISSE * 16, int_Indirizzo, general.MAX_NUM_USCITE_FISSE * 16, 0xff, 0, PortaSeriale);
+                byte_Errore_8 = byte_Errore_11 == 0 ? write_d_d(Vettore_Desc_OutputFissi, general.MAX_NUM_USCITE_FISSE * 16, int_Indirizzo, general.MAX_NUM_USCITE_FISSE * 16, 0xff, 0, PortaSeriale) : byte_Errore_11;
             }
             if (byte_Errore_1 == 0 & byte_Errore_2 == 0 & byte_Errore_5 == 0 & byte_Errore_6 == 0 & byte_Errore_7 == 0 & byte_Errore_8 == 0 && byte_Errore_11 == 0)
             {
@@ -436,7 +436,7 @@ namespace Centrale5
             {
                 byte_Errore_5 = read_d_d(BytesIndirizzi, 4, mappaRam.k_sw_str_zone, 4, 0, 0, PortaSeriale);
                 int_Indirizzo = BytesIndirizzi[0] + (BytesIndirizzi[1] << 8) + (BytesIndirizzi[2] << 16) + (BytesIndirizzi[3] << 24);
-                byte_Errore_2 = write_d_d(Vettore_Descrizioni_Terminali, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16, int_Indirizzo, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16, 0xff, 0, PortaSeriale);
+                byte_Errore_2 = byte_Errore_5 == 0 ? write_d_d(Vettore_Descrizioni_Terminali, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16, int_Indirizzo, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16, 0xff, 0, PortaSeriale) : byte_Errore_5;
             }
             pb1.Value = 4;
             if (byte_Errore_1 == 0 & byte_Errore_2 == 0 & byte_Errore_5 == 0)
@@ -452,7 +452,7 @@ namespace Centrale5
             {
                 byte_Errore_11 = read_d_d(BytesIndirizzi, 4, mappaRam.k_sw_str_rele, 4, 0, 0, PortaSeriale);
                 int_Indirizzo = BytesIndirizzi[0] + (BytesIndirizzi[1] << 8) + (BytesIndirizzi[2] << 16) + (BytesIndirizzi[3] << 24);
-                byte_Errore_8 = write_d_d(Vettore_Desc_OutputFissi, general.MAX_NUM_USCITE_FISSE * 16, int_Indirizzo, general.MAX_NUM_USCITE_FISSE * 16, 0xff, 0, PortaSeriale);
+                byte_Errore_8 = byte_Errore_11 == 0 ? write_d_d(Vettore_Desc_OutputFissi, general.MAX_NUM_USCITE_FISSE * 16, int_Indirizzo, general.MAX_NUM_USCITE_FISSE * 16, 0xff, 0, PortaSeriale) : byte_Errore_11;
             }
             if (byte_Errore_1 == 0 & byte_Errore_2 == 0 & byte_Errore_5 == 0 & byte_Errore_6 == 0 & byte_Errore_7 == 0 & byte_Errore_8 == 0 && byte_Errore_11 == 0)
             {

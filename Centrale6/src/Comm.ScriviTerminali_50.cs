@@ -262,10 +262,11 @@ namespace Centrale6
             if (risultato == 0)
             {
                 // The address for description strings is read from the panel as 4 little-endian
-                // bytes, not taken from mappaRam. The write goes to whatever address comes back.
+                // bytes, not taken from mappaRam. The write goes there only if that read succeeds.
                 risultato_8 = read_d_d(buf, 4, mappaRam.k_sw_str_zone, 4, 0, 0, PortaSeriale);
                 indirizzo_virtuale = buf[0] + (buf[1] << 8) + (buf[2] << 16) + (buf[3] << 24);
-                risultato_1 = write_d_d(appoggio_def_term, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16,
+                if (risultato_8 == 0)
+                    risultato_1 = write_d_d(appoggio_def_term, general.MAX_NUM_TERMINALI_LOGICI * 2 * 16,
                                                       (int)indirizzo_virtuale,
                                                        general.MAX_NUM_TERMINALI_LOGICI * 2 * 16,
                                                        255, 0, PortaSeriale);
@@ -295,7 +296,8 @@ namespace Centrale6
                 // the zone descriptions.
                 risultato_15 = read_d_d(buf, 4, mappaRam.k_sw_str_rele, 4, 0, 0, PortaSeriale);
                 indirizzo_virtuale = buf[0] + (buf[1] << 8) + (buf[2] << 16) + (buf[3] << 24);
-                risultato_4 = write_d_d(appoggio_def_term_onboard, general.MAX_NUM_USCITE_FISSE * 16,
+                if (risultato_15 == 0)
+                    risultato_4 = write_d_d(appoggio_def_term_onboard, general.MAX_NUM_USCITE_FISSE * 16,
                                                                     (int)indirizzo_virtuale,
                                                                     general.MAX_NUM_USCITE_FISSE * 16,
                                                                     255, 0, PortaSeriale);

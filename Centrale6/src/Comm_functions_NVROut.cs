@@ -403,7 +403,8 @@ namespace Centrale6
                     // 0x00021000.
                     ptr_str_zone = (Int32)(buff_s[0] + (buff_s[1] << 8) + (buff_s[2] << 16) + (buff_s[3] << 24));
 
-                    errore2 = write_d_d(buff_descr, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, ptr_str_zone, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    if (errore3 == general.FLAG_FALSE)
+                        errore2 = write_d_d(buff_descr, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, ptr_str_zone, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Value = 4;
@@ -514,7 +515,8 @@ namespace Centrale6
 
                     ptr_str_zone = (Int32)(buff_s[0] + (buff_s[1] << 8) + (buff_s[2] << 16) + (buff_s[3] << 24));
 
-                    errore2 = write_d_d(buff_descr, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, ptr_str_zone, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    if (errore3 == general.FLAG_FALSE)
+                        errore2 = write_d_d(buff_descr, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, ptr_str_zone, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Value = 4;
