@@ -519,7 +519,7 @@ namespace Centrale5
                 }
                 pb1.Value = 1;
                 byte addr = 0;
-                if (esito == codici_errori.ERR_NONE && esito2 == codici_errori.ERR_NONE)
+                if (esito == codici_errori.ERR_NONE && esito2 == codici_errori.ERR_NONE && esito3 == codici_errori.ERR_NONE)
                 {
                     _ram.tastiere[quale].aree = Convert.ToUInt32(bufferConfiguraizoniTastiere[0]) + (Convert.ToUInt32(bufferConfiguraizoniTastiere[1]) << 8) + (Convert.ToUInt32(bufferConfiguraizoniTastiere[2]) << 16) + (Convert.ToUInt32(bufferConfiguraizoniTastiere[3]) << 24);
                     addr = 4;
