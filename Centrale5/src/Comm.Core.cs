@@ -18796,6 +18796,11 @@ namespace Centrale5
                     {
                         REV_VALUE = 0;
                     }
+                    if (releaseattuale.Length == 1)
+                    {
+                        releaseattuale = releaseattuale + ".";
+                        releaseattuale = releaseattuale.PadRight(3, '0');
+                    }
                     if (rel.Substring(0, 3) != releaseattuale.Substring(0, 3))
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(140, _datiglob.StringheGlobali, 0) + " " + myLib.general.CodificaVersioneFW(MyPers, rel.Substring(0, 4), cliente.TipoCentrale) + " " + rel.Substring(5));

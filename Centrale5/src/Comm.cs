@@ -1092,6 +1092,11 @@ namespace Centrale5
                      * the first 3 digits indicate the revision of the firmware
                      * the latests the central model
                     */
+                    if (releaseattuale.Length == 1)
+                    {
+                        releaseattuale = releaseattuale + ".";
+                        releaseattuale = releaseattuale.PadRight(3, '0');
+                    }
                     if (revisione.Substring(0, 3) != releaseattuale.Substring(0, 3))
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(140, _datiglob.StringheGlobali, 0, true) + " " + myLib.general.CodificaVersioneFW(_personalsett, revisione.Substring(0, 4), cliente.TipoCentrale) + " " + revisione.Substring(5));

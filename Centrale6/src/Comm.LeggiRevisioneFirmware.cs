@@ -645,8 +645,11 @@ namespace Centrale6
                     provider.NumberDecimalSeparator = ".";
 
                     double REV_VALUE = double.Parse(rel.Substring(0, 4), provider);
-                    // The expected release is not widened here, so it must have at least three
-                    // characters. Otherwise Substring throws and the catch returns 1.
+                    if (releaseattuale.Length == 1)
+                    {
+                        releaseattuale += ".";
+                        releaseattuale = releaseattuale.PadRight(3, '0');
+                    }
                     if (rel.Substring(0, 3) != releaseattuale.Substring(0, 3))
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(140, _datiglob.StringheGlobali, 0) + " " + myLib.general.CodificaVersioneFW(MyPers, rel.Substring(0, 4), cliente.TipoCentrale) + " " + rel.Substring(5));
@@ -777,6 +780,11 @@ namespace Centrale6
                     {
                         REV_VALUE = 0;
                     }
+                    if (releaseattuale.Length == 1)
+                    {
+                        releaseattuale += ".";
+                        releaseattuale = releaseattuale.PadRight(3, '0');
+                    }
                     if (rel.Substring(0, 3) != releaseattuale.Substring(0, 3))
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(140, _datiglob.StringheGlobali, 0) + " " + myLib.general.CodificaVersioneFW(MyPers, rel.Substring(0, 4), cliente.TipoCentrale) + " " + rel.Substring(5));
@@ -900,8 +908,12 @@ namespace Centrale6
                     {
                         REV_VALUE = 0;
                     }
-                    // Returns 2 silently. The expected release needs at least three characters,
-                    // because a shorter one throws and returns 1.
+                    if (releaseattuale.Length == 1)
+                    {
+                        releaseattuale += ".";
+                        releaseattuale = releaseattuale.PadRight(3, '0');
+                    }
+                    // Returns 2 silently.
                     if (rel.Substring(0, 3) != releaseattuale.Substring(0, 3))
                     {
                         return 2;
