@@ -487,11 +487,11 @@ namespace Centrale5
 			{
 			if (this.dgChiavi.ActiveCell != null)
 				{
-				if (this.dgChiavi.ActiveCell.Column.Key == "_DESCRIZIONE")
+				if (e.Cell.Column.Key == "_DESCRIZIONE")
 					{
 					// The row index is used as the key index, which holds while the grid keeps the
 					// order in which StructToForm added the rows.
-					UInt32 indice = Convert.ToUInt32(this.dgChiavi.ActiveCell.Row.Index);
+					UInt32 indice = Convert.ToUInt32(e.Cell.Row.Index);
 					_ram.Descrizioni.chiavi[indice].descrizione = Convert.ToString(e.Cell.Value);
 					}
 				}

@@ -472,12 +472,11 @@ namespace Centrale5
         /// </summary>
         private void ultraGrid1_AfterCellUpdate(object sender, CellEventArgs e)
         {
-            if (dgCodici.ActiveCell != null && dgCodici.ActiveCell.Column.Key == "_DESCRIZIONE")
+            if (dgCodici.ActiveCell != null && e.Cell.Column.Key == "_DESCRIZIONE")
             {
                 // The position of the row in the grid is used as the code index, which assumes the
-                // rows are in code order and not sorted or filtered. The value comes from e.Cell,
-                // which may not be the active cell.
-                uint idx = Convert.ToUInt32(dgCodici.ActiveCell.Row.Index);
+                // rows are in code order and not sorted or filtered.
+                uint idx = Convert.ToUInt32(e.Cell.Row.Index);
                 _ram.Descrizioni.codici[idx].descrizione = Convert.ToString(e.Cell.Value);
             }
         }

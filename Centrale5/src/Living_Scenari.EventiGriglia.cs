@@ -21,12 +21,12 @@ namespace Centrale5
 		{
 			if (this.dgScenari.ActiveCell != null)
 			{
-				if (this.dgScenari.ActiveCell.Column.Key == "_DESCRIZIONE")
+				if (e.Cell.Column.Key == "_DESCRIZIONE")
 				{
 					// Convert.ToByte throws OverflowException for a row index above 255, so rows
 					// past 255 never reach the description table. The grid row index is used
 					// directly as the modins slot.
-					byte ru = Convert.ToByte(this.dgScenari.ActiveCell.Row.Index);
+					byte ru = Convert.ToByte(e.Cell.Row.Index);
 					this._ram.Descrizioni.modins[ru].descrizione = Convert.ToString(e.Cell.Value);
 				}
 			}

@@ -492,12 +492,12 @@ namespace Centrale5
         {
             if (dgZone.ActiveCell != null)
             {
-                if (dgZone.ActiveCell.Column.Key == "_DESCRIZIONE")
+                if (e.Cell.Column.Key == "_DESCRIZIONE")
                 {
-                    // The active row's _ID indexes the logical descriptions. Only ids below 100
+                    // The edited row's _ID indexes the logical descriptions. Only ids below 100
                     // also copy the text into the voice message at DeterminaOrdinaleMsg(34) plus
                     // the id, e.g. id 5 lands 5 slots past that base.
-                    int indice = Convert.ToInt32(dgZone.Rows[dgZone.ActiveCell.Row.Index].Cells["_ID"].Value);
+                    int indice = Convert.ToInt32(dgZone.Rows[e.Cell.Row.Index].Cells["_ID"].Value);
                     _ram.Descrizioni.logici[indice].descrizione = Convert.ToString(e.Cell.Value);
 
                     if (indice < 100)

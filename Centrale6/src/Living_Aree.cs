@@ -733,9 +733,9 @@ namespace Centrale6
         {
             if (this.dgAree.ActiveCell != null)
             {
-                if ((this.dgAree.ActiveCell.Column.Key == "_DESCRIZIONE"))
+                if ((e.Cell.Column.Key == "_DESCRIZIONE"))
                 {
-                    Byte row = Convert.ToByte(this.dgAree.ActiveCell.Row.Index);
+                    Byte row = Convert.ToByte(e.Cell.Row.Index);
 
                     _ram.Descrizioni.aree[row].descrizione = Convert.ToString(e.Cell.Value);
                 }

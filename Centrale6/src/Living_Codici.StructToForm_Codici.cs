@@ -355,11 +355,11 @@ namespace Centrale6
 
 		private void ultraGrid1_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
 		{
-			if ((dgCodici.ActiveCell != null) && (dgCodici.ActiveCell.Column.Key == "_DESCRIZIONE"))
+			if ((dgCodici.ActiveCell != null) && (e.Cell.Column.Key == "_DESCRIZIONE"))
 			{
 				// The row index is used directly as the index into the descriptions, so this
 				// assumes the grid is unsorted and row n holds code n.
-				uint ind = Convert.ToUInt32(dgCodici.ActiveCell.Row.Index);
+				uint ind = Convert.ToUInt32(e.Cell.Row.Index);
 				_ram.Descrizioni.codici[ind].descrizione = Convert.ToString(e.Cell.Value);
 			}
 		}

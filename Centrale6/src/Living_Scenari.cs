@@ -1446,9 +1446,9 @@ namespace Centrale6
         {
             if (this.dgScenari.ActiveCell != null)
             {
-                if (this.dgScenari.ActiveCell.Column.Key == "_DESCRIZIONE")
+                if (e.Cell.Column.Key == "_DESCRIZIONE")
                 {
-                    byte index = Convert.ToByte(this.dgScenari.ActiveCell.Row.Index);
+                    byte index = Convert.ToByte(e.Cell.Row.Index);
                     this._ram.Descrizioni.modins[index].descrizione = Convert.ToString(e.Cell.Value);
                 }
             }

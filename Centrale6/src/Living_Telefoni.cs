@@ -1679,9 +1679,9 @@ namespace Centrale6
             if (dgTelefoni.ActiveCell != null)
             {
                 //Dare nome ai telefoni 
-                if (dgTelefoni.ActiveCell.Column.Key == "_DESCRIZIONE")
+                if (e.Cell.Column.Key == "_DESCRIZIONE")
                 {
-                    byte indice = Convert.ToByte(dgTelefoni.ActiveCell.Row.Index);
+                    byte indice = Convert.ToByte(e.Cell.Row.Index);
                     _ram.Descrizioni.telefono[indice].descrizione = Convert.ToString(e.Cell.Value);
                 }
             }

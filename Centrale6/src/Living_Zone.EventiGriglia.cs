@@ -132,11 +132,10 @@ namespace Centrale6
             // Aggiorna la descrizione
             if (dgZone.ActiveCell != null)
             {
-                if (dgZone.ActiveCell.Column.Key == "_DESCRIZIONE")
+                if (e.Cell.Column.Key == "_DESCRIZIONE")
                 {
-                    // The row is found through the active cell, so the update only applies when
-                    // the edited cell is the active one.
-                    int aggiorna = Convert.ToInt32(dgZone.Rows[dgZone.ActiveCell.Row.Index].Cells["_ID"].Value);
+                    // The row is found through the edited cell.
+                    int aggiorna = Convert.ToInt32(dgZone.Rows[e.Cell.Row.Index].Cells["_ID"].Value);
                     _ram.Descrizioni.logici[aggiorna].descrizione = Convert.ToString(e.Cell.Value);
                     // Only the first 100 logical zones have a voice message. The message index is
                     // the block start for code 35 plus the zone number, e.g. zone 7 is block start

@@ -1025,9 +1025,9 @@ namespace Centrale6
         private void ultraGrid1_AfterCellUpdate(object sender, CellEventArgs e)
         {
             if (dgChiavi.ActiveCell != null)
-                if (dgChiavi.ActiveCell.Column.Key == "_DESCRIZIONE")
+                if (e.Cell.Column.Key == "_DESCRIZIONE")
                 {
-                    uint i = Convert.ToUInt32(dgChiavi.ActiveCell.Row.Index);
+                    uint i = Convert.ToUInt32(e.Cell.Row.Index);
                     _ram.Descrizioni.chiavi[i].descrizione = Convert.ToString(e.Cell.Value);
                 }
         }
