@@ -180,7 +180,11 @@ namespace Centrale5
                 Cursor = Cursors.Default;
                 GC.Collect();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message);
+            }
 
         }
         #endregion Form Event Handler

@@ -1325,13 +1325,13 @@ namespace Centrale6
                     }
                     loctx = null;
                     Cursor = Cursors.Default;
-                    // Any exception skips this cleanup, so the wait cursor can remain after a
-                    // failure.
                     GC.Collect();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
     }
