@@ -240,7 +240,7 @@ namespace Centrale5
 					if ((_indiceOrdDev >= 1) & (_indiceOrdDev < 41)) _Indice = (short)(10 + ((_indiceOrdDev - 1) * 5) + Terminale);
 					// Device 1, OrdDevice 3, Terminale 1 gives ordinal 44, and 210 + 3*2 + 1 =
 					// 217.
-					if ((_indiceOrdDev >= 41) & (_indiceOrdDev < 55)) _Indice = (short)(210 + ((_indiceOrdDev - 41) * 2) + Terminale);
+					if ((_indiceOrdDev >= 41) & (_indiceOrdDev < 56)) _Indice = (short)(210 + ((_indiceOrdDev - 41) * 2) + Terminale);
 					break;
 			}
 
