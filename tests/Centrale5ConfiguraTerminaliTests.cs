@@ -104,6 +104,29 @@ namespace Tests
             }
         }
 
+        // Zones 1 and 3 (push buttons, zone 1's time in the unit of bit 7) selected together: a time typed on the
+        // page reaches both and each keeps its own time unit.
+        [Fact]
+        public void Two_Centrale5_zones_given_a_time_together_keep_their_time_units()
+        {
+            using (var f = Finestra5(false, out var ram, out var dg, out var cliente))
+            {
+                ram.Zone[1].sensibilita = 0x85; ram.Zone[3].sensibilita = 10;
+                f.VaiAScheda("ZONE");
+                var vista = Su<UltraGrid>(Pagina5(f), "dgZone").Controls.OfType<DataGridView>().Single();
+                vista.Rows[1].Selected = true;
+                vista.Rows[3].Selected = true;
+                Su<ToolStrip>(Pagina5(f), "toolStrip1").Items["toolStripButton4"].PerformClick();
+
+                var pagina = Assert.IsType<Centrale5.Living_ConfiguraTerminali_Multi>(Pagina5(f));
+                Su<NumericUpDown>(pagina, "nudImpulsiZona").Value = 2;
+                Su<NumericUpDown>(pagina, "nudTempoZona").Value = 20;
+                f.VaiAScheda("ZONE");
+
+                Assert.Equal(new byte[] { 0x80 + 20, 20 }, new[] { ram.Zone[1].sensibilita, ram.Zone[3].sensibilita });
+            }
+        }
+
         // Zones 1 and 3, with settings of their own, selected together on the Zone page (its several-zones button):
         // the balancing and cycles changed on the page reach both when it is left; the rest of each stays its own.
         [Fact]

@@ -432,13 +432,13 @@ namespace Centrale5
                         }
                         else
                         {
-                            _ram.Zone[iIndiceZona].sensibilita = 0;
-                            _ram.Zone[iIndiceZona].sensibilita = Convert.ToByte(nudTempoZona.Value);
+                            _ram.Zone[iIndiceZona].sensibilita = Convert.ToUInt32(cmbTappZona.Value) == (UInt32)enum_tipo_terminale.PirVolumetrico ? (byte)0 : (byte)(_ram.Zone[iIndiceZona].sensibilita & 0x80);
+                            _ram.Zone[iIndiceZona].sensibilita |= Convert.ToByte(nudTempoZona.Value);
                         }
                     }
 
                     // Bit 7 of sensibilita holds the time unit and the low bits hold the value.
-                    // The value write above replaces the whole byte and clears bit 7, so this
+                    // The value write above rebuilds the low bits of the byte, so this
                     // block must run after it. The value maxima of 125 and 100 keep bit 7 free.
                     if (DCampiModificati[cmbUdmTempoZona.Name])
                     {
@@ -502,14 +502,14 @@ namespace Centrale5
                         }
                         else
                         {
-                            _ram.Zone[iIndiceZona].durata = 0;
-                            _ram.Zone[iIndiceZona].durata = Convert.ToByte(nudDurataZona.Value);
+                            _ram.Zone[iIndiceZona].durata = Convert.ToUInt32(cmbTappZona.Value) == (UInt32)enum_tipo_terminale.Pulsante ? (byte)(_ram.Zone[iIndiceZona].durata & 0x80) : (byte)0;
+                            _ram.Zone[iIndiceZona].durata |= Convert.ToByte(nudDurataZona.Value);
                         }
                     }
 
                     // Bit 7 of durata holds the duration unit, but only for Pulsante. Like the
                     // time unit, it must be applied after the duration value, because that write
-                    // rebuilds the whole byte.
+                    // rebuilds the value bits.
                     if (DCampiModificati[cmbUdmDurataZona.Name])
                     {
                         if (Convert.ToUInt32(cmbTappZona.Value) == (UInt32)enum_tipo_terminale.Pulsante)
