@@ -778,7 +778,7 @@ namespace Centrale5
                         case general.TIPO_VIA_RADIO_KIT_SSA:
                             {
                                 lvi = new System.Windows.Forms.ListViewItem();
-                                IDchiave = Convert.ToByte(10 + general.IndirizzoRicevitore[0] * 5 +
+                                IDchiave = Convert.ToByte(10 + general.IndirizzoRicevitore[(int)general.RICTYPE.RICEVITORE] * 5 +
                                                 _ram.BufferDispositivi_R1[i].BufferDispositivo[general.POS_INDEX_SENSOR_1_LIVING]);
                                 lvi.Name = IDchiave.ToString();
                                 lvi.Text = _ram.Descrizioni.logici[IDchiave].descrizione + " (" 
