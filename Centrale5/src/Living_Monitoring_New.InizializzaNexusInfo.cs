@@ -87,7 +87,7 @@ namespace Centrale5 {
                     // previous image.
                     if (infoNexus.Campo == 0) this.pbField.Image = this.imageList8.Images[0];
                     else if ((infoNexus.Campo >= 1) & (infoNexus.Campo <= 20)) pbField.Image = imageList8.Images[1];
-                    else if ( (infoNexus.Campo >= 21) & (infoNexus.Campo <= MAX_NUM_EXPANDER) ) pbField.Image = imageList8.Images[2];
+                    else if ( (infoNexus.Campo >= 21) & (infoNexus.Campo <= 40) ) pbField.Image = imageList8.Images[2];
                     else if ((infoNexus.Campo >= 41) & (infoNexus.Campo <= 60)) pbField.Image = imageList8.Images[3];
                     else if ((infoNexus.Campo >= 61) & (infoNexus.Campo <= 80)) pbField.Image = imageList8.Images[4];
                     else if ((infoNexus.Campo >= 81) & (infoNexus.Campo <= 100)) pbField.Image = imageList8.Images[5];
