@@ -241,7 +241,7 @@ namespace Centrale5
                             // The firmware string has its second character removed before parsing,
                             // so a value such as "1.03" becomes 103. A string that is not numeric
                             // after the removal throws, and the whole handler then exits silently
-                            // through the empty catch.
+                            // through the catch.
                             if (Convert.ToInt32(_ram.firmware.Remove(1, 1)) >= 103)//IB200
                             {
                                 pnlIB200.Visible = true;
@@ -288,6 +288,8 @@ namespace Centrale5
             }
             catch
             {
+                tabPages.Enabled = true;
+                this.Cursor = Cursors.Default;
             }
         }
 
@@ -494,15 +496,17 @@ namespace Centrale5
         private void btnInserimentoTotale_Click(object sender, EventArgs e)
         {
             byte CodiceErrore = 0;
-            // The error code returned here is not passed to CodificaErroreComando, so a failed
-            // area command shows no message.
+            // The error code returned here is passed to CodificaErroreComando, so a failed
+            // area command shows a message.
             CodiceErrore = myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 1, Area, 0);//arm area
+            if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
         }
 
         private void btnDisinserimento_Click(object sender, EventArgs e)
         {
             byte CodiceErrore = 0;
             CodiceErrore = myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 4, Area, 0);//disarm area
+            if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
         }
 
         private void btnInserimentoParziale_Click(object sender, EventArgs e)
@@ -510,12 +514,14 @@ namespace Centrale5
             byte CodiceErrore = 0;
             //arm stay totale
             CodiceErrore = myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 2, Area, 0);//stay arm area
+            if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
         }
 
         private void btnInserimentoIstantaneo_Click(object sender, EventArgs e)
         {
             byte CodiceErrore = 0;
             CodiceErrore = myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 3, Area, 0);//arm area imm
+            if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
         }
 
         private void btnResetAllarme_Click(object sender, EventArgs e)

@@ -329,6 +329,8 @@ namespace Centrale6
             }
             catch
             {
+                tabPages.Enabled = true;
+                this.Cursor = Cursors.Default;
             }
         }
 
@@ -560,22 +562,26 @@ namespace Centrale6
         {
             // Command type 1 arms or disarms the selected area. The mode byte is 1 total, 2
             // partial, 3 instant and 4 disarm.
-            myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 1, Area, 0);
+            byte CodiceErrore = myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 1, Area, 0);
+            if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
         }
 
         private void btnDisinserimento_Click(object sender, EventArgs e)
         {
-            myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 4, Area, 0);
+            byte CodiceErrore = myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 4, Area, 0);
+            if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
         }
 
         private void btnInserimentoParziale_Click(object sender, EventArgs e)
         {
-            myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 2, Area, 0);
+            byte CodiceErrore = myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 2, Area, 0);
+            if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
         }
 
         private void btnInserimentoIstantaneo_Click(object sender, EventArgs e)
         {
-            myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 3, Area, 0);
+            byte CodiceErrore = myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 1, 3, Area, 0);
+            if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
         }
 
         private void btnResetAllarme_Click(object sender, EventArgs e)

@@ -467,20 +467,21 @@ namespace Centrale6
                         // The pool is held for the whole command so the background reading task
                         // cannot talk to the panel at the same time.
                         _pool.WaitOne();
+                        byte CodiceErrore = 0;
 
                         switch (Convert.ToInt32(e.Cell.ValueListResolved.SelectedItemIndex))
                         {
                             case 1:
-                                myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 1, 4, iRiga, 0);
+                                CodiceErrore = myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 1, 4, iRiga, 0);
                                 break;
                             case 2:
-                                myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 1, 1, iRiga, 0);
+                                CodiceErrore = myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 1, 1, iRiga, 0);
                                 break;
                             case 3:
-                                myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 1, 2, iRiga, 0);
+                                CodiceErrore = myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 1, 2, iRiga, 0);
                                 break;
                             case 4:
-                                myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 1, 3, iRiga, 0);
+                                CodiceErrore = myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 1, 3, iRiga, 0);
                                 break;
 
                             case 5:
@@ -494,6 +495,7 @@ namespace Centrale6
                         // This release must stay reachable after every command; an exception from
                         // EseguiComando would leave the pool held.
                         _pool.Release();
+                        if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
                     }
                     else
                     {

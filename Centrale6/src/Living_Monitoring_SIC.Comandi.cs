@@ -291,8 +291,7 @@ namespace Centrale6
 
                     }
 
-                    // If a read above throws, the tab stays disabled, the cursor is not reset and
-                    // the tab is not marked as read, because the catch does nothing.
+                    // If a read above throws, the tab is not marked as read.
                     this.tabPages.Enabled = true;
                     this.Cursor = System.Windows.Forms.Cursors.Default;
                     this.MaskTabRead[Convert.ToInt32(tabPages.SelectedTab.Tag)] = true;
@@ -317,7 +316,8 @@ namespace Centrale6
             }
             catch
             {
-
+                this.tabPages.Enabled = true;
+                this.Cursor = System.Windows.Forms.Cursors.Default;
             }
         }
         private void button6_Click(object sender, System.EventArgs e)
