@@ -446,6 +446,7 @@ namespace Centrale5
                     if (!myComm.LeggiRevisioneFirmwareNoMsg(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore))
                     {
                        this.Cursor = Cursors.Default;
+                       tabPages.Enabled = true;
                        return;
                     }
                     byte f = myComm.LeggiDisplay(ref Display, ref Led, TTY);

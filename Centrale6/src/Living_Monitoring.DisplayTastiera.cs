@@ -433,6 +433,7 @@ namespace Centrale6
                     if (myComm.LeggiRevisioneFirmwareNoMsg(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore) == false)
                     {
                         this.Cursor = System.Windows.Forms.Cursors.Default;
+                        tabPages.Enabled = true;
                         return;
                     }
                     byte rVal = myComm.LeggiDisplay(ref Display, ref Led, TTY);

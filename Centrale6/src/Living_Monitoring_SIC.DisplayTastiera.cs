@@ -423,6 +423,7 @@ namespace Centrale6
                     if (!this.myComm.LeggiRevisioneFirmwareNoMsg(this._Cliente.Firmware, ref this._Cliente, this._ram.Centrale.CodiceInstallatore))
                     {
                         this.Cursor = Cursors.Default;
+                        this.tabPages.Enabled = true;
                     }
                     else
                     {
