@@ -539,6 +539,7 @@ namespace Centrale5
                         btnA = (Button)pnlAree.Controls.Find("btnArea" + (i + 1).ToString(), false)[0];
                         btnA.Visible = true;
                         btnA.Text = _ram.Descrizioni.aree[i].descrizione;
+                        btnA.Enabled = true;
 
                         // The button colour shows the arming mode: 1 red, 2 orange, 3 blue, 4 dark
                         // olive green. Any other value gives white.

@@ -587,6 +587,7 @@ namespace Centrale6
                     Button btnArea = (Button)pnlAree.Controls.Find("btnArea" + (i + 1).ToString(), false)[0];
                     btnArea.Visible = true;
                     btnArea.Text = _ram.Descrizioni.aree[i].descrizione;
+                    btnArea.Enabled = true;
 
                     // Arming state colors: 1 red, 2 orange, 3 blue, 4 dark olive green. Any other
                     // value, including 0, is white.
