@@ -267,7 +267,7 @@ namespace Centrale5
                         // If tamper memory is set and the tamper entry is idle, the row shows the
                         // tamper memory image instead of the computed zone image.
                         if (DeterminaStatoMemoriaSabotaggioTerminale(ct) != 1)
-                            ultraDataZone.Rows.Add(new object[] { (ct + general.MAX_NUM_TERMINALI_LOGICI), _ram.Descrizioni.logici[ct + general.MAX_NUM_TERMINALI].descrizione, ImmagineStatoZona(ct + general.MAX_NUM_TERMINALI), ImmagineStatoEsclusione(ct + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(ct + general.MAX_NUM_TERMINALI_LOGICI), MyDescStato
+                            ultraDataZone.Rows.Add(new object[] { (ct + general.MAX_NUM_TERMINALI_LOGICI), _ram.Descrizioni.logici[ct + general.MAX_NUM_TERMINALI_LOGICI].descrizione, ImmagineStatoZona(ct + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoEsclusione(ct + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(ct + general.MAX_NUM_TERMINALI_LOGICI), MyDescStato
                                                   });
                         else if (DeterminaStatoTerminale(Convert.ToInt32(ct + general.MAX_NUM_TERMINALI_LOGICI)) == 1)
                             ultraDataZone.Rows.Add(new object[] { (ct + general.MAX_NUM_TERMINALI_LOGICI), _ram.Descrizioni.logici[ct + general.MAX_NUM_TERMINALI_LOGICI].descrizione, pbSensoreMEMESAB.Image, ImmagineStatoEsclusione(ct + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(ct + general.MAX_NUM_TERMINALI_LOGICI), MyDescStato
@@ -279,10 +279,10 @@ namespace Centrale5
                 }
             }
 
-            // The restored index is checked only against Count > 0. The rebuilt list can be
+            // The restored index is checked against the row count, since the rebuilt list can be
             // shorter when the area filter changes.
             if (AR_Index != -1)
-                if (grdZone.Rows.Count > 0)
+                if (grdZone.Rows.Count > AR_Index)
                     grdZone.ActiveRow = grdZone.Rows[AR_Index];
 
             if (ugFR != null)

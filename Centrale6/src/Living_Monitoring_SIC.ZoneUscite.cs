@@ -306,9 +306,9 @@ namespace Centrale6
                 //		CONVENZIONALE DUALE
                 //-------------------------------------------------------------------------
             }
-            // The active row is put back by index after the rebuild. The index is checked only
-            // against an empty grid, so the table must not shrink between refreshes.
-            if ((currentActiveRowIndex != -1) && (grdZone.Rows.Count > 0))
+            // The active row is put back by index after the rebuild, if the rebuilt table still
+            // holds it.
+            if ((currentActiveRowIndex != -1) && (grdZone.Rows.Count > currentActiveRowIndex))
             {
                 grdZone.ActiveRow = grdZone.Rows[currentActiveRowIndex];
             }
