@@ -178,7 +178,7 @@ namespace Centrale5
                 pb.Height = pbTX_SC1.Height;
 
                 pb.Top = p.Top + 5;
-                pb.Left = p.Left + MAX_NUM_EXPANDER;
+                pb.Left = p.Left + 45;
 
                 pb.Tag = i;
 
