@@ -380,6 +380,8 @@ namespace Centrale5
                     // RemoveByKey takes the control out of GrpSirene by name but does not dispose
                     // it.
                     GrpSirene.Controls.RemoveByKey(altroPic.Name);
+                    toolTip1.SetToolTip(altroPic, null);
+                    altroPic.Dispose();
                 }
             }
             

@@ -355,6 +355,8 @@ namespace Centrale6
                 // Removal goes by the control's Name, so the icon is found again by its key rather
                 // than by reference.
                 GrpSirene.Controls.RemoveByKey(c.Name);
+                toolTip1.SetToolTip(c, null);
+                c.Dispose();
             }
         }
     }

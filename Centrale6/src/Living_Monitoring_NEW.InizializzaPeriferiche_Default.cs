@@ -101,8 +101,10 @@ namespace Centrale6
                 // not a PictureBox.
                 PictureBox pb = (PictureBox)controls[0];
                 // RemoveByKey removes the first control with this name; the control is taken off
-                // the form but not disposed here.
+                // the form and then disposed.
                 GrpSirene.Controls.RemoveByKey(pb.Name);
+                toolTip1.SetToolTip(pb, null);
+                pb.Dispose();
             }
         }
 

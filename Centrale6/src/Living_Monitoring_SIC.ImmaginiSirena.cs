@@ -479,6 +479,8 @@ namespace Centrale6
                 // panel. The other icons of the same siren keep their positions, because each
                 // icon's place is fixed by its row and slot.
                 GrpSirene.Controls.RemoveByKey(dinamica.Name);
+                toolTip1.SetToolTip(dinamica, null);
+                dinamica.Dispose();
             }
         } 
         #endregion SIRENE
