@@ -192,13 +192,15 @@ namespace Centrale5
         /// </summary>
         private void ToCom()
         {
+            Comm com = null;
+            bool progOn = false;
             try
             {
                 this.Cursor = Cursors.WaitCursor;//Imposto il mini clessidra
                 // Grid edits are copied into _ram first, so the values written are the ones
                 // currently on screen.
                 FormToStruct();
-                Comm com = new Comm(this._ram, this._datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(this._myMainForm));     // istanzio l'oggetto della comunicazione
+                com = new Comm(this._ram, this._datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(this._myMainForm));     // istanzio l'oggetto della comunicazione
 
                 // LEGGO LA REVISIONE DEL FIRMWARE
                 if (com.LeggiRevisioneFirmware(this._Cliente.Firmware, ref _Cliente, this._ram.Centrale.CodiceInstallatore, ref this._myMainForm._ActiveTab))
@@ -206,6 +208,7 @@ namespace Centrale5
                     // Writes happen only between programming "ON" and "OFF", so the panel is in
                     // programming mode for the whole transfer.
                     com.Programmazione_ON_OFF("ON");
+                    progOn = true;
 
 
                     // SCRIVI I MODI INSERIMENTO
@@ -227,6 +230,14 @@ namespace Centrale5
             {
                 this.Cursor = Cursors.Default;//Tolgo il mini clessidra
             }
+            finally
+            {
+                if (com != null)
+                {
+                    try { if (progOn) com.Programmazione_ON_OFF("OFF"); com.ChiudiConnessione(); }
+                    catch (Exception) { }
+                }
+            }
         }
 
         /// <summary>
@@ -235,10 +246,11 @@ namespace Centrale5
         /// </summary>
         private void FromCom()
         {
+            Comm com = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;//Imposto il mini clessidra
-                Comm com = new Comm(this._ram, this._datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(this._myMainForm));     // istanzio l'oggetto della comunicazione
+                com = new Comm(this._ram, this._datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(this._myMainForm));     // istanzio l'oggetto della comunicazione
 
                 // LEGGO LA REVISIONE DEL FIRMWARE
                 if (com.LeggiRevisioneFirmware(this._Cliente.Firmware,ref _Cliente,this._ram.Centrale.CodiceInstallatore,ref this._myMainForm._ActiveTab))
@@ -260,6 +272,14 @@ namespace Centrale5
             catch (Exception)
             {
                 this.Cursor = Cursors.Default;//Tolgo il mini clessidra
+            }
+            finally
+            {
+                if (com != null)
+                {
+                    try { com.ChiudiConnessione(); }
+                    catch (Exception) { }
+                }
             }
         }
 
@@ -388,6 +408,10 @@ namespace Centrale5
                         {
                             indice_icona = Convert.ToByte(dgScenari.Rows[dgScenari.ActiveRow.Index].Cells[col].Value);
                         }
+                    }
+                    else
+                    {
+                        indice_icona = Convert.ToByte(dgScenari.ActiveCell.Row.Cells[col].Value);
                     }
                 }
                 else

@@ -835,11 +835,13 @@ namespace Centrale6
         /// </summary>
         private void ToCom()
         {
+            Comm c = null;
+            bool progOn = false;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 this.FormToStruct();
-                Comm c = new Comm(this._ram ,this._datiglob ,ref this._Cliente, 0, true, myLib.general.TrovaFrmMain(this._myMainForm));
+                c = new Comm(this._ram ,this._datiglob ,ref this._Cliente, 0, true, myLib.general.TrovaFrmMain(this._myMainForm));
 
                 // Nothing is written unless the firmware check succeeds.
                 if (c.LeggiRevisioneFirmware(this._Cliente.Firmware, ref this._Cliente, this._ram.Centrale.CodiceInstallatore, ref this._myMainForm._ActiveTab))
@@ -847,6 +849,7 @@ namespace Centrale6
                     // Programming mode wraps the writes, and OFF is sent even when writing the
                     // modes fails.
                     c.Programmazione_ON_OFF("ON");
+                    progOn = true;
 
                     // Descriptions are written only after the modes are written successfully. The
                     // 0xFFFF argument is passed to both calls.
@@ -855,7 +858,6 @@ namespace Centrale6
 
                     c.Programmazione_ON_OFF("OFF");
                 }
-                // An exception skips the close below and only restores the cursor.
                 c.ChiudiConnessione();
                 c = null;
                 this.Cursor = Cursors.Default;
@@ -863,6 +865,14 @@ namespace Centrale6
             catch (Exception)
             {
                 this.Cursor = Cursors.Default;
+            }
+            finally
+            {
+                if (c != null)
+                {
+                    try { if (progOn) c.Programmazione_ON_OFF("OFF"); c.ChiudiConnessione(); }
+                    catch (Exception) { }
+                }
             }
         }
 
@@ -872,10 +882,11 @@ namespace Centrale6
         /// </summary>
         private void FromCom()
         {
+            Comm c = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                Comm c = new Comm(this._ram, this._datiglob, ref this._Cliente, 0, true, myLib.general.TrovaFrmMain(this._myMainForm));
+                c = new Comm(this._ram, this._datiglob, ref this._Cliente, 0, true, myLib.general.TrovaFrmMain(this._myMainForm));
 
                 if (c.LeggiRevisioneFirmware(this._Cliente.Firmware, ref this._Cliente, this._ram.Centrale.CodiceInstallatore, ref this._myMainForm._ActiveTab))
                 {
@@ -895,6 +906,14 @@ namespace Centrale6
             catch (Exception)
             {
                 this.Cursor = Cursors.Default;
+            }
+            finally
+            {
+                if (c != null)
+                {
+                    try { c.ChiudiConnessione(); }
+                    catch (Exception) { }
+                }
             }
         }
 
@@ -1025,6 +1044,8 @@ namespace Centrale6
                         else
                             icona = Convert.ToByte(this.dgScenari.Rows[this.dgScenari.ActiveRow.Index].Cells[indiceicona].Value);
                     }
+                    else
+                        icona = Convert.ToByte(this.dgScenari.ActiveCell.Row.Cells[indiceicona].Value);
                 }
                 else
                 {
