@@ -372,8 +372,8 @@ namespace Centrale5
 
                             break;
                         case 1:
-                            // IQR ordine starts at 41; the check below stops at 55, so OrdDevice
-                            // 0-13 is accepted here.
+                            // IQR ordine starts at 41; the check below stops at 56, so OrdDevice
+                            // 0-14 is accepted here.
                             ordine = OrdDevice + 41;
 
                             break;
@@ -395,7 +395,7 @@ namespace Centrale5
                             //ab. zone
 
                             //iqra
-                            if (ordine >= 41 & ordine < 55)
+                            if (ordine >= 41 & ordine < 56)
                                 indice = (short)(210 + (ordine - 41) * 2 + Terminale);
                         }
 
