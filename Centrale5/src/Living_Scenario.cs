@@ -1229,6 +1229,7 @@ namespace Centrale5
 			toolStrip1.Focus();
 
 			this.Cursor = Cursors.WaitCursor;
+			bool progOn = false;
 
 			Comm myComm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myForm));
 
@@ -1259,6 +1260,7 @@ namespace Centrale5
 				}
 
 				myComm.Programmazione_ON_OFF("ON");
+				progOn = true;
 
 				if (_nDev > 1)
 				{
@@ -1284,14 +1286,25 @@ namespace Centrale5
 				AbilitaDisabilitaOperazioni(0);
 				this.Cursor = Cursors.Default;
 				myComm.Programmazione_ON_OFF("OFF");
+				progOn = false;
 				myComm.ChiudiConnessione();
 			}
-			catch
+			catch (Exception ex)
 			{
+				if (progOn)
+				{
+					try
+					{
+						myComm.Programmazione_ON_OFF("OFF");
+					}
+					catch
+					{ }
+				}
 				myComm.ChiudiConnessione();
 
 				AbilitaDisabilitaOperazioni(0);
 				this.Cursor = Cursors.Default;
+				MessageBox.Show(ex.Message);
 			}
 		}
 

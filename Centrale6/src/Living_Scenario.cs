@@ -804,6 +804,7 @@ namespace Centrale6
             this.toolStrip1.Focus();
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             Comm myComunic = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myForm));          
+            bool progOn = false;
 
             try
             {
@@ -837,6 +838,7 @@ namespace Centrale6
                     // Programming mode is switched ON before the writes and OFF after them. On the
                     // success path the window closes once OFF has been sent.
                     myComunic.Programmazione_ON_OFF("ON");
+                    progOn = true;
 
                     //multiplo dipositivo
                     if (_nDev > 1)
@@ -869,16 +871,23 @@ namespace Centrale6
                     this.Cursor = System.Windows.Forms.Cursors.Default;
 
                     myComunic.Programmazione_ON_OFF("OFF");
+                    progOn = false;
                     myComunic.ChiudiConnessione();
                     this.Close();
                     break;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (progOn)
+                {
+                    try { myComunic.Programmazione_ON_OFF("OFF"); }
+                    catch { }
+                }
                 myComunic.ChiudiConnessione();
                 this.toolStrip1.Enabled = true;
                 this.Cursor = System.Windows.Forms.Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
 
