@@ -190,8 +190,7 @@ namespace Centrale5
             switch (_Cliente.Modello)
             {
             // IR04M fills areas 1 to 10 from aree[0..9], so aree must hold at least 10 entries. It
-            // hides only checkboxes 11 to 15. Checkboxes 16 to 30 keep whatever visibility they
-            // already had.
+            // hides checkboxes 11 to 30.
             case (byte)general.e_modello.IR04M:
                 uceD1_1.Text = _ram.Descrizioni.aree[0].descrizione;
                 uceD1_2.Text = _ram.Descrizioni.aree[1].descrizione;
@@ -208,6 +207,21 @@ namespace Centrale5
                 uceD1_13.Visible = false;
                 uceD1_14.Visible = false;
                 uceD1_15.Visible = false;
+                uceD1_16.Visible = false;
+                uceD1_17.Visible = false;
+                uceD1_18.Visible = false;
+                uceD1_19.Visible = false;
+                uceD1_20.Visible = false;
+                uceD1_21.Visible = false;
+                uceD1_22.Visible = false;
+                uceD1_23.Visible = false;
+                uceD1_24.Visible = false;
+                uceD1_25.Visible = false;
+                uceD1_26.Visible = false;
+                uceD1_27.Visible = false;
+                uceD1_28.Visible = false;
+                uceD1_29.Visible = false;
+                uceD1_30.Visible = false;
                 break;
             // IR08M fills areas 1 to 20 from aree[0..19], so aree must hold at least 20 entries.
             // It hides checkboxes 21 to 30.

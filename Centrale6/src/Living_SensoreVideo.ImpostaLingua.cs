@@ -188,7 +188,7 @@ namespace Centrale6
 
             // Area names are filled in only for panel models 0 and 1. For any other model the area
             // check boxes keep the text and visibility set by the designer. Both cases map aree[0]
-            // to aree[9] onto uceD1_1 to uceD1_10 and hide uceD1_11 to uceD1_15. Adding a model
+            // to aree[9] onto uceD1_1 to uceD1_10 and hide uceD1_11 to uceD1_30. Adding a model
             // with more areas means adding a case that shows and fills those boxes.
             switch (_Cliente.Modello)
             {
@@ -203,13 +203,14 @@ namespace Centrale6
                     uceD1_8.Text = _ram.Descrizioni.aree[7].descrizione;
                     uceD1_9.Text = _ram.Descrizioni.aree[8].descrizione;
                     uceD1_10.Text = _ram.Descrizioni.aree[9].descrizione;
-                    // These models have ten areas, so boxes 11 to 15 are hidden rather than left
+                    // These models have ten areas, so boxes 11 to 30 are hidden rather than left
                     // showing designer text.
                     uceD1_11.Visible = false;
                     uceD1_12.Visible = false;
                     uceD1_13.Visible = false;
                     uceD1_14.Visible = false;
                     uceD1_15.Visible = false;
+                    for (int i = 16; i <= 30; i++) GrpAreeD1.Controls["uceD1_" + i].Visible = false;
                     break;
 
                 case 1:
@@ -228,6 +229,7 @@ namespace Centrale6
                     uceD1_13.Visible = false;
                     uceD1_14.Visible = false;
                     uceD1_15.Visible = false;
+                    for (int i = 16; i <= 30; i++) GrpAreeD1.Controls["uceD1_" + i].Visible = false;
                     break;
             }
 
