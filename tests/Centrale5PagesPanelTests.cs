@@ -99,6 +99,31 @@ namespace Tests
             Assert.True(stampata);
         }
 
+        // The video sensor page reads back the description that its write put on the panel (the sensors' own table).
+        [Fact]
+        public void The_Centrale5_video_sensor_page_reads_back_its_description()
+        {
+            Pannello("5", "PR060");
+            var dg = Dati(5, 0, "4.05", "COM3", out var cliente);
+            var ram = Ram5(dg, ref cliente);
+            using (var f = FinestraSulPannello(ram, dg, cliente))
+            {
+                ram.Terminali[0].tipo_term = 0;  // a zone, so that the page's first event category lists an event
+                Messaggio(() => f.VaiAScheda("SENSOREVIDEO", "0"));
+                var pagina = PaginaAperta(f);
+                var host = new Form();
+                f.Disposed += (s, e) => host.Dispose();
+                host.Controls.Add(pagina);
+                host.Show();
+                var pulsanti = CampoPrivato<ToolStrip>(pagina, "toolStrip1").Items;
+                pagina.Controls.Find("txtDescrizione", true)[0].Text = "Camera ingresso";
+                Messaggio(pulsanti["toolStripButton2"].PerformClick);
+                ram.Descrizioni.sensorivideo[0].descrizione = "altro";
+                Messaggio(pulsanti["toolStripButton1"].PerformClick);
+                Assert.Equal("Camera ingresso", pagina.Controls.Find("txtDescrizione", true)[0].Text.Trim());
+            }
+        }
+
         // A 2.0x solution (no shutter, probe or station tabs) opens its outputs and terminal pages and adds a keypad
         // from the terminal page.
         [Fact]

@@ -10057,6 +10057,33 @@ namespace Centrale5
                 else { pb1.Visible = false; MessaggioErrore(err, 1); return false; }
             }
         }
+
+        //
+        public bool LeggiDescrizioniSensoriVideo(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
+        {
+            //quale = 0xFFFF legge tutte le descrizioni, altrimenti solo quella del sensore quale
+            if (PortaSeriale == 0xFF) return false;
+            int primo = (quale == 0xFFFF) ? 0 : quale;
+            int quanti = (quale == 0xFFFF) ? general.MAX_NUM_SENSORIVIDEO : 1;
+            byte[] descrizioni = new byte[16 * quanti];
+            byte[] buffer = new byte[4];
+            pb1.Visible = true; pb1.Minimum = 0;
+            pb1.Maximum = 2; pb1.Value = 0;
+            //leggo il puntatore alla ram
+            Byte err = read_d_d(buffer, 4, mappaRam.k_sw_str_sensorivideo, 4, 0, 0, PortaSeriale);
+            if (err == 0)
+            {
+                mappaRam.descrizioni_sensorivideo = (int)(buffer[0] + (buffer[1] << 8) +
+                                          (buffer[2] << 16) + (buffer[3] << 24));
+                pb1.Value = 1;
+                err = read_d_d(descrizioni, 16 * quanti, mappaRam.descrizioni_sensorivideo + 16 * primo, 16 * quanti, 0xFF, 0, PortaSeriale);
+            }
+            pb1.Visible = false;
+            if (err != 0) { MessaggioErrore(err, 0); return false; }
+            for (int i = 0; i < quanti; i++)
+                _ram.Descrizioni.sensorivideo[primo + i].descrizione = MyGetString(descrizioni, 16 * i, 16);
+            return true;
+        }
 		/// <summary>
 		/// Writes output-scenario labels to panel memory. quale is either 0xFFFF for all
 		/// N_DIMMER_STRUCTS labels or the index of one label. Each label takes a fixed 16-byte

@@ -222,7 +222,7 @@ namespace Centrale5
 
             // Sensor data is read only if the description read succeeded. StructToForm still runs
             // either way, so it shows whatever _ram holds.
-            if (myFunzioni.LeggiDescrizioniSirene(ref _ram, _NSensore, ref toolStripProgressBar1))
+            if (myFunzioni.LeggiDescrizioniSensoriVideo(ref _ram, _NSensore, ref toolStripProgressBar1))
             {
                 myFunzioni.LeggiSensoriVideo(ref _ram, _NSensore, ref toolStripProgressBar1);
             }

@@ -225,7 +225,7 @@ namespace Centrale6
             }
 
             // The sensor settings are read only when the description read succeeds.
-            if (comm.LeggiDescrizioniSirene(ref _ram, _NSensore, ref toolStripProgressBar1))
+            if (comm.LeggiDescrizioniSensoriVideo(ref _ram, _NSensore, ref toolStripProgressBar1))
             {
                 comm.LeggiSensoriVideo(ref _ram, _NSensore, ref toolStripProgressBar1);
             }
