@@ -3656,7 +3656,7 @@ namespace Centrale5
 "}),
             new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[] {
                         "IDTimeZone",
-                        new decimal(new int[] {245, 0, 0, 0}),
+                        new decimal(new int[] {275, 0, 0, 0}),
                         "Continente",
                         "Atlantic",
                         "Paese",
@@ -4526,7 +4526,7 @@ namespace Centrale5
 "}),
             new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[] {
                         "IDTimeZone",
-                        new decimal(new int[] {352, 0, 0, 0}),
+                        new decimal(new int[] {362, 0, 0, 0}),
                         "Continente",
                         "Pacific",
                         "Paese",
@@ -4536,7 +4536,7 @@ namespace Centrale5
 "}),
             new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[] {
                         "IDTimeZone",
-                        new decimal(new int[] {353, 0, 0, 0}),
+                        new decimal(new int[] {363, 0, 0, 0}),
                         "Continente",
                         "Pacific",
                         "Paese",
@@ -4546,7 +4546,7 @@ namespace Centrale5
 "}),
             new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[] {
                         "IDTimeZone",
-                        new decimal(new int[] {354, 0, 0, 0}),
+                        new decimal(new int[] {364, 0, 0, 0}),
                         "Continente",
                         "Pacific",
                         "Paese",
