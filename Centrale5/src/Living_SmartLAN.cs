@@ -471,7 +471,7 @@ namespace Centrale5 {
 		/// </summary>
 		private bool VerificaDatiInseriti() {
 			byte retValSD=0;
-			string[] sSD=_DatiGlobali.CommSettings[5].IPAddress.Split((char)':');
+			string[] sSD=(_DatiGlobali.CommSettings[5].IPAddress ?? "").Split((char)':');
 			string sIPSD=sSD[0].Trim();
 			Comm_FTP myFTP=new Comm_FTP(_DatiGlobali, _MyPrjMain);
 			// The FTP connection opens even when the ONVIF checks below are skipped.
@@ -613,6 +613,8 @@ namespace Centrale5 {
 						toolStripProgressBar1.Value=0;
 						toolStripProgressBar1.Visible=false;
 						this.Cursor=Cursors.Default;
+						// Errore nella scrittura della scheda di rete dalla centrale
+						MessageBox.Show(StringheFunct.CercaStringa(9421, _DatiGlobali.StringheGlobali, 106, true));
 						}
 					}
 				this.Cursor=Cursors.Default;

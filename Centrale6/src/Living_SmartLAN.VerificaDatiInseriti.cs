@@ -31,7 +31,7 @@ namespace Centrale6
         {
             byte isSDPresent = 0;
 
-            string[] Arrrr_IPAddress = _DatiGlobali.CommSettings[general.IDX_LAN_PLANT].IPAddress.Split(':');
+            string[] Arrrr_IPAddress = (_DatiGlobali.CommSettings[general.IDX_LAN_PLANT].IPAddress ?? "").Split(':');
             Arrrr_IPAddress[0].Trim();
 
             Comm_FTP TempFTP = new Comm_FTP(_DatiGlobali, _MyPrjMain);
@@ -198,6 +198,7 @@ namespace Centrale6
                         toolStripProgressBar1.Value = 0;
                         toolStripProgressBar1.Visible = false;
                         this.Cursor = Cursors.Default;
+                        MessageBox.Show(StringheFunct.CercaStringa(9421, _DatiGlobali.StringheGlobali, 106, true));
                     }
                 }
 
