@@ -241,7 +241,7 @@ namespace Centrale5
 
                             _mess_tipo = general.DecodificaDescrizioneTipoMessaggio(_Tag_Ram, _Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].mess_tipo, i + _MaxLBound + general.MAX_NUM_ZONE);
                             _mess_A = general.DecodificaDescrizioneMessaggio(_Tag_Ram, _Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].mess_a, "A", _Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].ev_opt.opzioni);
-                            _mess_B = general.DecodificaDescrizioneMessaggio(_Tag_Ram, _Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].mess_b, "A", _Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].ev_opt.opzioni);
+                            _mess_B = general.DecodificaDescrizioneMessaggio(_Tag_Ram, _Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].mess_b, "B", _Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].ev_opt.opzioni);
 
                             _opzioni = "";
                             if (myLib.general.IsBitSet16(_Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].ev_opt.opzioni, 5))
