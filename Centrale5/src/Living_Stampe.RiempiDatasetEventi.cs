@@ -209,9 +209,7 @@ namespace Centrale5
                             _codice_msg = general.CodificaDescrizioneEventi(_Tag_Ram, _Cliente, _DatiGlobali, _dettaglio, i + general.MAX_NUM_ZONE);
 
                             _attiva = "";
-                            // The second row's masks read only bits 0 to 9, so these strings are
-                            // 10 characters long, not 15.
-                            for (int j = 0; j < 10; j++)
+                            for (int j = 0; j < 15; j++)
                             {
                                 if (myLib.general.IsBitSet16(_Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].numtel_on.num, Convert.ToByte(j)))
                                 {
@@ -224,7 +222,7 @@ namespace Centrale5
                             }
 
                             _disattiva = "";
-                            for (int j = 0; j < 10; j++)
+                            for (int j = 0; j < 15; j++)
                             {
                                 if (myLib.general.IsBitSet16(_Tag_Ram.evento4[i + _MaxLBound + general.MAX_NUM_ZONE].numtel_off.num, Convert.ToByte(j)))
                                 {

@@ -574,7 +574,7 @@ namespace Centrale5
                                 app = general.CodificaDescrizioneEventi(_Tag_Ram, _Cliente, _DatiGlobali, tipo, j + general.MAX_NUM_ZONE);
 
                                 app1 = "";
-                                for (i = 0; i < 10; i++)
+                                for (i = 0; i < 15; i++)
                                 {
                                     if (myLib.general.IsBitSet16(_Tag_Ram.evento4[j + lu + general.MAX_NUM_ZONE].numtel_on.num, Convert.ToByte(i)))
                                     {
@@ -587,7 +587,7 @@ namespace Centrale5
                                 }
 
                                 app2 = "";
-                                for (i = 0; i < 10; i++)
+                                for (i = 0; i < 15; i++)
                                 {
                                     if (myLib.general.IsBitSet16(_Tag_Ram.evento4[j + lu + general.MAX_NUM_ZONE].numtel_off.num, Convert.ToByte(i)))
                                     {
@@ -606,7 +606,7 @@ namespace Centrale5
 
                                 app6 = general.DecodificaDescrizioneMessaggio(_Tag_Ram, _Tag_Ram.evento4[j + lu + general.MAX_NUM_ZONE].mess_a, "A", _Tag_Ram.evento4[j + lu + general.MAX_NUM_ZONE].ev_opt.opzioni);
 
-                                app7 = general.DecodificaDescrizioneMessaggio(_Tag_Ram, _Tag_Ram.evento4[j + lu + general.MAX_NUM_ZONE].mess_b, "A", _Tag_Ram.evento4[j + lu + general.MAX_NUM_ZONE].ev_opt.opzioni);
+                                app7 = general.DecodificaDescrizioneMessaggio(_Tag_Ram, _Tag_Ram.evento4[j + lu + general.MAX_NUM_ZONE].mess_b, "B", _Tag_Ram.evento4[j + lu + general.MAX_NUM_ZONE].ev_opt.opzioni);
 
                                 app8 = "";
                                 if (myLib.general.IsBitSet16(_Tag_Ram.evento4[j + lu + general.MAX_NUM_ZONE].ev_opt.opzioni, 5))

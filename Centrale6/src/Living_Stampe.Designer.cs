@@ -164,7 +164,7 @@ namespace Centrale6
                     {
                         Evento = general.CodificaDescrizioneEventi(_Tag_Ram, _Cliente, _DatiGlobali, _dettaglio, i + general.MAX_NUM_ZONE); //Descrizione evento
                         TelOn = "";
-                        for (int k = 0; k < 10; k++)
+                        for (int k = 0; k < 15; k++)
                         {
                             if (myLib.general.IsBitSet16(_Tag_Ram.evento4[i + LBoundIN + general.MAX_NUM_ZONE].numtel_on.num, System.Convert.ToByte(k)))
                             {
@@ -177,7 +177,7 @@ namespace Centrale6
                         }
 
                         TelOff = "";
-                        for (int k = 0; k < 10; k++)
+                        for (int k = 0; k < 15; k++)
                         {
                             if (myLib.general.IsBitSet16(_Tag_Ram.evento4[i + LBoundIN + general.MAX_NUM_ZONE].numtel_off.num, System.Convert.ToByte(k)))
                             {

@@ -541,7 +541,7 @@ namespace Centrale6
                             {
                                 C1 = general.CodificaDescrizioneEventi(_Tag_Ram, _Cliente, _DatiGlobali, x, (i2 + general.MAX_NUM_ZONE));
                                 C2 = "";
-                                for (int i1 = 0; i1 < 10; i1++)
+                                for (int i1 = 0; i1 < 15; i1++)
                                 {
                                     if (myLib.general.IsBitSet16(_Tag_Ram.evento4[i2 + ToPTmp + general.MAX_NUM_ZONE].numtel_on.num, Convert.ToByte(i1)))
                                     {
@@ -554,7 +554,7 @@ namespace Centrale6
                                 }
 
                                 C3 = "";
-                                for (int i1 = 0; i1 < 10; i1++)
+                                for (int i1 = 0; i1 < 15; i1++)
                                 {
                                     if (myLib.general.IsBitSet16(_Tag_Ram.evento4[i2 + ToPTmp + general.MAX_NUM_ZONE].numtel_off.num, Convert.ToByte(i1)))
                                     {
@@ -573,7 +573,7 @@ namespace Centrale6
 
                                 C7 = general.DecodificaDescrizioneMessaggio(_Tag_Ram, _Tag_Ram.evento4[i2 + ToPTmp + general.MAX_NUM_ZONE].mess_a, "A", _Tag_Ram.evento4[i2 + ToPTmp + general.MAX_NUM_ZONE].ev_opt.opzioni);
 
-                                C8 = general.DecodificaDescrizioneMessaggio(_Tag_Ram, _Tag_Ram.evento4[i2 + ToPTmp + general.MAX_NUM_ZONE].mess_b, "A", _Tag_Ram.evento4[i2 + ToPTmp + general.MAX_NUM_ZONE].ev_opt.opzioni);
+                                C8 = general.DecodificaDescrizioneMessaggio(_Tag_Ram, _Tag_Ram.evento4[i2 + ToPTmp + general.MAX_NUM_ZONE].mess_b, "B", _Tag_Ram.evento4[i2 + ToPTmp + general.MAX_NUM_ZONE].ev_opt.opzioni);
 
                                 C9 = "";
                                 if (myLib.general.IsBitSet16(_Tag_Ram.evento4[i2 + ToPTmp + general.MAX_NUM_ZONE].ev_opt.opzioni, 0x05))
