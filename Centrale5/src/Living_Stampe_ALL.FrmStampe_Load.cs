@@ -433,7 +433,7 @@ namespace Centrale5
             if (_RPT_TYPE != "all")
             {
                 // A report other than "all" is shown only when its dataset has rows.
-                if (ds_pru.Tables[0].Rows.Count > 0)
+                if (ds_pru.Tables.Count > 0 && ds_pru.Tables[0].Rows.Count > 0)
                 {
                     this.CRViewer.ReportSource = RPTDoc;
                     //--------------------------------------------------------------------------

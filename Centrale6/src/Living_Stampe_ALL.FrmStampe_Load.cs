@@ -345,7 +345,7 @@ namespace Centrale6
             {
                 // Outside the "all" report, the viewer opens only when the first table of
                 // Dati_Call has rows. Otherwise a translated message is shown and the form closes.
-                if (Dati_Call.Tables[0].Rows.Count > 0)
+                if (Dati_Call.Tables.Count > 0 && Dati_Call.Tables[0].Rows.Count > 0)
                 {
                     CRViewer.ReportSource = cryRpt;
                     CRViewer.Refresh();
