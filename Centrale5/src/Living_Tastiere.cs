@@ -229,6 +229,7 @@ namespace Centrale5
         {
             if (sKeyCopy != "" && sKeyPaste != "" && sKeyCopy!=sKeyPaste)
             {
+                FormToStruct();
                 DoCopy(sKeyCopy, sKeyPaste);
                 StructToFormGriglia();
             }
@@ -1078,6 +1079,7 @@ namespace Centrale5
                 }
 
                 // The grid is rebuilt so the removed keypad's row disappears.
+                FormToStructGriglia();
                 StructToFormGriglia();
             }
 

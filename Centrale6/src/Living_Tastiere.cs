@@ -730,6 +730,7 @@ namespace Centrale6
         {
             if (sKeyCopy != "" && sKeyPaste != "" && sKeyCopy != sKeyPaste)
             {
+                FormToStruct();
                 DoCopy(sKeyCopy, sKeyPaste);
                 StructToFormGriglia();
             }
@@ -1365,6 +1366,7 @@ namespace Centrale6
                     _myForm.lstMenuSx.Items[_myForm.chiavi[Costanti.ID_MenuSinistroSondeTempLiving]].Text = StringheFunct.CercaStringa(30101, _DatiGlobali.StringheGlobali, 101) + " (" + sonde_temperatura.ToString() + ")";
                 }
 
+                FormToStructGriglia();
                 StructToFormGriglia();
             }
         }
