@@ -199,12 +199,11 @@ namespace Centrale5
                         if (o_sStart1 == t.ToString()) o_sStart1 = "#16383";
                         if (o_sStart2 == t.ToString()) o_sStart2 = "#16383";
                         if (o_sStart3 == t.ToString()) o_sStart3 = "#16383";
-                        // These four reset checks compare against the relative index t - start,
-                        // not against t as every other branch does.
-                        if (o_sReset == (t - start_ZoneIstantanea).ToString()) o_sReset = "#16383";
-                        if (o_sReset1 == (t - start_ZoneIstantanea).ToString()) o_sReset1 = "#16383";
-                        if (o_sReset2 == (t - start_ZoneIstantanea).ToString()) o_sReset2 = "#16383";
-                        if (o_sReset3 == (t - start_ZoneIstantanea).ToString()) o_sReset3 = "#16383";
+                        // These four reset checks compare against t, as every other branch does.
+                        if (o_sReset == t.ToString()) o_sReset = "#16383";
+                        if (o_sReset1 == t.ToString()) o_sReset1 = "#16383";
+                        if (o_sReset2 == t.ToString()) o_sReset2 = "#16383";
+                        if (o_sReset3 == t.ToString()) o_sReset3 = "#16383";
                     }
                 }
 
@@ -556,8 +555,8 @@ namespace Centrale5
                     return;
                 }
 
-                // Programming mode is switched on before any write, and switched off only on the
-                // normal path. After an exception the OFF command is not sent.
+                // Programming mode is switched on before any write, and switched off on the
+                // normal path. After an exception the OFF command is sent from the catch.
                 myComm.Programmazione_ON_OFF("ON");
 
                 // Scrive la sezione TERMINALI E GLI ESPANSORI
@@ -583,10 +582,13 @@ namespace Centrale5
 
                 myComm.Programmazione_ON_OFF("OFF");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 AbilitaDisabilitaOperazioni(0);
                 this.Cursor = Cursors.Default;
+                try { myComm.Programmazione_ON_OFF("OFF"); }
+                catch (Exception) { }
+                MessageBox.Show(ex.Message);
             }
 
             myComm.ChiudiConnessione();

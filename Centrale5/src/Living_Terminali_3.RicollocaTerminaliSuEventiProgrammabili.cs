@@ -174,10 +174,10 @@ namespace Centrale5
                         if (s2 == j.ToString()) s2 = "#16383";
                         if (s3 == j.ToString()) s3 = "#16383";
                         if (s4 == j.ToString()) s4 = "#16383";
-                        if (s5 == (j - AllarmStartInd1).ToString()) s5 = "#16383";
-                        if (s6 == (j - AllarmStartInd1).ToString()) s6 = "#16383";
-                        if (s7 == (j - AllarmStartInd1).ToString()) s7 = "#16383";
-                        if (s8 == (j - AllarmStartInd1).ToString()) s8 = "#16383";
+                        if (s5 == j.ToString()) s5 = "#16383";
+                        if (s6 == j.ToString()) s6 = "#16383";
+                        if (s7 == j.ToString()) s7 = "#16383";
+                        if (s8 == j.ToString()) s8 = "#16383";
                     }
                 }
                 for (var j = SabotaggioStartInd1; j < SabotaggiondInd1; j++)
@@ -513,8 +513,8 @@ namespace Centrale5
                     return;
                 }
 
-                // Programming mode is switched on before any write and switched off only on the
-                // path that finishes without an exception.
+                // Programming mode is switched on before any write and switched off on the
+                // normal path. After an exception the OFF command is sent from the catch.
                 ucCom.Programmazione_ON_OFF("ON");
 
                 if (ucCom.ScriviTerminali(ref _ram, ref toolStripProgressBar1))
@@ -537,10 +537,13 @@ namespace Centrale5
                 AbilitaDisabilitaOperazioni(0);
                 ucCom.Programmazione_ON_OFF("OFF");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
+                try { ucCom.Programmazione_ON_OFF("OFF"); }
+                catch (Exception) { }
+                MessageBox.Show(ex.Message);
             }
             // Runs after both the normal path and the catch path, so the connection is closed
             // either way. It is not reached on the early return, which closes the connection
