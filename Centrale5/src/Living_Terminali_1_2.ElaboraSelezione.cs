@@ -656,17 +656,16 @@ namespace Centrale5
 			//		C E N T R A L E     S E R I E    P C O 
 			//
 			//  Selezione centrale
-			if (X >=  80 && X <= 355 && Y >= 4 && Y <= 110  && currimpianto.TipoCentrale == 1 && EsisteDevice(0))
+			if (X >=  22 && X <= 355 && Y >= 4 && Y <= 110  && currimpianto.TipoCentrale == 1 && EsisteDevice(0))
 			{	// selezionata centrale !!
 				// Device 3 is the panel of the second model (TipoCentrale == 1). Its box X
-				// 80..355, Y 4..110 does not intersect the expansion areas. It is checked last, so
+				// 22..355, Y 4..110 does not intersect the expansion areas. It is checked last, so
 				// it would win over any overlap added later.
 				Device = 3;
 				ordDevice = 0;
 				// board
 				if (X >= 22 && X <= 104 && Y >= 6 && Y <= 22) Terminale = 11;
-				// Terminals 11 to 14 are stacked vertically at X 22..104. They can only be reached
-				// where they overlap the outer box, from X 80 on.
+				// Terminals 11 to 14 are stacked vertically at X 22..104.
 				if (X >= 22 && X <= 104 && Y >= 24 && Y <= 40) Terminale = 12;
 				if (X >= 22 && X <= 104 && Y >= 44 && Y <= 60) Terminale = 13;
 				if (X >= 22 && X <= 104 && Y >= 64 && Y <= 80) Terminale = 14;

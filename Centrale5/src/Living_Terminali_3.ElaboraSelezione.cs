@@ -1445,7 +1445,7 @@ namespace Centrale5
             // Device 3. The TipoCentrale test keeps the two panel layouts from both answering the
             // same click. A terminal rectangle only counts where it lies inside this outer box,
             // because the box is tested first.
-            if (X >= 80 && X <= 355 && Y >= 4 && Y <= 110 && currimpianto.TipoCentrale == 1 && EsisteDevice(0))
+            if (X >= 22 && X <= 355 && Y >= 4 && Y <= 110 && currimpianto.TipoCentrale == 1 && EsisteDevice(0))
             {
                 Device = 3;
                 ordDevice = 0;
