@@ -644,16 +644,16 @@ namespace Centrale5
 
 		
 		/// <summary>
-		/// Resets every terminal that is neither FANTASMA nor NO_ATTIVO to NO_ATTIVO, then returns
-		/// the first slot below MAX_NUM_TERMINALI. Since every slot is then one of those two types,
-		/// this returns 0 whenever MAX_NUM_TERMINALI is positive.
+		/// Resets every terminal that is not a sensor type (IMP to DOUBLE), FANTASMA or NO_ATTIVO to
+		/// NO_ATTIVO, then returns the first slot below MAX_NUM_TERMINALI that is FANTASMA or
+		/// NO_ATTIVO.
 		/// </summary>
 		private int NuovoTerminaleLogico()
 		{
 			//Tolgo tutti i terminali temporanei 
 			for(int i = 0; i < _ram.Terminali.Length;i++)
 			{
-				if(_ram.Terminali[i].tipo_term != (int)TIPTERMINALE.FANTASMA && _ram.Terminali[i].tipo_term !=(int)TIPTERMINALE.NO_ATTIVO)
+				if(_ram.Terminali[i].tipo_term > (int)TIPTERMINALE.DOUBLE && _ram.Terminali[i].tipo_term != (int)TIPTERMINALE.FANTASMA && _ram.Terminali[i].tipo_term !=(int)TIPTERMINALE.NO_ATTIVO)
 				{
     				_ram.Terminali[i].tipo_term= (int)TIPTERMINALE.NO_ATTIVO;
 				}

@@ -560,15 +560,15 @@ namespace Centrale5
             pnlDrawing.Refresh();
         }
         /// <summary>
-        /// Any entry whose tipo_term is neither 0x4 nor 0xff is first overwritten with 0xff. After
-        /// that every entry is 0x4 or 0xff, so the search returns the first index under
-        /// MAX_NUM_TERMINALI, or 0xff when that bound is zero.
+        /// Any entry whose tipo_term is not a sensor type (0 to 3), 0x4 or 0xff is first
+        /// overwritten with 0xff. The search then returns the first index under
+        /// MAX_NUM_TERMINALI whose entry is 0x4 or 0xff, or 0xff when there is none.
         /// </summary>
         private int NuovoTerminaleLogico()
         {
             for (int i = 0; i < this._ram.Terminali.Length; i++)
             {
-                if ((this._ram.Terminali[i].tipo_term != 0x4) & (this._ram.Terminali[i].tipo_term != 0xff))
+                if ((this._ram.Terminali[i].tipo_term > 0x3) & (this._ram.Terminali[i].tipo_term != 0x4) & (this._ram.Terminali[i].tipo_term != 0xff))
                 {
                     this._ram.Terminali[i].tipo_term = 0xff;
                 }
