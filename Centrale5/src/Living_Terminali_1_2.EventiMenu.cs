@@ -137,6 +137,13 @@ namespace Centrale5
         {
             if (MessageBox.Show(StringheFunct.CercaStringa(9472, _DatiGlobali.StringheGlobali, 0, true), StringheFunct.CercaStringa(9473, _DatiGlobali.StringheGlobali, 0, true), MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
+                // The radio check is made for every device before any device is freed.
+                for (int i = 0; i < currimpianto.componenti.Length; i++)
+                    if (currimpianto.componenti[i].ViaRadio && HaTerminaliRadio(i))
+                    {
+                        MessageBox.Show(StringheFunct.CercaStringa(9474, _DatiGlobali.StringheGlobali, 0, true), "");
+                        return;
+                    }
                 for (int i = 0; i < currimpianto.componenti.Length; i++)
                     if (!LiberaComponente(i, 9474))
                         return;

@@ -570,8 +570,7 @@ namespace Centrale5
                 short nTerminale = 0;
                 for (int i = 0; i < currimpianto.componenti.Length; i++)
                 {
-                    // The wireless check is made device by device. If it returns, devices earlier
-                    // in the array have already been reset and their terminals eliminated.
+                    // The wireless check is made for every device before any device is reset.
                     if (currimpianto.componenti[i].ViaRadio == true)
                     {
                         for (byte j = 0; j < currimpianto.componenti[i].terminali.Length; j++)
@@ -587,7 +586,10 @@ namespace Centrale5
                             }
                         }
                     }
+                }
 
+                for (int i = 0; i < currimpianto.componenti.Length; i++)
+                {
                     currimpianto.componenti[i].terminali = currimpianto.componenti[i].terminali.Replace('2', '1');
                     currimpianto.componenti[i].terminali = currimpianto.componenti[i].terminali.Replace('3', '1');
                     currimpianto.componenti[i].terminali = currimpianto.componenti[i].terminali.Replace('4', '1');
