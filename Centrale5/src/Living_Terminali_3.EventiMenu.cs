@@ -235,14 +235,14 @@ namespace Centrale5
                 else
                     DisabilitaComponentiAttivi();
 
-                // Entries 41 to 55 of componenti line up with tastiere[0..14]. Keypads of type 5
-                // or 3 are always reset to "00" after an edit. The i - 41 bound keeps this from
+                // Entries 101 to 115 of componenti line up with tastiere[0..14]. Keypads of type 5
+                // or 3 are always reset to "00" after an edit. The i - 101 bound keeps this from
                 // reading past a shorter tastiere array.
-                for (int i = 41; i < 56; i++)
+                for (int i = 101; i < 116; i++)
                 {
-                    if (i - 41 < _ram.tastiere.Length)
+                    if (i - 101 < _ram.tastiere.Length)
                     {
-                        if (_ram.tastiere[i - 41].TipoTastiera == 5 || _ram.tastiere[i - 41].TipoTastiera == 3)
+                        if (_ram.tastiere[i - 101].TipoTastiera == 5 || _ram.tastiere[i - 101].TipoTastiera == 3)
                         {
                             currimpianto.componenti[i].terminali = "00";
                         }
@@ -321,11 +321,11 @@ namespace Centrale5
             else
                 DisabilitaComponentiAttivi();
 
-            for (int i = 41; i < 56; i++)
+            for (int i = 101; i < 116; i++)
             {
-                if (i - 41 < _ram.tastiere.Length)
+                if (i - 101 < _ram.tastiere.Length)
                 {
-                    if (_ram.tastiere[i - 41].TipoTastiera == 5 || _ram.tastiere[i - 41].TipoTastiera == 3)
+                    if (_ram.tastiere[i - 101].TipoTastiera == 5 || _ram.tastiere[i - 101].TipoTastiera == 3)
                     {
                         currimpianto.componenti[i].terminali = "00";
                     }
@@ -391,11 +391,11 @@ namespace Centrale5
             else
                 DisabilitaComponentiAttivi();
 
-            for (int i = 41; i < 56; i++)
+            for (int i = 101; i < 116; i++)
             {
-                if (i - 41 < _ram.tastiere.Length)
+                if (i - 101 < _ram.tastiere.Length)
                 {
-                    if (_ram.tastiere[i - 41].TipoTastiera == 5 || _ram.tastiere[i - 41].TipoTastiera == 3)
+                    if (_ram.tastiere[i - 101].TipoTastiera == 5 || _ram.tastiere[i - 101].TipoTastiera == 3)
                     {
                         currimpianto.componenti[i].terminali = "00";
                     }
@@ -468,11 +468,11 @@ namespace Centrale5
 
             // Here the keypad reset runs before the enable/disable check, so the check counts the
             // "00" keypads.
-            for (int i = 41; i < 56; i++)
+            for (int i = 101; i < 116; i++)
             {
-                if (i - 41 < _ram.tastiere.Length)
+                if (i - 101 < _ram.tastiere.Length)
                 {
-                    if (_ram.tastiere[i - 41].TipoTastiera == 5 || _ram.tastiere[i - 41].TipoTastiera == 3)
+                    if (_ram.tastiere[i - 101].TipoTastiera == 5 || _ram.tastiere[i - 101].TipoTastiera == 3)
                     {
                         currimpianto.componenti[i].terminali = "00";
                     }
@@ -541,11 +541,11 @@ namespace Centrale5
                 }
             }
 
-            for (int i = 41; i < 56; i++)
+            for (int i = 101; i < 116; i++)
             {
-                if (i - 41 < _ram.tastiere.Length)
+                if (i - 101 < _ram.tastiere.Length)
                 {
-                    if (_ram.tastiere[i - 41].TipoTastiera == 5 || _ram.tastiere[i - 41].TipoTastiera == 3)
+                    if (_ram.tastiere[i - 101].TipoTastiera == 5 || _ram.tastiere[i - 101].TipoTastiera == 3)
                     {
                         currimpianto.componenti[i].terminali = "00";
                     }
@@ -606,11 +606,11 @@ namespace Centrale5
                     isOK = true;
                 }
 
-                for (int i = 41; i < 56; i++)
+                for (int i = 101; i < 116; i++)
                 {
-                    if (i - 41 < _ram.tastiere.Length)
+                    if (i - 101 < _ram.tastiere.Length)
                     {
-                        if (_ram.tastiere[i - 41].TipoTastiera == 5 || _ram.tastiere[i - 41].TipoTastiera == 3)
+                        if (_ram.tastiere[i - 101].TipoTastiera == 5 || _ram.tastiere[i - 101].TipoTastiera == 3)
                         {
                             currimpianto.componenti[i].terminali = "00";
                         }

@@ -819,14 +819,13 @@ namespace Centrale5
             {
                 if (currimpianto.componenti[i].device != -1) currimpianto.componenti[i].terminali = currimpianto.componenti[i].terminali.Replace("0", "1");
             }
-            // This loop re-locks keypads whose TipoTastiera is 3 or 5, but it uses slots 41..55
-            // (the keypad base in TrovaDeviceCorrispondente_1_2). StructToFormImpianto then
-            // applies the same rule to slots 101..115.
-            for (int j = 41; j < 56; j++)
+            // This loop re-locks keypads whose TipoTastiera is 3 or 5, using the keypad slots
+            // 101..115. StructToFormImpianto then applies the same rule to slots 101..115.
+            for (int j = 101; j < 116; j++)
             {
-                if (j - 41 < _ram.tastiere.Length)
+                if (j - 101 < _ram.tastiere.Length)
                 {
-                    if (_ram.tastiere[j - 41].TipoTastiera == 5 || _ram.tastiere[j - 41].TipoTastiera == 3)
+                    if (_ram.tastiere[j - 101].TipoTastiera == 5 || _ram.tastiere[j - 101].TipoTastiera == 3)
                     {
                         currimpianto.componenti[j].terminali = "00";
                     }
