@@ -51,14 +51,14 @@ namespace Centrale5
         }
 
         /// <summary>
-        /// Reacts while the tab is still changing, reading the tab being left via ActiveTab;
-        /// leaving the "NEXU" tab opens the NEXUS view.
+        /// Reacts while the tab is still changing, reading the tab being selected from the event args;
+        /// selecting the "NEXU" tab opens the NEXUS view.
         /// </summary>
         private void UT_PRJ_SelectedTabChanging(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangingEventArgs e)
         {
 
             Infragistics.Win.UltraWinTabControl.UltraTabControl TabGenerali = (Infragistics.Win.UltraWinTabControl.UltraTabControl)sender;
-            if (TabGenerali.ActiveTab.Key == "NEXU")
+            if (e.Tab.Key == "NEXU")
             {
                 _myForm.VaiAScheda("NEXUS", "", "", "PRJ", "", "");
             }

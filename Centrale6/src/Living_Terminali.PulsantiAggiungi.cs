@@ -50,7 +50,7 @@ namespace Centrale6
         {
             // Only the NEXU tab acts here. It hands navigation over to the main form's NEXUS
             // sheet, and the other tabs change normally.
-            if (((Infragistics.Win.UltraWinTabControl.UltraTabControl)sender).ActiveTab.Key == "NEXU")
+            if (e.Tab.Key == "NEXU")
             {
                 _myForm.VaiAScheda("NEXUS", "", "", "PRJ", "", "");
             }
