@@ -40598,6 +40598,8 @@ this.pbESP_CONN_46_2.InitialImage = null;
 
         private void toolStripMenuItem7_Click(object sender, EventArgs e)
         {
+            // Any earlier pending cut is cancelled first, so its source is restored and shown.
+            AnnullaTaglia();
 
             // A radio expansion terminal cannot be cut. bDoTaglia is cleared so no cut stays
             // pending.

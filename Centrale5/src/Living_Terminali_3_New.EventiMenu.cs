@@ -145,6 +145,9 @@ namespace Centrale5
 
         private void toolStripMenuItem7_Click(object sender, EventArgs e)
         {
+            // Any earlier pending cut is cancelled first, so its source is restored and shown.
+            AnnullaTaglia();
+
             // A radio terminal cannot be cut. Any earlier pending cut flag is cleared.
             if (IsEspViaRadio(miDevice, miOrdDevice_effettivo, miTerminale))
             {

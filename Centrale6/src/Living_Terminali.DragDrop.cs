@@ -1152,6 +1152,8 @@ namespace Centrale6
 
         private void toolStripMenuItem7_Click(object sender, EventArgs e)
         {
+            // Any earlier pending cut is cancelled first, so its source is restored and shown.
+            AnnullaTaglia();
 
             // A radio expansion terminal cannot be cut. bDoTaglia is cleared so no cut stays
             // pending.
