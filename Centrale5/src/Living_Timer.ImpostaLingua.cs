@@ -490,10 +490,11 @@ namespace Centrale5
                     comunicazione.Programmazione_ON_OFF("OFF");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 AbilitaDisabilitaOperazioni(0);
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // Closes the connection on both the normal and exception paths; the firmware failure
             // path closes it itself before returning.

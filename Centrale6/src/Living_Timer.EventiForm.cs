@@ -133,10 +133,11 @@ namespace Centrale6
                 this.Cursor = Cursors.Default;
                 Com.Programmazione_ON_OFF("OFF");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 AbilitaDisabilitaOperazioni(0);
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Com.ChiudiConnessione();
         }
