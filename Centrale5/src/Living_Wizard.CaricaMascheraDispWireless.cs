@@ -168,6 +168,7 @@ namespace Centrale5
                     // This type loads the receiver list from the TRIC2 set, which is the same set
                     // the type handler uses for it.
                     CaricaCombo("TRIC2", ref cmbRicevitoreDispWireless, 0);
+                    cmbRicevitoreDispWireless.Value = _ram.ListaDispositiviWizard[IDDispWireless].Ricevitore;
                     break;
                 case "R07":  
                     break;
@@ -424,7 +425,7 @@ namespace Centrale5
                     CaricaCombo("TRIC", ref cmbRicevitoreDispWireless, 0);
                     break;
                 case "R09":
-                case "091":
+                case "R091":
                 case "R0C":
                     gbAttributi_IN_DispWireless.Visible = true;
                     gbAttributi_OUT_DispWireless.Visible = false;
