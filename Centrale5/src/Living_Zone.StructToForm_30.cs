@@ -171,7 +171,7 @@ namespace Centrale5
                             general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
                             general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
                             i + general.MAX_NUM_TERMINALI_LOGICI,
-                            general.IsBitSet(_ram.Zone[i].opzioni2, 2));
+                            general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2));
                     }
                 }
                 // Each model branch returns, so only one layout is ever added to the grid.
@@ -314,7 +314,7 @@ namespace Centrale5
                             general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
                             general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
                             i + general.MAX_NUM_TERMINALI_LOGICI,
-                            general.IsBitSet(_ram.Zone[i].opzioni2, 2));
+                            general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2));
                     }
                 }
                 // This return keeps execution from reaching the later model checks.
@@ -473,7 +473,7 @@ namespace Centrale5
                             general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
                             general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
                             i + general.MAX_NUM_TERMINALI_LOGICI,
-                            general.IsBitSet(_ram.Zone[i].opzioni2, 2));
+                            general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2));
                     }
                 }
                 return;
@@ -635,7 +635,7 @@ namespace Centrale5
                            general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
                            general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
                            i + general.MAX_NUM_TERMINALI_LOGICI,
-                           general.IsBitSet(_ram.Zone[i].opzioni2, 2));
+                           general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2));
                     }
                 }
             }

@@ -216,7 +216,7 @@ namespace Centrale5
                                     general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
                                     general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
                                     i + general.MAX_NUM_TERMINALI_LOGICI,
-                                    general.IsBitSet(_ram.Zone[i].opzioni2, 2)
+                                    general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)
                                     });
 
                      }
@@ -409,7 +409,7 @@ namespace Centrale5
                                     general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
                                     general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
                                     i + general.MAX_NUM_TERMINALI_LOGICI,
-                                    general.IsBitSet(_ram.Zone[i].opzioni2, 2)
+                                    general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)
                                     });
 
                     }
@@ -621,7 +621,7 @@ namespace Centrale5
                                     general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
                                     general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
                                     i + general.MAX_NUM_TERMINALI_LOGICI,
-                                    general.IsBitSet(_ram.Zone[i].opzioni2, 2)
+                                    general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)
                                     });
 
                     }
@@ -830,7 +830,7 @@ namespace Centrale5
                                     general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
                                     general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
                                     i + general.MAX_NUM_TERMINALI_LOGICI,
-                                    general.IsBitSet(_ram.Zone[i].opzioni2, 2)
+                                    general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)
                                     });
 
                     }

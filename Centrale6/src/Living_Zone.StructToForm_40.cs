@@ -131,8 +131,6 @@ namespace Centrale6
 						if(_ram.Terminali[j].tipo_term == 3)
 						{
 							// Columns that apply only to the physical terminal are shown as "-".
-							// The last value still reads opzioni2 of zone j, not of the offset
-							// zone.
 							ultraDataSource1.Rows.Add(new Object[]{_myMainForm.imageListVarie.Images[0],
 															_ram.Descrizioni.logici[j+general.MAX_NUM_TERMINALI_LOGICI].descrizione, _ram.Descrizioni.fisici[j].descrizione +"D", _ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].tipo_zona, 
 															"-",  _ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].cicli, "-", "-", "-", 
@@ -148,7 +146,7 @@ namespace Centrale6
 															myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,0), myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,1),
 															myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,2), myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,3),
 															myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,4), myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,5),
-															myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,6), j + general.MAX_NUM_TERMINALI_LOGICI, myLib.general.IsBitSet(_ram.Zone[j].opzioni2,2)});
+															myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,6), j + general.MAX_NUM_TERMINALI_LOGICI, myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni2,2)});
 						}
 					}
 					break;
@@ -241,7 +239,7 @@ namespace Centrale6
 															myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni1,0), myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni1,1),
 															myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni1,2), myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni1,3),
 															myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni1,4), myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni1,5),
-															myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni1,6), j + general.MAX_NUM_TERMINALI_LOGICI, myLib.general.IsBitSet(_ram.Zone[j].opzioni2,2)});
+															myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni1,6), j + general.MAX_NUM_TERMINALI_LOGICI, myLib.general.IsBitSet(_ram.Zone[j+general.MAX_NUM_TERMINALI_LOGICI].opzioni2,2)});
 						}
 					}
 					break;

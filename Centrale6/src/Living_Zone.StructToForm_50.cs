@@ -200,7 +200,7 @@ namespace Centrale6
                                                    myLib.general.IsBitSet(
                                                        _ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,
                                                        6), i + general.MAX_NUM_TERMINALI_LOGICI,
-                                                   myLib.general.IsBitSet(_ram.Zone[i].opzioni2,
+                                                   myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2,
                                                                           2));
                     }
                 }
@@ -351,7 +351,7 @@ namespace Centrale6
                                                    myLib.general.IsBitSet(
                                                        _ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,
                                                        6), i + general.MAX_NUM_TERMINALI_LOGICI,
-                                                   myLib.general.IsBitSet(_ram.Zone[i].opzioni2,
+                                                   myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2,
                                                                           2));
                     }
                 }
