@@ -237,7 +237,7 @@ namespace Centrale5
 								myLib.general.IsBitSet(_ram.Zone[index + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
 								myLib.general.IsBitSet(_ram.Zone[index + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
 								index + general.MAX_NUM_TERMINALI_LOGICI,
-								myLib.general.IsBitSet(_ram.Zone[index].opzioni2, 2)
+								myLib.general.IsBitSet(_ram.Zone[index + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)
 							});
 						}
 					}
@@ -563,7 +563,7 @@ namespace Centrale5
 									myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
 									myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
 									i + general.MAX_NUM_TERMINALI_LOGICI,
-									myLib.general.IsBitSet(_ram.Zone[i].opzioni2, 2)
+									myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)
 							});
 							}
 						}
@@ -920,7 +920,7 @@ namespace Centrale5
 									myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
 									myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
 									j + general.MAX_NUM_TERMINALI_LOGICI,
-									myLib.general.IsBitSet(_ram.Zone[j].opzioni2, 2)
+									myLib.general.IsBitSet(_ram.Zone[j + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)
 								});
 							}
 						}
@@ -1298,7 +1298,7 @@ namespace Centrale5
 									myLib.general.IsBitSet(_ram.Zone[k + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5),
 									myLib.general.IsBitSet(_ram.Zone[k + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6),
 									k + general.MAX_NUM_TERMINALI_LOGICI,
-									myLib.general.IsBitSet(_ram.Zone[k].opzioni2, 2)
+									myLib.general.IsBitSet(_ram.Zone[k + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)
 								});
 							}
 						}
