@@ -147,6 +147,25 @@ namespace Tests
             }
         }
 
+        // A double terminal's second zone (at MAX_NUM_TERMINALI_LOGICI) keeps its own opzioni2 bit 2 when the Zone
+        // page closes: its grid row showed the first zone's bit, and closing the page wrote that back.
+        [Fact]
+        public void Zone_page_keeps_the_last_option_of_a_double_terminals_second_zone()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            int seconda = general.MAX_NUM_TERMINALI_LOGICI;
+            using (var f = Finestra(ram, dg, cliente))
+            {
+                ram.Terminali[0].tipo_term = 3;  // a double zone
+                ram.Zone[seconda].opzioni2 = 4;
+                f.VaiAScheda("ZONE");
+                _ = f.mainPanel.Controls[0].Handle;
+                f.VaiAScheda("USCITE");
+                Assert.Equal(4, ram.Zone[seconda].opzioni2 & 4);
+                Assert.Equal(0, ram.Zone[0].opzioni2 & 4);
+            }
+        }
+
         static UltraGrid Griglia(frmMain f) => (UltraGrid)f.mainPanel.Controls[0].Controls.Find("dgZone", true)[0];
 
         // frmSubjectEmail shows the subject of the chosen e-mail; "add to all" gives the typed subject to the

@@ -263,7 +263,7 @@ namespace Centrale5
                         myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,5),
                         myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,6),
                         i + general.MAX_NUM_TERMINALI_LOGICI,
-                        myLib.general.IsBitSet(_ram.Zone[i].opzioni2, 2) });
+                        myLib.general.IsBitSet(_ram.Zone[i+general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2) });
                         }
                     }
 
@@ -611,7 +611,7 @@ namespace Centrale5
                         myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,5),
                         myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,6),
                         i + general.MAX_NUM_TERMINALI_LOGICI,
-                        myLib.general.IsBitSet(_ram.Zone[i].opzioni2, 2) });
+                        myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2) });
                         }
                     }
 
@@ -982,7 +982,7 @@ namespace Centrale5
                         myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,5),
                         myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni1,6),
                         i + general.MAX_NUM_TERMINALI_LOGICI,
-                        myLib.general.IsBitSet(_ram.Zone[i].opzioni2, 2) });
+                        myLib.general.IsBitSet(_ram.Zone[i + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2) });
                         }
                     }
 

@@ -233,8 +233,7 @@ namespace Centrale6
 						// double zone has no settings of its own for them. The physical
 						// description gets a "D" suffix so the two rows of one terminal can be
 						// told apart. _ID is the offset index, so row handlers can tell the double
-						// zone from the primary one. The last value, _INCENDIO, is read from
-						// opzioni2 of Zone[R] rather than from the offset entry.
+						// zone from the primary one.
 						ultraDataSource1.Rows.Add(new object[]
 						{
 							
@@ -274,7 +273,7 @@ namespace Centrale6
 							((general.IsBitSet(_ram.Zone[R + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5)) ),
 							((general.IsBitSet(_ram.Zone[R + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6)) ),
 						R + general.MAX_NUM_TERMINALI_LOGICI,
-						((general.IsBitSet(_ram.Zone[R].opzioni2, 2)) )
+						((general.IsBitSet(_ram.Zone[R + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)) )
 						}
 							);
 
@@ -605,7 +604,7 @@ namespace Centrale6
 							((general.IsBitSet(_ram.Zone[P + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 5)) ),
 							((general.IsBitSet(_ram.Zone[P + general.MAX_NUM_TERMINALI_LOGICI].opzioni1, 6)) ),
 						P + general.MAX_NUM_TERMINALI_LOGICI,
-						((general.IsBitSet(_ram.Zone[P].opzioni2, 2)) )
+						((general.IsBitSet(_ram.Zone[P + general.MAX_NUM_TERMINALI_LOGICI].opzioni2, 2)) )
 							}
 								);
 
