@@ -281,11 +281,11 @@ namespace Centrale5
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any exception ends the copy here without reporting it. Zones from rows already
+                // Any exception ends the copy here and is reported. Zones from rows already
                 // processed keep their new values, and the remaining zones keep their old ones.
-                return;
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
