@@ -15,8 +15,8 @@ namespace Centrale5
         /// </summary>
         private void FormToStruct_30()
         {
-            // Any exception thrown by a conversion or an index ends the whole copy without a
-            // report. Rows already processed stay written to _ram, and the failing row may be half
+            // Any exception thrown by a conversion or an index ends the whole copy and is
+            // reported. Rows already processed stay written to _ram, and the failing row may be half
             // written. Later rows keep their previous values.
             try
             {
@@ -267,7 +267,7 @@ namespace Centrale5
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         #endregion
     }
