@@ -291,6 +291,7 @@ namespace Centrale5
             }
             catch (Exception Ex)
             {
+                MessageBox.Show(Ex.Message);
             }
         }
     }

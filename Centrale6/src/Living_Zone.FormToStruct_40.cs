@@ -252,9 +252,9 @@ namespace Centrale6
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
     
         }
