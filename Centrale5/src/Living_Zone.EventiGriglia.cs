@@ -39,8 +39,8 @@ namespace Centrale5
         /// <summary>
         /// Order matters: FormToStruct runs first so grid edits reach _ram before sending.
         /// Programming mode is switched on only after the firmware revision check passes. It is
-        /// switched off whether or not the writes succeeded. Any exception only restores the
-        /// cursor.
+        /// switched off whether or not the writes succeeded. Any exception restores the cursor
+        /// and is reported.
         /// </summary>
         private void ToCom()
         {
@@ -52,29 +52,40 @@ namespace Centrale5
                 FormToStruct();
 
                 _comint = new Comm(_ram, _datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
-                if (_comint.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
+                try
                 {
-                    _comint.Programmazione_ON_OFF("ON");
-
-                    // The && chain stops at the first write that fails. The radio expander is
-                    // written only when all three writes before it succeeded.
-                    if (_comint.ScriviTerminali(ref _ram, ref toolStripProgressBar1) &&
-                        _comint.ScriviConfigurazioneExpander(ref _ram, 65535, ref toolStripProgressBar1) &&
-                        _comint.ScriviPrgGenericTerm(ref _ram, 65535, ref toolStripProgressBar1))
+                    if (_comint.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
                     {
-                        _comint.ScriviRadioExpander(ref _ram, 65535);
+                        _comint.Programmazione_ON_OFF("ON");
+
+                        try
+                        {
+                            // The && chain stops at the first write that fails. The radio expander is
+                            // written only when all three writes before it succeeded.
+                            if (_comint.ScriviTerminali(ref _ram, ref toolStripProgressBar1) &&
+                                _comint.ScriviConfigurazioneExpander(ref _ram, 65535, ref toolStripProgressBar1) &&
+                                _comint.ScriviPrgGenericTerm(ref _ram, 65535, ref toolStripProgressBar1))
+                            {
+                                _comint.ScriviRadioExpander(ref _ram, 65535);
+                            }
+                        }
+                        finally
+                        {
+                            _comint.Programmazione_ON_OFF("OFF");
+                        }
                     }
-
-                    _comint.Programmazione_ON_OFF("OFF");
                 }
-
-                _comint.ChiudiConnessione();
+                finally
+                {
+                    _comint.ChiudiConnessione();
+                }
                 _comint = null;
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -96,8 +107,8 @@ namespace Centrale5
                     if (_comint.LeggiTerminali(ref _ram, ref toolStripProgressBar1))
                     {
                         _comint.LeggiEventi(ref _ram, 65535, ref toolStripProgressBar1);
-                        _comint.ChiudiConnessione();
                     }
+                    _comint.ChiudiConnessione();
                 }
                 else
                 {

@@ -407,36 +407,49 @@ namespace Centrale6
                 FormToStruct();
                 var comm = new Comm(this._ram, this._datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(this._myMainForm));
 
-                if (comm.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente,_ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
+                try
                 {
-                    // Programming mode is turned on before the writes and turned off after them,
-                    // even when a write step fails. The write steps are chained, so a failure
-                    // skips every later one.
-                    comm.Programmazione_ON_OFF("ON");
-                    // The write order is terminals, then expander configuration, then generic
-                    // terminal settings, then radio expander. Each step runs only if the step
-                    // before it succeeded. 0xFFFF is passed the same way to each expander step.
-                    if (comm.ScriviTerminali(ref this._ram, ref toolStripProgressBar1))
+                    if (comm.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente,_ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
                     {
-                        if (comm.ScriviConfigurazioneExpander(ref this._ram, 0xFFFF, ref toolStripProgressBar1))
+                        // Programming mode is turned on before the writes and turned off after them,
+                        // even when a write step fails or throws. The write steps are chained, so a
+                        // failure skips every later one.
+                        comm.Programmazione_ON_OFF("ON");
+                        try
                         {
-                            if (comm.ScriviPrgGenericTerm(ref this._ram, 0xFFFF, ref toolStripProgressBar1))
+                            // The write order is terminals, then expander configuration, then generic
+                            // terminal settings, then radio expander. Each step runs only if the step
+                            // before it succeeded. 0xFFFF is passed the same way to each expander step.
+                            if (comm.ScriviTerminali(ref this._ram, ref toolStripProgressBar1))
                             {
-                                comm.ScriviRadioExpander(ref this._ram, 0xFFFF);
+                                if (comm.ScriviConfigurazioneExpander(ref this._ram, 0xFFFF, ref toolStripProgressBar1))
+                                {
+                                    if (comm.ScriviPrgGenericTerm(ref this._ram, 0xFFFF, ref toolStripProgressBar1))
+                                    {
+                                        comm.ScriviRadioExpander(ref this._ram, 0xFFFF);
+                                    }
+                                }
                             }
                         }
+                        finally
+                        {
+                            comm.Programmazione_ON_OFF("OFF");
+                        }
                     }
-                    comm.Programmazione_ON_OFF("OFF");
                 }
-                // The connection is closed whether or not the firmware check passed. An exception
-                // skips this close, and the catch only restores the cursor.
-                comm.ChiudiConnessione();
+                finally
+                {
+                    // The connection is closed whether or not the firmware check passed, and after
+                    // an exception too, which the catch reports.
+                    comm.ChiudiConnessione();
+                }
                 comm = null;
                 Cursor = Cursors.Default;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -454,10 +467,10 @@ namespace Centrale6
                     if (comm.LeggiTerminali(ref this._ram, ref toolStripProgressBar1))
                     {
                         comm.LeggiEventi(ref this._ram, 0xFFFF, ref toolStripProgressBar1);
-                        // The connection is only closed when the terminals were read. It is also
-                        // closed when the firmware check fails, before returning early.
-                        comm.ChiudiConnessione();
                     }
+                    // The connection is closed whether or not the terminals were read. It is also
+                    // closed when the firmware check fails, before returning early.
+                    comm.ChiudiConnessione();
                 }
                 else
                 {
