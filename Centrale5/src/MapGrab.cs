@@ -28,9 +28,8 @@ namespace Centrale5
                 {
                     line = line.TrimEnd();
                     line = line.TrimStart();
-                    // This is a substring match, so the first line containing the text anywhere
-                    // wins, including longer symbol names.
-                    if (line.Contains(str))
+                    // The first line having a whitespace-separated token equal to the text wins.
+                    if (line.Split(' ', '\t').Contains(str))
                         break;
                 }
             }

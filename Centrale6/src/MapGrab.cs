@@ -33,10 +33,8 @@ namespace Centrale6
                     line = line.TrimStart(null);
 
                     // Se la linea contiene la stringa allora lo prende ed esce dal ciclo while
-                    if (line.Contains(str) == true)
+                    if (Array.IndexOf(line.Split(' ', '\t'), str) >= 0)
                     {
-                        // Contains matches substrings, so the first line holding the symbol
-                        // anywhere wins, even inside a longer name.
                         break;
                     }
 
