@@ -5072,7 +5072,8 @@ namespace Centrale5
             appo_12[0] = _ram.Centrale.t_superv_viaradio;
             appo_13[0] = _ram.Centrale.ritardo_batt_bassa;
             // This writes only the first two option bytes again, from the same appo_2 buffer.
-            err_0 = write_d_d(appo_2, 2, mappaRam.eep_options, 2, 0xFF);
+            if (err_0 == 0)
+                err_0 = write_d_d(appo_2, 2, mappaRam.eep_options, 2, 0xFF);
             err_1 = write_d_d(appo_3, 1, mappaRam.exf_bus_baudrate, 1, 0xFF);
             err_2 = write_d_d(appo_4, 1, mappaRam.exf_delay_fault_ac, 1, 0xFF);
             err_3 = write_d_d(appo_11, 8, mappaRam.eep_periodicita, 8, 0xFF);
@@ -5150,7 +5151,7 @@ namespace Centrale5
 
 
                     temp_ = MyGetBytes(_ram.Centrale.ConnessioneIP.Password.PadRight(30, '\0'));
-                    for (byte i = 0; i < temp_.Length; i++)
+                    for (byte i = 0; i < temp_.Length && i < 30; i++)
                     {
                         appo_20[83 + i] = temp_[i];
                     }
@@ -5428,7 +5429,8 @@ namespace Centrale5
 
             // Sends the first two bytes of the option block again, taken from the buffer already
             // patched above.
-            trasmesso_opz1 = write_d_d(opzioni, 2, mappaRam.eep_options, 2, 255);
+            if (trasmesso_opz1 == 0)
+                trasmesso_opz1 = write_d_d(opzioni, 2, mappaRam.eep_options, 2, 255);
             Trasmesso_exf_bus_baudrate = write_d_d(baudrate, 1, mappaRam.exf_bus_baudrate, 1, 255);
             Trasmesso_exf_delay_fault_ac = write_d_d(ritardo_ac, 1, mappaRam.exf_delay_fault_ac, 1, 255);
             Trasmesso_eep_periodicita = write_d_d(periodicita, 8, mappaRam.eep_periodicita, 8, 255);
@@ -5515,11 +5517,10 @@ namespace Centrale5
                 {
                     MyPassword = MyGetBytes(_ram.Centrale.ConnessioneIP.Password.PadRight(30, '\0'));
 
-                    for (i = 0; i < MyPassword.Length; i++)
+                    for (i = 0; i < MyPassword.Length && i < 30; i++)
                     {
                         // The password starts at offset 83, so 30 bytes fill the block to its end
-                        // at 112. This copy assumes MyGetBytes returns no more than 30 bytes. A
-                        // longer result would run past the end of network.
+                        // at 112.
                         network[83 + i] = MyPassword[i];
                     }
                 }

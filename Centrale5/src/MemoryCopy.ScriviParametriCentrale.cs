@@ -56,7 +56,8 @@ namespace Centrale5
                 read_eep_OPT_NUM = write_d_d(temp_d_eep_OPT_NUM, 6, mappaRam.eep_options, 6, 255);
             }
 
-            read_eep_OPT_NUM = write_d_d(temp_d_eep_OPT_NUM, 2, mappaRam.eep_options, 2, 255);
+            if (read_eep_OPT_NUM == 0)
+                read_eep_OPT_NUM = write_d_d(temp_d_eep_OPT_NUM, 2, mappaRam.eep_options, 2, 255);
 
             //ibus baudrate
             byte[] temp_d_exf_bus_baudrate = new byte[1];
@@ -143,10 +144,10 @@ namespace Centrale5
             {
                 byte[] temp = new byte[15];
                 temp = MyGetBytes(_ram.Centrale.TestConnessioneIP.IPAddress);
-                // Exactly 15 bytes are copied into offsets 6..20, so MyGetBytes must return at
-                // least 15 bytes for the address string. The rest of the 100-byte area stays zero
+                // Up to 15 bytes are copied into offsets 6..20, limited by the length returned by
+                // MyGetBytes for the address string. The rest of the 100-byte area stays zero
                 // from the loop above.
-                for (int i = 0; i < 15; i++)
+                for (int i = 0; i < 15 && i < temp.Length; i++)
                 {
                     temp_d_eep_INTERNET_VERIFY[6 + i] = temp[i];
                 }
@@ -187,7 +188,7 @@ namespace Centrale5
             if (_ram.Centrale.ConnessioneIP.Password != null && _ram.Centrale.ConnessioneIP.Password.Trim() != "")
             {
                 byte[] temp_password = MyGetBytes(_ram.Centrale.ConnessioneIP.Password.PadRight(30, '\0'));
-                for (byte pnt = 0; pnt < temp_password.Length; pnt++)
+                for (byte pnt = 0; pnt < temp_password.Length && pnt < 30; pnt++)
                     temp_d_eep_NET_ADDRESS[83 + pnt] = temp_password[pnt];
             }
 
@@ -262,8 +263,8 @@ namespace Centrale5
             write_exf_OPTIONS_ALL = write_d_d(temp_d_exf_OPTIONS_ALL, 4, mappaRam.exf_options_all, 4, 255);
 
             // Single & evaluates every operand. In any case all writes have already run by this
-            // point. read_eep_OPT_NUM here holds the status of the last option write, not of the
-            // read.
+            // point. read_eep_OPT_NUM here holds the status of the last option write, or of the
+            // read when the read failed.
             if (read_eep_OPT_NUM == 0 & write_exf_bus_baudrate == 0 & write_exf_delay_fault_ac == 0 &
                  read_eep_PERIODICITA == 0 & write_exf_supervisione_wls == 0 & write_exf_ritardo_batt_bassa == 0 &
                  write_eep_guasti_non_pronto == 0 & write_exf_Talveza_Data == 0 & read_eep_PRG_OPZIONI_PER_EV == 0 &

@@ -185,7 +185,8 @@ namespace Centrale6
 
             // Sends the first two bytes of the option block again, taken from the buffer already
             // patched above.
-            trasmesso_opz1 = write_d_d(opzioni, 2, mappaRam.eep_options, 2, 255);
+            if (trasmesso_opz1 == 0)
+                trasmesso_opz1 = write_d_d(opzioni, 2, mappaRam.eep_options, 2, 255);
             Trasmesso_exf_bus_baudrate = write_d_d(baudrate, 1, mappaRam.exf_bus_baudrate, 1, 255);
             Trasmesso_exf_delay_fault_ac = write_d_d(ritardo_ac, 1, mappaRam.exf_delay_fault_ac, 1, 255);
             Trasmesso_eep_periodicita = write_d_d(periodicita, 8, mappaRam.eep_periodicita, 8, 255);
@@ -272,11 +273,10 @@ namespace Centrale6
                 {
                     MyPassword = MyGetBytes(_ram.Centrale.ConnessioneIP.Password.PadRight(30, '\0'));
 
-                    for (i = 0; i < MyPassword.Length; i++)
+                    for (i = 0; i < MyPassword.Length && i < 30; i++)
                     {
                         // The password starts at offset 83, so 30 bytes fill the block to its end
-                        // at 112. This copy assumes MyGetBytes returns no more than 30 bytes. A
-                        // longer result would run past the end of network.
+                        // at 112.
                         network[83 + i] = MyPassword[i];
                     }
                 }

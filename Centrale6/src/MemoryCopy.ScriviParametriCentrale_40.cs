@@ -132,7 +132,8 @@ namespace Centrale6
             appo_12[0] = _ram.Centrale.t_superv_viaradio;
             appo_13[0] = _ram.Centrale.ritardo_batt_bassa;
             // This writes only the first two option bytes again, from the same appo_2 buffer.
-            err_0 = write_d_d(appo_2, 2, mappaRam.eep_options, 2, 0xFF);
+            if (err_0 == 0)
+                err_0 = write_d_d(appo_2, 2, mappaRam.eep_options, 2, 0xFF);
             err_1 = write_d_d(appo_3, 1, mappaRam.exf_bus_baudrate, 1, 0xFF);
             err_2 = write_d_d(appo_4, 1, mappaRam.exf_delay_fault_ac, 1, 0xFF);
             err_3 = write_d_d(appo_11, 8, mappaRam.eep_periodicita, 8, 0xFF);
@@ -210,7 +211,7 @@ namespace Centrale6
 
 
                     temp_ = MyGetBytes(_ram.Centrale.ConnessioneIP.Password.PadRight(30, '\0'));
-                    for (byte i = 0; i < temp_.Length; i++)
+                    for (byte i = 0; i < temp_.Length && i < 30; i++)
                     {
                         appo_20[83 + i] = temp_[i];
                     }
