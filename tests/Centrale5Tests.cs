@@ -103,6 +103,23 @@ namespace Tests
             Assert.Equal(0, ram.Aree[2].tempo_ronda);
         }
 
+        // An equation that does not compile (too long for its record) fails the bulk write and leaves the image's equations as they were.
+        [Fact]
+        public void MemoryCopy_bulk_equation_write_fails_on_an_equation_that_does_not_compile_and_keeps_the_stored_ones()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            ram.eventoprogr[1].evprog = "A1";
+            byte[] eep = new byte[131072], exf = new byte[16777216], nexus = new byte[16777216];
+            var w = new MemoryCopy(ram, dg, "4.00", "4.00", "W", 0, 0, ref eep, ref exf, ref nexus, cliente);
+            Assert.True(w.ScriviEventiProgrammabili_30(ref ram, 65535));
+            ram.eventoprogr[1].evprog = new string('A', 200);
+            Assert.False(w.ScriviEventiProgrammabili_30(ref ram, 65535));
+
+            var letta = NuovaRam("4.00", out dg, out cliente);
+            Assert.True(new MemoryCopy(letta, dg, "4.00", "4.00", "R", 0, 0, ref eep, ref exf, ref nexus, cliente).LeggiEventiProgrammabili_30(ref letta, 65535));
+            Assert.Equal("A1", letta.eventoprogr[1].evprog.Trim());
+        }
+
         // The panel window shows the page it is asked for (the terminal page first, as on opening) and closes the one shown before.
         [Fact]
         public void VaiAScheda_shows_the_named_page_in_place_of_the_previous_one()

@@ -617,10 +617,13 @@ namespace Centrale5
                     if (_ram.eventoprogr[i].evprog != "")
                     {
                         errore = equazione_to_eeprom_20x(_ram.eventoprogr[i].evprog, ram);
+                        if (errore != 0)
+                        {
+                            return false;
+                        }
                     }
-                    // If encoding fails, that slot is left zero in qBuffer, and the bulk write
-                    // still goes ahead. As a result, the function can return true even though some
-                    // equations were lost.
+                    // If encoding fails, nothing is written and the method returns false, so the
+                    // stored equations are kept.
                     if (errore == 0)
                     {
                         for (j = 0; j < general.MAX_STRUCT_EVENTO_PROGRAMMABILE; j++)
@@ -629,8 +632,8 @@ namespace Centrale5
                         }
                     }
                 }
-                // Only the result of the final write decides the return value. Encoder errors in
-                // the loop do not affect it.
+                // Once every equation has been encoded, the result of the final write decides the
+                // return value.
                 errore = write_d_d(qBuffer, mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI, mappaRam.exf_equation_prg,
                     mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI , 0xFF);
                 if (errore == 0)
@@ -690,6 +693,10 @@ namespace Centrale5
                     if (_ram.eventoprogr[i].evprog != "")
                     {
                         errore = equazione_to_eeprom_30x(_ram.eventoprogr[i].evprog, ram);
+                        if (errore != 0)
+                        {
+                            return false;
+                        }
                     }
                     if (errore == 0)
                     {

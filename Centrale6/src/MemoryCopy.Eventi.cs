@@ -240,8 +240,9 @@ namespace Centrale6
                     errore = 0;
                     if (_ram.eventoprogr[i].evprog != "")
                         errore = equazione_to_eeprom_20x(_ram.eventoprogr[i].evprog, vett2);
-                    // In the bulk path, an equation that fails to encode leaves its slot zeroed.
-                    // The loop goes on and the block is still written.
+                    // In the bulk path too, an equation that fails to encode stops the method
+                    // before anything is written.
+                    if (errore != 0) return false;
                     if (errore == 0)
                     {
                         for (byte j = 0; j < general.MAX_STRUCT_EVENTO_PROGRAMMABILE; j++)
@@ -292,6 +293,7 @@ namespace Centrale6
                     errore = 0;
                     if (_ram.eventoprogr[i].evprog != "")
                         errore = equazione_to_eeprom_30x(_ram.eventoprogr[i].evprog, vett2);
+                    if (errore != 0) return false;
                     if (errore == 0)
                     {
                         for (byte j = 0; j < general.MAX_STRUCT_EVENTO_PROGRAMMABILE; j++)

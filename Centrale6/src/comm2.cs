@@ -185,9 +185,8 @@ namespace Centrale6
                 pb1.Value = 0;
                 pb1.Visible = true;
 
-                // A fresh zeroed temp buffer is used per equation, so an equation that fails to
-                // compile stays all zero in the block. In this path the failure is not reported,
-                // and the block is still written.
+                // A fresh zeroed temp buffer is used per equation. As in single-record mode, a
+                // compile error stops the method before anything is sent.
                 for (int i = 0; i < general.MAX_NUM_PROGRAMMABILE; i++)
                 {
                     byte[] temp = new byte[general.MAX_STRUCT_EVENTO_PROGRAMMABILE];
@@ -195,6 +194,12 @@ namespace Centrale6
                     if (_ram.eventoprogr[i].evprog != "")
                         r = equazione_to_eeprom_30x(_ram.eventoprogr[i].evprog, temp);
 
+                    if (r != 0)
+                    {
+                        pb1.Visible = false;
+                        MessaggioErroreEquazione(r);
+                        return false;
+                    }
                     if (r == 0)
                     {
                         for (byte j = 0; j < general.MAX_STRUCT_EVENTO_PROGRAMMABILE; j++)
