@@ -912,11 +912,11 @@ namespace Centrale5
                                             }
                                             #endregion
 
-                                            // AggCENTRALE is not in this check, so a failed panel
-                                            // update alone still gives the success text. Every
+                                            // AggCENTRALE is part of this check, so a failed panel
+                                            // update alone gives the failure text. Every
                                             // module flag starts at true, and a module skipped by
                                             // the goto or by its if keeps that value.
-                                            if (AggLETTORIFRUTTO && AggLETTORIPARETE && AggTASTWIRELESS && AggESPANSIONI &&
+                                            if (AggCENTRALE && AggLETTORIFRUTTO && AggLETTORIPARETE && AggTASTWIRELESS && AggESPANSIONI &&
                                                 AggRICEVITORI && AggTASTSEMPLICI && AggMODULIGSM && AggTASTIERETOUCH &&
                                                 AggSIRENEBUS && AggSONDETEMPERATURA && AggSCHEDEDOMOTICHE && AggPRIMELAN &&
                                                 AggISOLATORI && AggSTAZIONIALIMENTAZIONE && AggNEBBIOGENI)
@@ -950,8 +950,8 @@ namespace Centrale5
 
                                         // 0 means the cloud connection for the update opened. Any
                                         // other value shows the cloud error message, and
-                                        // AggCENTRALE stays true, so the final text still reports
-                                        // success.
+                                        // AggCENTRALE is set to false, so the final text reports
+                                        // failure.
                                         if (Comunicazione.ApriConnessioneCloudPerAggiornamento() == 0)
                                         {
                                             // The panel is updated only if a test read over the
@@ -1011,13 +1011,15 @@ namespace Centrale5
                                             }
                                                 else
                                             {
-                                                // Here AggCENTRALE also keeps its starting value of
-                                                // true, so success text follows the error message.
+                                                // Here AggCENTRALE is also set to false, so
+                                                // failure text follows the error message.
+                                                AggCENTRALE = false;
                                                 MessageBox.Show(StringheFunct.CercaStringa(30184, _DatiGlobali.StringheGlobali, 100, true));
                                             }
                                         }
                                         else
                                         {
+                                            AggCENTRALE = false;
                                             MessageBox.Show(StringheFunct.CercaStringa(30184, _DatiGlobali.StringheGlobali, 100, true));
                                         }
 
@@ -1045,8 +1047,13 @@ namespace Centrale5
                                     }
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                progressBar2.Visible = false;
+                                progressBar3.Visible = false;
+                                this.Cursor = Cursors.Default;
+                                lblDoing.Text = StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 196, true);
+                                MessageBox.Show(this, ex.Message);
                             }
                         }
                         else

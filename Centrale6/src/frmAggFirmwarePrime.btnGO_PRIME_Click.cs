@@ -15,7 +15,7 @@ namespace Centrale6
         private void btnGO_PRIME_Click(object sender, EventArgs e)
         {
             // One Comm object serves the whole chain. Every exit path, including a failed firmware
-            // read and the swallowed exception, reaches ChiudiConnessione at the end.
+            // read and a caught exception, reaches ChiudiConnessione at the end.
             Comm c = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, _myMainForm);
             // Starts true so the cloud path, which asks nothing, goes on without a prompt.
             bool going_to_continue = true;
@@ -25,6 +25,7 @@ namespace Centrale6
             // Every result flag starts true. A step that never runs therefore counts as a success
             // in the final all-steps test. The names do not always match the step whose result
             // they hold, so follow the assignments, not the names.
+            bool update_centrale = true;
             bool update_keyb_radio = true;
             bool update_rec_radio = true;
             bool update_keyb_bus = true;
@@ -60,9 +61,8 @@ namespace Centrale6
                         // that a step shows when it returns error 2.
                         if (!c.VerificaAreeInserite())
                         {
-                            // Any exception here is swallowed. Control falls through to
-                            // ChiudiConnessione, and the cursor and progress bars stay as the
-                            // failing step left them.
+                            // Any exception here is shown, the cursor and progress bars are
+                            // reset, and control falls through to ChiudiConnessione.
                             try
                             {
                                 // Over the cloud only the panel itself is updated, so the warning
@@ -147,7 +147,8 @@ namespace Centrale6
                                             // call runs, and it is hidden again right after.
                                             progressBar2.Visible = true;
 
-                                            if (this.Aggiorna_CENTRALE(ref error) == true)
+                                            update_centrale = this.Aggiorna_CENTRALE(ref error);
+                                            if (update_centrale)
                                             {
                                                 this.pbOp0_0_0.Image = imageList2.Images[1];
                                             }
@@ -862,7 +863,7 @@ namespace Centrale6
                                                                                                 // were skipped are still true. A skipped wireless
                                                                                                 // keypad step therefore does not turn the summary
                                                                                                 // into the failure text.
-                                                                                                if ((update_keyb_bus & update_rec_radio & update_keyb_radio & update_moduli_gsm & update_ricevitori_radio & update_keyb_buscard & update_supply_station & update_keyb_buscardrfid_19 & update_siren_bus & update_detect_temp & update_keyb_buscardrfid_16 & update_isolators & update_stazioni_alimentazione & update_nebbiogeni) == true)
+                                                                                                if ((update_centrale & update_keyb_bus & update_rec_radio & update_keyb_radio & update_moduli_gsm & update_ricevitori_radio & update_keyb_buscard & update_supply_station & update_keyb_buscardrfid_19 & update_siren_bus & update_detect_temp & update_keyb_buscardrfid_16 & update_isolators & update_stazioni_alimentazione & update_nebbiogeni) == true)
                                                                                                 {
                                                                                                     lblDoing.Text = StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 195);
                                                                                                 }
@@ -909,6 +910,7 @@ namespace Centrale6
                                             // update is attempted, and error stays 0.
                                             if (c.ApriConnessioneCloudPerAggiornamento() != 0)  // Non mi sono loggato sul CLOUD
                                             {
+                                                update_centrale = false;
                                                 MessageBox.Show(StringheFunct.CercaStringa(30184, _DatiGlobali.StringheGlobali, 100));  //F010 - SERVIZIO CLOUD NON ATTIVATO
                                             }
                                             else
@@ -932,7 +934,8 @@ namespace Centrale6
 
                                                     // Same icon and code handling as the local panel
                                                     // step, including case 23.
-                                                    if (this.Aggiorna_CENTRALE(ref error) == true)
+                                                    update_centrale = this.Aggiorna_CENTRALE(ref error);
+                                                    if (update_centrale)
                                                     {
                                                         this.pbOp0_0_0.Image = imageList2.Images[1];
                                                     }
@@ -965,6 +968,7 @@ namespace Centrale6
                                                 }
                                                 else
                                                 {
+                                                    update_centrale = false;
                                                     MessageBox.Show(StringheFunct.CercaStringa(30184, _DatiGlobali.StringheGlobali, 100));  //F010 - SERVIZIO CLOUD NON ATTIVATO
                                                 }
                                             }
@@ -974,10 +978,9 @@ namespace Centrale6
                                             // shown in that case as well.
                                             if (error != 2)
                                             {
-                                                // update_keyb_bus is never reassigned on the cloud
-                                                // path. It stays true, so this branch always picks
-                                                // text 195, whatever the panel step returned.
-                                                if (update_keyb_bus)
+                                                // On the cloud path only the panel counts toward
+                                                // the summary.
+                                                if (update_centrale)
                                                 {
                                                     lblDoing.Text = StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 195);
                                                 }
@@ -1000,8 +1003,13 @@ namespace Centrale6
                                 }
 
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                progressBar2.Visible = false;
+                                this.progressBar3.Visible = false;
+                                Cursor = Cursors.Default;
+                                lblDoing.Text = StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 196);
+                                MessageBox.Show(this, ex.Message);
                             }
                         }
                         else
