@@ -650,7 +650,7 @@ namespace Centrale5
 			this.pbOp_Info_14.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
 			this.pbOp_Info_14.TabIndex = 194;
 			this.pbOp_Info_14.TabStop = false;
-			this.pbOp_Info_14.Tag = "12";
+			this.pbOp_Info_14.Tag = "14";
 			this.pbOp_Info_14.Visible = false;
 			this.pbOp_Info_14.MouseEnter += new System.EventHandler(this.pbOp_Info_MouseEnter);
 			// 
