@@ -821,6 +821,7 @@ namespace Centrale5
                     Application.DoEvents();
                 }
 
+                if (T.IsFaulted) throw T.Exception;
                 T.Dispose();
                 T = null;
                 GC.Collect();
@@ -909,6 +910,7 @@ namespace Centrale5
                     Application.DoEvents();
                 }
 
+                if (T.IsFaulted) throw T.Exception;
                 T.Dispose();
                 T = null;
                 GC.Collect();
@@ -1002,6 +1004,7 @@ namespace Centrale5
                     Application.DoEvents();
                 }
 
+                if (T.IsFaulted) throw T.Exception;
                 T.Dispose();
                 T = null;
                 GC.Collect();
@@ -1093,6 +1096,7 @@ namespace Centrale5
                     Application.DoEvents();
                 }
 
+                if (T.IsFaulted) throw T.Exception;
                 T.Dispose();
                 T = null;
                 GC.Collect();
@@ -1184,6 +1188,7 @@ namespace Centrale5
                     Application.DoEvents();
                 }
 
+                if (T.IsFaulted) throw T.Exception;
                 T.Dispose();
                 T = null;
                 GC.Collect();
@@ -1277,6 +1282,7 @@ namespace Centrale5
                     Application.DoEvents();
                 }
 
+                if (T.IsFaulted) throw T.Exception;
                 T.Dispose();
                 T = null;
                 GC.Collect();

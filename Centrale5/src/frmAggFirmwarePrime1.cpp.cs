@@ -68,6 +68,7 @@ namespace Centrale5 {
                     }
                     Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 // The task is already complete here, so dropping it and collecting releases the
@@ -146,6 +147,7 @@ namespace Centrale5 {
                     }
                     Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -256,6 +258,7 @@ namespace Centrale5 {
                     }
                     Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -326,6 +329,7 @@ namespace Centrale5 {
                     }
                     Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -395,6 +399,7 @@ namespace Centrale5 {
                     }
                     Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -464,6 +469,7 @@ namespace Centrale5 {
                     }
                     Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -533,6 +539,7 @@ namespace Centrale5 {
                     }
                     Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -602,6 +609,7 @@ namespace Centrale5 {
                     }
                     Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -671,6 +679,7 @@ namespace Centrale5 {
                     }
                     Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -746,8 +755,8 @@ namespace Centrale5 {
 
 
             // ApriConnessione returns 0 on success. If the FTP connection fails, or the user picks
-            // Cancel, nothing is uploaded and the method still returns true without setting
-            // iEsito_ret.
+            // Cancel, nothing is uploaded and the method returns false with iEsito_ret set to
+            // -1.
             if (aFTP.ApriConnessione() == 0)
             {
                 if (MessageBox.Show(myLib.StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali,116), "", MessageBoxButtons.OKCancel) == DialogResult.OK)
@@ -869,7 +878,14 @@ namespace Centrale5 {
                     }
                     connettore.Close();
                     connettore = null;
+                } else {
+                    aFTP.ChiudiConnessione();
+                    iEsito_ret = -1;
+                    return false;
                 }
+            } else {
+                iEsito_ret = -1;
+                return false;
             }
             return true;
         }

@@ -99,6 +99,7 @@ namespace Centrale6
                     System.Windows.Forms.Application.DoEvents();
                 }
                 // The task has already completed at this point, so disposing it does not wait.
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -177,6 +178,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -250,6 +252,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -319,6 +322,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -386,6 +390,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -456,6 +461,7 @@ namespace Centrale6
                     // This keeps the form responsive while the GSM update runs on the worker task.
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -524,6 +530,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -651,6 +658,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -719,6 +727,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -785,6 +794,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -853,6 +863,7 @@ namespace Centrale6
                     // Pumping messages here keeps the window responsive between progress polls.
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -920,6 +931,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -987,6 +999,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();
@@ -1055,6 +1068,7 @@ namespace Centrale6
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
                 GC.Collect();

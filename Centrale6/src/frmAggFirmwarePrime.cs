@@ -500,6 +500,7 @@ namespace Centrale6
                     Application.DoEvents();
                 }
 
+                if (t.IsFaulted) throw t.Exception;
                 t.Dispose();
                 t = null;
 
