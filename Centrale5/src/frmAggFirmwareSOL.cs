@@ -543,6 +543,7 @@ namespace Centrale5
                         Application.DoEvents();
 
                     }
+                    AggiornaCarichi.Wait();
                     AggiornaCarichi.Dispose();
                     AggiornaCarichi = null;
                     GC.Collect();
@@ -623,6 +624,7 @@ namespace Centrale5
                         Application.DoEvents();
 
                     }
+                    AggiornaCarichi.Wait();
                     AggiornaCarichi.Dispose();
                     AggiornaCarichi = null;
                     GC.Collect();
@@ -699,6 +701,7 @@ namespace Centrale5
                         Application.DoEvents();
 
                     }
+                    AggiornaCarichi.Wait();
                     AggiornaCarichi.Dispose();
                     AggiornaCarichi = null;
                     GC.Collect();
@@ -776,6 +779,7 @@ namespace Centrale5
                         Application.DoEvents();
 
                     }
+                    AggiornaCarichi.Wait();
                     AggiornaCarichi.Dispose();
                     AggiornaCarichi = null;
                     GC.Collect();
@@ -854,6 +858,7 @@ namespace Centrale5
                         Application.DoEvents();
 
                     }
+                    AggiornaCarichi.Wait();
                     AggiornaCarichi.Dispose();
                     AggiornaCarichi = null;
                     GC.Collect();
@@ -938,6 +943,7 @@ namespace Centrale5
                         Application.DoEvents();
 
                     }
+                    AggiornaCarichi.Wait();
                     AggiornaCarichi.Dispose();
                     AggiornaCarichi = null;
                     GC.Collect();
@@ -1027,6 +1033,7 @@ namespace Centrale5
                         Application.DoEvents();
 
                     }
+                    AggiornaCarichi.Wait();
                     AggiornaCarichi.Dispose();
                     AggiornaCarichi = null;
                     GC.Collect();
@@ -1106,6 +1113,7 @@ namespace Centrale5
                         Application.DoEvents();
 
                     }
+                    AggiornaCarichi.Wait();
                     AggiornaCarichi.Dispose();
                     AggiornaCarichi = null;
                     GC.Collect();
@@ -1334,6 +1342,7 @@ namespace Centrale5
                     try
                     {
                         this.Cursor = Cursors.WaitCursor;
+                        btnGO_SOL.Enabled = false;
 
 
                         bool bEsitoStepTastiereAlien = true;
@@ -1645,6 +1654,10 @@ namespace Centrale5
                     }
                     catch
                     {
+                    }
+                    finally
+                    {
+                        btnGO_SOL.Enabled = true;
                     }
                 }
                 else
@@ -2217,7 +2230,7 @@ namespace Centrale5
 
                         ImportaFWDaCloud(IDFw);
 
-                        if (VerificaFileImportato())
+                        if (VerificaFileImportato() && File.Exists(sPathSol))
                         {
                             System.IO.File.Copy("libdriver.dll", "libdriver_copy.dll", true);
                             try
