@@ -25,6 +25,7 @@ namespace Centrale5
 
             byte[] lpBuffer = null;
             UInt16 stato = 0;
+            Comm mc = null;
 
             try
             {
@@ -33,7 +34,7 @@ namespace Centrale5
                 /* ora c'è questa modifica che fa in modo che ci sia una corrispondenza tra tiporichiesta /      */
                 /* dispositivo  e la versione hw                                                                 */
                 stringa = sTipoDispo + sSerialNumber.PadLeft(8, '0') + "002" + sDescrizione;
-                Comm mc = new Comm(_ram, _DatiGlobali, ref _cliente, (byte)0,true, myLib.general.TrovaFrmMain(_myForm));
+                mc = new Comm(_ram, _DatiGlobali, ref _cliente, (byte)0,true, myLib.general.TrovaFrmMain(_myForm));
                 if (!mc.LeggiRevisioneFirmware(_cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore, ref _myForm._ActiveTab))
                 {
                     mc.ChiudiConnessione();
@@ -131,14 +132,19 @@ namespace Centrale5
                     MessageBox.Show(myLib.StringheFunct.CercaStringa(30067, _DatiGlobali.StringheGlobali, 178, true));
                     esito = false;
                 }
+                mc.ChiudiConnessione();
                 mc = null;
                 System.GC.Collect();
             }
             catch
             {
                 // Any exception, including a communication failure, only turns into a false
-                // result. The Comm instance is not closed on this path.
+                // result. The Comm instance is closed on this path as well.
                 esito = false;
+                if (mc != null)
+                {
+                    try { mc.ChiudiConnessione(); } catch { }
+                }
             }
             return esito;
         }
@@ -527,7 +533,7 @@ namespace Centrale5
             Comm mc = new Comm(_ram, _DatiGlobali, ref _cliente, (byte)0,true, myLib.general.TrovaFrmMain(_myForm));
             byte[] lpBuffer = null;
             UInt16 stato = 0;
-            byte Esito = 0;
+            byte Esito = byte.MaxValue;
             bool tempB = false;
 
             if (mc.LeggiRevisioneFirmware(_cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore, ref _myForm._ActiveTab))
@@ -536,18 +542,22 @@ namespace Centrale5
                 // the wait and only closes enrolment.
                 mc.KeyEnroll(0x01, lettore, chiave, ref lpBuffer);
                 stato = (UInt16)(lpBuffer[252] + (lpBuffer[253] << 8));
+                Esito = (byte)stato;
                 if (stato == 0)
                 {
                     lblInfoEnrollManuale.Text = myLib.StringheFunct.CercaStringa(30067, _DatiGlobali.StringheGlobali, 181, true);
                     iniziata = true;
+                    // Until a poll replies, the status is "waiting" (2), so a cancel before any
+                    // reply is not taken for a success.
+                    stato = 0x02;
                     // Rimango in attesa del pulsante premuto
                     do
                     {
                         lpBuffer = null;
                         mc.KeyEnroll(0x02, lettore, chiave, ref lpBuffer);
                         // A poll that returns no buffer keeps the previous status and continues
-                        // waiting. Application.DoEvents is called only when a reply arrives, so
-                        // the UI, including the cancel button, is serviced only then.
+                        // waiting. Application.DoEvents is called on every poll, so the UI,
+                        // including the cancel button, stays serviced.
                         if (lpBuffer != null)
                         {
                             stato = (UInt16)(lpBuffer[252] + (lpBuffer[253] << 8));
@@ -562,6 +572,8 @@ namespace Centrale5
                             if (stato != 0x02)
                                 stop = true;
                         }
+                        else
+                            Application.DoEvents();
                         Thread.Sleep(500);
                     } while (!stop);
 
