@@ -354,7 +354,7 @@ namespace Centrale5
 
         /// <summary>
         /// Cancels a running enrollment by setting the flags that the repeater polling loop checks.
-        /// For the "04" type it also tells the panel to stop acquiring a key.
+        /// For the "R04" type it also tells the panel to stop acquiring a key.
         /// </summary>
         private void btnAnnullaEnroll_Click(object sender, EventArgs e)
         {
@@ -367,9 +367,9 @@ namespace Centrale5
                 stop = true;
                 annulla = true;
 
-                // The type tags switched on elsewhere have the form "R04", so this literal "04"
-                // compares against sTipoDispo as written.
-                if (sTipoDispo == "04")
+                // The type tags switched on elsewhere have the form "R04", so the literal here
+                // uses the same form.
+                if (sTipoDispo == "R04")
                 {
                     nLettore = general.IndirizzoRicevitore[Convert.ToInt32(sIDRicevitore)];
                     try
@@ -399,12 +399,12 @@ namespace Centrale5
             ushort BytesValidi = 0;
             bool result = false;
 
-            if (myComm.LeggiRevisioneFirmware(_cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore, ref _myForm._ActiveTab))
+            // A panel that does not reply leaves Buffer null, and the result stays false.
+            if (myComm.LeggiRevisioneFirmware(_cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore, ref _myForm._ActiveTab)
+                && myComm.KeyEnroll(0, lettore, chiave, ref Buffer) == 0)
             {
-                myComm.KeyEnroll(0, lettore, chiave, ref Buffer);
                 // The count is little-endian in bytes 126–127 of the reply. For example, 0x02 and
-                // 0x01 give 2 + (1 << 8) = 258. Buffer must have been filled by KeyEnroll, or this
-                // line throws.
+                // 0x01 give 2 + (1 << 8) = 258.
                 BytesValidi = (ushort)(Buffer[126] + (Buffer[127] << 8));
                 switch (BytesValidi)
                 {
@@ -695,6 +695,7 @@ namespace Centrale5
                     }
                 }
                 else MessageBox.Show(StringheFunct.CercaStringa(30112, _DatiGlobali.StringheGlobali, 109, true));
+                myComm.ChiudiConnessione();
                 myComm = null;
             }
         }
