@@ -506,11 +506,11 @@ namespace Centrale5
 				// ListaDispositivi must have at least lstCodici.Items.Count slots, or this
 				// assignment throws. The caller's array is filled in place through ref.
 				ListaDispositivi[x] = lstCodici.Items[x].ToString();
-				// Duplicate key is the first 8 characters plus the last 2. For example
-				// "0912345600..." followed by "01" gives "0912345601". Two entries with the same
-				// code but different trailing flags are therefore not counted as duplicates. Every
-				// entry must be at least 8 characters long, or Substring throws.
-				minilista = ListaDispositivi[x].Substring(0, 8) + ListaDispositivi[x].Substring(ListaDispositivi[x].Length - 2, 2);
+				// Duplicate key is the first 14 characters, the device code, plus the last 2. Two
+				// entries with the same code but different trailing flags are therefore not
+				// counted as duplicates. Every entry must be at least 2 characters long, or
+				// Substring throws.
+				minilista = ListaDispositivi[x].Substring(0, Math.Min(14, ListaDispositivi[x].Length)) + ListaDispositivi[x].Substring(ListaDispositivi[x].Length - 2, 2);
 				if (TestataLista.Contains(minilista))
 				{
 					// Only the first duplicate shows a message; later duplicates are skipped

@@ -139,11 +139,10 @@ namespace Centrale5
             for (int i = 0; i < lstCodici.Items.Count; i++)
             {
                 ListaDispositivi[i] = lstCodici.Items[i].ToString();
-                // Duplicates are found by a 10-character key made of the first 8 characters and
-                // the last 2. Items that differ only in the description or in the middle
-                // characters count as the same device. Every item must be at least 8 characters
-                // long, or Substring throws.
-                codice = ListaDispositivi[i].Substring(0, 8) + ListaDispositivi[i].Substring(ListaDispositivi[i].Length - 2, 2);
+                // Duplicates are found by a key made of the first 14 characters, the device code.
+                // Items that differ only in the description or in the flags count as the same
+                // device.
+                codice = ListaDispositivi[i].Substring(0, Math.Min(14, ListaDispositivi[i].Length));
                 if (l.Contains(codice))
                 {
                     // The res check means only the first duplicate shows a message. Later
@@ -408,6 +407,7 @@ namespace Centrale5
             reader.Options.TryHarder = true;
 
             Result result = reader.Decode(bmp);
+            bmp.Dispose();
             if (result != null)
             {
                 Codice = result.ToString().Trim();
@@ -433,6 +433,7 @@ namespace Centrale5
 
             string sNewCodica_with_DescrArea = "";
             short nNumDisp = 0;
+            Comm myComm = null;
 
             try
             {
@@ -443,7 +444,7 @@ namespace Centrale5
 
                 // Recupero la centrale
                 // ------------------------------------------------------------
-                Comm myComm = new Comm(_ram, _DatiGlobali, ref _cliente, 0, true, myLib.general.TrovaFrmMain(_myForm));
+                myComm = new Comm(_ram, _DatiGlobali, ref _cliente, 0, true, myLib.general.TrovaFrmMain(_myForm));
 
                 // ------------------------------------------------------------
                 // Read the firmware revision of the configuration before to upload configured buffers.
@@ -482,6 +483,7 @@ namespace Centrale5
 
                                     myComm.MySleep(60000);
                                 }
+                            else bArruolato = false;
                             
                         }
                         else bArruolato = false;
@@ -500,11 +502,13 @@ namespace Centrale5
 
                 // Any exception from the communication calls returns false. The caller then shows
                 // the failure text on page 3.
+                myComm.ChiudiConnessione();
                 myComm = null;
                 GC.Collect();
             }
             catch
             {
+                if (myComm != null) myComm.ChiudiConnessione();
                 bArruolato = false; 
 
                 return bArruolato;
@@ -812,10 +816,12 @@ namespace Centrale5
                     else this.bEsitoArruolamentoPerUscita = false;
                 }
 
+                myComm.ChiudiConnessione();
                 myComm = null;
 
                 btnClear_Click(null, null);
             }
+            else myComm.ChiudiConnessione();
 
             this.Cursor = Cursors.Default;
             GC.Collect();
@@ -1014,6 +1020,7 @@ namespace Centrale5
                 if (general.VerificaNumeroDispositiviArruolati_Esa(_ram, sIDRicevitore, "R01"))
                 {
                     sDescrizione = txtDescrizioneRepeater.Text.Trim();
+                    myComm.ChiudiConnessione();
                     Arruola_Manuale_Repeater(sTipoDispo);
 
                     this.Cursor = Cursors.WaitCursor;
@@ -1029,6 +1036,7 @@ namespace Centrale5
                 }
                 else
                 {
+                    myComm.ChiudiConnessione();
                     switch (sTipoDispo)
                     {
                         case "R01":
@@ -1037,7 +1045,11 @@ namespace Centrale5
                     }
                 }
             }
-            else MessageBox.Show(StringheFunct.CercaStringa(30112, _DatiGlobali.StringheGlobali, 109, true));
+            else
+            {
+                myComm.ChiudiConnessione();
+                MessageBox.Show(StringheFunct.CercaStringa(30112, _DatiGlobali.StringheGlobali, 109, true));
+            }
             myComm = null;
         }
 
