@@ -427,9 +427,9 @@ namespace Centrale5
                 for (int j = 0; j < _RamGlobaleSOURCE.MacroSmartLink[i].parametro.Length; j++)
                 {
                     // Macro types 5 and 6 carry a 16-bit zone or terminal number in parametro[0]
-                    // (low byte) and parametro[1] (high byte). For these types only bytes 0 and 1
-                    // are written in the target. Any other target bytes keep whatever they already
-                    // held.
+                    // (low byte) and parametro[1] (high byte). When renumbering applies, only bytes
+                    // 0 and 1 are written in the target. Any other target bytes keep whatever they
+                    // already held.
                     if((_RamGlobaleSOURCE.MacroSmartLink[i].tipo_macro==5)||(_RamGlobaleSOURCE.MacroSmartLink[i].tipo_macro==6))
                     {
                         // These tests compare the whole firmware string, such as "1.0x". The
@@ -452,9 +452,9 @@ namespace Centrale5
                             }
                         }
 
-                        // When no renumbering applies, only the low byte is copied for types 5 and
+                        // When no renumbering applies, every byte is copied for types 5 and
                         // 6.
-                        _RamGlobaleDEST.MacroSmartLink[i].parametro[0] = _RamGlobaleSOURCE.MacroSmartLink[i].parametro[0];
+                        _RamGlobaleDEST.MacroSmartLink[i].parametro[j] = _RamGlobaleSOURCE.MacroSmartLink[i].parametro[j];
                     }
                     else
                     {
@@ -480,7 +480,7 @@ namespace Centrale5
                                 continue;
                             }
                         }
-                        _RamGlobaleDEST.MacroSmartLink[i].paramtro2[0] = _RamGlobaleSOURCE.MacroSmartLink[i].paramtro2[0];
+                        _RamGlobaleDEST.MacroSmartLink[i].paramtro2[j] = _RamGlobaleSOURCE.MacroSmartLink[i].paramtro2[j];
                     }
                     else
                     {
