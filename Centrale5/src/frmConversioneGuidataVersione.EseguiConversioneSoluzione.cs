@@ -803,7 +803,7 @@ namespace Centrale5
 			{
 				if (MemCopy.ScriviConfigurazioneSirene(ref this._RamGlobaleSOURCE, 65535))
 					if (MemCopy.ScriviDescrizioniSirene(ref this._RamGlobaleSOURCE, 65535))
-						if (MemCopy.ScriviPrgSirena_VR(_RamGlobaleSOURCE, 65535) &&
+						if (MemCopy.ScriviPrgSirena_VR(_RamGlobaleSOURCE, 65535) == false ||
 							 MemCopy.ScriviWLSDevice_Sirene(ref this._RamGlobaleSOURCE) == false
 							)
 							return;
