@@ -12,8 +12,8 @@ namespace Centrale5
         {
             // Copies each section into the 3.0 image in a fixed order. The first checked step that
             // returns false leaves the method at once, and every later section stays unwritten. An
-            // exception thrown inside a try block is caught there, and the copy goes on with the
-            // next block. One thrown outside a try, including from this line, reaches the caller.
+            // exception thrown inside a later try block is caught there, and the copy goes on with the
+            // next block. One thrown in the first try or outside a try, including from this line, reaches the caller.
             MemoryCopy COPIA = new MemoryCopy(_RamGlobaleSOURCE, _DatiGlobali, _FirmwareSOURCE, _FirmwareSOURCE, "W", Convert.ToInt16(_TipoCentraleSOURCE), Convert.ToInt16(_TipoCentraleDEST), ref BuffPrgSOURCE_EEP, ref BuffPrgSOURCE_EXF, _ClienteSRC);
 
             try
@@ -32,7 +32,7 @@ namespace Centrale5
                 // partly done.
                 System.Windows.Forms.Application.DoEvents();
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
 
             try
             {
@@ -331,7 +331,7 @@ namespace Centrale5
         {
             // This is the same sequence as the 3.0 copy, except that timers use ScriviTimer_31 and
             // weather stations are added after the temperature sensors. An exception inside a try
-            // block is caught and the copy continues; a false from a checked step ends it.
+            // block after the first is caught and the copy continues; a false from a checked step ends it.
             MemoryCopy COPIA = new MemoryCopy(_RamGlobaleSOURCE, _DatiGlobali, _FirmwareSOURCE, _FirmwareSOURCE, "W", Convert.ToInt16(_TipoCentraleSOURCE), Convert.ToInt16(_TipoCentraleDEST), ref BuffPrgSOURCE_EEP, ref BuffPrgSOURCE_EXF, _ClienteSRC);
 
             try
@@ -345,7 +345,7 @@ namespace Centrale5
 
                 System.Windows.Forms.Application.DoEvents();
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
 
             try
             {
@@ -647,7 +647,7 @@ namespace Centrale5
 
                 System.Windows.Forms.Application.DoEvents();
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
 
             try
             {
