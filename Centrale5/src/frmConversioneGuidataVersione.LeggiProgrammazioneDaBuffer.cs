@@ -21,8 +21,8 @@ namespace Centrale5
         /// <summary>
         /// This reads the stored programming buffer into _RamGlobaleDEST section by section, in the
         /// fixed order below. Each gated read returns a bool, and the first false returns at once,
-        /// so no later section is read. It has no return value: a full read, an early stop and a
-        /// caught exception all look the same to the caller. This variant has no event limit,
+        /// so no later section is read. It has no return value: a full read and an early stop
+        /// look the same to the caller, while an exception reaches it. This variant has no event limit,
         /// Nebbiogeni, HTTP out, AND zone or video verification reads.
         /// </summary>
         private void LeggiProgrammazioneDaBuffer31()
@@ -34,7 +34,7 @@ namespace Centrale5
             MemoryCopy w = new MemoryCopy(_RamGlobaleDEST, _DatiGlobali, _FirmwareDEST, _FirmwareSOURCE, "R", Convert.ToInt16(_TipoCentraleSOURCE), Convert.ToInt16(_TipoCentraleDEST), ref BuffPrgDEST_EEP, ref BuffPrgDEST_EXF, _ClienteSRC);
 
             // Every read inside here is covered by the catch at the end of the method. A throw
-            // from any section ends the method silently, exactly like a false.
+            // from any section ends the method and is passed on to the caller.
             try
             {
                 ////************* Read Parametri Centrale *******************************
@@ -329,10 +329,8 @@ namespace Centrale5
             }
             catch
             {
-                // Every exception from the reads ends here with no message and no flag. A broken
-                // section and a fully read buffer therefore look the same to the caller, because
-                // both return normally.
-                return;
+                // Every exception from the reads is passed on to the caller.
+                throw;
             }
 
             // Only a complete run reaches this line, or a run where just the configured-device
@@ -353,8 +351,8 @@ namespace Centrale5
             // buffers go by ref and may be reassigned.
             MemoryCopy w = new MemoryCopy(_RamGlobaleDEST, _DatiGlobali, _FirmwareDEST, _FirmwareSOURCE, "R", Convert.ToInt16(_TipoCentraleSOURCE), Convert.ToInt16(_TipoCentraleDEST), ref BuffPrgDEST_EEP, ref BuffPrgDEST_EXF, _ClienteSRC);
 
-            // As in LeggiProgrammazioneDaBuffer31, a throw from any section below lands in the
-            // silent catch.
+            // As in LeggiProgrammazioneDaBuffer31, a throw from any section below is passed on
+            // to the caller.
             try
             {
                 ////************* Read Parametri Centrale *******************************
@@ -550,7 +548,7 @@ namespace Centrale5
                                                                                                                                     // The same per-index loop as in
                                                                                                                                     // LeggiProgrammazioneDaBuffer31 runs from 0 to
                                                                                                                                     // general.N_MAX_BS200 - 1. An index above 255 would
-                                                                                                                                    // make Convert.ToByte throw into the silent catch.
+                                                                                                                                    // make Convert.ToByte throw into the catch.
                                                                                                                                     // The results of both reads are ignored.
                                                                                                                                     for (int i = 0; i < general.N_MAX_BS200; i++)
                                                                                                                                     {
@@ -614,9 +612,8 @@ namespace Centrale5
             }
             catch
             {
-                // As in the other read methods, any exception is dropped here and the method
-                // returns as if it had stopped at a failed section.
-                return;
+                // As in the other read methods, any exception is passed on to the caller.
+                throw;
             }
 
             // This is reached only after LeggiUscteSuTermostati and the per-index loop, or after
@@ -936,8 +933,8 @@ namespace Centrale5
             catch
             {
                 // Exceptions from any section, including the per-index loop and the NVR and video
-                // verification reads, are dropped here without a trace.
-                return;
+                // verification reads, are passed on to the caller.
+                throw;
             }
 
             // This is reached after LeggiZoneAND succeeded and after the NVR and video

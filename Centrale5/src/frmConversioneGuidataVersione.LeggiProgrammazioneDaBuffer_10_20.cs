@@ -535,9 +535,9 @@ namespace Centrale5 {
                 Application.DoEvents();
 
             } catch {
-                // Any exception from a section ends the read here. Sections read before it stay as
-                // read.
-                return;
+                // Any exception from a section ends the read here and is passed on to the caller.
+                // Sections read before it stay as read.
+                throw;
             }
             // Reached only when every section was read, since every early return skips it.
             Application.DoEvents();
@@ -771,7 +771,7 @@ namespace Centrale5 {
                 Application.DoEvents();
 
             } catch {
-                return;
+                throw;
             }
             Application.DoEvents();
         }
