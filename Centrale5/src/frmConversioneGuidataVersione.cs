@@ -322,7 +322,10 @@ namespace Centrale5
                             this.cmbModelli.Items.Add(TIPO_500, this.personalsettings.nomecentrale1 + " " + this.personalsettings.nomecentrale1_mod4);
                         }
 
-                        this.cmbModelli.SelectedIndex = 0;
+                        if (this.cmbModelli.Items.Count > 0)
+                        {
+                            this.cmbModelli.SelectedIndex = 0;
+                        }
                         break;
                     }
 
@@ -502,9 +505,17 @@ namespace Centrale5
                         }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (this.CurrentPage == 2)
+                {
+                    this.progressBar1.Visible = false;
+                    this.progressBar2.Visible = false;
+                    this.btnPrev.Enabled = true;
+                    this.btnAnnulla.Enabled = true;
+                }
             }
         }
         private void btnNext_Click(object sender, EventArgs e)

@@ -179,9 +179,16 @@ namespace Centrale6
                         break;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (CurrentPage == 2)
+                {
+                    progressBar1.Visible = false;
+                    btnPrev.Enabled = true;
+                    btnAnnulla.Enabled = true;
+                }
             }
         }
 
@@ -288,7 +295,7 @@ namespace Centrale6
         /// <summary>
         /// Reads the converted images into the destination image, section by section in the
         /// order the panel is written; a section that fails ends the read, and what was read so
-        /// far stays.
+        /// far stays. An exception is passed on to the caller.
         /// </summary>
         private void LeggiProgrammazioneDaBuffer()
         {
@@ -347,6 +354,7 @@ namespace Centrale6
             }
             catch
             {
+                throw;
             }
             Application.DoEvents();
         }
