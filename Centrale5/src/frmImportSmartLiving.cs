@@ -288,9 +288,15 @@ namespace Centrale5
                         }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (CurrentPage != 1)
+                {
+                    CurrentPage = 1;
+                    Wizard_Page();
+                }
             }
         }
 
@@ -500,28 +506,27 @@ namespace Centrale5
             try
             {
                 // Each section is read in a fixed order, and the first read that fails ends the
-                // whole load. Sections after it keep their initialized defaults, and no error
-                // reaches the wizard.
+                // whole load with an exception, so the wizard saves no partly read image.
                 if (DatiProgrammazioneChar.LeggiParametriCentrale(ref _RamGlobaleDEST))
                 {
                     if (!DatiProgrammazioneChar.LeggiInfoTelefono(ref _RamGlobaleDEST))
-                        return;
+                        throw new InvalidDataException();
 
                     if (!DatiProgrammazioneChar.LeggiParametriTelefono(ref _RamGlobaleDEST))
-                        return;
+                        throw new InvalidDataException();
 
                     if (!DatiProgrammazioneChar.LeggiParametriTastiere(ref _RamGlobaleDEST))
-                        return;
+                        throw new InvalidDataException();
 
                     if (!DatiProgrammazioneChar.LeggiParametriLettori(ref _RamGlobaleDEST))
-                        return;
+                        throw new InvalidDataException();
 
                     if (!DatiProgrammazioneChar.LeggiMessTast(ref _RamGlobaleDEST))
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
                 {
-                    return;
+                    throw new InvalidDataException();
                 }
 
                 Application.DoEvents();
@@ -530,10 +535,10 @@ namespace Centrale5
                 if (DatiProgrammazioneChar.LeggiPartizioni(ref _RamGlobaleDEST, 0xffff))
                 {
                     if (!DatiProgrammazioneChar.LeggiDescrizioniAree(ref _RamGlobaleDEST, 0xffff))
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -541,16 +546,16 @@ namespace Centrale5
                 if (DatiProgrammazioneChar.LeggiModiInserimento(ref _RamGlobaleDEST, 0xffff))
                 {
                     if (!DatiProgrammazioneChar.LeggiDescrizioniModins(ref _RamGlobaleDEST, 0xffff))
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
                 // Macro di attivazione..
                 if (!DatiProgrammazioneChar.LeggiMacro(ref _RamGlobaleDEST, 0xffff))
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -558,12 +563,12 @@ namespace Centrale5
                 if (DatiProgrammazioneChar.LeggiCodici(ref _RamGlobaleDEST, 0xffff))
                 {
                     if (!DatiProgrammazioneChar.LeggiDescrizioniCodici(ref _RamGlobaleDEST, 0xffff))
-                        return;
+                        throw new InvalidDataException();
 
                     DatiProgrammazioneChar.LeggiUserCodeEnabled(ref _RamGlobaleDEST);
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -571,14 +576,14 @@ namespace Centrale5
                 if (DatiProgrammazioneChar.LeggiChiavi(ref _RamGlobaleDEST, 0xffff))
                 {
                     if (!DatiProgrammazioneChar.LeggiDescrizioniChiavi(ref _RamGlobaleDEST, 0xffff))
-                        return;
+                        throw new InvalidDataException();
 
                     DatiProgrammazioneChar.LeggiUserKeyEnabled(ref _RamGlobaleDEST);
                     DatiProgrammazioneChar.LeggiUserKeyAcquisite(ref _RamGlobaleDEST);
                     DatiProgrammazioneChar.LeggiKeySerial(ref _RamGlobaleDEST);
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -586,16 +591,16 @@ namespace Centrale5
                 if (DatiProgrammazioneChar.LeggiTimer(ref _RamGlobaleDEST, 0xffff))
                 {
                     if (!DatiProgrammazioneChar.LeggiDescrizioniTimers(ref _RamGlobaleDEST, 0xffff))
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
                 // Eventi..
                 if (!DatiProgrammazioneChar.LeggiEventi(ref _RamGlobaleDEST, 0xffff))
-                    return;
+                    throw new InvalidDataException();
 
 
                 // Eventi Programmabili..
@@ -606,19 +611,19 @@ namespace Centrale5
                         if (DatiProgrammazioneChar.LeggiTemporizzatori(ref _RamGlobaleDEST))
                         {
                             if (!DatiProgrammazioneChar.LeggiDescrizioniEvProg(ref _RamGlobaleDEST, 0xffff))
-                                return;
+                                throw new InvalidDataException();
 
                             if (!DatiProgrammazioneChar.LeggiScenariUsciteDimming(ref _RamGlobaleDEST))
-                                return;
+                                throw new InvalidDataException();
                         }
                         else
-                            return;
+                            throw new InvalidDataException();
                     }
                     else
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -626,16 +631,16 @@ namespace Centrale5
                 if (DatiProgrammazioneChar.LeggiTelefono(ref _RamGlobaleDEST, 0xffff))
                 {
                     if (!DatiProgrammazioneChar.LeggiDescrizioniNumtel(ref _RamGlobaleDEST, 0xffff))
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
                 // Associazioni terminali..
                 if (!DatiProgrammazioneChar.LeggiTerminali(ref _RamGlobaleDEST))
-                    return;
+                    throw new InvalidDataException();
 
                 // Ricevitore
                 if (DatiProgrammazioneChar.LeggiTastiereConfigurate(ref _RamGlobaleDEST))
@@ -647,10 +652,10 @@ namespace Centrale5
                             if (DatiProgrammazioneChar.FindRadioExpander(ref _RamGlobaleDEST))
                             {
                                 if (!DatiProgrammazioneChar.LeggiPrgGenericTerm(ref _RamGlobaleDEST, 0xffff))
-                                    return;
+                                    throw new InvalidDataException();
                             }
                             else
-                                return;
+                                throw new InvalidDataException();
                         }
                     }
                 }
@@ -660,7 +665,7 @@ namespace Centrale5
 
                 // Icone ..
                 if (!DatiProgrammazioneChar.LeggiIcone(ref _RamGlobaleDEST, 0xffff))
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -670,7 +675,7 @@ namespace Centrale5
                     if (DatiProgrammazioneChar.LeggiTastiere_No_Scomparse(ref _RamGlobaleDEST, 0xffff))
                     {
                         if (!DatiProgrammazioneChar.LeggiDescrizioniTastiere(ref _RamGlobaleDEST, 0xffff))
-                            return;
+                            throw new InvalidDataException();
 
                         // The hysteresis vector and wireless keypad device reads ignore their
                         // results.
@@ -679,10 +684,10 @@ namespace Centrale5
                         DatiProgrammazioneChar.LeggiWLSDevice_Tastiere(ref _RamGlobaleDEST);
                     }
                     else
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -692,13 +697,13 @@ namespace Centrale5
                     if (DatiProgrammazioneChar.LeggiProxi(ref _RamGlobaleDEST, 0xffff))
                     {
                         if (!DatiProgrammazioneChar.LeggiDescrizioniProxi(ref _RamGlobaleDEST, 0xffff))
-                            return;
+                            throw new InvalidDataException();
                     }
                     else
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -706,12 +711,12 @@ namespace Centrale5
                 if (DatiProgrammazioneChar.LeggiExpanderConfigurati(ref _RamGlobaleDEST))
                 {
                     if (!DatiProgrammazioneChar.LeggiDescrizioniExpander(ref _RamGlobaleDEST, 0xffff))
-                        return;
+                        throw new InvalidDataException();
 
                     DatiProgrammazioneChar.LeggiVettoreOpzioniEspansioni(ref _RamGlobaleDEST, 0xffff);
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -724,21 +729,21 @@ namespace Centrale5
                         DatiProgrammazioneChar.LeggiPrgSirena_VR(ref _RamGlobaleDEST, 0xffff);
 
                         if (!DatiProgrammazioneChar.LeggiPatternSirene(ref _RamGlobaleDEST))
-                            return;
+                            throw new InvalidDataException();
                     }
                     else
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 if (!DatiProgrammazioneChar.LeggiLedSirena(ref _RamGlobaleDEST, 0xffff))
-                    return;
+                    throw new InvalidDataException();
 
                 // The siren patterns are read again here, so the patterns are filled even when the
                 // siren block above took its success path.
                 if (!DatiProgrammazioneChar.LeggiPatternSirene(ref _RamGlobaleDEST))
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -748,13 +753,13 @@ namespace Centrale5
                     if (DatiProgrammazioneChar.LeggiTapparelle(ref _RamGlobaleDEST, 0xffff))
                     {
                         if (!DatiProgrammazioneChar.LeggiDescrizioniTapparelle(ref _RamGlobaleDEST, 0xffff))
-                            return;
+                            throw new InvalidDataException();
                     }
                     else
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
 
@@ -762,10 +767,10 @@ namespace Centrale5
                 if (DatiProgrammazioneChar.LeggiSensoriTemperaturaConfigurati(ref _RamGlobaleDEST))
                 {
                     if (!DatiProgrammazioneChar.LeggiDescrizioniSensoriTemperatura(ref _RamGlobaleDEST, 0xffff))
-                        return;
+                        throw new InvalidDataException();
                 }
                 else
-                    return;
+                    throw new InvalidDataException();
 
                 Application.DoEvents();
                 // BS200 parameters..
@@ -779,7 +784,7 @@ namespace Centrale5
             }
             catch
             {
-                return;
+                throw;
             }
             Application.DoEvents();
         }
