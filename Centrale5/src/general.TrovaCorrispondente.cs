@@ -534,11 +534,11 @@ namespace Centrale5
                     if (myLib.general.ApriChiudiConnessione(ref fbConnection, "", "", _DatiGlobali.path_data + text, true))
                         load_Default.LoadEventoSingolo(k, driver, fbConnection, ref struct_evento_);
                     fbConnection.Close();
-                    // With else-if, only uscita_on is restored when both fields point to this
-                    // terminal.
+                    // Each field that points to this terminal is restored, including when both
+                    // do.
                     if (_ram.evento4[k].uscita_on == IndiceFisico + 1)
                         _ram.evento4[k].uscita_on = struct_evento_.uscita_on;
-                    else if (_ram.evento4[k].uscita_off == IndiceFisico + 1)
+                    if (_ram.evento4[k].uscita_off == IndiceFisico + 1)
                         _ram.evento4[k].uscita_off = struct_evento_.uscita_off;
                 }
             }
@@ -761,7 +761,7 @@ namespace Centrale5
                                             {
                                                 if ((Indice >= 975) & (Indice < 985))
                                                 {
-                                                    Device = (short)((Indice - 975) / 1 + 446);
+                                                    Device = (short)((Indice - 975) / 1 + 447);
                                                     Terminale = (short)((Indice - 975) % 1);
                                                 }
                                                 else

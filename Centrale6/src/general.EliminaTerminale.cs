@@ -246,7 +246,7 @@ namespace Centrale6
                     {
                         _ram.evento4[x].uscita_on = _tempEvt.uscita_on;
                     }
-                    else if (_ram.evento4[x].uscita_off == (IndiceFisico + 1))
+                    if (_ram.evento4[x].uscita_off == (IndiceFisico + 1))
                     {
                         _ram.evento4[x].uscita_off = _tempEvt.uscita_off;
                     }
@@ -422,7 +422,7 @@ namespace Centrale6
         /// This is the same mapping with wider ranges, and it also sets a device type. For example,
         /// 594 is 585 + 9, which gives device 148, terminal 1. Indices 705 to 764 hold one terminal
         /// each, starting at device 176. Indices 955 to 974 hold two per device, starting at device
-        /// 426. Indices 975 to 984 hold one terminal each, starting at device 446. Ranges 570 to
+        /// 426. Indices 975 to 984 hold one terminal each, starting at device 447. Ranges 570 to
         /// 584 and 985 to 999 map to a fixed device, with the terminal as the offset. Indices 765
         /// to 954 give -1/-1.
         /// </summary>
@@ -473,7 +473,7 @@ namespace Centrale6
                 }
                 else if ((Indice >= 975) && (Indice < 985))
                 { //TERMINALE NEBBIOGENO
-                    Device = (Int16)((Indice - 975) / 1 + 446);
+                    Device = (Int16)((Indice - 975) / 1 + 447);
                     Terminale = (Int16)((Indice - 975) % 1);
                 }
                 else if ((Indice >= 985) && (Indice < 1000))
@@ -533,7 +533,7 @@ namespace Centrale6
                 }
                 else if ((Indice >= 975) && (Indice < 985))
                 { //TERMINALE NEBBIOGENO
-                    Device = (Int16)((Indice - 975) / 1 + 446);
+                    Device = (Int16)((Indice - 975) / 1 + 447);
                     Terminale = (Int16)((Indice - 975) % 1);
                 }
                 else if ((Indice >= 985) && (Indice < 1000))
