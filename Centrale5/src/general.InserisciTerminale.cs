@@ -336,7 +336,7 @@ namespace Centrale5
                     }
                 }
                 // uscita_on/uscita_off hold terminal index + 1. Event i is reloaded from the
-                // default template into a separate struct, so only the field that pointed here is
+                // default template into a separate struct, so only the fields that pointed here are
                 // restored. The rest of the user's event is kept.
                 if (((_ram.evento4[i].uscita_on == (IndiceFisico + 1)) || (_ram.evento4[i].uscita_off == (IndiceFisico + 1))))
                 {
@@ -372,7 +372,7 @@ namespace Centrale5
                     {
                         _ram.evento4[i].uscita_on = EventoDefault.uscita_on;
                     }
-                    else if (_ram.evento4[i].uscita_off == (IndiceFisico + 1))
+                    if (_ram.evento4[i].uscita_off == (IndiceFisico + 1))
                     {
                         _ram.evento4[i].uscita_off = EventoDefault.uscita_off;
                     }

@@ -172,11 +172,10 @@ namespace Centrale6
 					// Close is called whether or not the open succeeded.
 					myConn.Close();
 
-					// Only one side is restored. When both uscita_on and uscita_off match, only
-					// uscita_on takes the default and uscita_off keeps the old reference.
+					// Each side that matches takes its default, including when both do.
 					if(_ram.evento4[cont].uscita_on == IndiceFisico + 1)
 						_ram.evento4[cont].uscita_on = evt.uscita_on;
-					else if(_ram.evento4[cont].uscita_off == IndiceFisico + 1)
+					if(_ram.evento4[cont].uscita_off == IndiceFisico + 1)
 						_ram.evento4[cont].uscita_off = evt.uscita_off;
 				}
 			}
