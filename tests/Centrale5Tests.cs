@@ -232,6 +232,22 @@ namespace Tests
             Assert.Equal("Apri cancello", new string(ram.comandi_http_out[1].descrizione));
         }
 
+        // The CIAS page's Salva writes the setup as JSON (UTF-8) and its Carica loads it back: accented names stay.
+        [Fact]
+        public void A_CIAS_setup_saved_as_JSON_loads_back_with_its_accented_names()
+        {
+            var ram = NuovaRam("4.00", out _, out _);
+            ram.prg_cias.AreeCIAS[0].DescrizioneArea = "Sala più grande";
+            System.IO.MemoryStream ms = null;
+            general.Serializza_Struttura_JSON(ram, ref ms);
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(file, ms.ToArray());
+            ram.prg_cias.AreeCIAS[0].DescrizioneArea = "";
+            general.Deserializza_JSON_Struttura(file, ref ram);
+            System.IO.File.Delete(file);
+            Assert.Equal("Sala più grande", ram.prg_cias.AreeCIAS[0].DescrizioneArea);
+        }
+
         // Comm without a panel: the walk-test read Living_Monitoring_New polls fails (1) and leaves the zone states unread.
         [Fact]
         public void Without_a_panel_the_walk_test_read_fails_and_leaves_the_zone_states_unread()

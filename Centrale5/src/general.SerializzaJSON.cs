@@ -30,10 +30,10 @@ namespace Centrale5
 				{
 					byte[] array = new byte[fileStream.Length];
 					fileStream.Read(array, 0, (int)fileStream.Length);
-					// The file is decoded as ASCII, so any non-ASCII byte in descriptions turns
-					// into '?' before parsing.
-					@string = Encoding.ASCII.GetString(array);
-					memoryStream = new MemoryStream(Encoding.ASCII.GetBytes(@string));
+					// The file is decoded as UTF-8, the encoding the serializer writes, so
+					// descriptions keep their accented characters.
+					@string = Encoding.UTF8.GetString(array);
+					memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(@string));
 					cfgCias = (general.cfgCias)new DataContractJsonSerializer(typeof(general.cfgCias)).ReadObject(memoryStream);
 				}
 				// The whole CIAS block is rebuilt from scratch, so nothing from a previous load
