@@ -468,7 +468,7 @@ namespace Centrale5
                     default:
                         break;
                 }
-                term[i].tipo_term = 0;
+                term[i].tipo_term = 4;
             }
         }
         #endregion

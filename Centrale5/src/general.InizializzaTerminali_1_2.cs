@@ -158,10 +158,9 @@ namespace Centrale5
                         }
                 }
 
-                // This overwrites the tipo_term = 4 set in the parameter loop, so every logical
-                // terminal ends with tipo_term 0; to keep the SMA default, this line must go or
-                // the earlier assignment must move after it.
-                term[i].tipo_term = 0;
+                // This repeats the tipo_term = 4 set in the parameter loop, so every logical
+                // terminal ends with the SMA default.
+                term[i].tipo_term = 4;
             }
 
         }

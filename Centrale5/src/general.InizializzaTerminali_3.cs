@@ -48,7 +48,7 @@ namespace Centrale5
             {
                 descr.zone[i].descrizione = "";
                 // Factory defaults for every logical terminal. They are written before the naming
-                // loop, which then overrides tipo_term.
+                // loop.
                 term[i].soglie[0] = 16;
                 term[i].soglie[1] = 56;
                 term[i].soglie[2] = 91;
@@ -80,8 +80,8 @@ namespace Centrale5
                         descr.zone[i].descrizione = myLib.StringheFunct.CercaStringa(9301, datiglob.StringheGlobali, 101, true) + " " + ((i - SIZE_DATAMESS) / 5 + 1).ToString("00") + " T" + ((i - SIZE_DATAMESS) % 5 + 1).ToString("00");
                     }
                 }
-                // Runs for every model, so the type 4 set in the reset loop above never remains.
-                term[i].tipo_term = 0;
+                // Runs for every model, so every logical terminal ends with the type 4 default.
+                term[i].tipo_term = 4;
             }
         }
 

@@ -408,8 +408,6 @@ namespace Centrale6
                 term[i].livelli_3 = 0;
                 term[i].tempo_mono = 0;
                 term[i].opt_out.opzioni = 0;
-                // This value does not last. The zone naming loop below sets tipo_term to 0 for
-                // every index, so after this method every logical terminal ends with tipo_term 0.
                 term[i].tipo_term = 4;
                 // Every terminal starts out as not present, so only a loaded configuration marks
                 // terminals as present.
@@ -421,7 +419,7 @@ namespace Centrale6
             for (i = 0; i < MAX_NUM_TERMINALI_LOGICI; i++)
             {
 
-                // For models other than 0 and 1, zone names stay empty, but the tipo_term reset
+                // For models other than 0 and 1, zone names stay empty, but the tipo_term default
                 // below still runs.
                 switch (Cliente.Modello)
                 {
@@ -442,8 +440,8 @@ namespace Centrale6
                 }
                 #region INIZIALIZZA Solo zone
                 // This sits outside the switch, so it applies to every model and every index,
-                // overriding the 4 written in the defaults loop above.
-                term[i].tipo_term = 0;
+                // repeating the 4 written in the defaults loop above.
+                term[i].tipo_term = 4;
                 #endregion
             }
         }

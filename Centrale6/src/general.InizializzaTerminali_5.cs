@@ -237,8 +237,6 @@ namespace Centrale6
 				term[i].livelli_3=0;
 				term[i].tempo_mono=0;
 				term[i].opt_out.opzioni=0;
-				// The loop at 235 runs later and sets tipo_term to 0 for every index, so 0 is the
-				// value that remains.
 				term[i].tipo_term=4;
 				term[i].presente=false;
 			}
@@ -263,7 +261,7 @@ namespace Centrale6
 				}
 				// This sits outside the switch, so it applies to every model, including those that
 				// get no zone names.
-				term[i].tipo_term=0;
+				term[i].tipo_term=4;
 			}
 		}
 
