@@ -320,7 +320,7 @@ namespace Centrale5
         /// </summary>
         public static void InizializzaSondaTermica(int i, ref t_descr_user descr, globaldef.globaldatatype datiglob)
            {
-            if (i > 0 && i < descr.sondatermica.Length)
+            if (i >= 0 && i < descr.sondatermica.Length)
                 {
                 ref t_descr d = ref descr.sondatermica[i];
                 d.descrizione = myLib.StringheFunct.CercaStringa(30080, datiglob.StringheGlobali, 118, true) + " " + (i + 1).ToString("000");
