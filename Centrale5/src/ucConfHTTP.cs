@@ -481,7 +481,9 @@ namespace Centrale5
                     // Timeouts outside 200..20000 are stored as 200. Examples: 150 becomes 200,
                     // 25000 becomes 200, 5000 is kept. Any conversion failure ends the loop
                     // through the catch, leaving the remaining strings unchanged.
-                    if(Convert.ToUInt16(dgStringheHttp.Rows[wi].Cells["_TIMEOUT"].Value)<200 || 
+                    if(dgStringheHttp.Rows[wi].Cells["_TIMEOUT"].Value == null ||
+                       dgStringheHttp.Rows[wi].Cells["_TIMEOUT"].Value == System.DBNull.Value ||
+                       Convert.ToUInt16(dgStringheHttp.Rows[wi].Cells["_TIMEOUT"].Value)<200 || 
                        Convert.ToUInt16(dgStringheHttp.Rows[wi].Cells["_TIMEOUT"].Value)>20000)
                     {
                         _RamGlobale.comandi_http_out[wIndex].timeout=200;

@@ -308,7 +308,8 @@ namespace Centrale6
                     _ram.comandi_http_out[iID].descrizione = dgStringheHttp.Rows[i].Cells["_DESCRIZIONE"].Value.ToString().Trim().ToCharArray();
 
                     // Prevenire errori..
-                    if ((Convert.ToUInt16(dgStringheHttp.Rows[i].Cells["_TIMEOUT"].Value) < 200) || (Convert.ToUInt16(dgStringheHttp.Rows[i].Cells["_TIMEOUT"].Value) > 20000))
+                    if (dgStringheHttp.Rows[i].Cells["_TIMEOUT"].Value == System.DBNull.Value ||
+                        (Convert.ToUInt16(dgStringheHttp.Rows[i].Cells["_TIMEOUT"].Value) < 200) || (Convert.ToUInt16(dgStringheHttp.Rows[i].Cells["_TIMEOUT"].Value) > 20000))
                     {
                         _ram.comandi_http_out[iID].timeout = 200;
                     }
