@@ -232,6 +232,26 @@ namespace Tests
             Assert.Equal("Apri cancello", new string(ram.comandi_http_out[1].descrizione));
         }
 
+        // ucConf_CIAS (the CIAS page): a device added after a middle one is removed takes an ID no other device holds.
+        [Fact]
+        public void Cias_device_added_after_removing_a_middle_one_gets_an_unused_id()
+        {
+            var ram = NuovaRam("4.00", out var dg, out var cliente);
+            using (var f = Finestra(ram, dg, cliente))
+            using (var uc = new ucConf_CIAS(ref ram, dg, cliente, null, f))
+            {
+                var aggiungi = typeof(ucConf_CIAS).GetMethod("btnAddDevice_A", BindingFlags.NonPublic | BindingFlags.Instance);
+                var pulsante = uc.Controls.Find("btnAddDevice_A1", true)[0];
+                var righe = ((Infragistics.Win.UltraWinDataSource.UltraDataSource)((UltraGrid)uc.Controls.Find("dgListaDispositivi_A1", true)[0]).DataSource).Rows;
+                for (int i = 0; i < 3; i++) aggiungi.Invoke(uc, new object[] { pulsante, EventArgs.Empty });
+                righe.Remove(righe[1]);
+                aggiungi.Invoke(uc, new object[] { pulsante, EventArgs.Empty });
+                var id = righe.Select(r => System.Convert.ToInt32(r["_ID_DISPOSITIVO"])).ToList();
+                Assert.Equal(3, id.Count);
+                Assert.Equal(3, id.Distinct().Count());
+            }
+        }
+
         // The CIAS page's Salva writes the setup as JSON (UTF-8) and its Carica loads it back: accented names stay.
         [Fact]
         public void A_CIAS_setup_saved_as_JSON_loads_back_with_its_accented_names()

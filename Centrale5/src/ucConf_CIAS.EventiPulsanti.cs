@@ -51,10 +51,9 @@ namespace Centrale5
             // rows.
             if (dSource.Rows.Count < 0x80)
             {
-                // The new ID is the current row count. After rows are removed from the middle, IDs
-                // can repeat. Example: with rows 0,1,2, removing row 1 and then adding one gives a
-                // second ID 2.
-                int newNum = Convert.ToInt32(dSource.Rows.Count);
+                // The new ID is the lowest ID not already held by a row of this area, so it stays
+                // unique after rows are removed from the middle.
+                int newNum = this.PrimoIdLibero(dSource);
                 // Column order must match the data source schema: ID, description, four alarm
                 // outputs, timeout 10, timeout unit, timeout output, and an empty last column.
                 dSource.Rows.Add(new object[] { Convert.ToInt32(newNum).ToString(), StringheFunct.CercaStringa(0x75cb, this._DatiGlobali.StringheGlobali, 0x70, true), 0, 0, 0, 0, 10, 0, 0, "" });
@@ -63,6 +62,26 @@ namespace Centrale5
             {
                 MessageBox.Show(StringheFunct.CercaStringa(0x75cb, this._DatiGlobali.StringheGlobali, 0x6d, true));
             }
+        }
+
+        private int PrimoIdLibero(UltraDataSource dSource)
+        {
+            int id = 0;
+            bool usato = true;
+            while (usato)
+            {
+                usato = false;
+                foreach (UltraDataRow r in (IEnumerable)dSource.Rows)
+                {
+                    if (Convert.ToInt32(r["_ID_DISPOSITIVO"]) == id)
+                    {
+                        id++;
+                        usato = true;
+                        break;
+                    }
+                }
+            }
+            return id;
         }
 
         private void btnAdd10Device_A(object sender, EventArgs e)
@@ -74,7 +93,7 @@ namespace Centrale5
             {
                 for (int i = 0; i < 10; i++)
                 {
-                    int newNum = Convert.ToInt32(dSource.Rows.Count);
+                    int newNum = this.PrimoIdLibero(dSource);
                     dSource.Rows.Add(new object[] { Convert.ToInt32(newNum).ToString(), StringheFunct.CercaStringa(0x75cb, this._DatiGlobali.StringheGlobali, 0x70, true), 0, 0, 0, 0, 10, 0, 0, "" });
                 }
             }
@@ -93,7 +112,7 @@ namespace Centrale5
             {
                 for (int i = 0; i < 5; i++)
                 {
-                    int newNum = Convert.ToInt32(dSource.Rows.Count);
+                    int newNum = this.PrimoIdLibero(dSource);
                     dSource.Rows.Add(new object[] { Convert.ToInt32(newNum).ToString(), StringheFunct.CercaStringa(0x75cb, this._DatiGlobali.StringheGlobali, 0x70, true), 0, 0, 0, 0, 10, 0, 0, "" });
                 }
             }
