@@ -676,9 +676,9 @@ namespace IxraVex
 
                             ret = -1;
                             tentativi = 0;
-                            // bRet is overwritten by each packet, so the returned value reflects
-                            // the last packet read.
-                            bRet = myCloud.read_d(myP.prime_Url_Api_Cloud, myP.prime_Url_Data_Cloud, ref lBuffer, ln_addr, iMaxPacketLen, Device, num_dev, IDCentraleCloud, ref _DatiGlobali.HandleCloud, ClientIDCloud, TokenCloud,"","");
+                            // Once a packet fails, the later packets are skipped and bRet keeps
+                            // that failure.
+                            if (bRet == 0) bRet = myCloud.read_d(myP.prime_Url_Api_Cloud, myP.prime_Url_Data_Cloud, ref lBuffer, ln_addr, iMaxPacketLen, Device, num_dev, IDCentraleCloud, ref _DatiGlobali.HandleCloud, ClientIDCloud, TokenCloud,"","");
                             lBuffer.CopyTo(Punt, (int)i * iMaxPacketLen);
                         }
                         if (iRestLen > 0)
@@ -691,7 +691,7 @@ namespace IxraVex
 
                             ret = -1;
                             tentativi = 0;
-                            bRet = myCloud.read_d(myP.prime_Url_Api_Cloud, myP.prime_Url_Data_Cloud, ref lBuffer, ln_addr, iRestLen, Device, num_dev, IDCentraleCloud, ref _DatiGlobali.HandleCloud, ClientIDCloud, TokenCloud,"","");
+                            if (bRet == 0) bRet = myCloud.read_d(myP.prime_Url_Api_Cloud, myP.prime_Url_Data_Cloud, ref lBuffer, ln_addr, iRestLen, Device, num_dev, IDCentraleCloud, ref _DatiGlobali.HandleCloud, ClientIDCloud, TokenCloud,"","");
                             lBuffer.CopyTo(Punt, (int)i * iMaxPacketLen);
                         }
                     }
@@ -892,7 +892,11 @@ namespace IxraVex
                             bret = true;
                         }
                     }
-                    else MessageBox.Show(myLib.StringheFunct.CercaStringa(30056, _DatiGlobali.StringheGlobali, 103, true));
+                    else
+                    {
+                        MessageBox.Show(myLib.StringheFunct.CercaStringa(30056, _DatiGlobali.StringheGlobali, 102, true));
+                        bret = false;
+                    }
                 }
             }
             else MessageBox.Show(myLib.StringheFunct.CercaStringa(30056, _DatiGlobali.StringheGlobali, 104, true));
@@ -1103,7 +1107,10 @@ namespace IxraVex
                     buffer = new byte[lenBuffer];
                     MyCloud myCloud = new MyCloud();
                     ret = myCloud.PrimeCommand(myP.prime_Url_Api_Cloud, myP.prime_Url_Data_Cloud, 13, lenBuffer, stato, ref buffer,IDCentraleCloud,ref _DatiGlobali.HandleCloud,ClientIDCloud,TokenCloud);
-                    // The cloud result code is not checked before the buffer is decoded.
+                    // The buffer is decoded only when the cloud command succeeds.
+                    if (ret != 0) bRet = false;
+                    else
+                    {
                     if (myLib.general.IsBitSet(buffer[11], 0x06)) // Alimentatore resettabile
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9396, _DatiGlobali.StringheGlobali, 0, true));
@@ -1121,6 +1128,7 @@ namespace IxraVex
                     _ram.Centrale.ModOpzionali.GSM = Convert.ToByte(myLib.general.IsBitSet(buffer[12], 0x04) ? 1 : 0);
                     _ram.Centrale.ModOpzionali.Lan = Convert.ToByte(myLib.general.IsBitSet(buffer[12], 0x05) ? 1 : 0);
                     _ram.Centrale.ModOpzionali.WiFi = Convert.ToByte(myLib.general.IsBitSet(buffer[12], 0x06) ? 1 : 0);
+                    }
 
                 }
                 else

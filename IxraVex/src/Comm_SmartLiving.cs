@@ -1152,7 +1152,7 @@ namespace IxraVex
 
 
 
-                            ret = myCloud.read_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, ref myBuffer, addressTemp, SIZE_PKT_CLOUD, Device, num_dev, IDCentraleCloud, ref _DatiGlobali.HandleCloud, ClientIDCloud, TokenCloud, "", "");
+                            if (ret == 0) ret = myCloud.read_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, ref myBuffer, addressTemp, SIZE_PKT_CLOUD, Device, num_dev, IDCentraleCloud, ref _DatiGlobali.HandleCloud, ClientIDCloud, TokenCloud, "", "");
 
                             // Each chunk is copied into Punt at the same offset it was read from.
                             // This keeps the buffer contiguous.
@@ -1171,7 +1171,7 @@ namespace IxraVex
 
 
 
-                            ret = myCloud.read_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, ref myBuffer, addressTemp, res_pkt, Device, num_dev, IDCentraleCloud, ref _DatiGlobali.HandleCloud, ClientIDCloud, TokenCloud, "", "");
+                            if (ret == 0) ret = myCloud.read_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, ref myBuffer, addressTemp, res_pkt, Device, num_dev, IDCentraleCloud, ref _DatiGlobali.HandleCloud, ClientIDCloud, TokenCloud, "", "");
 
                             // After the loop, i equals num_pkt, so the tail lands right after the
                             // last full chunk.
@@ -1383,7 +1383,7 @@ namespace IxraVex
 
 
 
-                            ret = myCloud.read_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, ref myBuffer, addressTemp, SIZE_PKT_CLOUD, Device, num_dev, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1, "", "");
+                            if (ret == 0) ret = myCloud.read_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, ref myBuffer, addressTemp, SIZE_PKT_CLOUD, Device, num_dev, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1, "", "");
 
                             myBuffer.CopyTo(Punt, (int)(i * (ulong)SIZE_PKT_CLOUD));
                         }//FOR
@@ -1400,7 +1400,7 @@ namespace IxraVex
 
 
 
-                            ret = myCloud.read_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, ref myBuffer, addressTemp, res_pkt, Device, num_dev, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1, "", "");
+                            if (ret == 0) ret = myCloud.read_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, ref myBuffer, addressTemp, res_pkt, Device, num_dev, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1, "", "");
 
                             myBuffer.CopyTo(Punt, (int)(i * (ulong)SIZE_PKT_CLOUD));
                         }//IF
@@ -1756,7 +1756,8 @@ namespace IxraVex
                     }//if (set_pwd(temp2, 3) == 0)
                     else
                     {
-                        System.Windows.Forms.MessageBox.Show(StringheFunct.CercaStringa(30056, _DatiGlobali.StringheGlobali, 103));
+                        System.Windows.Forms.MessageBox.Show(StringheFunct.CercaStringa(30056, _DatiGlobali.StringheGlobali, 102));
+                        ret = false;
                     }
 
                 }
