@@ -177,6 +177,8 @@ namespace IxraVex
             }
             catch
             {
+                lblRESTestCOMM.ForeColor = Color.Red;
+                Risultato = myLib.StringheFunct.CercaStringa(CAPTION_SET, _DatiGlobali.StringheGlobali, 107);
             }
 
             Esito = EsitoTest;

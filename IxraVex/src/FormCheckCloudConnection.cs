@@ -143,6 +143,8 @@ namespace IxraVex
             }
             catch
             {
+                lblRESTestCOMM.ForeColor = Color.Red;
+                functionReturnValue = StringheFunct.CercaStringa(30000, _DatiGlobali.StringheGlobali, 107, true);
             }
             Esito = bEsito;
             return functionReturnValue;
