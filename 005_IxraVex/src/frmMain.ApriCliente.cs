@@ -146,8 +146,8 @@ namespace IxraVex
 
         /// <summary>
         /// Each button depends on one right: user and group management, archive, read/write, print,
-        /// or keyboard; firmware update is always enabled. This overrides any earlier enabling, so
-        /// it must be called after per-tab logic.
+        /// or keyboard; firmware update is always enabled. Save, read, write, print and monitoring
+        /// are combined with their current state, so per-tab disabling is kept.
         /// </summary>
         private void ApplicaAutorizzazioniUtente()
         {
@@ -155,12 +155,12 @@ namespace IxraVex
             tsGruppi.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.GESTIONE_UTENTI);
             tsApri.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.ARCHIVIO);
             tsArchivio.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.ARCHIVIO);
-            tsSalva.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.ARCHIVIO);
-            tsSalvaCome.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.ARCHIVIO);
-            tsLeggi.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.LETTURA_SCRITTURA);
-            tsScrivi.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.LETTURA_SCRITTURA);
-            tsStampa.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.STAMPA);
-            tsMonitoraggio.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.TASTIERA);
+            tsSalva.Enabled = tsSalva.Enabled && myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.ARCHIVIO);
+            tsSalvaCome.Enabled = tsSalvaCome.Enabled && myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.ARCHIVIO);
+            tsLeggi.Enabled = tsLeggi.Enabled && myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.LETTURA_SCRITTURA);
+            tsScrivi.Enabled = tsScrivi.Enabled && myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.LETTURA_SCRITTURA);
+            tsStampa.Enabled = tsStampa.Enabled && myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.STAMPA);
+            tsMonitoraggio.Enabled = tsMonitoraggio.Enabled && myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.TASTIERA);
             tsServizio.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.TASTIERA);
             tsLogger.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.TASTIERA);
             tsWizard.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)Autorizzazioni.TASTIERA);

@@ -1041,6 +1041,10 @@ namespace IxraVex
                 //gestisce tabsezioni ed applica le autorizzazioni generali per l'utente corrente
                 
                 ApplicaAutorizzazioniUtente();
+                // ApplicaAutorizzazioniUtente keeps buttons the previous user had off, so the
+                // current tab's buttons are set again for the new user's rights.
+                if (ultraTabControl1.SelectedTab != null)
+                    AbilitaDisabilitaToolBarButton(ultraTabControl1.SelectedTab.Tag != null ? Convert.ToInt16(ultraTabControl1.SelectedTab.Tag) : (short)IdClienti.CentraleNonEsistente);
 
                 #endregion
                 
