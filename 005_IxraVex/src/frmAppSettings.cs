@@ -442,7 +442,7 @@ namespace IxraVex
 
                     // Adds an empty handle for a panel id seen for the first time, so later
                     // lookups by this id find a key. An existing handle is not overwritten.
-                    if (!_DatiGlobali.HandleCloud.ContainsKey(_DatiGlobali.CommSettings[(int)TipologiaCollegamento.CentraleSiSerialeConst].IDCentraleCloud))
+                    if (_DatiGlobali.CommSettings[(int)TipologiaCollegamento.CentraleSiSerialeConst].IDCentraleCloud != null && !_DatiGlobali.HandleCloud.ContainsKey(_DatiGlobali.CommSettings[(int)TipologiaCollegamento.CentraleSiSerialeConst].IDCentraleCloud))
                         _DatiGlobali.HandleCloud[_DatiGlobali.CommSettings[(int)TipologiaCollegamento.CentraleSiSerialeConst].IDCentraleCloud] = "";
 
                     _DatiGlobali.CommSettings[(int)TipologiaCollegamento.CentraleSiSerialeConst].SecureSI = 0;

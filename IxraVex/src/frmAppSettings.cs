@@ -689,7 +689,7 @@ namespace IxraVex
 
                     // Each selected cloud panel gets an empty handle entry if it has none. An
                     // existing handle is never overwritten here.
-                    if(!this._DatiGlobali.HandleCloud.ContainsKey(this._DatiGlobali.CommSettings[this._tipocentrale].IDCentraleCloud))
+                    if(this._DatiGlobali.CommSettings[this._tipocentrale].IDCentraleCloud != null && !this._DatiGlobali.HandleCloud.ContainsKey(this._DatiGlobali.CommSettings[this._tipocentrale].IDCentraleCloud))
                     {
                         this._DatiGlobali.HandleCloud[this._DatiGlobali.CommSettings[this._tipocentrale].IDCentraleCloud] = "";
                     }
