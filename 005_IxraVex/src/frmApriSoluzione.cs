@@ -111,12 +111,12 @@ namespace IxraVex
             btnElimina.Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 125, true);//"Elimina";
             btnOK.Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 116, true);//"OK";
             btnAnnulla.Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 117, true);//"Annulla";
-            lstRight.Columns[0].Text = StringheFunct.CercaStringa(31, DatiGlobali.StringheGlobali, 0, true);//"Nome";
-            lstRight.Columns[1].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 119, true);//"Modello";
-            lstRight.Columns[2].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 120, true);//"Firmware";
-            lstRight.Columns[3].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 121, true);//"Indirizzo";
-            lstRight.Columns[4].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 122, true);//"Città";
-            lstRight.Columns[5].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 123, true);//"Codice";
+            lstRight.Columns[1].Text = StringheFunct.CercaStringa(31, DatiGlobali.StringheGlobali, 0, true);//"Nome";
+            lstRight.Columns[2].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 119, true);//"Modello";
+            lstRight.Columns[3].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 120, true);//"Firmware";
+            lstRight.Columns[4].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 121, true);//"Indirizzo";
+            lstRight.Columns[5].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 122, true);//"Città";
+            lstRight.Columns[0].Text = StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 123, true);//"Codice";
         }
         /// <summary>
         /// Keeps a most-recent-first list of five installation codes in lastsol.dat under
@@ -524,7 +524,7 @@ namespace IxraVex
                     btnOK.Enabled = false;
                     btnConversione.Visible = false;
                     dsClienti.Clear();
-                    general.LoadCustomersToDataset(DatiGlobali.path_data + "INIMDATA.fdb", 0, ref dsClienti);
+                    general.LoadCustomersCentraleToDataset(DatiGlobali.path_data + "INIMDATA.fdb", (long)DatiGlobali.Gruppo.Seriale, ref dsClienti);
                     CaricaListaSoluzioni();
                 }
 

@@ -100,12 +100,12 @@ namespace IxraVex
             this.btnOK.Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 116, true);
             this.btnAnnulla.Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 117, true);
 
-            this.lstRight.Columns[0].Text = myLib.StringheFunct.CercaStringa(31, DatiGlobali.StringheGlobali, 0, true);
-            this.lstRight.Columns[1].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 119, true);
-            this.lstRight.Columns[2].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 120, true);
-            this.lstRight.Columns[3].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 121, true);
-            this.lstRight.Columns[4].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 122, true);
-            this.lstRight.Columns[5].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 123, true);
+            this.lstRight.Columns[1].Text = myLib.StringheFunct.CercaStringa(31, DatiGlobali.StringheGlobali, 0, true);
+            this.lstRight.Columns[2].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 119, true);
+            this.lstRight.Columns[3].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 120, true);
+            this.lstRight.Columns[4].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 121, true);
+            this.lstRight.Columns[5].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 122, true);
+            this.lstRight.Columns[0].Text = myLib.StringheFunct.CercaStringa(182, DatiGlobali.StringheGlobali, 123, true);
         }
 
         /// <summary>
