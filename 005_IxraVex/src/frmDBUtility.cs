@@ -397,7 +397,7 @@ namespace IxraVex
                     System.Threading.Thread.Sleep(1);
                 }
 
-                if (ZipRes == 0)
+                if (ZipRes == 0 && taskZIP.Exception == null)
                 {
                     if (myLib.general.VerificaPossibilitaUpload(_DatiGlobali, new FileInfo(sPathSol).Length))
                     {
@@ -589,7 +589,7 @@ namespace IxraVex
                 this.btnStop_Download.Visible = false;
                 this.btnStop_Download.Refresh();
 
-                if (bres == 0)
+                if (bres == 0 && task.Exception == null)
                 {
                     this.lblProgressDownload.Text = StringheFunct.CercaStringa(30004, _DatiGlobali.StringheGlobali, 133, true); // "Sto scompattando il file";
                     this.lblProgressDownload.Refresh();

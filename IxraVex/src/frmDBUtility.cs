@@ -405,7 +405,7 @@ namespace IxraVex
                 }
                 // A nonzero zip result, including a cancelled zip, skips the upload and goes
                 // straight to hiding the progress controls.
-                if (ZipRes == 0)
+                if (ZipRes == 0 && TaskZIP.Exception == null)
                 {
                     // Carica su CLOUD
                     if (myLib.general.VerificaPossibilitaUpload(_DatiGlobali, (new System.IO.FileInfo(sPathSol)).Length))
@@ -607,7 +607,7 @@ namespace IxraVex
             btnStop_Download.Refresh();
             // 0 means the download succeeded. A result of 200 closes the operation without an
             // error message, and any other value shows the generic failure text.
-            if (bres == 0)
+            if (bres == 0 && myTask.Exception == null)
             {
                 lblProgressDownload.Text = myLib.StringheFunct.CercaStringa(30004, _DatiGlobali.StringheGlobali, 133);
                 lblProgressDownload.Refresh();
