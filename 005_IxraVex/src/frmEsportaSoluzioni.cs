@@ -596,6 +596,7 @@ namespace IxraVex
             int Counter = 0;
 
             Cursor = Cursors.WaitCursor;
+            toolStripButton2.Enabled = false;
 
             for (int i = 0; i < ugClienti_Cloud.Rows.Count; i++)
                 if (System.Convert.ToBoolean(ugClienti_Cloud.Rows[i].Cells["sel"].Value))
@@ -641,8 +642,9 @@ namespace IxraVex
 
                             // The upload runs on a worker thread while this loop pumps messages,
                             // so the window keeps repainting and the upload can update pb2 and
-                            // lblProgressUpload through the form passed as this. The buttons stay
-                            // enabled, so a second click can start a nested export.
+                            // lblProgressUpload through the form passed as this. The export button
+                            // stays disabled until the loop ends, so a second click cannot start a
+                            // nested export.
                             var t = System.Threading.Tasks.Task.Factory.StartNew(() =>
                             {
                                 // bres is written from the worker thread and never read
@@ -681,6 +683,7 @@ namespace IxraVex
             // Reads the quota again after the uploads so the labels show the space now used.
             myLib.general.LeggiQuotaInstallatore(MyPers, ref _DatiGlobali);
             StructToFormQuota();
+            toolStripButton2.Enabled = true;
             Cursor = Cursors.Default;
         }
 
@@ -855,7 +858,7 @@ namespace IxraVex
                     // This query runs only when no code matched. Both tables are filled into
                     // "CLIENTI" of the same dataset, but that table is empty at this point, so row
                     // 0 comes from this query.
-                    myda = new FbDataAdapter("SELECT * FROM CLIENTI WHERE UCase(NOME) = @nome", miaConn);
+                    myda = new FbDataAdapter("SELECT * FROM CLIENTI WHERE UPPER(NOME) = @nome", miaConn);
                     myda.SelectCommand.Parameters.Add("@nome", Convert.ToString(XmlRow["NOME"]).ToUpper());
 
                     myda.Fill(mydataset, "CLIENTI");

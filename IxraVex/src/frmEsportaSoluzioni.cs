@@ -697,6 +697,7 @@ namespace IxraVex
 			int NumCheck = 0;
 
 			this.Cursor = Cursors.WaitCursor;
+			this.toolStripButton2.Enabled = false;
 			for (int i = 0; i < this.ugClienti_Cloud.Rows.Count; i++)
 			{
 				if (Convert.ToBoolean(this.ugClienti_Cloud.Rows[i].Cells["sel"].Value))
@@ -795,6 +796,7 @@ namespace IxraVex
 			myLib.general.LeggiQuotaInstallatore(MyPers, 
 				ref this._DatiGlobali);
 			this.StructToFormQuota();
+			this.toolStripButton2.Enabled = true;
 			this.Cursor = Cursors.Default;
 		}
 
@@ -986,7 +988,7 @@ namespace IxraVex
 				}
 				else
 				{
-					FbDataAdapter da2 = new FbDataAdapter("SELECT * FROM CLIENTI WHERE UCase(NOME) = @nome", miaConn);
+					FbDataAdapter da2 = new FbDataAdapter("SELECT * FROM CLIENTI WHERE UPPER(NOME) = @nome", miaConn);
 					da2.SelectCommand.Parameters.Add("@nome", Convert.ToString(XmlRow["NOME"]).ToUpper());
 					da2.Fill(datatemp, "CLIENTI");
 					if (datatemp.Tables["CLIENTI"].Rows.Count > 0)
