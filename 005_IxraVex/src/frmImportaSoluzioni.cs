@@ -1324,7 +1324,7 @@ namespace IxraVex
 								myTransaction = miaConn.BeginTransaction();
 
 								toolStripProgressBar2.Minimum = 0;
-								toolStripProgressBar2.Maximum = mystruct.count ;
+								toolStripProgressBar2.Maximum = XmlDs.Tables.Count ;
 								toolStripProgressBar2.Value = 0;
 								toolStripProgressBar2.Visible = true;
 
@@ -1747,6 +1747,7 @@ namespace IxraVex
 					{
 						MessageBox.Show(myLib.StringheFunct.CercaStringa(30095, _DatiGlobali.StringheGlobali, 101, true));
 					}
+					miaConn.Close();
 				}
 			}
 		}

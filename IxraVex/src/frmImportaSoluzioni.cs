@@ -1113,7 +1113,7 @@ namespace IxraVex
                             myTran = miaConn.BeginTransaction();
 
                             toolStripProgressBar2.Minimum = 0;
-                            toolStripProgressBar2.Maximum = mystruct.count;
+                            toolStripProgressBar2.Maximum = XmlDs.Tables.Count;
                             toolStripProgressBar2.Value = 0;
                             toolStripProgressBar2.Visible = true;
 
@@ -1494,11 +1494,10 @@ namespace IxraVex
 
                         System.Threading.Thread.Sleep(200);
                         pb2.Visible = false;
-
-                        return;
                     }
                     else
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(30141, _DatiGlobali.StringheGlobali, 101, true));
+                    miaConn.Close();
                 }
             }
         }
