@@ -7,6 +7,21 @@ namespace Tests
     /// <summary>The update window (IxraVex.frmLiveUpdate) as the main window's update button opens it.</summary>
     public class LiveUpdateTests
     {
+        // The update's download ends in a server or network error: Installa stays off, so it cannot start the missing or
+        // partial file.
+        [Fact]
+        public void A_download_that_fails_leaves_Installa_off()
+        {
+            using (var finestra = new IxraVex.frmLiveUpdate(null, TestDatabase.DatiGlobali(), false))
+            {
+                typeof(IxraVex.frmLiveUpdate).GetMethod("myWebClient_DownloadFileCompleted", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(finestra, new object[] { null, new System.ComponentModel.AsyncCompletedEventArgs(new System.Net.WebException("404"), false, null) });
+                var installa = (System.Windows.Forms.Button)typeof(IxraVex.frmLiveUpdate)
+                    .GetField("btnInstalla", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(finestra);
+                Assert.False(installa.Enabled);
+            }
+        }
+
         // No cloud reachable (frmMain.tsSoftware_Click passes false): the window reads the change log the data folder
         // ships, stays open for ShowDialog and lists the program's own version.
         [Fact]

@@ -125,7 +125,7 @@ namespace IxraVex
             lblLiveUpdateVersion.Text = myLib.StringheFunct.CercaStringa(30108, _datiglob.StringheGlobali, 135);
 
             lblLiveUpdateAlert.Text = myLib.StringheFunct.CercaStringa(30108, _datiglob.StringheGlobali, 101);
-            lblLiveUpdateInfo1.Text = myLib.StringheFunct.CercaStringa(30108, _datiglob.StringheGlobali, 102) + System.Reflection.AssemblyName.GetAssemblyName("Personal.dll").Version?.ToString();
+            lblLiveUpdateInfo1.Text = myLib.StringheFunct.CercaStringa(30108, _datiglob.StringheGlobali, 102) + System.Reflection.AssemblyName.GetAssemblyName(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Personal.dll")).Version?.ToString();
             lblLiveUpdateInfo2.Text = myLib.StringheFunct.CercaStringa(30108, _datiglob.StringheGlobali, 103) + CompilaStringaVersione(ManifestVersionNEW);
             lblLiveUpdateInfo3.Text = myLib.StringheFunct.CercaStringa(30108, _datiglob.StringheGlobali, 104);
             lblStatus.Text = myLib.StringheFunct.CercaStringa(30108, _datiglob.StringheGlobali, 105);
@@ -216,6 +216,14 @@ namespace IxraVex
 
         private void myWebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Cancelled || e.Error != null)
+            {
+                pnlDownload.Visible = false;
+                btnInstalla.Enabled = false;
+                btnInizia.Enabled = true;
+                tmrPing.Enabled = false;
+                return;
+            }
 
             lblStatusTwo.Text = myLib.StringheFunct.CercaStringa(30108, _datiglob.StringheGlobali, 115);
 

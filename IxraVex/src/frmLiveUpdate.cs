@@ -237,6 +237,14 @@ namespace IxraVex
                
         private void myWebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Cancelled || e.Error != null)
+            {
+                pnlDownload.Visible = false;
+                btnInstalla.Enabled = false;
+                btnInizia.Enabled = true;
+                tmrPing.Enabled = false;
+                return;
+            }
             lblStatusTwo.Text = StringheFunct.CercaStringa(30170, _datiglob.StringheGlobali, 115, true);
             pnlDownload.Visible = false;
             btnInstalla.Enabled = true;
