@@ -386,10 +386,11 @@ namespace IxraVex
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
                 if (sender is LinkLabel)
 					ll.Enabled = true;
+				MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			if (sender is LinkLabel)
 				ll.Enabled = true;

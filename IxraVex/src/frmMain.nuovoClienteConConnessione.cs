@@ -493,7 +493,11 @@ namespace IxraVex
                     }
                 }
             }
-            catch { if (sender is LinkLabel) LL.Enabled = true; }
+            catch (Exception ex)
+            {
+                if (sender is LinkLabel) LL.Enabled = true;
+                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             // Normal exit, including when the dialog was cancelled, re-enables the link.
             if (sender is LinkLabel) LL.Enabled = true;
         }
