@@ -630,12 +630,14 @@ namespace IxraVex
                                 }
                             }
 
-                            // Reached only when no exception occurs. After an exception the wait
-                            // cursor stays.
+                            // Reached only when no exception occurs. After an exception the catch
+                            // below resets the cursor.
                             Cursor = Cursors.Default;
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            Cursor = Cursors.Default;
+                            MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                         #endregion
 
