@@ -125,6 +125,7 @@ namespace IxraVex
 										{
 											MessageBox.Show(StringheFunct.CercaStringa(183, DatiGlobali.StringheGlobali), "");
 											ArrayClienti[nCliente].IndiceInTabControl = -1;
+											this.Cursor = Cursors.Default;
 											return;
 										}
 									}
@@ -213,11 +214,13 @@ namespace IxraVex
 					}
 				}
 				// Reached only when the open completes without an exception. Exceptions are
-				// discarded by the empty catch below.
+				// reported by the catch below, which also restores the cursor.
 				this.Cursor = Cursors.Default;
 			}
-			catch
+			catch (Exception error)
 			{
+				this.Cursor = Cursors.Default;
+				MessageBox.Show(error.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

@@ -447,11 +447,11 @@ namespace IxraVex {
                         }
                     }
                 }
-                // The cursor is reset only on the normal path. An exception goes to the empty
-                // catch and leaves the wait cursor in place.
                 this.Cursor = Cursors.Default;
             }
-            catch {
+            catch (Exception error) {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(error.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
