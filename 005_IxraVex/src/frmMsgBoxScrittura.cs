@@ -11,8 +11,6 @@ namespace IxraVex
         {
             InitializeComponent();
             _datiglob = datiglob;
-            // Opening this dialog always clears islogged in the shared data.
-            _datiglob.islogged = false;
             ImpostaLingua();
 
         }
