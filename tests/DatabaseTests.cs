@@ -222,6 +222,30 @@ namespace Tests
             Assert.Equal("Vetrina", ram2.Descrizioni.zone[7].descrizione.Trim());
         }
 
+        // A solution whose creation date is empty (the archive's print allows for one) is listed with the others.
+        [Fact]
+        public void A_solution_with_no_creation_date_is_listed_in_the_archive()
+        {
+            const string fw = "4.00";
+            var dg = TestDatabase.DatiGlobali();
+            List<string> archivio = null;
+            var box = MessageBoxes.Durante(() =>
+            {
+                var cliente = NuovoCliente(dg, 5, fw, "Casa Rossi", "C5-2");
+                Centrale5.general.InizializzaVariabili(0, fw);
+                var ram = new Centrale5.general.Tag_RAM_Globale(0, dg, fw);
+                Centrale5.general.Inizializza(ref ram, dg, ref cliente);
+                long seriale = cliente.Seriale;
+                new Centrale5.Database(dg.StringheGlobali, dg).SaveProgrammazione(cliente, ref seriale, dg.path_data + "inimdata.fdb", ram);
+                var cn = Apri(dg);
+                Valore(cn, "UPDATE CLIENTI SET DATACREAZIONE = NULL WHERE NUMEROSERIE = @p0", seriale);
+                cn.Close();
+                archivio = Archivio(dg);
+            });
+            Assert.Empty(box);
+            Assert.Contains("Casa Rossi", archivio);
+        }
+
         [Fact]
         public void The_archive_duplicates_a_solution_under_a_free_code_and_deletes_it_with_its_programming()
         {

@@ -271,7 +271,7 @@ namespace IxraVex
                         RowSoluzioni[i]["INDIRIZZO"].ToString(),
                         RowSoluzioni[i]["CITTA"].ToString(),
                         RowSoluzioni[i]["TELEFONO1"].ToString(),
-                        Convert.ToDateTime(RowSoluzioni[i]["DATACREAZIONE"]),
+                        RowSoluzioni[i]["DATACREAZIONE"] != DBNull.Value ? (object)Convert.ToDateTime(RowSoluzioni[i]["DATACREAZIONE"]) : DBNull.Value,
                         RowSoluzioni[i]["TIPOCENTRALE"].ToString(),
                         RowSoluzioni[i]["MODELLO"].ToString(),
                         RowSoluzioni[i]["FIRMWARE"].ToString(),
@@ -541,8 +541,8 @@ namespace IxraVex
 
         /// <summary>
         /// Writes the description, address, city, phone and flag columns back for every visible
-        /// row. Any exception stops the loop silently, so rows before the failure are saved and
-        /// later rows are not.
+        /// row. Any exception stops the loop and its message is shown, so rows before the failure
+        /// are saved and later rows are not.
         /// </summary>
         private void toolStripButton6_Click(object sender, EventArgs e)
         {
@@ -566,9 +566,9 @@ namespace IxraVex
                     myLib.general.UpdateCustomers(_DatiGlobali.path_data + "INIMDATA.FDB", Riga, 0);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                MessageBox.Show(this, ex.Message);
             }
         }
         

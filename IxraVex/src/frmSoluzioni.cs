@@ -246,7 +246,7 @@ namespace IxraVex
                    righe[t]["INDIRIZZO"].ToString(),
                    righe[t]["CITTA"].ToString(),
                    righe[t]["TELEFONO1"].ToString(),
-                   Convert.ToDateTime(righe[t]["DATACREAZIONE"]),
+                   righe[t]["DATACREAZIONE"] != DBNull.Value ? (object)Convert.ToDateTime(righe[t]["DATACREAZIONE"]) : DBNull.Value,
                    righe[t]["TIPOCENTRALE"].ToString(),
                    righe[t]["MODELLO"].ToString(),
                    righe[t]["FIRMWARE"].ToString(),
@@ -611,7 +611,7 @@ namespace IxraVex
             {
                 string[] ExchangeParam = new string[6];
                 // Every row shown in the grid is written back, edited or not. The first exception
-                // stops the loop and is swallowed, so the rows already written stay saved.
+                // stops the loop and its message is shown, so the rows already written stay saved.
                 for (int i = 0; i < dgClienti.Rows.Count; i++)
                 {
                     ExchangeParam[0] = dgClienti.Rows[i].Cells["_IDSOLUZIONE"].Value.ToString();
@@ -627,8 +627,9 @@ namespace IxraVex
                     myLib.general.UpdateCustomers(_DatiGlobali.path_data + "INIMDATA.FDB", ExchangeParam, 0);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
         }
 
