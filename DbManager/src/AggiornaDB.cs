@@ -51,6 +51,8 @@ namespace DbManager
 
         private UltraDataSource udClienti = null;
 
+        private bool eliminazioneFallita = false;
+
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Button button1;
@@ -961,7 +963,7 @@ namespace DbManager
 
         /// <summary>
         /// Deletes every row of one table for one serial in its own transaction. An error is shown
-        /// and rolled back, and the caller is not told.
+        /// and rolled back, and eliminazioneFallita is set so the caller can stop.
         /// </summary>
         public void Eliminazione(Int64 seriale, string nometabella, ref FbConnection miaConn, string nomecamposeriale)
         {
@@ -983,6 +985,7 @@ namespace DbManager
                 if (myTrans != null)
                     myTrans.Rollback();
                 MessageBox.Show(ex.Message);
+                eliminazioneFallita = true;
                 return;
             }
         }
@@ -1127,6 +1130,7 @@ namespace DbManager
                         // not bring these rows back.
                         if (tipoop == SOVRASCRITTURA)
                         {
+                            eliminazioneFallita = false;
                             for (int j = 0; j < mystruct.count; j++)
                             {
                                 if (mystruct.tabelle[j].nometab != null)
@@ -1141,6 +1145,11 @@ namespace DbManager
                                     if (indice1 > -1)
                                         Eliminazione(value, mystruct.tabelle[j].nometab, ref myConn, nomecampocod);
                                 }
+                            }
+                            if (eliminazioneFallita)
+                            {
+                                myConn.Close();
+                                return;
                             }
                         }
 

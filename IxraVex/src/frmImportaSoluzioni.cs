@@ -29,6 +29,7 @@ namespace IxraVex
         private myLib.general.listpro mylistpro = new myLib.general.listpro();
         private myLib.general.listgen mylistgen = new myLib.general.listgen();
         private Personal.personalSettings MyPers = new Personal.personalSettings();
+        private bool eliminazioneFallita = false;
 
         private XmlTextWriter writer;
         private XmlTextReader reader;
@@ -896,8 +897,8 @@ namespace IxraVex
 
         /// <summary>
         /// Deletes every row of one table whose serial column equals seriale, in its own
-        /// transaction. On failure it rolls back, shows the error and returns without rethrowing,
-        /// so the caller continues with the next table.
+        /// transaction. On failure it rolls back, shows the error and sets eliminazioneFallita, so
+        /// the caller can stop before writing the customer again.
         /// </summary>
         public void Eliminazione(long seriale, string nometabella, ref FirebirdSql.Data.FirebirdClient.FbConnection miaConn, string nomecamposeriale)
         {
@@ -917,6 +918,7 @@ namespace IxraVex
                 if (myTran != null)
                     myTran.Rollback();
                 MessageBox.Show(e.Message);
+                eliminazioneFallita = true;
             }
         }
 
@@ -1080,6 +1082,7 @@ namespace IxraVex
                             //Eliminazione
                             if (operazione == SOVRASCRITTURA)
                             {
+                                eliminazioneFallita = false;
                                 string nomecamposeriale = "NUMEROSERIE";
 
                                 //elimino le righe corrispondenti
@@ -1104,6 +1107,11 @@ namespace IxraVex
                                             Eliminazione(serialenuovo, mystruct.tabelle[j].nometab, ref miaConn, nomecamposeriale);
                                         }
                                     }
+                                }
+                                if (eliminazioneFallita)
+                                {
+                                    miaConn.Close();
+                                    return;
                                 }
                             }
                             // Writes the customer row and returns the serial the database
