@@ -313,7 +313,7 @@ namespace Centrale6
 
         /// <summary>
         /// Writes keys, devices and extra parameters of receiver quale in that order, each by
-        /// read-modify-write, with pb1 tracking progress. A failure in the device or extra steps
+        /// read-modify-write, with pb1 tracking progress. A failure in the key write, device or extra steps
         /// shows an error and returns false, and the blocks already written stay written.
         /// </summary>
         public bool ScriviRicevitore(ref general.Tag_RAM_Globale _ram, byte quale, ref System.Windows.Forms.ToolStripProgressBar pb1)
@@ -375,9 +375,14 @@ namespace Centrale6
                             }
                         }
 
-                        // The result of this write is replaced by the device read below, so a
-                        // failed key write does not stop the method or show a message.
+                        // A failed key write shows an error and stops the method.
                         risposta = write_d_d(bufkey, mappaRam.MAX_NUM_PRG_CHIAVI_RICEVITORE_BS200, indirizzokey, mappaRam.MAX_NUM_PRG_CHIAVI_RICEVITORE_BS200, 0xFE, quale, PortaSeriale);
+                        if (risposta != 0)
+                        {
+                            MessaggioErrore(risposta, 0);
+                            pb1.Visible = false;
+                            return false;
+                        }
 
                     }
                 }
@@ -578,9 +583,13 @@ namespace Centrale6
             for (int i = 0; i < bufkey.Length; i++) bufkey[i] = 0xFF;
             for (int i = 0; i < bufext.Length; i++) bufext[i] = 0xFF;
 
-            // The result of this read is replaced by the write below, so the key write goes ahead
-            // whatever the read returned. Bytes the read did not fill stay 0xFF.
+            // If this read fails, an error is shown and nothing is written.
             risposta = read_d_d(bufkey, mappaRam.MAX_NUM_PRG_CHIAVI_RICEVITORE_BS200, indirizzokey, mappaRam.MAX_NUM_PRG_CHIAVI_RICEVITORE_BS200, 0xFE, Dest, PortaSeriale);
+            if (risposta != 0)
+            {
+                MessaggioErrore(risposta, 0);
+                return false;
+            }
 
             // All keys are copied from Src without the keyserial filter used in ScriviRicevitore,
             // so every key record of Dest is replaced at offsets 0-3.
