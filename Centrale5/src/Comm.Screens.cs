@@ -638,10 +638,13 @@ namespace Centrale5
 			u = System.BitConverter.GetBytes(_ram.Centrale.t_ev_periodico_4[3]);
 			t[6] = u[0];
 			t[7] = u[1];
-			// Only this first write sets r. So the success value returned below depends only on
-			// the timestamp write, not on the period or option writes.
+			// r keeps the first failing status among the timestamp, period and option writes, so
+			// the success value returned below covers all three.
 			r = write_d_d(s, 16, mappaRam.eep_evt_periodico, 16, 0xFF, 0, PortaSeriale);
-			write_d_d(t, 8, mappaRam.eep_periodicita, 8, 0xFF, 0, PortaSeriale);
+			byte rt = write_d_d(t, 8, mappaRam.eep_periodicita, 8, 0xFF, 0, PortaSeriale);
+			if (r == 0) {
+				r = rt;
+			}
 			//***************************  OPZIONI EV.PERIODICI
 			v[0] = myLib.general.SetBit(v[0], 1, HM == 1);
 			v[0] = myLib.general.SetBit(v[0], 0, _ram.Centrale.DataOraEP_4[0].ev_per_continuo == 1);
@@ -651,7 +654,10 @@ namespace Centrale5
 			v[2] = myLib.general.SetBit(v[2], 0, _ram.Centrale.DataOraEP_4[2].ev_per_continuo == 1);
 			v[3] = myLib.general.SetBit(v[3], 1, HM4 == 1);
 			v[3] = myLib.general.SetBit(v[3], 0, _ram.Centrale.DataOraEP_4[3].ev_per_continuo == 1);
-			write_d_d(v, 4, mappaRam.eep_opt_per_ev, 4, 0xFF, 0, PortaSeriale);
+			byte rv = write_d_d(v, 4, mappaRam.eep_opt_per_ev, 4, 0xFF, 0, PortaSeriale);
+			if (r == 0) {
+				r = rv;
+			}
 			pb1.Value = 90;
 			pb1.Value = 100;
 			pb1.Visible = false;
