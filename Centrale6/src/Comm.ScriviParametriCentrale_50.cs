@@ -212,13 +212,13 @@ namespace Centrale6
                 net_data[22] = _ram.Centrale.ConnessioneIP.dhcp;
                 // A null, empty or blank password leaves the 30 bytes starting at offset 83 as
                 // they were read. Otherwise the password is padded with zero characters to 30 and
-                // copied to offsets 83–112. A password longer than 30 bytes would run past the
-                // 113-byte buffer.
+                // copied to offsets 83–112. A password longer than 30 bytes is cut to its first
+                // 30 bytes.
                 if (!(_ram.Centrale.ConnessioneIP.Password == null) && (_ram.Centrale.ConnessioneIP.Password.Trim() != ""))
                 {
                     bt10 = MyGetBytes(_ram.Centrale.ConnessioneIP.Password.PadRight(30, (char)0));
                     
-                    for (byte idx2 = 0; idx2 < bt10.Length; idx2++)
+                    for (byte idx2 = 0; idx2 < bt10.Length && idx2 < 30; idx2++)
                         net_data[83 + idx2] = bt10[idx2];
                 }
                 net = write_d_d(net_data, 113, mappaRam.exf_net_address, 113, 255, 0, PortaSeriale);
