@@ -444,7 +444,7 @@ namespace Centrale6
             // aggiorna
             if (read_d_d(temp, _ram.User_Key_Enable.Length, mappaRam.eep_chiavi_abilitate, _ram.User_Key_Enable.Length, 255, 0, PortaSeriale) == 0)
             {
-                for (int a = 0; a < _ram.User_Key_Enable.Length; a++)
+                for (int a = 0; a < _ram.User_Key_Enable.Length * 8; a++)
                 {
                     if (myLib.general.IsBitSet(_ram.User_Key_Enable[a / 8], Convert.ToByte(a % 8)) == true) temp[a / 8] = myLib.general.SetBit(temp[a / 8], Convert.ToByte(a % 8), true);
                 }
