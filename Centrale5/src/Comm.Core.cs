@@ -3667,7 +3667,7 @@ namespace Centrale5
         /// <summary>
         /// Opens the cloud connection in driver mode 7, passing the panel id as the port argument.
         /// The result is 0 on success and 1 when open_port fails. An exception, for example from a
-        /// panel id that is not numeric, returns 0.
+        /// panel id that is not numeric, returns 1.
         /// </summary>
         public int ApriConnessioneCloudPerAggiornamento()
         {
@@ -3695,7 +3695,7 @@ namespace Centrale5
             }
             catch
             {
-                return retCtrl;
+                return 1;
             }
         }
 

@@ -402,6 +402,10 @@ namespace Centrale6
 
                         close_port();
                     }
+                    else
+                    {
+                        retCtrl = 1;
+                    }
 
                     break;
 
@@ -503,8 +507,16 @@ namespace Centrale6
                                 ret = -1;
                             }
 
+                            if (ret < 0)
+                            {
+                                retCtrl = 1;
+                            }
 
                             close_port();
+                        }
+                        else
+                        {
+                            retCtrl = 1;
                         }
                     }
                     catch
@@ -1474,7 +1486,7 @@ namespace Centrale6
         /// <summary>
         /// Opens the cloud connection in driver mode 7, passing the panel id as the port argument.
         /// The result is 0 on success and 1 when open_port fails. An exception, for example from a
-        /// panel id that is not numeric, returns 0.
+        /// panel id that is not numeric, returns 1.
         /// </summary>
         public int ApriConnessioneCloudPerAggiornamento()
         {
@@ -1502,7 +1514,7 @@ namespace Centrale6
             }
             catch
             {
-                return retCtrl;
+                return 1;
             }
         }
 
