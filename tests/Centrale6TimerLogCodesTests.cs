@@ -121,6 +121,25 @@ namespace Tests
             Assert.True(comm.LeggiTelefono(ref ram, 3, ref pb));
             Assert.Equal("12AB", ram.NumeriTel[3].data.codice_cliente.Substring(0, 4));
         }
+
+        // A phone's encryption key typed as hex ("4142", the bytes of "AB") reaches the panel as those bytes however
+        // often the phone is written.
+        [Fact]
+        public void A_hex_key_written_twice_to_a_Centrale6_panel_reads_back_as_its_bytes()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var pb = new ToolStripProgressBar();
+            var comm = Comm6(ram, dg, ref cliente);
+            ram.NumeriTel[3].data.criptazione = 1;
+            ram.NumeriTel[3].data.Esa = true;
+            ram.NumeriTel[3].data.chiave = "4142";
+            Assert.True(comm.ScriviTelefono(ref ram, 3, ref pb));
+            Assert.True(comm.ScriviTelefono(ref ram, 3, ref pb));
+            Assert.True(comm.LeggiTelefono(ref ram, 3, ref pb));
+            Assert.Equal("AB", ram.NumeriTel[3].data.chiave.Substring(0, 2));
+        }
     }
 
     public partial class PanelVoiceLanTests

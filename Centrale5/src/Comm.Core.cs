@@ -4417,14 +4417,15 @@ namespace Centrale5
                     }
 
                     // Converti la stringa esadecimale in ASCII
+                    string chiaveInvio = _ram.NumeriTel[x].data.chiave;
                     if (_ram.NumeriTel[x].data.Esa)
                     {
-                        _ram.NumeriTel[x].data.chiave = HexToAscii(_ram.NumeriTel[x].data.chiave);
+                        chiaveInvio = HexToAscii(_ram.NumeriTel[x].data.chiave);
                     }
 
                     // Carica la chiave di criptazione nell'array di invio
                     // Chiave di criptazione
-                    ptrSendChiaveCritp = DoubleByteEncoding.GetBytes(_ram.NumeriTel[x].data.chiave.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
+                    ptrSendChiaveCritp = Encoding.GetEncoding(28591).GetBytes(chiaveInvio.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
                     for (byte i = 0; i < general.MAX_NUM_DATI_CHIAVI_CRIPT; i++)
                     {
                         ptrEncKey[(general.MAX_NUM_DATI_CHIAVI_CRIPT * x) + i] = ptrSendChiaveCritp[i];
@@ -4553,14 +4554,15 @@ namespace Centrale5
                 }
 
                 // Converti la stringa esadecimale in ASCII
+                string chiaveInvio = _ram.NumeriTel[quale].data.chiave;
                 if (_ram.NumeriTel[quale].data.Esa)
                 {
-                    _ram.NumeriTel[quale].data.chiave = HexToAscii(_ram.NumeriTel[quale].data.chiave);
+                    chiaveInvio = HexToAscii(_ram.NumeriTel[quale].data.chiave);
                 }
 
                 // Carica la chiave di criptazione nell'array di invio
                 // Chiave di criptazione
-                ptrSendChiaveCritp = DoubleByteEncoding.GetBytes(_ram.NumeriTel[quale].data.chiave.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
+                ptrSendChiaveCritp = Encoding.GetEncoding(28591).GetBytes(chiaveInvio.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
 
                 // Conversione ed invio porta per SIA-IP di Nexus
                 ptrSendChiaveporta[1] = (byte)(_ram.portaNexus[quale].portaNexus >> 8);

@@ -7348,13 +7348,14 @@ namespace Centrale5
 
                     // When Esa is set, the key was typed as hex pairs and is turned back into raw
                     // characters before encoding. For example, "4142" becomes "AB".
+                    string chiaveInvio = _ram.NumeriTel[i].data.chiave;
                     if (_ram.NumeriTel[i].data.Esa)
                     {
-                        _ram.NumeriTel[i].data.chiave = HexToAscii(_ram.NumeriTel[i].data.chiave);
+                        chiaveInvio = HexToAscii(_ram.NumeriTel[i].data.chiave);
                     }
 
                     // chiave
-                    telChiaveTemp2 = asciiEncoding.GetBytes(_ram.NumeriTel[i].data.chiave.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
+                    telChiaveTemp2 = Encoding.GetEncoding(28591).GetBytes(chiaveInvio.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
                     for (byte j = 0; j < general.MAX_NUM_DATI_CHIAVI_CRIPT; j++)
                     {
                         telChiaveTemp[general.MAX_NUM_DATI_CHIAVI_CRIPT * i + j] = telChiaveTemp2[j];
@@ -7449,13 +7450,14 @@ namespace Centrale5
 
                 // The hex key is converted to raw characters before padding, so the pad length
                 // below counts decoded bytes, not hex digits.
+                string chiaveInvio = _ram.NumeriTel[quale].data.chiave;
                 if (_ram.NumeriTel[quale].data.Esa)
                 {
-                    _ram.NumeriTel[quale].data.chiave = HexToAscii(_ram.NumeriTel[quale].data.chiave);
+                    chiaveInvio = HexToAscii(_ram.NumeriTel[quale].data.chiave);
                 }
 
                 // chiave
-                telChiaveTemp2 = asciiEncoding.GetBytes(_ram.NumeriTel[quale].data.chiave.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
+                telChiaveTemp2 = Encoding.GetEncoding(28591).GetBytes(chiaveInvio.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
                 for (byte j = 0; j < general.MAX_NUM_DATI_CHIAVI_CRIPT; j++)
                 {
                     telChiaveTemp[j] = telChiaveTemp2[j];

@@ -245,14 +245,15 @@ namespace Centrale6
                     }
 
                     // Converti la stringa esadecimale in ASCII
+                    string chiaveInvio = _ram.NumeriTel[x].data.chiave;
                     if (_ram.NumeriTel[x].data.Esa)
                     {
-                        _ram.NumeriTel[x].data.chiave = HexToAscii(_ram.NumeriTel[x].data.chiave);
+                        chiaveInvio = HexToAscii(_ram.NumeriTel[x].data.chiave);
                     }
 
                     // Carica la chiave di criptazione nell'array di invio
                     // Chiave di criptazione
-                    ptrSendChiaveCritp = DoubleByteEncoding.GetBytes(_ram.NumeriTel[x].data.chiave.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
+                    ptrSendChiaveCritp = Encoding.GetEncoding(28591).GetBytes(chiaveInvio.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
                     for (byte i = 0; i < general.MAX_NUM_DATI_CHIAVI_CRIPT; i++)
                     {
                         ptrEncKey[(general.MAX_NUM_DATI_CHIAVI_CRIPT * x) + i] = ptrSendChiaveCritp[i];
@@ -381,14 +382,15 @@ namespace Centrale6
                 }
 
                 // Converti la stringa esadecimale in ASCII
+                string chiaveInvio = _ram.NumeriTel[quale].data.chiave;
                 if (_ram.NumeriTel[quale].data.Esa)
                 {
-                    _ram.NumeriTel[quale].data.chiave = HexToAscii(_ram.NumeriTel[quale].data.chiave);
+                    chiaveInvio = HexToAscii(_ram.NumeriTel[quale].data.chiave);
                 }
 
                 // Carica la chiave di criptazione nell'array di invio
                 // Chiave di criptazione
-                ptrSendChiaveCritp = DoubleByteEncoding.GetBytes(_ram.NumeriTel[quale].data.chiave.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
+                ptrSendChiaveCritp = Encoding.GetEncoding(28591).GetBytes(chiaveInvio.PadRight(general.MAX_NUM_DATI_CHIAVI_CRIPT, ' '));
 
                 // Conversione ed invio porta per SIA-IP di Nexus
                 ptrSendChiaveporta[1] = (byte)(_ram.portaNexus[quale].portaNexus >> 8);
@@ -453,6 +455,7 @@ namespace Centrale6
         public bool LeggiLogger(ref general.Tag_RAM_Globale _ram, ref System.Windows.Forms.ToolStripProgressBar pb1)
         {
             byte esitoStringhe = 0xFF;
+            byte esitoValori = 0xFF;
             byte[] ptrlogger_rules = new byte[24];
             byte[] ptrlogger_rules_m = new byte[16];
             UInt32 logger_head = 0;
@@ -574,9 +577,9 @@ namespace Centrale6
 
                 ML_MaxEvValues = new byte[recstrings];
 
-                byte val = read_d_d(ML_MaxEvValues, recstrings, Convert.ToInt32(max_event_m), recstrings, 0xFF, 0, PortaSeriale);
+                esitoValori = read_d_d(ML_MaxEvValues, recstrings, Convert.ToInt32(max_event_m), recstrings, 0xFF, 0, PortaSeriale);
 
-                if (val == 0)
+                if (esitoValori == 0)
                 {
                     // Azzera il logger
                     _ram.logger = new general.t_logger[max_event];
@@ -657,7 +660,7 @@ namespace Centrale6
 
             close_port();
             pb1.Visible = false;
-            return true;
+            return (esitoValori == 0);
         }
 
 
