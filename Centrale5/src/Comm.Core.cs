@@ -7916,8 +7916,8 @@ namespace Centrale5
 
                                 ret = -1;
                                 NumTentativi = 0;
-                                // Only the retval of the last chunk survives, so a failure in an
-                                // earlier chunk is overwritten by a later success.
+                                // Once a chunk fails, its retval is kept and later chunks are not read.
+                                if (retval == 0)
                                 retval = MyComm.read_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, ref bPunt, Addr + (ulong)(i * NumCiclo), NumCiclo, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                     ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
 
@@ -7933,6 +7933,7 @@ namespace Centrale5
                                 NumTentativi = 0;
                                 // After the loop, i equals NumIntero, so i * NumCiclo is the
                                 // offset just past the last full chunk.
+                                if (retval == 0)
                                 retval = MyComm.read_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, ref bPunt, Addr + (ulong)(i * NumCiclo), NumResto, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                     ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
 
@@ -8238,6 +8239,7 @@ namespace Centrale5
 
                             ret = -1;
                             NumTentativi = 0;
+                            if (retval == 0)
                             retval = MyComm.read_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, ref bPunt, lAddrStart, (int)NumCiclo, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                 ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
 
@@ -8253,6 +8255,7 @@ namespace Centrale5
 
                             ret = -1;
                             NumTentativi = 0;
+                            if (retval == 0)
                             retval = MyComm.read_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, ref bPunt, lAddrStart, (int)NumResto, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                 ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
 
@@ -8273,9 +8276,8 @@ namespace Centrale5
         }
         /// <summary>
         /// Writes len bytes from Punt to the mapped device address. It sets _ram.WriteOnPanel
-        /// before any transport is tried, even if the write then fails. A failed serial open, a
-        /// failure on the dynamic TCP/IP path, and an exception on the fixed or server paths all
-        /// leave retval at 0.
+        /// before any transport is tried, even if the write then fails. An exception on the fixed
+        /// or server paths leaves retval at 0.
         /// </summary>
         private byte write_d_d(byte[] Punt, int len, int AddrStart, int Num, byte Device, byte num_dev, byte seriale)
         {
@@ -8308,6 +8310,10 @@ namespace Centrale5
                             retval = 1;
                         }
                         close_port();
+                    }
+                    else
+                    {
+                        retval = 1;
                     }
                     break;
 
@@ -8391,15 +8397,22 @@ namespace Centrale5
                         {
                             try
                             {
-                                // The result of this write_d is not mapped to retval, so only an
-                                // exception reaching the outer catch produces 1.
+                                // A negative result of this write_d sets retval to 1.
                                 ret = write_d(Punt, Addr, Convert.ToUInt32(len), 3, 1000);
                             }
                             catch
                             {
                                 ret = -1;
                             }
+                            if (ret < 0)
+                            {
+                                retval = 1;
+                            }
                             close_port();
+                        }
+                        else
+                        {
+                            retval = 1;
                         }
                     }
                     catch
@@ -8441,8 +8454,8 @@ namespace Centrale5
                             ret = -1;
                             NumTentativi = 0;
 
-                            // Only the last chunk's retval is returned; earlier chunk failures are
-                            // not kept.
+                            // Once a chunk fails, its retval is kept and later chunks are not sent.
+                            if (retval == 0)
                             retval = MyComm.write_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, bPunt, lAddrStart, (int)NumCiclo, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                 ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
                         }
@@ -8458,6 +8471,7 @@ namespace Centrale5
 
                             ret = -1;
                             NumTentativi = 0;
+                            if (retval == 0)
                             retval = MyComm.write_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, bPunt, lAddrStart, (int)NumResto, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                 ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
                         }
@@ -8513,6 +8527,7 @@ namespace Centrale5
 
                     retval = MyComm.PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, Comando, Count, temporaneo, ref ptrmsg,
                        _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
+                    ris = retval;
                 }
                 else
                 {

@@ -540,6 +540,7 @@ namespace Centrale6
 
                             ret = -1;
                             NumTentativi = 0;
+                            if (retval == 0)
                             retval = MyComm.read_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, ref bPunt, lAddrStart, (int)NumCiclo, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                 ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
 
@@ -555,6 +556,7 @@ namespace Centrale6
 
                             ret = -1;
                             NumTentativi = 0;
+                            if (retval == 0)
                             retval = MyComm.read_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, ref bPunt, lAddrStart, (int)NumResto, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                 ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
 
@@ -575,9 +577,8 @@ namespace Centrale6
         }
         /// <summary>
         /// Writes len bytes from Punt to the mapped device address. It sets _ram.WriteOnPanel
-        /// before any transport is tried, even if the write then fails. A failed serial open, a
-        /// failure on the dynamic TCP/IP path, and an exception on the fixed or server paths all
-        /// leave retval at 0.
+        /// before any transport is tried, even if the write then fails. An exception on the fixed
+        /// or server paths leaves retval at 0.
         /// </summary>
         private byte write_d_d(byte[] Punt, int len, int AddrStart, int Num, byte Device, byte num_dev, byte seriale)
         {
@@ -610,6 +611,10 @@ namespace Centrale6
                             retval = 1;
                         }
                         close_port();
+                    }
+                    else
+                    {
+                        retval = 1;
                     }
                     break;
 
@@ -693,15 +698,22 @@ namespace Centrale6
                         {
                             try
                             {
-                                // The result of this write_d is not mapped to retval, so only an
-                                // exception reaching the outer catch produces 1.
+                                // A negative result of this write_d sets retval to 1.
                                 ret = write_d(Punt, Addr, Convert.ToUInt32(len), 3, 1000);
                             }
                             catch
                             {
                                 ret = -1;
                             }
+                            if (ret < 0)
+                            {
+                                retval = 1;
+                            }
                             close_port();
+                        }
+                        else
+                        {
+                            retval = 1;
                         }
                     }
                     catch
@@ -743,8 +755,8 @@ namespace Centrale6
                             ret = -1;
                             NumTentativi = 0;
 
-                            // Only the last chunk's retval is returned; earlier chunk failures are
-                            // not kept.
+                            // Once a chunk fails, its retval is kept and later chunks are not sent.
+                            if (retval == 0)
                             retval = MyComm.write_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, bPunt, lAddrStart, (int)NumCiclo, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                 ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
                         }
@@ -760,6 +772,7 @@ namespace Centrale6
 
                             ret = -1;
                             NumTentativi = 0;
+                            if (retval == 0)
                             retval = MyComm.write_d(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, bPunt, lAddrStart, (int)NumResto, Device, num_dev, _DatiSeriale.IDCentraleCloud,
                                 ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud], ValCMD, "");
                         }
@@ -817,6 +830,7 @@ namespace Centrale6
 
                     retval = MyComm.PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, Comando, Count, temporaneo, ref ptrmsg,
                        _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]);
+                    ris = retval;
                 }
                 else
                 {
@@ -1050,9 +1064,8 @@ namespace Centrale6
                         i++;
                     }
 
-                    // On the cloud path ret is never assigned, so this test is always true and the
-                    // PrimeCommand result in Esito1 is overwritten by the status check alone.
-                    if (ret == 0)
+                    // Both the PrimeCommand result in Esito1 and the status must indicate success.
+                    if (Esito1 == 0)
                     {
                         if ((Esito2 == 0) || (Esito2 == 6))
                         { Esito1 = 0; }     //ok

@@ -1466,7 +1466,7 @@ namespace IxraVex
                     }//if (ApriConnessione() == 0)
                     else
                     {
-
+                        ret = 1;
                     }
 
                     break;
@@ -1582,8 +1582,16 @@ namespace IxraVex
                                 code_ret = -1;
                             }
 
+                            if (code_ret < 0)
+                            {
+                                ret = 1;
+                            }
 
                             close_port();
+                        }
+                        else
+                        {
+                            ret = 1;
                         }
 
                     }
@@ -1625,7 +1633,7 @@ namespace IxraVex
 
 
 
-                            ret = myCloud.write_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, myBuffer, addressTemp, SIZE_PKT_CLOUD, Device, num_dev, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1, "", "");
+                            if (ret == 0) ret = myCloud.write_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, myBuffer, addressTemp, SIZE_PKT_CLOUD, Device, num_dev, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1, "", "");
                         }
 
                         if (res_pkt > 0)
@@ -1640,7 +1648,7 @@ namespace IxraVex
 
                             code_ret = -1;
                             byte in_retry = 0;
-                            ret = myCloud.write_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, myBuffer, addressTemp, res_pkt, Device, num_dev, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1, "", "");
+                            if (ret == 0) ret = myCloud.write_d(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, myBuffer, addressTemp, res_pkt, Device, num_dev, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1, "", "");
                         }
                     }
                     else
@@ -1662,8 +1670,8 @@ namespace IxraVex
 
         /// <summary>
         /// Opens the programming session when given "ON" and closes it when given "OFF". Only "OFF"
-        /// sets byte 0 to 1; any other value sends 0. On the cloud the command result is not read,
-        /// so 0 is returned. The 500 ms pause gives the panel time to switch state.
+        /// sets byte 0 to 1; any other value sends 0. On the cloud the command result is
+        /// returned. The 500 ms pause gives the panel time to switch state.
         /// </summary>
         public int Programmazione_ON_OFF(string OnOff)
         {
@@ -1686,7 +1694,7 @@ namespace IxraVex
                 if (_TipoConnessione == "4")
                 {
                     size_mypkt = 1;
-                    new MyCloud().PrimeCommand(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, 19, size_mypkt, myBuffer, ref in_data, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1);
+                    iRet = new MyCloud().PrimeCommand(p.prime_Url_Api_Cloud, p.prime_Url_Data_Cloud, 19, size_mypkt, myBuffer, ref in_data, _Address, ref _DatiGlobali.HandleCloud, _Par0, _Par1);
                 }
                 else
                 {
