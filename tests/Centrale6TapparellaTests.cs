@@ -97,5 +97,25 @@ namespace Tests
             }
             finally { Environment.SetEnvironmentVariable("PANEL_SHUTTERS", null); }
         }
+
+        // The missing shutter modules' mask of a PX040 at 4.05, modules 1, 11 and 32 in its four bytes, reads whole.
+        [Fact]
+        public void The_missing_shutter_modules_mask_reads_all_four_bytes_of_the_panel()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var comm = Comm6(ram, dg, ref cliente);
+            const System.Reflection.BindingFlags privato = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            var m = (Centrale6.Map)typeof(Centrale6.Comm).GetField("mappaRam", privato).GetValue(comm);
+            int indirizzo = m.disp_scomparsi + m.MAX_NUM_STRUCT_PROXI_SCOMPARSI + m.MAX_NUM_STRUCT_EXPANDER_SCOMPARSI + m.MAX_NUM_STRUCT_TASTIERE_SCOMPARSE
+                + m.MAX_NUM_STRUCT_SIRENE_SCOMPARSI + m.MAX_NUM_STRUCT_SL_SCOMPARSI + m.MAX_NUM_STRUCT_SENSORIBUS_SCOMPARSI
+                + m.MAX_NUM_STRUCT_SENSORIVIDEO_SCOMPARSI + m.MAX_NUM_STRUCT_SONDETEMPERATURA_SCOMPARSE;
+            var porta = typeof(Centrale6.Comm).GetField("PortaSeriale", privato).GetValue(comm);
+            Assert.Equal((byte)0, typeof(Centrale6.Comm).GetMethod("write_d_d", privato)
+                .Invoke(comm, new object[] { new byte[] { 0x01, 0x04, 0x00, 0x80 }, 4, indirizzo, 4, (byte)0, (byte)0, porta }));
+            Assert.True(comm.LeggiTapparelleScomparse(ref ram));
+            Assert.Equal(0x80000401u, ram.DevScomparsi.Tapparella);
+        }
     }
 }

@@ -8869,8 +8869,8 @@ namespace Centrale5
 
             if (ret1 == 0 & ret2 == 0)
             {
-                _ram.DevScomparsi.Tapparella = (uint)(dati[0] + (dati[1] << 8) + (dati[1] << 16) + (dati[1] << 24));
-                _ram.DevSabotati.Tapparella = (uint)(dati2[0] + (dati2[1] << 8) + (dati2[1] << 16) + (dati2[1] << 24));
+                _ram.DevScomparsi.Tapparella = (uint)(dati[0] + (dati[1] << 8) + (dati[2] << 16) + (dati[3] << 24));
+                _ram.DevSabotati.Tapparella = (uint)(dati2[0] + (dati2[1] << 8) + (dati2[2] << 16) + (dati2[3] << 24));
             }
             else
             {
