@@ -121,5 +121,25 @@ namespace Tests
                 }
             });
         }
+
+        // The board's KNX settings without a polling line: the settings after it and the mapping rule are read all the
+        // same.
+        [Fact]
+        public void A_knx_conf_without_one_setting_still_gives_the_settings_after_it_and_the_rules()
+        {
+            SchedaLan((scheda, dg, cliente) =>
+            {
+                Directory.CreateDirectory(Path.Combine(scheda, "etc"));
+                File.WriteAllText(Path.Combine(scheda, "etc/PRIMELAN"), "1.00");
+                File.WriteAllText(Path.Combine(scheda, "etc/knx.conf"),
+                    "enabled=true\ngw_ip=192.168.1.20\ngw_port=3671\ngw_knx=1.1.250\ncode=5\nhb=30\n1|2|3=4/5/6\n");
+                Centrale5.general.InizializzaVariabili(0, cliente.Firmware);
+                var ram = Ram5(dg, ref cliente);
+                var barra = new ToolStripProgressBar();
+                Assert.True(new Centrale5.Comm(ram, dg, ref cliente, main).LeggiSchedaLAN(ref ram, dg, ref barra));
+                Assert.Equal(30, ram.SmartLan.KNX.hb);
+                Assert.Single(ram.SmartLan.KNX.Centrale2KNX);
+            });
+        }
     }
 }

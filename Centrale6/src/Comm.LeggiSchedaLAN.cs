@@ -15,8 +15,8 @@ namespace Centrale6
     {
         /// <summary>
         /// Parses knx.conf into _ram.SmartLan.KNX. Any exception makes it return false, and fields
-        /// set before the failure keep their new values. A key with no match yields an empty match
-        /// string, so Substring(0, 1) throws, and every setting after it is left unread.
+        /// set before the failure keep their new values. A key with no match is skipped, and its
+        /// field keeps its current value.
         /// </summary>
         private bool CaricaFileKNX(ref general.Tag_RAM_Globale _ram, globaldef.globaldatatype DatiGlobali)
         {
@@ -54,13 +54,13 @@ namespace Centrale6
 
                 match = Regex.Match(rig, Rg1);
                 // The first match in the file wins. Later duplicates of the same key are ignored.
-                if (match.ToString().Substring(0, 1) != "#")
+                if (match.Success && match.ToString().Substring(0, 1) != "#")
                 {
                     _ram.SmartLan.KNX.Enabled = ( match.ToString().Replace("enabled=", "").Trim() == "true");
                 }
 
                 match = Regex.Match(rig, Rg2);
-                if (match.ToString().Substring(0, 1) != "#")
+                if (match.Success && match.ToString().Substring(0, 1) != "#")
                 {
                     _ram.SmartLan.KNX.gw_ip = match.ToString().Replace("gw_ip=", "");
                 }
@@ -68,31 +68,31 @@ namespace Centrale6
                 match = Regex.Match(rig, Rg3);
                 // An empty value is skipped here, so Convert.ToInt32 is never handed a blank. A
                 // non-numeric value cannot match "[0-9]+".
-                if (match.ToString().Substring(0, 1) != "#" && match.ToString().Replace("gw_port=", "").Trim()!="")
+                if (match.Success && match.ToString().Substring(0, 1) != "#" && match.ToString().Replace("gw_port=", "").Trim()!="")
                 {
                     _ram.SmartLan.KNX.gw_port = Convert.ToInt32(match.ToString().Replace("gw_port=", ""));
                 }
 
                 match = Regex.Match(rig, Rg4);
-                if (match.ToString().Substring(0, 1) != "#")
+                if (match.Success && match.ToString().Substring(0, 1) != "#")
                 {
                     _ram.SmartLan.KNX.gw_knx = match.ToString().Replace("gw_knx=", "");
                 }
 
                 match = Regex.Match(rig, Rg5);
-                if (match.ToString().Substring(0, 1) != "#" && match.ToString().Replace("code=", "").Trim() != "")
+                if (match.Success && match.ToString().Substring(0, 1) != "#" && match.ToString().Replace("code=", "").Trim() != "")
                 {
                     _ram.SmartLan.KNX.code = Convert.ToInt32(match.ToString().Replace("code=", ""));
                 }
 
                 match = Regex.Match(rig, Rg8);
-                if (match.ToString().Substring(0, 1) != "#" && match.ToString().Replace("polling=", "").Trim() != "")
+                if (match.Success && match.ToString().Substring(0, 1) != "#" && match.ToString().Replace("polling=", "").Trim() != "")
                 {
                     _ram.SmartLan.KNX.polling = Convert.ToInt32(match.ToString().Replace("polling=", ""));
                 }
 
                 match = Regex.Match(rig, Rg9);
-                if (match.ToString().Substring(0, 1) != "#" && match.ToString().Replace("hb=", "").Trim() != "")
+                if (match.Success && match.ToString().Substring(0, 1) != "#" && match.ToString().Replace("hb=", "").Trim() != "")
                 {
                     _ram.SmartLan.KNX.hb = Convert.ToInt32(match.ToString().Replace("hb=", ""));
                 }
@@ -206,6 +206,8 @@ namespace Centrale6
             File.Delete(_datiglob.path_data_lan + "onvif.xml");
             File.Delete(_datiglob.path_data_lan + "PRIMELAN");
             File.Delete(_datiglob.path_data_lan + "reset");
+            File.Delete(_datiglob.path_data_lan + "apikey");
+            File.Delete(_datiglob.path_data_lan + "webapp");
         }
 
         /// <summary>
@@ -252,7 +254,7 @@ namespace Centrale6
                 // name in path_data_lan.
                 string[] list = { "/etc/PRIMELAN" ,"/etc/remotize/email.xml" ,
                                     "/usr/bin/mailx" ,"/etc/msmtprc" ,"/etc/knx.conf" ,
-                                    "/etc/onvif.xml", "/etc/remotize/apikey"};
+                                    "/etc/onvif.xml", "/etc/remotize/apikey", "/etc/remotize/webapp"};
 
                 progress_bar.Minimum = 0;
                 progress_bar.Maximum = 6;
