@@ -79,9 +79,9 @@ namespace Centrale6
                 // MAPPE PLANIMETRICHE
                 for (int k = 0; k < _ram.Map.Length; k++)
                 {
-                    // Slots that are not present, or that have an empty image path, add no files
-                    // but still advance the progress bar.
-                    if (_ram.Map[k].Presente && (_ram.Map[k].Img != ""))
+                    // Slots that are not present, that have an empty image path or that have no
+                    // image bytes add no files but still advance the progress bar.
+                    if (_ram.Map[k].Presente && (_ram.Map[k].Img != "") && (_ram.Map[k].File != null))
                     {
                         // The extension is whatever follows the last dot, in upper case. A name
                         // with no dot yields the whole name, which matches no case and is saved as
@@ -223,7 +223,7 @@ namespace Centrale6
                             // and "9". All other indexes are handled for every type.
                             if ((z != 3) || (((_ram.MapObject[k].Type != "1")) && (_ram.MapObject[k].Type != "3") && (_ram.MapObject[k].Type != "8") && (_ram.MapObject[k].Type != "9")))
                             {
-                                if (imgs[z] != "" || imgs[z] != "*")
+                                if (imgs[z] != "" && imgs[z] != "*")
                                 {
                                     split = imgs[z].Split('.');
 
@@ -466,7 +466,7 @@ namespace Centrale6
                     // MAPPE PLANIMETRICHE
                     for (int k = 0; k < _ram.Map.Length; k++)
                     {
-                        if (_ram.Map[k].Presente && (_ram.Map[k].Img != ""))
+                        if (_ram.Map[k].Presente && (_ram.Map[k].Img != "") && (_ram.Map[k].File != null))
                         {
                             // Same extension rule as the map pass: the text after the last dot,
                             // upper case, with BMP as the fallback.
@@ -480,6 +480,7 @@ namespace Centrale6
                             // SE DEVE GENERARE UNA CARTELLA. E' POSSIBILE ANCHE CREARE
                             // STRUTTURE DI CARTELLE NIDIFICATE
                             file_name = "";
+                            string path2 = "";
 
                             split = _ram.Map[k].Img.Split('/');
 
@@ -489,7 +490,7 @@ namespace Centrale6
 
                                 if (file_name != "")
                                 {
-                                    string path2 = _ram.Map[k].Img.Replace(file_name, "").Replace(rooted, "").Replace(PathMapsSD, "");
+                                    path2 = _ram.Map[k].Img.Replace(file_name, "").Replace(rooted, "").Replace(PathMapsSD, "");
                                 }
                             }
 
@@ -537,10 +538,12 @@ namespace Centrale6
                             // CREAZIONE FILE MAPPA PLANIMETRICA
                             if (ControllaGeneraDirectoryFTP_Peer(_ram.Map[k].Img, MyCommFTP))
                             {
-                                // Here every file goes directly into /mnt/card/maps/ with no
-                                // subfolder, even though the folder levels were created first. The
-                                // sendfile result is not checked in this pass.
-                                MyCommFTP.sendfile(path + "\\" + file_name, rooted + file_name);
+                                // Each file goes into its relative subfolder under /mnt/card/maps/.
+                                // A failed upload throws, which ends the map pass with false.
+                                if (MyCommFTP.sendfile(path + "\\" + file_name, rooted + path2 + "/" + file_name) != 0)
+                                {
+                                    throw new IOException(file_name);
+                                }
 
                                 System.Threading.Thread.Sleep(200);
                             }
@@ -551,7 +554,7 @@ namespace Centrale6
                         System.Windows.Forms.Application.DoEvents();
                     } 
                     
-                    // Reached only if no exception was thrown; failed uploads do not clear it.
+                    // Reached only if no exception was thrown, including one from a failed upload.
                     Ret = true;
                 }
                 catch (System.Exception ex)
@@ -577,7 +580,7 @@ namespace Centrale6
                                     // types "1", "3", "8" and "9".
                                     if ((z != 3) || (((_ram.MapObject[k].Type != "1")) && (_ram.MapObject[k].Type != "3") && (_ram.MapObject[k].Type != "8") && (_ram.MapObject[k].Type != "9")))
                                     {
-                                        if (imgs[z] != "" || imgs[z] != "*")
+                                        if (imgs[z] != "" && imgs[z] != "*")
                                         {
                                             split = imgs[z].Split('.');
 
@@ -587,6 +590,7 @@ namespace Centrale6
                                             }
 
                                             file_name = "";
+                                            string path2 = "";
                                             split = imgs[z].Split('/');
 
                                             if (split.Length > 0)
@@ -595,7 +599,7 @@ namespace Centrale6
 
                                                 if (file_name.Trim() != "")
                                                 {
-                                                    string path2 = imgs[z].Replace(file_name, "").Replace(rooted, "").Replace(PathMapsSD, "");
+                                                    path2 = imgs[z].Replace(file_name, "").Replace(rooted, "").Replace(PathMapsSD, "");
                                                 }
                                             }
 
@@ -704,10 +708,13 @@ namespace Centrale6
 
                                                 if (ControllaGeneraDirectoryFTP_Peer(imgs[z], MyCommFTP))
                                                 {
-                                                    // Object images are also sent flat into
-                                                    // /mnt/card/maps/ by file name, so equal names
-                                                    // overwrite each other on the card.
-                                                    MyCommFTP.sendfile(path + "\\" + file_name, rooted + file_name);
+                                                    // Object images also go into their relative
+                                                    // subfolder under /mnt/card/maps/. A failed
+                                                    // upload throws, ending the object pass.
+                                                    if (MyCommFTP.sendfile(path + "\\" + file_name, rooted + path2 + "/" + file_name) != 0)
+                                                    {
+                                                        throw new IOException(file_name);
+                                                    }
 
                                                     System.Threading.Thread.Sleep(200);
                                                 }
