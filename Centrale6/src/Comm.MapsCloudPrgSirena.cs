@@ -95,8 +95,7 @@ namespace Centrale6
                             }
 
                             // immagine1 is only assigned when File is set. A map with an Img path
-                            // but no File reaches Save with null, which throws and aborts the
-                            // whole map pass.
+                            // but no File is neither saved nor uploaded.
                             if (_ram.Map[i].File != null)
                             {
                                 immagine1 = general.byteArrayToImage(_ram.Map[i].File);
@@ -107,6 +106,7 @@ namespace Centrale6
                             // the same file name in different folders overwrite each other
                             // locally, but each is zipped and uploaded before the next one is
                             // written.
+                            if (immagine1 != null)
                             switch (ext)
                             {
                                 case "GIF":
@@ -145,7 +145,7 @@ namespace Centrale6
                             // The upload is skipped when the remote directory for this path cannot
                             // be checked or created. The image is still saved locally and the loop
                             // carries on.
-                            if (ControllaGeneraDirectoryFTP_Cloud(_ram.Map[i].Img, _MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]))
+                            if (_ram.Map[i].File != null && ControllaGeneraDirectoryFTP_Cloud(_ram.Map[i].Img, _MyPers.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]))
                             {
                                 // Each file goes up in its own single-entry zip. RelPath sets
                                 // where it unpacks on the card, under /mnt/card/maps/.
@@ -292,7 +292,7 @@ namespace Centrale6
 
 
 
-                                            // Unlike the map loop, a missing buffer is tolerated
+                                            // As in the map loop, a missing buffer is tolerated
                                             // here. The path is just not uploaded.
                                             if (immagine1 != null)
                                             {
