@@ -522,9 +522,9 @@ namespace Centrale6
                 }
             }
 
-            // The result is taken from the local read's return code. It starts at 0, which means
-            // success.
-            return (Convert.ToBoolean(Var_GetTemp == 0));
+            // The result needs both the connection or cloud return code and the local read's
+            // return code to be 0, which means success.
+            return (Convert.ToBoolean(lRetCode == 0 && Var_GetTemp == 0));
         }
         public bool LeggiTemperaturaTastiera(ref short MyTemp, byte TTY)
         {
