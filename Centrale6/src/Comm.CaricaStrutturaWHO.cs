@@ -246,11 +246,10 @@ namespace Centrale6
                                                 System.Windows.Forms.Application.DoEvents();
                                                 if (Mycloud.PrimeCommand(_MyPers.prime_Url_Api_Cloud, _MyPers.prime_Url_Data_Cloud, (byte)modCloud.Command.tc_RndxUartDisenroll, indiceRisposta, Comando, ref RispostaCloud, _DatiSeriale.IDCentraleCloud, ref _datiglob.HandleCloud, _datiglob.ClientIDCloud, _datiglob.TokenCloud[_DatiSeriale.UserNameCloud]) == 0)
                                                 {
-                                                    // Inside the retry loop the raw reply byte is kept
-                                                    // as the result and not mapped as in the outer
-                                                    // switch. The loop ends only when this byte differs
-                                                    // from the DispositivoOccupato code.
-                                                    esito = RispostaCloud[0];
+                                                    // Inside the retry loop the reply byte is mapped
+                                                    // as in the outer switch. The loop ends only when
+                                                    // the result differs from DispositivoOccupato.
+                                                    esito = MappaRispostaRadio(RispostaCloud[0]);
                                                 }
                                                 else
                                                     esito = globaldef.ESITO_CMD.EsitoGenericoNok6;
@@ -297,9 +296,9 @@ namespace Centrale6
                                                 Comando2.CopyTo(Comando, 0);
                                                 if (delete_wls_device(Comando, (byte)3) == 0)
                                                 {
-                                                    // As in the cloud branch, the raw reply byte becomes
+                                                    // As in the cloud branch, the mapped reply byte becomes
                                                     // the result while the device stays busy.
-                                                    esito = Comando[0];
+                                                    esito = MappaRispostaRadio(Comando[0]);
                                                 }
                                                 else
                                                     esito = globaldef.ESITO_CMD.EsitoGenericoNok6;
@@ -403,6 +402,18 @@ namespace Centrale6
             catch
             {
                 return 1;
+            }
+        }
+
+        private byte MappaRispostaRadio(byte Risposta)
+        {
+            switch (Risposta)
+            {
+                case 0: return globaldef.ESITO_CMD.Eseguito;
+                case 1: return globaldef.ESITO_CMD.EsitoGenericoNok6;
+                case 2: return globaldef.ESITO_CMD.DispositivoOccupato;
+                case 3: return globaldef.ESITO_CMD.Timeout;
+                default: return 0;
             }
         }
 
