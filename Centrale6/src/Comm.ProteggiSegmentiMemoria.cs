@@ -654,6 +654,7 @@ namespace Centrale6
         /// </summary>
         public byte ScritturaGenerale_Fast(frmMain _Mainform)
         {
+            bool programmazione_attiva = false;
             try
             {
                 int n_gruppi = 0;
@@ -744,6 +745,7 @@ namespace Centrale6
                     // Programming mode is switched on only when there is something to write, and
                     // switched off after the loop, including after a break on error.
                     Programmazione_ON_OFF("ON");
+                    programmazione_attiva = true;
 
                     UInt32 canaddr;
                     
@@ -844,6 +846,7 @@ namespace Centrale6
                     }
 
                     Programmazione_ON_OFF("OFF");
+                    programmazione_attiva = false;
 
                 }
 
@@ -856,6 +859,10 @@ namespace Centrale6
             catch
             {
                 MessaggioErrore(1, 1);
+                if (programmazione_attiva)
+                {
+                    try { Programmazione_ON_OFF("OFF"); } catch { }
+                }
                 _Mainform.lblInfoProgresso.Text = "";
                 _Mainform.toolStrip1.Refresh();
                 ChiudiConnessione();
