@@ -18660,7 +18660,7 @@ namespace Centrale5
             Byte[] stato = new Byte[1040];
             byte[] DatiRicevuti = null;
             System.Text.ASCIIEncoding a = new System.Text.ASCIIEncoding();
-            bool bRetVal = true;
+            bool bRetVal = false;
             try
             {
                 //N_DEV
@@ -18718,6 +18718,7 @@ namespace Centrale5
                                 Info.Conta_Reset = Convert.ToUInt16((DatiRicevuti[9]) << 8 | (DatiRicevuti[8]));
                                 Info.Corrente_IN = Convert.ToString(Convert.ToUInt16((DatiRicevuti[11]) << 8 | (DatiRicevuti[10])));
                                 Info.Corrente_OUT = Convert.ToString(Convert.ToUInt16((DatiRicevuti[13]) << 8 | (DatiRicevuti[12])));
+                                bRetVal = true;
                             }
                         }
                     }
@@ -18733,6 +18734,7 @@ namespace Centrale5
                             Info.Conta_Reset = Convert.ToUInt16((stato[9]) << 8 | (stato[8]));
                             Info.Corrente_IN = Convert.ToString(Convert.ToUInt16((stato[11]) << 8 | (stato[10])));
                             Info.Corrente_OUT = Convert.ToString(Convert.ToUInt16((stato[13]) << 8 | (stato[12])));
+                            bRetVal = true;
                         }
                         close_port();
                     }

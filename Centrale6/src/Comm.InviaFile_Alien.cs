@@ -17,11 +17,11 @@ namespace Centrale6
         /// On channel 4 the check goes through the cloud relay; every other channel uses
         /// controllo_codice. Results: 0 means master code, -8 means a valid user who is not master,
         /// -4 means the user is not active on the required areas, -3 means the panel reported an
-        /// error.
+        /// error or the cloud command failed.
         /// </summary>
         public int CheckMasterCode(byte canale, byte[] ipaddress, byte[] password, byte[] pincode, int porta, int numaree)
         {
-            int nRet = 0;
+            int nRet = -3;
             int len = 0;
             byte[] stato = null;
             byte[] DatiRicevuti = null;
@@ -511,7 +511,7 @@ namespace Centrale6
             Byte[] stato = new Byte[1040];
             byte[] DatiRicevuti = null;
             System.Text.ASCIIEncoding a = new System.Text.ASCIIEncoding();
-            bool bRetVal = true;
+            bool bRetVal = false;
             try
             {
                 //N_DEV
@@ -569,6 +569,7 @@ namespace Centrale6
                                 Info.Conta_Reset = Convert.ToUInt16((DatiRicevuti[9]) << 8 | (DatiRicevuti[8]));
                                 Info.Corrente_IN = Convert.ToString(Convert.ToUInt16((DatiRicevuti[11]) << 8 | (DatiRicevuti[10])));
                                 Info.Corrente_OUT = Convert.ToString(Convert.ToUInt16((DatiRicevuti[13]) << 8 | (DatiRicevuti[12])));
+                                bRetVal = true;
                             }
                         }
                     }
@@ -584,6 +585,7 @@ namespace Centrale6
                             Info.Conta_Reset = Convert.ToUInt16((stato[9]) << 8 | (stato[8]));
                             Info.Corrente_IN = Convert.ToString(Convert.ToUInt16((stato[11]) << 8 | (stato[10])));
                             Info.Corrente_OUT = Convert.ToString(Convert.ToUInt16((stato[13]) << 8 | (stato[12])));
+                            bRetVal = true;
                         }
                         close_port();
                     }
