@@ -798,8 +798,8 @@ namespace Centrale6
                     {
                         mappaRam.InizializzaRam_50(_cliente.Modello);
                     }
-                    // Only the value already in _ram.firmware is padded here. It is not recomputed
-                    // from REV_VALUE in this method.
+                    // The value read from the panel is stored in _ram.firmware and padded here.
+                    _ram.firmware = Convert.ToString(REV_VALUE).Replace(',', '.');
                     if (_ram.firmware.Length == 1)
                     {
                         _ram.firmware = _ram.firmware + ".";
