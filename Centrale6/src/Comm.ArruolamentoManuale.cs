@@ -308,6 +308,7 @@ namespace Centrale6
                                 case 4:  // "005":
                                     Aree = null;
                                     KeyPos = DeterminaPrimaChiaveLibera(Convert.ToByte(Dispositivo.IDRicevitoreVR));
+                                    if (KeyPos >= general.MAX_NUM_CHIAVI) return false;
                                     KeyEnroll_SN(Dispositivo.SerialNumber, 3, Convert.ToByte(Dispositivo.IDRicevitoreVR), KeyPos, ref Aree);
                                     // The description is kept only when it is not blank, so an
                                     // empty QR description leaves the existing key name in place.

@@ -710,14 +710,14 @@ namespace Centrale6
 
         /// <summary>
         /// Returns the index of the first key whose bit is clear in the receiver's enrolment
-        /// bitmap. When every key up to MAX_NUM_CHIAVI is in use, the result stays 0, which cannot
-        /// be told apart from "key 0 is free". There is no catch here, so a null list or a short
+        /// bitmap. When every key up to MAX_NUM_CHIAVI is in use, the result is MAX_NUM_CHIAVI,
+        /// which is not a valid key index. There is no catch here, so a null list or a short
         /// list throws to the caller.
         /// </summary>
         public ushort DeterminaPrimaChiaveLibera(byte IndRicevitore)
         {
             byte[] chiaviPerRicevitore = null;
-            ushort DeterminaPrimaChiaveLibera = 0;
+            ushort DeterminaPrimaChiaveLibera = Convert.ToUInt16(general.MAX_NUM_CHIAVI);
             ushort byteDaControllare = 0;
             byte bitDaControllare = 0;
 
