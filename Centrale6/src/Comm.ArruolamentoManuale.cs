@@ -1164,10 +1164,8 @@ namespace Centrale6
 
             bool retVal = false;
             Programmazione_ON_OFF("ON");
-            KeyEnroll(0x04, 0, IDChiave, ref RetArray);
-            // RetArray is replaced only when KeyEnroll succeeds, so on failure this reads whatever
-            // array the caller passed in.
-            if (((ushort)(RetArray[0xfc] + (RetArray[0xfd] << 8))) == 0)
+            // RetArray is replaced only when KeyEnroll succeeds, so the reply is read only then.
+            if (KeyEnroll(0x04, 0, IDChiave, ref RetArray) == 0 && ((ushort)(RetArray[0xfc] + (RetArray[0xfd] << 8))) == 0)
             {
                 retVal = true;
             }
