@@ -413,7 +413,7 @@ namespace Centrale6
             t_term_smart_read[] infoterm_smart_read = null;
             byte[] readbuffer = null;
 
-            byte risultato = 255;
+            byte risultato = 0;
             try //NVR
             {
                 MemoryCopy memCopy = new MemoryCopy(_ram);
