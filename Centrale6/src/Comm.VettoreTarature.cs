@@ -160,10 +160,15 @@ namespace Centrale6
                     + general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR
                     ;
 
-                // This read's result is overwritten by the write below without being checked. On a
-                // failed read, the all-zero buffer with only the enable bytes set is written to
-                // the panel.
+                // A failed read aborts before anything is written, so the panel block is never
+                // overwritten with a mostly empty buffer.
                 bErrore = read_d_d(bBufferTotale, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
+                if (bErrore != 0)
+                {
+                    MessaggioErrore(bErrore, 0);
+                    pb1.Visible = false;
+                    return false;
+                }
                 for (c1 = 0; c1 < general.MAX_NUM_NVR; c1++)
                 {
                     // Each NVR record is MAX_NUM_DATI_NVR bytes long, and the enable byte sits
@@ -205,7 +210,7 @@ namespace Centrale6
                     + general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR
                     ;
 
-                // Here, unlike the all-NVR branch, a failed read aborts before anything is
+                // Here, as in the all-NVR branch, a failed read aborts before anything is
                 // written. This keeps the panel block from being overwritten with a mostly empty
                 // buffer.
                 bErrore = read_d_d(bBufferTotale, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
