@@ -204,7 +204,7 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// Returns true when the low nibble of the second byte of terminal quale's 2-byte record is
+        /// Returns true when the low nibble of the second byte of terminal quale's 3-byte record is
         /// non-zero. Returns false with no port open or on a read error.
         /// </summary>
         public bool VerificaCongruenzaWls(int quale)
@@ -217,7 +217,7 @@ namespace Centrale6
             {
                 return false;
             }
-            locerror = read_d_d(generic_opt, 2, (mappaRam.exf_prg_generic_term + (2 * quale)), 2, 0xFF, 0, PortaSeriale);
+            locerror = read_d_d(generic_opt, 2, (mappaRam.exf_prg_generic_term + (3 * quale)), 2, 0xFF, 0, PortaSeriale);
             if (locerror == 0)
             {
                 if (general.RestituisciNibble(0, generic_opt[1]) != 0)
