@@ -24255,7 +24255,15 @@ namespace Centrale5
                     // not marked as 255.
                     if ((_DatiSeriale.SerialeLocale.NumPorta != null) && (_DatiSeriale.SerialeLocale.NumPorta.Trim() != ""))
                     {
-                        PortaSeriale = ImpostaSeriale(_DatiSeriale.SerialeLocale.NumPorta);
+                        try
+                        {
+                            PortaSeriale = ImpostaSeriale(_DatiSeriale.SerialeLocale.NumPorta);
+                        }
+                        catch (Exception)
+                        {
+                            // An unparsable port name is marked as no usable port.
+                            PortaSeriale = 255;
+                        }
                     }
                 }
                 _cliente = cliente;
