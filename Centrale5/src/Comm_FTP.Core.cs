@@ -47,7 +47,7 @@ namespace Centrale5
             int prova;
             if (System.IO.File.Exists(FileLocale))
             {
-                FileStream fs = new FileStream(FileLocale, FileMode.Open);
+                FileStream fs = new FileStream(FileLocale, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 if (fs != null)
                 {
                     file_size = Convert.ToUInt32(fs.Length);

@@ -194,7 +194,7 @@ namespace Centrale5
                         else
                             risultato = 0;
                     }
-                    catch { risultato = 1; }
+                    catch { risultato = 0; }
                     break;
                     //COLLEGAMENTO IP
                 case 1:
@@ -224,13 +224,13 @@ namespace Centrale5
                                 risultato = 1;
                         }
                     }
-                    catch { risultato = 1; }
+                    catch { risultato = 0; }
                     break;
                 //IP ROUTER GSM
                 case 2:
                     try
                     {
-                        // Same as case 1 but with connection type 2. Here a failed ping sets 1
+                        // Same as case 1 but with connection type 2. Here a failed ping sets 0
                         // explicitly.
                         if (TestPING(vettapp[0].Trim()))
                         {
@@ -253,10 +253,10 @@ namespace Centrale5
                         }
                         else
                         {
-                           risultato = 1;
+                           risultato = 0;
                         }
                     }
-                    catch { risultato = 1; }
+                    catch { risultato = 0; }
                     break;
                 case 3:
                     try
@@ -267,7 +267,7 @@ namespace Centrale5
                         else
                             risultato = 1;
                     }
-                    catch { risultato = 1; }
+                    catch { risultato = 0; }
                     break;
             }
             GC.Collect();

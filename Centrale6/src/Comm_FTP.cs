@@ -194,7 +194,7 @@ namespace Centrale6
                         else
                             risultato = 0;
                     }
-                    catch { risultato = 1; }
+                    catch { risultato = 0; }
                     break;
                     //COLLEGAMENTO IP
                 case 1:
@@ -224,13 +224,13 @@ namespace Centrale6
                                 risultato = 1;
                         }
                     }
-                    catch { risultato = 1; }
+                    catch { risultato = 0; }
                     break;
                 //IP ROUTER GSM
                 case 2:
                     try
                     {
-                        // Same as case 1 but with connection type 2. Here a failed ping sets 1
+                        // Same as case 1 but with connection type 2. Here a failed ping sets 0
                         // explicitly.
                         if (TestPING(vettapp[0].Trim()))
                         {
@@ -253,10 +253,10 @@ namespace Centrale6
                         }
                         else
                         {
-                           risultato = 1;
+                           risultato = 0;
                         }
                     }
-                    catch { risultato = 1; }
+                    catch { risultato = 0; }
                     break;
                 case 3:
                     try
@@ -267,7 +267,7 @@ namespace Centrale6
                         else
                             risultato = 1;
                     }
-                    catch { risultato = 1; }
+                    catch { risultato = 0; }
                     break;
             }
             GC.Collect();
@@ -478,7 +478,7 @@ namespace Centrale6
             int prova;
             if (System.IO.File.Exists(FileLocale))
             {
-                FileStream fs = new FileStream(FileLocale, FileMode.Open);
+                FileStream fs = new FileStream(FileLocale, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 if (fs != null)
                 {
                     file_size = Convert.ToUInt32(fs.Length);
