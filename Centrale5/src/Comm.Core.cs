@@ -27205,6 +27205,7 @@ namespace Centrale5
                 FileStream MioFileLetto = new FileStream(sFilename, FileMode.Open, FileAccess.Read);
                 StreamReader MioStreamReader = new StreamReader(MioFileLetto);
                 string[] sApiKey = MioStreamReader.ReadToEnd().Trim().Split(' ');
+                MioStreamReader.Close();
                 try
                 {
                     // The short two-field form gets both flags set to true. Field counts other
@@ -27280,6 +27281,7 @@ namespace Centrale5
                 FileStream MioFileLetto = new FileStream(sFilename, FileMode.Open, FileAccess.Read);
                 StreamReader MioStreamReader = new StreamReader(MioFileLetto);
                 string sWebApp = MioStreamReader.ReadToEnd().Trim();
+                MioStreamReader.Close();
                 try
                 {
                     _ram.SmartLan.HTTPS = (sWebApp == "1");
