@@ -160,8 +160,8 @@ namespace Centrale6
                 }
                 // Visualizzo avanzamento sulla barra di stato
                 pb1.Value = 1;
-                // This branch checks to_ret and to_ret1 only.
-                if ((to_ret == 0) && (to_ret1 == 0))
+                // This branch checks to_ret, to_ret1 and to_ret2.
+                if ((to_ret == 0) && (to_ret1 == 0) && (to_ret2 == 0))
                 {
                     // Same record layout as the all-keypads path, with indices relative to the
                     // start of buff_kd1.
