@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using CustomCheckBox;
 using Xunit;
@@ -48,6 +49,17 @@ namespace Tests
             Assert.True(Shapes.IsControlTransparent(new OwnBackground { BackColor = Color.Red }));
             Assert.False(Shapes.IsControlTransparent(new Panel { BackColor = Color.Red }));
             Assert.True(Shapes.IsControlTransparent(new Label { BackColor = Color.Transparent }));
+        }
+
+        [Fact]
+        public void Shapes_draws_the_outline_of_a_round_rectangle()
+        {
+            using (var bmp = new Bitmap(50, 30))
+            using (var g = Graphics.FromImage(bmp))
+            {
+                Shapes.DrawRoundRectangle(g, Pens.Black, new Rectangle(5, 5, 40, 20), 1, 4);
+                Assert.Contains(Enumerable.Range(2, 7), y => bmp.GetPixel(25, y).A != 0);
+            }
         }
     }
 }

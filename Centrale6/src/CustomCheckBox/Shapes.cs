@@ -25,7 +25,7 @@ namespace CustomCheckBox
 				new Point(r.X, r.Bottom - rounding),
 				new Point(r.X, r.Y + rounding)
 			};
-            g.DrawBeziers(p, points);
+            g.DrawClosedCurve(p, points);
         }
 
         /// <summary>
@@ -61,12 +61,17 @@ namespace CustomCheckBox
                     if (!Shapes.IsControlTransparent(childControl))
                     {
                         Rectangle r = Rectangle.Intersect(childControl.Bounds, control.Bounds);
-                        Bitmap b = new Bitmap(r.Width, r.Height);
-                        childControl.DrawToBitmap(b, childControl.Bounds);
-                        // Subtracting control's location turns parent coordinates into control
-                        // coordinates.
-                        e.Graphics.DrawImageUnscaled(b, r.Location.X - control.Bounds.Location.X,
-                            r.Location.Y - control.Bounds.Location.Y);
+                        using (Bitmap b = new Bitmap(childControl.Width, childControl.Height))
+                        {
+                            childControl.DrawToBitmap(b, new Rectangle(0, 0, childControl.Width, childControl.Height));
+                            // Subtracting control's location turns parent coordinates into control
+                            // coordinates.
+                            e.Graphics.SetClip(new Rectangle(r.Location.X - control.Bounds.Location.X,
+                                r.Location.Y - control.Bounds.Location.Y, r.Width, r.Height), System.Drawing.Drawing2D.CombineMode.Intersect);
+                            e.Graphics.DrawImageUnscaled(b, childControl.Bounds.Location.X - control.Bounds.Location.X,
+                                childControl.Bounds.Location.Y - control.Bounds.Location.Y);
+                            e.Graphics.ResetClip();
+                        }
                     }
                 }
             }
