@@ -62,7 +62,7 @@ namespace Centrale6
 
                 for (int i = 0; i < _ram.logger.Length; i++)
                 {
-                    if (_ram.logger[i].Logger_Type != 0xFF && _ram.logger[i].Event_Time >= tempo_ult_evento_db)
+                    if (_ram.logger[i].Logger_Type != 0xFF && _ram.logger[i].Event_Time > tempo_ult_evento_db)
                     {
                         myR2 = ds2.Tables["LIVING_LOGGER"].NewRow();
                         myR2["NUMEROSERIE"] = seriale2;
@@ -92,6 +92,7 @@ namespace Centrale6
 
         public void LoadLogger(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram, DateTime datainizio, DateTime datafine)
         {
+            FbTransaction transaction = null;
 
             
             DataSet ds2 = new DataSet();
@@ -99,7 +100,7 @@ namespace Centrale6
            
             try
             {
-                FbTransaction transaction = miaConn.BeginTransaction();
+                transaction = miaConn.BeginTransaction();
 
                 FbCommand sql = new FbCommand("SELECT * FROM LIVING_LOGGER WHERE NUMEROSERIE = @seriale AND (EVENT_TIME >= @datainizio AND EVENT_TIME <= @datafine) ORDER BY EVENT_TIME", miaConn, transaction);
 
@@ -125,6 +126,10 @@ namespace Centrale6
 
 
 
+                if (ds2.Tables["LIVING_LOGGER"].Rows.Count == 0)
+                {
+                    _ram.logger = new general.t_logger[0];
+                }
                 for (int i = 0; i < ds2.Tables["LIVING_LOGGER"].Rows.Count; i++)
                 {
                     _ram.logger[i].Logger_Type = 0xFF;
@@ -148,13 +153,14 @@ namespace Centrale6
             }
             catch (Exception e)
             {
-               
+                transaction?.Rollback();
                 MessageBox.Show(e.Message);
                 return;
             }
         }
         public void LoadLogger(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
         {
+            FbTransaction transaction = null;
 
 
             DataSet ds2 = new DataSet();
@@ -162,7 +168,7 @@ namespace Centrale6
 
             try
             {
-                FbTransaction transaction = miaConn.BeginTransaction();
+                transaction = miaConn.BeginTransaction();
 
                 FbCommand sql = new FbCommand("SELECT * FROM LIVING_LOGGER WHERE NUMEROSERIE = @seriale ORDER BY EVENT_TIME", miaConn, transaction);
 
@@ -187,6 +193,10 @@ namespace Centrale6
 
 
 
+                if (ds2.Tables["LIVING_LOGGER"].Rows.Count == 0)
+                {
+                    _ram.logger = new general.t_logger[0];
+                }
                 // inizializzo i campi ret_string
 
                 for (int i = 0; i < ds2.Tables["LIVING_LOGGER"].Rows.Count; i++)
@@ -235,19 +245,20 @@ namespace Centrale6
             }
             catch (Exception e)
             {
-
+                transaction?.Rollback();
                 MessageBox.Show(e.Message);
                 return;
             }
         }
         public void EliminaLogger(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram, DateTime datainizio, DateTime datafine)
         {
+            FbTransaction transaction = null;
 
            
             DataSet ds2 = new DataSet();
             try
             {
-                FbTransaction transaction = miaConn.BeginTransaction();
+                transaction = miaConn.BeginTransaction();
 
 
                 FbCommand sql = new FbCommand("DELETE FROM LIVING_LOGGER WHERE NUMEROSERIE = @seriale AND (EVENT_TIME >= @datainizio AND EVENT_TIME <= @datafine)", miaConn, transaction);
@@ -273,6 +284,7 @@ namespace Centrale6
             }
             catch (Exception e)
             {
+                if (transaction?.Connection != null) transaction.Rollback();
                 
                 MessageBox.Show(e.Message);
                 return;
@@ -280,12 +292,13 @@ namespace Centrale6
         }
         public void EliminaLogger(long seriale, FbConnection miaConn, ref general.Tag_RAM_Globale _ram)
         {
+            FbTransaction transaction = null;
 
           
             DataSet ds2 = new DataSet();
             try
             {
-                FbTransaction transaction = miaConn.BeginTransaction();
+                transaction = miaConn.BeginTransaction();
 
 
                 FbCommand sql = new FbCommand("DELETE FROM LIVING_LOGGER WHERE NUMEROSERIE = @seriale", miaConn, transaction);
@@ -304,6 +317,7 @@ namespace Centrale6
             }
             catch (Exception e)
             {
+                if (transaction?.Connection != null) transaction.Rollback();
                 
                 MessageBox.Show(e.Message);
                 return;
