@@ -50,12 +50,14 @@ namespace DemoChartCheckbox
         ChartControl param = null;
 
         /// <summary>
-        /// This constructor calls neither InitializeComponent nor Init, so it sets up no key
-        /// handlers, paint styles, font or default size.
+        /// This constructor also calls InitializeComponent and Init, so it sets up the key
+        /// handlers, paint styles, font and default size.
         /// </summary>
         public ChartControlCheckbox(ChartControl param)
         {
             this.param = param;
+            InitializeComponent();
+            Init();
 
         }
 
@@ -224,6 +226,7 @@ namespace DemoChartCheckbox
             // 18.
             checkBox = new Rectangle(0, boxPadding, checkSize.Width, checkSize.Height - (boxPadding * 2));
             // Example: box width 14, Y 0 and lastPosition 50 give 14 / 100 * 50 = 7 px.
+            lastPosition = this.Checked ? (int)MAXVALUE : 0;
             int currentPos = Convert.ToInt32(checkBox.X + ((checkBox.Width - Y) / MAXVALUE) * lastPosition) + 0;
             // The knob is 14 px wide and inset 2 px top and bottom. Height 24 gives Y 2 and height
             // 20.
@@ -577,11 +580,11 @@ namespace DemoChartCheckbox
                 {
                     if (e.KeyCode == Keys.Subtract)
                     {
-                        param.trackBarValue.Value = (param.trackBarValue.Value - param.trackBarValue.SmallChange);
+                        param.trackBarValue.Value = Math.Max(param.trackBarValue.Minimum, param.trackBarValue.Value - param.trackBarValue.SmallChange);
                     }
                     if (e.KeyCode == Keys.Add)
                     {
-                        param.trackBarValue.Value = (param.trackBarValue.Value + param.trackBarValue.SmallChange);
+                        param.trackBarValue.Value = Math.Min(param.trackBarValue.Maximum, param.trackBarValue.Value + param.trackBarValue.SmallChange);
                     }
 
 
