@@ -1539,9 +1539,11 @@ this.uceG15.Tag = "14";
 			StructToForm();
 			Cursor = Cursors.Default;
 		}
-		catch (Exception)
+		catch (Exception ex)
 		{
+			AbilitaDisabilitaOperazioni(0);
 			Cursor = Cursors.Default;
+			MessageBox.Show(ex.Message);
 		}
 		comm.ChiudiConnessione();
 	}

@@ -447,9 +447,11 @@ public partial class Living_Centrale : Form
 			StructToForm();
 			Cursor = Cursors.Default;
 		}
-		catch (Exception)
+		catch (Exception ex)
 		{
+			AbilitaDisabilitaOperazioni(0);
 			Cursor = Cursors.Default;
+			MessageBox.Show(ex.Message);
 		}
 		comm.ChiudiConnessione();
 	}
