@@ -1742,7 +1742,9 @@ this.uceG15.Tag = "14";
             }
             catch (Exception ex1)
             {
+                AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex1.Message);
             }
             _Message.ChiudiConnessione();
         }
@@ -1772,7 +1774,9 @@ this.uceG15.Tag = "14";
             }
             catch (Exception ex1)
             {
+                AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex1.Message);
             }
             _Message.ChiudiConnessione();
         }
@@ -1962,7 +1966,9 @@ this.uceG15.Tag = "14";
             }
             catch (Exception ex1)
             {
+                AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex1.Message);
             }
             _Message.ChiudiConnessione();
         }
@@ -1998,7 +2004,9 @@ this.uceG15.Tag = "14";
             }
             catch (Exception ex1)
             {
+                AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex1.Message);
             }
             _Message.ChiudiConnessione();
         }

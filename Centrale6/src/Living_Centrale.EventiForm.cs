@@ -172,7 +172,9 @@ namespace Centrale6
             }
             catch (Exception ex1)
             {
+                AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex1.Message);
             }
             _Message.ChiudiConnessione();
         }
@@ -202,7 +204,9 @@ namespace Centrale6
             }
             catch (Exception ex1)
             {
+                AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex1.Message);
             }
             _Message.ChiudiConnessione();
         }
@@ -401,7 +405,9 @@ namespace Centrale6
             }
             catch (Exception ex1)
             {
+                AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex1.Message);
             }
             _Message.ChiudiConnessione();
         }
@@ -437,7 +443,9 @@ namespace Centrale6
             }
             catch (Exception ex1)
             {
+                AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
+                MessageBox.Show(ex1.Message);
             }
             _Message.ChiudiConnessione();
         }
