@@ -85,6 +85,8 @@ namespace Centrale6
                 this.lnklblClear2.Visible = true;
                 this.lnklblClear3.Visible = true;
                 this.btnRicChiave.Visible = false;
+                this.toolStripButton5.Visible = false;
+                this.toolStripButton6.Visible = false;
             }
             else
             {
@@ -862,6 +864,8 @@ namespace Centrale6
                     StructToForm();
                     uceViaRadio_CheckedChanged(this, null);
                     uceMacro_CheckedChanged(this, null);
+                    foreach (string sCampo in new List<string>(DCampiModificati.Keys))
+                        DCampiModificati[sCampo] = false;
                     this.Cursor = Cursors.Default;
                 }
             }
@@ -1408,7 +1412,7 @@ namespace Centrale6
         }
 
         /// <summary>
-        /// Navigation reloads only the single-key view, even when the form was opened with several
+        /// Navigation reloads the single-key view; it is hidden when the form was opened with several
         /// keys. _sActiveRow follows the key index so that the return button selects the right row.
         /// </summary>
         private void toolStripButton5_Click(object sender, EventArgs e) //precedente
