@@ -101,6 +101,21 @@ namespace Tests
         }
 
         [Fact]
+        public void Code_page_keeps_a_function_key_parameter_chosen_from_a_named_list()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.Codici[3].tasti_funzione[0].tipo = 1;
+            ram.Codici[3].tasti_funzione[0].parametro = 2;
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            using (var f = Apri(new Living_Codice(ref ram, ref dg, new ushort[] { 3 }, 1, pb, ref cliente, null, "", "", "", "")))
+            {
+                ram.Codici[3].tasti_funzione[0].parametro = 0;
+                Chiama(f, "FormToStruct");
+            }
+            Assert.Equal(2, ram.Codici[3].tasti_funzione[0].parametro);
+        }
+
+        [Fact]
         public void Panel_page_round_trips_its_data_and_stores_the_bus_speed_buttons_in_reverse()
         {
             var ram = NuovaRam(out var dg, out var cliente);

@@ -993,7 +993,7 @@ namespace Centrale6
                             mycombo.Items.Add(i, _ram.Descrizioni.logici[i].descrizione.Trim());
                     // The stored value may no longer exist, for example if the terminal type has
                     // changed, so the first item is used in that case.
-                    if (mycombo.IsItemInList(selected.ToString()))
+                    if (mycombo.ValueList.FindByDataValue(selected) != null)
                         mycombo.Value = selected;
                     else
                         mycombo.SelectedIndex = 0;

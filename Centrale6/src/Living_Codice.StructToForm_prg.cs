@@ -233,9 +233,9 @@ namespace Centrale6
                 for (byte t1 = 0; t1 < general.MAX_NUM_MODI_INS; t1++)
                     mycombo.Items.Add(t1, _ram.Descrizioni.modins[t1].descrizione);
 
-                // The stored value is matched by its string form. If it is not among the items,
+                // The stored value is matched against the item values. If it is not among the items,
                 // the first item is selected instead.
-                if (mycombo.IsItemInList(selected.ToString()))
+                if (mycombo.ValueList.FindByDataValue(selected) != null)
                     mycombo.Value = selected;
                 else mycombo.SelectedIndex = 0;
             }
@@ -257,7 +257,7 @@ namespace Centrale6
                     }
                 }
 
-                if (mycombo.IsItemInList(selected.ToString()))
+                if (mycombo.ValueList.FindByDataValue(selected) != null)
                     mycombo.Value = selected;
                 else mycombo.SelectedIndex = 0;
             }
