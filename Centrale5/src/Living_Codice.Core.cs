@@ -1647,6 +1647,7 @@ namespace Centrale5
         {
             Comm Com = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myForm));
             Cursor = Cursors.WaitCursor;
+            bool programmazioneOn = false;
             try
             {
                 AbilitaDisabilitaOperazioni(1);
@@ -1659,10 +1660,11 @@ namespace Centrale5
                     return;
                 }
 
-                // Programming mode is switched on before the writes. It is switched off only on
-                // the normal path. If an exception is thrown, the catch re-enables the toolbar but
-                // never sends "OFF".
+                // Programming mode is switched on before the writes. It is switched off on the
+                // normal path, and the catch also sends "OFF" if an exception is thrown after it
+                // was switched on.
                 Com.Programmazione_ON_OFF("ON");
+                programmazioneOn = true;
                 if (_nDev == 1)
                 {
                     // A code block's descriptions are written only when writing its codes
@@ -1693,6 +1695,8 @@ namespace Centrale5
             }
             catch (Exception)
             {
+                if (programmazioneOn)
+                    Com.Programmazione_ON_OFF("OFF");
                 AbilitaDisabilitaOperazioni(0);
                 Cursor = Cursors.Default;
             }
