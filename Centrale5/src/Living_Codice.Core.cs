@@ -2066,6 +2066,10 @@ namespace Centrale5
 
                         MessageBox.Show(StringheFunct.CercaStringa(9494, _DatiGlobali.StringheGlobali));
                     }
+                    else
+                    {
+                        myComm.Programmazione_ON_OFF("OFF");
+                    }
                 }
                 else
                 {
@@ -2152,6 +2156,10 @@ namespace Centrale5
                                         MessageBox.Show(StringheFunct.CercaStringa(9494, _DatiGlobali.StringheGlobali));
                                         txtNuovoPin.Text = "";
                                         txtVecchioPin.Text = "";
+                                    }
+                                    else
+                                    {
+                                        myComm.Programmazione_ON_OFF("OFF");
                                     }
                                 }
                             }

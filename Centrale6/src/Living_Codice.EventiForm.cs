@@ -314,6 +314,10 @@ namespace Centrale6
 
                             MessageBox.Show(StringheFunct.CercaStringa(9494, _DatiGlobali.StringheGlobali));
                         }
+                        else
+                        {
+                            myComm.Programmazione_ON_OFF("OFF");
+                        }
 
                     }
                     else
@@ -352,6 +356,10 @@ namespace Centrale6
                         _myForm.gVettPin[Codice] = txtNuovoPin.Text.Trim();
 
                         MessageBox.Show(StringheFunct.CercaStringa(9494, _DatiGlobali.StringheGlobali));
+                    }
+                    else
+                    {
+                        myComm.Programmazione_ON_OFF("OFF");
                     }
                 }
                 else
@@ -439,6 +447,10 @@ namespace Centrale6
                                         MessageBox.Show(StringheFunct.CercaStringa(9494, _DatiGlobali.StringheGlobali));
                                         txtNuovoPin.Text = "";
                                         txtVecchioPin.Text = "";
+                                    }
+                                    else
+                                    {
+                                        myComm.Programmazione_ON_OFF("OFF");
                                     }
                                 }
                             }
