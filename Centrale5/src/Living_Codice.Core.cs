@@ -5190,8 +5190,8 @@ namespace Centrale5
 		}
 		/// <summary>
 		/// Chooses blank loading for multi-code editing or per-code loading otherwise. Any
-		/// exception is swallowed, so a load failure leaves the form partly filled and raises no
-		/// error.
+		/// exception is shown to the user, so a load failure that leaves the form partly filled
+		/// does not pass unnoticed.
 		/// </summary>
 		private void StructToForm()
 		{
@@ -5202,7 +5202,10 @@ namespace Centrale5
 				else
 					StructToForm_prg();
 			}
-			catch{}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 		/// <summary>
 		/// Multi-code loading shows no shared values: every check box is cleared and every combo is
