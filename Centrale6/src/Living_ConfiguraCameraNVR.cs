@@ -626,12 +626,7 @@ namespace Centrale6
             {
                 if (ugbPrivacyTelecamera.Controls[i] is Infragistics.Win.UltraWinEditors.UltraCheckEditor)
                 {
-                    // When the flags word is 0, the privacy checkboxes are not written and keep
-                    // whatever state they held before, which can be from the previous camera.
-                    if (_ram.nvr_prog.nvr[_NVR].telecamere[_ram.nvr_cfg[_NVR].nvr.ipcs.ipc[_Camera].id - 1].flags != 0)
-                    {
-                        ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)ugbPrivacyTelecamera.Controls[i]).Checked = myLib.general.IsBitSet16(_ram.nvr_prog.nvr[_NVR].telecamere[_ram.nvr_cfg[_NVR].nvr.ipcs.ipc[_Camera].id - 1].flags, Convert.ToByte(ugbPrivacyTelecamera.Controls[i].Tag));
-                    }
+                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)ugbPrivacyTelecamera.Controls[i]).Checked = myLib.general.IsBitSet16(_ram.nvr_prog.nvr[_NVR].telecamere[_ram.nvr_cfg[_NVR].nvr.ipcs.ipc[_Camera].id - 1].flags, Convert.ToByte(ugbPrivacyTelecamera.Controls[i].Tag));
                 }
             }
         }
