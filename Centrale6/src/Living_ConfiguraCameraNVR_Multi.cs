@@ -193,7 +193,7 @@ namespace Centrale6
                             {
                                 _ram.nvr_prog.nvr[_NVR].telecamere[indice].flags = myLib.general.SetBit16(
                                     _ram.nvr_prog.nvr[_NVR].telecamere[indice].flags,
-                                    Convert.ToByte(i),
+                                    Convert.ToByte(ugbPrivacyTelecamera.Controls[j].Tag),
                                     ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)ugbPrivacyTelecamera.Controls[j]).Checked);
                             }
                         }
@@ -219,7 +219,7 @@ namespace Centrale6
                                     if (DCampiModificati[ugbAreeTelecamera.Controls[c].Name] && ugbAreeTelecamera.Controls[c] is Infragistics.Win.UltraWinEditors.UltraCheckEditor)
                                     {
                                         _ram.Zone[ZoneAI[j]].Aree = myLib.general.SetBit32(
-                                            _ram.nvr_prog.nvr[_NVR].telecamere[IDTelecamera - 1].aree,
+                                            _ram.Zone[ZoneAI[j]].Aree,
                                             Convert.ToByte(ugbAreeTelecamera.Controls[c].Tag),
                                             ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)ugbAreeTelecamera.Controls[c]).Checked);
                                     }
@@ -280,8 +280,8 @@ namespace Centrale6
                         _ram.Zone[ZoneAI[j]].cicli = Convert.ToByte(nudCicliZ1.Value);
                 }
                 // This runs after the unlimited check above. When both fields were touched, the
-                // counter value is the one left in cicli.
-                if (DCampiModificati[nudCicliZ1.Name])
+                // counter value is written only if unlimited is not checked.
+                if (DCampiModificati[nudCicliZ1.Name] && !uceCicliIllimitatiZ1.Checked)
                 {
                     _ram.Zone[ZoneAI[j]].cicli = Convert.ToByte(nudCicliZ1.Value);
                 }
