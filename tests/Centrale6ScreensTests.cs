@@ -116,6 +116,18 @@ namespace Tests
         }
 
         [Fact]
+        public void Several_outputs_page_closed_untouched_keeps_their_icons_and_type()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.Terminali[12].tipo_term = 1; ram.Terminali[13].tipo_term = 1;
+            ram.VettoreIconeUscite_ON[12] = 7; ram.VettoreIconeUscite_OFF[13] = 9;
+            ram.tipizzazioni_terminale[12].tipo_uscita = 2;
+            using (var f = Apri(new Living_ConfiguraUscite_Multi(ref ram, dg, cliente, null, "#12#13#")))
+                f.FormToStruct();
+            Assert.Equal(new byte[] { 7, 9, 2 }, new[] { ram.VettoreIconeUscite_ON[12], ram.VettoreIconeUscite_OFF[13], ram.tipizzazioni_terminale[12].tipo_uscita });
+        }
+
+        [Fact]
         public void Panel_page_round_trips_its_data_and_stores_the_bus_speed_buttons_in_reverse()
         {
             var ram = NuovaRam(out var dg, out var cliente);

@@ -102,6 +102,10 @@ namespace Centrale6
             ImpostaLingua();
             Inizializza();
             StructToForm();
+            foreach (string k in new List<string>(DCampiModificati.Keys))
+            {
+                DCampiModificati[k] = false;
+            }
         }
 
         #region "Campi form"
@@ -805,10 +809,9 @@ namespace Centrale6
 
                     _ram.VettoreIconeUscite_ON[idx_uscita_icone] = 0;
 
-                    // Both whole cloud mask arrays are replaced with zeros. This turns off the
-                    // notification bits of every output, not only the selected ones.
-                    _ram.ena_dis_out_cloud.ena_out_cloud = new byte[general.MAX_NUM_MASK_USCITE]; //********Notifiche al cloud
-                    _ram.ena_dis_out_cloud.dis_out_cloud = new byte[general.MAX_NUM_MASK_USCITE]; //********Notifiche al cloud
+                    // The cloud notification bits of the selected output are turned off.
+                    myLib.general.SetBit_Array(ref _ram.ena_dis_out_cloud.ena_out_cloud, idx_uscita_icone, false); //********Notifiche al cloud
+                    myLib.general.SetBit_Array(ref _ram.ena_dis_out_cloud.dis_out_cloud, idx_uscita_icone, false); //********Notifiche al cloud
                 }
             }
         }
