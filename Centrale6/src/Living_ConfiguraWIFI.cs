@@ -872,7 +872,7 @@ namespace Centrale6
     }
 
     /// <summary>
-    /// Writes the IP settings to the panel inside programming mode. It then switches
+    /// Writes the IP settings to the panel inside programming mode. If the write succeeds, it then switches
     /// CommSettings[6] to TCP (TipoComm 1), using the address and password just typed, so later
     /// Comm objects talk over the network.
     /// </summary>
@@ -887,6 +887,10 @@ namespace Centrale6
       if (myComm.ScriviParametriIPCentrale(_ram))
       {
         myComm.Programmazione_ON_OFF("OFF");
+      }
+      else
+      {
+        return;
       }
 
       // Aggiorno i parametri della connessione alla centrale
