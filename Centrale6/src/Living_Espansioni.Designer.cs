@@ -198,13 +198,14 @@ namespace Centrale6
             //mostra cursore di wait finche non è finita la lettura dei dati su centrale
             Cursor = Cursors.WaitCursor;
 
+            Comm f_comm = null;
             try
             {
                 toolStrip1.Focus();
                 FormToStruct();
 
                 // verifico se sono collegato a centrale
-                var f_comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true,
+                f_comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true,
                     myLib.general.TrovaFrmMain(_myForm));
                 if (!f_comm.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore,
                         ref _myForm._ActiveTab))
@@ -238,6 +239,8 @@ namespace Centrale6
             catch (Exception ex)
             {
                 Cursor = Cursors.Default;
+                if (f_comm != null)
+                    f_comm.ChiudiConnessione();
             }
         }
 
@@ -246,10 +249,11 @@ namespace Centrale6
             //mostra cursore di wait finche non è finita la lettura dei dati su centrale
             Cursor = Cursors.WaitCursor;
 
+            Comm f_comm = null;
             try
             {
                 // verifico se sono collegato a centrale
-                var f_comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true,
+                f_comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true,
                     myLib.general.TrovaFrmMain(_myForm));
 
                 var b_VerificaAreeInserite = f_comm.bVerificaAreeInserite;
@@ -301,6 +305,8 @@ namespace Centrale6
             catch (Exception ex)
             {
                 Cursor = Cursors.Default;
+                if (f_comm != null)
+                    f_comm.ChiudiConnessione();
             }
         }
 
