@@ -61,7 +61,7 @@ namespace Centrale6
 			{
 				for (int i = 0; i < general.MAX_NUM_MESSAGGI; i++)
 				{
-					if ((i >= (0 &0xFF) && i <= (231 &0xFF)) || (i >= (240 &0xFF) && i <= (264 &0xFF)) || (i >= (270 &0xFF) && i <= (417 &0xFF)) || (i >= (419 &0xFF) && i <= (483 &0xFF)))
+					if ((i >= (0 &0xFF) && i <= (231 &0xFF)) || (i >= (240 &0xFF) && i <= 264) || (i >= 270 && i <= 417) || (i >= 419 && i <= 483))
 						vl.ValueListItems.Add(i + (1 &0xFF), _ram.MessaggiVocali.messaggi[i].Descrizione);
 				}
 			}
@@ -91,7 +91,7 @@ namespace Centrale6
 			{
 				for (int i = 0; i < general.MAX_NUM_MESSAGGI; i++)
 				{
-					if ((i >= (0 &0xFF) && i <= (231 &0xFF)) || (i >= (240 &0xFF) && i <= (264 &0xFF)) || (i >= (270 &0xFF) && i <= (417 &0xFF)) || (i >= (419 &0xFF) && i <= (483 &0xFF)))
+					if ((i >= (0 &0xFF) && i <= (231 &0xFF)) || (i >= (240 &0xFF) && i <= 264) || (i >= 270 && i <= 417) || (i >= 419 && i <= 483))
 						vl.ValueListItems.Add(i + (1 &0xFF), _ram.MessaggiVocali.messaggi[i].Descrizione);
 				}
 			}
@@ -121,14 +121,14 @@ namespace Centrale6
 					iFine = iIniz + bShift;
 				for (int i = iIniz; i < iFine; i++)
 				{
-					if ((i >= (0 &0xFF) && i <= (231 &0xFF)) || (i >= (240 &0xFF) && i <= (264 &0xFF)) || (i >= (270 &0xFF) && i <= (417 &0xFF)) || (i >= (419 &0xFF) && i <= (483 &0xFF)))
+					if ((i >= (0 &0xFF) && i <= (231 &0xFF)) || (i >= (240 &0xFF) && i <= 264) || (i >= 270 && i <= 417) || (i >= 419 && i <= 483))
 						vl.ValueListItems.Add(i + 1, _ram.MessaggiVocali.messaggi[i].Descrizione);
 				}
 			} else
 			{
 				for (int i = 0; i < general.MAX_NUM_MESSAGGI; i++)
 				{
-					if ((i >= (0 &0xFF) && i <= (231 &0xFF)) || (i >= (240 &0xFF) && i <= (264 &0xFF)) || (i >= (270 &0xFF) && i <= (417 &0xFF)) || (i >= (419 &0xFF) && i <= (483 &0xFF)))
+					if ((i >= (0 &0xFF) && i <= (231 &0xFF)) || (i >= (240 &0xFF) && i <= 264) || (i >= 270 && i <= 417) || (i >= 419 && i <= 483))
 						vl.ValueListItems.Add(i + 1, _ram.MessaggiVocali.messaggi[i].Descrizione);
 				}
 			}
@@ -160,7 +160,7 @@ namespace Centrale6
 					// This overload and the ones below stop the first range at 230, not 231 as in
 					// GetMessaggiTipiEvento and GetMessaggiTipoB(int), so index 231 is left out
 					// here. Changing one range set does not change the others.
-					if ((i >= (0 &0xFF) && i <= (230 &0xFF)) || (i >= (240 &0xFF) && i <= (264 &0xFF)) || (i >= (270 &0xFF) && i <= (417 &0xFF)) || (i >= (419 &0xFF) && i <= (483 &0xFF)))
+					if ((i >= (0 &0xFF) && i <= (230 &0xFF)) || (i >= (240 &0xFF) && i <= 264) || (i >= 270 && i <= 417) || (i >= 419 && i <= 483))
 						vl.ValueListItems.Add(i + 1, _ram.MessaggiVocali.messaggi[i].Descrizione);
 				}
 			} else
@@ -193,7 +193,7 @@ namespace Centrale6
 					iFine = iIniz + bShift;
 				for (int i = iIniz; i < iFine; i++)
 				{
-					if ((i >= (0 &0xFF) && i <= (230 &0xFF)) || (i >= (240 &0xFF) && i <= (264 &0xFF)) || (i >= (270 &0xFF) && i <= (417 &0xFF)) || (i >= (419 &0xFF) && i <= (483 &0xFF)))
+					if ((i >= (0 &0xFF) && i <= (230 &0xFF)) || (i >= (240 &0xFF) && i <= 264) || (i >= 270 && i <= 417) || (i >= 419 && i <= 483))
 						vl.ValueListItems.Add(i + 1, _ram.MessaggiVocali.messaggi[i].Descrizione);
 				}
 			}
@@ -226,7 +226,7 @@ namespace Centrale6
 
 				for (int i = iIniz; i < iFine; i++)
 				{
-					if ((i >= (0 &0xFF) && i <= (230 &0xFF)) || (i >= (240 &0xFF) && i <= (264 &0xFF)) || (i >= (270 &0xFF) && i <= (417 &0xFF)) || (i >= (419 &0xFF) && i <= (483 &0xFF)))
+					if ((i >= (0 &0xFF) && i <= (230 &0xFF)) || (i >= (240 &0xFF) && i <= 264) || (i >= 270 && i <= 417) || (i >= 419 && i <= 483))
 						vl.ValueListItems.Add(i + 1, _ram.MessaggiVocali.messaggi[i].Descrizione);
 				}
 			}
@@ -248,8 +248,8 @@ namespace Centrale6
 			for (int i = 0; i < general.MAX_NUM_MESSAGGI; i++)
 			{
 				// Here the last range is 425-476 rather than 419-483, and the first stops at 230.
-				// With the `& 0xFF` mask the compared bounds are 169 and 220.
-				if ((i >= (0 &0xFF) && i <= (230 &0xFF)) || (i >= (240 &0xFF) && i <= (264 &0xFF)) || (i >= (270 &0xFF) && i <= (417 &0xFF)) || (i >= (425 &0xFF) && i <= (476 &0xFF)))
+				// The compared bounds are 425 and 476 as written.
+				if ((i >= (0 &0xFF) && i <= (230 &0xFF)) || (i >= (240 &0xFF) && i <= 264) || (i >= 270 && i <= 417) || (i >= 425 && i <= 476))
 					vl.ValueListItems.Add(i + 1, _ram.MessaggiVocali.messaggi[i].Descrizione);
 			}
 			return vl;
