@@ -113,9 +113,9 @@ namespace Centrale6
 				
 				_ram.evento4[iInizioBlocco + k].ev_opt.opzioni = myLib.general.SetBit16(_ram.evento4[iInizioBlocco + k].ev_opt.opzioni, 8, Convert.ToBoolean(dgEventi.Rows[i].Cells["_COMBIN_AUTO"].Value));
 				
-				// The text of _RIPRISTINO_LOCALE is checked here, but the value written comes from
-				// _CODICE_CLASSE.
-				if (Convert.ToString(dgEventi.Rows[i].Cells["_RIPRISTINO_LOCALE"].Text) != "")
+				// The text of _RIPRISTINO_LOCALE and of _CODICE_CLASSE is checked here, and the
+				// value written comes from _CODICE_CLASSE.
+				if (Convert.ToString(dgEventi.Rows[i].Cells["_RIPRISTINO_LOCALE"].Text) != "" && Convert.ToString(dgEventi.Rows[i].Cells["_CODICE_CLASSE"].Text) != "")
 				{
 					// Only the low nibble of ev_data.data is replaced and the high nibble is kept.
 					// The class code is parsed from base 16, so "A" becomes 10 and data 0x35
