@@ -275,9 +275,11 @@ namespace Centrale6
                 if (myComm.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
                 {
                     // All writes are bracketed by programming mode ON and OFF. An exception in
-                    // between skips OFF and ChiudiConnessione, and is swallowed after the cursor
+                    // between still runs OFF and ChiudiConnessione, and is reported after the cursor
                     // is reset.
                     myComm.Programmazione_ON_OFF("ON");
+                    try
+                    {
                     // The group write result is not checked. The programmable-event, counter,
                     // timer and description writes chain, so each runs only if the previous one
                     // succeeded.
@@ -294,8 +296,12 @@ namespace Centrale6
                     // Dimming output scenes are written for every page, not only the programmable
                     // page.
                     myComm.ScriviScenariUsciteDimming(ref _ram, ref toolStripProgressBar1);
-                    myComm.Programmazione_ON_OFF("OFF");
-                    myComm.ChiudiConnessione();
+                    }
+                    finally
+                    {
+                        myComm.Programmazione_ON_OFF("OFF");
+                        myComm.ChiudiConnessione();
+                    }
                 }
                 else
                     myComm.ChiudiConnessione();
@@ -303,18 +309,20 @@ namespace Centrale6
                 myComm = null;
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
 
         private void FromCom()
         {
+            Comm myComm = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                Comm myComm = new Comm(_ram, _datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
+                myComm = new Comm(_ram, _datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
                 if (myComm.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
                 {
                     // Unlike the write, a failed group read skips everything else. In the
@@ -340,9 +348,12 @@ namespace Centrale6
                 myComm = null;
                 this.Cursor = Cursors.Default;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
+                if (myComm != null)
+                    myComm.ChiudiConnessione();
+                MessageBox.Show(ex.Message);
             }
         }
 
