@@ -119,8 +119,8 @@ namespace Centrale6
 
         #region FORM TO STRUCT
         /// <summary>
-        /// Writes the form back into _ram. Any exception is swallowed, so a bad value leaves the
-        /// events partly updated with no message to the user.
+        /// Writes the form back into _ram. In the multi-event path an error is shown to the user;
+        /// otherwise any exception is swallowed, leaving the event partly updated with no message.
         /// </summary>
         private void FormToStruct()
         {
@@ -503,7 +503,10 @@ namespace Centrale6
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
     }
