@@ -151,5 +151,23 @@ namespace Tests
                 Assert.All(ram.Codici, c => Assert.Equal("", c.pin));
             }
         }
+
+        // Zone 1's alarm event, with no voice message chosen ("none"): a double click on message A's info icon opens
+        // nothing and fails with nothing.
+        [Fact]
+        public void The_info_icon_of_an_event_message_left_at_none_does_nothing()
+        {
+            using (var f = Finestra6(out var ram))
+            {
+                var dg = f._DatiGlobali;
+                var cliente = f._Cliente;
+                using (var pagina = Mostra(new Centrale6.Living_Evento(ref ram, ref dg, new int[10], 1, f.progressBar1, ref cliente, new int[10], f, "", "", "", "")))
+                {
+                    Assert.Equal(0, System.Convert.ToInt32(Campo6<Infragistics.Win.UltraWinEditors.UltraComboEditor>(pagina, "cmbMessaggioA").Value));
+                    typeof(Centrale6.Living_Evento).GetMethod("CaricaInfoMessaggi", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(pagina, new object[] { Campo6<PictureBox>(pagina, "pbAutEvMA"), System.EventArgs.Empty });
+                }
+            }
+        }
     }
 }

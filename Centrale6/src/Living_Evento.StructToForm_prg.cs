@@ -450,7 +450,7 @@ namespace Centrale6
         /// <summary>
         /// Handler shared by the info icons; the icon name chooses which combo supplies the
         /// message. Combo values are one-based, so one is taken off to get the zero-based index; a
-        /// "none" value of 0 does not give a valid index here.
+        /// "none" value of 0 opens no message.
         /// </summary>
         private void CaricaInfoMessaggi(object sender, EventArgs e)
         {
@@ -461,23 +461,23 @@ namespace Centrale6
                 case "pbManEvTipo":
                 case "pbAutRipTipo":
                     if (chkCombinatoreAuto.Checked)
-                        _curmsg = Convert.ToInt32(Convert.ToUInt32(cmbMessaggioTipo.Value) - 1u);
+                        _curmsg = Convert.ToInt32(cmbMessaggioTipo.Value) - 1;
                     else
-                        _curmsg = Convert.ToUInt16(Convert.ToUInt16(cmbMessaggioTipo.Value) - 1);
+                        _curmsg = Convert.ToInt32(cmbMessaggioTipo.Value) - 1;
 
                     break;
 
                 case "pbAutEvMA":
                 case "pbAutRipMA":
                 case "pbManRipMA":
-                    _curmsg = Convert.ToUInt16(Convert.ToUInt16(cmbMessaggioA.Value) - 1);
+                    _curmsg = Convert.ToInt32(cmbMessaggioA.Value) - 1;
                     break;
 
                 case "pbAutEvMB":
                 case "pbManEvMB":
                 case "pbAutRipMB":
                 case "pbManRipMB":
-                    _curmsg = Convert.ToUInt16(Convert.ToUInt16(cmbMessaggioB.Value) - 1);
+                    _curmsg = Convert.ToInt32(cmbMessaggioB.Value) - 1;
                     break;
 
                 case "pbAutRipIND":
@@ -492,6 +492,9 @@ namespace Centrale6
                     _curmsg = 240;
                     break;
             }
+
+            if (_curmsg < 0)
+                return;
 
             // Living_Messaggio receives the one-based number again, together with the category
             // worked out from the zero-based index.
