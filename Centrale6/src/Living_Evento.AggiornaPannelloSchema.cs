@@ -372,6 +372,7 @@ namespace Centrale6
 		{
 			Comm comm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, myLib.general.TrovaFrmMain(this._myForm));
 			base.Cursor = Cursors.WaitCursor;
+			bool programmazioneAttiva = false;
 			try
 			{
 				this.AbilitaDisabilitaOperazioni(1);
@@ -387,8 +388,9 @@ namespace Centrale6
 				else
 				{
 					// Programming mode is turned on before the writes and off afterwards; after an
-					// exception it is not turned off here.
+					// exception it is turned off in the handler below.
 					comm.Programmazione_ON_OFF("ON");
+					programmazioneAttiva = true;
 					if (this._nDev <= 1)
 					{
 						// The extra programmable data is written only after the event itself was
@@ -419,12 +421,24 @@ namespace Centrale6
 					this.AbilitaDisabilitaOperazioni(0);
 					base.Cursor = Cursors.Default;
 					comm.Programmazione_ON_OFF("OFF");
+					programmazioneAttiva = false;
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
 				this.AbilitaDisabilitaOperazioni(0);
 				base.Cursor = Cursors.Default;
+				if (programmazioneAttiva)
+				{
+					try
+					{
+						comm.Programmazione_ON_OFF("OFF");
+					}
+					catch (Exception)
+					{
+					}
+				}
+				MessageBox.Show(ex.Message);
 			}
 			comm.ChiudiConnessione();
 		}
