@@ -608,6 +608,7 @@ namespace Centrale6
 		private void toolStripButton5_Click(object sender, System.EventArgs e)
 		{
 			string sDescr = "";
+			int nEventoIniziale = _EVENTO[0];
 			// Edits are saved into the structure before the displayed event changes, or they would
 			// be lost.
 			FormToStruct();
@@ -644,12 +645,18 @@ namespace Centrale6
 				else
 				{
 					_EVENTO[0] = Convert.ToInt32(_EVENTO[0] - 1);
+					if (_EVENTO[0] - _LB <= _LB1)
+					{
+						_EVENTO[0] = nEventoIniziale;
+						break;
+					}
 				}
 			}
 		}
 		private void toolStripButton6_Click(object sender, System.EventArgs e)
 		{
 			string sDescr = "";
+			int nEventoIniziale = _EVENTO[0];
 			FormToStruct();
 			// Steps forward and skips hidden events. The search stops at _UB1 - 1.
 			while (_EVENTO[0] - _LB < _UB1 - 1)
@@ -681,6 +688,11 @@ namespace Centrale6
 				else
 				{
 					_EVENTO[0] = Convert.ToInt32(_EVENTO[0] + 1);
+					if (_EVENTO[0] - _LB >= _UB1 - 1)
+					{
+						_EVENTO[0] = nEventoIniziale;
+						break;
+					}
 				}
 			}
 		}
