@@ -126,6 +126,7 @@ namespace Centrale6
         //**********************************
         private void FromCom()
         {
+            Comm CommCtrl = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -134,7 +135,7 @@ namespace Centrale6
                 Cent.CaricaPid(_ram.Centrale.CentraleInstallata);
 
                 SharedClass.NomeFileFw = Cent.Pid.fileFw;
-                Comm CommCtrl = new Comm(_ram, _datiglob, ref _Cliente, 0, true, general.TrovaFrmMain(_myMainForm));
+                CommCtrl = new Comm(_ram, _datiglob, ref _Cliente, 0, true, general.TrovaFrmMain(_myMainForm));
                 // The area check flag is turned off only for the icon read and restored
                 // afterwards, so the shared Comm settings are not changed for later operations.
                 bool verifica=CommCtrl.bVerificaAreeInserite;
@@ -153,13 +154,19 @@ namespace Centrale6
             }
             catch (Exception e)
             {
+                if (CommCtrl != null)
+                {
+                    try { CommCtrl.ChiudiConnessione(); } catch { }
+                }
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(e.Message);
             }
         }//FromCom
 
         //**********************************
         private void ToCom()
         {
+            Comm CommCtrl = null;
 
             try
             {
@@ -169,15 +176,19 @@ namespace Centrale6
                 general.Centrale Cent = new general.Centrale();
                 Cent.CaricaPid(_ram.Centrale.CentraleInstallata);
                 SharedClass.NomeFileFw = Cent.Pid.fileFw;
-                Comm CommCtrl = new Comm(_ram, _datiglob, ref _Cliente, 0, true, general.TrovaFrmMain(_myMainForm));
+                CommCtrl = new Comm(_ram, _datiglob, ref _Cliente, 0, true, general.TrovaFrmMain(_myMainForm));
                 // The write needs a successful firmware revision read first.
                 if (CommCtrl.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
                 {
 
-                    // Programming mode is switched on before the write. It is switched off only
-                    // when ScriviIcone reports success.
+                    // Programming mode is switched on before the write and switched off
+                    // afterwards, whatever the outcome of ScriviIcone.
                     CommCtrl.Programmazione_ON_OFF("ON");
-                    if (CommCtrl.ScriviIcone(ref this._ram, 65535, ref this.toolStripProgressBar1))
+                    try
+                    {
+                        CommCtrl.ScriviIcone(ref this._ram, 65535, ref this.toolStripProgressBar1);
+                    }
+                    finally
                     {
                         CommCtrl.Programmazione_ON_OFF("OFF");
                     }
@@ -189,7 +200,12 @@ namespace Centrale6
             }
             catch (Exception e)
             {
+                if (CommCtrl != null)
+                {
+                    try { CommCtrl.ChiudiConnessione(); } catch { }
+                }
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(e.Message);
             }
 
         }
