@@ -204,6 +204,8 @@ namespace Centrale6
 
       // The form is saved to the structure first, so the copy takes the values shown on screen and
       // not older stored data.
+      if (this.dgLettori.ActiveRow == null)
+        return;
       sKeyCopy = Convert.ToString(this.dgLettori.ActiveRow.Cells["_IDLETTORE"].Value);
       // A new copy clears the paste target, so an older target cannot be reused by mistake.
       sKeyPaste = "";
