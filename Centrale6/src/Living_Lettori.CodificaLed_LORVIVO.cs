@@ -428,7 +428,11 @@ namespace Centrale6
                     pbInfoIndirizzi_LORVIVO.Visible = false;
                 }
 
-                if (MyPers.Brand == Personal.BRAND.LORVIVO || MyPers.Brand == Personal.BRAND.INIM)
+                if (MyPers.Brand == Personal.BRAND.LORVIVO)
+                {
+                    CodificaLed_LORVIVO(indirizzo);
+                }
+                else if (MyPers.Brand == Personal.BRAND.INIM)
                 {
                     CodificaLed_INIM(indirizzo);
                 }
