@@ -194,9 +194,13 @@ namespace Centrale6
                 Comm c = new Comm(_ram, _datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
                 if (c.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
                 {
-                    // Programming mode is turned off only after ScriviMacro reports success.
+                    // Programming mode is turned off after ScriviMacro, whatever its outcome.
                     c.Programmazione_ON_OFF("ON");
-                    if (c.ScriviMacro(ref _ram, 65535, ref this.toolStripProgressBar1))
+                    try
+                    {
+                        c.ScriviMacro(ref _ram, 65535, ref this.toolStripProgressBar1);
+                    }
+                    finally
                     {
                         c.Programmazione_ON_OFF("OFF");
                     }
