@@ -938,8 +938,8 @@ namespace Centrale6
                         filename = @"\messaggiEN.dat";
                         break;
                 }
-                // When the file is missing, nothing happens. The toolbar was already disabled
-                // above and is not re-enabled on this path.
+                // When the file is missing, nothing is restored and the toolbar, disabled above,
+                // is enabled again.
                 if (System.IO.File.Exists(_datiglob.path_msg + filename) == true)
                 {
                     System.IO.FileStream fs = new System.IO.FileStream(_datiglob.path_msg + filename, System.IO.FileMode.Open);
@@ -1006,6 +1006,10 @@ namespace Centrale6
                     _pb.Visible = false;
                     this.AbilitaDisabilitaOperazioni(0);
                     this.StructToForm();
+                }
+                else
+                {
+                    this.AbilitaDisabilitaOperazioni(0);
                 }
             }
         }
@@ -1097,6 +1101,7 @@ namespace Centrale6
                         {
                             if (!v1Comm.ScriviMessaggi(ref _ram, Convert.ToInt32(MyRow.Cells[3].Value) - 1, ref this.toolStripProgressBar1))
                             {
+                                v1Comm.Programmazione_ON_OFF("OFF");
                                 v1Comm.ChiudiConnessione();
                                 this.Cursor = System.Windows.Forms.Cursors.Default;
                                 this.toolStripProgressBar1.Visible = false;

@@ -952,8 +952,8 @@ namespace Centrale6
 				this.toolStripProgressBar1.Maximum = 2;
 				this.toolStripProgressBar1.Value = 1;
 
-				// Programming mode is switched on for the write and switched off only when the
-				// write succeeded.
+				// Programming mode is switched on for the write and switched off afterwards,
+				// whether or not the write succeeded.
 				ComandiSeriali.Programmazione_ON_OFF("ON");
 
 				bool Res = ComandiSeriali.ScriviMessaggi(ref _ram, Convert.ToInt32(txtNumeroMessaggio.Text) - 1, ref toolStripProgressBar1);
@@ -963,10 +963,7 @@ namespace Centrale6
 				AbilitaDisabilitaOperazioni(0);
 				this.Cursor = Cursors.Default;
 
-				if(Res == true)
-				{
-					ComandiSeriali.Programmazione_ON_OFF("OFF");
-				}
+				ComandiSeriali.Programmazione_ON_OFF("OFF");
 			}
 			catch(Exception)
 			{
