@@ -116,6 +116,20 @@ namespace Tests
         }
 
         [Fact]
+        public void The_monitoring_screen_reports_an_expander_change_and_no_change_when_the_expanders_stay_the_same()
+        {
+            var ram = NuovaRam(Fw40);
+            using (var screen = new Living_Monitoring(ref dg, ref ram, cliente, null))
+            {
+                Chiama(screen, "isAggiornabilePeriferiche", "EXP");
+                Assert.False((bool)Chiama(screen, "isAggiornabilePeriferiche", "EXP"));
+                var letta = (general.Tag_RAM_Globale)screen.GetType().GetField("_ram", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+                letta.DevPresenti.Expander[0] = 1;
+                Assert.True((bool)Chiama(screen, "isAggiornabilePeriferiche", "EXP"));
+            }
+        }
+
+        [Fact]
         public void The_SIC_monitoring_screen_shows_the_raw_registration_state_only_past_the_named_ones()
         {
             var ram = NuovaRam(Fw40);

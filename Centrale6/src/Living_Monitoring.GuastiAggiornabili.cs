@@ -678,23 +678,23 @@ namespace Centrale6
 				// nor copies activated devices.
 				case "EXP":
 					{
-						if (myLib.general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander) == true)
+						if (myLib.general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander) == false)
 						{
 							rtn_valore = true;
 
 						}
 
-						if (myLib.general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander) == true)
+						if (myLib.general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander) == false)
 						{
 							rtn_valore = true;
 						}
 
-						if (myLib.general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander) == true)
+						if (myLib.general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander) == false)
 						{
 							rtn_valore = true;
 						}
 
-						if (myLib.general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander) == true)
+						if (myLib.general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander) == false)
 						{
 							rtn_valore = true;
 						}
@@ -729,7 +729,7 @@ namespace Centrale6
 						}
 
 
-						if (myLib.general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander) == true)
+						if (myLib.general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander) == false)
 						{
 							rtn_valore = true;
 						}
@@ -748,7 +748,7 @@ namespace Centrale6
 						}
 
 
-						if (myLib.general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander) == true)
+						if (myLib.general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander) == false)
 						{
 							rtn_valore = true;
 						}
@@ -765,7 +765,7 @@ namespace Centrale6
 							rtn_valore = true;
 						}
 
-						if (myLib.general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander) == true)
+						if (myLib.general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander) == false)
 						{
 							rtn_valore = true;
 						}
@@ -782,7 +782,7 @@ namespace Centrale6
 							rtn_valore = true;
 						}
 
-						if (myLib.general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander) == true)
+						if (myLib.general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander) == false)
 						{
 							rtn_valore = true;
 						}
