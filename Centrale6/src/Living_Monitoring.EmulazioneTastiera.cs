@@ -516,6 +516,7 @@ namespace Centrale6
                         btn = (Button)pnlAree.Controls.Find("btnArea" + (i + 1).ToString(), false)[0];
                         btn.Visible = true;
                         btn.Text = _ram.Descrizioni.aree[i].descrizione;
+                        btn.Enabled = true;
                         // The colour follows the arming state, 0x01 to 0x04. Any other value,
                         // including 0, shows white.
                         switch (AreeRealTime[i].Inserimento)
