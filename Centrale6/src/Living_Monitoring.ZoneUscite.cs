@@ -274,7 +274,7 @@ namespace Centrale6
 					// row shows the tamper-memory icon directly instead of the computed one.
 					if (DeterminaStatoMemoriaSabotaggioTerminale(i) != 1)
 					{
-						ultraDataZone.Rows.Add(new object[] { i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI].descrizione, ImmagineStatoZona(i + general.MAX_NUM_TERMINALI), ImmagineStatoEsclusione(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(i + general.MAX_NUM_TERMINALI_LOGICI), text });
+						ultraDataZone.Rows.Add(new object[] { i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione, ImmagineStatoZona(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoEsclusione(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(i + general.MAX_NUM_TERMINALI_LOGICI), text });
 					}
 					else if (DeterminaStatoTerminale(Convert.ToInt32(i + general.MAX_NUM_TERMINALI_LOGICI)) == 1)
 					{
