@@ -535,7 +535,6 @@ namespace Centrale6
             this.pbTastiera2.Size = new System.Drawing.Size(410, 607);
             this.pbTastiera2.TabIndex = 101;
             this.pbTastiera2.TabStop = false;
-            this.pbTastiera2.Click += new System.EventHandler(this.btn1_Click);
             // 
             // button2
             // 

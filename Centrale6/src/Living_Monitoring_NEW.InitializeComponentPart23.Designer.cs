@@ -257,7 +257,6 @@ namespace Centrale6
             pbTastiera4.Size = new System.Drawing.Size(635, 613);
             pbTastiera4.TabIndex = 100;
             pbTastiera4.TabStop = false;
-            pbTastiera4.Click += new System.EventHandler(btnDX_Click);
             // 
             // pnlTastiera2
             // 
@@ -809,7 +808,6 @@ namespace Centrale6
             pbTastiera2.Size = new System.Drawing.Size(410, 607);
             pbTastiera2.TabIndex = 101;
             pbTastiera2.TabStop = false;
-            pbTastiera2.Click += new System.EventHandler(btn1_Click);
             // 
             // button2
             // 

@@ -495,7 +495,6 @@ namespace Centrale6
             this.pbTastiera2.Size = new System.Drawing.Size(410, 607);
             this.pbTastiera2.TabIndex = 101;
             this.pbTastiera2.TabStop = false;
-            this.pbTastiera2.Click += new System.EventHandler(this.btn1_Click);
             this.pnlTastiera4.Controls.Add(this.pbLedVerdeVELOCE3);
             this.pnlTastiera4.Controls.Add(this.pbLedBluVELOCE3);
             this.pnlTastiera4.Controls.Add(this.pbLedGialloVELOCE3);
@@ -920,7 +919,6 @@ namespace Centrale6
             this.pbTastiera4.Size = new System.Drawing.Size(635, 613);
             this.pbTastiera4.TabIndex = 100;
             this.pbTastiera4.TabStop = false;
-            this.pbTastiera4.Click += new System.EventHandler(this.btnDX_Click);
             this.pnlTastiera3.Controls.Add(this.btnEmulazioneJoy);
             this.pnlTastiera3.Controls.Add(this.pnlDisplay3);
             this.pnlTastiera3.Controls.Add(this.pbTastiera3);
