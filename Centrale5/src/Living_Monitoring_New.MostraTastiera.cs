@@ -461,6 +461,7 @@ namespace Centrale5
             catch
             {
                 this.Cursor = Cursors.Default;
+                tabPages.Enabled = true;
             }
         }
 

@@ -420,7 +420,7 @@ namespace Centrale6
         /// Reads the display and LEDs of keypad TTY and repaints them. It does this only while no
         /// key is being sent, because bSemaforo is false during a key exchange. The panel is
         /// repainted only when LeggiDisplay returns 0, so the old picture stays on failure. Any
-        /// exception restores the cursor.
+        /// exception restores the cursor and the tabs.
         /// </summary>
         private void AggiornaDisplay()
         {
@@ -448,6 +448,7 @@ namespace Centrale6
             catch
             {
                 this.Cursor = System.Windows.Forms.Cursors.Default;
+                tabPages.Enabled = true;
             }
         }
         /// <summary>

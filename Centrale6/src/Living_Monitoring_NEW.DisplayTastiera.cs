@@ -729,6 +729,7 @@ namespace Centrale6
                     if (myComm.LeggiRevisioneFirmwareNoMsg(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore) == false)
                     {
                         this.Cursor = Cursors.Default;
+                        this.tabPages.Enabled = true;
                         return;
                     }
 
@@ -746,6 +747,7 @@ namespace Centrale6
             catch
             {
                 this.Cursor = Cursors.Default;
+                this.tabPages.Enabled = true;
             }
         }
 

@@ -409,8 +409,7 @@ namespace Centrale6
 
         /// <summary>
         /// Does nothing unless bSemaforo is true, so a display read never overlaps with a key being
-        /// sent. The panel is repainted only when LeggiDisplay returns 0. If the firmware check
-        /// fails, tabPages stays disabled.
+        /// sent. The panel is repainted only when LeggiDisplay returns 0.
         /// </summary>
         private void AggiornaDisplay()
         {
@@ -441,6 +440,7 @@ namespace Centrale6
             catch
             {
                 this.Cursor = Cursors.Default;
+                this.tabPages.Enabled = true;
             }
         }
 
