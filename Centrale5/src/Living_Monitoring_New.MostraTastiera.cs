@@ -1138,7 +1138,8 @@ namespace Centrale5
                             // The queue is shifted through a copy, because each slot takes the old
                             // value of the next one.
                             BufferTasti.CopyTo(MyBufferTasti, 0);
-                            for (int i = 0; i < (BufferTasti.Length - 2); i++) BufferTasti[i] = MyBufferTasti[i + 1];
+                            for (int i = 0; i < (BufferTasti.Length - 1); i++) BufferTasti[i] = MyBufferTasti[i + 1];
+                            BufferTasti[BufferTasti.Length - 1] = 255;
 
                         }
                         // The semaphore is released on both the success and the failure path, so

@@ -1129,10 +1129,11 @@ namespace Centrale6
                             // Copying the array into ss and reading from the copy moves each slot
                             // down by one. For example, the queue 7,3,255 becomes 3,255,...
                             BufferTasti.CopyTo(ss, 0);
-                            for (int ind = 0; ind < BufferTasti.Length - 2; ind++)
+                            for (int ind = 0; ind < BufferTasti.Length - 1; ind++)
                             {
                                 BufferTasti[ind] = ss[ind + 1];
                             }
+                            BufferTasti[BufferTasti.Length - 1] = 255;
                         }
                         else
                         {

@@ -238,11 +238,12 @@ namespace Centrale6
 							// its right neighbour as it was before this tick. For example, [5, 7,
 							// 255] becomes [7, 255, ...].
 							BufferTasti.CopyTo(bufTmp,0);
-							for(int i=0;i<BufferTasti.Length-2;i++)
+							for(int i=0;i<BufferTasti.Length-1;i++)
 							{
 								
 								BufferTasti[i]=bufTmp[i+1];
 							}
+							BufferTasti[BufferTasti.Length-1]=255;
 						}
 						else
 						{

@@ -760,14 +760,14 @@ namespace Centrale6
                             {
                                 this.pbBuffer.Value--;
                             }
-                            // Dequeue by shifting left one slot through a copy. The loop stops at
-                            // Length - 2, so the last slot is never rewritten. It keeps its old
-                            // value, which is normally 255.
+                            // Dequeue by shifting left one slot through a copy; the last slot
+                            // is then marked empty.
                             this.BufferTasti.CopyTo(array, 0);
-                            for (int i = 0; i < this.BufferTasti.Length - 2; i++)
+                            for (int i = 0; i < this.BufferTasti.Length - 1; i++)
                             {
                                 this.BufferTasti[i] = array[i + 1];
                             }
+                            this.BufferTasti[this.BufferTasti.Length - 1] = byte.MaxValue;
                             this.SbloccaSemaforo();
                             return;
                         }
