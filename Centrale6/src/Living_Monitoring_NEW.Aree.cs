@@ -318,7 +318,7 @@ namespace Centrale6
                 {
                     if (VettTermArea[i + general.MAX_NUM_TERMINALI_LOGICI])
                     {
-                        ultraDataZone.Rows.Add(i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI].descrizione, false, false, false, false, false, false, false, 0);
+                        ultraDataZone.Rows.Add(i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione, false, false, false, false, false, false, false, 0);
                     }
 
                 }
