@@ -778,19 +778,19 @@ namespace Centrale6
                         PredPROPresenti = PROPresenti;
                         break;
                     case "EXP":
-                        if (myLib.general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander))
+                        if (!myLib.general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander))
                         {
                             res = true;
                         }
-                        if (myLib.general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander))
+                        if (!myLib.general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander))
                         {
                             res = true;
                         }
-                        if (myLib.general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander))
+                        if (!myLib.general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander))
                         {
                             res = true;
                         }
-                        if (myLib.general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander))
+                        if (!myLib.general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander))
                         {
                             res = true;
                         }
