@@ -561,19 +561,19 @@ namespace Centrale6
 				PredPROPresenti = PROPresenti;
 				break;
 			case "EXP":
-				if (general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander))
+				if (!general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander))
 				{
 					result = true;
 				}
-				if (general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander))
+				if (!general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander))
 				{
 					result = true;
 				}
-				if (general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander))
+				if (!general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander))
 				{
 					result = true;
 				}
-				if (general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander))
+				if (!general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander))
 				{
 					result = true;
 				}
@@ -601,7 +601,7 @@ namespace Centrale6
 				{
 					result = true;
 				}
-				if (general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander))
+				if (!general.IsEqualsArray(_ram.DevPresenti.Expander, PredDevPresenti.Expander))
 				{
 					result = true;
 				}
@@ -613,7 +613,7 @@ namespace Centrale6
 				{
 					result = true;
 				}
-				if (general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander))
+				if (!general.IsEqualsArray(_ram.DevScomparsi.Expander, PredDevScomparsi.Expander))
 				{
 					result = true;
 				}
@@ -625,7 +625,7 @@ namespace Centrale6
 				{
 					result = true;
 				}
-				if (general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander))
+				if (!general.IsEqualsArray(_ram.DevSabotati.Expander, PredDevSabotati.Expander))
 				{
 					result = true;
 				}
@@ -637,7 +637,7 @@ namespace Centrale6
 				{
 					result = true;
 				}
-				if (general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander))
+				if (!general.IsEqualsArray(_ram.DevClonati.Expander, PredDevClonati.Expander))
 				{
 					result = true;
 				}
