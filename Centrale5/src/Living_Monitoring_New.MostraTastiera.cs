@@ -554,6 +554,8 @@ namespace Centrale5
             Graphics formGraphics = e.Graphics;
 
             Pen myPen = new Pen(Color.Black);
+            SolidBrush brushScuro = new SolidBrush(Color.FromArgb(34, 52, 66));
+            SolidBrush brushChiaro = new SolidBrush(Color.FromArgb(86, 123, 114));
             byte r=0;
             byte g = 0;
             byte v = 0;
@@ -579,17 +581,17 @@ namespace Centrale5
                             // The panel named pnlDisplay3 uses yellow-on-black. Every other
                             // display panel uses the dark-on-green palette.
                             if (pnl.Name == "pnlDisplay3")
-                                formGraphics.FillRectangle(new SolidBrush(Color.Yellow), rectangle);
+                                formGraphics.FillRectangle(Brushes.Yellow, rectangle);
                             else
-                                formGraphics.FillRectangle(new SolidBrush(Color.FromArgb(34, 52, 66)), rectangle);
+                                formGraphics.FillRectangle(brushScuro, rectangle);
                         }
                         else
                         {
                             rectangle = new Rectangle((int)x, (int)y, 3, 3);
                             if (pnl.Name == "pnlDisplay3")
-                                formGraphics.FillRectangle(new SolidBrush(Color.Black), rectangle);
+                                formGraphics.FillRectangle(Brushes.Black, rectangle);
                             else
-                                formGraphics.FillRectangle(new SolidBrush(Color.FromArgb(86, 123, 114)), rectangle);
+                                formGraphics.FillRectangle(brushChiaro, rectangle);
                         }
                     }
                     else
@@ -598,21 +600,24 @@ namespace Centrale5
                         {
                             rectangle = new Rectangle((int)x, (int)y, 3, 3);
                             if (pnl.Name == "pnlDisplay3")
-                                formGraphics.FillRectangle(new SolidBrush(Color.Yellow), rectangle);
+                                formGraphics.FillRectangle(Brushes.Yellow, rectangle);
                             else
-                                formGraphics.FillRectangle(new SolidBrush(Color.FromArgb(34, 52, 66)), rectangle);
+                                formGraphics.FillRectangle(brushScuro, rectangle);
                         }
                         else
                         {
                             rectangle = new Rectangle((int)x, (int)y, 3, 3);
                             if (pnl.Name == "pnlDisplay3")
-                                formGraphics.FillRectangle(new SolidBrush(Color.Black), rectangle);
+                                formGraphics.FillRectangle(Brushes.Black, rectangle);
                             else
-                                formGraphics.FillRectangle(new SolidBrush(Color.FromArgb(86, 123, 114)), rectangle);
+                                formGraphics.FillRectangle(brushChiaro, rectangle);
                         }
                     }
                 }
             }
+            brushScuro.Dispose();
+            brushChiaro.Dispose();
+            myPen.Dispose();
 
             r = 0;
             g = 0;

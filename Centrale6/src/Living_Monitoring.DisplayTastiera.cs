@@ -532,6 +532,8 @@ namespace Centrale6
             Rectangle r = new Rectangle();
             Graphics g = e.Graphics;
             Pen p = new Pen(Color.Black);
+            SolidBrush brushScuro = new SolidBrush(Color.FromArgb(34, 52, 66));
+            SolidBrush brushChiaro = new SolidBrush(Color.FromArgb(86, 123, 114));
             byte tmpValR = 0;
             byte tmpValG = 0;
             byte tmpValB = 0;
@@ -550,17 +552,17 @@ namespace Centrale6
                         {
                             r = new Rectangle(px, py, 3, 3);
                             if (P.Name == "pnlDisplay3")
-                                g.FillRectangle(new SolidBrush(Color.Yellow), r);
+                                g.FillRectangle(Brushes.Yellow, r);
                             else
-                                g.FillRectangle(new SolidBrush(Color.FromArgb(34, 52, 66)), r);
+                                g.FillRectangle(brushScuro, r);
                         }
                         else
                         {
                             r = new Rectangle(px, py, 3, 3);
                             if (P.Name=="pnlDisplay3")
-                                g.FillRectangle(new SolidBrush(Color.Black), r);
+                                g.FillRectangle(Brushes.Black, r);
                             else
-                                g.FillRectangle(new SolidBrush(Color.FromArgb(86, 123, 114)), r);
+                                g.FillRectangle(brushChiaro, r);
                         }
                     }
                     else
@@ -569,21 +571,24 @@ namespace Centrale6
                         {
                             r = new Rectangle(px, py, 3, 3);
                             if (P.Name == "pnlDisplay3")
-                                g.FillRectangle(new SolidBrush(Color.Black), r);
+                                g.FillRectangle(Brushes.Black, r);
                             else
-                                g.FillRectangle(new SolidBrush(Color.FromArgb(86, 123, 114)), r);
+                                g.FillRectangle(brushChiaro, r);
                         }
                         else
                         {
                             r = new Rectangle(px, py, 3, 3);
                             if (P.Name == "pnlDisplay3")
-                                g.FillRectangle(new SolidBrush(Color.Yellow), r);
+                                g.FillRectangle(Brushes.Yellow, r);
                             else
-                                g.FillRectangle(new SolidBrush(Color.FromArgb(34, 52, 66)), r);
+                                g.FillRectangle(brushScuro, r);
                         }
                     }
                 }
             }
+            brushScuro.Dispose();
+            brushChiaro.Dispose();
+            p.Dispose();
             tmpValR = 0;
             tmpValG = 0;
             tmpValB = 0;

@@ -558,6 +558,8 @@ namespace Centrale6
             RC = new Rectangle(0, 0, 0, 0);
             Graphics doc = MyPanel.CreateGraphics();
             Pen trattSimboli = new Pen(Color.Black);
+            SolidBrush brushScuro = new SolidBrush(Color.FromArgb(34, 52, 66));
+            SolidBrush brushChiaro = new SolidBrush(Color.FromArgb(86, 123, 114));
 
             byte ledR;
             byte ledG;
@@ -580,20 +582,20 @@ namespace Centrale6
                             RC = new Rectangle(px, py, 3, 3);
                             if (MyPanel.Name == "pnlDisplay3")
                             {
-                                doc.FillRectangle(new SolidBrush(Color.Yellow), RC);
+                                doc.FillRectangle(Brushes.Yellow, RC);
                             
                             }
                             else
-                                doc.FillRectangle(new SolidBrush(Color.FromArgb(34,52,66)), RC);
+                                doc.FillRectangle(brushScuro, RC);
                         }
                         else
                         {
                             //Il simbolo è vuoto: Piglia il colore di fondo
                             RC = new Rectangle(px, py, 3, 3);
                             if(MyPanel.Name=="pnlDisplay3")
-                            doc.FillRectangle(new SolidBrush(Color.Black), RC);
+                            doc.FillRectangle(Brushes.Black, RC);
                             else
-                                doc.FillRectangle(new SolidBrush(Color.FromArgb(86,123,114)), RC);
+                                doc.FillRectangle(brushChiaro, RC);
 
                         }
                     }// è vuoto
@@ -606,11 +608,11 @@ namespace Centrale6
                             RC = new Rectangle(px, py, 3, 3);
                             if (MyPanel.Name == "pnlDisplay3")
                             {
-                                doc.FillRectangle(new SolidBrush(Color.Yellow), RC);
+                                doc.FillRectangle(Brushes.Yellow, RC);
                     
                             }
                             else
-                                doc.FillRectangle(new SolidBrush(Color.FromArgb(34,52,66)), RC);
+                                doc.FillRectangle(brushScuro, RC);
                     
 
                         }
@@ -619,15 +621,19 @@ namespace Centrale6
                             //Il simbolo è pieno: Piglia il colore proprio
                             RC = new Rectangle(px, py, 3, 3);
                             if (MyPanel.Name == "pnlDisplay3")
-                                doc.FillRectangle(new SolidBrush(Color.Black), RC);
+                                doc.FillRectangle(Brushes.Black, RC);
                             else
-                                doc.FillRectangle(new SolidBrush(Color.FromArgb(86, 123, 114)), RC);
+                                doc.FillRectangle(brushChiaro, RC);
 
 
                         }
                     }
                 }
             }
+            brushScuro.Dispose();
+            brushChiaro.Dispose();
+            trattSimboli.Dispose();
+            doc.Dispose();
             ledR = 0;
             ledG = 0;
             ledB = 0;

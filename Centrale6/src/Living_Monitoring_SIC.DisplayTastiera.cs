@@ -518,6 +518,8 @@ namespace Centrale6
             Rectangle rectangle = new Rectangle();
             Graphics graphics = e.Graphics;
             Pen pen = new Pen(Color.Black);
+            SolidBrush brushScuro = new SolidBrush(Color.FromArgb(34, 52, 66));
+            SolidBrush brushChiaro = new SolidBrush(Color.FromArgb(86, 123, 114));
             byte val = 0;
             byte valGiallo = 0;
             byte val2 = 0;
@@ -535,11 +537,11 @@ namespace Centrale6
                             rectangle = new Rectangle((int)px, (int)py, 3, 3);
                             if (panel.Name == "pnlDisplay3")
                             {
-                                graphics.FillRectangle(new SolidBrush(Color.Yellow), rectangle);
+                                graphics.FillRectangle(Brushes.Yellow, rectangle);
                             }
                             else
                             {
-                                graphics.FillRectangle(new SolidBrush(Color.FromArgb(34, 52, 66)), rectangle);
+                                graphics.FillRectangle(brushScuro, rectangle);
                             }
                         }
                         else
@@ -547,11 +549,11 @@ namespace Centrale6
                             rectangle = new Rectangle((int)px, (int)py, 3, 3);
                             if (panel.Name == "pnlDisplay3")
                             {
-                                graphics.FillRectangle(new SolidBrush(Color.Black), rectangle);
+                                graphics.FillRectangle(Brushes.Black, rectangle);
                             }
                             else
                             {
-                                graphics.FillRectangle(new SolidBrush(Color.FromArgb(86, 123, 114)), rectangle);
+                                graphics.FillRectangle(brushChiaro, rectangle);
                             }
                         }
                     }
@@ -560,11 +562,11 @@ namespace Centrale6
                         rectangle = new Rectangle((int)px, (int)py, 3, 3);
                         if (panel.Name == "pnlDisplay3")
                         {
-                            graphics.FillRectangle(new SolidBrush(Color.Yellow), rectangle);
+                            graphics.FillRectangle(Brushes.Yellow, rectangle);
                         }
                         else
                         {
-                            graphics.FillRectangle(new SolidBrush(Color.FromArgb(34, 52, 66)), rectangle);
+                            graphics.FillRectangle(brushScuro, rectangle);
                         }
                     }
                     else
@@ -572,15 +574,18 @@ namespace Centrale6
                         rectangle = new Rectangle((int)px, (int)py, 3, 3);
                         if (panel.Name == "pnlDisplay3")
                         {
-                            graphics.FillRectangle(new SolidBrush(Color.Black), rectangle);
+                            graphics.FillRectangle(Brushes.Black, rectangle);
                         }
                         else
                         {
-                            graphics.FillRectangle(new SolidBrush(Color.FromArgb(86, 123, 114)), rectangle);
+                            graphics.FillRectangle(brushChiaro, rectangle);
                         }
                     }
                 }
             }
+            brushScuro.Dispose();
+            brushChiaro.Dispose();
+            pen.Dispose();
             val = 0;
             valGiallo = 0;
             val2 = 0;
