@@ -761,6 +761,18 @@ namespace Centrale6
                                     {
                                         int combo_eventi;
                                         combo_eventi = IstanzeDaCreareDellaRegola(_ram.nvr_cfg[_NVR].nvr.ipcs.ipc[_Camera].smart[j].id);
+                                        bool zoneSuccessiveLibere = true;
+                                        for (int k = 1; k < combo_eventi; k++)
+                                        {
+                                            if (i + k >= FineZoneAI || _ram.Terminali[i + k].tipo_term != 4)
+                                            {
+                                                zoneSuccessiveLibere = false;
+                                            }
+                                        }
+                                        if (!zoneSuccessiveLibere)
+                                        {
+                                            continue;
+                                        }
                                         for (int k = 0; k < combo_eventi; k++)
                                         {
                                             // Zone numbers run from i upward, and the event slot
