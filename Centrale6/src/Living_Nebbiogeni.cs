@@ -211,6 +211,7 @@ namespace Centrale6
             bool bEsito2 = true;
 
             this.Cursor = Cursors.WaitCursor;
+            Comm cmdSeriale = null;
             try
             {
                 // Focus is moved first so the cell under edit is committed before the data are
@@ -218,9 +219,8 @@ namespace Centrale6
                 toolStrip1.Focus();
                 FormToStruct();
 
-                // A new connection is opened for each write and is closed on every path except an
-                // exception.
-                Comm cmdSeriale = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myForm));
+                // A new connection is opened for each write and is closed on every path.
+                cmdSeriale = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myForm));
 
                 if (cmdSeriale.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myForm._ActiveTab) == false)
                 {
@@ -259,6 +259,16 @@ namespace Centrale6
             }
             catch (Exception)
             {
+                if (cmdSeriale != null)
+                {
+                    try
+                    {
+                        cmdSeriale.ChiudiConnessione();
+                    }
+                    catch
+                    {
+                    }
+                }
                 this.Cursor = Cursors.Default;
             }
         }
