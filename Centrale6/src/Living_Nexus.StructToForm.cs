@@ -18,10 +18,9 @@ namespace Centrale6
             switch (tipo)
             {
                 case 1:
-                    // Every key gets the same text, modins[parametro], so this list shows one
-                    // description under MAX_NUM_MODI_INS different values.
+                    // Each key gets the description of its own mode, modins[ctr].
                     for (byte ctr = 0; ctr < general.MAX_NUM_MODI_INS; ctr++)
-                        list.ValueListItems.Add(ctr, _ram.Descrizioni.modins[parametro].descrizione);
+                        list.ValueListItems.Add(ctr, _ram.Descrizioni.modins[ctr].descrizione);
                     break;
                 case 5:
                 case 6:
@@ -32,14 +31,13 @@ namespace Centrale6
                     list.ValueListItems.Add(general.MAX_NUM_ZONE + 2, _ram.Descrizioni.uscitefisse[2].descrizione);
                     list.ValueListItems.Add(general.MAX_NUM_ZONE + 4, _ram.Descrizioni.uscitefisse[3].descrizione);
                     list.ValueListItems.Add(general.MAX_NUM_ZONE + 5, _ram.Descrizioni.uscitefisse[4].descrizione);
-                    // Only physical terminals of type 1 or 2 are listed, keyed by their own index.
+                    // Only physical terminals of type 1 or 2 are listed, keyed by their index plus one.
                     for (int ctr = 0; ctr < general.MAX_NUM_TERMINALI_FISICI; ctr++)
                     {
                         if (_ram.Terminali[ctr].tipo_term == 1 || _ram.Terminali[ctr].tipo_term == 2)
-                            list.ValueListItems.Add(ctr, _ram.Descrizioni.logici[ctr].descrizione.Trim());
+                            list.ValueListItems.Add(ctr + 1, _ram.Descrizioni.logici[ctr].descrizione.Trim());
                     }
-                    // Key 0 is added last as "-", so a terminal at index 0 and this entry share
-                    // the same key.
+                    // Key 0 is added last as "-", meaning no terminal.
                     list.ValueListItems.Add(0, "-");
 
                     break;
