@@ -389,6 +389,7 @@ namespace Centrale6
 
 			if (C.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab) == false)
 			{
+				C.ChiudiConnessione();
 				txtIMEI.Text = "";
 				btnIMEI_WhiteList.Enabled = false;
 				this.Cursor = Cursors.Default;
@@ -431,6 +432,7 @@ namespace Centrale6
 				txtIMEI.Text = "";
 				btnIMEI_WhiteList.Enabled = false;
 			}
+			C.ChiudiConnessione();
 			this.Cursor = Cursors.Default;
 
 		}
