@@ -216,6 +216,7 @@ namespace Centrale5
 			{
 				if (this.sKeyCopy != this.sKeyPaste)
 				{
+					this.FormToStruct();
 					this.DoCopy(this.sKeyCopy, this.sKeyPaste);
 					// StructToForm reloads the grid so it shows the copied values.
 					this.StructToForm();

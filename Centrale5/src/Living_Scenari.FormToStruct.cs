@@ -45,9 +45,10 @@ namespace Centrale5
 					// Convert.ToByte gives 0 for a null cell and throws OverflowException for
 					// values above 255.
 					_ram.ModoIns[b].icona = Convert.ToByte(dgScenari.Rows[b].Cells[12].Value);
-					// The output is a 16-bit value. Convert.ToUInt16 throws for values above 65535
-					// or below 0.
-					_ram.ModoIns[b].uscita = Convert.ToUInt16(dgScenari.Rows[b].Cells[13].Value);
+					// The output is a 16-bit value. Text that is not a number from 0 to 65535
+					// keeps the stored output.
+					UInt16 usc;
+					if (UInt16.TryParse(Convert.ToString(dgScenari.Rows[b].Cells[13].Value), out usc)) _ram.ModoIns[b].uscita = usc;
 				}
 				break;
 			// Ten modo bytes give twenty area columns (2–21), with the icon in column 22 and the
@@ -80,7 +81,8 @@ namespace Centrale5
 					general.ImpostaNibble(1, ref _ram.ModoIns[b].modo[9], Convert.ToByte(dgScenari.Rows[b].Cells[21].Value));
 					// Icon column 2 + 2 × 10 = 22, with the output right after it in 23.
 					_ram.ModoIns[b].icona = Convert.ToByte(dgScenari.Rows[b].Cells[22].Value);
-					_ram.ModoIns[b].uscita = Convert.ToUInt16(dgScenari.Rows[b].Cells[23].Value);
+					UInt16 usc;
+					if (UInt16.TryParse(Convert.ToString(dgScenari.Rows[b].Cells[23].Value), out usc)) _ram.ModoIns[b].uscita = usc;
 				}
 				break;
 			// Fifteen modo bytes give thirty area columns (2–31), with the icon in column 32 and
@@ -122,7 +124,8 @@ namespace Centrale5
 					general.ImpostaNibble(1, ref _ram.ModoIns[b].modo[14], Convert.ToByte(dgScenari.Rows[b].Cells[31].Value));
 					// Icon column 2 + 2 × 15 = 32, with the output in 33.
 					_ram.ModoIns[b].icona = Convert.ToByte(dgScenari.Rows[b].Cells[32].Value);
-					_ram.ModoIns[b].uscita = Convert.ToUInt16(dgScenari.Rows[b].Cells[33].Value);
+					UInt16 usc;
+					if (UInt16.TryParse(Convert.ToString(dgScenari.Rows[b].Cells[33].Value), out usc)) _ram.ModoIns[b].uscita = usc;
 				}
 				break;
 			// Same fifteen-byte layout as model 2: area columns 2–31, icon in 32, output in 33.
@@ -161,7 +164,8 @@ namespace Centrale5
 					general.ImpostaNibble(0, ref _ram.ModoIns[b].modo[14], Convert.ToByte(dgScenari.Rows[b].Cells[30].Value));
 					general.ImpostaNibble(1, ref _ram.ModoIns[b].modo[14], Convert.ToByte(dgScenari.Rows[b].Cells[31].Value));
 					_ram.ModoIns[b].icona = Convert.ToByte(dgScenari.Rows[b].Cells[32].Value);
-					_ram.ModoIns[b].uscita = Convert.ToUInt16(dgScenari.Rows[b].Cells[33].Value);
+					UInt16 usc;
+					if (UInt16.TryParse(Convert.ToString(dgScenari.Rows[b].Cells[33].Value), out usc)) _ram.ModoIns[b].uscita = usc;
 				}
 				break;
 			}

@@ -726,10 +726,11 @@ namespace Centrale6
                         general.ImpostaNibble(1, ref this._ram.ModoIns[i].modo[3], Convert.ToByte(this.dgScenari.Rows[i].Cells[9].Value));
                         general.ImpostaNibble(0, ref this._ram.ModoIns[i].modo[4], Convert.ToByte(this.dgScenari.Rows[i].Cells[10].Value));
                         general.ImpostaNibble(1, ref this._ram.ModoIns[i].modo[4], Convert.ToByte(this.dgScenari.Rows[i].Cells[11].Value));
-                        // Convert.ToByte and ToUInt16 throw on a non-numeric or out-of-range cell,
-                        // and the callers catch that.
+                        // Convert.ToByte throws on a non-numeric or out-of-range cell, and the
+                        // callers catch that. Output text that is not a number keeps the stored output.
                         this._ram.ModoIns[i].icona = Convert.ToByte(this.dgScenari.Rows[i].Cells[12].Value);
-                        this._ram.ModoIns[i].uscita = Convert.ToUInt16(this.dgScenari.Rows[i].Cells[13].Value);
+                        UInt16 usc;
+                        if (UInt16.TryParse(Convert.ToString(this.dgScenari.Rows[i].Cells[13].Value), out usc)) this._ram.ModoIns[i].uscita = usc;
                     }
                     break;
                 case 1:
@@ -748,7 +749,8 @@ namespace Centrale6
                         general.ImpostaNibble(0, ref this._ram.ModoIns[i].modo[4], Convert.ToByte(this.dgScenari.Rows[i].Cells[10].Value));
                         general.ImpostaNibble(1, ref this._ram.ModoIns[i].modo[4], Convert.ToByte(this.dgScenari.Rows[i].Cells[11].Value));
                         this._ram.ModoIns[i].icona = Convert.ToByte(this.dgScenari.Rows[i].Cells[12].Value);
-                        this._ram.ModoIns[i].uscita = Convert.ToUInt16(this.dgScenari.Rows[i].Cells[13].Value);
+                        UInt16 usc;
+                        if (UInt16.TryParse(Convert.ToString(this.dgScenari.Rows[i].Cells[13].Value), out usc)) this._ram.ModoIns[i].uscita = usc;
                     }
                     break;
             }
@@ -1676,6 +1678,7 @@ namespace Centrale6
         {
             if (this.sKeyCopy != "" && this.sKeyPaste != "" && this.sKeyCopy != this.sKeyPaste)
             {
+                this.FormToStruct();
                 this.DoCopy(this.sKeyCopy, this.sKeyPaste);
                 this.StructToForm();
             }
