@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -26,6 +27,32 @@ namespace Tests
                 Campo6<Button>(pagina, "btnDescrizioniDefault").PerformClick();
                 Assert.Equal(ram.uscite_dimmer_eventi.Select(s => s.Descrizione), scenari.Items.Select(i => i.DisplayText));
                 Assert.DoesNotContain("Sala", ram.uscite_dimmer_eventi.Select(s => s.Descrizione));
+                pagina.Close();
+            }
+        }
+
+        // Output scenarios: zone 1's alarm alone linked to scenario 1, its event list opened and "delete all" answered Yes:
+        // the alarm is no longer linked.
+        [Fact]
+        public void Delete_all_unlinks_the_only_event_linked_to_an_output_scenario()
+        {
+            using (var f = Finestra6(out var ram))
+            {
+                short allarme = 0, ultimo = 0;
+                Centrale6.general.DeterminaLUBound_NoMSC(Centrale6.general.IDX_ALLARME_ZONA, ref allarme, ref ultimo);
+                ram.Terminali[0].tipo_term = 0;   // terminal 1 a zone
+                ram.evento4[allarme].uscita_on_dimmer = 1;
+                var pagina = Mostra(new Centrale6.Living_ScenariUscite(ref ram, f._DatiGlobali, 47, ref f.progressBar1, 65535, f._Cliente, f, ref f.chiavi, ""));
+                Action<string> clic = n => pagina.GetType().GetMethod(n, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, null });
+                Campo6<UltraComboEditor>(pagina, "cmbScenarioUscita").SelectedIndex = 0;
+                clic("btnEventi_Click");
+                Assert.Equal("on_dimmer", Assert.Single(Campo6<UltraGrid>(pagina, "GridListaOggetti").Rows).Cells["_ONOFF"].Value);
+                var si = new Timer { Interval = 100 };
+                si.Tick += (s, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.Modal).ToList()) m.DialogResult = DialogResult.Yes; };
+                si.Start();
+                try { clic("lntEliminaTutti_LinkClicked"); }
+                finally { si.Dispose(); }
+                Assert.Equal(0, ram.evento4[allarme].uscita_on_dimmer);
                 pagina.Close();
             }
         }

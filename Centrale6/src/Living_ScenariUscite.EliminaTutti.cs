@@ -16,9 +16,9 @@ namespace Centrale6
         {
             Int32 indexconfig = 0;
             Int32 indexUscita = 0;
-            // The loop runs only with more than one grid row, a Yes answer to the prompt, and the
-            // event list ("E") selected.
-            if ((GridListaOggetti.Rows.Count > 1) && (MessageBox.Show(StringheFunct.CercaStringa(30039, _datiglob.StringheGlobali, 101, true), "", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes) && (ListaScelta == "E"))
+            // The loop runs only with at least one linked row (the "no events" placeholder has no
+            // _IDTEL), a Yes answer to the prompt, and the event list ("E") selected.
+            if ((GridListaOggetti.Rows.Count > 0) && (Convert.ToString(GridListaOggetti.Rows[0].Cells["_IDTEL"].Value) != "") && (MessageBox.Show(StringheFunct.CercaStringa(30039, _datiglob.StringheGlobali, 101, true), "", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes) && (ListaScelta == "E"))
             {
                 for (Int32 NumRiga = 0; NumRiga < GridListaOggetti.Rows.Count; NumRiga++)
                 {
