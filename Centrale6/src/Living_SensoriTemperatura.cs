@@ -473,7 +473,8 @@ namespace Centrale6
                 {
                     _ram.prg_ntc[nIndice] = 65535;
                     // The probe index is the ID minus MAX_NUM_TASTIERE_EVENTI, cast to byte.
-                    general.InizializzaSondaTermica((byte)(nIndice - general.MAX_NUM_TASTIERE_EVENTI), ref _ram.Descrizioni, _DatiGlobali);
+                    if (nIndice >= general.MAX_NUM_TASTIERE_EVENTI)
+                        general.InizializzaSondaTermica((byte)(nIndice - general.MAX_NUM_TASTIERE_EVENTI), ref _ram.Descrizioni, _DatiGlobali);
                 }
             
                 general.AggiornaLabelDispositivi(_ram, this._myForm, _DatiGlobali, this._Cliente);
