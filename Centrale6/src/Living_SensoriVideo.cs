@@ -164,7 +164,8 @@ namespace Centrale6
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            Comm comunica;
+            Comm comunica = null;
+            bool _progOn = false;
 
             this.Cursor = Cursors.WaitCursor;
 
@@ -189,11 +190,12 @@ namespace Centrale6
                     return;
                 }
 
+                _progOn = true;
                 comunica.Programmazione_ON_OFF("ON");
 
                 // The three writes are chained: configuration is written only if the sensor list
                 // succeeded, and names only if configuration succeeded. Programming mode is turned
-                // off in every case where no exception is thrown.
+                // off in every case, by the catch when an exception is thrown.
                 if (comunica.ScriviSensoriVideo(ref _ram, 65535, ref _myForm.toolStripProgressBar1))
                 {
                     if (comunica.ScriviConfigurazioneSensoriVideo(ref _ram, 65535, ref _myForm.toolStripProgressBar1))
@@ -205,6 +207,7 @@ namespace Centrale6
                 }
 
                 comunica.Programmazione_ON_OFF("OFF");
+                _progOn = false;
 
                 comunica.ChiudiConnessione();
 
@@ -213,7 +216,20 @@ namespace Centrale6
 
 
             }
-            catch (Exception) { this.Cursor = Cursors.Default; }
+            catch (Exception ex)
+            {
+                this.Cursor = Cursors.Default;
+                if (comunica != null)
+                {
+                    try
+                    {
+                        if (_progOn) comunica.Programmazione_ON_OFF("OFF");
+                    }
+                    catch (Exception) { }
+                    try { comunica.ChiudiConnessione(); } catch (Exception) { }
+                }
+                MessageBox.Show(this, ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
         private void toolStripButton1_Click(object sender, EventArgs e)
