@@ -14,6 +14,7 @@ namespace Centrale6
         /// </summary>
         private void btnLetturaDati_Sensori_Click(System.Object sender, System.EventArgs e)
         {
+            Comm _Comm = null;
             try
             {
                 int _idx = 0;
@@ -31,7 +32,7 @@ namespace Centrale6
                 // cannot show up as enrolments.
                 general.InizializzaRicevitori(ref _ram.Ricevitore_viaradio);
 
-                Comm _Comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, _frmMain);
+                _Comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, _frmMain);
 
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
@@ -143,6 +144,9 @@ namespace Centrale6
                     }
                 }
 
+                _Comm.ChiudiConnessione();
+                _Comm = null;
+
                 AbilitaDisabilitaOperazioni(0);
 
                 lblOperazioneSensori.Text = "";
@@ -153,7 +157,9 @@ namespace Centrale6
             }
             catch
             {
-                // Any exception only restores the UI. The grid may be left partly filled.
+                // Any exception restores the UI and closes the connection. The grid may be left partly filled.
+                if (_Comm != null)
+                    _Comm.ChiudiConnessione();
                 AbilitaDisabilitaOperazioni(0);
                 this.Cursor = System.Windows.Forms.Cursors.Default;
                 lblOperazioneSensori.Text = "";
@@ -348,8 +354,8 @@ namespace Centrale6
                     // reaches the panel only through ScriviPrgGenericTerm below.
                     general.ImpostaNibble(0, ref _ram.prg_generic_term[_ID].type_amp, 0);
                     Comm _objComm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, _frmMain);
-                    // Programming mode is switched on before the write and switched off only on
-                    // the success path.
+                    // Programming mode is switched on before the write and switched off after
+                    // it, whatever the outcome.
                     _objComm.Programmazione_ON_OFF("ON");
                     _InviaComandoOk_ZonaOut = _objComm.ScriviPrgGenericTerm(ref _ram, 0xFFFF, ref toolStripProgressBar1);
 
@@ -358,9 +364,9 @@ namespace Centrale6
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
 
                         RicaricaRiga_Dispositivi(Convert.ToInt32(_ID), e.Cell.Row);
-                        _objComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _objComm.Programmazione_ON_OFF("OFF");
                     _objComm.ChiudiConnessione();
                     _objComm = null;
                 }
@@ -456,9 +462,9 @@ namespace Centrale6
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
 
                         RicaricaRiga_Dispositivi(Convert.ToInt32(_ID), e.Cell.Row);
-                        _objComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _objComm.Programmazione_ON_OFF("OFF");
                     _objComm.ChiudiConnessione();
                     _objComm = null;
                 }
@@ -484,9 +490,9 @@ namespace Centrale6
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
 
                         RicaricaRiga_Dispositivi(Convert.ToInt32(_ID), e.Cell.Row);
-                        _objComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _objComm.Programmazione_ON_OFF("OFF");
                     _objComm.ChiudiConnessione();
                     _objComm = null;
                 }
