@@ -2656,6 +2656,8 @@ namespace Centrale5
                             isViaRadio = CheckRadioChiaveIsViaradio(_ram, i);
 
                             //Verifico se la chiave e' nel ricevitore
+                            TipDisp = 0;
+                            IndisDispInRic = 0;
                             isInRic = CheckRadioChiaveInRicevitore(_ram, i, ref IDRicevitoreRicevitore, ref TipDisp, ref IndisDispInRic);
 
                             // The value order must match the column order of the data source. The

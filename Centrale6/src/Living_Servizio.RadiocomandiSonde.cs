@@ -382,6 +382,8 @@ namespace Centrale6
                             isViaRadio = CheckRadioChiaveIsViaradio(_ram, i);
 
                             //Verifico se la chiave e' nel ricevitore
+                            TipDisp = 0;
+                            IndisDispInRic = 0;
                             isInRic = CheckRadioChiaveInRicevitore(_ram, i, ref IDRicevitoreRicevitore, ref TipDisp, ref IndisDispInRic);
 
                             // The value order must match the column order of the data source. The
