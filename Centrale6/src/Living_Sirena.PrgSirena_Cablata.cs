@@ -284,6 +284,11 @@ namespace Centrale6
                 }
                 catch (Exception)
                 {
+                    try
+                    {
+                        myconn.SbloccaBus();
+                    }
+                    catch { }
                     this.Cursor = Cursors.Default;
                 }
                 myconn.ChiudiConnessione();
