@@ -207,6 +207,24 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void Siren_preview_stops_blinking_when_no_pattern_is_chosen()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.PatternSirene[0].Opzioni1 = 0x02;
+            using (var f = Apri(new Living_Sirene(ref ram, ref dg, ref cliente, null, "")))
+            {
+                var pattern = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(f, "cmbPattern");
+                pattern.Value = 1;
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(f, "cmbFlash")).Value = 1;
+                Chiama(f, "Visualizza");
+                var timer = (Timer)Campo(f, "timer1");
+                Assert.True(timer.Enabled);
+                pattern.Value = 0;
+                Assert.False(timer.Enabled);
+            }
+        }
+
         [Theory]
         [InlineData("1.2.3", 1, 2, 3)]
         [InlineData("1.2", 1, 1, 1)]

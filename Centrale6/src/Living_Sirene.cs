@@ -469,6 +469,7 @@ namespace Centrale6
                 chkAbilitaSuono.Enabled = false;
                 chkAbilitaLampeggio.Enabled = false;
                 cmbFlash.Enabled = false;
+                timer1.Stop();
                 //Descrizione Suono
                 lblSuonoVal.Text = "";
                 //Durata MIN/SEC
