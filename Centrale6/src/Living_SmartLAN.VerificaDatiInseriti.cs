@@ -74,12 +74,12 @@ namespace Centrale6
                         {
                             case 1:
                                 if (MessageBox.Show(StringheFunct.CercaStringa(9867, _DatiGlobali.StringheGlobali, 117, true), "", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                                    return true;
+                                    break;
                                 else
                                     return false;
                             case 2:
                                 if (MessageBox.Show(StringheFunct.CercaStringa(9867, _DatiGlobali.StringheGlobali, 118, true), "", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                                    return true;
+                                    break;
                                 else
                                     return false;
                         }
