@@ -200,7 +200,11 @@ namespace Centrale6
         /// </summary>
         private static void SelezionaValore(UltraComboEditor cmb, int sel)
         {
-            if (cmb.IsItemInList(sel.ToString()))
+            bool trovato = false;
+            for (int i = 0; i < cmb.Items.Count; i++)
+                if (Equals(cmb.Items[i].DataValue, sel))
+                    trovato = true;
+            if (trovato)
                 cmb.Value = sel;
             else
                 cmb.SelectedIndex = 0;
