@@ -208,6 +208,21 @@ namespace Tests
         }
 
         [Fact]
+        public void Full_print_gives_each_code_one_area_mark_per_area()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.Codici[0].aree = 0x5;
+            using (var f = new Living_Stampe_ALL(ram, dg, cliente, "", "all"))
+            {
+                var a = new object[] { new System.Data.DataSet(), "codici" };
+                Chiama(f, "CreaDataset", a);
+                Chiama(f, "RiempiDatasetCodici", a[0]);
+                var t = ((System.Data.DataSet)a[0]).Tables[0];
+                Assert.Equal("2121".PadRight(general.MAX_NUM_PARTIZIONI, '1').PadRight(30, '0'), t.Rows[0]["Aree"]);
+            }
+        }
+
+        [Fact]
         public void Siren_preview_stops_blinking_when_no_pattern_is_chosen()
         {
             var ram = NuovaRam(out var dg, out var cliente);

@@ -479,9 +479,9 @@ namespace Centrale5
                 s2 = _Tag_Ram.Descrizioni.codici[idx].descrizione;
 
                 s3 = "";
-                // The area marks follow the same rule as for zones: MAX_NUM_PARTIZIONI + 1 marks,
-                // padded with '0' to 30 characters.
-                for (int idx1 = 0; idx1 <= general.MAX_NUM_PARTIZIONI; idx1++)
+                // One area mark per area, MAX_NUM_PARTIZIONI marks, padded with '0' to 30
+                // characters.
+                for (int idx1 = 0; idx1 < general.MAX_NUM_PARTIZIONI; idx1++)
                 {
                     if (myLib.general.IsBitSet32(_Tag_Ram.Codici[idx].aree, System.Convert.ToByte(idx1)))
                         s3 += "2";

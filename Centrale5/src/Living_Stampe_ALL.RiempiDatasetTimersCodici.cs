@@ -224,7 +224,7 @@ namespace Centrale5
                 // The areas use the same encoding as the timer report: "2" for a set bit of aree,
                 // "1" for a clear one, then padding to 30 with '0'. Convert.ToByte throws
                 // OverflowException if j ever exceeds 255.
-                for (int j = 0; j <= general.MAX_NUM_PARTIZIONI; j++)
+                for (int j = 0; j < general.MAX_NUM_PARTIZIONI; j++)
                 {
                     if (myLib.general.IsBitSet32(_Tag_Ram.Codici[i].aree, System.Convert.ToByte(j)))
                     {

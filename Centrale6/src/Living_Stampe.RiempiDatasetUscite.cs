@@ -632,7 +632,7 @@ namespace Centrale6
                 num_funzione = Convert.ToString(i + 1);
                 descrizione_codice = _Tag_Ram.Descrizioni.codici[i].descrizione;
                 area = "";
-                for (int j = 0; j <= general.MAX_NUM_PARTIZIONI; j++)
+                for (int j = 0; j < general.MAX_NUM_PARTIZIONI; j++)
                 {
                     if (myLib.general.IsBitSet32(_Tag_Ram.Codici[i].aree, Convert.ToByte(j)))
                     {

@@ -338,7 +338,7 @@ namespace Centrale6
                 aree = "";
 
                 //Stringa di 30 caratteri
-                for (int ii = 0; ii <= general.MAX_NUM_PARTIZIONI; ii++)
+                for (int ii = 0; ii < general.MAX_NUM_PARTIZIONI; ii++)
                 {
                     // Bit ii of aree maps to character ii: "2" when the code has the area, "1"
                     // when not.
