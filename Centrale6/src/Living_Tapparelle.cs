@@ -422,6 +422,7 @@ namespace Centrale6
                 //
                 _myForm.lstMenuSx.Items[_myForm.chiavi[21]].Text = StringheFunct.CercaStringa(30080, _DatiGlobali.StringheGlobali, 115, true) + " (" + _tapp_attive.ToString() + ")";
 
+                FormToStruct();
                 StructToFormGriglia();
             }
         }
