@@ -569,7 +569,6 @@ namespace Centrale6
 						}
 						ok = true;
 					}
-					ok = true;
 					break;
 			}
 			return ok;
