@@ -984,9 +984,8 @@ namespace Centrale6
                         // size. The last block request rounds the stream up by the same 4 extra
                         // bytes used on upload.
                         BuffResFile = new byte[outBuffSize + 0x130];
-                        // Files smaller than 512 bytes are not fetched. BuffResFile is then
-                        // returned all zeros while the method still returns true.
-                        if (outBuffSize >= 0x200)
+                        // The blocks are fetched whenever the reported size is not zero.
+                        if (outBuffSize > 0)
                         {
                             // Same rounding as the upload: outBuffSize plus 4, in blocks of 500.
                             // For example, 1000 bytes gives 1004, which is 3 requests of 500, 500

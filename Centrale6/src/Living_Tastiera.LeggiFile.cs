@@ -98,9 +98,8 @@ namespace Centrale6
                     {
                         Count = (int)bytesRead;
                         BuffResFile = new byte[Count];
-                        // The block loop runs only when the reported size is at least one packet
-                        // (512 bytes).
-                        if (Count >= pktLen)
+                        // The block loop runs whenever the reported size is not zero.
+                        if (Count > 0)
                         {
                             // Four bytes are added to the size before dividing it into 500-byte
                             // frames, rounding up. For example, Count 1000 gives 1004, which is 2
