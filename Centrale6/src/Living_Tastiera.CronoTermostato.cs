@@ -205,10 +205,11 @@ namespace Centrale6
 							}
 						}
 					}
-					// The shutter-enable table is indexed by the position in the split list, not
-					// by the keypad index. It is cleared even when the list entry is empty.
-					for (int j = 0; j < _ram.enable_tapparelle[i].enable.Length; j++)
-						_ram.enable_tapparelle[i].enable[j] = 0;
+					// The shutter-enable table is indexed by the keypad index. It is cleared only
+					// for list entries that are not empty.
+					if (terminaliBy[i] != "")
+						for (int j = 0; j < _ram.enable_tapparelle[numeroProg].enable.Length; j++)
+							_ram.enable_tapparelle[numeroProg].enable[j] = 0;
 					for (byte h = 0; h < grpModuliDomotici.Controls.Count; h++)
 					{
 						if (grpModuliDomotici.Controls[h] is UltraCheckEditor)
@@ -662,6 +663,7 @@ namespace Centrale6
 
 		private void btnLeggiCrono_Click(object sender, EventArgs e)
 		{
+			Comm myComm = null;
 			try
 			{
 				this.Cursor = Cursors.WaitCursor;
@@ -670,7 +672,7 @@ namespace Centrale6
 				// The pause before opening the connection gives the panel time between requests.
 				System.Threading.Thread.Sleep(1000);
 
-				Comm myComm = new Comm(_ram, _DatiGlobali, ref _Cliente, (byte)0, true, myLib.general.TrovaFrmMain(_myMainForm));
+				myComm = new Comm(_ram, _DatiGlobali, ref _Cliente, (byte)0, true, myLib.general.TrovaFrmMain(_myMainForm));
 				if (myComm.LeggiRevisioneFirmwareNoMsg(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore))
 				{
 					// Writing stays enabled only after a successful read, so a program that was
@@ -694,6 +696,11 @@ namespace Centrale6
 				pnlCronoTermostato.Enabled = true;
 				btnScriviCrono.Enabled = false;
 				this.Cursor = Cursors.Default;
+			}
+			finally
+			{
+				if (myComm != null)
+					myComm.ChiudiConnessione();
 			}
 		}
 
@@ -721,6 +728,7 @@ namespace Centrale6
 
 		private void btnScriviCrono_Click(object sender, EventArgs e)
 		{
+			Comm myComm = null;
 
 			try
 			{
@@ -733,7 +741,7 @@ namespace Centrale6
 				// sending. The slider values are already held in the structure.
 				FormToStructTermostato();
 
-				Comm myComm = new Comm(_ram, _DatiGlobali, ref _Cliente, (byte)0, true, myLib.general.TrovaFrmMain(_myMainForm));
+				myComm = new Comm(_ram, _DatiGlobali, ref _Cliente, (byte)0, true, myLib.general.TrovaFrmMain(_myMainForm));
 				// The write uses whichever program is in memory, including the defaults if nothing
 				// has been read yet.
 				myComm.ScriviPRGTermostato(TermTast, Convert.ToByte(_TASTIERE[0]));
@@ -744,6 +752,11 @@ namespace Centrale6
 			{
 				pnlCronoTermostato.Enabled = true;
 				this.Cursor = Cursors.Default;
+			}
+			finally
+			{
+				if (myComm != null)
+					myComm.ChiudiConnessione();
 			}
 
 		}
