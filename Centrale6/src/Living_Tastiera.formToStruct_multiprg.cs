@@ -36,8 +36,8 @@ namespace Centrale6
             #endregion
 
             // Any exception, including a control name missing from DCampiModificati or a
-            // non-numeric ID, ends the whole copy silently; keypads already processed keep their
-            // changes and the rest get none.
+            // non-numeric ID, ends the whole copy and is shown to the user; keypads already
+            // processed keep their changes and the rest get none.
             try
             {
                 // IDs are separated by '-'; a leading, trailing or doubled dash yields empty
@@ -281,8 +281,9 @@ namespace Centrale6
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
