@@ -1117,6 +1117,7 @@ namespace Centrale6
                         {
                             // Runs only after the size check, so a rejected file never reaches the
                             // preview box.
+                            theStream.Seek(0, SeekOrigin.Begin);
                             CaricaImmagine(Contesto, theStream);
                             f_Loaded = true;
                         }
