@@ -169,5 +169,26 @@ namespace Tests
                 }
             }
         }
+
+        // A number whose type is changed in the grid from IP to phone is stored as the number typed, not as an address.
+        [Fact]
+        public void The_phones_page_stores_a_number_in_the_format_of_the_type_chosen_in_the_grid()
+        {
+            using (var f = Finestra6(out var ram))
+            {
+                ram.NumeriTel[0].data.tipo = 11;
+                ram.NumeriTel[0].numero = "192168001005,05000";
+                Stringa(f._DatiGlobali, 9036, "Telefono");  // the type list's first entry, as the grid shows it
+                using (var pagina = Mostra(new Centrale6.Living_Telefoni(ref ram, f._DatiGlobali, 9, ref f.progressBar1, 65535, f._Cliente, f, ref f.chiavi, "")))
+                {
+                    var griglia = (UltraGrid)pagina.Controls.Find("dgTelefoni", true)[0];
+                    griglia.Rows[0].Cells["_TIPO"].Value = 0;
+                    griglia.Rows[0].Cells["_NUMERO"].Value = "0212345678";
+                    pagina.GetType().GetMethod("FormToStruct", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, null);
+                }
+                Assert.Equal(0, ram.NumeriTel[0].data.tipo);
+                Assert.Equal("0212345678", ram.NumeriTel[0].numero);
+            }
+        }
     }
 }

@@ -828,10 +828,9 @@ namespace Centrale6
             for (byte a = 0; a < dgTelefoni.Rows.Count; a++)
             {
                 _ram.Descrizioni.telefono[a].descrizione = Convert.ToString(dgTelefoni.Rows[a].Cells[1].Value);
-                // The branch uses the type already in _ram, before the type cell is read below. A
-                // row whose type was changed in this session is saved under its previous type's
-                // number format.
-                if (_ram.NumeriTel[a].data.tipo == 11)
+                // The branch uses the type shown in the grid, so a row whose type was changed in
+                // this session is saved in its new type's number format.
+                if ((dgTelefoni.Rows[a].Cells[3].Text != "") ? (Convert.ToByte(dgTelefoni.Rows[a].Cells[3].Value) == 11) : (_ram.NumeriTel[a].data.tipo == 11))
                 {
                     formtoip(ref _ram.NumeriTel[a].numero, a);
                 }
@@ -1269,7 +1268,9 @@ namespace Centrale6
         private void ultraGrid1_CellListSelect(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
             //FUNZIONE PER IMPOSTARE IL BACKOUT IN CASO SI IMPOSTI SIA-IP
-            if ((e.Cell.ValueListResolved.SelectedItemIndex == 11) || (e.Cell.ValueListResolved.SelectedItemIndex == 12))
+            int sel = e.Cell.ValueListResolved.SelectedItemIndex;
+            string tipoSel = (sel >= 0) ? Convert.ToString(((Infragistics.Win.ValueList)e.Cell.ValueListResolved).ValueListItems[sel].DataValue) : "";
+            if ((tipoSel == "11") || (tipoSel == "12"))
             {
                 dgTelefoni.Rows[e.Cell.Row.Index].Cells[2].Value = ""; //cancella il numero
                 dgTelefoni.Rows[e.Cell.Row.Index].Cells["_ASCO_AMB"].Value = false;
