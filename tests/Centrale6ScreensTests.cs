@@ -190,6 +190,19 @@ namespace Tests
         }
 
         [Fact]
+        public void Phone_page_for_several_numbers_keeps_each_numbers_own_areas()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.NumeriTel[1].aree = 0x3;
+            ram.NumeriTel[2].aree = 0x5;
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            using (var f = Apri(new Living_Telefono(ref ram, ref dg, new byte[] { 1, 2 }, 2, pb, ref cliente, null, "1-2-", "", "", "")))
+                Chiama(f, "FormToStruct");
+            Assert.Equal(0x3u, ram.NumeriTel[1].aree);
+            Assert.Equal(0x5u, ram.NumeriTel[2].aree);
+        }
+
+        [Fact]
         public void Keypad_print_lists_only_the_present_keypads()
         {
             var ram = NuovaRam(out var dg, out var cliente);

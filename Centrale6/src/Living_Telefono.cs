@@ -534,7 +534,6 @@ namespace Centrale6
                         }
 
                         //AREE
-                        _ram.NumeriTel[i].aree = 0;
 
 
                         for (byte j = 0; j < ugbAree.Controls.Count; j++)
