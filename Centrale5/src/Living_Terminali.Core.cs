@@ -39699,6 +39699,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
                 // cancelled and the hidden dragged terminal is shown again.
                 case 4:
                 case 8:   //virtuali
+                case 11:
                    MostraOggetto(Pb_Term_Sel);   
                     return;                    
             }
@@ -39949,7 +39950,10 @@ this.pbESP_CONN_46_2.InitialImage = null;
                             p.Visible = false;
                             // DoDragDrop blocks until the drop ends, so the drop handlers run
                             // before this call returns.
-                            pnlDrawing.DoDragDrop(sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrd_disegnato, DragDropEffects.Move);
+                            if (pnlDrawing.DoDragDrop(sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrd_disegnato, DragDropEffects.Move) == DragDropEffects.None)
+                            {
+                                MostraOggetto(Pb_Term_Sel);
+                            }
                         }
                     }
                 }
@@ -39985,7 +39989,8 @@ this.pbESP_CONN_46_2.InitialImage = null;
                         TipoTER = VerificaStatoterminale(Convert.ToInt32(sDev), Convert.ToInt32(sOrd), Convert.ToInt32(sTer));
 
                         p.Visible = false;
-                        pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move);
+                        if (pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move) == DragDropEffects.None)
+                            MostraOggetto(Pb_Term_Sel);
 
                     }
 
@@ -40022,7 +40027,8 @@ this.pbESP_CONN_46_2.InitialImage = null;
                         TipoTER = VerificaStatoterminale(Convert.ToInt32(sDev), Convert.ToInt32(sOrd), Convert.ToInt32(sTer));
 
                         p.Visible = false;
-                        pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move);
+                        if (pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move) == DragDropEffects.None)
+                            MostraOggetto(Pb_Term_Sel);
 
                     }
                 }
@@ -40063,7 +40069,8 @@ this.pbESP_CONN_46_2.InitialImage = null;
                         if (sDev != "4")    //non faccio muovere i connettori della barra domotica (0xFF)
                         {
                             p.Visible = false;
-                            pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move);
+                            if (pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move) == DragDropEffects.None)
+                                MostraOggetto(Pb_Term_Sel);
                         }
                     }
 
@@ -40100,7 +40107,8 @@ this.pbESP_CONN_46_2.InitialImage = null;
                         TipoTER = VerificaStatoterminale(Convert.ToInt32(sDev), Convert.ToInt32(sOrd), Convert.ToInt32(sTer));
 
                         p.Visible = false;
-                        pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move);
+                        if (pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move) == DragDropEffects.None)
+                            MostraOggetto(Pb_Term_Sel);
 
                     }
                 }

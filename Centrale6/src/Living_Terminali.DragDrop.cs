@@ -250,6 +250,7 @@ namespace Centrale6
                 // cancelled and the hidden dragged terminal is shown again.
                 case 4:
                 case 8:   //virtuali
+                case 11:
                    MostraOggetto(Pb_Term_Sel);   
                     return;                    
             }
@@ -501,7 +502,10 @@ namespace Centrale6
                             p.Visible = false;
                             // DoDragDrop blocks until the drop ends, so the drop handlers run
                             // before this call returns.
-                            pnlDrawing.DoDragDrop(sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrd_disegnato, DragDropEffects.Move);
+                            if (pnlDrawing.DoDragDrop(sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrd_disegnato, DragDropEffects.Move) == DragDropEffects.None)
+                            {
+                                MostraOggetto(Pb_Term_Sel);
+                            }
                         }
                     }
                 }
@@ -537,7 +541,8 @@ namespace Centrale6
                         TipoTER = VerificaStatoterminale(Convert.ToInt32(sDev), Convert.ToInt32(sOrd), Convert.ToInt32(sTer));
 
                         p.Visible = false;
-                        pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move);
+                        if (pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move) == DragDropEffects.None)
+                            MostraOggetto(Pb_Term_Sel);
 
                     }
 
@@ -574,7 +579,8 @@ namespace Centrale6
                         TipoTER = VerificaStatoterminale(Convert.ToInt32(sDev), Convert.ToInt32(sOrd), Convert.ToInt32(sTer));
 
                         p.Visible = false;
-                        pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move);
+                        if (pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move) == DragDropEffects.None)
+                            MostraOggetto(Pb_Term_Sel);
 
                     }
                 }
@@ -615,7 +621,8 @@ namespace Centrale6
                         if (sDev != "4")    //non faccio muovere i connettori della barra domotica (0xFF)
                         {
                             p.Visible = false;
-                            pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move);
+                            if (pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move) == DragDropEffects.None)
+                                MostraOggetto(Pb_Term_Sel);
                         }
                     }
 
@@ -652,7 +659,8 @@ namespace Centrale6
                         TipoTER = VerificaStatoterminale(Convert.ToInt32(sDev), Convert.ToInt32(sOrd), Convert.ToInt32(sTer));
 
                         p.Visible = false;
-                        pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move);
+                        if (pnlDrawing.DoDragDrop( sDev + "#" + sOrd + "#" + sTer + "#" + TipoTER.ToString() + "#" + sOrdDis, DragDropEffects.Move) == DragDropEffects.None)
+                            MostraOggetto(Pb_Term_Sel);
 
                     }
                 }
