@@ -463,6 +463,7 @@ namespace Centrale6
 			Comm myComm = new Comm(_ram, _datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
 
 			this.Cursor = Cursors.WaitCursor;
+			bool progOn = false;
 			try
 			{
 				toolStrip1.Focus();
@@ -479,6 +480,7 @@ namespace Centrale6
 				// The writes are bracketed by programming mode ON/OFF. Descriptions are written
 				// only when ScriviTimer succeeds.
 				myComm.Programmazione_ON_OFF("ON");
+				progOn = true;
                 if (myComm.ScriviTimer(ref _ram, 65535, ref _myMainForm.toolStripProgressBar1))
                 {
                     myComm.ScriviDescrizioniTimers(ref _ram, 65535, ref _myMainForm.toolStripProgressBar1);
@@ -488,7 +490,12 @@ namespace Centrale6
 			}
 			catch (Exception F)
 			{
+                if (progOn)
+                {
+                    try { myComm.Programmazione_ON_OFF("OFF"); } catch (Exception) { }
+                }
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(F.Message);
 			}
 			
 			myComm.ChiudiConnessione();
