@@ -176,17 +176,20 @@ namespace Centrale6
 	
 	/// <summary>
 	/// This routine writes the grid back into _ram, matching each row to its target by the _ID
-	/// cell. Any exception stops the loop with no message, so rows after the failing one are left
-	/// unchanged.
+	/// cell. A row that throws is skipped, the remaining rows are still written, and the error
+	/// is shown once the loop ends.
 	/// </summary>
 	private void formToStructUscite_40()
 	{
 		int i;
+		string errore = null;
 		try
 		{
 			UInt16 pos_logici;	
 			for (UInt32 j = 0; j < dgUscite.Rows.Count; j++)
 			{
+				try
+				{
 				i = Convert.ToInt32(dgUscite.Rows[(int)j].Cells["_ID"].Value);
 				// A negative ID marks a fixed output; it is turned back into an index with (-ID) -
 				// 1, so -4 becomes 3.
@@ -197,7 +200,7 @@ namespace Centrale6
 					// same text in cells 1 and 2.
 					_ram.Descrizioni.uscitefisse[i].descrizione = Convert.ToString(dgUscite.Rows[(int)j].Cells[1].Value);
 					// Convert.ToUInt32 and Convert.ToUInt16 throw OverflowException on negative or
-					// out-of-range times, and the catch below swallows it.
+					// out-of-range times; the row is then skipped and the error shown after the loop.
 					_ram.Uscite[i].tempo_mono_300 = Convert.ToUInt32(dgUscite.Rows[(int)j].Cells[3].Value);
 					_ram.Uscite[i].opt_out.opzioni = myLib.general.SetBit(_ram.Uscite[i].opt_out.opzioni, 0, Convert.ToBoolean(dgUscite.Rows[(int)j].Cells[5].Value));
 					_ram.Uscite[i].opt_out.opzioni = myLib.general.SetBit(_ram.Uscite[i].opt_out.opzioni, 1, Convert.ToBoolean(dgUscite.Rows[(int)j].Cells[6].Value));
@@ -257,10 +260,20 @@ namespace Centrale6
 					_ram.VettoreAltreOpzioniUscite[i] = myLib.general.SetBit(_ram.VettoreAltreOpzioniUscite[i], 0, Convert.ToBoolean(dgUscite.Rows[(int)j].Cells[13].Value));
 					_ram.tipizzazioni_terminale[i].tipo_uscita = Convert.ToByte(dgUscite.Rows[(int)j].Cells["_TIPOLOGIA"].Value);
 				}
+				}
+				catch(Exception ex)
+				{
+					errore = ex.Message;
+				}
 			}
 		}
-		catch(Exception)
+		catch(Exception ex)
 		{
+			errore = ex.Message;
+		}
+		if (errore != null)
+		{
+			MessageBox.Show(errore);
 		}
 	}
 
@@ -559,9 +572,10 @@ namespace Centrale6
 					return;
 				}
 				// If VerificaPresenzaVox returns false, the method returns without sending OFF,
-				// but the connection is left open here.
+				// after closing the connection.
 				if (_com.VerificaPresenzaVox() == false)
 				{
+					_com.ChiudiConnessione();
 					Cursor = System.Windows.Forms.Cursors.Default;
 					this.AbilitaDisabilitaOperazioni(0);
 					return;
