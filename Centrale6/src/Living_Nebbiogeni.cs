@@ -758,7 +758,7 @@ namespace Centrale6
             // A dimmer group reference of 0 means no group. A value n reads table entry n - 1. The
             // ids inside the group are also one lower, which is why IDUscita is decremented before
             // the scan.
-            if (UscitaOnDimmer > 0 && UscitaOnDimmer < OutAddrOn.Length)
+            if (UscitaOnDimmer > 0 && UscitaOnDimmer <= OutAddrOn.Length)
             {
                 IDUscita -= 1;
 
@@ -778,7 +778,7 @@ namespace Centrale6
         {
             // Same convention as the activation check: 0 means no group, n reads entry n - 1, and
             // the stored output ids are one lower.
-            if (UscitaOffDimmer > 0 && UscitaOffDimmer < OutAddrOff.Length)
+            if (UscitaOffDimmer > 0 && UscitaOffDimmer <= OutAddrOff.Length)
             {
                 IDUscita -= 1;
 

@@ -272,9 +272,10 @@ namespace Centrale6
                             if (!Com.LeggiMessaggi(ref _ram, Convert.ToInt32(UltraGridRow2.Cells[3].Value) - 1, ref this.toolStripProgressBar1))
                             {
                                 // Restores the copy taken before the loop, so the buffer never
-                                // keeps data from a read that stopped partway. The method returns
-                                // here without closing the connection.
+                                // keeps data from a read that stopped partway. The method closes
+                                // the connection and returns here.
                                 old_datarec.CopyTo(_ram.MessaggiVocali.buffmsg, 0);
+                                Com.ChiudiConnessione();
                                 this.Cursor = Cursors.Default;
                                 this.toolStripProgressBar1.Visible = false;
                                 return;
@@ -746,7 +747,7 @@ namespace Centrale6
         /// </summary>
         private bool isUscitaDimmingAttivazione(general.t_prg_out_dimmer[] OutAddrOn, ushort UscitaOnDimmer, int IDUscita)
         {
-            if (UscitaOnDimmer > 0 && UscitaOnDimmer < OutAddrOn.Length)
+            if (UscitaOnDimmer > 0 && UscitaOnDimmer <= OutAddrOn.Length)
             {
                 // The dimmer event entries store 0-based outputs, so the 1-based ID is lowered by
                 // one before the comparison.
@@ -768,7 +769,7 @@ namespace Centrale6
         /// </summary>
         private bool isUscitaDimmingRipristino(general.t_prg_out_dimmer[] OutAddrOff, ushort UscitaOffDimmer, int IDUscita)
         {
-            if (UscitaOffDimmer > 0 && UscitaOffDimmer < OutAddrOff.Length)
+            if (UscitaOffDimmer > 0 && UscitaOffDimmer <= OutAddrOff.Length)
             {
                 IDUscita--;
                 for (byte i = 0; i < OutAddrOff[UscitaOffDimmer - 1].out_dimm_evt.Length; i++)
