@@ -389,7 +389,7 @@ namespace Centrale6
                                     almenoUn = true;
                                     stringaAppoggio = s + " - " + CodificaDescrizioneEventi(k, (i2 + general.MAX_NUM_ZONE_DOUBLING));
                                     sAppo = stringaAppoggio + " (" + StringheFunct.CercaStringa(9655, _datiglob.StringheGlobali, Convert.ToInt16(0), true) + ")";
-                                    ultraDataSource2.Rows.Add(StringheFunct.CercaStringa(9395, _datiglob.StringheGlobali, Convert.ToInt16(103), true), sAppo, "", i2 + TotZoneMax + general.MAX_NUM_ZONE, IDUscita, "off_alta", "uscita", i, IDUscitaAppo);
+                                    ultraDataSource2.Rows.Add(StringheFunct.CercaStringa(9395, _datiglob.StringheGlobali, Convert.ToInt16(103), true), sAppo, "", i2 + TotZoneMax + general.MAX_NUM_ZONE, IDUscita, "off_altra", "uscita", i, IDUscitaAppo);
                                 }
                                 if (isUscitaDimmingRipristino(_ram.uscite_dimmer_eventi, _ram.evento4[i2 + TotZoneMax + general.MAX_NUM_ZONE].uscita_off_dimmer, System.Convert.ToUInt16(IDUscita)) == true)
                                 {
