@@ -156,8 +156,10 @@ namespace Centrale6
         {
             int IndiceAtreUsciteAttD = -1;
 
-            // The destination is checked before the keys. With an empty sKeyPaste, Convert.ToInt32
-            // throws.
+            // The destination is checked before the copy key. An empty sKeyPaste returns first,
+            // since Convert.ToInt32 would throw on it.
+            if (sKeyPaste == "")
+                return;
             if (ControllaUscitaAttivazioneDestinazione(sKeyPaste, ref IndiceAtreUsciteAttD) == true)
             {
                 if ((sKeyCopy != "") && (sKeyPaste != ""))
@@ -179,6 +181,8 @@ namespace Centrale6
         {
             int IndiceAtreUsciteRipD = -1;
 
+            if (sKeyPaste == "")
+                return;
             if (ControllaUscitaRipristinoDestinazione(sKeyPaste, ref IndiceAtreUsciteRipD) == true)
             {
                 if ((sKeyCopy != "") && (sKeyPaste != ""))
