@@ -190,5 +190,30 @@ namespace Tests
                 Assert.Equal("0212345678", ram.NumeriTel[0].numero);
             }
         }
+
+        // Removing a key's macro link from an output's list leaves the enables of the code with the same number as they
+        // were; removing that code's enable link clears it.
+        [Fact]
+        public void Removing_a_keys_macro_from_an_outputs_list_leaves_the_codes_enables_alone()
+        {
+            using (var f = Finestra6(out var ram))
+            {
+                ram.Chiavi[0].macro_chiave.tipo = 5;
+                ram.Chiavi[0].macro_chiave.parametro = 3;
+                ram.Codici[0].out_enable[0] = 0x08;  // code 0 enables output 3
+                using (var pagina = Mostra(new Centrale6.Living_Uscite(ref ram, f._DatiGlobali, 13, ref f.progressBar1, 65535, f._Cliente, f, ref f.chiavi, "")))
+                {
+                    pagina.GetType().GetMethod("ImpostaPannelloListaMacro", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { 0, 3 });
+                    var lista = (UltraGrid)pagina.Controls.Find("GridListaOggetti", true)[0];
+                    System.Action<string> togli = tipo => pagina.GetType().GetMethod("GridListaOggetti_ClickCellButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina,
+                        new object[] { lista, new CellEventArgs(lista.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["_TIPO"].Value == tipo).Cells["_OPERAZIONE"]) });
+                    togli("Chiavi macro 0");
+                    Assert.Equal(0, ram.Chiavi[0].macro_chiave.tipo);
+                    Assert.Equal(0x08, ram.Codici[0].out_enable[0]);
+                    togli("Abilitazione Codici");
+                    Assert.Equal(0, ram.Codici[0].out_enable[0]);
+                }
+            }
+        }
     }
 }

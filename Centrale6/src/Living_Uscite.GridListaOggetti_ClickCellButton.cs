@@ -108,7 +108,8 @@ namespace Centrale6
                     // The panel is rebuilt from _or_index and _or_iduscita, so these cells must be
                     // read before the rows are replaced.
                     ImpostaPannelloListaEventi(Convert.ToInt16(GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_or_index"].Value), Convert.ToInt16(GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_or_iduscita"].Value));
-                    GridListaOggetti.ActiveRow = GridListaOggetti.Rows[iCloneSel];
+                    if (GridListaOggetti.Rows.Count > iCloneSel)
+                        GridListaOggetti.ActiveRow = GridListaOggetti.Rows[iCloneSel];
                 }
             }
             else if (ListaScelta == "U")
@@ -144,8 +145,7 @@ namespace Centrale6
                 byte indexByte = 0;
                 byte offsetBit = 0;
 
-                // _ID names the code whose out_enable mask is updated below, whatever the _TIPO of
-                // the row.
+                // For code rows, _ID names the code whose out_enable mask is updated below.
                 uscita = Convert.ToInt32(GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_or_iduscita"].Value);
                 Codice = Convert.ToInt32(GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_ID"].Value);
                 // Each _TIPO label zeroes the type of one macro slot. The labels must match the
@@ -253,7 +253,8 @@ namespace Centrale6
                 }
 
                 // Clearing this bit removes the output from the code's enabled outputs.
-                _ram.Codici[Codice].out_enable[(short)indexByte] = myLib.general.SetBit(_ram.Codici[Codice].out_enable[(short)indexByte], offsetBit, false);
+                if (GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_TIPO"].Value.ToString() == "Codici funzione" || GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_TIPO"].Value.ToString() == "Codici generici" || GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_TIPO"].Value.ToString() == "Abilitazione Codici")
+                    _ram.Codici[Codice].out_enable[(short)indexByte] = myLib.general.SetBit(_ram.Codici[Codice].out_enable[(short)indexByte], offsetBit, false);
                 //Applica pannello
                 ImpostaPannelloListaMacro(Convert.ToInt16(GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_or_index"].Value), Convert.ToInt16(GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_or_iduscita"].Value));
                 GridListaOggetti.ActiveRow = GridListaOggetti.Rows[iCloneSel];
