@@ -24,9 +24,11 @@ namespace Centrale6
             byte x = 0;
             byte j = 0;
 
-            // The grid holds a single placeholder row when nothing uses the output, so there must
-            // be more than one row before anything is offered for deletion.
-            if ((GridListaOggetti.Rows.Count > 1) 
+            // The grid holds a single placeholder row when nothing uses the output. That row has
+            // no _or_index value (in the macro list, no _TIPO), so a single row is offered for
+            // deletion only when it has one.
+            if ((GridListaOggetti.Rows.Count > 1 || (GridListaOggetti.Rows.Count == 1 && Convert.ToString(GridListaOggetti.Rows[0].Cells["_or_index"].Value) != ""
+                && (ListaScelta != "M" || Convert.ToString(GridListaOggetti.Rows[0].Cells["_TIPO"].Value) != ""))) 
                 && (MessageBox.Show(StringheFunct.CercaStringa(30039, _datiglob.StringheGlobali, 101, true), "", MessageBoxButtons.YesNo) == DialogResult.Yes))
             {
                 // ListaScelta records which panel filled GridListaOggetti. "E" means events, "U"
@@ -257,9 +259,13 @@ namespace Centrale6
                             }
                         }
                         // The enable bit is cleared in the Codici entry indexed by this row's _ID,
-                        // whatever the _TIPO of the row. When the row is not a code, this clears a
-                        // bit in an unrelated code.
-                        _ram.Codici[Out].out_enable[x] = myLib.general.SetBit(_ram.Codici[Out].out_enable[x], j, false);
+                        // only when the row is a code.
+                        if (GridListaOggetti.Rows[i].Cells["_TIPO"].Value.ToString() == "Codici funzione"
+                            || GridListaOggetti.Rows[i].Cells["_TIPO"].Value.ToString() == "Codici generici"
+                            || GridListaOggetti.Rows[i].Cells["_TIPO"].Value.ToString() == "Abilitazione Codici")
+                        {
+                            _ram.Codici[Out].out_enable[x] = myLib.general.SetBit(_ram.Codici[Out].out_enable[x], j, false);
+                        }
                     }
                     ImpostaPannelloListaMacro(index, IDScenario);
                 }
