@@ -434,6 +434,8 @@ namespace Centrale6
             int e = 0;
             string[] elemento;
             string[] finalE;
+            HashSet<int> scritti = new HashSet<int>();
+            List<int> posizioniRighe = new List<int>();
 
             try
             {
@@ -450,7 +452,11 @@ namespace Centrale6
                             e = Convert.ToInt32(dgTelecamere.Rows[i].Cells["POSIZIONI"].Value.ToString().Split(';')[0]);
                         }
                         string cc = dgTelecamere.Rows[i].Cells["POSIZIONI"].Value.ToString();
-                        elemento = dgTelecamere.Rows[i].Cells["_ELEMENTO_EVENTO"].Value.ToString().Replace(",", "").Split(SepChar);
+                        foreach (string p in cc.Split(';'))
+                        {
+                            posizioniRighe.Add(Convert.ToInt32(p));
+                        }
+                        elemento = dgTelecamere.Rows[i].Cells["_ELEMENTO_EVENTO"].Value.ToString().Split(new string[] { SepChar.ToString() + "," }, StringSplitOptions.None);
                         finalE = new string[elemento.Length];
                         // If the first piece matches a combo item text, every piece is mapped from
                         // its text to its zone value. Otherwise the pieces are taken to be numeric
@@ -500,8 +506,20 @@ namespace Centrale6
                                 // The next row starts right after the last slot written. Because
                                 // of the break below, the outer loop runs once per row.
                                 e = s + j + 1;
+                                scritti.Add(s + j);
                             }
                             break;
+                        }
+                    }
+                    // Slots that rows held before but no longer fill are freed.
+                    foreach (int p in posizioniRighe)
+                    {
+                        if (!scritti.Contains(p))
+                        {
+                            _ram.videoverifica[p].evento = 65535;
+                            _ram.videoverifica[p].telecamera = 255;
+                            _ram.videoverifica[p].nvr = 255;
+                            _ram.videoverifica[p].on_off = 255;
                         }
                     }
                 }
@@ -897,7 +915,7 @@ namespace Centrale6
                 // FormToStruct, then counted per (event type, zone).
                 string elementi = row.Cells["_ELEMENTO_EVENTO"].Value.ToString().Replace(",", "");
 
-                string[] elemento = row.Cells["_ELEMENTO_EVENTO"].Value.ToString().Replace(",", "").Split(SepChar);
+                string[] elemento = row.Cells["_ELEMENTO_EVENTO"].Value.ToString().Split(new string[] { SepChar.ToString() + "," }, StringSplitOptions.None);
                 string[] finalE = new string[elemento.Length];
 
                 if (ultraComboEditor1.ValueList.FindStringExact(elemento[0]) != -1)
@@ -950,7 +968,7 @@ namespace Centrale6
             {
                 string elementi = dgTelecamere.ActiveRow.Cells["_ELEMENTO_EVENTO"].Value.ToString().Replace(",", "");
 
-                string[] elemento = dgTelecamere.ActiveRow.Cells["_ELEMENTO_EVENTO"].Value.ToString().Replace(",", "").Split(SepChar);
+                string[] elemento = dgTelecamere.ActiveRow.Cells["_ELEMENTO_EVENTO"].Value.ToString().Split(new string[] { SepChar.ToString() + "," }, StringSplitOptions.None);
                 string[] finalE = new string[elemento.Length];
                 if (ultraComboEditor1.ValueList.FindStringExact(elemento[0]) != -1)
                 {
@@ -975,7 +993,8 @@ namespace Centrale6
                         {
                             val = evento.FindByDataValue(soglia[i].Item2);
                             int pos = evento.ValueListItems.IndexOf(val);
-                            evento.ValueListItems[pos].Appearance.ForeColor = Color.Gray;
+                            if (evento.ValueListItems[pos].Appearance.ForeColor != Color.Black)
+                                evento.ValueListItems[pos].Appearance.ForeColor = Color.Gray;
                             if (Convert.ToInt32(finalE[x]) == Convert.ToInt32(val.DataValue))
                             {
                                 evento.ValueListItems[pos].Appearance.ForeColor = Color.Black;
@@ -1155,7 +1174,7 @@ namespace Centrale6
             // marks. Gray items, meaning zones already at their usage limit, are unchecked.
             if (isDropDown && combo != null && combo.CheckedItems.Count > 0)
             {
-                for (int i = 0; i < combo.CheckedItems.Count; i++)
+                for (int i = combo.CheckedItems.Count - 1; i >= 0; i--)
                 {
                     if (combo.CheckedItems[i].Appearance.ForeColor == System.Drawing.Color.Gray)
                     {
