@@ -1981,7 +1981,7 @@ namespace Centrale6
                     _ram.evento4[num].mess_a = myLib.general.ConvertiToByte(miarow["MESS_A"]);
                     _ram.evento4[num].mess_b = myLib.general.ConvertiToByte(miarow["MESS_B"]);
                     _ram.evento4[num].uscita_on = myLib.general.ConvertiToUInt16(miarow["USCITA_ON"], 0x0000);
-                    _ram.evento4[num].uscita_off = myLib.general.ConvertiToByte(miarow["USCITA_OFF"]);
+                    _ram.evento4[num].uscita_off = myLib.general.ConvertiToUInt16(miarow["USCITA_OFF"], 0x0000);
                     _ram.evento4[num].event_code_att = myLib.general.ConvertiToByte(miarow["EVENT_CODE_ATT"]);
                     _ram.evento4[num].event_code_rip = myLib.general.ConvertiToByte(miarow["EVENT_CODE_RIP"]);
                     _ram.evento4[num].scelta_sia = myLib.general.ConvertiToByte(miarow["SCELTA_SIA"]);
