@@ -50,7 +50,7 @@ namespace Centrale5
             string[] a = line.Split(' ');
             line = Convert.ToString(a[a.Length - 1]);
 
-            return Convert.ToUInt32(general.ConvertAny2Any(line.Substring(line.IndexOf("$") + 1, line.Length - 3), 16, 10));
+            return Convert.ToUInt32(general.ConvertAny2Any(line.Substring(line.IndexOf("$") + 1), 16, 10));
         }
     }
 }

@@ -59,7 +59,7 @@ namespace Centrale6
 
             // The hex digits start after the '$', or at index 0 if there is none, and are
             // converted from base 16 to base 10.
-            return Convert.ToUInt32(general.ConvertAny2Any(line.Substring(line.IndexOf("$") + 1, line.Length - 3), 16,10));
+            return Convert.ToUInt32(general.ConvertAny2Any(line.Substring(line.IndexOf("$") + 1), 16,10));
 
         }
         private string filename;
