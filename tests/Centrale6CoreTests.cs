@@ -72,6 +72,19 @@ namespace Tests
         }
 
         [Fact]
+        public void A_keypad_probe_mask_above_bit_31_reads_back_from_the_image()
+        {
+            var ram = NuovaRam(Fw40);
+            ram.tastiere[1].sonde_temperatura = 0x0000010000000004;
+            byte[] eep = new byte[0x20000], exf = new byte[0x1000000], nexus = new byte[0x1000000];
+            Assert.True(new MemoryCopy(ram, dg, Fw40, Fw40, "W", 0, 0, ref eep, ref exf, ref nexus, cliente).ScriviTastiere_40(ref ram, general.LEGGI_TUTTI));
+
+            var dst = NuovaRam(Fw40);
+            Assert.True(new MemoryCopy(dst, dg, Fw40, Fw40, "R", 0, 0, ref eep, ref exf).LeggiTastiere_40(ref dst, general.LEGGI_TUTTI));
+            Assert.Equal(0x0000010000000004UL, dst.tastiere[1].sonde_temperatura);
+        }
+
+        [Fact]
         public void A_firmware_family_without_a_map_gets_no_programming_image()
         {
             var ram = NuovaRam(Fw40);

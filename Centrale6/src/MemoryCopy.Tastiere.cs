@@ -58,10 +58,11 @@ namespace Centrale6
                 // are kept. A read result of 0 means success.
                 Byte ret = read_d_d(ref Da_Scrivere, mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI, indirizzo, mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI, 0xFF);
                 UInt16 Temp = 0;
-                // If the read fails, Temp stays 0, and the write then marks only keypad quale as
-                // present and clears the low 16 bits of every other keypad.
+                // If the read fails, nothing is written and false is returned.
                 if (ret == 0)
                     Temp = (UInt16)(Da_Scrivere[0] + (Da_Scrivere[1] << 8));
+                else
+                    return false;
 
                 // Only the low 16 bits of the mask are rebuilt here. Bytes from index 2 onward are
                 // written back as the read left them in the buffer.
@@ -159,9 +160,9 @@ namespace Centrale6
                         // MAX_NUM_F_TASTIERE.
                         _ram.tastiere[i].flags = Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt];
                         Cnt += 1;
-                        // This path decodes the probe field from 4 bytes, low byte first.
-                        _ram.tastiere[i].sonde_temperatura = (UInt32)((Convert.ToUInt32(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt])) + (Convert.ToUInt32(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 1]) << 8) + (Convert.ToUInt32(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 2]) << 16) + (Convert.ToUInt32(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 3]) << 24));
-                        Cnt += 4;
+                        // This path decodes the probe field from 8 bytes, low byte first.
+                        _ram.tastiere[i].sonde_temperatura = (UInt64)((Convert.ToUInt64(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt])) + (Convert.ToUInt64(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 1]) << 8) + (Convert.ToUInt64(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 2]) << 16) + (Convert.ToUInt64(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 3]) << 24) + (Convert.ToUInt64(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 4]) << 32) + (Convert.ToUInt64(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 5]) << 40) + (Convert.ToUInt64(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 6]) << 48) + (Convert.ToUInt64(Dati[(i * general.MAX_NUM_DATI_TASTIERE) + Cnt + 7]) << 56));
+                        Cnt += 8;
                         for (Byte j = 0; j < general.MAX_NUM_MASK_USCITE; j++)
                         {
                             // Output masks are a separate table with MAX_NUM_MASK_USCITE bytes per
@@ -210,8 +211,8 @@ namespace Centrale6
                     }
                     _ram.tastiere[quale].flags = Dati[Cnt];
                     Cnt += 1;
-                    _ram.tastiere[quale].sonde_temperatura = (UInt32)((Convert.ToUInt32(Dati[Cnt])) + (Convert.ToUInt32(Dati[Cnt + 1]) << 8) + (Convert.ToUInt32(Dati[Cnt + 2]) << 16) + (Convert.ToUInt32(Dati[Cnt + 3]) << 24));
-                    Cnt += 4;
+                    _ram.tastiere[quale].sonde_temperatura = (UInt64)((Convert.ToUInt64(Dati[Cnt])) + (Convert.ToUInt64(Dati[Cnt + 1]) << 8) + (Convert.ToUInt64(Dati[Cnt + 2]) << 16) + (Convert.ToUInt64(Dati[Cnt + 3]) << 24) + (Convert.ToUInt64(Dati[Cnt + 4]) << 32) + (Convert.ToUInt64(Dati[Cnt + 5]) << 40) + (Convert.ToUInt64(Dati[Cnt + 6]) << 48) + (Convert.ToUInt64(Dati[Cnt + 7]) << 56));
+                    Cnt += 8;
                     for (Byte i = 0; i < general.MAX_NUM_MASK_USCITE; i++)
                     {
                         _ram.tastiere[quale].domotic_out[i] = DatiDom[i];
