@@ -137,9 +137,8 @@ namespace Centrale6
             }
         }
         /// <summary>
-        /// Writes keypads and then the probe records that share the same index. Only the keypad
-        /// result is returned, so a failed probe write still gives true when the keypad write
-        /// succeeded.
+        /// Writes keypads and then the probe records that share the same index. Returns true only
+        /// when both the keypad write and the probe write succeed.
         /// </summary>
         public bool ScriviTastiere(ref general.Tag_RAM_Globale _ram, int quale)
         {
@@ -150,12 +149,12 @@ namespace Centrale6
             if ((versione_principale == "4.0") || (versione_principale == "5.0"))
             {
                 risultato = ScriviTastiere_40(ref _ram, quale);
-                ScriviSondeTermiche(ref _ram, quale);
+                risultato = ScriviSondeTermiche(ref _ram, quale) && risultato;
             }
             else
             {
                 risultato = ScriviTastiere_40(ref _ram, quale);
-                ScriviSondeTermiche(ref _ram, quale);
+                risultato = ScriviSondeTermiche(ref _ram, quale) && risultato;
             }
 
             return risultato;
