@@ -50,6 +50,8 @@ namespace Centrale6
             // keep their values when one bit is set.
             byte ris = read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_SIRENE_PRESENTI, mappaRam.eep_sirene_presenti, mappaRam.MAX_NUM_STRUCT_SIRENE_PRESENTI);
             ushort _b = 0;
+            if (ris != 0)
+                return false;
 
             if (ris == 0)
             {
