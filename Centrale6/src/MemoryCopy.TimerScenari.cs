@@ -318,10 +318,10 @@ namespace Centrale6
                 {
                     buffer2[(mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1 + 8 + i] = buffer3[i];
                 }
-                // The result of the timer write is ignored. The return value reflects only the
-                // astro/coordinate write.
-                write_d_d(buffer, mappaRam.MAX_NUM_STRUCT_TIMERS, mappaRam.exf_prg_timers, mappaRam.MAX_NUM_STRUCT_TIMERS, 255);
-                if (write_d_d(buffer2, System.Convert.ToInt32((mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1 + 16), mappaRam.exf_prg_astro_watch, System.Convert.ToInt32((mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1 + 16), 255) == 0)
+                // The return value is true only if both the timer write and the astro/coordinate
+                // write succeed.
+                bool timersOk = write_d_d(buffer, mappaRam.MAX_NUM_STRUCT_TIMERS, mappaRam.exf_prg_timers, mappaRam.MAX_NUM_STRUCT_TIMERS, 255) == 0;
+                if (write_d_d(buffer2, System.Convert.ToInt32((mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1 + 16), mappaRam.exf_prg_astro_watch, System.Convert.ToInt32((mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1 + 16), 255) == 0 && timersOk)
                 {
                     return true;
                 }
@@ -393,10 +393,10 @@ namespace Centrale6
                 buffer5[5] = buffer7[1];
                 buffer5[6] = buffer7[2];
                 buffer5[7] = buffer7[3];
-                // The results of these two writes are ignored. Only the coordinate write decides
-                // the return value, so a failed timer write can still return true.
-                write_d_d(buffer4, general.MAX_NUM_DATI_TIMERS, mappaRam.exf_prg_timers + quale * general.MAX_NUM_DATI_TIMERS, general.MAX_NUM_DATI_TIMERS, 255);
-                write_d_d(buffer5, general.MAX_NUM_DATI_ASTRO_WATCH, mappaRam.exf_prg_astro_watch + quale * general.MAX_NUM_DATI_ASTRO_WATCH, general.MAX_NUM_DATI_ASTRO_WATCH, 255);
+                // The results of these two writes are kept. The return value is true only if
+                // they and the coordinate write all succeed.
+                bool recordOk = write_d_d(buffer4, general.MAX_NUM_DATI_TIMERS, mappaRam.exf_prg_timers + quale * general.MAX_NUM_DATI_TIMERS, general.MAX_NUM_DATI_TIMERS, 255) == 0;
+                recordOk = write_d_d(buffer5, general.MAX_NUM_DATI_ASTRO_WATCH, mappaRam.exf_prg_astro_watch + quale * general.MAX_NUM_DATI_ASTRO_WATCH, general.MAX_NUM_DATI_ASTRO_WATCH, 255) == 0 && recordOk;
                 buffer7 = System.BitConverter.GetBytes(_ram.AstroWatch.lon);
                 for (i = 0; i < 8; i++)
                 {
@@ -407,7 +407,7 @@ namespace Centrale6
                 {
                     buffer6[8 + i] = buffer7[i];
                 }
-                if (write_d_d(buffer6, 16, System.Convert.ToInt32(mappaRam.exf_prg_astro_watch + (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1), 16, 255) == 0)
+                if (write_d_d(buffer6, 16, System.Convert.ToInt32(mappaRam.exf_prg_astro_watch + (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1), 16, 255) == 0 && recordOk)
                 {
                     return true;
                 }
