@@ -814,24 +814,34 @@ namespace Centrale6
 
                 FormToStruct();                 // trasferisce nuovi dati a RAM centrale
                 Comm Com1 = new Comm(_ram, _datiglob, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
-                // Nothing is sent unless the firmware revision read succeeds; the connection is
-                // closed either way.
-                if (Com1.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore,ref _myMainForm._ActiveTab))
+                try
                 {
-                    // Writes are enclosed between programming ON and OFF; OFF is skipped if a
-                    // write throws.
-                    Com1.Programmazione_ON_OFF("ON");
-
-                    // scrittura chiavi su centrale
-                    if (Com1.ScriviChiavi(ref _ram, 0xFFFF, ref this.toolStripProgressBar1))
+                    // Nothing is sent unless the firmware revision read succeeds; the connection is
+                    // closed either way.
+                    if (Com1.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore,ref _myMainForm._ActiveTab))
                     {
-                        // scrittura descrizioni chiavi su centrale
-                        Com1.ScriviDescrizioniChiavi(ref _ram, 0xFFFF, ref this.toolStripProgressBar1);
+                        // Writes are enclosed between programming ON and OFF; OFF is sent even if
+                        // a write throws.
+                        Com1.Programmazione_ON_OFF("ON");
+                        try
+                        {
+                            // scrittura chiavi su centrale
+                            if (Com1.ScriviChiavi(ref _ram, 0xFFFF, ref this.toolStripProgressBar1))
+                            {
+                                // scrittura descrizioni chiavi su centrale
+                                Com1.ScriviDescrizioniChiavi(ref _ram, 0xFFFF, ref this.toolStripProgressBar1);
+                            }
+                        }
+                        finally
+                        {
+                            Com1.Programmazione_ON_OFF("OFF");
+                        }
                     }
-
-                    Com1.Programmazione_ON_OFF("OFF");
                 }
-                Com1.ChiudiConnessione();
+                finally
+                {
+                    Com1.ChiudiConnessione();
+                }
                 Com1 = null;
 
                 Cursor = Cursors.Default;
