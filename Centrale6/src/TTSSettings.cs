@@ -52,9 +52,9 @@ namespace Centrale6
                     rbSAPI5.Checked = true;
                     ImpostaEngineSelezionata51();
                     break;
-                // With no saved engine neither radio is checked, so the SAPI 4 list is loaded
-                // directly.
+                // With no saved engine SAPI 4 is checked, so the SAPI 4 list is loaded.
                 default:
+                    rbSAPI4.Checked = true;
                     CaricaComboVociSAPI4();
                     break;
             }
