@@ -28167,7 +28167,8 @@ namespace Centrale5
             buf[0] = (byte)((UInt32)secondDiff.TotalSeconds & 0x000000ff);
             // The running counter and the stored copy get the same four bytes.
             err = write_d_d(buf, 4, mappaRam.time_cnt, 4, (byte)0, (byte)0, PortaSeriale);
-            err = write_d_d(buf, 4, mappaRam.eep_time_cnt, 4, 0xff, (byte)0, PortaSeriale);
+            if (err == 0)
+                err = write_d_d(buf, 4, mappaRam.eep_time_cnt, 4, 0xff, (byte)0, PortaSeriale);
             pb1.Value = 2;
             pb1.Visible = false;
             if (err == 0)
@@ -28190,7 +28191,8 @@ namespace Centrale5
             buf[1] = (byte)(((UInt32)secondDiff.TotalSeconds & 0x0000ff00) >> 8);
             buf[0] = (byte)((UInt32)secondDiff.TotalSeconds & 0x000000ff);
             err = write_d_d(buf, 4, mappaRam.time_cnt, 4, (byte)0, (byte)0, PortaSeriale);
-            err = write_d_d(buf, 4, mappaRam.eep_time_cnt, 4, 0xff, (byte)0, PortaSeriale);
+            if (err == 0)
+                err = write_d_d(buf, 4, mappaRam.eep_time_cnt, 4, 0xff, (byte)0, PortaSeriale);
             if (err == 0)
                 return true;
             MessaggioErrore(err, 1);
