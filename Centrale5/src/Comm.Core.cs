@@ -28763,10 +28763,10 @@ namespace Centrale5
                         }
                         else
                         {
-                            // A failed chunk ends the loop over full chunks, so later chunks are
-                            // not requested inside it.
+                            // A failed chunk ends the read, so later chunks and the remainder
+                            // are not requested.
                             stat = 1;
-                            break;
+                            return (stat);
                         }
                     }
                     stato = new Byte[P_TERM_REQ];

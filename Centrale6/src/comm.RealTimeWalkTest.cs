@@ -107,10 +107,10 @@ namespace Centrale6
                         }
                         else
                         {
-                            // A failed chunk ends the loop over full chunks, so later chunks are
-                            // not requested inside it.
+                            // A failed chunk ends the read, so later chunks and the remainder
+                            // are not requested.
                             stat = 1;
-                            break;
+                            return (stat);
                         }
                     }
                     stato = new Byte[P_TERM_REQ];
@@ -793,9 +793,8 @@ namespace Centrale6
             //update_period_sec 1800
             string pattern = @"update_period_sec ([0-9]+)";
             string pattern1 = @"username ([\w\d:#@%/;$()~_?\+-=\\\.,&]+)";
-            // The password pattern accepts only letters, digits and spaces. Any other character
-            // ends the captured value.
-            string pattern2 = @"password ([a-zA-Z0-9 ]+)";
+            // The password pattern accepts any character up to the end of the line.
+            string pattern2 = @"password ([^\r\n]+)";
             string pattern3 = @"dyndns_system ([a-zA-Z0-9\@\.-_\-]+)";
             string pattern4 = @"alias ([\w\d:#@%/;$()~_?\+-=\\\.,&]+)";
             string valtrovato;
