@@ -505,9 +505,13 @@ namespace Centrale6
                     }
                     err = write_d_sl(buffer, len, mappaRam.eep_sl_param_req_credit, len, 255);
                 }
-                buffer[indice] = _ram.altripar.LimiteCredito;
-                pb1.Value++;
-                err = write_d_sl(buffer, len, mappaRam.eep_sl_TEMP_REQ_CREDIT, len, 255);
+                if (err == 0)
+                {
+                    buffer = new byte[1];
+                    buffer[0] = _ram.altripar.LimiteCredito;
+                    pb1.Value = pb1.Maximum;
+                    err = write_d_sl(buffer, 1, mappaRam.eep_sl_LIMITE_CREDITO, 1, 255);
+                }
                 if (err == 0)
                 {
                     pb1.Visible = false;
