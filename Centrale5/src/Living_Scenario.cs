@@ -164,7 +164,7 @@ namespace Centrale5
 					ucArea8.SelectedIndex = general.RestituisciNibble(1, _ram.ModoIns[_MODOINS[0]].modo[3]);
 					ucArea9.SelectedIndex = general.RestituisciNibble(0, _ram.ModoIns[_MODOINS[0]].modo[4]);
 					ucArea10.SelectedIndex = general.RestituisciNibble(1, _ram.ModoIns[_MODOINS[0]].modo[4]);
-					ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona;
+					ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona < ucIcona.Items.Count ? _ram.ModoIns[_MODOINS[0]].icona : -1;
 					break;
 
 				case (short)globaldef.Modelli.KENTAUR:
@@ -190,7 +190,7 @@ namespace Centrale5
 					ucArea19.SelectedIndex = general.RestituisciNibble(0, _ram.ModoIns[_MODOINS[0]].modo[9]);
 					ucArea20.SelectedIndex = general.RestituisciNibble(1, _ram.ModoIns[_MODOINS[0]].modo[9]);
 
-					ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona;
+					ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona < ucIcona.Items.Count ? _ram.ModoIns[_MODOINS[0]].icona : -1;
 					break;
 
 				case (short)globaldef.Modelli.KENTAUR144:
@@ -226,7 +226,7 @@ namespace Centrale5
 					ucArea29.SelectedIndex = general.RestituisciNibble(0, _ram.ModoIns[_MODOINS[0]].modo[14]);
 					ucArea30.SelectedIndex = general.RestituisciNibble(1, _ram.ModoIns[_MODOINS[0]].modo[14]);
 
-					ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona;
+					ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona < ucIcona.Items.Count ? _ram.ModoIns[_MODOINS[0]].icona : -1;
 					break;
 
 				case (short)globaldef.Modelli.MAXIWI4:
@@ -262,7 +262,7 @@ namespace Centrale5
 					ucArea29.SelectedIndex = general.RestituisciNibble(0, _ram.ModoIns[_MODOINS[0]].modo[14]);
 					ucArea30.SelectedIndex = general.RestituisciNibble(1, _ram.ModoIns[_MODOINS[0]].modo[14]);
 
-					ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona;
+					ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona < ucIcona.Items.Count ? _ram.ModoIns[_MODOINS[0]].icona : -1;
 					break;
 			}
 

@@ -205,7 +205,7 @@ namespace Centrale6
                     this.ucArea9.SelectedIndex = (byte)general.RestituisciNibble(0, _ram.ModoIns[_MODOINS[0]].modo[4]);
                     this.ucArea10.SelectedIndex = (byte)general.RestituisciNibble(1, _ram.ModoIns[_MODOINS[0]].modo[4]);
 
-                    ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona;
+                    ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona < ucIcona.Items.Count ? _ram.ModoIns[_MODOINS[0]].icona : -1;
                     
                     break;
                 #endregion
@@ -223,7 +223,7 @@ namespace Centrale6
                     this.ucArea9.SelectedIndex = (byte)general.RestituisciNibble(0, _ram.ModoIns[_MODOINS[0]].modo[4]);
                     this.ucArea10.SelectedIndex = (byte)general.RestituisciNibble(1, _ram.ModoIns[_MODOINS[0]].modo[4]);
 
-                    ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona;
+                    ucIcona.SelectedIndex = _ram.ModoIns[_MODOINS[0]].icona < ucIcona.Items.Count ? _ram.ModoIns[_MODOINS[0]].icona : -1;
                     break;
                 #endregion
             }
