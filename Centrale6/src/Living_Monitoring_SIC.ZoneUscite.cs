@@ -298,7 +298,7 @@ namespace Centrale6
                         }
                         else
                         {
-                            ultraDataZone.Rows.Add(new object[] { k + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[k + general.MAX_NUM_TERMINALI].descrizione, ImmagineStatoZona(k + general.MAX_NUM_TERMINALI), ImmagineStatoEsclusione(k + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(k + general.MAX_NUM_TERMINALI_LOGICI), DescStatoEsclusione });
+                            ultraDataZone.Rows.Add(new object[] { k + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[k + general.MAX_NUM_TERMINALI_LOGICI].descrizione, ImmagineStatoZona(k + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoEsclusione(k + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(k + general.MAX_NUM_TERMINALI_LOGICI), DescStatoEsclusione });
                         }
                     }
                 }
