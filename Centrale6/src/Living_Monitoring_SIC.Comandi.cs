@@ -267,7 +267,7 @@ namespace Centrale6
                                 // Remove(1,1) drops the second character of the firmware string,
                                 // so "1.03" becomes "103". The IB200 panel is shown only from that
                                 // revision onward. A string that still isn't numeric throws, and
-                                // the empty catch swallows it.
+                                // the catch swallows it.
                                 if (Convert.ToInt32((_ram.firmware.Remove(1, 1))) >= 103)
                                 {
                                     this.pnlIB200.Visible = true;

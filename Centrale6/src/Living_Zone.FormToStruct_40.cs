@@ -137,7 +137,7 @@ namespace Centrale6
         {
            int num;
 
-            // Any exception ends the copy without a message. Rows already processed stay written
+            // Any exception ends the copy with its message. Rows already processed stay written
             // to _ram, and later rows keep their old values, so the image can be left partly
             // updated.
             try
