@@ -49,6 +49,33 @@ namespace Tests
             Assert.Equal(1, aree[1].Inserimento);
         }
 
+        // An area command whose PIN holds a letter fails, and the panel is free again for the page's reads and commands.
+        [Fact]
+        public void After_an_area_command_with_a_mistyped_PIN_the_monitoring_page_frees_the_panel_again()
+        {
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var tab = Schede();
+            using (var finestra = new Centrale6.frmMain(ref cliente, ref dg, ref ram, ref tab, main) { TopLevel = false })
+            using (var pagina = new Centrale6.Living_Monitoring_NEW(ref dg, ref ram, cliente, finestra))
+            {
+                pagina.Show();
+                ((Button)pagina.Controls.Find("btnAree", true)[0]).PerformClick();
+                // The area table as Start builds it after a read, here without a panel.
+                typeof(Centrale6.Living_Monitoring_NEW).GetMethod("CreaTabellaAree", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, null);
+                ((TextBox)pagina.Controls.Find("txtCodiceUtenteAree", true)[0]).Text = "12a4";
+                var griglia = (Infragistics.Win.UltraWinGrid.UltraGrid)pagina.Controls.Find("grdAree", true)[0];
+                var vista = griglia.Controls.OfType<DataGridView>().Single();
+                griglia.ActiveCell = griglia.Rows[2].Cells["_INSERISCI"];
+                vista.BeginEdit(false);
+                ((ComboBox)vista.EditingControl).SelectedIndex = 2;
+                Assert.ThrowsAny<System.Exception>(() => typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vista.EditingControl, new object[] { System.EventArgs.Empty }));
+                var pool = (System.Threading.Semaphore)typeof(Centrale6.Living_Monitoring_NEW).GetField("_pool", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                Assert.True(pool.WaitOne(0));
+                pool.Release();
+            }
+        }
+
         // The event log page (R on its toolbar) reads the panel's log and lists its records, the arming among them, in
         // the time a user waits for it.
         [Fact]

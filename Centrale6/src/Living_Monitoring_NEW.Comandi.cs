@@ -755,6 +755,8 @@ namespace Centrale6
                     // The semaphore keeps this command from running alongside other link users
                     // that wait on _pool.
                     _pool.WaitOne();
+                    try
+                    {
                     switch (System.Convert.ToInt32(e.Cell.ValueListResolved.SelectedItemIndex))
                     {
                         case 1:
@@ -764,7 +766,11 @@ namespace Centrale6
                             myComm.EseguiComando(txtCodiceUtenteAree.Text.Trim(), 4, 0, indice, 0);
                             break;
                     }
-                    _pool.Release();
+                    }
+                    finally
+                    {
+                        _pool.Release();
+                    }
                 }
                 else
                 {

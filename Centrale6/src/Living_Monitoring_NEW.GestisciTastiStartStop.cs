@@ -430,6 +430,8 @@ namespace Centrale6
                 // run between the two calls and see the panel in programming mode.
                 _pool.WaitOne();
 
+                try
+                {
                 myComm.Programmazione_ON_OFF("ON");
 
                 // _ram is passed by reference, so the clock write may update the shared panel
@@ -437,8 +439,11 @@ namespace Centrale6
                 myComm.ScriviDataOra(ref _ram);
 
                 myComm.Programmazione_ON_OFF("OFF");
-
-                _pool.Release();
+                }
+                finally
+                {
+                    _pool.Release();
+                }
 
                 this.Cursor = Cursors.Default;
             }
@@ -469,6 +474,8 @@ namespace Centrale6
                         _pool.WaitOne();
                         byte CodiceErrore = 0;
 
+                        try
+                        {
                         switch (Convert.ToInt32(e.Cell.ValueListResolved.SelectedItemIndex))
                         {
                             case 1:
@@ -491,10 +498,12 @@ namespace Centrale6
                                 myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 2, 5, Convert.ToByte(iRiga + 1), 0);
                                 break;
                         }
-
-                        // This release must stay reachable after every command; an exception from
-                        // EseguiComando would leave the pool held.
-                        _pool.Release();
+                        }
+                        finally
+                        {
+                            // Released after every command, also one that throws from EseguiComando.
+                            _pool.Release();
+                        }
                         if (CodiceErrore != 0) CodificaErroreComando(1, CodiceErrore);
                     }
                     else
@@ -543,6 +552,8 @@ namespace Centrale6
 
                         _pool.WaitOne();
 
+                        try
+                        {
                         // Item 1 sends action 0 and item 2 sends action 1 for the same zone; any
                         // other index sends nothing but still resets the cell.
                         switch (Convert.ToInt32(e.Cell.ValueListResolved.SelectedItemIndex))
@@ -554,8 +565,11 @@ namespace Centrale6
                                 myComm.EseguiComando(this.txtCodiceUtenteAree.Text.Trim(), 3, 1, iRiga, bSoloTerminali);
                                 break;
                         }
-
-                        _pool.Release();
+                        }
+                        finally
+                        {
+                            _pool.Release();
+                        }
                     }
                     else
                     {
