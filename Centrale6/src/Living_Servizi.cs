@@ -1149,6 +1149,7 @@ namespace Centrale6
             }
             catch (Exception)
             {
+                AbilitaDisabilitaOperazioni(0);
                 this.Cursor = System.Windows.Forms.Cursors.Default;
             }
 
