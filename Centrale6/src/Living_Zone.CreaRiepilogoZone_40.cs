@@ -115,6 +115,7 @@ namespace Centrale6
 					{
 
 						Durata_Px = "-";
+						temp1 = "-";
 
 						Sensibilità_Px = "-";
 						Imp_Cicli_Px = "-";
@@ -477,6 +478,7 @@ namespace Centrale6
 						{
 
 							Durata_Px = "-";
+							temp1 = "-";
 
 							Sensibilità_Px = "-";
 							Imp_Cicli_Px = "-";

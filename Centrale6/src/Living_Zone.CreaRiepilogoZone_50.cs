@@ -124,6 +124,7 @@ namespace Centrale6
                             durata ="-";
                             sensib ="-";
                             imp ="-";
+                            area_tappImp = "-";
                             if (_ram.pulse_settings[j].tipo_terminale == 0)
                             {
                                 // The low 7 bits hold the value and bit 7 is a separate flag, so
@@ -466,6 +467,7 @@ namespace Centrale6
                             durata = "-";
                             sensib = "-";
                             imp = "-";
+                            area_tappImp = "-";
                             if (_ram.pulse_settings[j].tipo_terminale == 0)
                             {
                                 // Masks bit 7 off. For example, durata 133 shows 5 and sets the

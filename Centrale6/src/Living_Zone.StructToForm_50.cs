@@ -42,6 +42,7 @@ namespace Centrale6
                     if (_ram.Terminali[i].tipo_term == 0 || _ram.Terminali[i].tipo_term == 2 || _ram.Terminali[i].tipo_term == 3)
                     {
                         // reset valori
+                        impensionabile = "-";
                         durata = "-";
                         sensibilita = "-";
                         impulsi = "-";
@@ -53,9 +54,8 @@ namespace Centrale6
                             durata = _ram.Zone[i].durata & 0x7F;
                             sensibilita = _ram.Zone[i].sensibilita & 0x7F;
                             impulsi = _ram.Zone[i].impulsi;
-                            // impensionabile is declared outside the loop and is only reassigned
-                            // by pulse types 0, 1 and 2. For any other pulse type the row shows
-                            // whatever the previous zone left in it.
+                            // impensionabile is declared outside the loop and is reset to "-" for
+                            // each zone, so any other pulse type than 0, 1 and 2 shows "-".
                             impensionabile = 0;
                             if (myLib.general.IsBitSet(_ram.Zone[i].durata, 7))
                             {
@@ -219,6 +219,7 @@ namespace Centrale6
                         _ram.Terminali[i].tipo_term == 2 || _ram.Terminali[i].tipo_term == 3)
                     {
                         // reset valori
+                        impensionabile = "-";
                         durata = "-";
                         sensibilita = "-";
                         impulsi = "-";
