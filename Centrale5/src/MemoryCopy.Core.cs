@@ -5222,9 +5222,9 @@ namespace Centrale5
             err_14 = write_d_d(appo_23, 1, mappaRam.exf_net_services + 260, 1, 0xFF);
 
 
-            // appo_24 still holds the periodic-event bits set above. Only bits 0 to 3 of byte 0
-            // are reassigned here, so the other bits and bytes 1 to 3 are written with the earlier
-            // values.
+            // appo_24 is cleared before reuse. Only bits 0 to 3 of byte 0 are assigned here, so
+            // the other bits and bytes 1 to 3 are written as 0.
+            appo_24 = new byte[4];
             appo_24[0] = myLib.general.SetBit(appo_24[0], 0, _ram.Centrale.Menu_Utente.opt_all_stop_sirene == 1 ? true : false);
             appo_24[0] = myLib.general.SetBit(appo_24[0], 1, _ram.Centrale.Menu_Utente.opt_all_disinserimento == 1 ? true : false);
             appo_24[0] = myLib.general.SetBit(appo_24[0], 2, _ram.Centrale.Menu_Utente.opt_all_stop_telefonate == 1 ? true : false);
