@@ -7155,7 +7155,7 @@ namespace Centrale5
                     // esadecimale
                     _ram.NumeriTel[quale].data.Esa = false;
                     // Area
-                    _ram.NumeriTel[quale].aree = (ushort)(Convert.ToUInt32(telTemp[general.MAX_NUM_CIFRE_TELEFONO + 8 + 2]) +
+                    _ram.NumeriTel[quale].aree = (Convert.ToUInt32(telTemp[general.MAX_NUM_CIFRE_TELEFONO + 8 + 2]) +
                                                         (Convert.ToUInt32(telTemp[general.MAX_NUM_CIFRE_TELEFONO + 8 + 3]) << 8) +
                                                             (Convert.ToUInt32(telTemp[general.MAX_NUM_CIFRE_TELEFONO + 8 + 4]) << 16) +
                                                                 (Convert.ToUInt32(telTemp[general.MAX_NUM_CIFRE_TELEFONO + 8 + 5]) << 24));
