@@ -64,6 +64,21 @@ namespace Tests
         }
 
         [Fact]
+        public void Timer_page_for_several_timers_keeps_the_clear_when_it_stores_the_form()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            using (var f = Apri(new Living_Timer(ref ram, ref dg, new byte[] { 2, 3 }, 2, pb, ref cliente, null, "2-3-", "", "", "")))
+            {
+                ((Control)Campo(f, "lunOn1")).Text = "07:30";
+                Chiama(f, "lnklblClear_LinkClicked", null, null);
+                Chiama(f, "FormToStruct");
+            }
+            Assert.Equal(0xff, ram.Timers[2].week_days[1].h_on);
+            Assert.Equal(0xff, ram.Timers[3].week_days[1].h_on);
+        }
+
+        [Fact]
         public void Timer_print_hands_the_report_a_row_per_timer_with_its_times()
         {
             var ram = NuovaRam(out var dg, out var cliente);

@@ -1032,6 +1032,7 @@ namespace Centrale5
                         _ram.Timers[iIDL].Aree = 0;
                     }
                 }
+                StructToForm();
             }
             catch (Exception) { } //errori di formato, no problem
         }

@@ -76,6 +76,7 @@ namespace Centrale6
             // is read.
             toolStrip1.Focus();
             this.Cursor = Cursors.WaitCursor;
+            bool bProgON = false;
             Comm Com = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, general.TrovaFrmMain(_myForm));
             try
             {
@@ -102,9 +103,10 @@ namespace Centrale6
                     this.Cursor = Cursors.Default;
                     return;
                 }
-                // Programming mode is turned on before any write and off only after every write
-                // has run.
+                // Programming mode is turned on before any write and off after every write has
+                // run, or after one throws.
                 Com.Programmazione_ON_OFF("ON");
+                bProgON = true;
                 if (_nDev > 1)
                 {
                     // With more than one timer the user must confirm. Answering No writes nothing,
@@ -131,12 +133,17 @@ namespace Centrale6
                 }
                 AbilitaDisabilitaOperazioni(0);
                 this.Cursor = Cursors.Default;
+                bProgON = false;
                 Com.Programmazione_ON_OFF("OFF");
             }
             catch (Exception ex)
             {
                 AbilitaDisabilitaOperazioni(0);
                 this.Cursor = Cursors.Default;
+                if (bProgON)
+                {
+                    try { Com.Programmazione_ON_OFF("OFF"); } catch (Exception) { }
+                }
                 MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Com.ChiudiConnessione();
@@ -335,6 +342,7 @@ namespace Centrale6
                         _ram.Timers[iIDL].Aree = 0;
                     }
                 }
+                StructToForm();
             }
             catch (Exception) { } //errori di formato, no problem
         }
