@@ -536,5 +536,28 @@ namespace Tests
             Assert.Equal(2, BitConverter.ToInt16(msg, 68));
             Assert.Equal(campioni, msg.Skip(da).Take(a - da).ToArray());
         }
+
+        // The NVR integration option is one bit of the panel's options byte 7; writing it keeps the byte's other options.
+        [Fact]
+        public void Writing_the_NVR_integration_option_keeps_the_other_options_of_its_byte()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var comm = Comm6(ram, dg, ref cliente);
+            const BindingFlags privato = BindingFlags.NonPublic | BindingFlags.Instance;
+            var mappa = (Centrale6.Map)typeof(Centrale6.Comm).GetField("mappaRam", privato).GetValue(comm);
+            var porta = (byte)typeof(Centrale6.Comm).GetField("PortaSeriale", privato).GetValue(comm);
+            var tipi = new[] { typeof(byte[]), typeof(int), typeof(int), typeof(int), typeof(byte), typeof(byte), typeof(byte) };
+            Func<string, byte[], object> opzioni = (n, b) => typeof(Centrale6.Comm).GetMethod(n, privato, null, tipi, null).Invoke(comm, new object[] { b, 8, mappa.eep_options, 8, (byte)0xFF, (byte)0, porta });
+            var dati = new byte[8];
+            dati[7] = 0x81;
+            Assert.Equal((byte)0, opzioni("write_d_d", dati));
+            ram.Centrale.Opzioni = myLib.general.SetBit64(ram.Centrale.Opzioni, 59, true);
+            var pb = new ToolStripProgressBar();
+            Assert.True(comm.ScriviOpzioneIntegrazioneNVR(ref ram, ref pb));
+            Assert.Equal((byte)0, opzioni("read_d_d", dati));
+            Assert.Equal(0x89, dati[7]);
+        }
     }
 }

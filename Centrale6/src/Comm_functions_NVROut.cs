@@ -333,11 +333,17 @@ namespace Centrale6
             {
                 // The whole blocks are read from the panel first. Entries this method does not
                 // change are then written back with the values the panel already holds.
-                LeggiTerminaliLogici(ref tipologia);
-                LeggiTerminaliDescr(ref buff_descr);
-                LeggiZone(ref buff_zones);
-                LeggiContactIDTerm(ref dati_cid);
-                LeggiOptZone1(ref opz1_zone);
+                errore1 = LeggiTerminaliLogici(ref tipologia);
+                if (errore1 == general.FLAG_FALSE) errore1 = LeggiTerminaliDescr(ref buff_descr);
+                if (errore1 == general.FLAG_FALSE) errore1 = LeggiZone(ref buff_zones);
+                if (errore1 == general.FLAG_FALSE) errore1 = LeggiContactIDTerm(ref dati_cid);
+                if (errore1 == general.FLAG_FALSE) errore1 = LeggiOptZone1(ref opz1_zone);
+                if (errore1 != general.FLAG_FALSE)
+                {
+                    MessaggioErrore(errore1, (Byte)general.FLAG_FALSE);
+                    pb1.Visible = false;
+                    return false;
+                }
 
                 // Only terminals 1005 to 1204 are overwritten from memory before the blocks are
                 // written back.
@@ -446,11 +452,17 @@ namespace Centrale6
             {
                 // The panel blocks are read first here too, so terminals not in lista are written
                 // back unchanged.
-                LeggiTerminaliLogici(ref tipologia);
-                LeggiTerminaliDescr(ref buff_descr);
-                LeggiZone(ref buff_zones);
-                LeggiContactIDTerm(ref dati_cid);
-                LeggiOptZone1(ref opz1_zone);
+                errore1 = LeggiTerminaliLogici(ref tipologia);
+                if (errore1 == general.FLAG_FALSE) errore1 = LeggiTerminaliDescr(ref buff_descr);
+                if (errore1 == general.FLAG_FALSE) errore1 = LeggiZone(ref buff_zones);
+                if (errore1 == general.FLAG_FALSE) errore1 = LeggiContactIDTerm(ref dati_cid);
+                if (errore1 == general.FLAG_FALSE) errore1 = LeggiOptZone1(ref opz1_zone);
+                if (errore1 != general.FLAG_FALSE)
+                {
+                    MessaggioErrore(errore1, (Byte)general.FLAG_FALSE);
+                    pb1.Visible = false;
+                    return false;
+                }
 
                 // Matching entries are patched into the buffers. All blocks are then written in
                 // full, exactly as in the all-terminals branch.
@@ -597,7 +609,7 @@ namespace Centrale6
             Byte IgnoreRD_Err = (Byte)general.FLAG_TRUE;
             Byte IgnoreWR_Err = (Byte)general.FLAG_TRUE;
 
-            Byte[] dati = new Byte[8];
+            Byte[] dati = new Byte[mappaRam.length_eeprom_options];
             if (PortaSeriale == (Byte)general.FLAG_ERRORE) return false;
 
             pb1.Visible = true;
@@ -605,10 +617,10 @@ namespace Centrale6
             pb1.Maximum = (Int32)general.FLAG_ON * 2;
             pb1.Value = (Int32)general.FLAG_OFF;
 
-            // The read fetches one byte less than the block length into an 8-byte buffer, and the
+            // The read fetches the full block into a buffer of the block length, and the
             // write then sends the full block back. Only the OPTION_NVROUT_MAP bit of byte 7 is
             // changed from what was read.
-            IgnoreRD_Err = read_d_d(dati, mappaRam.length_eeprom_options - 1, mappaRam.eep_options, mappaRam.length_eeprom_options - 1, (Byte)general.RAM_EEPROM, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+            IgnoreRD_Err = read_d_d(dati, mappaRam.length_eeprom_options, mappaRam.eep_options, mappaRam.length_eeprom_options, (Byte)general.RAM_EEPROM, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
             pb1.Value = pb1.Value + (Int32)general.FLAG_ON;
 
             if (IgnoreRD_Err == general.FLAG_FALSE)
