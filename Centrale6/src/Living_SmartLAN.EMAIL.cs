@@ -200,11 +200,7 @@ namespace Centrale6
         /// </summary>
         private static void SelezionaValore(UltraComboEditor cmb, int sel)
         {
-            bool trovato = false;
-            for (int i = 0; i < cmb.Items.Count; i++)
-                if (Equals(cmb.Items[i].DataValue, sel))
-                    trovato = true;
-            if (trovato)
+            if (cmb.ValueList.FindByDataValue(sel) != null)
                 cmb.Value = sel;
             else
                 cmb.SelectedIndex = 0;

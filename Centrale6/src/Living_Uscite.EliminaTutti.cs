@@ -260,9 +260,7 @@ namespace Centrale6
                         }
                         // The enable bit is cleared in the Codici entry indexed by this row's _ID,
                         // only when the row is a code.
-                        if (GridListaOggetti.Rows[i].Cells["_TIPO"].Value.ToString() == "Codici funzione"
-                            || GridListaOggetti.Rows[i].Cells["_TIPO"].Value.ToString() == "Codici generici"
-                            || GridListaOggetti.Rows[i].Cells["_TIPO"].Value.ToString() == "Abilitazione Codici")
+                        if (IsRigaCodice(GridListaOggetti.Rows[i]))
                         {
                             _ram.Codici[Out].out_enable[x] = myLib.general.SetBit(_ram.Codici[Out].out_enable[x], j, false);
                         }
@@ -422,6 +420,16 @@ namespace Centrale6
             }
 
             return Decod;
+        }
+
+        /// <summary>
+        /// True for a macro-list row of a code (function or generic key, or the code's own enable
+        /// link), whose _ID names the code whose out_enable mask holds the output.
+        /// </summary>
+        private static bool IsRigaCodice(UltraGridRow riga)
+        {
+            string tipo = riga.Cells["_TIPO"].Value.ToString();
+            return tipo == "Codici funzione" || tipo == "Codici generici" || tipo == "Abilitazione Codici";
         }
         #endregion
     }

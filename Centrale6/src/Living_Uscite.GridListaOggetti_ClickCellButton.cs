@@ -253,7 +253,7 @@ namespace Centrale6
                 }
 
                 // Clearing this bit removes the output from the code's enabled outputs.
-                if (GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_TIPO"].Value.ToString() == "Codici funzione" || GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_TIPO"].Value.ToString() == "Codici generici" || GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_TIPO"].Value.ToString() == "Abilitazione Codici")
+                if (IsRigaCodice(GridListaOggetti.Rows[e.Cell.Row.Index]))
                     _ram.Codici[Codice].out_enable[(short)indexByte] = myLib.general.SetBit(_ram.Codici[Codice].out_enable[(short)indexByte], offsetBit, false);
                 //Applica pannello
                 ImpostaPannelloListaMacro(Convert.ToInt16(GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_or_index"].Value), Convert.ToInt16(GridListaOggetti.Rows[e.Cell.Row.Index].Cells["_or_iduscita"].Value));

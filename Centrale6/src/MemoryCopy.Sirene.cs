@@ -50,8 +50,6 @@ namespace Centrale6
             // keep their values when one bit is set.
             byte ris = read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_SIRENE_PRESENTI, mappaRam.eep_sirene_presenti, mappaRam.MAX_NUM_STRUCT_SIRENE_PRESENTI);
             ushort _b = 0;
-            if (ris != 0)
-                return false;
 
             if (ris == 0)
             {
@@ -67,6 +65,8 @@ namespace Centrale6
                 _b = myLib.general.SetBit16(_b, (byte)quale, true);
                 word = BitConverter.GetBytes(_b);
             }
+            else
+                return false;
 
             for (byte i = 0; i < mappaRam.MAX_NUM_STRUCT_SIRENE_PRESENTI; i++)
             {
