@@ -134,6 +134,26 @@ namespace Tests
             }
         }
 
+        // Key acquisition opened while the panel is not reached lists no receiver: a radio key acquisition is refused until
+        // one is chosen.
+        [Fact]
+        public void Key_acquisition_opened_without_the_panel_refuses_a_radio_key_start_with_no_receiver_chosen()
+        {
+            Pannello("6", "PX040", port: "COM4");
+            using (var f = Finestra6(out var ram))
+            {
+                Centrale6.frmAcquisisciChiavi acquisizione = null;
+                Messaggio(() => acquisizione = new Centrale6.frmAcquisisciChiavi(ref ram, f._DatiGlobali, f._Cliente, f, null));
+                using (acquisizione)
+                {
+                    Campo6<RadioButton>(acquisizione, "rbRadiochiavi").Checked = true;
+                    var avvia = Campo6<CheckBox>(acquisizione, "chbStartStop");
+                    Messaggio(() => avvia.Checked = true);
+                    Assert.False(avvia.Checked);
+                }
+            }
+        }
+
         // A new solution's unused codes have no PIN: leaving the page stores the grid's PINs back, empty.
         [Fact]
         public void The_pin_page_of_a_new_solution_opens_and_closes()

@@ -62,7 +62,7 @@ namespace Centrale6
                     cmb.Value = sel;
                     // If the requested key is no longer in the list, the first free key is
                     // selected. The list may be empty when every key is enrolled.
-                    if (cmb.Value == null)
+                    if (cmb.Value == null && cmb.Items.Count > 0)
                         cmb.SelectedIndex = 0;
                     break;
                 case "RICE":
@@ -91,10 +91,10 @@ namespace Centrale6
                                     }
                                 }
                             }
-                            // Leaves the placeholder selected, so the user has to pick a receiver
-                            // before acquisition will start.
-                            cmb.Value = -1;
                         }
+                        // Leaves the placeholder selected, so the user has to pick a receiver
+                        // before acquisition will start.
+                        cmb.Value = -1;
                         myComm.ChiudiConnessione();
                         myComm = null;
                         GC.Collect();
@@ -172,6 +172,14 @@ namespace Centrale6
                 return;
             }
 
+            if (chbStartStop.Checked && cmbListaChiavi.Value == null)
+            {
+                _ignoreCheckedChanged = true;
+                chbStartStop.Checked = false;
+                _ignoreCheckedChanged = false;
+                return;
+            }
+
             ushort chiave = Convert.ToUInt16(cmbListaChiavi.Value);
 
             // Pre-check comunicazione
@@ -245,6 +253,8 @@ namespace Centrale6
 
                 // START enrollment
                 comm.KeyEnroll(1, lettore, chiave, ref result);
+                if (result == null)
+                    return 7;
                 // Bytes 252 and 253 of the reply form a little-endian status word: low byte 0x02
                 // and high byte 0x00 give 2, the value that keeps the polling loop running.
                 ushort bRes = (ushort)(result[252] + (result[253] << 8));
@@ -342,7 +352,7 @@ namespace Centrale6
 
                 // Here the status word is read from offset 126, not from the 252 used in the
                 // acquire path.
-                if ((ushort)(result[126] + (result[127] << 8)) == 0)
+                if (result != null && (ushort)(result[126] + (result[127] << 8)) == 0)
                 {
                     b = true;
                 }
@@ -422,6 +432,8 @@ namespace Centrale6
                     this.BeginInvoke((Action)(() =>
                     {
                         CaricaCombo("CHIA", ref cmbListaChiavi, chiave);
+                        if (cmbListaChiavi.Value == null)
+                            _acquisizioneCts?.Cancel();
                         chiave = Convert.ToUInt16(cmbListaChiavi.Value);
                     }));
                 }
