@@ -231,7 +231,7 @@ namespace Centrale5 {
                 // MyComm must not be used on this thread after the task starts.
                 var t = Task.Factory.StartNew(new Action(() => {
                                             MyComm.ApriConnessione();
-                                            iEsito = aggiornamento_tastiere_via_radio(buffer, next, 0, _messaggio, _titolo);
+                                            try { iEsito = aggiornamento_tastiere_via_radio(buffer, next, 0, _messaggio, _titolo); } catch { iEsito = -1; }
                                             MyComm.ChiudiConnessione();
                                             MyComm = null;
                                             return;

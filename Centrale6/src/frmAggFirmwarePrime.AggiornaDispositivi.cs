@@ -617,15 +617,14 @@ namespace Centrale6
                 messaggio = System.Text.Encoding.ASCII.GetBytes(myLib.StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 154, true));
 
                 // The connection is opened, used and closed on the same task thread, so the whole
-                // exchange with the panel stays in one place. If the updater throws,
-                // ChiudiConnessione is skipped, and the exception stays inside the task, because
-                // the task is never waited on.
+                // exchange with the panel stays in one place. If the updater throws, the code
+                // becomes -1 and ChiudiConnessione still runs.
                 var t = Task.Factory.StartNew(() =>
                 {
                     MyComm.ApriConnessione();
                     // The third argument is a constant 0 here, where the other updaters pass
                     // bCheckVersion.
-                    iEsito = aggiornamento_tastiere_via_radio(vectRet, next, 0, messaggio, titolo);
+                    try { iEsito = aggiornamento_tastiere_via_radio(vectRet, next, 0, messaggio, titolo); } catch { iEsito = -1; }
                     MyComm.ChiudiConnessione();
                     MyComm = null;
                 });
