@@ -145,9 +145,9 @@ namespace Centrale6
                                 comm = null;
                                 return;
                             }
-                            // Any exception thrown during the update is swallowed here. Control
-                            // then reaches _fine, which restores the cursor and closes the
-                            // connection, but progressBar3 may stay visible.
+                            // Any exception thrown during the update is shown to the user here and
+                            // progressBar3 is hidden. Control then reaches _fine, which restores
+                            // the cursor and closes the connection.
                             try
                             {
                                 if (MessageBox.Show(this, myLib.StringheFunct.CercaStringa(30112, _DatiGlobali.StringheGlobali, 0, true), "", MessageBoxButtons.OKCancel) == DialogResult.OK)
@@ -886,8 +886,10 @@ namespace Centrale6
                                     this.Cursor = Cursors.Default;
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                progressBar3.Visible = false;
+                                MessageBox.Show(this, ex.Message);
                             }
                         }
                         else //se la comunicazione non è valida
@@ -908,7 +910,7 @@ namespace Centrale6
                 MessageBox.Show(myLib.StringheFunct.CercaStringa(30055, _DatiGlobali.StringheGlobali, 198, true));
             }
 
-	    // Shared exit for the aborts, the failed checks, the swallowed exceptions and normal
+	    // Shared exit for the aborts, the failed checks, the reported exceptions and normal
 	    // completion. Every path except the armed-areas return closes the connection here, even
 	    // when it was never opened.
 	    _fine:
