@@ -293,6 +293,16 @@ namespace Tests
         }
 
         [Fact]
+        // The data point dialog opened on a stored 7.011 (length in mm) value above 100 shows that value.
+        public void Data_point_dialog_shows_a_stored_length_above_100()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            var f = new frmAggiungiDataPoint(dg, cliente, null) { strDataPoint_Key = "7.011", iValueAttivazione = 500, bAttivazione = true };
+            using (Apri(f))
+                Assert.Equal(500, ((NumericUpDown)Campo(f, "nudValore_Attivazione_5001")).Value);
+        }
+
+        [Fact]
         // The list's edit command opens the card on a stored code (mode = its index); Salva renames it in the list.
         public void Scanned_device_card_decodes_the_code_and_saves_the_new_name_in_the_list()
         {

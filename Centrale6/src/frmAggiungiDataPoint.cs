@@ -459,6 +459,18 @@ namespace Centrale6
 					nudValore_Ripristino_5001.Increment = Convert.ToDecimal(1);
 					nudValore_Ripristino_5001.DecimalPlaces = Convert.ToInt32(0);
 					break;
+				case "7.011":
+					lblValore_Attivazione_5001.Text = "mm";
+					lblValore_Ripristino_5001.Text = "mm";
+					nudValore_Attivazione_5001.Minimum = Convert.ToDecimal(0);
+					nudValore_Attivazione_5001.Maximum = Convert.ToDecimal(65535);
+					nudValore_Attivazione_5001.Increment = Convert.ToDecimal(1);
+					nudValore_Attivazione_5001.DecimalPlaces = Convert.ToInt32(0);
+					nudValore_Ripristino_5001.Minimum = Convert.ToDecimal(0);
+					nudValore_Ripristino_5001.Maximum = Convert.ToDecimal(65535);
+					nudValore_Ripristino_5001.Increment = Convert.ToDecimal(1);
+					nudValore_Ripristino_5001.DecimalPlaces = Convert.ToInt32(0);
+					break;
 				case "7.012":
 					lblValore_Attivazione_5001.Text = "mA";
 					lblValore_Ripristino_5001.Text = "mA";
