@@ -303,6 +303,24 @@ namespace Tests
         }
 
         [Fact]
+        // A telegram file (ESF) that ends with a blank line still shows its telegrams in the tree.
+        public void Telegram_dialog_shows_an_esf_file_that_ends_with_a_blank_line()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "Casa\r\n1.2.3\tLuce\tEIS 1\tLow\t\r\n\r\n");
+            using (var f = new frmAggiungiTelegramma(new general.t_knx_telegramma(), dg, cliente, null))
+            {
+                ((OpenFileDialog)Campo(f, "openFileDialog1")).FileName = file;
+                Chiama(f, "CaricaFileDaESF", file);
+                Chiama(f, "CaricaListaTelegrammi");
+                var tree = (TreeView)Campo(f, "tvTelegrammi");
+                Assert.Equal("3 - Luce", tree.Nodes["1"].Nodes["2"].Nodes["3"].Text);
+            }
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
         // The list's edit command opens the card on a stored code (mode = its index); Salva renames it in the list.
         public void Scanned_device_card_decodes_the_code_and_saves_the_new_name_in_the_list()
         {

@@ -87,13 +87,16 @@ namespace Centrale5
                 // and Telegramma collapse into one leaf and the first description wins.
                 for (int i = 0; i < _ListaTelegrammiKNX.Telegramma.Length; i++)
                 {
+                    if (String.IsNullOrEmpty(_ListaTelegrammiKNX.Telegramma[i].Gruppo1) || String.IsNullOrEmpty(_ListaTelegrammiKNX.Telegramma[i].Gruppo2))
+                        continue;
+
                     if (!tvTelegrammi.Nodes.ContainsKey(_ListaTelegrammiKNX.Telegramma[i].Gruppo1))
                     {
                         tvTelegrammi.Nodes.Add(_ListaTelegrammiKNX.Telegramma[i].Gruppo1, _ListaTelegrammiKNX.Telegramma[i].Gruppo1);
                     }
 
-                    // Each lookup by key assumes Gruppo1 and Gruppo2 are set. An entry left empty
-                    // by a short or malformed input line has null keys here.
+                    // An entry left empty by a short or malformed input line has no keys and is
+                    // skipped above, so each lookup by key finds its node.
                     if (!tvTelegrammi.Nodes[_ListaTelegrammiKNX.Telegramma[i].Gruppo1].Nodes.ContainsKey(_ListaTelegrammiKNX.Telegramma[i].Gruppo2))
                     {
                         tvTelegrammi.Nodes[_ListaTelegrammiKNX.Telegramma[i].Gruppo1].Nodes.Add(_ListaTelegrammiKNX.Telegramma[i].Gruppo2, _ListaTelegrammiKNX.Telegramma[i].Gruppo2);
@@ -236,9 +239,10 @@ namespace Centrale5
                 _ListaTelegrammiKNX.Telegramma = new general.t_telegramma[NumTelegrammi];
 
                 NumTelegrammi = 0;
+                for (int pass = 0; pass < 2; pass++)
                 foreach (System.Data.DataRelation drRelation in ds.Tables[0].ChildRelations)
                 {
-                    if (drRelation.RelationName == "GroupRange_GroupAddress")
+                    if (pass == 0 && drRelation.RelationName == "GroupRange_GroupAddress")
                     {
                         foreach (DataRow drParent in ds.Tables[0].Rows)
                         {
@@ -268,7 +272,7 @@ namespace Centrale5
                     }
                     else
                     {
-                        if (drRelation.RelationName == "GroupRange_GroupRange")
+                        if (pass == 1 && drRelation.RelationName == "GroupRange_GroupRange")
                         {
                             foreach (DataRow drParent in ds.Tables[0].Rows)
                             {
@@ -302,6 +306,8 @@ namespace Centrale5
             }
             catch (Exception Err)
             {
+                _ListaTelegrammiKNX = new general.t_knx_telegramma();
+                MessageBox.Show(Err.Message);
             }
         }
 
