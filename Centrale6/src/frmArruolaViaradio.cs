@@ -310,8 +310,9 @@ namespace Centrale6
 
         private void btnArruola_Click(object sender, EventArgs e)
         {
+            btnArruola.Enabled = false;
             this.Cursor = Cursors.WaitCursor;
-            Comm myComm;
+            Comm myComm = null;
             try
             {
                 myComm = new Comm(_ram,_DatiGlobali, ref _cliente, 0,true,myLib.general.TrovaFrmMain(_myForm));
@@ -330,14 +331,20 @@ namespace Centrale6
             }
             catch (Exception)
             {
+                if (myComm != null) myComm.ChiudiConnessione();
                 ultraLabel1.Text = "";
                 this.Cursor = Cursors.Default;
                 return;
+            }
+            finally
+            {
+                btnArruola.Enabled = true;
             }
         }
 
         private void btnEsci_Click(object sender, EventArgs e)
         {
+            btnAnnulla_Click(sender, e);
             this.Close();
         }
 
@@ -348,6 +355,7 @@ namespace Centrale6
         {
             if (e.KeyChar == (char)Keys.Escape)
             {
+                btnAnnulla_Click(sender, e);
                 Close();
             }
         }
