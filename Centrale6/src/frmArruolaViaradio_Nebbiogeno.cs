@@ -91,14 +91,14 @@ namespace Centrale6
 		private void CaricaRicevitori()
 		{
             cmbListaRicevitori.Items.Clear();
+            Comm myComm = null;
 
             try
             {
 
                 // Entry -1 is the "none selected" item. The Arruola button refuses it.
                 cmbListaRicevitori.Items.Add(-1, StringheFunct.CercaStringa(9882, _DatiGlobali.StringheGlobali, 131, true));
-
-                Comm myComm;
+                cmbListaRicevitori.Value = -1;
 
                 myComm = new Comm(_ram, _DatiGlobali, ref _cliente, 0, true, myLib.general.TrovaFrmMain(_MyFrmMain));
                 if (myComm.LeggiRevisioneFirmwareNoMsg(_cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore))
@@ -140,6 +140,7 @@ namespace Centrale6
             }
             catch
             {
+                try { if (myComm != null) myComm.ChiudiConnessione(); } catch { }
                 cmbListaRicevitori.Items.Clear();
                 cmbListaRicevitori.Items.Add(-1, StringheFunct.CercaStringa(9882, _DatiGlobali.StringheGlobali, 131, true));
                 cmbListaRicevitori.Value = -1;
@@ -251,15 +252,16 @@ namespace Centrale6
 			if (Convert.ToInt32(cmbListaRicevitori.Value) != -1)
 			{
 				this.Cursor = Cursors.WaitCursor;
+				btnArruola.Enabled = false;
 
 				stop = false;
 				annulla = false;
+				Comm myComm = null;
 
 						try
 						{
 							Ricevitore = Convert.ToByte(cmbListaRicevitori.Value);
 
-							Comm myComm;
 							myComm = new Comm(_ram, _DatiGlobali, ref _cliente, 0, true, myLib.general.TrovaFrmMain(_MyFrmMain));
 							
 							// The firmware revision must be readable before enrolling. On failure
@@ -286,8 +288,13 @@ namespace Centrale6
 						}
 						catch(Exception)
 						{
+							try { if (myComm != null) myComm.ChiudiConnessione(); } catch { }
 							ultraLabel1.Text = "";
 							this.Cursor = Cursors.Default;
+						}
+						finally
+						{
+							btnArruola.Enabled = true;
 						}
 
 			}
@@ -303,6 +310,7 @@ namespace Centrale6
 
 		private void btnEsci_Click(object sender, System.EventArgs e)
 		{
+			btnAnnulla_Click(sender, e);
 			Close();
 		}
 
