@@ -24,6 +24,7 @@ namespace Centrale6
         private bool annulla = false;
         private bool stop = false;
         private bool iniziata = false;
+        private bool arruolamentoInCorso = false;
         private byte _Sirena;
         private byte _TipoSirena;
         private byte Ricevitore;
@@ -59,10 +60,12 @@ namespace Centrale6
 		private void CaricaRicevitori()
 		{
 			this.cmbListaRicevitori.Items.Clear();
+			Comm myComm = null;
 			try
 			{
 				this.cmbListaRicevitori.Items.Add(-1, myLib.StringheFunct.CercaStringa(9882, this._DatiGlobali.StringheGlobali, 131, true));
-				Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._MyFrmMain));
+				this.cmbListaRicevitori.Value = -1;
+				myComm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._MyFrmMain));
 
                 if (myComm.LeggiRevisioneFirmwareNoMsg(this._cliente.Firmware, ref this._cliente, this._ram.Centrale.CodiceInstallatore))
                 {
@@ -99,6 +102,10 @@ namespace Centrale6
 			{
 				// On any failure the list falls back to only the placeholder, so enrollment cannot
 				// start.
+				if (myComm != null)
+				{
+					try { myComm.ChiudiConnessione(); } catch (Exception) { }
+				}
 				this.cmbListaRicevitori.Items.Clear();
 				this.cmbListaRicevitori.Items.Add(-1, myLib.StringheFunct.CercaStringa(9882, this._DatiGlobali.StringheGlobali, 131, true));
 				this.cmbListaRicevitori.Value = -1;
@@ -244,11 +251,15 @@ namespace Centrale6
 		}
 		/// <summary>
 		/// Opens a new connection for each enrollment attempt and always closes it before
-		/// returning, except when an exception is thrown. Any exception only clears the message and
-		/// resets the cursor.
+		/// returning. Any exception clears the message, resets the cursor and closes the
+		/// connection.
 		/// </summary>
 		private void btnArruola_Click(object sender, EventArgs e)
 		{
+			if (this.arruolamentoInCorso)
+			{
+				return;
+			}
 			if (Convert.ToInt32(this.cmbListaRicevitori.Value) != -1)
 			{
 				this.Cursor = Cursors.WaitCursor;
@@ -256,10 +267,12 @@ namespace Centrale6
 				// polling loop at once.
 				this.stop = false;
 				this.annulla = false;
+				Comm myComm = null;
+				this.arruolamentoInCorso = true;
 				try
 				{
 					this.Ricevitore = Convert.ToByte(this.cmbListaRicevitori.Value);
-					Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain((Form)this._MyFrmMain));
+					myComm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain((Form)this._MyFrmMain));
 					
                     if (!myComm.LeggiRevisioneFirmwareNoMsg(this._cliente.Firmware, ref this._cliente, this._ram.Centrale.CodiceInstallatore))
                     {
@@ -282,6 +295,14 @@ namespace Centrale6
 				{
 					this.ultraLabel1.Text = "";
 					this.Cursor = Cursors.Default;
+					if (myComm != null)
+					{
+						try { myComm.ChiudiConnessione(); } catch (Exception) { }
+					}
+				}
+				finally
+				{
+					this.arruolamentoInCorso = false;
 				}
 			}
 			else
@@ -292,6 +313,7 @@ namespace Centrale6
 
 		private void btnEsci_Click(object sender, EventArgs e)
 		{
+			this.btnAnnulla_Click(sender, e);
 			this.Close();
 		}
 		#endregion
