@@ -75,12 +75,14 @@ namespace Centrale6
             if (Convert.ToInt32(this.cmbListaRicevitori.Value) != -1)
             {
                 this.Cursor = Cursors.WaitCursor;
+                this.btnArruola.Enabled = false;
                 this.stop = false;
                 this.annulla = false;
+                Comm comm = null;
                 try
                 {
                     this.Ricevitore = Convert.ToByte(this.cmbListaRicevitori.Value);
-                    Comm comm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._MyFrmMain));
+                    comm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._MyFrmMain));
                     if (comm.LeggiRevisioneFirmwareNoMsg(this._cliente.Firmware, ref this._cliente, this._ram.Centrale.CodiceInstallatore))
                     {
                         this.Arruola(comm, this.Ricevitore);
@@ -97,8 +99,13 @@ namespace Centrale6
                 }
                 catch (Exception)
                 {
+                    if (comm != null) comm.ChiudiConnessione();
                     this.ultraLabel1.Text = "";
                     this.Cursor = Cursors.Default;
+                }
+                finally
+                {
+                    this.btnArruola.Enabled = true;
                 }
             }
             else
@@ -174,18 +181,21 @@ namespace Centrale6
 
         private void btnEsci_Click(object sender, EventArgs e)
         {
+            this.btnAnnulla_Click(sender, e);
             this.Close();
         }
 
         private void CaricaRicevitori()
         {
             this.cmbListaRicevitori.Items.Clear();
+            Comm comm = null;
             try
             {
                 string text1;
                 text1 = StringheFunct.CercaStringa(0x269a, this._DatiGlobali.StringheGlobali, 0x83, true);
                 this.cmbListaRicevitori.Items.Add(-1, text1);
-                Comm comm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._MyFrmMain));
+                this.cmbListaRicevitori.Value = -1;
+                comm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._MyFrmMain));
                 if (comm.LeggiRevisioneFirmwareNoMsg(this._cliente.Firmware, ref this._cliente, this._ram.Centrale.CodiceInstallatore) && comm.FindRadioInterface(ref this._ram))
                 {
                     for (int num3 = 0; num3 < this._ram.Radiointerfaces.Length; num3++)
@@ -213,6 +223,7 @@ namespace Centrale6
             }
             catch
             {
+                if (comm != null) comm.ChiudiConnessione();
                 this.cmbListaRicevitori.Items.Clear();
                 string testo = StringheFunct.CercaStringa(0x269a, this._DatiGlobali.StringheGlobali, 0x83, true);
                 this.cmbListaRicevitori.Items.Add(-1, testo);
@@ -295,7 +306,7 @@ namespace Centrale6
             this.panel2.Name = "panel2";
             this.panel2.Size = new Size(0x185, 0xe7);
             this.panel2.TabIndex = 1;
-            this.cmbListaRicevitori.DropDownStyle = DropDownStyle.DropDown;
+            this.cmbListaRicevitori.DropDownStyle = DropDownStyle.DropDownList;
             this.cmbListaRicevitori.Location = new Point(0x80, 0x9b);
             this.cmbListaRicevitori.Name = "cmbListaRicevitori";
             this.cmbListaRicevitori.Size = new Size(0xf7, 0x15);
