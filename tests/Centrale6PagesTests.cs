@@ -69,6 +69,21 @@ namespace Tests
             }
         }
 
+        // The keypad's enrol dialog opened while the panel does not answer (on another port) lists no receiver: with
+        // the panel back, its Enrol asks for a receiver and enrols the keypad on none.
+        [Fact]
+        public void The_keypad_enrol_dialog_without_its_receiver_list_enrols_nothing()
+        {
+            Pannello("6", "PX040", port: "COM9");
+            using (var f = Finestra6(out var ram))
+            using (var dialogo = Mostra(new Centrale6.frmArruolaViaradio_Tastiera(ref ram, f._DatiGlobali, f._Cliente, 0, f)))
+            {
+                System.Environment.SetEnvironmentVariable("PANEL_PORT", "COM3");
+                Assert.NotNull(Messaggio(() => Campo6<Button>(dialogo, "btnArruola").PerformClick()));
+                Assert.False(ram.TastiereViaRadio[0].is_wireless);
+            }
+        }
+
         [Fact]
         public void The_outputs_page_lists_the_outputs_and_its_detail_cell_opens_the_output()
         {

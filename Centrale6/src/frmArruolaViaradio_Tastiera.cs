@@ -55,11 +55,13 @@ namespace Centrale6
         private void CaricaRicevitori()
         {
             this.cmbListaRicevitori.Items.Clear();
+            Comm myComm = null;
 
             try
             {
                 this.cmbListaRicevitori.Items.Add(-1, myLib.StringheFunct.CercaStringa(9894, this._DatiGlobali.StringheGlobali, 100, true));
-                Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._myFrmMain));
+                this.cmbListaRicevitori.Value = -1;
+                myComm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._myFrmMain));
 
                 if (myComm.LeggiRevisioneFirmwareNoMsg(this._cliente.Firmware, ref this._cliente, this._ram.Centrale.CodiceInstallatore))
                 {
@@ -94,6 +96,7 @@ namespace Centrale6
             {
                 // On error only the placeholder remains, and btnArruola_Click then refuses to
                 // start.
+                if (myComm != null) myComm.ChiudiConnessione();
                 this.cmbListaRicevitori.Items.Clear();
                 this.cmbListaRicevitori.Items.Add(-1, myLib.StringheFunct.CercaStringa(9894, this._DatiGlobali.StringheGlobali, 100, true));
                 this.cmbListaRicevitori.Value = -1;
@@ -217,7 +220,7 @@ namespace Centrale6
 		}
 		/// <summary>
 		/// Enrollment requires a real receiver, not the -1 placeholder. A fresh connection is
-		/// opened, and it is closed on both normal exits.
+		/// opened, and it is closed on every exit.
 		/// </summary>
 		private void btnArruola_Click(object sender, EventArgs e)
 		{
@@ -225,13 +228,15 @@ namespace Centrale6
 			if (Convert.ToInt32(this.cmbListaRicevitori.Value) != -1)
 			{
                 this.Cursor = Cursors.WaitCursor;
+                this.btnArruola.Enabled = false;
                 // Clears the previous run's flags so the polling loop does not end immediately.
                 this.stop = false;
                 this.annulla = false;
+                Comm myComm = null;
                 try
 				{
 					this.Ricevitore = Convert.ToByte(this.cmbListaRicevitori.Value);
-                    Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._myFrmMain));
+                    myComm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._myFrmMain));
 
                     // If the firmware read fails, the dialog closes the connection and stops
                     // before any enroll request is sent.
@@ -253,8 +258,13 @@ namespace Centrale6
 				}
 				catch (Exception ex)
 				{
+					if (myComm != null) myComm.ChiudiConnessione();
 					this.ultraLabel1.Text = "";
 					this.Cursor = Cursors.Default;
+				}
+				finally
+				{
+					this.btnArruola.Enabled = true;
 				}
 			}
 			else
@@ -265,6 +275,7 @@ namespace Centrale6
 
 		private void btnEsci_Click(object sender, EventArgs e)
 		{
+			this.btnAnnulla_Click(sender, e);
 			this.Close();
 		}
 		#endregion
