@@ -338,5 +338,23 @@ namespace Tests
                 Assert.StartsWith("Nuovo" + Environment.NewLine, lista.lvCodici.Items[0].Text);
             }
         }
+
+        [Fact]
+        // Servizi's zone alarm e-mails, zone 1 a double zone, both its events ticked; the attachment browser's "Add to page"
+        // with no file chosen clears both attachments.
+        public void Attachment_browsers_add_to_page_clears_both_events_of_a_double_zone()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.Terminali[0].tipo_term = 3;
+            foreach (int i in new[] { 0, general.MAX_NUM_ZONE })
+            {
+                ram.SmartLan.EMailA[i].Sel = true;
+                ram.SmartLan.EMailA[i].Attachment = "planimetria.jpg";
+            }
+            using (var f = new frmBrowseFTP1(ref ram, 0, "0", general.IDX_ALLARME_ZONA, cliente, ref dg, null))
+                Chiama(f, "btnAddPage_Click", null, EventArgs.Empty);
+            Assert.Equal("", ram.SmartLan.EMailA[0].Attachment);
+            Assert.Equal("", ram.SmartLan.EMailA[general.MAX_NUM_ZONE].Attachment);
+        }
     }
 }

@@ -1229,7 +1229,7 @@ namespace Centrale5
                 for (short _i = LBound; _i < UBound; _i++)
                 {
                     // Only terminals with tipo_term 3 have a doubled slot.
-                    if (isDouble(_i))
+                    if (_i < general.MAX_NUM_ZONE && isDouble(_i))
                     {
                         if (_AttRip == "0")
                         {
