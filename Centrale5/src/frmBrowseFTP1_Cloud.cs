@@ -1310,7 +1310,7 @@ namespace Centrale5
             // too, at MAX_NUM_ZONE slots after its first half.
             if (_dett == general.IDX_ALLARME_ZONA || _dett == general.IDX_ESCLUSIONE_ZONA)
             {
-                for (short j = lBound; j < uBound; j++)
+                for (short j = lBound; j < general.MAX_NUM_ZONE; j++)
                 {
                     if (isDouble(j))
                     {
