@@ -176,8 +176,8 @@ namespace Centrale6
             }
             this.Cursor = Cursors.Default;
 
-            // The connection opened in this handler is not closed on this path; only the early
-            // return closes it.
+            // The connection opened in this handler is closed here as well as on the early return.
+            myComm.ChiudiConnessione();
             myComm = null;
 
         }
