@@ -83,5 +83,29 @@ namespace Tests
                 MainWindowJobsTests.Ripristina(registro);
             }
         }
+
+        // A GPRS port above 32767 (the port box goes to 65535), kept in the registry from an earlier session, is shown
+        // when Impostazioni opens the GPRS dialog.
+        [Fact]
+        public void The_GPRS_dialog_opens_with_a_saved_port_above_32767()
+        {
+            var reg = new myLib.MyRegistry { SubKey = "SOFTWARE\\TalmenexPrimeSoftware\\" };
+            string prima = reg.Read("port_gprs_conn", "\0");
+            reg.Write("port_gprs_conn", "40000");
+            var dg = new globaldef.globaldatatype();
+            dg.Inizializza_Global_Data(ref dg);
+            try
+            {
+                using (var gprs = new Centrale5.frmConnessioneGPRS(dg, false))
+                {
+                    gprs.Show();
+                    Assert.Equal(40000m, ((NumericUpDown)Campo(gprs, "nudPorta")).Value);
+                }
+            }
+            finally
+            {
+                if (prima == "\0") reg.DeleteKey("port_gprs_conn"); else reg.Write("port_gprs_conn", prima);
+            }
+        }
     }
 }

@@ -118,10 +118,10 @@ namespace Centrale6
             {
                 regKey.SubKey = ("SOFTWARE\\" + "RenvaNia" + "\\");
             }
-            // The port is read from the registry with "6000" as the default. Convert.ToInt16
-            // accepts only values up to 32767, while nudPorta allows up to 65535. Assigning a
+            // The port is read from the registry with "6000" as the default. Convert.ToInt32
+            // covers the full range nudPorta allows, up to 65535. Assigning a
             // value outside nudPorta's 1..65535 range throws.
-            nudPorta.Value= Convert.ToInt16(regKey.Read("port_gprs_conn", "6000"));
+            nudPorta.Value= Convert.ToInt32(regKey.Read("port_gprs_conn", "6000"));
         }
         public void FormToStruct()
         {
