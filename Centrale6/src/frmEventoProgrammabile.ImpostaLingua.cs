@@ -327,10 +327,10 @@ namespace Centrale6
 			}
 			else if (((Button)sender).Tag.ToString() == "12")
 			{
-				// Tag 12 appends "XOR V0001" with no trailing space, unlike the other operators.
+				// Tag 12 appends "XOR V0001 ", ending in a space like the other operators.
 				if (ControllaTestoNot(txtEquazione.Text))
 				{
-					txtEquazione.Text = txtEquazione.Text + "XOR V0001";
+					txtEquazione.Text = txtEquazione.Text + "XOR V0001 ";
 				}
 			}
 			else if (((Button)sender).Tag.ToString() == "2")
