@@ -106,6 +106,15 @@ namespace Centrale6
             }
         }
 
+        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            using (Bitmap bmp = new Bitmap(this.MyMapCtl.Width, this.MyMapCtl.Height))
+            {
+                this.MyMapCtl.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+                e.Graphics.DrawImage(bmp, e.MarginBounds.Location);
+            }
+        }
+
         /// <summary>
         /// Public so the owner can redraw the map without going through the button panel.
         /// </summary>
@@ -173,6 +182,7 @@ namespace Centrale6
             this.printDialog1.Document = this.printDocument1;
             this.printDialog1.UseEXDialog = true;
             this.printDocument1.DocumentName = "Simple Map";
+            this.printDocument1.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(705, 543);
