@@ -109,17 +109,18 @@ namespace Centrale6
 
         private void btnArruola_Click(object sender, EventArgs e)
         {
+            btnArruola.Enabled = false;
             btnAnnulla.Enabled = true;
             btnEsci.Enabled = false;
             this.Cursor = Cursors.WaitCursor;
             stop = false;
             annulla = false;
+            Comm myComm = null;
 
             try
             {
-                // A new connection is opened on every click and closed on each exit path except
-                // when an exception is thrown.
-                Comm myComm = new Comm(_ram, _DatiGlobali, ref _cliente, 0, true, myLib.general.TrovaFrmMain(_myFrmMain));
+                // A new connection is opened on every click and closed on each exit path.
+                myComm = new Comm(_ram, _DatiGlobali, ref _cliente, 0, true, myLib.general.TrovaFrmMain(_myFrmMain));
                 // If the firmware revision cannot be read, addressing is not attempted and the
                 // info text is cleared.
                 if (!myComm.LeggiRevisioneFirmwareNoMsg(_cliente.Firmware, ref _cliente, _ram.Centrale.CodiceInstallatore))
@@ -139,9 +140,14 @@ namespace Centrale6
             }
             catch (Exception)
             {
+                if (myComm != null) myComm.ChiudiConnessione();
                 lblInfo1.Text = "";
                 this.Cursor = Cursors.Default;
                 return;
+            }
+            finally
+            {
+                btnArruola.Enabled = true;
             }
         }
 
@@ -155,6 +161,7 @@ namespace Centrale6
             // Escape is matched by its key code, which equals the escape character value of 27.
             if (e.KeyChar == System.Windows.Forms.Keys.Escape.GetHashCode())
             {
+                btnAnnulla_Click(sender, e);
                 this.Close();
             }
 
