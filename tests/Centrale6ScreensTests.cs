@@ -356,5 +356,22 @@ namespace Tests
             Assert.Equal("", ram.SmartLan.EMailA[0].Attachment);
             Assert.Equal("", ram.SmartLan.EMailA[general.MAX_NUM_ZONE].Attachment);
         }
+
+        [Fact]
+        // A SmartLAN command that switches the first fixed output on: changing its first action to an arm mode offers the modes,
+        // the first one chosen.
+        public void Smartlan_command_on_an_output_changed_to_an_arm_mode_shows_the_first_mode()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.MacroSmartLink[0].tipo_macro = 5;
+            ram.MacroSmartLink[0].parametro[0] = (byte)(general.MAX_NUM_ZONE + 1);
+            ram.MacroSmartLink[0].parametro[1] = (byte)((general.MAX_NUM_ZONE + 1) >> 8);
+            using (var f = Apri(new frmMacroSlink(ref ram, ref dg, ref cliente, 0)))
+            {
+                var tipo = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(f, "ucTipo1");
+                tipo.Value = 1;
+                Assert.Equal(0, ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(f, "ucPar1")).SelectedIndex);
+            }
+        }
     }
 }

@@ -979,7 +979,7 @@ namespace Centrale6
                 case 1: // modalita inserimento
                     for (Byte i = 0; i < general.MAX_NUM_MODI_INS; i++)
                         mycombo.Items.Add(i, _ram.Descrizioni.modins[i].descrizione);
-                    mycombo.SelectedIndex = selected;
+                    mycombo.SelectedIndex = (selected < mycombo.Items.Count) ? selected : 0;
                     break;
                 case 5: // uscita fissa
                 case 6: // disabilitazione uscita fissa

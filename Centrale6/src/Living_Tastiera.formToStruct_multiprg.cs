@@ -485,8 +485,8 @@ namespace Centrale6
                             mycombo.Items.Add(i, _ram.Descrizioni.modins[i].descrizione);
 
                         // Types 1, 23 and 38 select by position, so selected must be less than the
-                        // item count or the combo rejects it.
-                        mycombo.SelectedIndex = (int)selected;
+                        // item count or the combo rejects it; for modes a larger value selects the first.
+                        mycombo.SelectedIndex = (selected < mycombo.Items.Count) ? selected : 0;
                         TI.Enabled = true;
                         TU.Enabled = true;
                         break;

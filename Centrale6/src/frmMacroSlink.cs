@@ -117,8 +117,8 @@ namespace Centrale6
                     }
                     // Selects by position. The items have values 0..MAX_NUM_MODI_INS-1 in order,
                     // so index and value agree. A selected value at or beyond the item count
-                    // cannot be shown by position.
-                    mycombo.SelectedIndex = selected;
+                    // selects the first mode.
+                    mycombo.SelectedIndex = (selected < mycombo.Items.Count) ? selected : 0;
                     break;
                 case 5:
                 case 6: //uscite utente e click plus

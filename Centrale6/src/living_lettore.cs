@@ -884,8 +884,8 @@ namespace Centrale6
                         mycombo.Items.Add(i, _ram.Descrizioni.modins[i].descrizione);
                     }
                     // selected is used as a position here, so a stored value at or beyond the item
-                    // count is not a valid index.
-                    mycombo.SelectedIndex = selected;
+                    // count selects the first mode.
+                    mycombo.SelectedIndex = (selected < mycombo.Items.Count) ? selected : 0;
                     break;
                 // For outputs the values are sparse: three fixed outputs at MAX_NUM_ZONE, +1 and
                 // +3, then terminals of type 1 or 2 keyed by terminal index, so the stored value
