@@ -998,7 +998,7 @@ namespace Centrale6
         /// Opens the page for the selected item. An item name that contains '$' points at one
         /// device (the number after '$'). A name without '$' opens the list page for that kind.
         /// With more than one item selected, the indices of all selected items are passed together.
-        /// The arrays hold 10 entries, so a selection of more than 10 items overflows them.
+        /// The device array holds at least 10 entries, and more when more items are selected.
         /// </summary>
         private void lstMenuSx_Click(object sender, EventArgs e)
         {
@@ -1008,7 +1008,7 @@ namespace Centrale6
             byte indiceMessaggio;
             Int16 ordDesc;
 
-            byte[] Dispositivo = new byte[10];
+            byte[] Dispositivo = new byte[Math.Max(10, lstMenuSx.SelectedItems.Count)];
             UInt16[] Dispositivo1 = new UInt16[10];
             int[] Dispositivo2 = new int[10];
             int[] Dettagli = new int[10];
@@ -1137,8 +1137,12 @@ namespace Centrale6
                     {
                         if (this.lstMenuSx.SelectedItems.Count > 1)
                         {
-                            // The multi-select branch for scenarios passes Dispositivo without
-                            // filling it, so every entry is 0.
+                            // The multi-select branch for scenarios fills Dispositivo with the
+                            // index of every selected item.
+                            for (byte i = 0; i < lstMenuSx.SelectedItems.Count; i++)
+                            {
+                                Dispositivo[i] = trovaDispositivo(this.lstMenuSx.SelectedItems[i].Name);
+                            }
                             tmpForm = new Centrale6.Living_Scenario(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), _Cliente, progressBar1, this, "", "", "", "");
                             tmpForm.Tag = "2" + "-" + Dispositivo[0].ToString();
                         }
@@ -2224,7 +2228,7 @@ namespace Centrale6
                     break;
                 case "MONITOR":
                     // Only brands 1 and 2 have a monitoring page. For any other brand tmpForm
-                    // stays null and setting its Tag throws NullReferenceException.
+                    // stays null and no page opens.
                     if (mypersonal.Brand == 1)
                     {
                         tmpForm = new Living_Monitoring_NEW(ref _DatiGlobali, ref _RAM_Globale, _Cliente, this);
@@ -2235,7 +2239,8 @@ namespace Centrale6
                     }
                     // The Tag is the int 200, not a string. The duplicate check compares Tags
                     // through Convert.ToString, so that still works.
-                    tmpForm.Tag = 200;
+                    if (tmpForm != null)
+                        tmpForm.Tag = 200;
                     break;
                 case "USCITE":
                     tmpForm = new Centrale6.Living_Uscite(ref _RAM_Globale, _DatiGlobali, 13, ref progressBar1, 65535, _Cliente, this, ref chiavi, indiceRiga);
