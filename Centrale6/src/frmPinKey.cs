@@ -452,6 +452,7 @@ namespace Centrale6
             }
 
             Comm myComm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
+            bool programmazioneAttiva = false;
 
             try
             {
@@ -478,6 +479,7 @@ namespace Centrale6
 
                     // The PIN and enabled-flag writes are sent between programming ON and OFF.
                     myComm.Programmazione_ON_OFF("ON");
+                    programmazioneAttiva = true;
                     myComm.ScriviPinCodici(65535, _ram);
                     myComm.ScriviUserCodeEnabled(ref _ram);
                     myComm.Programmazione_ON_OFF("OFF");
@@ -486,6 +488,12 @@ namespace Centrale6
             }
             catch (Exception f)
             {
+                if (programmazioneAttiva)
+                {
+                    try { myComm.Programmazione_ON_OFF("OFF"); }
+                    catch (Exception) { }
+                }
+                MessageBox.Show(f.Message);
                 AbilitaDisabilitaOperazioni(0);
                 this.Cursor = Cursors.Default;
                 return;
@@ -514,6 +522,8 @@ namespace Centrale6
 
             Comm myComm = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
 
+            bool programmazioneAttiva = false;
+
             try
             {
                 if (!myComm.LeggiRevisioneFirmware(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore, ref _myMainForm._ActiveTab))
@@ -527,6 +537,7 @@ namespace Centrale6
                 // Key serials, enabled flags and acquired flags are written between programming ON
                 // and OFF, in this order.
                 myComm.Programmazione_ON_OFF("ON");
+                programmazioneAttiva = true;
                 myComm.ScriviKeyserial(_ram);
                 myComm.ScriviUserKeyEnabled(ref _ram);
                 myComm.ScriviUserKeyAcquisite(ref _ram);
@@ -534,6 +545,12 @@ namespace Centrale6
             }
             catch (Exception f)
             {
+                if (programmazioneAttiva)
+                {
+                    try { myComm.Programmazione_ON_OFF("OFF"); }
+                    catch (Exception) { }
+                }
+                MessageBox.Show(f.Message);
                 AbilitaDisabilitaOperazioni(0);
                 this.Cursor = Cursors.Default;
                 return;
