@@ -1479,9 +1479,9 @@ namespace Centrale6
             // bytes stay as they were.
             if (fileName != "")
             {
-                // The new path goes straight into the shared RAM entry, before OK is pressed. The
-                // picture bytes go into _MapObject instead.
-                _RamGlobale.MapObject[indice].Img = image;
+                // The new path and the picture bytes go into _MapObject. The shared RAM entry
+                // changes only when OK is pressed.
+                _MapObject.Img = image;
 
                 // The stream is closed by the using block before File.Delete, so the temporary
                 // file is no longer held open when it is removed.
@@ -1503,7 +1503,7 @@ namespace Centrale6
 
             if (fileName != "")
             {
-                _RamGlobale.MapObject[indice].Img = image;
+                _MapObject.Img = image;
 
                 try
                 {
