@@ -469,7 +469,8 @@ namespace Centrale6
             }
             else
             {
-                if (cmbAgent.Value != null && cmbAgent.Value.ToString() != "-1")
+                if (cmbAgent.Value != null && cmbAgent.Value.ToString() != "-1" &&
+                    !(chkComSubito.Checked && Convert.ToByte(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].Type) == (byte)globaldef.DAPPARE.ARM_DIS_ALARM))
                 {
                     _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].Par.par_0 = Convert.ToUInt32(cmbAgent.Value.ToString());
                 }
