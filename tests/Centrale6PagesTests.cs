@@ -169,6 +169,28 @@ namespace Tests
             }
         }
 
+        // Receiver 1's tab painted again (a scroll, a resize, the tab shown again) keeps the labels of its first paint.
+        [Fact]
+        public void A_receivers_tab_painted_again_adds_no_labels()
+        {
+            using (var f = Finestra6(out var ram))
+            {
+                var dg = f._DatiGlobali; var cliente = f._Cliente;
+                var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+                ram.Radiointerfaces[0] = 0x01;
+                using (var pagina = Mostra(new Centrale6.frmRicevitoreWireless(ref ram, ref dg, ref cliente, ref pb, f, main)))
+                {
+                    var pannello = Campo6<TabControl>(pagina, "tabRicevitori").TabPages[0].Controls[0];
+                    pannello.Refresh();
+                    int etichette = pannello.Controls.Count;
+                    pannello.Refresh();
+                    pannello.Refresh();
+                    Assert.NotEqual(0, etichette);
+                    Assert.Equal(etichette, pannello.Controls.Count);
+                }
+            }
+        }
+
         // A new solution's unused codes have no PIN: leaving the page stores the grid's PINs back, empty.
         [Fact]
         public void The_pin_page_of_a_new_solution_opens_and_closes()

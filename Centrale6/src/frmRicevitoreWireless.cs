@@ -630,6 +630,7 @@ namespace Centrale6
                     mc.Programmazione_ON_OFF("OFF");
 
             }
+            mc.ChiudiConnessione();
             //
             AbilitaDisabilitaOperazioni(0);
         }
@@ -2191,13 +2192,15 @@ namespace Centrale6
 		/// <summary>
 		/// Paint handler shared by every receiver panel. It finds the receiver whose index matches
 		/// the panel's Tag, sizes the panel and then draws one row per programmed sensor, top to
-		/// bottom. It runs on every repaint, so everything here is rebuilt each time the panel is
-		/// painted.
+		/// bottom. It runs on every repaint: the images are redrawn each time, while the labels
+		/// created by the first paint are kept.
 		/// </summary>
 		private void disegnatab(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             short x1 = 0;
             string MyString = "";
+            Panel pnlDisegno = (Panel)sender;
+            int nControlliPrima = pnlDisegno.Controls.Count;
 
             for (int j = 0; j < _ram.Radiointerfaces.Length; j++)
             {
@@ -2442,6 +2445,9 @@ namespace Centrale6
                 }
             }
 
+            // Labels created by an earlier paint are kept, so those added now are released.
+            while (nControlliPrima > 0 && pnlDisegno.Controls.Count > nControlliPrima)
+                pnlDisegno.Controls[nControlliPrima].Dispose();
 
         }
 		#endregion
@@ -2773,6 +2779,7 @@ namespace Centrale6
                 chkRollingCode.Checked = myLib.general.IsBitSet(_ram.Ricevitore_viaradio[IDRicevitore].ric_dati_extra.data7, 1);
 
             }
+            mc.ChiudiConnessione();
             AbilitaDisabilitaOperazioni(0);
         }
         #endregion 
@@ -2832,6 +2839,7 @@ namespace Centrale6
             // OFF
             mc.Programmazione_ON_OFF("OFF");
 
+            mc.ChiudiConnessione();
             AbilitaDisabilitaOperazioni(0);
         }
         #endregion
