@@ -1317,10 +1317,7 @@ namespace Centrale5
                         if (System.IO.File.Exists(DatiGlobali.path_msg + fileName))
                         {
                             System.IO.FileStream fStream;
-                            // This overload opens the file for read and write access, so a
-                            // read-only messages file raises an exception here. The MessageBox
-                            // below reports it and the buffer stays all zero.
-                            fStream = new System.IO.FileStream(DatiGlobali.path_msg + fileName, System.IO.FileMode.Open);
+                            fStream = new System.IO.FileStream(DatiGlobali.path_msg + fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                             if (fStream != null)
                             {
                                 for (int f = 0; f < SIZE_DATA_FLASH; f++)

@@ -942,7 +942,7 @@ namespace Centrale6
                 // is enabled again.
                 if (System.IO.File.Exists(_datiglob.path_msg + filename) == true)
                 {
-                    System.IO.FileStream fs = new System.IO.FileStream(_datiglob.path_msg + filename, System.IO.FileMode.Open);
+                    System.IO.FileStream fs = new System.IO.FileStream(_datiglob.path_msg + filename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                     if (fs != null)
                     {
                         for (int i = 0; i < general.SIZE_DATA_FLASH; i++)
@@ -2616,7 +2616,7 @@ namespace Centrale6
 
                 if (System.IO.File.Exists(_datiglob.path_msg + mypath) == true)
                 {
-                    System.IO.FileStream fsSource = new System.IO.FileStream(_datiglob.path_msg + mypath, System.IO.FileMode.Open);
+                    System.IO.FileStream fsSource = new System.IO.FileStream(_datiglob.path_msg + mypath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                     if (fsSource != null)
                     {
                         for (int i = 0; i < BuffMsgDST.Length; i++)

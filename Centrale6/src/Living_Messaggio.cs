@@ -1247,7 +1247,7 @@ namespace Centrale6
 				}
 				if(System.IO.File.Exists(_DatiGlobali.path_msg + LinguaStr) == true)
 				{
-					System.IO.FileStream f = new System.IO.FileStream(_DatiGlobali.path_msg + LinguaStr, System.IO.FileMode.Open);
+					System.IO.FileStream f = new System.IO.FileStream(_DatiGlobali.path_msg + LinguaStr, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 
 					if(f != null)
 					{

@@ -256,6 +256,7 @@ namespace Centrale6
 			lblContaScrittura.Text = "";
 			lblContaScrittura.Visible = true;
 			btnScrivi.Enabled = false;
+			bool bProgrammazione = false;
 
 			try
 			{
@@ -297,7 +298,7 @@ namespace Centrale6
 				//I files dei messaggi devono esistere sempre
 				if (File.Exists(_datiglob.path_msg + Path))
 				{
-					FileStream myfile = new FileStream(_datiglob.path_msg + Path, FileMode.Open);
+					FileStream myfile = new FileStream(_datiglob.path_msg + Path, FileMode.Open, FileAccess.Read);
 
 					if (myfile != null)
 					{
@@ -320,6 +321,7 @@ namespace Centrale6
 
 					// The panel is switched into programming mode before any message is written
 					// and switched back after the loop.
+					bProgrammazione = true;
 					myComm.Programmazione_ON_OFF("ON");
 					// The count of 485 must match pbScrittura.Maximum, so that one step per
 					// message fills the bar exactly.
@@ -356,8 +358,21 @@ namespace Centrale6
 					myComm.Programmazione_ON_OFF("OFF");
 				}
 			}
-			catch(Exception)
+			catch(Exception ex)
 			{
+				lblContaScrittura.Visible = false;
+				pbScrittura.Visible = false;
+				btnScrivi.Enabled = true;
+				if (bProgrammazione)
+				{
+					try
+					{
+						myComm.Programmazione_ON_OFF("OFF");
+					}
+					catch (Exception)
+					{ }
+				}
+				MessageBox.Show(this, ex.Message);
 			}
 			myComm.ChiudiConnessione();
 			this.Cursor = System.Windows.Forms.Cursors.Default;

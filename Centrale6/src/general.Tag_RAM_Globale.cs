@@ -1395,7 +1395,7 @@ namespace Centrale6
                         if (File.Exists(DatiGlobali.path_msg + fileName) == true)
                         {
                             FileStream fs;
-                            fs = new FileStream(DatiGlobali.path_msg + fileName, FileMode.Open);
+                            fs = new FileStream(DatiGlobali.path_msg + fileName, FileMode.Open, FileAccess.Read);
                             if (fs != null)
                             {
                                 // Reads exactly SIZE_DATA_FLASH bytes. Past end of file ReadByte
