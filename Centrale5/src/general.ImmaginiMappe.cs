@@ -47,9 +47,8 @@ namespace Centrale5
             if (control is System.Windows.Forms.Button && control.Tag != null)
             {
                 // Every Button with a Tag writes the same static field, so the last button visited
-                // in the tree decides its value. The key must hold boolean text, because the
-                // default "def1" is not accepted by Convert.ToBoolean.
-                ISGUARDAL = Convert.ToBoolean(myIni.ReadValue(section, control.Tag.ToString(), "def1"));
+                // in the tree decides its value. A missing key leaves the value as it was.
+                ISGUARDAL = Convert.ToBoolean(myIni.ReadValue(section, control.Tag.ToString(), ISGUARDAL.ToString()));
             }
             if (control is System.Windows.Forms.MaskedTextBox && control.Tag != null)
             {

@@ -45,7 +45,7 @@ namespace Centrale6
 				{
 					// Only the value from the last Button visited is kept in ISGUARDAL, because
 					// each Button overwrites it.
-					ISGUARDAL = Convert.ToBoolean(myIni.ReadValue(section, control.Tag.ToString(), "def1"));
+					ISGUARDAL = Convert.ToBoolean(myIni.ReadValue(section, control.Tag.ToString(), ISGUARDAL.ToString()));
 				}
 				if (control is MaskedTextBox && control.Tag != null && myIni.ReadValue(section, control.Tag.ToString(), "0") == "1")
 				{
