@@ -189,7 +189,7 @@ namespace Centrale6
 						tast[i].tasti_funzione[j].tipo	= 11;
 					}
 
-					if(j == SIZE_DATAMESS) 
+					if(j == 10) 
 					{
 						tast[i].tasti_funzione[j].opzioni.opzioni = 0x01;
 						tast[i].tasti_funzione[j].parametro = 0;
