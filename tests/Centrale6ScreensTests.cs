@@ -321,6 +321,45 @@ namespace Tests
         }
 
         [Fact]
+        // Panel-to-bus list: after deleting the first of three rows, a new row gets its own hidden index, so its delete
+        // button removes that row and not another one.
+        public void Knx_page_new_row_after_a_delete_is_deleted_by_its_own_button()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.SmartLan.KNX.Centrale2KNX = new[] { "0|0|0=1/1/1", "0|0|1=1/1/2", "0|0|2=1/1/3" };
+            ram.SmartLan.KNX.Centrale2KNX_AttRip = new[] { "1.001,1,0", "1.001,1,0", "1.001,1,0" };
+            ram.SmartLan.KNX.Centrale2KNX_Sync = new bool[3];
+            using (var host = new Form())
+            using (var uc = new ucConfKNX(ref ram, dg, cliente, null, null))
+            {
+                host.Controls.Add(uc);
+                host.Show();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)Campo(uc, "dgCentraleKnx");
+                Action<string> cancella = t =>
+                {
+                    foreach (var r in grid.Rows)
+                        if (r.Cells["_TELEGRAMMAKNX_STR"].Value.ToString() == t)
+                        {
+                            Chiama(uc, "dgCentraleKnx_ClickCellButton", grid, new Infragistics.Win.UltraWinGrid.CellEventArgs(r.Cells["_SPUNTA"]));
+                            return;
+                        }
+                };
+                cancella("1/1/1");
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(uc, "cmbTipoTrigger")).Value = 0;
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(uc, "cmbElementoTrigger")).Value = 0;
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(uc, "cmbValoreTrigger")).Value = 3;
+                ((NumericUpDown)Campo(uc, "nudTelegrammaKNX_A")).Value = 1;
+                ((NumericUpDown)Campo(uc, "nudTelegrammaKNX_B")).Value = 1;
+                ((NumericUpDown)Campo(uc, "nudTelegrammaKNX_C")).Value = 4;
+                Chiama(uc, "btnAddCentraleKnx_Click", null, EventArgs.Empty);
+                cancella("1/1/4");
+                var resto = new System.Collections.Generic.List<string>();
+                foreach (var r in grid.Rows) resto.Add(r.Cells["_TELEGRAMMAKNX_STR"].Value.ToString());
+                Assert.Equal(new[] { "1/1/2", "1/1/3" }, resto);
+            }
+        }
+
+        [Fact]
         // The list's edit command opens the card on a stored code (mode = its index); Salva renames it in the list.
         public void Scanned_device_card_decodes_the_code_and_saves_the_new_name_in_the_list()
         {

@@ -37,9 +37,11 @@ namespace Centrale5 {
                 // Data point, activation value and restore value, joined by commas in that order.
                 string s = txtDataPoint_Attivazione_DataPoint.Text + "," + txtDataPoint_Attivazione_Valore.Text +","+ txtDataPoint_Ripristino_Valore.Text ;
 
-                // The new row's _INDICE_RIGA is the row count before the add. The delete and edit
+                // The new row's _INDICE_RIGA is one above the highest in use. The delete and edit
                 // handlers find rows by this value.
-                int i = System.Convert.ToInt32(dsCentraleKnx.Rows.Count);
+                int i = 0;
+                foreach (Infragistics.Win.UltraWinDataSource.UltraDataRow r in dsCentraleKnx.Rows)
+                    i = Math.Max(i, System.Convert.ToInt32(r["_INDICE_RIGA"]) + 1);
 
                 // Values must follow the data source's column order: index, key, address, data
                 // point values, description, address again, sync flag.
@@ -667,9 +669,8 @@ namespace Centrale5 {
                         }
 
                         string s1 = DecodificaEventoKNX(sEventoKNX);
-                        // The index is taken after the removal, so it equals the number of
-                        // remaining rows.
-                        int i = System.Convert.ToInt32(dsKnxCentrale.Rows.Count);
+                        // The edited row keeps its old _INDICE_RIGA, so its identity is kept.
+                        int i = iRiga;
 
                         string s2 = DecodificaAzioniCentrale(f.sAzioneIndiceModalita);
                         dsKnxCentrale.Rows.Add(new object[] {
@@ -887,8 +888,10 @@ namespace Centrale5 {
                     {
                         string s4 = DecodificaEventoKNX(s3);
 
-                        // The new row takes the current row count as its _INDICE_RIGA.
-                        int i = System.Convert.ToInt32(dsKnxCentrale.Rows.Count);
+                        // The new row takes one above the highest _INDICE_RIGA in use.
+                        int i = 0;
+                        foreach (Infragistics.Win.UltraWinDataSource.UltraDataRow r in dsKnxCentrale.Rows)
+                            i = Math.Max(i, System.Convert.ToInt32(r["_INDICE_RIGA"]) + 1);
 
                         // Values must follow the data source's column order: index, event key,
                         // action string, event text, action text.
