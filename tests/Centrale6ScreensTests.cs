@@ -204,6 +204,32 @@ namespace Tests
             Assert.Equal(0x42, ram.tastiere[4].flags);
         }
 
+        // A keypad map's object whose state picture is scaled and centred (numeratore/denominatore, st_x/st_y): the maps'
+        // backup, read back, gives the state the same scale and offset.
+        [Fact]
+        public void Maps_backup_read_back_keeps_each_states_scale_and_offset()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.tastiere[4].MapAlien[0].Presente = true;
+            ram.tastiere[4].MapAlien[0].FileName = ram.tastiere[4].MapAlien[0].Img = "casa.jpg";
+            ram.tastiere[4].MapObjectAlien[0].Presente = true;
+            ram.tastiere[4].MapObjectAlien[0].IDMap = 0;
+            ram.tastiere[4].MapObjectAlien[0].Type = "1";
+            ram.tastiere[4].MapObjectAlien[0].stati[2].numeratore = 100;
+            ram.tastiere[4].MapObjectAlien[0].stati[2].denominatore = 400;
+            ram.tastiere[4].MapObjectAlien[0].stati[2].st_y = 25;
+            using (var mappe = new ucConfMaps_ALIEN(ref ram, dg, cliente, 4, null))
+            {
+                var file = new object[] { null };
+                Chiama(mappe, "GeneralFileMaps4Me", file);
+                ram.tastiere[4].MapObjectAlien[0].Presente = false;
+                ram.tastiere[4].MapObjectAlien[0].stati = new general.t_stati[ram.tastiere[4].MapObjectAlien[0].stati.Length];
+                Chiama(mappe, "ConvertiArrayInMappa", 0, file[0]);
+            }
+            var stato = ram.tastiere[4].MapObjectAlien[0].stati[2];
+            Assert.Equal(new uint[] { 100, 400, 0, 25 }, new[] { stato.numeratore, stato.denominatore, stato.st_x, stato.st_y });
+        }
+
         [Fact]
         public void Phone_page_for_several_numbers_keeps_each_numbers_own_areas()
         {

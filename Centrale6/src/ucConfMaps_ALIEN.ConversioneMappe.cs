@@ -450,8 +450,8 @@ namespace Centrale6
                     _RamGlobale.tastiere[_Tastiera].MapObjectAlien[indiceOgg].stati[i].img_type = BitConverter.ToUInt32(oggetto, (DIM_STATUS_STATO * i) + 80);
                     _RamGlobale.tastiere[_Tastiera].MapObjectAlien[indiceOgg].stati[i].numeratore = BitConverter.ToUInt32(oggetto, (DIM_STATUS_STATO * i) + 80 + 4);
                     _RamGlobale.tastiere[_Tastiera].MapObjectAlien[indiceOgg].stati[i].denominatore = BitConverter.ToUInt32(oggetto, (DIM_STATUS_STATO * i) + 80 + 8);
-                    _RamGlobale.tastiere[_Tastiera].MapObjectAlien[indiceOgg].stati[i].numeratore = BitConverter.ToUInt32(oggetto, (DIM_STATUS_STATO * i) + 80 + 12);
-                    _RamGlobale.tastiere[_Tastiera].MapObjectAlien[indiceOgg].stati[i].denominatore = BitConverter.ToUInt32(oggetto, (DIM_STATUS_STATO * i) + 80 + 16);
+                    _RamGlobale.tastiere[_Tastiera].MapObjectAlien[indiceOgg].stati[i].st_x = BitConverter.ToUInt32(oggetto, (DIM_STATUS_STATO * i) + 80 + 12);
+                    _RamGlobale.tastiere[_Tastiera].MapObjectAlien[indiceOgg].stati[i].st_y = BitConverter.ToUInt32(oggetto, (DIM_STATUS_STATO * i) + 80 + 16);
                     _RamGlobale.tastiere[_Tastiera].MapObjectAlien[indiceOgg].stati[i].color_string = BitConverter.ToUInt32(oggetto, (DIM_STATUS_STATO * i) + 80 + 20);
                 }
 
