@@ -253,7 +253,6 @@ namespace Centrale6
 
                                 if (_RamGlobale.tastiere[_Tastiera].MapAlien[CurrentMaps].Presente)
                                 {
-                                    pbMonitor.Controls.Clear();
                                     StructMapToForm(_RamGlobale.tastiere[_Tastiera].MapAlien[CurrentMaps], _RamGlobale.tastiere[_Tastiera].MapObjectAlien);
                                     if (CurrentMaps >= 0)
                                     {
@@ -311,7 +310,6 @@ namespace Centrale6
                 CurrentMaps = 0;
             if (_RamGlobale.tastiere[_Tastiera].MapAlien[CurrentMaps].Presente)
             {
-                pbMonitor.Controls.Clear();
                 StructMapToForm(_RamGlobale.tastiere[_Tastiera].MapAlien[CurrentMaps], _RamGlobale.tastiere[_Tastiera].MapObjectAlien);
             }
             // For an object node, the node is remembered so its highlight can be removed on the

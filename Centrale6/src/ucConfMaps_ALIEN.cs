@@ -141,6 +141,14 @@ namespace Centrale6
 		/// </summary>
 		private void StructMapToForm(general.t_maps_ALIEN Mappa, general.t_mapobject_ALIEN[] MapObject)
 		{
+			for (int c = pbMonitor.Controls.Count - 1; c >= 0; c--)
+			{
+				Control child = pbMonitor.Controls[c];
+				PictureBox childPb = child as PictureBox;
+				if (childPb != null && childPb.Image != null)
+					childPb.Image.Dispose();
+				child.Dispose();
+			}
 			pbMonitor.Controls.Clear();
 			// An empty Img marks a synoptic map, which gets the placeholder picture and an empty
 			// file name.
