@@ -323,7 +323,7 @@ namespace TALMENEX.Multislider {
                         {
                             nnud.Minimum = 0m;
                             var _nud = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(i + 1), true)[0];
-                            nnud.Maximum = _nud.Value;
+                            nnud.Maximum = i == NumeroIndici ? MAX : _nud.Value;
                             break;
                         }
                     case var @case when @case == NumeroIndici:
@@ -382,7 +382,7 @@ namespace TALMENEX.Multislider {
                 case var @case when @case == NumeroIndici:
                     {
                         Indice = (PictureBox)Controls.Find("Indice" + Conversions.ToString(iIndice), true)[0];
-                        UpperIndice = (PictureBox)Controls.Find("Indice" + Conversions.ToString(iIndice - 1), true)[0];
+                        UpperIndice = iIndice == 1 ? Indice : (PictureBox)Controls.Find("Indice" + Conversions.ToString(iIndice - 1), true)[0];
                         Bar = (Panel)Controls.Find("Bar" + Conversions.ToString(iIndice), true)[0];
                         var DownBar = (Panel)Controls.Find("Bar" + Conversions.ToString(iIndice + 1), true)[0];
                         newLocation.X = 77;
@@ -392,7 +392,7 @@ namespace TALMENEX.Multislider {
                         newLocation.X = 77;
                         newLocation.Y = Indice.Location.Y + Indice.Height / 2;
                         Bar.Location = newLocation;
-                        Bar.Height = UpperIndice.Location.Y - Indice.Location.Y;
+                        Bar.Height = (iIndice == 1 ? PictureBox1.Top + PictureBox1.Height - Indice.Height : UpperIndice.Location.Y) - Indice.Location.Y;
                         break;
                     }
                 case 1:
