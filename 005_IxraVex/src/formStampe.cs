@@ -43,6 +43,7 @@ namespace IxraVex
         DataSet dsl;
         
         CrystalDecisions.CrystalReports.Engine.ReportDocument _MyRpt = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+        this.FormClosed += (s, ev) => { _MyRpt.Close(); _MyRpt.Dispose(); };
 
         // Sets the localized window title before the report is built.
         CaricaLingua();

@@ -32,6 +32,7 @@ namespace IxraVex
             personalSettings lopersonal = new personalSettings();
 
             ReportDocument CrReport = new ReportDocument();
+            this.FormClosed += (s, ev) => { CrReport.Close(); CrReport.Dispose(); };
             DataSet dsLogo, dsReport;
 
             CaricaLingua();

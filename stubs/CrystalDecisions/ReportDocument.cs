@@ -113,6 +113,11 @@ namespace CrystalDecisions.CrystalReports.Engine
             DataSource = dataSet;
         }
 
+        /// <summary>Releases the loaded report: the stand-in holds no engine job, so there is nothing to free.</summary>
+        public void Close()
+        {
+        }
+
         public void SetParameterValue(string name, object value)
         {
             IList<ParameterFieldDefinition> fields = DataDefinition.ParameterFields;
