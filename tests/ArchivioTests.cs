@@ -162,6 +162,26 @@ namespace Tests
         }
 
         [Fact]
+        public void Open_solution_dialog_searches_a_name_with_a_star_in_it_as_plain_text()
+        {
+            var dg = TestDatabase.DatiGlobali();
+            DueSoluzioni(dg);
+            using (var host = new Form())
+            {
+                host.Show();
+                var apri = Mostra(host, new IxraVex.frmApriSoluzione(ref dg, null));
+                var lista = (ListView)Campo(apri, "lstRight");
+                var ricerca = (TextBox)Campo(apri, "txtRicerca");
+                ricerca.Text = "Rossi";
+                Chiama(apri, "btnCercaSoluzione_Click");
+                Assert.Equal(new[] { "Villa Rossi" }, lista.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                ricerca.Text = "Villa*Rossi";
+                Chiama(apri, "btnCercaSoluzione_Click");
+                Assert.Empty(lista.Items);
+            }
+        }
+
+        [Fact]
         public void Solutions_exported_to_a_backup_file_are_imported_and_checked_against_the_customers_there()
         {
             var dg = TestDatabase.DatiGlobali();

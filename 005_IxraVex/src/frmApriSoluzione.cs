@@ -331,9 +331,9 @@ namespace IxraVex
             if (filtro != "") filtro += " AND";
 
             // Single quotes are doubled so the name stays inside the filter literal, e.g. O'Neil
-            // becomes O''Neil. An empty search box matches every name. Rows come newest
-            // modification first.
-            dr = dsClienti.Tables[0].Select(filtro + " NOME like '%" + txtRicerca.Text.Replace("'", "''") + "%'", "DATAULTMODIFICA desc");
+            // becomes O''Neil, and brackets and wildcards are wrapped as literals. An empty search
+            // box matches every name. Rows come newest modification first.
+            dr = dsClienti.Tables[0].Select(filtro + " NOME like '%" + frmSoluzioni.EscapeFiltro(txtRicerca.Text) + "%'", "DATAULTMODIFICA desc");
             for (int i = 0; i < dr.Length; i++)
             {
                 // Array order must match the column order: Codice, Nome, Modello, Firmware,

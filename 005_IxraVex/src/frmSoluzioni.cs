@@ -184,7 +184,7 @@ namespace IxraVex
         /// cannot close the string literal. For example, "50%" becomes "50[%]" and "D'Amico"
         /// becomes "D''Amico". An empty input returns an empty string.
         /// </summary>
-        private static string EscapeFiltro(string testo)
+        internal static string EscapeFiltro(string testo)
         {
             StringBuilder sb = new StringBuilder();
             foreach (char c in testo)

@@ -350,9 +350,10 @@ namespace IxraVex
             // The category prefix is always empty here, so only the name filter applies.
             stIdCategoria = "";
             if (stIdCategoria != "") stIdCategoria += " AND";
-            // Single quotes are doubled so the search text stays a valid DataTable filter literal.
+            // Brackets and wildcards are wrapped as literals and single quotes doubled, so the
+            // search text stays a valid DataTable filter literal.
             // The newest records by last modification come first.
-            drRow = dsClienti.Tables[0].Select(stIdCategoria + " NOME like '%" + txtRicerca.Text.Replace("'", "''") + "%'", "DATAULTMODIFICA desc");
+            drRow = dsClienti.Tables[0].Select(stIdCategoria + " NOME like '%" + frmSoluzioni.EscapeFiltro(txtRicerca.Text) + "%'", "DATAULTMODIFICA desc");
 
             for (i = 0; i < drRow.Length; i++)
             {

@@ -162,7 +162,7 @@ namespace IxraVex
             RidimensionaColonneClienti();
         }
 
-        private static string EscapeFiltro(string valore)
+        internal static string EscapeFiltro(string valore)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             foreach (char c in valore ?? "")
