@@ -208,6 +208,8 @@ namespace Tests
             info.Appointments.First().Selected = true;
             Durante(() => Chiama(calendario, "DeleteAppointmentMenu_Click", null, EventArgs.Empty), f => { });
             calendario.Close();
+            // The shorter save replaces the file whole: no tail of the longer one is left after it.
+            System.Xml.Linq.XDocument.Load(dg.path_data + "Appointments.sav");
 
             box = Durante(() => calendario = Ospita(new IxraVex.frmCalendario(ref dg)), f => { });
             Assert.Empty(box);

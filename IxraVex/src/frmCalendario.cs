@@ -348,7 +348,7 @@ namespace IxraVex
 		{
 			// The file name is appended after a backslash, so path_data is expected to have no
 			// trailing separator.
-			FileStream sStream = new FileStream((_DatiGlobali.path_data + "\\Appointments.sav"), System.IO.FileMode.OpenOrCreate);
+			FileStream sStream = new FileStream((_DatiGlobali.path_data + "\\Appointments.sav"), System.IO.FileMode.Create);
 			sStream.Position = 0;
 			// Only the appointments category is written to the file. Other calendar settings are
 			// not saved.
