@@ -336,7 +336,8 @@ namespace IxraVex
             {
                 // Firmware maps release ranges to an index: 1.00–1.09 gives 0, 2.00–2.09 gives 1,
                 // 3.00–3.09 gives 2, 3.10–3.19 gives 3, 4.00–4.09 gives 4. A release outside every
-                // range (e.g. 3.25) leaves Firmware at its previous value, which starts at 0.
+                // range (e.g. 3.25) gives 0, whatever panel was found before.
+                Firmware = 0;
                 if ((cFW >= 1.0 && cFW <= 1.09)) Firmware = 0;
                 else if ((cFW >= 2.0 && cFW <= 2.09)) Firmware = 1;
                 else if ((cFW >= 3.0 && cFW <= 3.09)) Firmware = 2;

@@ -545,6 +545,7 @@ namespace IxraVex
 
             }
             //Controlli per versione Firmware
+            Firmware = 0;
             switch (sModello) {
                 case "PR060":
                 case "PR120":
