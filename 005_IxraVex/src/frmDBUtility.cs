@@ -382,6 +382,9 @@ namespace IxraVex
                 // the upload. It is not reset when the backup finishes.
                 this.Op = "1";
                 this.btn_Stop.Visible = true;
+                this.btnExport_DB_Cloud.Enabled = false;
+                this.btnBkpDisponibili.Enabled = false;
+                this.ugBackup.Enabled = false;
                 this.btn_Stop.Select();
                 // The zip runs on a worker thread while this loop pumps messages, so btn_Stop can
                 // still be clicked. The form is passed in so the worker can report progress on it.
@@ -431,6 +434,9 @@ namespace IxraVex
                 lblProgressUpload.Visible = false;
                 pb2.Visible = false;
                 this.btn_Stop.Visible = false;
+                this.btnExport_DB_Cloud.Enabled = true;
+                this.btnBkpDisponibili.Enabled = true;
+                this.ugBackup.Enabled = true;
             }
         }
 

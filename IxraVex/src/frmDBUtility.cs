@@ -389,6 +389,9 @@ namespace IxraVex
                 // its last value afterwards.
                 Op = "1";
                 btn_Stop.Visible = true;
+                btnExport_DB_Cloud.Enabled = false;
+                btnBkpDisponibili.Enabled = false;
+                ugBackup.Enabled = false;
                 btn_Stop.Select();
                 // Esegue compattazione da thread
                 System.Threading.Tasks.Task TaskZIP = System.Threading.Tasks.Task.Factory.StartNew(() =>
@@ -438,6 +441,9 @@ namespace IxraVex
                 lblProgressUpload.Visible = false;
                 pb2.Visible = false;
                 btn_Stop.Visible = false;
+                btnExport_DB_Cloud.Enabled = true;
+                btnBkpDisponibili.Enabled = true;
+                ugBackup.Enabled = true;
             }
         }
 
