@@ -283,5 +283,24 @@ namespace Tests
                 Assert.Empty(Clienti(dg).Rows);
             }
         }
+
+        // Archivio's SmartLiving import (frmImportSmartLiving) of a file too short to hold a programming: the error is
+        // shown and the wizard is back on its first page, so another file can be chosen.
+        [Fact]
+        public void SmartLiving_import_of_a_too_short_file_shows_the_error_and_goes_back_to_the_first_page()
+        {
+            var dg = TestDatabase.DatiGlobali();
+            string file = Path.Combine(TestDatabase.NuovaCartellaTemporanea(), "impianto.bin");
+            File.WriteAllBytes(file, new byte[4096]);
+            using (var host = new Form())
+            {
+                host.Show();
+                var import = Mostra(host, new IxraVex.frmImportSmartLiving(dg));
+                ((Control)Campo(import, "txtBinFile")).Text = file;
+                ((Control)Campo(import, "txtNomeSoluzione")).Text = "Villa Rossi";
+                Assert.Single(Rispondendo(() => Chiama(import, "btnNext_Click")));
+                Assert.True(((Panel)Campo(import, "panel1")).Visible);
+            }
+        }
     }
 }

@@ -394,9 +394,15 @@ namespace IxraVex
 						break;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				Cursor = Cursors.Default;
+				MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				if (CurrentPage != 1)
+				{
+					CurrentPage = 1;
+					Wizard_Page();
+				}
 			}
 		}
 
@@ -555,6 +561,7 @@ namespace IxraVex
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 
 			LeggiProgrammazioneDaBuffer_Centrale5();
@@ -610,6 +617,7 @@ namespace IxraVex
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 
 			LeggiProgrammazioneDaBuffer_Centrale6();
