@@ -358,5 +358,34 @@ namespace Tests
                 Assert.Equal("Version 3.0.0.0", versione);
             }
         }
+
+        // A group without read/write (bit 24) on a panel tab already read: Read, Write and Quick Write stay off; a group
+        // with every right on the start page: the start page's rules keep Read, Write and Save off.
+        [Fact]
+        public void The_toolbar_offers_read_and_write_only_where_the_tab_and_the_users_group_allow_them()
+        {
+            IxraVex.frmMain main = null;
+            MessageBoxes.Durante(() =>
+            {
+                main = new IxraVex.frmMain();
+                Chiama(main, "frmMain_Load", main, EventArgs.Empty);
+            });
+            using (main)
+            {
+                Func<string, bool> attivo = nome => ((ToolStripItem)Campo(main, nome)).Enabled;
+                main.DatiGlobali.Gruppo.Autorizzazioni = "1111111111111111111111110111111111";
+                main.ArrayClienti[0].CentraleLetta = 1;
+                Chiama(main, "AbilitaDisabilitaToolBarButton", 0);
+                Assert.False(attivo("tsScriviQuick"));
+                Assert.False(attivo("tsScrivi"));
+                Assert.True(attivo("tsSalva"));
+
+                main.DatiGlobali.Gruppo.Autorizzazioni = "1111111111111111111111111111111111";
+                Chiama(main, "refreshMenu", main.ultraTabControl1.Tabs["_start_page"]);
+                Assert.False(attivo("tsLeggi"));
+                Assert.False(attivo("tsScrivi"));
+                Assert.False(attivo("tsSalva"));
+            }
+        }
     }
 }

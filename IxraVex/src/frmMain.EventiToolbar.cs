@@ -354,7 +354,7 @@ namespace IxraVex {
                                     // database.
                                     ArrayClienti[indiceLibero].HashesStrutture_Coresync = myLib.general._HashStruttureCoresync_5(SmartLiving_Ram[slot5]);
                                     ArrayClienti[indiceLibero].CentraleLetta = 1;
-                                    tsScriviQuick.Enabled = true;
+                                    tsScriviQuick.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 24);
                                     // A stored IP address takes priority over the stored
                                     // communication type. Cloud settings are copied only when the
                                     // address is empty and the type is 4. Anything else falls back
@@ -413,7 +413,7 @@ namespace IxraVex {
                                     db6.LoadProgrammazione(ref ArrayClienti[indiceLibero], DatiGlobali, DatiGlobali.path_data + "INIMDATA.fdb", ref SmartLiving_20_40_Ram[slot6], rigaCliente);
                                     ArrayClienti[indiceLibero].HashesStrutture_Coresync = myLib.general._HashStruttureCoresync_6(SmartLiving_20_40_Ram[slot6]);
                                     ArrayClienti[indiceLibero].CentraleLetta = 1;
-                                    tsScriviQuick.Enabled = true;
+                                    tsScriviQuick.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 24);
                                     if (ArrayClienti[indiceLibero].IPAddress != "") {
                                         DatiGlobali.CommSettings[6].TipoComm = ArrayClienti[indiceLibero].TipoComm;
                                         DatiGlobali.CommSettings[6].IPAddress = ArrayClienti[indiceLibero].IPAddress;

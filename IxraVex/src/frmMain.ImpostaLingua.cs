@@ -18,8 +18,9 @@ namespace IxraVex
         /// <summary>
         /// Each toolbar command is tied to one permission bit in the user's group: 0 for users and
         /// groups, 23 for open, archive and save, 24 for read and write, 25 for print, 22 for
-        /// monitoring, 31 for service and 32 for firmware. This method only ever assigns the result
-        /// of the check, so it also re-enables buttons the group is allowed to use.
+        /// monitoring, 31 for service and 32 for firmware. Read, write, save and monitoring are
+        /// only ever turned off here, so the tab rules decide when they are on; the other buttons
+        /// get the result of the check directly.
         /// </summary>
         private void ApplicaAutorizzazioniUtente()
         {
@@ -27,12 +28,12 @@ namespace IxraVex
             tsGruppi.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 0);
             tsApri.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 23);
             tsArchivio.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 23);
-            tsSalva.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 23);
-            tsSalvaCome.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 23);
-            tsLeggi.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 24);
-            tsScrivi.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 24);
+            tsSalva.Enabled &= general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 23);
+            tsSalvaCome.Enabled &= general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 23);
+            tsLeggi.Enabled &= general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 24);
+            tsScrivi.Enabled &= general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 24);
             tsStampa.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 25);
-            tsMonitoraggio.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 22);
+            tsMonitoraggio.Enabled &= general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 22);
             tsService.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 31);
             tsFirmware.Enabled = general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 32);
         }
@@ -489,8 +490,8 @@ namespace IxraVex
             }
 
             // Runs after every tab-based rule, so a button the user's group is not authorised for
-            // ends up disabled even if the rules above enabled it. ApplicaAutorizzazioniUtente
-            // only touches some buttons, so Quick Write is not covered by it.
+            // ends up disabled even if the rules above enabled it. Quick Write is not touched by
+            // ApplicaAutorizzazioniUtente; its permission is checked wherever it is enabled.
             ApplicaAutorizzazioniUtente();
 
             // Lets the toolbar repaint with its new state before control returns to the caller.
@@ -524,7 +525,7 @@ namespace IxraVex
                 tsScrivi.Enabled = true;
                 // Quick Write is offered only once the panel for this tab has been read
                 // (CentraleLetta == 1).
-                tsScriviQuick.Enabled = (ArrayClienti[Indice].CentraleLetta == 1);
+                tsScriviQuick.Enabled = (ArrayClienti[Indice].CentraleLetta == 1) && general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 24);
                 tsService.Enabled = true;
                 tsMonitoraggio.Enabled = true;
                 tsFirmware.Enabled = true;

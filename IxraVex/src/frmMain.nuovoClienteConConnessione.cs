@@ -388,7 +388,7 @@ namespace IxraVex
                                 ArrayClienti[cBusy].HashesStrutture_Coresync = myLib.general._HashStruttureCoresync_5(SmartLiving_Ram[iFreeRAM]);
 
                                 ArrayClienti[cBusy].CentraleLetta = 1;
-                                tsScriviQuick.Enabled = true;
+                                tsScriviQuick.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 24);
 
                                 // A non-empty IP address wins over a cloud connection. Cloud
                                 // settings are applied only when no IP is stored.
@@ -456,7 +456,7 @@ namespace IxraVex
                                     DB.LoadProgrammazione(ref ArrayClienti[cBusy], DatiGlobali, DatiGlobali.path_data + "INIMDATA.fdb", ref SmartLiving_20_40_Ram[iFreeRAMCRpiù], drsoluzione);
                                     ArrayClienti[cBusy].HashesStrutture_Coresync = myLib.general._HashStruttureCoresync_6(SmartLiving_20_40_Ram[iFreeRAMCRpiù]);
                                     ArrayClienti[cBusy].CentraleLetta = 1;
-                                    tsScriviQuick.Enabled = true;
+                                    tsScriviQuick.Enabled = myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, 24);
                                     if (ArrayClienti[cBusy].IPAddress != "")
                                     {
                                         DatiGlobali.CommSettings[6].TipoComm = ArrayClienti[cBusy].TipoComm;
