@@ -1021,7 +1021,7 @@ namespace IxraVex
 			// 
 			// frmMain
 			// 
-			this.AcceptButton = this.btnLogoff;
+			this.AcceptButton = null;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.White;
