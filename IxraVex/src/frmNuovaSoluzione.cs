@@ -462,12 +462,15 @@ namespace IxraVex
                     break;
                 case (int)myLib.Prime5Model.ProFire:
                 case (int)myLib.Prime5Model.Pro1000:
-                    // Only Vers4 is mapped here. Any other release keeps the _Firmware that
+                    // Vers4 and Vers5 are mapped here. Any other release keeps the _Firmware that
                     // DescriviModello set during the hover that came before the click.
                     switch (Convert.ToInt16(cmbFirmwareDisp.Value))
                     {
                         case (int)myLib.FirmwareRelease.Vers4:
                             _Firmware = 0;
+                            break;
+                        case (int)myLib.FirmwareRelease.Vers5:
+                            _Firmware = 1;
                             break;
                     }
                     break;
