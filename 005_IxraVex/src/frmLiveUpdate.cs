@@ -452,6 +452,7 @@ namespace IxraVex
 
                 if (ping != 0)
                 {
+                    tmrPing.Enabled = false;
                     NoInternet = true;
                     if (File.Exists(_downloadPath + "\\" + ManifestFile))
                     {

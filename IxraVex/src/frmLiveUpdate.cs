@@ -488,6 +488,7 @@ namespace IxraVex
                 int status = new MyCloud().test(personal.prime_Url_Data_Cloud);
                 if (status != 0)
                 {
+                    tmrPing.Enabled = false;
                     NoInternet = true;
                     if (File.Exists(this._downloadPath + "\\" + ManifestFile) == true)
                     {
