@@ -161,6 +161,46 @@ namespace Tests
             }
         }
 
+        // Elimina on a selection whose last solution was deleted meanwhile stops at that one; the next Elimina deletes
+        // only the solution then selected.
+        [Fact]
+        public void Elimina_deletes_only_the_solutions_selected_at_that_moment()
+        {
+            var dg = TestDatabase.DatiGlobali();
+            DueSoluzioni(dg);
+            IxraVex.frmMain main = null;
+            MessageBoxes.Durante(() => main = new IxraVex.frmMain());
+            using (main)
+            using (var host = new Form())
+            {
+                host.Show();
+                var archivio = Mostra(host, new IxraVex.frmSoluzioni(ref dg, main));
+                var bar = new globaldatatype.DatiAnagrafici();
+                dg.InizializzaCliente(ref bar, 5, 0, "4.00");
+                bar.Seriale = -1;
+                bar.Nome = "Bar Verdi";
+                bar.Codice = "C5-2";
+                bar.Nazione = "";
+                long nuovo = -1;
+                var cn = new FirebirdSql.Data.FirebirdClient.FbConnection();
+                myLib.general.ApriChiudiConnessione(ref cn, "", "", dg.path_data + "inimdata.fdb", true);
+                myLib.general.SaveCliente(bar, ref nuovo, dg.path_data + "inimdata.fdb", ref cn);
+                cn.Close();
+                Chiama(archivio, "btnCercaSoluzione_Click");
+                var grid = (UltraGrid)Campo(archivio, "dgClienti");
+                UltraGridRow riga(string nome) => grid.Rows.Single(r => (string)r.Cells["_DESCRIZIONE"].Value == nome);
+                riga("Negozio Bianchi").Selected = true;
+                riga("Villa Rossi").Selected = true;
+                new Centrale6.Database((Centrale6.frmMain)null, dg.StringheGlobali).EliminaProgrammazione(Convert.ToInt32(Clienti(dg).Select("NOME = 'Villa Rossi'").Single()["NUMEROSERIE"]), dg.path_data + "INIMDATA.fdb");
+                Assert.ThrowsAny<Exception>(() => Rispondendo(() => Chiama(archivio, "toolStripButton8_Click")));
+
+                Chiama(archivio, "btnCercaSoluzione_Click");
+                riga("Bar Verdi").Selected = true;
+                Rispondendo(() => Chiama(archivio, "toolStripButton8_Click"));
+                Assert.Equal(new[] { "Negozio Bianchi" }, Clienti(dg).Rows.Cast<DataRow>().Select(r => (string)r["NOME"]));
+            }
+        }
+
         [Fact]
         public void Open_solution_dialog_searches_a_name_with_a_star_in_it_as_plain_text()
         {

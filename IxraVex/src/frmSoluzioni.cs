@@ -762,12 +762,13 @@ namespace IxraVex
             {
                 if (dgClienti.Selected.Rows.Count > 0)
                 {
+                    dataRows.Clear();
                     for (int i = 0; i < dgClienti.Selected.Rows.Count; ++i)
                     {
                         PosCliente = Convert.ToInt32(dgClienti.Selected.Rows[i].Cells["_IDSOLUZIONE"].Value);
                         // The selected ids are looked up again in a fresh load of the database.
                         // Indexing with [0] throws if an id is no longer there. The rows are added
-                        // to the dataRows field, which is cleared only at the end.
+                        // to the dataRows field, which is cleared before the loop and at the end.
                         dataRows.Add(ds.Tables[0].Select("" + "NUMEROSERIE=" + PosCliente)[0]);
                     }
 
