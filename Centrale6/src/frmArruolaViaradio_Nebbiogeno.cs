@@ -140,7 +140,7 @@ namespace Centrale6
             }
             catch
             {
-                try { if (myComm != null) myComm.ChiudiConnessione(); } catch { }
+                if (myComm != null) myComm.ChiudiConnessione();
                 cmbListaRicevitori.Items.Clear();
                 cmbListaRicevitori.Items.Add(-1, StringheFunct.CercaStringa(9882, _DatiGlobali.StringheGlobali, 131, true));
                 cmbListaRicevitori.Value = -1;
@@ -288,7 +288,7 @@ namespace Centrale6
 						}
 						catch(Exception)
 						{
-							try { if (myComm != null) myComm.ChiudiConnessione(); } catch { }
+							if (myComm != null) myComm.ChiudiConnessione();
 							ultraLabel1.Text = "";
 							this.Cursor = Cursors.Default;
 						}

@@ -24,7 +24,6 @@ namespace Centrale6
         private bool annulla = false;
         private bool stop = false;
         private bool iniziata = false;
-        private bool arruolamentoInCorso = false;
         private byte _Sirena;
         private byte _TipoSirena;
         private byte Ricevitore;
@@ -102,10 +101,7 @@ namespace Centrale6
 			{
 				// On any failure the list falls back to only the placeholder, so enrollment cannot
 				// start.
-				if (myComm != null)
-				{
-					try { myComm.ChiudiConnessione(); } catch (Exception) { }
-				}
+				if (myComm != null) myComm.ChiudiConnessione();
 				this.cmbListaRicevitori.Items.Clear();
 				this.cmbListaRicevitori.Items.Add(-1, myLib.StringheFunct.CercaStringa(9882, this._DatiGlobali.StringheGlobali, 131, true));
 				this.cmbListaRicevitori.Value = -1;
@@ -256,19 +252,15 @@ namespace Centrale6
 		/// </summary>
 		private void btnArruola_Click(object sender, EventArgs e)
 		{
-			if (this.arruolamentoInCorso)
-			{
-				return;
-			}
 			if (Convert.ToInt32(this.cmbListaRicevitori.Value) != -1)
 			{
 				this.Cursor = Cursors.WaitCursor;
+				this.btnArruola.Enabled = false;
 				// Resets the flags so that a previous cancel or completion does not end the new
 				// polling loop at once.
 				this.stop = false;
 				this.annulla = false;
 				Comm myComm = null;
-				this.arruolamentoInCorso = true;
 				try
 				{
 					this.Ricevitore = Convert.ToByte(this.cmbListaRicevitori.Value);
@@ -295,14 +287,11 @@ namespace Centrale6
 				{
 					this.ultraLabel1.Text = "";
 					this.Cursor = Cursors.Default;
-					if (myComm != null)
-					{
-						try { myComm.ChiudiConnessione(); } catch (Exception) { }
-					}
+					if (myComm != null) myComm.ChiudiConnessione();
 				}
 				finally
 				{
-					this.arruolamentoInCorso = false;
+					this.btnArruola.Enabled = true;
 				}
 			}
 			else
