@@ -550,19 +550,12 @@ namespace IxraVex
 			byte[] buffCustomData = new byte[Convert.ToInt32(_SourceLen - customBuff_start)];
 
 			int[] return_value = new int[1];
-			try
-			{
-				// The native library reads the source file by path and writes the converted EEP,
-				// EXF, message and custom blocks straight into the preallocated arrays. Those
-				// arrays must be at least as large as the library writes, which is why they are
-				// fixed at the MAX_LEN sizes. The firmware is passed as the combo's data value
-				// (for example 310 for "3.10"), and the model as the raw combo value 0..5.
-				converti_dati_sl(Encoding.ASCII.GetBytes(txtBinFile.Text.Trim().Replace("/", "//")), BuffPrgDEST_EEP_Centrale5, BuffPrgDEST_EXF_Centrale5, BuffMsgDEST_Centrale5, buffCustomData, Convert.ToInt32(cmbFirmwareSoluzione.Value), Convert.ToInt32(cmbModelloSoluzione.Value), return_value);
-			}
-			catch (Exception)
-			{
-				throw;
-			}
+			// The native library reads the source file by path and writes the converted EEP,
+			// EXF, message and custom blocks straight into the preallocated arrays. Those
+			// arrays must be at least as large as the library writes, which is why they are
+			// fixed at the MAX_LEN sizes. The firmware is passed as the combo's data value
+			// (for example 310 for "3.10"), and the model as the raw combo value 0..5.
+			converti_dati_sl(Encoding.ASCII.GetBytes(txtBinFile.Text.Trim().Replace("/", "//")), BuffPrgDEST_EEP_Centrale5, BuffPrgDEST_EXF_Centrale5, BuffMsgDEST_Centrale5, buffCustomData, Convert.ToInt32(cmbFirmwareSoluzione.Value), Convert.ToInt32(cmbModelloSoluzione.Value), return_value);
 
 			LeggiProgrammazioneDaBuffer_Centrale5();
 
@@ -609,16 +602,9 @@ namespace IxraVex
 			byte[] buffCustomData = new byte[Convert.ToInt32(_SourceLen - customBuff_start)];
 
 			int[] return_value = new int[1];
-			try
-			{
-				// Same layout and rules as the family 5 call. The model passed is still the combo
-				// value 4 or 5, not the 0/1 that is used to build the RAM structure.
-				converti_dati_sl(Encoding.ASCII.GetBytes(txtBinFile.Text.Trim().Replace("/", "//")), BuffPrgDEST_EEP_Centrale6, BuffPrgDEST_EXF_Centrale6, BuffMsgDEST_Centrale6, buffCustomData, Convert.ToInt32(cmbFirmwareSoluzione.Value), Convert.ToInt32(cmbModelloSoluzione.Value), return_value);
-			}
-			catch (Exception)
-			{
-				throw;
-			}
+			// Same layout and rules as the family 5 call. The model passed is still the combo
+			// value 4 or 5, not the 0/1 that is used to build the RAM structure.
+			converti_dati_sl(Encoding.ASCII.GetBytes(txtBinFile.Text.Trim().Replace("/", "//")), BuffPrgDEST_EEP_Centrale6, BuffPrgDEST_EXF_Centrale6, BuffMsgDEST_Centrale6, buffCustomData, Convert.ToInt32(cmbFirmwareSoluzione.Value), Convert.ToInt32(cmbModelloSoluzione.Value), return_value);
 
 			LeggiProgrammazioneDaBuffer_Centrale6();
 
