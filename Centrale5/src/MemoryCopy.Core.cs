@@ -3534,81 +3534,81 @@ namespace Centrale5
             // command into one buffer and writes the whole area; any other value packs only
             // command quale and writes it at its own offset. Returns true only when write_d_d
             // returns 0.
-            byte[] array;
-            byte[] array2 = new byte[general.MAX_NUM_SIZE_DESCR_HTTP_OUT];
-            byte[] array3 = new byte[general.MAX_NUM_CHAR_STR_HTTP_OUT];
-            byte[] array4 = new byte[general.MAX_NUM_BODY_HTTP_OUT];
+            byte[] buffer;
+            byte[] descrizione = new byte[general.MAX_NUM_SIZE_DESCR_HTTP_OUT];
+            byte[] stringa = new byte[general.MAX_NUM_CHAR_STR_HTTP_OUT];
+            byte[] body = new byte[general.MAX_NUM_BODY_HTTP_OUT];
             int i;
             int j;
             int estractor;
             int estractor2;
             int estractor3;
             int estractor4;
-            int num;
+            int evento;
             // 65535 is the "all commands" selector; every other value is used directly as an index
             // into comandi_http_out and as a record number in the image, so it must be below the
             // number of commands.
             if (quale == 65535)
             {
-                array = new byte[mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT];
-                array2 = new byte[general.MAX_NUM_SIZE_DESCR_HTTP_OUT];
-                array3 = new byte[general.MAX_NUM_CHAR_STR_HTTP_OUT];
-                array4 = new byte[general.MAX_NUM_BODY_HTTP_OUT];
+                buffer = new byte[mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT];
+                descrizione = new byte[general.MAX_NUM_SIZE_DESCR_HTTP_OUT];
+                stringa = new byte[general.MAX_NUM_CHAR_STR_HTTP_OUT];
+                body = new byte[general.MAX_NUM_BODY_HTTP_OUT];
                 for (estractor = 0; estractor < general.MAX_NUM_STRINGHE_HTTP_OUT; estractor++)
                 {
                     // The description is passed to MyGetBytes with the fixed field size, so the
-                    // whole field of array2 is then copied byte by byte.
-                    array2 = MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].descrizione), general.MAX_NUM_SIZE_DESCR_HTTP_OUT);
+                    // whole field of descrizione is then copied byte by byte.
+                    descrizione = MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].descrizione), general.MAX_NUM_SIZE_DESCR_HTTP_OUT);
                     for (i = 0; i < general.MAX_NUM_SIZE_DESCR_HTTP_OUT; i++)
                     {
                         // Each command takes MAX_NUM_DATI_COMANDI_HTTP_OUT bytes, so command
                         // estractor starts at estractor * MAX_NUM_DATI_COMANDI_HTTP_OUT. For
                         // example, with a record size of 600, command 2 starts at byte 1200.
-                        array[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + i] = array2[i];
+                        buffer[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + i] = descrizione[i];
                     }
                     //copio la stringa
-                    Array.Copy(MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].stringa)), array3, MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].stringa)).Length);
+                    Array.Copy(MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].stringa)), stringa, MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].stringa)).Length);
                     //scrivo nel database RAM
                     for (estractor2 = 0; estractor2 < general.MAX_NUM_CHAR_STR_HTTP_OUT; estractor2++)
                     {
                         // The URL string sits right after the description inside the record.
-                        array[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + general.MAX_NUM_SIZE_DESCR_HTTP_OUT + estractor2] = array3[estractor2];
+                        buffer[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + general.MAX_NUM_SIZE_DESCR_HTTP_OUT + estractor2] = stringa[estractor2];
                     }
-                    // array3 is reused by every command, so it is cleared here. Without this, a
+                    // stringa is reused by every command, so it is cleared here. Without this, a
                     // shorter URL in the next command would keep the tail bytes of the previous
                     // one.
-                    Array.Clear(array3, 0, general.MAX_NUM_CHAR_STR_HTTP_OUT);                    
+                    Array.Clear(stringa, 0, general.MAX_NUM_CHAR_STR_HTTP_OUT);                    
                     //copio il body
-                    Array.Copy(MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].payload)), array4, MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].payload)).Length);
+                    Array.Copy(MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].payload)), body, MyGetBytes(string.Concat<char>(_ram.comandi_http_out[estractor].payload)).Length);
                     //scrivo nel database RAM
                     for (estractor3 = 0; estractor3 < general.MAX_NUM_BODY_HTTP_OUT; estractor3++)
                     {
                         // The body follows the description and the URL.
-                        array[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT) + estractor3] = array4[estractor3];
+                        buffer[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT) + estractor3] = body[estractor3];
                     }
                     // The same reuse applies to the body buffer, which keeps a shorter payload
                     // from inheriting bytes from the previous command.
-                    Array.Clear(array4, 0, general.MAX_NUM_BODY_HTTP_OUT);
+                    Array.Clear(body, 0, general.MAX_NUM_BODY_HTTP_OUT);
                     for (estractor4 = 0; estractor4 < general.MAX_NUM_EVENTS_HTTP_OUT; estractor4++)
                     {
                         // Each event is 16 bits, stored as two bytes with the low byte first. For
                         // example, event 0x0123 is written as 0x23 and then 0x01.
-                        array[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + estractor4 * 2] = (byte)(_ram.comandi_http_out[estractor].eventi[estractor4] & 0xFF);
-                        array[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + estractor4 * 2 + 1] = (byte)((_ram.comandi_http_out[estractor].eventi[estractor4] & 0xFF00) >> 8);
+                        buffer[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + estractor4 * 2] = (byte)(_ram.comandi_http_out[estractor].eventi[estractor4] & 0xFF);
+                        buffer[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + estractor4 * 2 + 1] = (byte)((_ram.comandi_http_out[estractor].eventi[estractor4] & 0xFF00) >> 8);
                     }
                     // The timeout comes right after the event list, as 16 bits with the low byte
                     // first. Only the lower 16 bits of the value are kept.
-                    array[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + general.MAX_NUM_EVENTS_HTTP_OUT * 2] = (byte)(_ram.comandi_http_out[estractor].timeout & 0xFF);
-                    array[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 1] = (byte)((_ram.comandi_http_out[estractor].timeout & 0xFF00) >> 8);
+                    buffer[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + general.MAX_NUM_EVENTS_HTTP_OUT * 2] = (byte)(_ram.comandi_http_out[estractor].timeout & 0xFF);
+                    buffer[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 1] = (byte)((_ram.comandi_http_out[estractor].timeout & 0xFF00) >> 8);
 
                     // After the timeout come one byte for comm_type and one byte for auth. These
                     // two bytes are the last of the record written here.
-                    array[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 2] = _ram.comandi_http_out[estractor].comm_type;
-                    array[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 3] = _ram.comandi_http_out[estractor].auth;
+                    buffer[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 2] = _ram.comandi_http_out[estractor].comm_type;
+                    buffer[estractor * general.MAX_NUM_DATI_COMANDI_HTTP_OUT + (general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT) + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 3] = _ram.comandi_http_out[estractor].auth;
                 }
 
                 //salvo l'informazione
-                if (write_d_d(array, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, 0xFF) == 0)
+                if (write_d_d(buffer, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, 0xFF) == 0)
                 {
                     return true;
                 }
@@ -3621,47 +3621,47 @@ namespace Centrale5
             {
                 // When a single command is written, it is packed from offset 0 in a buffer of one
                 // record, using the same layout as the loop above.
-                byte[] array5 = new byte[general.MAX_NUM_DATI_COMANDI_HTTP_OUT];
+                byte[] singolo = new byte[general.MAX_NUM_DATI_COMANDI_HTTP_OUT];
 
-                array2 = new byte[general.MAX_NUM_SIZE_DESCR_HTTP_OUT];
-                array3 = new byte[general.MAX_NUM_CHAR_STR_HTTP_OUT];
-                array4 = new byte[general.MAX_NUM_BODY_HTTP_OUT];
+                descrizione = new byte[general.MAX_NUM_SIZE_DESCR_HTTP_OUT];
+                stringa = new byte[general.MAX_NUM_CHAR_STR_HTTP_OUT];
+                body = new byte[general.MAX_NUM_BODY_HTTP_OUT];
                 //copio il descrittore
-                array2 = MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].descrizione), general.MAX_NUM_SIZE_DESCR_HTTP_OUT);
+                descrizione = MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].descrizione), general.MAX_NUM_SIZE_DESCR_HTTP_OUT);
                 for (i = 0; i < general.MAX_NUM_SIZE_DESCR_HTTP_OUT; i++)
                 {
-                    array5[i] = array2[i];
+                    singolo[i] = descrizione[i];
                 }
                 //copio la stringa
-                Array.Copy(MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].stringa)), array3, MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].stringa)).Length);
+                Array.Copy(MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].stringa)), stringa, MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].stringa)).Length);
                 //scrivo nel database RAM
                 for (j = 0; j < general.MAX_NUM_CHAR_STR_HTTP_OUT; j++)
                 {
-                    array5[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + j] = array3[j];
+                    singolo[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + j] = stringa[j];
                 }
-                Array.Clear(array3, 0, general.MAX_NUM_CHAR_STR_HTTP_OUT);
+                Array.Clear(stringa, 0, general.MAX_NUM_CHAR_STR_HTTP_OUT);
                 //copio il body
-                Array.Copy(MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].payload)), array4, MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].payload)).Length);
+                Array.Copy(MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].payload)), body, MyGetBytes(string.Concat<char>(_ram.comandi_http_out[quale].payload)).Length);
                 //scrivo nel database RAM
                 for (j = 0; j < general.MAX_NUM_BODY_HTTP_OUT; j++)
                 {
-                    array5[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + j] = array4[j];
+                    singolo[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + j] = body[j];
                 }
-                Array.Clear(array4, 0, general.MAX_NUM_BODY_HTTP_OUT);
+                Array.Clear(body, 0, general.MAX_NUM_BODY_HTTP_OUT);
 
-                for (num = 0; num < general.MAX_NUM_EVENTS_HTTP_OUT; num++)
+                for (evento = 0; evento < general.MAX_NUM_EVENTS_HTTP_OUT; evento++)
                 {
-                    array5[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + num * 2] = (byte)(_ram.comandi_http_out[quale].eventi[num] & 0xFF);
-                    array5[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + num * 2 + 1] = (byte)((_ram.comandi_http_out[quale].eventi[num] & 0xFF00) >> 8);
+                    singolo[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + evento * 2] = (byte)(_ram.comandi_http_out[quale].eventi[evento] & 0xFF);
+                    singolo[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + evento * 2 + 1] = (byte)((_ram.comandi_http_out[quale].eventi[evento] & 0xFF00) >> 8);
                 }
-                array5[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + general.MAX_NUM_EVENTS_HTTP_OUT * 2] = (byte)(_ram.comandi_http_out[quale].timeout & 0xFF);
-                array5[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 1] = (byte)((_ram.comandi_http_out[quale].timeout & 0xFF00) >> 8);
+                singolo[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + general.MAX_NUM_EVENTS_HTTP_OUT * 2] = (byte)(_ram.comandi_http_out[quale].timeout & 0xFF);
+                singolo[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 1] = (byte)((_ram.comandi_http_out[quale].timeout & 0xFF00) >> 8);
 
-                array5[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 2] = _ram.comandi_http_out[quale].comm_type;
-                array5[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 3] = _ram.comandi_http_out[quale].auth;
+                singolo[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 2] = _ram.comandi_http_out[quale].comm_type;
+                singolo[general.MAX_NUM_SIZE_DESCR_HTTP_OUT + general.MAX_NUM_CHAR_STR_HTTP_OUT + general.MAX_NUM_BODY_HTTP_OUT + general.MAX_NUM_EVENTS_HTTP_OUT * 2 + 3] = _ram.comandi_http_out[quale].auth;
 
                 //salvo l'informazione
-                if (write_d_d(array5, general.MAX_NUM_DATI_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out + general.MAX_NUM_DATI_COMANDI_HTTP_OUT*quale, general.MAX_NUM_DATI_COMANDI_HTTP_OUT, 0xFF) == 0)
+                if (write_d_d(singolo, general.MAX_NUM_DATI_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out + general.MAX_NUM_DATI_COMANDI_HTTP_OUT*quale, general.MAX_NUM_DATI_COMANDI_HTTP_OUT, 0xFF) == 0)
                 {
                     return true;
                 }
