@@ -2,7 +2,6 @@ using System;
 using System.Text;
 
 
-using System.Text;
 
 namespace Centrale5 
 {
