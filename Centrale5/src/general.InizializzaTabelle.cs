@@ -18,7 +18,7 @@ namespace Centrale5
             {
                 // The number starts at 1 and is computed as an int. Index 0 gives "<label> 1", and
                 // index 254 gives "<label> 255" without wrapping.
-                ico[(int)a].descrizione = myLib.StringheFunct.CercaStringa(9037, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(a + 1);
+                ico[a].descrizione = myLib.StringheFunct.CercaStringa(9037, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(a + 1);
             }
         }
 
@@ -30,19 +30,19 @@ namespace Centrale5
         {
             for (byte a = 0; a < general.MAX_NUM_TELEFONO; a++)
             {
-                descr.telefono[(int)a].descrizione = myLib.StringheFunct.CercaStringa(9004, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(a + 1);
-                numeritel[(int)a].numero = "";
-                numeritel[(int)a].data.codice_cliente = "";
-                numeritel[(int)a].data.listen_time = 0;
-                numeritel[(int)a].data.tipo = 0;
-                numeritel[(int)a].data.opzioni.send_sms = 0;
-                numeritel[(int)a].data.opzioni.nexus_polling = 0;
-                numeritel[(int)a].data.opzioni.sia_ip_polling = 0;
-                numeritel[(int)a].data.opzioni.free2 = 0;
-                numeritel[(int)a].data.opzioni.free3 = 0;
-                numeritel[(int)a].data.opzioni.free4 = 0;
-                numeritel[(int)a].data.opzioni.free5 = 0;
-                numeritel[(int)a].data.opzioni.free6 = 0;
+                descr.telefono[a].descrizione = myLib.StringheFunct.CercaStringa(9004, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(a + 1);
+                numeritel[a].numero = "";
+                numeritel[a].data.codice_cliente = "";
+                numeritel[a].data.listen_time = 0;
+                numeritel[a].data.tipo = 0;
+                numeritel[a].data.opzioni.send_sms = 0;
+                numeritel[a].data.opzioni.nexus_polling = 0;
+                numeritel[a].data.opzioni.sia_ip_polling = 0;
+                numeritel[a].data.opzioni.free2 = 0;
+                numeritel[a].data.opzioni.free3 = 0;
+                numeritel[a].data.opzioni.free4 = 0;
+                numeritel[a].data.opzioni.free5 = 0;
+                numeritel[a].data.opzioni.free6 = 0;
             }
         }
 
@@ -53,19 +53,19 @@ namespace Centrale5
         {
             for (byte a = 0; a < general.MAX_NUM_PARTIZIONI; a++)
             {
-                descr.aree[(int)a].descrizione = myLib.StringheFunct.CercaStringa(9002, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(a + 1);
-                aree[(int)a].tempo_uscita = 0;
-                aree[(int)a].tempo_ingresso = 0;
-                aree[(int)a].tempo_ingresso2 = 0;
-                aree[(int)a].tempo_preavviso = 0;
-                aree[(int)a].tempo_ronda = 0;
-                aree[(int)a].tempo_and = 0;
-                aree[(int)a].timer = 0;
-                aree[(int)a].free1 = 0;
-                aree[(int)a].free2 = 0;
-                aree[(int)a].opzioni.reset_tel = 0;
-                aree[(int)a].opzioni.autoreset = 0;
-                aree[(int)a].opzioni.self_arm = 0;
+                descr.aree[a].descrizione = myLib.StringheFunct.CercaStringa(9002, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(a + 1);
+                aree[a].tempo_uscita = 0;
+                aree[a].tempo_ingresso = 0;
+                aree[a].tempo_ingresso2 = 0;
+                aree[a].tempo_preavviso = 0;
+                aree[a].tempo_ronda = 0;
+                aree[a].tempo_and = 0;
+                aree[a].timer = 0;
+                aree[a].free1 = 0;
+                aree[a].free2 = 0;
+                aree[a].opzioni.reset_tel = 0;
+                aree[a].opzioni.autoreset = 0;
+                aree[a].opzioni.self_arm = 0;
             }
         }
 
@@ -77,32 +77,32 @@ namespace Centrale5
         {
             for (byte a = 0; a < general.MAX_NUM_TIMERS; a++)
             {
-                desc.timers[(int)a].descrizione = myLib.StringheFunct.CercaStringa(9003, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(a + 1);
+                desc.timers[a].descrizione = myLib.StringheFunct.CercaStringa(9003, datiglob.StringheGlobali, 0, true) + " " + System.Convert.ToString(a + 1);
                 for (byte b = 0; b < general.MAX_NUM_DAYSOFWEEK; b++)
                 {
                     // 255 is outside the 0–23 hour and 0–59 minute ranges, so a cleared slot
                     // cannot be read as a real time. Both on/off pairs of every day are cleared.
-                    timers[(int)a].week_days[(int)b].h_on = 255;
-                    timers[(int)a].week_days[(int)b].min_on = 255;
-                    timers[(int)a].week_days[(int)b].h_off = 255;
-                    timers[(int)a].week_days[(int)b].min_off = 255;
-                    timers[(int)a].week_days[(int)b].h_on2 = 255;
-                    timers[(int)a].week_days[(int)b].min_on2 = 255;
-                    timers[(int)a].week_days[(int)b].h_off2 = 255;
-                    timers[(int)a].week_days[(int)b].min_off2 = 255;
+                    timers[a].week_days[b].h_on = 255;
+                    timers[a].week_days[b].min_on = 255;
+                    timers[a].week_days[b].h_off = 255;
+                    timers[a].week_days[b].min_off = 255;
+                    timers[a].week_days[b].h_on2 = 255;
+                    timers[a].week_days[b].min_on2 = 255;
+                    timers[a].week_days[b].h_off2 = 255;
+                    timers[a].week_days[b].min_off2 = 255;
                 }
                 for (byte e = 0; e < general.MAX_NUM_EXCEPTIONS; e++)
                 {
                     // 255 is outside any valid day or month number, so a cleared exception cannot
                     // match a real date.
-                    timers[(int)a].exceptions[(int)e].giorno_start = 255;
-                    timers[(int)a].exceptions[(int)e].giorno_stop = 255;
-                    timers[(int)a].exceptions[(int)e].mese_start = 255;
-                    timers[(int)a].exceptions[(int)e].mese_stop = 255;
-                    timers[(int)a].exceptions[(int)e].giorno.h_on = 255;
-                    timers[(int)a].exceptions[(int)e].giorno.min_on = 255;
-                    timers[(int)a].exceptions[(int)e].giorno.h_off = 255;
-                    timers[(int)a].exceptions[(int)e].giorno.min_off = 255;
+                    timers[a].exceptions[e].giorno_start = 255;
+                    timers[a].exceptions[e].giorno_stop = 255;
+                    timers[a].exceptions[e].mese_start = 255;
+                    timers[a].exceptions[e].mese_stop = 255;
+                    timers[a].exceptions[e].giorno.h_on = 255;
+                    timers[a].exceptions[e].giorno.min_on = 255;
+                    timers[a].exceptions[e].giorno.h_off = 255;
+                    timers[a].exceptions[e].giorno.min_off = 255;
                 }
             }
         }
@@ -166,64 +166,64 @@ namespace Centrale5
         {
             for (byte a = 0; a < general.MAX_NUM_PROXI; a++)
             {
-                rice[(int)a].dati = false;
-                rice[(int)a].ric_dati_extra.data1 = 255;
-                rice[(int)a].ric_dati_extra.data2 = 255;
-                rice[(int)a].ric_dati_extra.data3 = 255;
-                rice[(int)a].ric_dati_extra.data4 = 255;
+                rice[a].dati = false;
+                rice[a].ric_dati_extra.data1 = 255;
+                rice[a].ric_dati_extra.data2 = 255;
+                rice[a].ric_dati_extra.data3 = 255;
+                rice[a].ric_dati_extra.data4 = 255;
                 // data5 is the only extra receiver field that does not start at 255 or 0.
-                rice[(int)a].ric_dati_extra.data5 = 12;
+                rice[a].ric_dati_extra.data5 = 12;
                 // data6 and its copy are cleared together, so both start equal.
-                rice[(int)a].ric_dati_extra.data6 = 0;
-                rice[(int)a].ric_dati_extra.data6_Copia = 0;
-                rice[(int)a].ric_dati_extra.data7 = 255;
+                rice[a].ric_dati_extra.data6 = 0;
+                rice[a].ric_dati_extra.data6_Copia = 0;
+                rice[a].ric_dati_extra.data7 = 255;
                 // Every receiver entry's associazioni_terminali and prg_sensori_ricevitore arrays
                 // must already exist with at least MAX_NUM_SENSORI_RICEVITORE entries. The int
                 // counter puts no byte limit on this constant.
-                for (int b = 0; b < (int)general.MAX_NUM_SENSORI_RICEVITORE; b++)
+                for (int b = 0; b < general.MAX_NUM_SENSORI_RICEVITORE; b++)
                 {
-                    rice[(int)a].associazioni_terminali[b].Terminale1 = 255;
-                    rice[(int)a].associazioni_terminali[b].Terminale2 = 255;
-                    rice[(int)a].associazioni_terminali[b].Terminale3 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data1 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data2 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data3 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data4 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data5 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data6 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data7 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data8 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data9 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data10 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data11 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data12 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data13 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data14 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data15 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data16 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data17 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data18 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data19 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data20 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data21 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data22 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data23 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data24 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data25 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data26 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data27 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data28 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data29 = 255;
-                    rice[(int)a].prg_sensori_ricevitore[b].data30 = 255;
+                    rice[a].associazioni_terminali[b].Terminale1 = 255;
+                    rice[a].associazioni_terminali[b].Terminale2 = 255;
+                    rice[a].associazioni_terminali[b].Terminale3 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data1 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data2 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data3 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data4 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data5 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data6 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data7 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data8 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data9 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data10 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data11 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data12 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data13 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data14 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data15 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data16 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data17 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data18 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data19 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data20 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data21 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data22 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data23 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data24 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data25 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data26 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data27 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data28 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data29 = 255;
+                    rice[a].prg_sensori_ricevitore[b].data30 = 255;
                 }
                 // prg_chiavi_ricevitore must already hold at least MAX_NUM_CHIAVI_BS100_BS200
                 // entries.
-                for (int b = 0; b < (int)general.MAX_NUM_CHIAVI_BS100_BS200; b++)
+                for (int b = 0; b < general.MAX_NUM_CHIAVI_BS100_BS200; b++)
                 {
-                    rice[(int)a].prg_chiavi_ricevitore[b].Mode = 255;
-                    rice[(int)a].prg_chiavi_ricevitore[b].SN1 = 255;
-                    rice[(int)a].prg_chiavi_ricevitore[b].SN2 = 255;
-                    rice[(int)a].prg_chiavi_ricevitore[b].SN3 = 255;
+                    rice[a].prg_chiavi_ricevitore[b].Mode = 255;
+                    rice[a].prg_chiavi_ricevitore[b].SN1 = 255;
+                    rice[a].prg_chiavi_ricevitore[b].SN2 = 255;
+                    rice[a].prg_chiavi_ricevitore[b].SN3 = 255;
                 }
             }
         }
