@@ -3368,16 +3368,16 @@ namespace Centrale5
                 {
                     // The shift is done on an int before the conversion, so it cannot overflow.
                     // For example, bytes 0x10, 0x02 give 0x0210.
-                    _ram.zone_in_and[conta].eventi[(byte)0] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 0]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 1] << 8));
-                    _ram.zone_in_and[conta].eventi[(byte)1] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 2]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 3] << 8));
-                    _ram.zone_in_and[conta].eventi[(byte)2] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 4]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 5] << 8));
-                    _ram.zone_in_and[conta].eventi[(byte)3] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 6]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 7] << 8));
-                    _ram.zone_in_and[conta].eventi[(byte)4] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 8]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 9] << 8));
-                    _ram.zone_in_and[conta].attivazione[(byte)0] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 10];
-                    _ram.zone_in_and[conta].attivazione[(byte)1] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 11];
-                    _ram.zone_in_and[conta].attivazione[(byte)2] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 12];
-                    _ram.zone_in_and[conta].attivazione[(byte)3] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 13];
-                    _ram.zone_in_and[conta].attivazione[(byte)4] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 14];
+                    _ram.zone_in_and[conta].eventi[0] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 0]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 1] << 8));
+                    _ram.zone_in_and[conta].eventi[1] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 2]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 3] << 8));
+                    _ram.zone_in_and[conta].eventi[2] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 4]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 5] << 8));
+                    _ram.zone_in_and[conta].eventi[3] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 6]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 7] << 8));
+                    _ram.zone_in_and[conta].eventi[4] = (UInt16)(Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 8]) + Convert.ToUInt16(bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 9] << 8));
+                    _ram.zone_in_and[conta].attivazione[0] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 10];
+                    _ram.zone_in_and[conta].attivazione[1] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 11];
+                    _ram.zone_in_and[conta].attivazione[2] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 12];
+                    _ram.zone_in_and[conta].attivazione[3] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 13];
+                    _ram.zone_in_and[conta].attivazione[4] = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 14];
                     _ram.zone_in_and[conta].tempo = bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 15];
                 }
             }
@@ -3386,16 +3386,16 @@ namespace Centrale5
                 byte[] bbyte = new byte[general.MAX_NUM_DATI_ZONE_AND];
                 // The address of a record is the base address plus quale times the record size.
                 if (read_d_d(ref bbyte, general.MAX_NUM_DATI_ZONE_AND, mappaRam.exf_prg_zone_in_and + general.MAX_NUM_DATI_ZONE_AND * quale, general.MAX_NUM_DATI_ZONE_AND, 0xFF) != 0) goto nodata;
-                _ram.zone_in_and[quale].eventi[(byte)0] = (UInt16)(Convert.ToUInt16(bbyte[0]) + Convert.ToUInt16(bbyte[1] << 8));
-                _ram.zone_in_and[quale].eventi[(byte)1] = (UInt16)(Convert.ToUInt16(bbyte[2]) + Convert.ToUInt16(bbyte[3] << 8));
-                _ram.zone_in_and[quale].eventi[(byte)2] = (UInt16)(Convert.ToUInt16(bbyte[4]) + Convert.ToUInt16(bbyte[5] << 8));
-                _ram.zone_in_and[quale].eventi[(byte)3] = (UInt16)(Convert.ToUInt16(bbyte[6]) + Convert.ToUInt16(bbyte[7] << 8));
-                _ram.zone_in_and[quale].eventi[(byte)4] = (UInt16)(Convert.ToUInt16(bbyte[8]) + Convert.ToUInt16(bbyte[9] << 8));
-                _ram.zone_in_and[quale].attivazione[(byte)0] = bbyte[10];
-                _ram.zone_in_and[quale].attivazione[(byte)1] = bbyte[11];
-                _ram.zone_in_and[quale].attivazione[(byte)2] = bbyte[12];
-                _ram.zone_in_and[quale].attivazione[(byte)3] = bbyte[13];
-                _ram.zone_in_and[quale].attivazione[(byte)4] = bbyte[14];
+                _ram.zone_in_and[quale].eventi[0] = (UInt16)(Convert.ToUInt16(bbyte[0]) + Convert.ToUInt16(bbyte[1] << 8));
+                _ram.zone_in_and[quale].eventi[1] = (UInt16)(Convert.ToUInt16(bbyte[2]) + Convert.ToUInt16(bbyte[3] << 8));
+                _ram.zone_in_and[quale].eventi[2] = (UInt16)(Convert.ToUInt16(bbyte[4]) + Convert.ToUInt16(bbyte[5] << 8));
+                _ram.zone_in_and[quale].eventi[3] = (UInt16)(Convert.ToUInt16(bbyte[6]) + Convert.ToUInt16(bbyte[7] << 8));
+                _ram.zone_in_and[quale].eventi[4] = (UInt16)(Convert.ToUInt16(bbyte[8]) + Convert.ToUInt16(bbyte[9] << 8));
+                _ram.zone_in_and[quale].attivazione[0] = bbyte[10];
+                _ram.zone_in_and[quale].attivazione[1] = bbyte[11];
+                _ram.zone_in_and[quale].attivazione[2] = bbyte[12];
+                _ram.zone_in_and[quale].attivazione[3] = bbyte[13];
+                _ram.zone_in_and[quale].attivazione[4] = bbyte[14];
                 _ram.zone_in_and[quale].tempo = bbyte[15];
             }
             return true;
@@ -3411,21 +3411,21 @@ namespace Centrale5
                 byte[] bbyte = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
                 for (int conta = 0; conta < general.MAX_NUM_ZONE_IN_AND; conta++)
                 {
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 0] = (byte)(_ram.zone_in_and[conta].eventi[(byte)0] & 0xFF);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 1] = (byte)((_ram.zone_in_and[conta].eventi[(byte)0] & 0xFF00) >> 8);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 2] = (byte)(_ram.zone_in_and[conta].eventi[(byte)1] & 0xFF);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 3] = (byte)((_ram.zone_in_and[conta].eventi[(byte)1] & 0xFF00) >> 8);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 4] = (byte)(_ram.zone_in_and[conta].eventi[(byte)2] & 0xFF);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 5] = (byte)((_ram.zone_in_and[conta].eventi[(byte)2] & 0xFF00) >> 8);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 6] = (byte)(_ram.zone_in_and[conta].eventi[(byte)3] & 0xFF);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 7] = (byte)((_ram.zone_in_and[conta].eventi[(byte)3] & 0xFF00) >> 8);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 8] = (byte)(_ram.zone_in_and[conta].eventi[(byte)4] & 0xFF);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 9] = (byte)((_ram.zone_in_and[conta].eventi[(byte)4] & 0xFF00) >> 8);
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 10] = _ram.zone_in_and[conta].attivazione[(byte)0];
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 11] = _ram.zone_in_and[conta].attivazione[(byte)1];
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 12] = _ram.zone_in_and[conta].attivazione[(byte)2];
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 13] = _ram.zone_in_and[conta].attivazione[(byte)3];
-                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 14] = _ram.zone_in_and[conta].attivazione[(byte)4];
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 0] = (byte)(_ram.zone_in_and[conta].eventi[0] & 0xFF);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 1] = (byte)((_ram.zone_in_and[conta].eventi[0] & 0xFF00) >> 8);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 2] = (byte)(_ram.zone_in_and[conta].eventi[1] & 0xFF);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 3] = (byte)((_ram.zone_in_and[conta].eventi[1] & 0xFF00) >> 8);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 4] = (byte)(_ram.zone_in_and[conta].eventi[2] & 0xFF);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 5] = (byte)((_ram.zone_in_and[conta].eventi[2] & 0xFF00) >> 8);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 6] = (byte)(_ram.zone_in_and[conta].eventi[3] & 0xFF);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 7] = (byte)((_ram.zone_in_and[conta].eventi[3] & 0xFF00) >> 8);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 8] = (byte)(_ram.zone_in_and[conta].eventi[4] & 0xFF);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 9] = (byte)((_ram.zone_in_and[conta].eventi[4] & 0xFF00) >> 8);
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 10] = _ram.zone_in_and[conta].attivazione[0];
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 11] = _ram.zone_in_and[conta].attivazione[1];
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 12] = _ram.zone_in_and[conta].attivazione[2];
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 13] = _ram.zone_in_and[conta].attivazione[3];
+                    bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 14] = _ram.zone_in_and[conta].attivazione[4];
                     bbyte[conta * general.MAX_NUM_DATI_ZONE_AND + 15] = _ram.zone_in_and[conta].tempo;
                 }
                 // All records go out in one write, so the whole table is replaced from _ram.
@@ -3434,21 +3434,21 @@ namespace Centrale5
             else
             {
                 byte[] bbyte = new byte[general.MAX_NUM_DATI_ZONE_AND];
-                bbyte[0] = (byte)(_ram.zone_in_and[quale].eventi[(byte)0] & 0xFF);
-                bbyte[1] = (byte)((_ram.zone_in_and[quale].eventi[(byte)0] & 0xFF00) >> 8);
-                bbyte[2] = (byte)(_ram.zone_in_and[quale].eventi[(byte)1] & 0xFF);
-                bbyte[3] = (byte)((_ram.zone_in_and[quale].eventi[(byte)1] & 0xFF00) >> 8);
-                bbyte[4] = (byte)(_ram.zone_in_and[quale].eventi[(byte)2] & 0xFF);
-                bbyte[5] = (byte)((_ram.zone_in_and[quale].eventi[(byte)2] & 0xFF00) >> 8);
-                bbyte[6] = (byte)(_ram.zone_in_and[quale].eventi[(byte)3] & 0xFF);
-                bbyte[7] = (byte)((_ram.zone_in_and[quale].eventi[(byte)3] & 0xFF00) >> 8);
-                bbyte[8] = (byte)(_ram.zone_in_and[quale].eventi[(byte)4] & 0xFF);
-                bbyte[9] = (byte)((_ram.zone_in_and[quale].eventi[(byte)4] & 0xFF00) >> 8);
-                bbyte[10] = _ram.zone_in_and[quale].attivazione[(byte)0];
-                bbyte[11] = _ram.zone_in_and[quale].attivazione[(byte)1];
-                bbyte[12] = _ram.zone_in_and[quale].attivazione[(byte)2];
-                bbyte[13] = _ram.zone_in_and[quale].attivazione[(byte)3];
-                bbyte[14] = _ram.zone_in_and[quale].attivazione[(byte)4];
+                bbyte[0] = (byte)(_ram.zone_in_and[quale].eventi[0] & 0xFF);
+                bbyte[1] = (byte)((_ram.zone_in_and[quale].eventi[0] & 0xFF00) >> 8);
+                bbyte[2] = (byte)(_ram.zone_in_and[quale].eventi[1] & 0xFF);
+                bbyte[3] = (byte)((_ram.zone_in_and[quale].eventi[1] & 0xFF00) >> 8);
+                bbyte[4] = (byte)(_ram.zone_in_and[quale].eventi[2] & 0xFF);
+                bbyte[5] = (byte)((_ram.zone_in_and[quale].eventi[2] & 0xFF00) >> 8);
+                bbyte[6] = (byte)(_ram.zone_in_and[quale].eventi[3] & 0xFF);
+                bbyte[7] = (byte)((_ram.zone_in_and[quale].eventi[3] & 0xFF00) >> 8);
+                bbyte[8] = (byte)(_ram.zone_in_and[quale].eventi[4] & 0xFF);
+                bbyte[9] = (byte)((_ram.zone_in_and[quale].eventi[4] & 0xFF00) >> 8);
+                bbyte[10] = _ram.zone_in_and[quale].attivazione[0];
+                bbyte[11] = _ram.zone_in_and[quale].attivazione[1];
+                bbyte[12] = _ram.zone_in_and[quale].attivazione[2];
+                bbyte[13] = _ram.zone_in_and[quale].attivazione[3];
+                bbyte[14] = _ram.zone_in_and[quale].attivazione[4];
                 bbyte[15] = _ram.zone_in_and[quale].tempo;
                 if (write_d_d(bbyte, general.MAX_NUM_DATI_ZONE_AND, mappaRam.exf_prg_zone_in_and + general.MAX_NUM_DATI_ZONE_AND * quale, general.MAX_NUM_DATI_ZONE_AND, 0xFF) != 0) goto nodata;
             }
