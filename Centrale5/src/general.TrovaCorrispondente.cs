@@ -512,34 +512,34 @@ namespace Centrale5
                     // The event's default is read again from the template database for this
                     // firmware and model, and that default replaces the reference to the removed
                     // output.
-                    Load_default load_Default = new Load_default();
-                    string text = "";
-                    byte driver = 255;
+                    Load_default Loader = new Load_default();
+                    string NomeTemplateDefault = "";
+                    byte ModelloEvento = 255;
 
-                    // driver is the model number plus one; an unknown model leaves 255.
+                    // ModelloEvento is the model number plus one; an unknown model leaves 255.
                     if (Cliente.Modello == 0)
-                        driver = 1;
+                        ModelloEvento = 1;
                     if (Cliente.Modello == 1)
-                        driver = 2;
+                        ModelloEvento = 2;
                     if (Cliente.Modello == 2)
-                        driver = 3;
+                        ModelloEvento = 3;
                     if (Cliente.Modello == 3)
-                        driver = 4;
+                        ModelloEvento = 4;
 
-                    text = myLib.general.NomeDatabaseDefault_5(Cliente.Firmware, _DatiGlobali.DefaultTemplate);
-                    FirebirdSql.Data.FirebirdClient.FbConnection fbConnection = new FirebirdSql.Data.FirebirdClient.FbConnection();
-                    t_struct_evento_4 struct_evento_ = default(t_struct_evento_4);
+                    NomeTemplateDefault = myLib.general.NomeDatabaseDefault_5(Cliente.Firmware, _DatiGlobali.DefaultTemplate);
+                    FirebirdSql.Data.FirebirdClient.FbConnection ConnessioneDatabase_Locale = new FirebirdSql.Data.FirebirdClient.FbConnection();
+                    t_struct_evento_4 EventoDefault = default(t_struct_evento_4);
                     // A new connection is opened for every matching event. If it cannot be opened,
-                    // struct_evento_ keeps its default values and those are written back.
-                    if (myLib.general.ApriChiudiConnessione(ref fbConnection, "", "", _DatiGlobali.path_data + text, true))
-                        load_Default.LoadEventoSingolo(k, driver, fbConnection, ref struct_evento_);
-                    fbConnection.Close();
+                    // EventoDefault keeps its default values and those are written back.
+                    if (myLib.general.ApriChiudiConnessione(ref ConnessioneDatabase_Locale, "", "", _DatiGlobali.path_data + NomeTemplateDefault, true))
+                        Loader.LoadEventoSingolo(k, ModelloEvento, ConnessioneDatabase_Locale, ref EventoDefault);
+                    ConnessioneDatabase_Locale.Close();
                     // Each field that points to this terminal is restored, including when both
                     // do.
                     if (_ram.evento4[k].uscita_on == IndiceFisico + 1)
-                        _ram.evento4[k].uscita_on = struct_evento_.uscita_on;
+                        _ram.evento4[k].uscita_on = EventoDefault.uscita_on;
                     if (_ram.evento4[k].uscita_off == IndiceFisico + 1)
-                        _ram.evento4[k].uscita_off = struct_evento_.uscita_off;
+                        _ram.evento4[k].uscita_off = EventoDefault.uscita_off;
                 }
             }
             _ram.Zone[IndiceFisico].opzioni = 0;
@@ -550,7 +550,7 @@ namespace Centrale5
             {
                 for (int i = 0; i < MAX_NUM_ZONE_IN_AND; i++)
                 {
-                    int num = 0;
+                    int eventiValidi = 0;
                     for (int j = 0; j < _ram.zone_in_and[i].eventi.Length; j++)
                     {
                         // An entry is matched either at its group base or at base + MAX_NUM_ZONE,
@@ -571,11 +571,11 @@ namespace Centrale5
                                 _ram.zone_in_and[i].eventi[j] = 65535;
                                 _ram.zone_in_and[i].attivazione[j] = 1;
                             }
-                            // num counts the entries still valid after clearing; it decides
+                            // eventiValidi counts the entries still valid after clearing; it decides
                             // whether the group can remain.
                             if (_ram.zone_in_and[i].eventi[j] < MAX_NUM_EVENTI)
                             {
-                                num++;
+                                eventiValidi++;
                             }
                         }
                     }
@@ -583,9 +583,9 @@ namespace Centrale5
                     // the logical terminal that stood for it is marked removed and takes back its
                     // physical description, and its alarm, exclusion and real-time events are
                     // cleared. With none left nothing more is done.
-                    if (num < 2)
+                    if (eventiValidi < 2)
                     {
-                        if (num > 0)
+                        if (eventiValidi > 0)
                         {
                             PulisciZoneInAND(ref _ram, Cliente, _DatiGlobali, i);
                             // Group i corresponds to terminal i + (MAX_NUM_ZONE -
