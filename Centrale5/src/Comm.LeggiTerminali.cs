@@ -62,7 +62,6 @@ namespace Centrale5
         }
         public bool LeggiTerminali(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
         {
-            bool result;
             // The first three characters of the firmware string pick the memory layout. Any
             // unlisted version falls through to the 5.0 reader, and a firmware string shorter than
             // three characters throws here.
@@ -70,21 +69,16 @@ namespace Centrale5
             {
                 case "1.0":
                 case "2.0":
-                    result = this.LeggiTerminali_10_20(ref _ram, ref pb1);
-                    return result;
+                    return this.LeggiTerminali_10_20(ref _ram, ref pb1);
                 case "3.0":
                 case "3.1":
-                    result = this.LeggiTerminali_30(ref _ram, ref pb1);
-                    return result;
+                    return this.LeggiTerminali_30(ref _ram, ref pb1);
                 case "4.0":
-                    result = this.LeggiTerminali_40(ref _ram, ref pb1);
-                    return result;
+                    return this.LeggiTerminali_40(ref _ram, ref pb1);
                 case "5.0":
-                    result = this.LeggiTerminali_50(ref _ram, ref pb1);
-                    return result;
+                    return this.LeggiTerminali_50(ref _ram, ref pb1);
             }
-            result = this.LeggiTerminali_50(ref _ram, ref pb1);
-            return result;
+            return this.LeggiTerminali_50(ref _ram, ref pb1);
         }
         /// <summary>
         /// Reads in a fixed order, and each step runs only if every earlier one returned 0. So at
