@@ -1422,7 +1422,6 @@ namespace Centrale5
             byte retVal_index260 = 0xFF;
             byte retVal_index121 = 0xFF;
 
-            new ASCIIEncoding();
 
             string SerialNumber = "";
             string IDcentrale = "";
@@ -21496,7 +21495,6 @@ namespace Centrale5
             Int32 TCPoMyBufferRetSize = 0;
             Personal.personalSettings myPers = new Personal.personalSettings();
 
-            new ASCIIEncoding();
 
             if (ApriConnessione() == 0)
             {
@@ -21576,7 +21574,6 @@ namespace Centrale5
             byte[] USB_Transport_new_buffer = null;
             Int32 TCPoMyBufferRetSize = 0;
             Personal.personalSettings myPers = new Personal.personalSettings();
-            new ASCIIEncoding();
 
             // Characters 2 to 7 of SN are three hex bytes. For example, "000AFF03" gives 0x0A,
             // 0xFF, 0x03.

@@ -87,7 +87,6 @@ namespace Centrale5
         /// </summary>
         public bool LeggiTerminali_10_20(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
         {
-            new ASCIIEncoding();
             // Every result starts at 255 so that a read that was skipped still counts as not
             // successful in the checks below.
             byte esitoLogici = 255;
@@ -278,7 +277,6 @@ namespace Centrale5
         /// </summary>
         public bool LeggiTerminali_30(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
         {
-            new ASCIIEncoding();
             byte esitoLogici = 255;
             byte esitoDescr = 255;
             byte esitoZone = 255;

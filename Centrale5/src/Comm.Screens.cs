@@ -830,7 +830,6 @@ namespace Centrale5
             Int32 TCPoMyBufferRetSize = 0;
             Personal.personalSettings myPers = new Personal.personalSettings();
 
-            new ASCIIEncoding();
 
             if (ApriConnessione() == 0)
             {
