@@ -90,7 +90,7 @@ namespace Centrale5
             
             // 65535 is the value that means all keypads. Every other value is taken as a keypad
             // index.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI];
                 pb1.Visible = true;
@@ -176,7 +176,7 @@ namespace Centrale5
 
 
             // 65535 means write the full mask. Any other value sets one keypad's bit.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI];
                 pb1.Visible = true;
@@ -280,7 +280,7 @@ namespace Centrale5
             if (PortaSeriale == 255) return false;
 
             
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The block read holds the records of all keypads back to back,
                 // MAX_NUM_DATI_TASTIERE bytes each. Keypad i starts at i * MAX_NUM_DATI_TASTIERE.
@@ -421,7 +421,7 @@ namespace Centrale5
             if (PortaSeriale == 255) return false;
 
 
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] bufferConfiguraizoniTastiere = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 byte[] buffer_uscite_domo = new byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];
@@ -572,7 +572,7 @@ namespace Centrale5
             if (PortaSeriale == 255) return false;
 
 
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] bufferConfiguraizoniTastiere = new byte[mappaRam.MAX_NUM_STRUCT_SONDE];
 

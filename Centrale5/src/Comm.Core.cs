@@ -768,7 +768,7 @@ namespace Centrale5
             }
             // The value 0xFFFF means all partitions. Any other value is used as an index both into
             // the panel address range and into _ram.Aree, so it must be below MAX_NUM_PARTIZIONI.
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_PARTIZIONI];
                 pb1.Visible = true;
@@ -860,7 +860,7 @@ namespace Centrale5
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_PARTIZIONI];
                 pb1.Visible = true;
@@ -963,7 +963,7 @@ namespace Centrale5
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_MODI_INS];
                 pb1.Visible = true;
@@ -1066,7 +1066,7 @@ namespace Centrale5
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_MODI_INS];
                 pb1.Visible = true;
@@ -1168,7 +1168,7 @@ namespace Centrale5
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_MACRO];
                 pb1.Visible = true;
@@ -1780,7 +1780,7 @@ namespace Centrale5
             }
 
             // leggo tutti i codici
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] b1 = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
 
@@ -1922,7 +1922,7 @@ namespace Centrale5
             }
 
             // legge tutte le chiavi
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // One contiguous block holds every key record, each MAX_NUM_DATI_CHIAVI bytes
                 // long. Key i starts at offset i * MAX_NUM_DATI_CHIAVI.
@@ -2100,8 +2100,8 @@ namespace Centrale5
         {
             if (PortaSeriale == 255)
                 return false;
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int quante = quale == 0xFFFF ? general.MAX_NUM_CHIAVI : 1;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int quante = quale == general.LEGGI_TUTTI ? general.MAX_NUM_CHIAVI : 1;
             byte[] temp = new byte[quante * general.MAX_NUM_DATI_CHIAVI];
             byte[] tempChiavi_abilitate = new byte[general.MAX_NUM_CHIAVI / 8 + 1];
             byte res = read_d_d(tempChiavi_abilitate, tempChiavi_abilitate.Length, mappaRam.eep_chiavi_abilitate, tempChiavi_abilitate.Length, 0xFF, 0, PortaSeriale);
@@ -2170,7 +2170,7 @@ namespace Centrale5
                 return false;
             }
             
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Every record is rebuilt from _ram, so the whole block overwrites the panel's
                 // copy in one write.
@@ -2336,8 +2336,8 @@ namespace Centrale5
         {
             if (PortaSeriale == 255)
                 return false;
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int quante = quale == 0xFFFF ? general.MAX_NUM_CHIAVI : 1;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int quante = quale == general.LEGGI_TUTTI ? general.MAX_NUM_CHIAVI : 1;
             byte[] temp = new byte[quante * general.MAX_NUM_DATI_CHIAVI];
             for (int i = primo; i < primo + quante; i++)
             {
@@ -2569,7 +2569,7 @@ namespace Centrale5
 			{
 				return false;
 			}
-			if (quale == 0xFFFF)
+			if (quale == general.LEGGI_TUTTI)
 			{
 				// The bulk buffer is the whole timer area. Timer i occupies MAX_NUM_DATI_TIMERS
 				// bytes starting at i * MAX_NUM_DATI_TIMERS.
@@ -2839,7 +2839,7 @@ namespace Centrale5
 			{
 				return false;
 			}
-			int primo = quale == 0xFFFF ? 0 : quale, quanti = quale == 0xFFFF ? general.MAX_NUM_TIMERS : 1;
+			int primo = quale == general.LEGGI_TUTTI ? 0 : quale, quanti = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TIMERS : 1;
 			byte[] buffer = new byte[quanti * general.MAX_NUM_DATI_TIMERS];
 			if (read_d_d(buffer, buffer.Length, mappaRam.exf_prg_timers + primo * general.MAX_NUM_DATI_TIMERS, buffer.Length, 0xFF, 0, PortaSeriale) != 0)
 			{
@@ -2907,7 +2907,7 @@ namespace Centrale5
 			{
 				return false;
 			}
-			if (quale == 0xFFFF)
+			if (quale == general.LEGGI_TUTTI)
 			{
 				byte[] buffer = new byte[(int) mappaRam.MAX_NUM_STRUCT_TIMERS];
 				byte[] buffer2 = new byte[(int) (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 16)];
@@ -4079,7 +4079,7 @@ namespace Centrale5
 
 			// A quale of 65535 requests every phone entry. Any other value reads only that single
 			// entry.
-			if (quale == 65535)
+			if (quale == general.LEGGI_TUTTI)
 			{
 				//leggi tutto
 				Byte[] lettura1 = new Byte[mappaRam.MAX_NUM_STRUCT_TELEFONO];
@@ -4319,7 +4319,7 @@ namespace Centrale5
 
 
             // Elenco numeri telefonici & aree
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte esitoChiavi = 0xFF;
                 byte esitoPorte = 0xFF;
@@ -5926,7 +5926,7 @@ namespace Centrale5
                 return false;
             }
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] data = new byte[mappaRam.MAX_NUM_STRUCT_ICONA];
                 pb1.Visible = true;
@@ -6249,7 +6249,7 @@ namespace Centrale5
             {
                 // The value 65535 is the "all keypads" sentinel. Any other value is used directly
                 // as a keypad index, with no range check.
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
 
                     //tastiere
@@ -6442,7 +6442,7 @@ namespace Centrale5
                 return false; // porta non aperta
             else
             {
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     //sonde termiche
                     Byte[] BufferSonde = new Byte[mappaRam.MAX_NUM_STRUCT_SONDE];
@@ -6735,7 +6735,7 @@ namespace Centrale5
                 return false; // porta non aperta
             else
             {
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     //proxi presenti
                     Byte[] DatiDispositivoConfigurato = new Byte[mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI];
@@ -6844,7 +6844,7 @@ namespace Centrale5
                 return false; // porta non aperta
             else
             {
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     Byte[] BufferProxi = new Byte[mappaRam.MAX_NUM_STRUCT_PROXI];
 
@@ -6955,7 +6955,7 @@ namespace Centrale5
 
             // 65535 means "all readers": the whole proxi table goes in one write. Any other value
             // is an index into _ram.proxi and writes only that reader's record.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dato = new byte[mappaRam.MAX_NUM_STRUCT_PROXI];
                 pb1.Visible = true;
@@ -7135,7 +7135,7 @@ namespace Centrale5
             // 65535 writes the whole presence array from _ram. Any other value does
             // read-modify-write: it reads the panel's current bytes, sets bit quale and writes
             // them back, so other bits keep what the panel holds, not what _ram holds.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 pb1.Visible = true;
                 pb1.Minimum = 0;
@@ -7332,7 +7332,7 @@ namespace Centrale5
 
             // 0xffff is the "all units" marker. Any other value is used directly as an index into
             // _ram.nebbiogeno and as a record offset, so it must be below MAX_NUM_NEBBIOGENI.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Tutte le strutture nebbiogeni
                 byte[] bufferNebb = new byte[mappaRam.MAX_NUM_STRUCT_NEBBIOGENO];
@@ -7623,7 +7623,7 @@ namespace Centrale5
             if (PortaSeriale == 0xff)
                 return false;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 pb1.Visible = true;
                 pb1.Minimum = 0;
@@ -9275,7 +9275,7 @@ namespace Centrale5
             if (PortaSeriale == 255)
                 return false;
            
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The full buffer must hold general.MAX_NUM_SENSORIVIDEO * 122 bytes, or the
                 // indexing below runs past its end.
@@ -9441,7 +9441,7 @@ namespace Centrale5
 
             // 0xffff is the sentinel for "all". Any other value is used directly as an index into
             // the description array and into the panel table.
-            if (quale == 0xffff)//caso tutte le descrizioni
+            if (quale == general.LEGGI_TUTTI)//caso tutte le descrizioni
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_DESCRIZIONI_EXPANDER];
                 byte[] descrizione = new byte[16];
@@ -9523,7 +9523,7 @@ namespace Centrale5
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] viop = new byte[general.MAX_NUM_EXPANDER];
 
@@ -9588,7 +9588,7 @@ namespace Centrale5
             Byte err = 0xFF;
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] viop = new byte[general.MAX_NUM_EXPANDER];
 
@@ -9668,7 +9668,7 @@ namespace Centrale5
             // 1.x/2.x have no outputs on thermostats: their map gives the table no address.
             if (mappaRam.exf_prg_out_termostato == 0) return true;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[num_byte];
 
@@ -9747,7 +9747,7 @@ namespace Centrale5
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] viop = new byte[general.MAX_NUM_ISTERESI];
 
@@ -9807,7 +9807,7 @@ namespace Centrale5
             Byte err = 0xFF;
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] viop = new byte[general.MAX_NUM_ISTERESI];
 
@@ -9858,7 +9858,7 @@ namespace Centrale5
 
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xffff)//caso tutte le descrizioni
+            if (quale == general.LEGGI_TUTTI)//caso tutte le descrizioni
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SIRENE];
                 byte[] descrizione = new byte[16];
@@ -9934,7 +9934,7 @@ namespace Centrale5
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] descrizioni_ram = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SIRENE];
                 pb1.Visible = true; pb1.Minimum = 0;
@@ -10014,7 +10014,7 @@ namespace Centrale5
 
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xffff)//caso tutte le descrizioni
+            if (quale == general.LEGGI_TUTTI)//caso tutte le descrizioni
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SENSORIVIDEO];
                 byte[] descrizione = new byte[16];
@@ -10088,8 +10088,8 @@ namespace Centrale5
         {
             //quale = 0xFFFF legge tutte le descrizioni, altrimenti solo quella del sensore quale
             if (PortaSeriale == 0xFF) return false;
-            int primo = (quale == 0xFFFF) ? 0 : quale;
-            int quanti = (quale == 0xFFFF) ? general.MAX_NUM_SENSORIVIDEO : 1;
+            int primo = (quale == general.LEGGI_TUTTI) ? 0 : quale;
+            int quanti = (quale == general.LEGGI_TUTTI) ? general.MAX_NUM_SENSORIVIDEO : 1;
             byte[] descrizioni = new byte[16 * quanti];
             byte[] buffer = new byte[4];
             pb1.Visible = true; pb1.Minimum = 0;
@@ -10127,7 +10127,7 @@ namespace Centrale5
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				// The block must hold N_DIMMER_STRUCTS * 16 bytes, or the packing loop below
 				// throws IndexOutOfRangeException.
@@ -10253,7 +10253,7 @@ namespace Centrale5
 			}
 
 			// 0xFFFF = legge tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				// tutte le descrizioni
 				// calcola la locazione di memoria del telefono th
@@ -10364,7 +10364,7 @@ namespace Centrale5
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_NUMTEL];
 				byte[] buftemp = new byte[16];
@@ -10475,7 +10475,7 @@ namespace Centrale5
 			}
 
 			// 0xFFFF = legge tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				// tutte le descrizioni
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_MOD_INS];
@@ -10578,7 +10578,7 @@ namespace Centrale5
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_MOD_INS];
 				byte[] buftemp = new byte[16];
@@ -10685,7 +10685,7 @@ namespace Centrale5
 			}
 
 			// 0xFFFF = legge tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				// tutte le descrizioni
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_TIMERS];
@@ -10787,7 +10787,7 @@ namespace Centrale5
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_TIMERS];
 				byte[] buftemp = new byte[16];
@@ -10895,7 +10895,7 @@ namespace Centrale5
 			}
 
 			// 0xFFFF = legge tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_EVPROG];
 
@@ -12334,7 +12334,7 @@ namespace Centrale5
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The whole table is MAX_NUM_SIRENE*16 bytes. The length is cast to ushort, so it
                 // must stay under 65536.
@@ -12409,7 +12409,7 @@ namespace Centrale5
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buf_val = new byte[general.MAX_NUM_SIRENE * 16];
                 pb1.Visible = true;
@@ -21717,7 +21717,7 @@ namespace Centrale5
 
             // 0xffff is the sentinel for reading all recorders. It is compared against an int, so
             // a value like -1 does not select this branch.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
@@ -21922,7 +21922,7 @@ namespace Centrale5
 
             // A quale of 65535 writes the whole HTTP out table in one transfer; any other value
             // writes only record quale, at its own offset in the panel.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
 
                 // Holds all records back to back, each MAX_NUM_DATI_COMANDI_HTTP_OUT bytes long:
@@ -22084,7 +22084,7 @@ namespace Centrale5
 
             if (PortaSeriale == 0xff) return false; // C'è qualcosa che non va...
 
-            if (quale == 0xffff)    // lettura di tutte le tarature
+            if (quale == general.LEGGI_TUTTI)    // lettura di tutte le tarature
             {
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
 
@@ -22156,7 +22156,7 @@ namespace Centrale5
 
             if (PortaSeriale == 0xff) return false; // C'è qualcosa che non va...
 
-            if (quale == 0xffff)    // lettura di tutte le tastiere
+            if (quale == general.LEGGI_TUTTI)    // lettura di tutte le tastiere
             {
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
 
@@ -22226,7 +22226,7 @@ namespace Centrale5
 
             if (PortaSeriale == 0xff) return false; // C'è qualcosa che non va...
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // tutto
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE_TASTIERE];
@@ -22626,7 +22626,7 @@ namespace Centrale5
             byte[] expaper = new byte[_ram.exp_wireless.abilitati.Length];
             // 0xFFFF means write the whole enabled-expander table from _ram; any other value
             // enables only that single expander and leaves the rest as read from the panel.
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 for (int i = 0; i < _ram.exp_wireless.abilitati.Length; i++)
                 {
@@ -23142,7 +23142,7 @@ namespace Centrale5
             {
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] prg_generic_term = new byte[mappaRam.MAX_NUM_WLS_PGM_DATA];
                 pb1.Visible = true;
@@ -23224,7 +23224,7 @@ namespace Centrale5
             {
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] prg_generic_term = new byte[mappaRam.MAX_NUM_WLS_PGM_DATA];
                 pb1.Visible = true;
@@ -23701,7 +23701,7 @@ namespace Centrale5
 
 
             // se quale ha il valore 65535 allora trasferiamo TUTTE le zone
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
 
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
@@ -23809,7 +23809,7 @@ namespace Centrale5
 
 
             // se quale ha il valore 65535 allora trasferiamo TUTTE le associazioni
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
 
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
@@ -25078,7 +25078,7 @@ namespace Centrale5
                 return false;
             }
             // 65535 is the "all entries" selector shared by every method in this file.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The whole table is fetched in one transfer, so MAX_NUM_DESCRIZIONI_TAPPARELLE is
                 // a byte count and must be at least 16 × MAX_NUM_TAPPARELLA, or the loop below
@@ -25194,7 +25194,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The whole image is built locally first, so the panel is contacted only once all
                 // labels are packed.
@@ -25300,7 +25300,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_STAZIONIALIMENTAZIONE];
                 pb1.Visible = true;
@@ -25395,7 +25395,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The buffer size must cover 16 × MAX_NUM_STAZIONI bytes for the packing loop.
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_STAZIONIALIMENTAZIONE];
@@ -25487,7 +25487,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_NEBBIOGENI];
                 pb1.Visible = true;
@@ -25581,7 +25581,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The buffer size must cover 16 × MAX_NUM_NEBBIOGENI bytes for the packing loop.
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_NEBBIOGENI];
@@ -25672,7 +25672,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SENSORETEMPERATURA];
                 pb1.Visible = true;
@@ -25773,7 +25773,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SENSORETEMPERATURA];
                 byte[] temp3 = new byte[16];
@@ -25868,7 +25868,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_CHIAVI];
                 pb1.Visible = true;
@@ -25965,7 +25965,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The buffer size must cover 16 × MAX_NUM_CHIAVI bytes for the packing loop.
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_CHIAVI];
@@ -26057,7 +26057,7 @@ namespace Centrale5
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SCENARIUSCITE];
                 pb1.Visible = true;
@@ -26157,7 +26157,7 @@ namespace Centrale5
             if (PortaSeriale == 255) return false;
             // 65535 is the "all entries" value for quale. Every other value is used directly as an
             // index, both into the panel table and into _ram.Descrizioni.aree.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_AREE];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -26255,7 +26255,7 @@ namespace Centrale5
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_DESCRIZIONI_AREE];
                 byte[] apa = new byte[16];
@@ -26347,7 +26347,7 @@ namespace Centrale5
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_ZONE];
                 byte[] apa = new byte[16];
@@ -26434,7 +26434,7 @@ namespace Centrale5
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_CODICI];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -26516,7 +26516,7 @@ namespace Centrale5
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_CODICI];
                 byte[] apa = new byte[16];
@@ -26601,7 +26601,7 @@ namespace Centrale5
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_PROXI];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -26681,7 +26681,7 @@ namespace Centrale5
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_PROXI];
                 byte[] apa = new byte[16];
@@ -26768,7 +26768,7 @@ namespace Centrale5
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_TASTIERE];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -26848,7 +26848,7 @@ namespace Centrale5
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_TASTIERE];
                 byte[] apa = new byte[16];
@@ -26932,7 +26932,7 @@ namespace Centrale5
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_EXPANDER];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -27789,7 +27789,7 @@ namespace Centrale5
 
             // A value of 65535 reads every HTTP command in one transfer. Any other value is taken
             // as the index of a single command.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] buff = new Byte[mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT];
                 pb1.Visible = true;
@@ -28212,7 +28212,7 @@ namespace Centrale5
                 return false;
             }
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati_local = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
                 pb1.Visible = true;
@@ -28356,7 +28356,7 @@ namespace Centrale5
                 return false;
             }
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
 
                 byte[] dati_local = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
@@ -30726,7 +30726,7 @@ namespace Centrale5
 
             // 0xffff is the "all records" selector used by every read and write method in this
             // file that takes quale.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_SENSORIVIDEO];
                 pb1.Visible = true;
@@ -30870,7 +30870,7 @@ namespace Centrale5
         }
         public bool LeggiEventiProgrammabili_40(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte r = 255;
                 byte[] buffer = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];

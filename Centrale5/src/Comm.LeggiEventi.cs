@@ -28,7 +28,7 @@ namespace Centrale5
                 }
                 // 0xFFFF asks for every event. Any other value is taken as the index of one event
                 // in evento4 and is not range-checked here.
-                if (quale == 0xFFFF)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     byte[] b = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
                     pb1.Visible = true;
@@ -162,7 +162,7 @@ namespace Centrale5
                 {
                     return false;
                 }
-                if (quale == 0xFFFF)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     byte[] b = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
                     pb1.Visible = true;

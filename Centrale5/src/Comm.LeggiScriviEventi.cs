@@ -302,7 +302,7 @@ namespace Centrale5
 			}
 			// 0xffff selects the whole event table. Any other value is the index of a single
 			// event.
-			if (quale == 0xffff)	// scrivi su CB
+			if (quale == general.LEGGI_TUTTI)	// scrivi su CB
 			{
 				byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
 				int i;
@@ -488,7 +488,7 @@ namespace Centrale5
 			{
 				return false;
 			}
-			if (quale == 0xffff)	// scrivi su CB
+			if (quale == general.LEGGI_TUTTI)	// scrivi su CB
 			{
 				byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
 				int i;

@@ -24,7 +24,7 @@ namespace Centrale5
             Byte err = 0xFF;
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[num_byte];
                 int i;
@@ -110,7 +110,7 @@ namespace Centrale5
                 return false;
             // 0xffff means "all shutters", so any real index must stay below it and below
             // general.MAX_NUM_TAPPARELLA, which is the bound of _ram.tapparelle.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The block is sized by mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE, while the loop
                 // writes MAX_NUM_TAPPARELLA records of MAX_NUM_DATI_TAPPARELLA bytes each, so that
@@ -332,7 +332,7 @@ namespace Centrale5
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buf_val = new byte[general.MAX_NUM_SIRENE * 16];
                 pb1.Visible = true;
@@ -435,7 +435,7 @@ namespace Centrale5
             if (PortaSeriale == 0xff)
                 return false;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Tutte le strutture nebbiogeni
                 byte[] bufferNebb = new byte[mappaRam.MAX_NUM_STRUCT_NEBBIOGENO];

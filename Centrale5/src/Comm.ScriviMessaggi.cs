@@ -62,7 +62,7 @@ namespace Centrale5
 
             byte[] buffer;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 _pb.Visible = true;
                 _pb.Minimum = 0;

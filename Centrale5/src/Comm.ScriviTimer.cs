@@ -19,7 +19,7 @@ public partial class Comm
         byte[] buffer;
 
         if (PortaSeriale == 255) return false;
-        if (quale == 65535)
+        if (quale == general.LEGGI_TUTTI)
         {
             // scrivo tutti
 
@@ -146,7 +146,7 @@ public partial class Comm
         byte[] tempVector;
 
         if (PortaSeriale == 255) return false;
-        if (quale == 65535)
+        if (quale == general.LEGGI_TUTTI)
         {
             // scrivo tutti
 

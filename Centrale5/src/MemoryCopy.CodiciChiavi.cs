@@ -33,7 +33,7 @@ namespace Centrale5
             String stringa;
             // 65535 means "all users": the whole table goes in one write. Any other value is a
             // single user index.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 stringa = "";
                 for (int i = 0; i < general.MAX_NUM_CODICI; i++)
@@ -94,7 +94,7 @@ namespace Centrale5
         {
             byte[] temp1 = new byte[6 * general.MAX_NUM_CODICI];
             String p;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Reads the full table in one request. Nothing in _ram is changed unless the read
                 // returns 0 and the check below passes.
@@ -207,7 +207,7 @@ namespace Centrale5
         {
             byte temp;
             // 65535 means "read all keys"; any other value is one key index.
-            if (quale == 65535) //leggi Tutte
+            if (quale == general.LEGGI_TUTTI) //leggi Tutte
             {
                 byte[] temp1 = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI];
                 // Bitmap size is MAX_NUM_CHIAVI/8 + 1 bytes. The extra byte covers a count that is
@@ -284,7 +284,7 @@ namespace Centrale5
         public bool LeggiChiavi_30(ref general.Tag_RAM_Globale _ram, int quale)
         {
             byte temp;
-            if (quale == 65535) //leggi Tutte
+            if (quale == general.LEGGI_TUTTI) //leggi Tutte
             {
                 byte[] temp1 = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI];
                 byte[] temp2 = new byte[((general.MAX_NUM_CHIAVI / 8) + 1)];
@@ -368,7 +368,7 @@ namespace Centrale5
         public bool LeggiChiavi_40(ref general.Tag_RAM_Globale _ram, int quale)
         {
             byte temp;
-            if (quale == 65535) //leggi Tutte
+            if (quale == general.LEGGI_TUTTI) //leggi Tutte
             {
                 byte[] temp1 = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI];
                 byte[] temp2 = new byte[((general.MAX_NUM_CHIAVI / 8) + 1)];
@@ -478,7 +478,7 @@ namespace Centrale5
             byte temp;
             byte[] temp1;
             ushort i;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 temp1 = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI];
                 // Every key is packed into its own MAX_NUM_DATI_CHIAVI slot before a single write

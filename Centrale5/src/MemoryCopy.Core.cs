@@ -661,7 +661,7 @@ namespace Centrale5
         /// </summary>
         public bool ScriviPrgGenericTerm(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The buffer is sized by MAX_NUM_WLS_PGM_DATA but filled with 3 bytes per logical
                 // terminal. It must hold at least MAX_NUM_TERMINALI_LOGICI * 3 bytes or indexing
@@ -689,7 +689,7 @@ namespace Centrale5
         /// </summary>
         public bool LeggiIcone(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_ICONA];
                 if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_ICONA, mappaRam.exf_icon_16x20, mappaRam.MAX_NUM_STRUCT_ICONA, 255) != 0)
@@ -723,7 +723,7 @@ namespace Centrale5
 
         public bool ScriviIcone(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_ICONA];
                 for (int icona = 0; icona < general.MAX_NUM_ICONE; icona++)
@@ -915,7 +915,7 @@ namespace Centrale5
             Int32 indirizzo = mappaRam.eep_disp_presenti + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI + mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI;
             // A quale of 65535 means all keypads: the whole presence mask is rewritten from _ram.
             // Any other value sets just that one keypad's bit.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] Da_Scrivere = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI];
 
@@ -989,7 +989,7 @@ namespace Centrale5
             // below.
             Byte temp = 0xFF;
             Byte temp1 = 0xFF;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] Dati = new Byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 Byte[] DatiDom = new Byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];
@@ -1114,7 +1114,7 @@ namespace Centrale5
         {
             Byte temp = 0xFF;
             Byte temp1 = 0xFF;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] Dati = new Byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 Byte[] DatiDom = new Byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];
@@ -1267,7 +1267,7 @@ namespace Centrale5
         /// </summary>
         public bool ScriviSondeTermiche(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // copia tutte le configurazioni
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_SONDE];
@@ -1421,7 +1421,7 @@ namespace Centrale5
         public bool LeggiVettoreIsteresi(ref general.Tag_RAM_Globale _ram, int quale)
         {
             System.Text.ASCIIEncoding ae = new System.Text.ASCIIEncoding();
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_ISTERESI];
                 if (read_d_d(ref buffer, general.MAX_NUM_ISTERESI, mappaRam.eep_isteresi_temp, general.MAX_NUM_ISTERESI, 0xFF) == 0)
@@ -1453,7 +1453,7 @@ namespace Centrale5
         /// </summary>
         public bool ScriviVettoreIsteresi(ref general.Tag_RAM_Globale _ram,  int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_ISTERESI];
                 buffer = (byte[])_ram.VettoreIsteresi.Clone();
@@ -1479,7 +1479,7 @@ namespace Centrale5
         public bool LeggiVettoreTarature(ref general.Tag_RAM_Globale _ram, int quale)
         {
             System.Text.ASCIIEncoding ae = new System.Text.ASCIIEncoding();
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
                 if (read_d_d(ref buffer, general.MAX_NUM_TARATURE, mappaRam.exf_adjust_temperature, general.MAX_NUM_TARATURE, 0xFF) == 0)
@@ -1510,7 +1510,7 @@ namespace Centrale5
         /// </summary>
         public bool ScriviVettoreTarature(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
                 buffer = (byte[])_ram.VettoreTarature.Clone();
@@ -1558,7 +1558,7 @@ namespace Centrale5
         /// </summary>
         public bool ScriviConfigurazioneProxi(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI];
                 byte[] data = new byte[8];
@@ -1614,7 +1614,7 @@ namespace Centrale5
         /// </summary>
         public bool LeggiProxi(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_PROXI];
                 if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_PROXI, mappaRam.exf_prg_proxi, mappaRam.MAX_NUM_STRUCT_PROXI, 0xFF) == 0)
@@ -1672,7 +1672,7 @@ namespace Centrale5
         /// </summary>
         public bool ScriviProxi(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // copia tutte le configurazioni
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_PROXI];
@@ -1765,7 +1765,7 @@ namespace Centrale5
         {
             
             int eep_addr = mappaRam.eep_disp_presenti + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI;
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI];
                 byte[] data = new byte[8];
@@ -1814,7 +1814,7 @@ namespace Centrale5
         public bool LeggiVettoreOpzioniEspansioni(ref general.Tag_RAM_Globale _ram,  int quale)
         {
             System.Text.ASCIIEncoding ae = new System.Text.ASCIIEncoding();
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_EXPANDER];
                 if (read_d_d(ref buffer, general.MAX_NUM_EXPANDER, mappaRam.eep_opt_exp, general.MAX_NUM_EXPANDER, 0xFF) == 0)
@@ -1845,7 +1845,7 @@ namespace Centrale5
         /// </summary>
         public bool ScriviVettoreOpzioniEspansioni(ref general.Tag_RAM_Globale _ram,int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_EXPANDER];
                 buffer = (byte[])_ram.VettoreOpzioniEspansioni.Clone();
@@ -1920,7 +1920,7 @@ namespace Centrale5
 
             // 0xffff means "all sirens". Any other value is a single siren index, used as a bit
             // number of a 16-bit mask.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byBuffer = new byte[mappaRam.MAX_NUM_STRUCT_SIRENE_PRESENTI];
                 _word = new byte[2];
@@ -1990,7 +1990,7 @@ namespace Centrale5
             byte[] buffer;
             byte i;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[mappaRam.MAX_NUM_STRUCT_LED_SIRENE];
 
@@ -2135,7 +2135,7 @@ namespace Centrale5
             byte[] buffer;
             byte i;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[mappaRam.MAX_NUM_STRUCT_LED_SIRENE];
 
@@ -2518,7 +2518,7 @@ namespace Centrale5
         /// </summary>
         public bool LeggiPrgSirena_VR_DS100(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] _lett = new byte[general.MAX_NUM_SIRENE * 16];
                 
@@ -2565,7 +2565,7 @@ namespace Centrale5
         /// </summary>
         public bool ScriviPrgSirena_VR_DS100(general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] _buf = new byte[general.MAX_NUM_SIRENE * 16];
                 for (byte i = 0; i < general.MAX_NUM_SIRENE; i++)
@@ -2611,7 +2611,7 @@ namespace Centrale5
         /// </summary>
         public bool LeggiPrgSirena_VR(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] _lett = new byte[general.MAX_NUM_SIRENE * 16];
                 if (read_d_d(ref _lett, general.MAX_NUM_SIRENE * 16,
@@ -2655,7 +2655,7 @@ namespace Centrale5
         /// </summary>
         public bool ScriviPrgSirena_VR(general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] _buf = new byte[general.MAX_NUM_SIRENE * 16];
                 for (byte i = 0; i < general.MAX_NUM_SIRENE; i++)
@@ -3357,7 +3357,7 @@ namespace Centrale5
         /// </summary>
         public bool LeggiZoneAND(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] bbyte = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
                 if (read_d_d(ref bbyte, mappaRam.MAX_NUM_STRUCT_ZONE_AND, mappaRam.exf_prg_zone_in_and, mappaRam.MAX_NUM_STRUCT_ZONE_AND, 0xFF) != 0) goto nodata;
@@ -3406,7 +3406,7 @@ namespace Centrale5
         {
             // The layout must match LeggiZoneAND exactly: low byte first, then high byte, for each
             // event.
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] bbyte = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
                 for (int conta = 0; conta < general.MAX_NUM_ZONE_IN_AND; conta++)
@@ -3465,7 +3465,7 @@ namespace Centrale5
         /// </summary>
         public bool LeggiComandiHttpOut(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] bbyte = new byte[mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT];
                 if (read_d_d(ref bbyte, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, 0xFF) != 0) goto nodata;
@@ -3548,7 +3548,7 @@ namespace Centrale5
             // 65535 is the "all commands" selector; every other value is used directly as an index
             // into comandi_http_out and as a record number in the image, so it must be below the
             // number of commands.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT];
                 descrizione = new byte[general.MAX_NUM_SIZE_DESCR_HTTP_OUT];
@@ -3679,7 +3679,7 @@ namespace Centrale5
             // Reads the NVR configuration from the image into _ram. The whole area is read in
             // either case; quale 65535 decodes everything, while any other value decodes NVR quale
             // and only those smart events already linked to it in _ram.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
                 // The layout starts with a 4-byte header, then one smart-event record per zone,
@@ -3821,7 +3821,7 @@ namespace Centrale5
             int out_off;
             byte c;
 
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] b = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
@@ -4058,7 +4058,7 @@ namespace Centrale5
         /// </summary>
         public bool LeggiVideoverifica(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] v = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
 
@@ -4106,7 +4106,7 @@ namespace Centrale5
         {
             int i;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] b = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
 
@@ -4177,7 +4177,7 @@ namespace Centrale5
             // A quale of 65535 means all macros at once: one block read of MAX_NUM_STRUCT_MACRO
             // bytes. Any other value reads only the single icon byte at exf_prg_macro + quale, so
             // quale must be a valid index into _ram.Macro.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] mBuf = new byte[mappaRam.MAX_NUM_STRUCT_MACRO];
                 if (read_d_d(ref mBuf, mappaRam.MAX_NUM_STRUCT_MACRO, mappaRam.exf_prg_macro, mappaRam.MAX_NUM_STRUCT_MACRO, 0xFF) == 0)
@@ -4217,7 +4217,7 @@ namespace Centrale5
             // A quale of 65535 writes every icon. Any bytes in the buffer past
             // general.MAX_NUM_MACRO are sent as 0, because they are never filled in. Any other
             // value writes one byte at exf_prg_macro + quale.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] mBuf = new byte[mappaRam.MAX_NUM_STRUCT_MACRO];
                 for (i = 0; i < general.MAX_NUM_MACRO; i++)
@@ -5671,7 +5671,7 @@ namespace Centrale5
         {
             int ind = 0;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buf_tutti = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
 
@@ -5782,7 +5782,7 @@ namespace Centrale5
 
             byte[] buf_single_23 = new byte[general.MAX_NUM_DATI_CODICI];
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Each record is written at i * MAX_NUM_DATI_CODICI. Bytes past the last field of
                 // a record stay 0.
@@ -5898,7 +5898,7 @@ namespace Centrale5
             byte errore = 0xFF;
             ushort i;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI];
                 byte[] temp1 = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI];
@@ -6305,7 +6305,7 @@ namespace Centrale5
             // 65535 means "all records". In that case the whole timer area and the whole astro
             // area are read in two blocks. Any other value is taken as the index of a single timer
             // and is not range-checked here.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_TIMERS];
                 byte[] buffer2 = new byte[16 + (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1];
@@ -6509,7 +6509,7 @@ namespace Centrale5
             int i;
             int var;
             x = 0;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[mappaRam.MAX_NUM_STRUCT_TIMERS];
                 buffer2 = new byte[16 + (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1];
@@ -6698,7 +6698,7 @@ namespace Centrale5
         {
             // 65535 reads the whole equation area in one call, and any other value reads a single
             // slot.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] vett = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];
 
@@ -6983,7 +6983,7 @@ namespace Centrale5
             int numBytesChiave = 0;
             // 0xffff means all phone entries are handled in one block transfer. Any other value is
             // the index of a single entry, read at its own offset.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] telTemp = new byte[mappaRam.MAX_NUM_STRUCT_TELEFONO];
                 byte[] telChiaveTemp = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT];
@@ -7268,7 +7268,7 @@ namespace Centrale5
 
             // 0xffff writes all entries as one block. Any other value writes only entry "quale" at
             // its own offset in each area.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] telTemp = new byte[mappaRam.MAX_NUM_STRUCT_TELEFONO];
                 byte[] telChiaveTemp = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT];
@@ -7529,7 +7529,7 @@ namespace Centrale5
         {
          int i;
 
-        if(quale==65535)
+        if(quale==general.LEGGI_TUTTI)
             {
             byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_PARTIZIONI];
             for (i = 0; i < general.MAX_NUM_PARTIZIONI; i++)
@@ -7613,7 +7613,7 @@ namespace Centrale5
 /// </summary>
 public bool LeggiModiInserimento_40(ref general.Tag_RAM_Globale _ram, int quale)
 {
-    if (quale == 65535)
+    if (quale == general.LEGGI_TUTTI)
      {
          byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_MODI_INS];
          if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_MODI_INS, mappaRam.exf_prg_scenari, mappaRam.MAX_NUM_STRUCT_MODI_INS, 255) == 0)
@@ -7685,7 +7685,7 @@ public bool ScriviModiInserimento_40(ref general.Tag_RAM_Globale _ram, int quale
         {
         byte i, c;
 
-        if(quale==65535)
+        if(quale==general.LEGGI_TUTTI)
         {
           byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_MODI_INS];
           for(i=0;i<general.MAX_NUM_MODI_INS;i++)

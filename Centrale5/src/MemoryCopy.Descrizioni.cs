@@ -30,7 +30,7 @@ namespace Centrale5
         private bool LeggiDescrizioni(general.t_descr[] descrizioni, int numero, int lunghezza, int indirizzo, int quale)
         {
             byte[] buffer;
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[lunghezza];
                 if (read_d_d(ref buffer, lunghezza, indirizzo, lunghezza, 255) != 0)
@@ -129,7 +129,7 @@ namespace Centrale5
         private bool ScriviDescrizioni(general.t_descr[] descrizioni, int numero, int lunghezza, int indirizzo, int quale)
         {
             byte[] buffer;
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[lunghezza];
                 for (int i = 0; i < numero; i++)
@@ -251,9 +251,9 @@ namespace Centrale5
         /// </summary>
         public bool LeggiTapparelle(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_TAPPARELLA : 1;
-            int lunghezza = quale == 0xFFFF ? mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE : general.MAX_NUM_DATI_TAPPARELLA;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TAPPARELLA : 1;
+            int lunghezza = quale == general.LEGGI_TUTTI ? mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE : general.MAX_NUM_DATI_TAPPARELLA;
             byte[] vMemoria = new byte[lunghezza];
             if (read_d_d(ref vMemoria, lunghezza, mappaRam.exf_prg_tapp + general.MAX_NUM_DATI_TAPPARELLA * primo, lunghezza, 255) != 0)
                 return false;
@@ -265,10 +265,10 @@ namespace Centrale5
                 uint t2 = BitConverter.ToUInt32(vMemoria, o + 4);
                 uint t3 = BitConverter.ToUInt32(vMemoria, o + 8);
                 uint t4 = BitConverter.ToUInt32(vMemoria, o + 12);
-                if (quale != 0xFFFF || t1 != uint.MaxValue) _ram.tapparelle[y].tempo_salita = t1;
-                if (quale != 0xFFFF || t2 != uint.MaxValue) _ram.tapparelle[y].tempo_discesa = t2;
-                if (quale != 0xFFFF || t3 != uint.MaxValue) _ram.tapparelle[y].tempo_aggiunto_up_dw = t3;
-                if (quale != 0xFFFF || t4 != uint.MaxValue) _ram.tapparelle[y].tempo_impulso_veneziana = t4;
+                if (quale != general.LEGGI_TUTTI || t1 != uint.MaxValue) _ram.tapparelle[y].tempo_salita = t1;
+                if (quale != general.LEGGI_TUTTI || t2 != uint.MaxValue) _ram.tapparelle[y].tempo_discesa = t2;
+                if (quale != general.LEGGI_TUTTI || t3 != uint.MaxValue) _ram.tapparelle[y].tempo_aggiunto_up_dw = t3;
+                if (quale != general.LEGGI_TUTTI || t4 != uint.MaxValue) _ram.tapparelle[y].tempo_impulso_veneziana = t4;
                 _ram.tapparelle[y].num_impulsi_veneziana = vMemoria[o + 16];
                 ushort Options = (ushort)(vMemoria[o + 18] + (vMemoria[o + 19] << 8));
                 _ram.tapparelle[y].tapp_options.funz_autonomo = myLib.general.IsBitSet16(Options, 0);
@@ -350,7 +350,7 @@ namespace Centrale5
         public bool ScriviRadioExpander(ref general.Tag_RAM_Globale _ram, int quale)
         {
             byte[] expaper = new byte[_ram.exp_wireless.abilitati.Length];
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 for (int i = 0; i < _ram.exp_wireless.abilitati.Length; i++)
                     expaper[i] = _ram.exp_wireless.abilitati[i];
@@ -406,10 +406,10 @@ namespace Centrale5
         /// </summary>
         public bool ScriviNebbiogeni(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_NEBBIOGENI : 1;
-            int lunghezza = quale == 0xFFFF ? mappaRam.MAX_NUM_STRUCT_NEBBIOGENO : general.MAX_NUM_DATI_NEBBIOGENO;
-            byte a = quale == 0xFFFF ? (byte)0 : (byte)0xFF;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_NEBBIOGENI : 1;
+            int lunghezza = quale == general.LEGGI_TUTTI ? mappaRam.MAX_NUM_STRUCT_NEBBIOGENO : general.MAX_NUM_DATI_NEBBIOGENO;
+            byte a = quale == general.LEGGI_TUTTI ? (byte)0 : (byte)0xFF;
             byte[] bufferNebb = new byte[lunghezza];
             for (int n = 0; n < numero; n++)
             {
@@ -434,9 +434,9 @@ namespace Centrale5
         /// </summary>
         public bool ScriviTapparelle(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_TAPPARELLA : 1;
-            int lunghezza = quale == 0xFFFF ? mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE : general.MAX_NUM_DATI_TAPPARELLA;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TAPPARELLA : 1;
+            int lunghezza = quale == general.LEGGI_TUTTI ? mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE : general.MAX_NUM_DATI_TAPPARELLA;
             byte[] communication_str1 = new byte[lunghezza];
             for (int n = 0; n < numero; n++)
             {
@@ -470,8 +470,8 @@ namespace Centrale5
         /// </summary>
         public bool ScriviUscteSuTermostati(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI : 1;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI : 1;
             byte[] buffer = new byte[numero * 16];
             for (int n = 0; n < numero; n++)
             {
@@ -614,8 +614,8 @@ namespace Centrale5
         /// </summary>
         public bool LeggiUscteSuTermostati(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI : 1;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI : 1;
             byte[] buffer = new byte[numero * 16];
             if (read_d_d(ref buffer, numero * 16, mappaRam.exf_prg_out_termostato + 16 * primo, numero * 16, 0xFF) != 0)
                 return false;
@@ -637,9 +637,9 @@ namespace Centrale5
         /// </summary>
         public bool LeggiNebbiogeni(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_NEBBIOGENI : 1;
-            int lunghezza = quale == 0xFFFF ? mappaRam.MAX_NUM_STRUCT_NEBBIOGENO : general.MAX_NUM_DATI_NEBBIOGENO;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_NEBBIOGENI : 1;
+            int lunghezza = quale == general.LEGGI_TUTTI ? mappaRam.MAX_NUM_STRUCT_NEBBIOGENO : general.MAX_NUM_DATI_NEBBIOGENO;
             byte[] bufferNebb = new byte[lunghezza];
             if (read_d_d(ref bufferNebb, lunghezza, mappaRam.exf_prg_nebbiogeno + general.MAX_NUM_DATI_NEBBIOGENO * primo, lunghezza, 0xff) != 0)
                 return false;

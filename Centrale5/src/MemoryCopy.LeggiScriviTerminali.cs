@@ -366,7 +366,7 @@ public partial class MemoryCopy
 				byte a;
 				Int32 iii;
 
-				if (quale == 0xffff)	// Tutto
+				if (quale == general.LEGGI_TUTTI)	// Tutto
 				{
 					byte[] dati_prg_generic_terminali = new byte[mappaRam.MAX_NUM_WLS_PGM_DATA];
 

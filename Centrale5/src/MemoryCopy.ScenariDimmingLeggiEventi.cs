@@ -268,7 +268,7 @@ namespace Centrale5
             {
                 // 0xFFFF selects the bulk read of the whole event area. Any other value is used
                 // directly as an event index.
-                if (quale == 0xFFFF)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     _Evento4 = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
 
@@ -408,7 +408,7 @@ namespace Centrale5
 
             try
             {
-                if (quale == 0xFFFF)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     _Evento4 = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
 
@@ -549,7 +549,7 @@ namespace Centrale5
 
             try
             {
-                if (quale == 0xFFFF)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     _Evento4 = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
 

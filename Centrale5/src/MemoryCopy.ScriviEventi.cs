@@ -22,7 +22,7 @@ namespace Centrale5
 
             // 0xFFFF is the sentinel for "all events". Any other value is used directly as an
             // index into evento4 and as a record offset, so it must be below MAX_NUM_EVENTI.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 //Tutti gli eventi
                 qBuffer = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
@@ -184,7 +184,7 @@ namespace Centrale5
             int loop_out;
             int loop_out_off;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 //Tutti gli eventi
                 qBuffer = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
@@ -350,7 +350,7 @@ namespace Centrale5
             int loop_out;
             int loop_out_off;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 //Tutti gli eventi
                 qBuffer = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
@@ -604,7 +604,7 @@ namespace Centrale5
             int i;
             byte j;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Tutti
                 qBuffer = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];
@@ -682,7 +682,7 @@ namespace Centrale5
             int i;
             byte j;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Tutti
                 qBuffer = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];
@@ -751,7 +751,7 @@ namespace Centrale5
         /// </summary>
         public bool LeggiEventiProgrammabili_10_20(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] qb = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];
                 byte err = read_d_d(ref qb, mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI ,

@@ -23,7 +23,7 @@ namespace Centrale5
         // them): all records at exf_prg_timers when quale is 65535, else record quale.
         public Boolean ScriviTimer_10_30(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 65535 ? 0 : quale, quanti = quale == 65535 ? general.MAX_NUM_TIMERS : 1;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale, quanti = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TIMERS : 1;
             byte[] buffer = new byte[quanti * general.MAX_NUM_DATI_TIMERS];
             for (int j = 0; j < quanti; j++)
             {
@@ -46,7 +46,7 @@ namespace Centrale5
 
         public Boolean LeggiTimer_10_30(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 65535 ? 0 : quale, quanti = quale == 65535 ? general.MAX_NUM_TIMERS : 1;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale, quanti = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TIMERS : 1;
             byte[] buffer = new byte[quanti * general.MAX_NUM_DATI_TIMERS];
             if (read_d_d(ref buffer, buffer.Length, mappaRam.exf_prg_timers + primo * general.MAX_NUM_DATI_TIMERS, buffer.Length, 255) != 0) return false;
             for (int j = 0; j < quanti; j++)
@@ -94,7 +94,7 @@ namespace Centrale5
 
         private bool LeggiTastiereImmagine(general.Tag_RAM_Globale _ram, int quale, int byteSonde, bool conTapparelle)
         {
-            int primo = quale == 65535 ? 0 : quale, quante = quale == 65535 ? _MAX_NUM_TASTIERE : 1;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale, quante = quale == general.LEGGI_TUTTI ? _MAX_NUM_TASTIERE : 1;
             int nTapp = general.MAX_NUM_TAPPARELLA / 8 + 1;
             byte[] dati = new byte[quante * general.MAX_NUM_DATI_TASTIERE];
             byte[] dom = new byte[quante * general.MAX_NUM_MASK_USCITE];

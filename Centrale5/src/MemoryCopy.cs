@@ -906,7 +906,7 @@ Aree[0].opzioni            : +9	(unsigned char)
 
             // A quale of 0xFFFF loads every partition from one block read; any other value is
             // taken as a zero-based index and reads only that partition's record.
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The block is sized by the map's struct count while the loop below runs to
                 // _MAX_NUM_PARTIZIONI records of general.MAX_NUM_DATI_PARTIZIONI bytes each, so

@@ -26,7 +26,7 @@ namespace Centrale5
             // bar is left untouched.
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 byte[] domotic_out_tast = new byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];
@@ -170,7 +170,7 @@ namespace Centrale5
 
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 byte[] domotic_out_tast = new byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];
@@ -372,7 +372,7 @@ namespace Centrale5
             if (PortaSeriale == 0xFF) return false;
 
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 byte[] domotic_out_tast = new byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];
@@ -503,7 +503,7 @@ namespace Centrale5
             if (PortaSeriale == 0xFF) return false;
 
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 byte[] domotic_out_tast = new byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];
