@@ -215,11 +215,11 @@ namespace Centrale5
         {
             if (!FindRadioInterface(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!LeggiTastiereConfigurate(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
-            if (!LeggiTastiere(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
-            if (!LeggiDescrizioniTastiere(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiTastiere(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiDescrizioniTastiere(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!LeggiWLSDevice_Tastiere(ref _ram)) { return false; }
             if (!LeggiSireneConfigurate(ref _ram)) { return false; }
-            if (!LeggiDescrizioniSirene(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiDescrizioniSirene(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!LeggiWLSDevice_Sirene(ref _ram)) { return false; }
             return true;
         }
@@ -231,7 +231,7 @@ namespace Centrale5
         public bool LeggiInformazioniEnroll_Lite_D(frmMain Mainform)
         {
             if (!LeggiTerminali(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
-            if (!LeggiPrgGenericTerm(ref _ram, 0xffff, ref Mainform.toolStripProgressBar1)) { return false; }
+            if (!LeggiPrgGenericTerm(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar1)) { return false; }
             if (!LeggiExpanderConfigurati(ref _ram)) { return false; }
             if (!FindRadioInterface(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!FindRadioExpander(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
@@ -399,7 +399,7 @@ namespace Centrale5
                 foreach (byte s in Sensori)
                     esito &= RimuoviSensoreDaConf(s);
                 esito &= ScriviTerminali(ref _ram, ref Mainform.toolStripProgressBar2);
-                esito &= ScriviPrgGenericTerm(ref _ram, 0xFFFF, ref Mainform.toolStripProgressBar2);
+                esito &= ScriviPrgGenericTerm(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2);
             }
             if ((tutti || Modo == 3) && Sirene.Length > 0)
             {

@@ -15895,14 +15895,14 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 117, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiPartizioni(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiPartizioni(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniAree(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniAree(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -15914,14 +15914,14 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 118, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiModiInserimento(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiModiInserimento(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniModins(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniModins(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -15933,7 +15933,7 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 119, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiMacro(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiMacro(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -15945,14 +15945,14 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 120, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiCodici(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiCodici(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniCodici(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniCodici(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -15977,14 +15977,14 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 121, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiChiavi(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiChiavi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniChiavi(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniChiavi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16019,14 +16019,14 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 122, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiTimer(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiTimer(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniTimers(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniTimers(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16086,7 +16086,7 @@ namespace Centrale5
 
                 // The generic terminal programming is read after the radio interface and expander
                 // lists in this group.
-                if (!LeggiPrgGenericTerm(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiPrgGenericTerm(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16099,14 +16099,14 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 123, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiEventi(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiEventi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiEventiProgrammabili(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiEventiProgrammabili(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16127,7 +16127,7 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniEvProg(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniEvProg(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16164,14 +16164,14 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 124, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiTelefono(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiTelefono(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniNumtel(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniNumtel(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16183,7 +16183,7 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 126, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiIcone(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiIcone(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16220,21 +16220,21 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiTastiere_No_Scomparse(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiTastiere_No_Scomparse(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniTastiere(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniTastiere(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiVettoreIsteresi(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiVettoreIsteresi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16269,14 +16269,14 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiProxi(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiProxi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniProxi(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniProxi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16304,14 +16304,14 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniExpander(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniExpander(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiVettoreOpzioniEspansioni(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiVettoreOpzioniEspansioni(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16337,7 +16337,7 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniSirene(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniSirene(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16351,14 +16351,14 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiPrgSirena_VR(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiPrgSirena_VR(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiPrgSirena_VR_DS100(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiPrgSirena_VR_DS100(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16372,7 +16372,7 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiLedSirena(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiLedSirena(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16393,14 +16393,14 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiTapparelle(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiTapparelle(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniTapparelle(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniTapparelle(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16426,7 +16426,7 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniSensoriTemperatura(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniSensoriTemperatura(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16452,7 +16452,7 @@ namespace Centrale5
                     ChiudiConnessione();
                     return (1);
                 }
-                if (!LeggiDescrizioniStazioni(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniStazioni(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16476,14 +16476,14 @@ namespace Centrale5
                         ChiudiConnessione();
                         return (1);
                     }
-                    if (!LeggiNebbiogeni(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                    if (!LeggiNebbiogeni(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                     {
                         _Mainform.lblInfoProgresso.Text = "";
                         _Mainform.toolStrip1.Refresh();
                         ChiudiConnessione();
                         return (1);
                     }
-                    if (!LeggiDescrizioniNebbiogeni(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                    if (!LeggiDescrizioniNebbiogeni(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                     {
                         _Mainform.lblInfoProgresso.Text = "";
                         _Mainform.toolStrip1.Refresh();
@@ -16503,7 +16503,7 @@ namespace Centrale5
 
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30087, _datiglob.StringheGlobali, 100, true);
                 _Mainform.toolStrip1.Refresh();
-                if (!LeggiUsciteSuTermostati(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiUsciteSuTermostati(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -16662,7 +16662,7 @@ namespace Centrale5
                             ChiudiConnessione();
                             return (1);
                         }
-                        if (!LeggiComandiHttpOut(ref _ram, 0xffff, ref _Mainform.toolStripProgressBar1))
+                        if (!LeggiComandiHttpOut(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                         {
                             _Mainform.lblInfoProgresso.Text = "";
                             _Mainform.toolStrip1.Refresh();
@@ -20985,28 +20985,28 @@ namespace Centrale5
             bool Ret = true;
 
             if (!LeggiTerminali(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
-            if (!LeggiPrgGenericTerm(ref _ram, 0xffff, ref Mainform.toolStripProgressBar1)) { return false; }
+            if (!LeggiPrgGenericTerm(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar1)) { return false; }
             if (!LeggiExpanderConfigurati(ref _ram)) { return false; }
             if (!LeggiProxiConfigurati(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!FindRadioInterface(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!FindRadioExpander(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!LeggiTastiereConfigurate(ref _ram, ref Mainform.toolStripProgressBar2)) { return false; }
-            if (!LeggiTastiere(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
-            if (!LeggiDescrizioniTastiere(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiTastiere(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiDescrizioniTastiere(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!LeggiWLSDevice_Tastiere(ref _ram)) { return false; }
             if (!LeggiSireneConfigurate(ref _ram)) { return false; }
-            if (!LeggiDescrizioniSirene(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiDescrizioniSirene(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!LeggiWLSDevice_Sirene(ref _ram)) { return false; }
             if (!LeggiTapparelleConfigurate(ref _ram)) { return false; }
-            if (!LeggiTapparelle(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
-            if (!LeggiDescrizioniTapparelle(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiTapparelle(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiDescrizioniTapparelle(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!LeggiWLSDevice_Tapparelle(ref _ram)) { return false; }
-            if (!LeggiDescrizioniNebbiogeni(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiDescrizioniNebbiogeni(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
             if (!LeggiWLSDevice_Nebbiogeni(ref _ram)) { return false; }
 
 
             if (!LeggiNebbiogeniConfigurati(ref _ram)) { return false; }
-            if (!LeggiNebbiogeni(ref _ram, 0xffff, ref Mainform.toolStripProgressBar2)) { return false; }
+            if (!LeggiNebbiogeni(ref _ram, general.LEGGI_TUTTI, ref Mainform.toolStripProgressBar2)) { return false; }
 
             if (!LeggiUserKeyAcquisite(ref _ram)) { return false; }
             LeggiRicevitoriViaRadio(Mainform);

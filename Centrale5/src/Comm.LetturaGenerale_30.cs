@@ -114,7 +114,7 @@ namespace Centrale5
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 117);
                 _Mainform.toolStrip1.Refresh();
                 // Partizioni
-                if (!LeggiPartizioni(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiPartizioni(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -122,7 +122,7 @@ namespace Centrale5
                     return 1;
                 }
                 // Descrizioni Aree
-                if (!LeggiDescrizioniAree(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniAree(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -135,7 +135,7 @@ namespace Centrale5
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 118);
                 _Mainform.toolStrip1.Refresh();
                 // Modini
-                if (!LeggiModiInserimento(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiModiInserimento(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -143,7 +143,7 @@ namespace Centrale5
                     return 1;
                 }
                 // Descrizioni MODINS
-                if (!LeggiDescrizioniModins(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniModins(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -156,7 +156,7 @@ namespace Centrale5
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 119);
                 _Mainform.toolStrip1.Refresh();
                 // Macro
-                if (!LeggiMacro(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiMacro(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -169,7 +169,7 @@ namespace Centrale5
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 120);
                 _Mainform.toolStrip1.Refresh();
                 // Codici
-                if (!LeggiCodici(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiCodici(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -177,7 +177,7 @@ namespace Centrale5
                     return 1;
                 }
                 // Descrizioni Codici
-                if (!LeggiDescrizioniCodici(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniCodici(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -203,7 +203,7 @@ namespace Centrale5
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 121);
                 _Mainform.toolStrip1.Refresh();
                 // Chiavi
-                if (!LeggiChiavi(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiChiavi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -211,7 +211,7 @@ namespace Centrale5
                     return 1;
                 }
                 // Descrizioni Chiavi
-                if (!LeggiDescrizioniChiavi(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniChiavi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -250,7 +250,7 @@ namespace Centrale5
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 122);
                 _Mainform.toolStrip1.Refresh();
                 // Timers
-                if (!LeggiTimer(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiTimer(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -259,7 +259,7 @@ namespace Centrale5
                 }
 
                 // Descrizioni Timer
-                if (!LeggiDescrizioniTimers(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniTimers(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -311,7 +311,7 @@ namespace Centrale5
                 }
 
                 // Leggo tutte le prog. utente dei terminali
-                if (!LeggiPrgGenericTerm(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiPrgGenericTerm(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -324,7 +324,7 @@ namespace Centrale5
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 123);
                 _Mainform.toolStrip1.Refresh();
                 // Eventi
-                if (!LeggiEventi(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiEventi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -333,7 +333,7 @@ namespace Centrale5
                 }
 
                 // EventiProgrammbili
-                if (!LeggiEventiProgrammabili(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiEventiProgrammabili(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -360,7 +360,7 @@ namespace Centrale5
                 }
 
                 // Descrizioni EV PROG
-                if (!LeggiDescrizioniEvProg(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniEvProg(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -383,7 +383,7 @@ namespace Centrale5
                 _Mainform.lblInfoProgresso.Text = StringheFunct.CercaStringa(30053, _datiglob.StringheGlobali, 124);
                 _Mainform.toolStrip1.Refresh();
                 // Numtel
-                if (!LeggiTelefono(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiTelefono(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -392,7 +392,7 @@ namespace Centrale5
                 }
 
                 // Descrizioni Numtel
-                if (!LeggiDescrizioniNumtel(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniNumtel(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -406,7 +406,7 @@ namespace Centrale5
                 _Mainform.toolStrip1.Refresh();
 
                 // Icone
-                if (!LeggiIcone(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiIcone(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -447,7 +447,7 @@ namespace Centrale5
                 }
 
                 // Tastiere
-                if (!LeggiTastiere_No_Scomparse(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiTastiere_No_Scomparse(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -456,7 +456,7 @@ namespace Centrale5
                 }
 
                 // Descrizioni Tastiere
-                if (!LeggiDescrizioniTastiere(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniTastiere(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -465,7 +465,7 @@ namespace Centrale5
                 }
 
                 // Vettore Isteresi Temperatura Tastiere
-                if (!LeggiVettoreIsteresi(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiVettoreIsteresi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -504,7 +504,7 @@ namespace Centrale5
                 }
 
                 // Proxi
-                if (!LeggiProxi(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiProxi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -513,7 +513,7 @@ namespace Centrale5
                 }
 
                 // Descrizioni Proxi
-                if (!LeggiDescrizioniProxi(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniProxi(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -535,7 +535,7 @@ namespace Centrale5
                 }
 
                 // Descrizioni Expander
-                if (!LeggiDescrizioniExpander(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniExpander(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -547,7 +547,7 @@ namespace Centrale5
                 
                 // The expander options vector is read after the expander descriptions. Like every
                 // other step here, a failure aborts the whole read.
-                if (!LeggiVettoreOpzioniEspansioni(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiVettoreOpzioniEspansioni(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -570,7 +570,7 @@ namespace Centrale5
                 }
 
                 // Descrizioni Sirene
-                if (!LeggiDescrizioniSirene(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniSirene(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -587,7 +587,7 @@ namespace Centrale5
                 }
 
                 #region Programmi sirene vocali
-                if (!LeggiPrgSirena_VR(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiPrgSirena_VR(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -601,7 +601,7 @@ namespace Centrale5
                     ChiudiConnessione();
                     return 1;
                 }
-                if (!LeggiLedSirena(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiLedSirena(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -626,7 +626,7 @@ namespace Centrale5
                     return 1;
                 }
                 // Tapparelle
-                if (!LeggiTapparelle(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiTapparelle(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -635,7 +635,7 @@ namespace Centrale5
                 }
 
                 // Descrizioni Tapparelle
-                if (!LeggiDescrizioniTapparelle(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniTapparelle(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -658,7 +658,7 @@ namespace Centrale5
                 }
 
                 // Descrizioni Sonde Temperatura
-                if (!LeggiDescrizioniSensoriTemperatura(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiDescrizioniSensoriTemperatura(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();
@@ -673,7 +673,7 @@ namespace Centrale5
                 _Mainform.toolStrip1.Refresh();
 
                 // Usciite su termostati
-                if (!LeggiUsciteSuTermostati(ref _ram, 0xFFFF, ref _Mainform.toolStripProgressBar1))
+                if (!LeggiUsciteSuTermostati(ref _ram, general.LEGGI_TUTTI, ref _Mainform.toolStripProgressBar1))
                 {
                     _Mainform.lblInfoProgresso.Text = "";
                     _Mainform.toolStrip1.Refresh();

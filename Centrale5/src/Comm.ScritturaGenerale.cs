@@ -52,88 +52,88 @@ namespace Centrale5
                         () => ScriviParametriLettore(ref _ram, ref pb),
                         () => ScriviMessTast(ref _ram, ref pb))) != 0
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 101,
-                        () => ScriviPartizioni(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniAree(ref _ram, 0xFFFF, ref pb))) != 0
+                        () => ScriviPartizioni(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniAree(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 102,
-                        () => ScriviModiInserimento(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniModins(ref _ram, 0xFFFF, ref pb))) != 0
+                        () => ScriviModiInserimento(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniModins(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0
                     // Macro (group 103): no Scrivi* here. UserCodeEnabled: none either.
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 104,
-                        () => ScriviCodici(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniCodici(ref _ram, 0xFFFF, ref pb))) != 0
+                        () => ScriviCodici(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniCodici(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0
                     // UserKeyEnabled, UserKeyAcquisite: no Scrivi* here.
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 105,
-                        () => ScriviChiavi(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniChiavi(ref _ram, 0xFFFF, ref pb),
+                        () => ScriviChiavi(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniChiavi(ref _ram, general.LEGGI_TUTTI, ref pb),
                         () => ScriviKeyserial(_ram))) != 0
                     // Timers in the layouts LeggiTimer reads (1.0 to 3.0 without the astro area).
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 106,
-                        () => !da31 ? ScriviTimer_10_30(ref _ram, 0xFFFF, ref pb) : ScriviTimer_40(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniTimers(ref _ram, 0xFFFF, ref pb))) != 0
+                        () => !da31 ? ScriviTimer_10_30(ref _ram, general.LEGGI_TUTTI, ref pb) : ScriviTimer_40(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniTimers(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0
                     // The 3.0 event record is the layout of 3.1 and later too (as MemoryCopy's
                     // ScriviEventi_40 says). EventiProgrammabili, DescrizioniEvProg,
                     // ScenariUsciteDimming, EventLim: no Scrivi* here.
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 107,
-                        () => fw10_20 ? ScriviEventi_10_20(ref _ram, 0xFFFF, ref pb) : ScriviEventi_30(ref _ram, 0xFFFF, ref pb),
+                        () => fw10_20 ? ScriviEventi_10_20(ref _ram, general.LEGGI_TUTTI, ref pb) : ScriviEventi_30(ref _ram, general.LEGGI_TUTTI, ref pb),
                         () => ScriviContatori(ref _ram, ref pb),
                         () => ScriviTemporizzatori(ref _ram, ref pb))) != 0
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 108,
-                        () => ScriviTelefono(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniNumtel(ref _ram, 0xFFFF, ref pb))) != 0
+                        () => ScriviTelefono(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniNumtel(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0
                     // Terminals in the layouts LeggiTerminali reads (3.1 as 3.0).
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 109,
                         () => fw10_20 ? ScriviTerminali_10_20(ref _ram, ref pb) : !da40 ? ScriviTerminali_30(ref _ram, ref pb) : ScriviTerminali(ref _ram, ref pb),
-                        () => ScriviPrgGenericTerm(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviRadioExpander(ref _ram, 0xFFFF))) != 0
+                        () => ScriviPrgGenericTerm(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviRadioExpander(ref _ram, general.LEGGI_TUTTI))) != 0
                     // Icone (group 110): no Scrivi* here. TastiereScomparse and TastiereVocali
                     // are states of the panel, with no Scrivi* either. ScriviTastiere writes the
                     // probes too.
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 111,
-                        () => ScriviTastiere(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviConfigurazioneTastiere(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniTastiere(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviVettoreIsteresi(ref _ram, 0xFFFF, ref pb),
+                        () => ScriviTastiere(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviConfigurazioneTastiere(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniTastiere(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviVettoreIsteresi(ref _ram, general.LEGGI_TUTTI, ref pb),
                         () => ScriviWLSDevice_TASTIERE(ref _ram),
-                        () => !fw50 || ScriviVettoreTaratureTastiere(ref _ram, 0xFFFF, ref pb))) != 0
+                        () => !fw50 || ScriviVettoreTaratureTastiere(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0
                     // ProxiScomparsi: no Scrivi* here.
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 112,
-                        () => ScriviProxi(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviConfigurazioneProxi(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniProxi(ref _ram, 0xFFFF, ref pb))) != 0
+                        () => ScriviProxi(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviConfigurazioneProxi(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniProxi(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0
                     // ExpanderScomparsi, TipiEspansione: no Scrivi* here.
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 113,
-                        () => ScriviConfigurazioneExpander(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniExpander(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviVettoreOpzioniEspansioni(ref _ram, 0xFFFF, ref pb))) != 0
+                        () => ScriviConfigurazioneExpander(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniExpander(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviVettoreOpzioniEspansioni(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0
                     // PrgSirena_VR_DS100, PatternSirene: no Scrivi* here.
                     || (esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 114,
-                        () => ScriviConfigurazioneSirene(ref _ram, 0xFFFF, ref pb),
-                        () => ScriviDescrizioniSirene(ref _ram, 0xFFFF, ref pb),
+                        () => ScriviConfigurazioneSirene(ref _ram, general.LEGGI_TUTTI, ref pb),
+                        () => ScriviDescrizioniSirene(ref _ram, general.LEGGI_TUTTI, ref pb),
                         () => ScriviPrgSirena_VR(_ram, 0xFFFF, ref pb),
                         () => ScriviWLSDevice_Sirene(ref _ram),
-                        () => ScriviLedSirena(ref _ram, 0xFFFF, ref pb))) != 0
+                        () => ScriviLedSirena(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0
                     // 1.0/2.0 have no shutter boards and no temperature probes (their map has no
                     // table for them; the reads skip them too).
                     || (!fw10_20 && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30083, 101,
-                        () => ScriviTapparelle(ref _ram, 0xFFFF, ref pb),
+                        () => ScriviTapparelle(ref _ram, general.LEGGI_TUTTI, ref pb),
                         () => ScriviTapparelleConfigurate(_ram),
-                        () => ScriviDescrizioniTapparelle(ref _ram, 0xFFFF, ref pb),
+                        () => ScriviDescrizioniTapparelle(ref _ram, general.LEGGI_TUTTI, ref pb),
                         () => !da40 || ScriviWLSDevice_Tapparelle(ref _ram))) != 0)
                     || (!fw10_20 && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30083, 103,
                         () => ScriviSensoriTemperaturaConfigurati(_ram),
-                        () => ScriviDescrizioniSensoriTemperatura(ref _ram, 0xFFFF, ref pb),
+                        () => ScriviDescrizioniSensoriTemperatura(ref _ram, general.LEGGI_TUTTI, ref pb),
                         () => !da31 || ScriviWLSDevice_SondeTermiche(ref _ram))) != 0)
                     // StazioniConfigurate: no Scrivi* here.
                     || (da31 && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30129, 102,
-                        () => ScriviDescrizioniStazioni(ref _ram, 0xFFFF, ref pb))) != 0)
+                        () => ScriviDescrizioniStazioni(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0)
                     || (da40 && general.Convert_Vers(_ram.firmware) >= FWNebbiogeni && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30190, 169,
-                        () => ScriviNebbiogeni(ref _ram, 0xFFFF, ref pb),
+                        () => ScriviNebbiogeni(ref _ram, general.LEGGI_TUTTI, ref pb),
                         () => ScriviNebbiogeniConfigurati(_ram),
-                        () => ScriviDescrizioniNebbiogeni(ref _ram, 0xFFFF, ref pb),
+                        () => ScriviDescrizioniNebbiogeni(ref _ram, general.LEGGI_TUTTI, ref pb),
                         () => ScriviWLSDevice_Nebbiogeni(ref _ram))) != 0)
                     // Nor outputs on thermostats.
                     || (!fw10_20 && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30087, 100,
-                        () => ScriviUsciteSuTermostati(ref _ram, 0xFFFF, ref pb))) != 0))
+                        () => ScriviUsciteSuTermostati(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0))
                     return FineScritturaGenerale(_Mainform, esito);
 
                 nBlocco++;
@@ -164,7 +164,7 @@ namespace Centrale5
                     ScriviAPNGsm4G(_ram);
                 if (da40 && general.Convert_Vers(_ram.firmware) >= FWServizi && VerificaBloccoPrimeLanPrimeX()
                     && (esito = ScriviGruppo(_Mainform, ref nBlocco, 30178, 134,
-                        () => ScriviComandiHttpOut(ref _ram, 0xFFFF, ref pb))) != 0)
+                        () => ScriviComandiHttpOut(ref _ram, general.LEGGI_TUTTI, ref pb))) != 0)
                 {
                     Programmazione_ON_OFF("OFF");
                     return FineScritturaGenerale(_Mainform, esito);

@@ -414,7 +414,7 @@ public partial class Comm
             pb1.Visible = false;
             // The descriptions are read only after the table read succeeded. Their result does not
             // change this method's return value.
-            LeggiDescrizioniScenariUscite(ref _ram, 65535, ref pb1);
+            LeggiDescrizioniScenariUscite(ref _ram, general.LEGGI_TUTTI, ref pb1);
             return true;
         }
         catch { MessaggioErrore(1, 0); pb1.Visible = false; return false; }
@@ -515,7 +515,7 @@ public partial class Comm
         pb1.Visible = false;
         // Descriptions are written only after the table write returns 0. If the description write
         // fails, the method returns false even though the table is already on the panel.
-        if (toRet == 0) { if (ScriviDescrizioniScenariUscite(ref _ram, 65535, ref pb1)) return true; else return false; } else { MessaggioErrore(toRet, 1); return false; }
+        if (toRet == 0) { if (ScriviDescrizioniScenariUscite(ref _ram, general.LEGGI_TUTTI, ref pb1)) return true; else return false; } else { MessaggioErrore(toRet, 1); return false; }
     }
     public Boolean ScriviScenariUsciteDimming(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
     {

@@ -53,7 +53,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviPartizioni(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniAree(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviPartizioni(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniAree(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -64,7 +64,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviModiInserimento(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniModins(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviModiInserimento(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniModins(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -75,7 +75,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviMacro(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviMacro(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -88,9 +88,9 @@ namespace Centrale5
             {
                 // Descriptions and enabled flags for codes are written only after the codes
                 // themselves succeed.
-                if (memoryCopy.ScriviCodici(ref _RamGlobaleSOURCE, 65535))
+                if (memoryCopy.ScriviCodici(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
-                    if (!memoryCopy.ScriviDescrizioniCodici(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniCodici(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
@@ -110,9 +110,9 @@ namespace Centrale5
             }
             try
             {
-                if (memoryCopy.ScriviChiavi(ref _RamGlobaleSOURCE, 65535))
+                if (memoryCopy.ScriviChiavi(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
-                    if (!memoryCopy.ScriviDescrizioniChiavi(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniChiavi(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
@@ -135,7 +135,7 @@ namespace Centrale5
             {
                 // The 10/20 timer layout is used here. CopiaProgrammazioneSuBuffer30 uses
                 // ScriviTimer_31 instead.
-                if (!memoryCopy.ScriviTimer_10_30(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniTimers(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviTimer_10_30(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniTimers(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -146,16 +146,16 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviEventi(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviEventi(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
                 // Programmable events, counters and timers must all succeed before their
                 // descriptions and the dimming scenarios are written. If any one fails, the copy
                 // stops.
-                if (memoryCopy.ScriviEventiProgrammabili_10_20(ref _RamGlobaleSOURCE, 65535) && memoryCopy.ScriviContatori(ref _RamGlobaleSOURCE) && memoryCopy.ScriviTemporizzatori(ref _RamGlobaleSOURCE))
+                if (memoryCopy.ScriviEventiProgrammabili_10_20(ref _RamGlobaleSOURCE, LEGGI_TUTTI) && memoryCopy.ScriviContatori(ref _RamGlobaleSOURCE) && memoryCopy.ScriviTemporizzatori(ref _RamGlobaleSOURCE))
                 {
-                    if (!memoryCopy.ScriviDescrizioniEvProg(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniEvProg(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
@@ -173,9 +173,9 @@ namespace Centrale5
             }
             // This step is outside any try, so an exception from the phone numbers reaches the
             // caller instead of being skipped.
-            if (memoryCopy.ScriviTelefono(ref _RamGlobaleSOURCE, 65535))
+            if (memoryCopy.ScriviTelefono(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
             {
-                if (!memoryCopy.ScriviDescrizioniNumtel(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviDescrizioniNumtel(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -194,7 +194,7 @@ namespace Centrale5
                     return;
                 }
                 Application.DoEvents();
-                if (!memoryCopy.ScriviPrgGenericTerm(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviRadioExpander(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviPrgGenericTerm(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviRadioExpander(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -205,7 +205,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviIcone(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviIcone(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -216,15 +216,15 @@ namespace Centrale5
             }
             try
             {
-                if (memoryCopy.ScriviTastiere(ref _RamGlobaleSOURCE, 65535) && memoryCopy.ScriviConfigurazioneTastiere(ref _RamGlobaleSOURCE, 65535))
+                if (memoryCopy.ScriviTastiere(ref _RamGlobaleSOURCE, LEGGI_TUTTI) && memoryCopy.ScriviConfigurazioneTastiere(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
-                    if (!memoryCopy.ScriviDescrizioniTastiere(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniTastiere(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
                     // The hysteresis vector and the wireless keypad devices are written without
                     // checking their results.
-                    memoryCopy.ScriviVettoreIsteresi(ref _RamGlobaleSOURCE, 65535);
+                    memoryCopy.ScriviVettoreIsteresi(ref _RamGlobaleSOURCE, LEGGI_TUTTI);
                     memoryCopy.ScriviWLSDevice_TASTIERE(ref _RamGlobaleSOURCE);
                 }
                 else
@@ -238,7 +238,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviProxi(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviConfigurazioneProxi(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniProxi(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviProxi(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviConfigurazioneProxi(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniProxi(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -249,14 +249,14 @@ namespace Centrale5
             }
             try
             {
-                if (memoryCopy.ScriviConfigurazioneExpander(ref _RamGlobaleSOURCE, 65535))
+                if (memoryCopy.ScriviConfigurazioneExpander(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
-                    if (!memoryCopy.ScriviDescrizioniExpander(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniExpander(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
                     // The result of the expansion options vector is ignored.
-                    memoryCopy.ScriviVettoreOpzioniEspansioni(ref _RamGlobaleSOURCE, 65535);
+                    memoryCopy.ScriviVettoreOpzioniEspansioni(ref _RamGlobaleSOURCE, LEGGI_TUTTI);
                 }
                 else
                 {
@@ -273,11 +273,11 @@ namespace Centrale5
                 // descriptions fail, or when ScriviPrgSirena_VR succeeds and
                 // ScriviWLSDevice_Sirene then fails. If ScriviPrgSirena_VR returns false, the
                 // wireless siren step is skipped and the copy goes on.
-                if (!memoryCopy.ScriviConfigurazioneSirene(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniSirene(ref _RamGlobaleSOURCE, 65535) || memoryCopy.ScriviPrgSirena_VR(_RamGlobaleSOURCE, 65535) && !memoryCopy.ScriviWLSDevice_Sirene(ref _RamGlobaleSOURCE))
+                if (!memoryCopy.ScriviConfigurazioneSirene(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniSirene(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || memoryCopy.ScriviPrgSirena_VR(_RamGlobaleSOURCE, 65535) && !memoryCopy.ScriviWLSDevice_Sirene(ref _RamGlobaleSOURCE))
                 {
                     return;
                 }
-                if (!memoryCopy.ScriviLedSirena(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviLedSirena(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -351,7 +351,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviPartizioni(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniAree(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviPartizioni(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniAree(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -362,7 +362,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviModiInserimento(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniModins(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviModiInserimento(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniModins(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -373,7 +373,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviMacro(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviMacro(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -384,9 +384,9 @@ namespace Centrale5
             }
             try
             {
-                if (memoryCopy.ScriviCodici(ref _RamGlobaleSOURCE, 65535))
+                if (memoryCopy.ScriviCodici(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
-                    if (!memoryCopy.ScriviDescrizioniCodici(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniCodici(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
@@ -406,9 +406,9 @@ namespace Centrale5
             }
             try
             {
-                if (memoryCopy.ScriviChiavi(ref _RamGlobaleSOURCE, 65535))
+                if (memoryCopy.ScriviChiavi(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
-                    if (!memoryCopy.ScriviDescrizioniChiavi(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniChiavi(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
@@ -429,7 +429,7 @@ namespace Centrale5
             try
             {
                 // The firmware 30 family uses the _31 timer layout.
-                if (!memoryCopy.ScriviTimer_31(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniTimers(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviTimer_31(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniTimers(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -440,15 +440,15 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviEventi(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviEventi(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
                 // All three steps must succeed before the event descriptions and dimming scenarios
                 // are written.
-                if (memoryCopy.ScriviEventiProgrammabili_30(ref _RamGlobaleSOURCE, 65535) && memoryCopy.ScriviContatori(ref _RamGlobaleSOURCE) && memoryCopy.ScriviTemporizzatori(ref _RamGlobaleSOURCE))
+                if (memoryCopy.ScriviEventiProgrammabili_30(ref _RamGlobaleSOURCE, LEGGI_TUTTI) && memoryCopy.ScriviContatori(ref _RamGlobaleSOURCE) && memoryCopy.ScriviTemporizzatori(ref _RamGlobaleSOURCE))
                 {
-                    if (!memoryCopy.ScriviDescrizioniEvProg(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniEvProg(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
@@ -464,9 +464,9 @@ namespace Centrale5
             {
             }
             // This step is not inside a try, so an exception here reaches the caller.
-            if (memoryCopy.ScriviTelefono(ref _RamGlobaleSOURCE, 65535))
+            if (memoryCopy.ScriviTelefono(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
             {
-                if (!memoryCopy.ScriviDescrizioniNumtel(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviDescrizioniNumtel(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -483,7 +483,7 @@ namespace Centrale5
                     return;
                 }
                 Application.DoEvents();
-                if (!memoryCopy.ScriviPrgGenericTerm(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviRadioExpander(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviPrgGenericTerm(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviRadioExpander(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -494,7 +494,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviIcone(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviIcone(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -505,13 +505,13 @@ namespace Centrale5
             }
             try
             {
-                if (memoryCopy.ScriviTastiere(ref _RamGlobaleSOURCE, 65535) && memoryCopy.ScriviConfigurazioneTastiere(ref _RamGlobaleSOURCE, 65535))
+                if (memoryCopy.ScriviTastiere(ref _RamGlobaleSOURCE, LEGGI_TUTTI) && memoryCopy.ScriviConfigurazioneTastiere(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
-                    if (!memoryCopy.ScriviDescrizioniTastiere(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniTastiere(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
-                    memoryCopy.ScriviVettoreIsteresi(ref _RamGlobaleSOURCE, 65535);
+                    memoryCopy.ScriviVettoreIsteresi(ref _RamGlobaleSOURCE, LEGGI_TUTTI);
                     memoryCopy.ScriviWLSDevice_TASTIERE(ref _RamGlobaleSOURCE);
                 }
                 else
@@ -525,7 +525,7 @@ namespace Centrale5
             }
             try
             {
-                if (!memoryCopy.ScriviProxi(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviConfigurazioneProxi(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniProxi(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviProxi(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviConfigurazioneProxi(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniProxi(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -536,13 +536,13 @@ namespace Centrale5
             }
             try
             {
-                if (memoryCopy.ScriviConfigurazioneExpander(ref _RamGlobaleSOURCE, 65535))
+                if (memoryCopy.ScriviConfigurazioneExpander(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
-                    if (!memoryCopy.ScriviDescrizioniExpander(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniExpander(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
-                    memoryCopy.ScriviVettoreOpzioniEspansioni(ref _RamGlobaleSOURCE, 65535);
+                    memoryCopy.ScriviVettoreOpzioniEspansioni(ref _RamGlobaleSOURCE, LEGGI_TUTTI);
                 }
                 else
                 {
@@ -557,11 +557,11 @@ namespace Centrale5
             {
                 // Because of precedence, the wireless siren step runs, and can stop the copy, only
                 // when ScriviPrgSirena_VR returns true.
-                if (!memoryCopy.ScriviConfigurazioneSirene(ref _RamGlobaleSOURCE, 65535) || !memoryCopy.ScriviDescrizioniSirene(ref _RamGlobaleSOURCE, 65535) || memoryCopy.ScriviPrgSirena_VR(_RamGlobaleSOURCE, 65535) && !memoryCopy.ScriviWLSDevice_Sirene(ref _RamGlobaleSOURCE))
+                if (!memoryCopy.ScriviConfigurazioneSirene(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || !memoryCopy.ScriviDescrizioniSirene(ref _RamGlobaleSOURCE, LEGGI_TUTTI) || memoryCopy.ScriviPrgSirena_VR(_RamGlobaleSOURCE, 65535) && !memoryCopy.ScriviWLSDevice_Sirene(ref _RamGlobaleSOURCE))
                 {
                     return;
                 }
-                if (!memoryCopy.ScriviLedSirena(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviLedSirena(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -578,11 +578,11 @@ namespace Centrale5
                 // shutters succeed. The result of ScriviTapparelle is ignored.
                 if (memoryCopy.ScriviTapparelleConfigurate(_RamGlobaleSOURCE))
                 {
-                    if (!memoryCopy.ScriviDescrizioniTapparelle(ref _RamGlobaleSOURCE, 65535))
+                    if (!memoryCopy.ScriviDescrizioniTapparelle(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                     {
                         return;
                     }
-                    memoryCopy.ScriviTapparelle(ref _RamGlobaleSOURCE, 65535);
+                    memoryCopy.ScriviTapparelle(ref _RamGlobaleSOURCE, LEGGI_TUTTI);
                 }
                 else
                 {
@@ -597,7 +597,7 @@ namespace Centrale5
             // and wireless temperature probes follow only if the configured sensors succeed.
             if (memoryCopy.ScriviSensoriTemperaturaConfigurati(_RamGlobaleSOURCE))
             {
-                if (!memoryCopy.ScriviDescrizioniSensoriTemperatura(ref _RamGlobaleSOURCE, 65535))
+                if (!memoryCopy.ScriviDescrizioniSensoriTemperatura(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
                 {
                     return;
                 }
@@ -610,7 +610,7 @@ namespace Centrale5
             Application.DoEvents();
             // Outputs on thermostats are written after the temperature sensors. A failure here
             // stops the copy before the receivers.
-            if (!memoryCopy.ScriviUscteSuTermostati(ref _RamGlobaleSOURCE, 65535))
+            if (!memoryCopy.ScriviUscteSuTermostati(ref _RamGlobaleSOURCE, LEGGI_TUTTI))
             {
                 return;
             }
