@@ -26181,7 +26181,7 @@ namespace Centrale5
                 }
                 // The pointer bytes are little-endian. For example, bytes 00 10 02 00 give
                 // 0x00021000.
-                mappaRam.descrizioni_aree = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_aree = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 // One transfer fetches the whole table, which avoids one serial round trip per
                 // area.
@@ -26223,7 +26223,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_aree = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_aree = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 // The entry address is table start + 16 * quale. With a table at 0x21000 and quale
                 // 3, that is 0x21030.
@@ -26287,7 +26287,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_aree = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_aree = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 // All labels go in one write over the whole table. On failure the method cannot
                 // tell how much of the table the panel received.
                 errore = write_d_d(appo, mappaRam.MAX_NUM_DESCRIZIONI_AREE, mappaRam.descrizioni_aree, mappaRam.MAX_NUM_DESCRIZIONI_AREE, 0xff, 0x00, PortaSeriale);
@@ -26323,7 +26323,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_aree = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_aree = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 errore = write_d_d(appo, 16, mappaRam.descrizioni_aree + (16 * quale), 16, 0xff, 0x00, PortaSeriale);
                 pb1.Value = 2;
                 pb1.Visible = false;
@@ -26379,7 +26379,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_zone = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_zone = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 errore = write_d_d(appoggio, mappaRam.MAX_NUM_DESCRIZIONI_ZONE, mappaRam.descrizioni_zone, mappaRam.MAX_NUM_DESCRIZIONI_ZONE, 0xff, 0x00, PortaSeriale);
                 pb1.Value += 1;
@@ -26410,7 +26410,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_zone = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_zone = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 // Only the slot at table start + 16 * quale is written.
                 errore = write_d_d(appoggio, 16, mappaRam.descrizioni_zone + (16 * quale), 16, 0xff, 0x00, PortaSeriale);
                 pb1.Value = 2;
@@ -26454,7 +26454,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_codici = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_codici = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 errore = read_d_d(appoggio, mappaRam.MAX_NUM_DESCRIZIONI_CODICI, mappaRam.descrizioni_codici, mappaRam.MAX_NUM_DESCRIZIONI_CODICI, 0xff, 0x00, PortaSeriale);
                 if (errore != 0)
@@ -26489,7 +26489,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_codici = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_codici = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 // Reads the 16 bytes of code quale, at table start + 16 * quale.
                 errore = read_d_d(appoggio, 16, mappaRam.descrizioni_codici + (16 * quale), 16, 0xff, 0x00, PortaSeriale);
                 pb1.Value = 1;
@@ -26546,7 +26546,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_codici = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_codici = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 errore = write_d_d(appoggio, mappaRam.MAX_NUM_DESCRIZIONI_CODICI, mappaRam.descrizioni_codici, mappaRam.MAX_NUM_DESCRIZIONI_CODICI, 0xff, 0x00, PortaSeriale);
                 pb1.Value += 1;
 
@@ -26576,7 +26576,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_codici = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_codici = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 // The single-entry write touches only bytes 16 * quale to 16 * quale + 15 of the
                 // table.
                 errore = write_d_d(appoggio, 16, mappaRam.descrizioni_codici + (16 * quale), 16, 0xff, 0x00, PortaSeriale);
@@ -26620,7 +26620,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_proxi = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_proxi = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 errore = read_d_d(appoggio, mappaRam.MAX_NUM_DESCRIZIONI_PROXI, mappaRam.descrizioni_proxi, mappaRam.MAX_NUM_DESCRIZIONI_PROXI, 0xff, 0x00, PortaSeriale);
                 if (errore != 0)
@@ -26654,7 +26654,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_proxi = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_proxi = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 // Reads only key quale, at table start + 16 * quale.
                 errore = read_d_d(appoggio, 16, mappaRam.descrizioni_proxi + (16 * quale), 16, 0xff, 0x00, PortaSeriale);
@@ -26712,7 +26712,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_proxi = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_proxi = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 errore = write_d_d(appoggio, mappaRam.MAX_NUM_DESCRIZIONI_PROXI, mappaRam.descrizioni_proxi, mappaRam.MAX_NUM_DESCRIZIONI_PROXI, 0xff, 0x00, PortaSeriale);
                 pb1.Value += 1;
 
@@ -26743,7 +26743,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_proxi = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_proxi = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 // Only the 16-byte slot of key quale is written.
                 errore = write_d_d(appoggio, 16, mappaRam.descrizioni_proxi + (16 * quale), 16, 0xff, 0x00, PortaSeriale);
                 pb1.Value = 2;
@@ -26787,7 +26787,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_tastiere = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_tastiere = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 errore = read_d_d(appoggio, mappaRam.MAX_NUM_DESCRIZIONI_TASTIERE, mappaRam.descrizioni_tastiere, mappaRam.MAX_NUM_DESCRIZIONI_TASTIERE, 0xff, 0x00, PortaSeriale);
                 if (errore != 0)
@@ -26821,7 +26821,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_tastiere = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_tastiere = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 // Reads keypad quale at table start + 16 * quale.
                 errore = read_d_d(appoggio, 16, mappaRam.descrizioni_tastiere + (16 * quale), 16, 0xff, 0x00, PortaSeriale);
@@ -26877,7 +26877,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_tastiere = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_tastiere = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 errore = write_d_d(appoggio, mappaRam.MAX_NUM_DESCRIZIONI_TASTIERE, mappaRam.descrizioni_tastiere, mappaRam.MAX_NUM_DESCRIZIONI_TASTIERE, 0xff, 0x00, PortaSeriale);
                 pb1.Value += 1;
 
@@ -26908,7 +26908,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_tastiere = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_tastiere = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
                 // Only the slot of keypad quale is written.
                 errore = write_d_d(appoggio, 16, mappaRam.descrizioni_tastiere + (16 * quale), 16, 0xff, 0x00, PortaSeriale);
                 pb1.Value = 2;
@@ -26952,7 +26952,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_expander = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_expander = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 errore = read_d_d(appoggio, mappaRam.MAX_NUM_DESCRIZIONI_EXPANDER, mappaRam.descrizioni_expander, mappaRam.MAX_NUM_DESCRIZIONI_EXPANDER, 0xff, 0x00, PortaSeriale);
                 if (errore != 0)
@@ -26985,7 +26985,7 @@ namespace Centrale5
                     return false;
                 }
 
-                mappaRam.descrizioni_expander = (int)b_p[0] + (int)(b_p[1] << 8) + (int)(b_p[2] << 16) + (int)(b_p[3] << 24);
+                mappaRam.descrizioni_expander = b_p[0] + (b_p[1] << 8) + (b_p[2] << 16) + (b_p[3] << 24);
 
                 // Reads module quale at table start + 16 * quale. For example, with a table at
                 // 0x30000 and quale 2, the address is 0x30020.
