@@ -3681,7 +3681,7 @@ namespace Centrale5
             // and only those smart events already linked to it in _ram.
             if (quale == general.LEGGI_TUTTI)
             {
-                byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
                 // The layout starts with a 4-byte header, then one smart-event record per zone,
                 // then the NVR records. offset is the start of the first NVR record. For example,
                 // with 64 zones of 10 bytes, offset = 644.
@@ -3697,48 +3697,48 @@ namespace Centrale5
                 int out_off = (int)(evt_off + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2));
 
                 // On a read error, _ram is left unchanged and the method returns false.
-                if (read_d_d(ref array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
+                if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
                 {
                     for (int estractor = 0; estractor < general.MAX_NUM_ZONE_NVR; estractor++)
                     {
                         // A smart event for a zone is laid out as: event type (16 bits, low byte
                         // first), value, camera id, zone (16 bits), timer (16 bits), then the NVR
                         // index. The +4 skips the header.
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.tipo_evento = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.valore_evento = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 6];
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.id_telecamera = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 7];
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].zona = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].timer = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].nvr = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 12];
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.tipo_evento = (ushort)(Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.valore_evento = buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 6];
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.id_telecamera = buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 7];
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].zona = (ushort)(Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].timer = (ushort)(Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].nvr = buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 12];
                     }
 
                     for (byte b = 0; b < general.MAX_NUM_NVR; b += 1)
                     {
-                        _ram.nvr_prog.nvr[b].enabled = array[b * general.MAX_NUM_DATI_NVR + offset];
-                        _ram.nvr_prog.nvr[b].spare = array[b * general.MAX_NUM_DATI_NVR + offset + 1];
+                        _ram.nvr_prog.nvr[b].enabled = buffer[b * general.MAX_NUM_DATI_NVR + offset];
+                        _ram.nvr_prog.nvr[b].spare = buffer[b * general.MAX_NUM_DATI_NVR + offset + 1];
                         // The IP is assembled from 4 bytes with the least significant byte first,
                         // so bytes 10,0,0,1 give 0x0100000A.
-                        _ram.nvr_prog.nvr[b].ip = Convert.ToUInt32(Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + offset + 2]) + (Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + offset + 3]) << 8) + (Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + offset + 4]) << 16) + (Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + offset + 5]) << 24));
-                        _ram.nvr_prog.nvr[b].porta_talmenex = (ushort)(Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + offset + 6]) + (Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + offset + 7]) << 8));
-                        _ram.nvr_prog.nvr[b].porta_http = (ushort)(Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + offset + 8]) + (Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + offset + 9]) << 8));
-                        _ram.nvr_prog.nvr[b].nome = MyGetString(array, b * general.MAX_NUM_DATI_NVR + (int)offset + 10, general.MAX_CARATTERI_NOME_NVR);
-                        _ram.nvr_prog.nvr[b].sn = MyGetString(array, b * general.MAX_NUM_DATI_NVR + (int)nvr_off, general.MAX_CARATTERI_SERIALE_NVR);
+                        _ram.nvr_prog.nvr[b].ip = Convert.ToUInt32(Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + offset + 2]) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + offset + 3]) << 8) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + offset + 4]) << 16) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + offset + 5]) << 24));
+                        _ram.nvr_prog.nvr[b].porta_talmenex = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + offset + 6]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + offset + 7]) << 8));
+                        _ram.nvr_prog.nvr[b].porta_http = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + offset + 8]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + offset + 9]) << 8));
+                        _ram.nvr_prog.nvr[b].nome = MyGetString(buffer, b * general.MAX_NUM_DATI_NVR + (int)offset + 10, general.MAX_CARATTERI_NOME_NVR);
+                        _ram.nvr_prog.nvr[b].sn = MyGetString(buffer, b * general.MAX_NUM_DATI_NVR + (int)nvr_off, general.MAX_CARATTERI_SERIALE_NVR);
                         //leggo il tempo keepalive
-                        _ram.nvr_prog.nvr[b].secondi_keepalive = (ushort)(Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
+                        _ram.nvr_prog.nvr[b].secondi_keepalive = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
                         //leggo i vari alarm event
                         for (int estractor = 0; estractor < general.MAX_NUM_ALARM_EVENT_PER_NVR; estractor += 1)
                         {
-                            _ram.nvr_prog.nvr[b].alarms_events[estractor].tipo_evento = (ushort)(Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                            _ram.nvr_prog.nvr[b].alarms_events[estractor].valore_evento = array[b * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                            _ram.nvr_prog.nvr[b].alarms_events[estractor].id_telecamera = array[b * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                            _ram.nvr_prog.nvr[b].alarms_events[estractor].tipo_evento = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                            _ram.nvr_prog.nvr[b].alarms_events[estractor].valore_evento = buffer[b * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                            _ram.nvr_prog.nvr[b].alarms_events[estractor].id_telecamera = buffer[b * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                         }
                         for (int estractor = 0; estractor < general.MAX_NUM_IPC_PER_NVR; estractor += 1)
                         {
                             // For each camera, the areas are a 32-bit mask, low byte first,
                             // followed by 16-bit flags and then the description at offset 6.
-                            _ram.nvr_prog.nvr[b].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                            _ram.nvr_prog.nvr[b].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                            _ram.nvr_prog.nvr[b].telecamere[estractor].descrizione = MyGetString(array, b * general.MAX_NUM_DATI_NVR + out_off + estractor * (int)general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
+                            _ram.nvr_prog.nvr[b].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                            _ram.nvr_prog.nvr[b].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                            _ram.nvr_prog.nvr[b].telecamere[estractor].descrizione = MyGetString(buffer, b * general.MAX_NUM_DATI_NVR + out_off + estractor * (int)general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
                         }
                     }
                 }
@@ -3749,13 +3749,13 @@ namespace Centrale5
             }
             else
             {
-                byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
                 int offset = general.MAX_NUM_ZONE_NVR * general.MAX_NUM_DATI_SMART_EVENTI + 4;
                 int nvr_off = offset + general.MAX_CARATTERI_NOME_NVR + 10;
                 int evt_off = nvr_off + general.MAX_CARATTERI_SERIALE_NVR;
                 int out_off = (int)(evt_off + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2));
 
-                if (read_d_d(ref array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
+                if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
                 {
                     for (int estractor = 0; estractor < general.MAX_NUM_ZONE_NVR; estractor++)
                     {
@@ -3764,38 +3764,38 @@ namespace Centrale5
                         // the image is therefore not read here.
                         if (_ram.nvr_prog.nvr_prg_single_event[estractor].nvr == quale)
                         {
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.tipo_evento = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.valore_evento = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 6];
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.id_telecamera = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 7];
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].zona = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].timer = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].nvr = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 12];
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.tipo_evento = (ushort)(Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.valore_evento = buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 6];
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.id_telecamera = buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 7];
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].zona = (ushort)(Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].timer = (ushort)(Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].nvr = buffer[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 12];
                         }
                     }
 
                     // From here on, quale indexes the NVR array directly, so it must be a valid
                     // NVR number.
-                    _ram.nvr_prog.nvr[quale].enabled = array[quale * general.MAX_NUM_DATI_NVR + offset];
-                    _ram.nvr_prog.nvr[quale].spare = array[quale * general.MAX_NUM_DATI_NVR + offset + 1];
-                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offset + 2]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offset + 3]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offset + 4]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offset + 5]) << 24));
-                    _ram.nvr_prog.nvr[quale].porta_talmenex = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offset + 6]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offset + 7]) << 8));
-                    _ram.nvr_prog.nvr[quale].porta_http = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offset + 8]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offset + 9]) << 8));
-                    _ram.nvr_prog.nvr[quale].nome = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + (int)offset + 10, general.MAX_CARATTERI_NOME_NVR);
-                    _ram.nvr_prog.nvr[quale].sn = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + (int)nvr_off, general.MAX_CARATTERI_SERIALE_NVR);
+                    _ram.nvr_prog.nvr[quale].enabled = buffer[quale * general.MAX_NUM_DATI_NVR + offset];
+                    _ram.nvr_prog.nvr[quale].spare = buffer[quale * general.MAX_NUM_DATI_NVR + offset + 1];
+                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 2]) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 3]) << 8) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 4]) << 16) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 5]) << 24));
+                    _ram.nvr_prog.nvr[quale].porta_talmenex = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 6]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 7]) << 8));
+                    _ram.nvr_prog.nvr[quale].porta_http = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 8]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 9]) << 8));
+                    _ram.nvr_prog.nvr[quale].nome = MyGetString(buffer, quale * general.MAX_NUM_DATI_NVR + (int)offset + 10, general.MAX_CARATTERI_NOME_NVR);
+                    _ram.nvr_prog.nvr[quale].sn = MyGetString(buffer, quale * general.MAX_NUM_DATI_NVR + (int)nvr_off, general.MAX_CARATTERI_SERIALE_NVR);
                     //leggo il tempo keepalive
-                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
+                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
                     //leggo i vari alarm event
                     for (int estractor = 0; estractor < general.MAX_NUM_ALARM_EVENT_PER_NVR; estractor += 1)
                     {
-                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].tipo_evento = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].valore_evento = array[quale * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].id_telecamera = array[quale * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].tipo_evento = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].valore_evento = buffer[quale * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].id_telecamera = buffer[quale * general.MAX_NUM_DATI_NVR + evt_off + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                     }
                     for (int estractor = 0; estractor < general.MAX_NUM_IPC_PER_NVR; estractor += 1)
                     {
-                        _ram.nvr_prog.nvr[quale].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                        _ram.nvr_prog.nvr[quale].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                        _ram.nvr_prog.nvr[quale].telecamere[estractor].descrizione = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + out_off + estractor * (int)general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
+                        _ram.nvr_prog.nvr[quale].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                        _ram.nvr_prog.nvr[quale].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                        _ram.nvr_prog.nvr[quale].telecamere[estractor].descrizione = MyGetString(buffer, quale * general.MAX_NUM_DATI_NVR + out_off + estractor * (int)general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
                     }
                 }
                 else
