@@ -3694,7 +3694,7 @@ namespace Centrale5
                 int evt_off = nvr_off + general.MAX_CARATTERI_SERIALE_NVR;
                 // The camera entries start after the keepalive and the alarm events. Every offset
                 // counts from offset, and each NVR adds b * MAX_NUM_DATI_NVR.
-                int out_off = (int)(evt_off + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2));
+                int out_off = evt_off + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2);
 
                 // On a read error, _ram is left unchanged and the method returns false.
                 if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
@@ -3721,10 +3721,10 @@ namespace Centrale5
                         _ram.nvr_prog.nvr[b].ip = Convert.ToUInt32(Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + offset + 2]) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + offset + 3]) << 8) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + offset + 4]) << 16) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + offset + 5]) << 24));
                         _ram.nvr_prog.nvr[b].porta_talmenex = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + offset + 6]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + offset + 7]) << 8));
                         _ram.nvr_prog.nvr[b].porta_http = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + offset + 8]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + offset + 9]) << 8));
-                        _ram.nvr_prog.nvr[b].nome = MyGetString(buffer, b * general.MAX_NUM_DATI_NVR + (int)offset + 10, general.MAX_CARATTERI_NOME_NVR);
-                        _ram.nvr_prog.nvr[b].sn = MyGetString(buffer, b * general.MAX_NUM_DATI_NVR + (int)nvr_off, general.MAX_CARATTERI_SERIALE_NVR);
+                        _ram.nvr_prog.nvr[b].nome = MyGetString(buffer, b * general.MAX_NUM_DATI_NVR + offset + 10, general.MAX_CARATTERI_NOME_NVR);
+                        _ram.nvr_prog.nvr[b].sn = MyGetString(buffer, b * general.MAX_NUM_DATI_NVR + nvr_off, general.MAX_CARATTERI_SERIALE_NVR);
                         //leggo il tempo keepalive
-                        _ram.nvr_prog.nvr[b].secondi_keepalive = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
+                        _ram.nvr_prog.nvr[b].secondi_keepalive = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + (nvr_off + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + (nvr_off + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
                         //leggo i vari alarm event
                         for (int estractor = 0; estractor < general.MAX_NUM_ALARM_EVENT_PER_NVR; estractor += 1)
                         {
@@ -3738,7 +3738,7 @@ namespace Centrale5
                             // followed by 16-bit flags and then the description at offset 6.
                             _ram.nvr_prog.nvr[b].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
                             _ram.nvr_prog.nvr[b].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(buffer[b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                            _ram.nvr_prog.nvr[b].telecamere[estractor].descrizione = MyGetString(buffer, b * general.MAX_NUM_DATI_NVR + out_off + estractor * (int)general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
+                            _ram.nvr_prog.nvr[b].telecamere[estractor].descrizione = MyGetString(buffer, b * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
                         }
                     }
                 }
@@ -3753,7 +3753,7 @@ namespace Centrale5
                 int offset = general.MAX_NUM_ZONE_NVR * general.MAX_NUM_DATI_SMART_EVENTI + 4;
                 int nvr_off = offset + general.MAX_CARATTERI_NOME_NVR + 10;
                 int evt_off = nvr_off + general.MAX_CARATTERI_SERIALE_NVR;
-                int out_off = (int)(evt_off + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2));
+                int out_off = evt_off + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2);
 
                 if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
                 {
@@ -3780,10 +3780,10 @@ namespace Centrale5
                     _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 2]) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 3]) << 8) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 4]) << 16) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 5]) << 24));
                     _ram.nvr_prog.nvr[quale].porta_talmenex = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 6]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 7]) << 8));
                     _ram.nvr_prog.nvr[quale].porta_http = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 8]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + offset + 9]) << 8));
-                    _ram.nvr_prog.nvr[quale].nome = MyGetString(buffer, quale * general.MAX_NUM_DATI_NVR + (int)offset + 10, general.MAX_CARATTERI_NOME_NVR);
-                    _ram.nvr_prog.nvr[quale].sn = MyGetString(buffer, quale * general.MAX_NUM_DATI_NVR + (int)nvr_off, general.MAX_CARATTERI_SERIALE_NVR);
+                    _ram.nvr_prog.nvr[quale].nome = MyGetString(buffer, quale * general.MAX_NUM_DATI_NVR + offset + 10, general.MAX_CARATTERI_NOME_NVR);
+                    _ram.nvr_prog.nvr[quale].sn = MyGetString(buffer, quale * general.MAX_NUM_DATI_NVR + nvr_off, general.MAX_CARATTERI_SERIALE_NVR);
                     //leggo il tempo keepalive
-                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + (int)(nvr_off + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
+                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + (nvr_off + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + (nvr_off + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
                     //leggo i vari alarm event
                     for (int estractor = 0; estractor < general.MAX_NUM_ALARM_EVENT_PER_NVR; estractor += 1)
                     {
@@ -3795,7 +3795,7 @@ namespace Centrale5
                     {
                         _ram.nvr_prog.nvr[quale].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
                         _ram.nvr_prog.nvr[quale].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(buffer[quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                        _ram.nvr_prog.nvr[quale].telecamere[estractor].descrizione = MyGetString(buffer, quale * general.MAX_NUM_DATI_NVR + out_off + estractor * (int)general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
+                        _ram.nvr_prog.nvr[quale].telecamere[estractor].descrizione = MyGetString(buffer, quale * general.MAX_NUM_DATI_NVR + out_off + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
                     }
                 }
                 else
