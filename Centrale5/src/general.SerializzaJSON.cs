@@ -220,7 +220,7 @@ namespace Centrale5
 		/// </summary>
 		public static void Serializza_Struttura_JSON(general.Tag_RAM_Globale _RamGlobale, ref MemoryStream msObj)
 		{
-			general.cfgCias obj = new general.cfgCias
+			general.cfgCias cfgCias = new general.cfgCias
 			{
 				LogQuiet = _RamGlobale.prg_cias.LogQuiet,
 				LogLevel = _RamGlobale.prg_cias.LogLevel,
@@ -335,12 +335,12 @@ namespace Centrale5
 							cfgCiasArea.Zone.Add(cfgCiasZona);
 						}
 					}
-					obj.Aree.Add(cfgCiasArea);
+					cfgCias.Aree.Add(cfgCiasArea);
 				}
 			}
 			DataContractJsonSerializer dataContractJsonSerializer = new DataContractJsonSerializer(typeof(general.cfgCias));
 			msObj = new MemoryStream();
-			dataContractJsonSerializer.WriteObject(msObj, obj);
+			dataContractJsonSerializer.WriteObject(msObj, cfgCias);
 			// Rewound so the caller can read the JSON right away.
 			msObj.Position = 0L;
 		}
