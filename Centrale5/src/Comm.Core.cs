@@ -2573,7 +2573,7 @@ namespace Centrale5
 			{
 				// The bulk buffer is the whole timer area. Timer i occupies MAX_NUM_DATI_TIMERS
 				// bytes starting at i * MAX_NUM_DATI_TIMERS.
-				byte[] buffer = new byte[(int) mappaRam.MAX_NUM_STRUCT_TIMERS];
+				byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_TIMERS];
 				// The astro area is followed by 16 extra bytes: longitude as a double, then
 				// latitude as a double. One read fetches both.
 				byte[] buffer2 = new byte[(int) (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 16)];
@@ -2582,7 +2582,7 @@ namespace Centrale5
 				pb1.Maximum = (int) (general.MAX_NUM_TIMERS);
 				pb1.Value = 0;
 
-				byte ee3 = read_d_d(buffer, (int) mappaRam.MAX_NUM_STRUCT_TIMERS, (int) mappaRam.exf_prg_timers, (int) mappaRam.MAX_NUM_STRUCT_TIMERS, 0xFF, 0, PortaSeriale);
+				byte ee3 = read_d_d(buffer, mappaRam.MAX_NUM_STRUCT_TIMERS, mappaRam.exf_prg_timers, mappaRam.MAX_NUM_STRUCT_TIMERS, 0xFF, 0, PortaSeriale);
 
 				// The astro read is attempted only after the timer read succeeds. ee starts at
 				// 0xFF, so a failed first read also fails the combined check below.
@@ -2673,7 +2673,7 @@ namespace Centrale5
 					}
 					// Here lon and lat are taken as read, with no NaN check, unlike
 					// LeggiCoordinateGeografiche.
-					_ram.AstroWatch.lon = BitConverter.ToDouble(buffer2, (int) mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH);
+					_ram.AstroWatch.lon = BitConverter.ToDouble(buffer2, mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH);
 					_ram.AstroWatch.lat = BitConverter.ToDouble(buffer2, (int) (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 8));
 				}
 				else
@@ -2695,10 +2695,10 @@ namespace Centrale5
 				pb1.Value = 0;
 				// Single-timer read: the offset is quale * MAX_NUM_DATI_TIMERS into the timer
 				// area, and quale * MAX_NUM_DATI_ASTRO_WATCH into the astro area.
-				byte ee3 = read_d_d(buffer, (int) general.MAX_NUM_DATI_TIMERS, (int) mappaRam.exf_prg_timers + (quale * general.MAX_NUM_DATI_TIMERS), (int) general.MAX_NUM_DATI_TIMERS, 0xFF, 0, PortaSeriale);
+				byte ee3 = read_d_d(buffer, (int) general.MAX_NUM_DATI_TIMERS, mappaRam.exf_prg_timers + (quale * general.MAX_NUM_DATI_TIMERS), (int) general.MAX_NUM_DATI_TIMERS, 0xFF, 0, PortaSeriale);
 				if (ee3 == 0)
 				{
-					ee = read_d_d(buffer2, (int) general.MAX_NUM_DATI_ASTRO_WATCH, (int) mappaRam.exf_prg_astro_watch + (quale * general.MAX_NUM_DATI_ASTRO_WATCH), (int) general.MAX_NUM_DATI_ASTRO_WATCH, 0xFF, 0, PortaSeriale);
+					ee = read_d_d(buffer2, (int) general.MAX_NUM_DATI_ASTRO_WATCH, mappaRam.exf_prg_astro_watch + (quale * general.MAX_NUM_DATI_ASTRO_WATCH), (int) general.MAX_NUM_DATI_ASTRO_WATCH, 0xFF, 0, PortaSeriale);
 				}
 
 				if (ee3 == 0 && ee == 0)
@@ -2909,7 +2909,7 @@ namespace Centrale5
 			}
 			if (quale == general.LEGGI_TUTTI)
 			{
-				byte[] buffer = new byte[(int) mappaRam.MAX_NUM_STRUCT_TIMERS];
+				byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_TIMERS];
 				byte[] buffer2 = new byte[(int) (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 16)];
 				byte[] miobuffer = null;
 				pb1.Visible = true;
@@ -2995,7 +2995,7 @@ namespace Centrale5
 					buffer2[mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 8 + i] = miobuffer[i];
 				}
 				pb1.Value = 1;
-				ee = write_d_d(buffer, (int) mappaRam.MAX_NUM_STRUCT_TIMERS, (int) mappaRam.exf_prg_timers, (int) mappaRam.MAX_NUM_STRUCT_TIMERS, 0xFF, 0, PortaSeriale);
+				ee = write_d_d(buffer, mappaRam.MAX_NUM_STRUCT_TIMERS, mappaRam.exf_prg_timers, mappaRam.MAX_NUM_STRUCT_TIMERS, 0xFF, 0, PortaSeriale);
 				pb1.Value = 2;
 				ee2 = write_d_d(buffer2, Convert.ToInt32(mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 16), Convert.ToInt32(mappaRam.exf_prg_astro_watch), Convert.ToInt32(mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 16), 0xFF, 0, PortaSeriale);
 				pb1.Value = 3;
@@ -3084,9 +3084,9 @@ namespace Centrale5
 				buffer2[7] = miobuffer[3];
 
 				pb1.Value = 1;
-				ee = write_d_d(buffer, (int) general.MAX_NUM_DATI_TIMERS, (int) mappaRam.exf_prg_timers + (quale * general.MAX_NUM_DATI_TIMERS), (int) general.MAX_NUM_DATI_TIMERS, 0xFF, 0, PortaSeriale);
+				ee = write_d_d(buffer, (int) general.MAX_NUM_DATI_TIMERS, mappaRam.exf_prg_timers + (quale * general.MAX_NUM_DATI_TIMERS), (int) general.MAX_NUM_DATI_TIMERS, 0xFF, 0, PortaSeriale);
 				pb1.Value = 2;
-				ee2 = write_d_d(buffer2, (int) general.MAX_NUM_DATI_ASTRO_WATCH, (int) mappaRam.exf_prg_astro_watch + (quale * general.MAX_NUM_DATI_ASTRO_WATCH), (int) general.MAX_NUM_DATI_ASTRO_WATCH, 0xFF, 0, PortaSeriale);
+				ee2 = write_d_d(buffer2, (int) general.MAX_NUM_DATI_ASTRO_WATCH, mappaRam.exf_prg_astro_watch + (quale * general.MAX_NUM_DATI_ASTRO_WATCH), (int) general.MAX_NUM_DATI_ASTRO_WATCH, 0xFF, 0, PortaSeriale);
 				miobuffer = BitConverter.GetBytes(_ram.AstroWatch.lon);
 				for (byte j = 0; j < 8; j++)
 				{
@@ -22325,9 +22325,9 @@ namespace Centrale5
             {
                 byte bErrore = 0xFF;
 
-                int BufferDispositivi_R_adr = mappaRam.exf_wls_devices + ((int)mappaRam.MAX_NUM_PRG_SENSORI_RICEVITORE_BS200 * indRic);
-                int BufferChiavi_R_adr = mappaRam.exf_wls_keys + ((int)mappaRam.MAX_NUM_PRG_CHIAVI_RICEVITORE_BS200 * indRic);
-                int BufferExtra_R_adr = mappaRam.exf_prg_bs200 + ((int)mappaRam.MAX_NUM_PRG_EXTRA_RICEVITORE_BS200 * indRic);
+                int BufferDispositivi_R_adr = mappaRam.exf_wls_devices + (mappaRam.MAX_NUM_PRG_SENSORI_RICEVITORE_BS200 * indRic);
+                int BufferChiavi_R_adr = mappaRam.exf_wls_keys + (mappaRam.MAX_NUM_PRG_CHIAVI_RICEVITORE_BS200 * indRic);
+                int BufferExtra_R_adr = mappaRam.exf_prg_bs200 + (mappaRam.MAX_NUM_PRG_EXTRA_RICEVITORE_BS200 * indRic);
 
                 byte[] BufferDispositivi_R = new byte[mappaRam.MAX_NUM_PRG_SENSORI_RICEVITORE_BS200];
                 byte[] BufferChiavi_R = new byte[mappaRam.MAX_NUM_PRG_CHIAVI_RICEVITORE_BS200];

@@ -216,10 +216,10 @@ public partial class Comm
             // that order, so they must not be swapped.
             tempVector = BitConverter.GetBytes(_ram.AstroWatch.lon);
 
-            for (byte t = 0; t < 8; t++) bufferAstroWatch[(int)mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + t] = tempVector[t];
+            for (byte t = 0; t < 8; t++) bufferAstroWatch[mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + t] = tempVector[t];
 
             tempVector = BitConverter.GetBytes(_ram.AstroWatch.lat);
-            for (byte t = 0; t < 8; t++) bufferAstroWatch[(int)mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 8 + t] = tempVector[t];
+            for (byte t = 0; t < 8; t++) bufferAstroWatch[mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 8 + t] = tempVector[t];
           
             
             pb1.Value = 1;

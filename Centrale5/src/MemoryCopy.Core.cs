@@ -6989,9 +6989,9 @@ namespace Centrale5
                 byte[] telChiaveTemp = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT];
                 byte[] portaNexusTemp = new byte[2 * general.MAX_NUM_TELEFONO];
 
-                byte error = read_d_d(ref telTemp, (int)mappaRam.MAX_NUM_STRUCT_TELEFONO, (int)mappaRam.exf_phone_number, (int)mappaRam.MAX_NUM_STRUCT_TELEFONO, 0xFF);
-                erroreLetture = read_d_d(ref telChiaveTemp, (int)mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT, (int)mappaRam.exf_encrypted_key, (int)mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT, 0xFF);
-                erroreLetture1 = read_d_d(ref portaNexusTemp, (int)(2 * general.MAX_NUM_TELEFONO), (int)mappaRam.exf_porta_nexus_sia_ip, (int)(2 * general.MAX_NUM_TELEFONO), 0xFF);
+                byte error = read_d_d(ref telTemp, mappaRam.MAX_NUM_STRUCT_TELEFONO, mappaRam.exf_phone_number, mappaRam.MAX_NUM_STRUCT_TELEFONO, 0xFF);
+                erroreLetture = read_d_d(ref telChiaveTemp, mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT, mappaRam.exf_encrypted_key, mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT, 0xFF);
+                erroreLetture1 = read_d_d(ref portaNexusTemp, (int)(2 * general.MAX_NUM_TELEFONO), mappaRam.exf_porta_nexus_sia_ip, (int)(2 * general.MAX_NUM_TELEFONO), 0xFF);
                 // All three block reads must succeed before anything is copied into _ram. On
                 // failure, _ram is left unchanged.
                 if (error == myLib.strutture.ConfErr.noerror && erroreLetture == myLib.strutture.ConfErr.noerror && erroreLetture1 == myLib.strutture.ConfErr.noerror)
@@ -7190,19 +7190,19 @@ namespace Centrale5
             // The ring count must be written successfully before the attempt count is tried, and
             // the attempt count before the remaining settings. A failure stops at that step and
             // returns false.
-            if (write_d_d(TempNumSqu, 1, (int)mappaRam.exf_n_squilli, 1, 0xFF) == myLib.strutture.ConfErr.noerror)
+            if (write_d_d(TempNumSqu, 1, mappaRam.exf_n_squilli, 1, 0xFF) == myLib.strutture.ConfErr.noerror)
             {
                 tempTElTent[0] = _ram.Centrale.TelTentativi;
-                if (write_d_d(tempTElTent, 1, (int)mappaRam.exf_n_attempts, 1, 0xFF) == myLib.strutture.ConfErr.noerror)
+                if (write_d_d(tempTElTent, 1, mappaRam.exf_n_attempts, 1, 0xFF) == myLib.strutture.ConfErr.noerror)
                 {
                     // TempNumSqu is reused for the repetition count once the ring count has
                     // already been sent.
                     TempNumSqu[0] = _ram.Centrale.TelRipetizione;
-                    erroreScritture3 = write_d_d(TempNumSqu, 1, (int)mappaRam.exf_n_messages, 1, 0xFF);
+                    erroreScritture3 = write_d_d(TempNumSqu, 1, mappaRam.exf_n_messages, 1, 0xFF);
                     tempVolTel[0] = _ram.Centrale.VolumeTelefono;
-                    erroreScritture4 = write_d_d(tempVolTel, 1, (int)mappaRam.exf_voice_vol, 1, 0xFF);
+                    erroreScritture4 = write_d_d(tempVolTel, 1, mappaRam.exf_voice_vol, 1, 0xFF);
                     tempINTel[0] = _ram.Centrale.VolumeINTelefono;
-                    erroreScritture5 = write_d_d(tempINTel, 1, (int)mappaRam.exf_guadagno_telefonico, 1, 0xFF);
+                    erroreScritture5 = write_d_d(tempINTel, 1, mappaRam.exf_guadagno_telefonico, 1, 0xFF);
                     // Each SIA-IP test period is stored as four bytes, low byte first. Period 1 is
                     // in bytes 0 to 3 and period 2 in bytes 4 to 7. For example, 3600 (0xE10)
                     // becomes 0x10,0x0E,0,0.
@@ -7215,7 +7215,7 @@ namespace Centrale5
                     tempSIAIP[6] = (byte)(_ram.Centrale.PeriodoTestSiaIP_2 >> 16);
                     tempSIAIP[5] = (byte)(_ram.Centrale.PeriodoTestSiaIP_2 >> 8);
                     tempSIAIP[4] = (byte)(_ram.Centrale.PeriodoTestSiaIP_2);
-                    erroreScritture6 = write_d_d(tempSIAIP, 8, (int)mappaRam.exf_periodo_test_sia_ip, 8, 0xFF);
+                    erroreScritture6 = write_d_d(tempSIAIP, 8, mappaRam.exf_periodo_test_sia_ip, 8, 0xFF);
                     // The non-short-circuit & evaluates all four results. Since they are already
                     // computed, this only decides the return value.
                     if (erroreScritture3 == 0 & erroreScritture4 == 0 & erroreScritture5 == 0 & erroreScritture6 == 0)
@@ -7367,9 +7367,9 @@ namespace Centrale5
                 }
                 // The three areas are written in turn and all three are always attempted. True is
                 // returned only if every write reports 0.
-                byte erroreScritture1 = write_d_d(telTemp, (int)mappaRam.MAX_NUM_STRUCT_TELEFONO, (int)mappaRam.exf_phone_number, (int)mappaRam.MAX_NUM_STRUCT_TELEFONO, 0xFF);
-                erroreScritture2 = write_d_d(telChiaveTemp, (int)mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT, (int)mappaRam.exf_encrypted_key, (int)mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT, 0xFF);
-                erroreScritture4 = write_d_d(portaNexusTemp, (int)(2 * general.MAX_NUM_TELEFONO), (int)mappaRam.exf_porta_nexus_sia_ip, (int)(2 * general.MAX_NUM_TELEFONO), 0xFF);
+                byte erroreScritture1 = write_d_d(telTemp, mappaRam.MAX_NUM_STRUCT_TELEFONO, mappaRam.exf_phone_number, mappaRam.MAX_NUM_STRUCT_TELEFONO, 0xFF);
+                erroreScritture2 = write_d_d(telChiaveTemp, mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT, mappaRam.exf_encrypted_key, mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT, 0xFF);
+                erroreScritture4 = write_d_d(portaNexusTemp, (int)(2 * general.MAX_NUM_TELEFONO), mappaRam.exf_porta_nexus_sia_ip, (int)(2 * general.MAX_NUM_TELEFONO), 0xFF);
                 if (erroreScritture1 == 0 && erroreScritture2 == 0 && erroreScritture4 == 0)
                 {
                     return true;
@@ -7518,7 +7518,7 @@ namespace Centrale5
         private byte LeggiOpzioniUscite(ref byte[] temp)
         {
             temp = new byte[general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE];
-            return read_d_d(ref temp, general.MAX_NUM_TERMINALI_LOGICI + 5, (int)mappaRam.exf_add_opt_out, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
+            return read_d_d(ref temp, general.MAX_NUM_TERMINALI_LOGICI + 5, mappaRam.exf_add_opt_out, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
         }
 
 
