@@ -2686,8 +2686,8 @@ namespace Centrale5
 			}
 			else
 			{
-				byte[] buffer = new byte[(int) general.MAX_NUM_DATI_TIMERS];
-				byte[] buffer2 = new byte[(int) general.MAX_NUM_DATI_ASTRO_WATCH];
+				byte[] buffer = new byte[general.MAX_NUM_DATI_TIMERS];
+				byte[] buffer2 = new byte[general.MAX_NUM_DATI_ASTRO_WATCH];
 				byte[] buffer3 = new byte[16];
 				pb1.Visible = true;
 				pb1.Minimum = 0;
@@ -3014,8 +3014,8 @@ namespace Centrale5
 			}
 			else
 			{
-				byte[] buffer = new byte[(int) general.MAX_NUM_DATI_TIMERS];
-				byte[] buffer2 = new byte[(int) general.MAX_NUM_DATI_ASTRO_WATCH];
+				byte[] buffer = new byte[general.MAX_NUM_DATI_TIMERS];
+				byte[] buffer2 = new byte[general.MAX_NUM_DATI_ASTRO_WATCH];
 				byte[] buffer3 = new byte[16];
 				byte[] miobuffer = null;
 				pb1.Visible = true;
@@ -23750,7 +23750,7 @@ namespace Centrale5
             }
             else
             {
-                byte[] dati = new byte[(int)general.MAX_NUM_DATI_ZONE_AND];
+                byte[] dati = new byte[general.MAX_NUM_DATI_ZONE_AND];
                 pb1.Visible = true;
                 pb1.Minimum = (int)0;
                 pb1.Maximum = (int)2;
@@ -23845,7 +23845,7 @@ namespace Centrale5
             }
             else
             {
-                byte[] dati = new byte[(int)general.MAX_NUM_DATI_VIDEOVERIFICA];
+                byte[] dati = new byte[general.MAX_NUM_DATI_VIDEOVERIFICA];
                 pb1.Visible = true;
                 pb1.Minimum = (int)0;
                 pb1.Maximum = (int)2;

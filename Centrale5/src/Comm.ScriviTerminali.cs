@@ -29,7 +29,7 @@ namespace Centrale5
             int int_BytesInd = 0;
             int int_Indirizzo = 0;
             byte[] BytesIndirizzi = new byte[4];
-            byte[] VettoreContactIDTerminaliFisici = new byte[(int)general.MAX_NUM_TERMINALI_FISICI];
+            byte[] VettoreContactIDTerminaliFisici = new byte[general.MAX_NUM_TERMINALI_FISICI];
             byte[] Vettore_Terminali = new byte[general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI];
             byte[] Vettore_Descrizioni_Terminali = new byte[general.MAX_NUM_TERMINALI_LOGICI * 2 * 16];
             byte[] Vettore_Zone = new byte[general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE];
@@ -273,7 +273,7 @@ namespace Centrale5
             int int_BytesInd = 0;
             int int_Indirizzo = 0;
             byte[] BytesIndirizzi = new byte[4];
-            byte[] VettoreContactIDTerminaliFisici = new byte[(int)general.MAX_NUM_TERMINALI_FISICI];
+            byte[] VettoreContactIDTerminaliFisici = new byte[general.MAX_NUM_TERMINALI_FISICI];
             byte[] Vettore_Terminali = new byte[general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI];
             byte[] Vettore_Descrizioni_Terminali = new byte[general.MAX_NUM_TERMINALI_LOGICI * 2 * 16];
             byte[] Vettore_Zone = new byte[general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE];

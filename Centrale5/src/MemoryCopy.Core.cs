@@ -6419,8 +6419,8 @@ namespace Centrale5
                 // Single-record path: it reads one timer record, one astro record, and the shared
                 // 16-byte coordinate block. The coordinates are global, so they are refreshed even
                 // when only one timer is read.
-                byte[] buffer3 = new byte[(int)general.MAX_NUM_DATI_TIMERS];
-                byte[] buffer4 = new byte[(int)general.MAX_NUM_DATI_ASTRO_WATCH];
+                byte[] buffer3 = new byte[general.MAX_NUM_DATI_TIMERS];
+                byte[] buffer4 = new byte[general.MAX_NUM_DATI_ASTRO_WATCH];
                 byte[] buffer5 = new byte[16];
                 RW = read_d_d(ref buffer3, general.MAX_NUM_DATI_TIMERS, mappaRam.exf_prg_timers + quale * general.MAX_NUM_DATI_TIMERS, general.MAX_NUM_DATI_TIMERS, 255);
                 if (RW == 0)
@@ -6607,8 +6607,8 @@ namespace Centrale5
             }
             else
             {
-                byte[] buffer4 = new byte[(int)general.MAX_NUM_DATI_TIMERS];
-                byte[] buffer5 = new byte[(int)general.MAX_NUM_DATI_ASTRO_WATCH];
+                byte[] buffer4 = new byte[general.MAX_NUM_DATI_TIMERS];
+                byte[] buffer5 = new byte[general.MAX_NUM_DATI_ASTRO_WATCH];
                 byte[] buffer6 = new byte[16];
                 byte[] buffer7 = null;
                 x = 0;
