@@ -19,25 +19,25 @@ namespace Centrale5
 		private void StructToForm_40()
 		{
 			// Holds the 0/1 sensitivity flag, which is recomputed for every terminal.
-			byte b = 0;
+			byte bitSensibilita = 0;
 			// Holds the duration-flag column: 0 or 1 for pulse type 0, and "-" for pulse types 1
 			// and 2.
-			object value = 0;
+			object bitDurata = 0;
 			// These three outputs come from Trova_Device_OrdDevice_Corrispondente and are handed
 			// to InizializzaTapparelle.
-			short num = -1;
-			short num2 = -1;
-			short num3 = -1;
+			short device = -1;
+			short ordDevice = -1;
+			short posDevice = -1;
 			// Clearing first means a reload never duplicates rows. It also makes dgZone.Rows.Count
 			// - 1 point at the row just added, which the shutter setup relies on.
 			ultraDataSource1.Rows.Clear();
-			int num4;
+			int indice_riga;
 			if (_Cliente.Modello == 0)
 			{
 				// The pulse columns default to "-" when a pulse type does not use them.
-				object value2 = "-";
-				object value3 = "-";
-				object value4 = "-";
+				object durataDaVisualizzare = "-";
+				object Sensibilita = "-";
+				object GestioneImpulsi = "-";
 				for (int i = 0; i < general.MAX_NUM_TERMINALI_FISICI; i++)
 				{
 					// Only terminal types 0, 2 and 3 are listed. Other types get no row and no
@@ -46,46 +46,46 @@ namespace Centrale5
 					{
 						// The pulse columns are reset for each terminal, so a value from the
 						// previous row never carries into this one.
-						value2 = "-";
-						value3 = "-";
-						value4 = "-";
+						durataDaVisualizzare = "-";
+						Sensibilita = "-";
+						GestioneImpulsi = "-";
 						if (_ram.pulse_settings[i].tipo_terminale == 0)
 						{
 							// For pulse type 0, bit 7 of durata is a flag shown in its own column,
 							// and the low 7 bits are the duration. For example, durata 133 (0x85)
 							// shows duration 5 and flag 1.
-							value2 = _ram.Zone[i].durata & 127;
-							value3 = _ram.Zone[i].sensibilita & 127;
-							value4 = _ram.Zone[i].impulsi;
-							value = 0;
+							durataDaVisualizzare = _ram.Zone[i].durata & 127;
+							Sensibilita = _ram.Zone[i].sensibilita & 127;
+							GestioneImpulsi = _ram.Zone[i].impulsi;
+							bitDurata = 0;
 							if (myLib.general.IsBitSet(_ram.Zone[i].durata, 7))
 							{
-								value = 1;
+								bitDurata = 1;
 							}
 						}
 						// Pulse type 1 has no duration, so that column keeps "-".
 						if (_ram.pulse_settings[i].tipo_terminale == 1)
 						{
-							value3 = _ram.Zone[i].sensibilita & 127;
-							value4 = _ram.Zone[i].impulsi;
-							value = "-";
+							Sensibilita = _ram.Zone[i].sensibilita & 127;
+							GestioneImpulsi = _ram.Zone[i].impulsi;
+							bitDurata = "-";
 						}
 						if (_ram.pulse_settings[i].tipo_terminale == 2)
 						{
 							// For pulse type 2 the whole byte is shown unmasked. The same 133
 							// shows as 133, and the flag column shows "-".
-							value2 = _ram.Zone[i].durata;
-							value3 = _ram.Zone[i].sensibilita & 127;
-							value4 = _ram.Zone[i].impulsi;
-							value = "-";
+							durataDaVisualizzare = _ram.Zone[i].durata;
+							Sensibilita = _ram.Zone[i].sensibilita & 127;
+							GestioneImpulsi = _ram.Zone[i].impulsi;
+							bitDurata = "-";
 						}
 						// Bit 7 of sensitivity is shown as a separate 0/1 column for every pulse
 						// type, while the sensitivity column shows only the low 7 bits. For
 						// example, 0x8A shows 10 and 1.
-						b = 0;
+						bitSensibilita = 0;
 						if (myLib.general.IsBitSet(_ram.Zone[i].sensibilita, 7))
 						{
-							b = 1;
+							bitSensibilita = 1;
 						}
 						// Arguments are positional and must match the column order of
 						// ultraDataSource1. The order is icon, logical and physical description,
@@ -93,18 +93,18 @@ namespace Centrale5
 						// flag, sensitivity, sensitivity flag, pulses, the area bits, options bits
 						// 0-4, options1 bits 0-6, zone index and options2 bit 2. Adding or
 						// removing a column means changing every Rows.Add call in this method.
-						ultraDataSource1.Rows.Add((object)_myMainForm.imageListVarie.Images[0], _ram.Descrizioni.logici[i].descrizione, _ram.Descrizioni.fisici[i].descrizione, _ram.Zone[i].tipo_zona, _ram.Terminali[i].bilanciamento, _ram.Zone[i].cicli, _ram.pulse_settings[i].tipo_terminale, value2, value, value3, b, value4, myLib.general.IsBitSet32(_ram.Zone[i].Aree, 0), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 1), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 2), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 3), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 4), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 5), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 6), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 7), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 8), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 9), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 0), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 1), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 2), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 3), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 4), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 0), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 1), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 2), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 3), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 4), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 5), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 6), i, myLib.general.IsBitSet(_ram.Zone[i].opzioni2, 2));
+						ultraDataSource1.Rows.Add((object)_myMainForm.imageListVarie.Images[0], _ram.Descrizioni.logici[i].descrizione, _ram.Descrizioni.fisici[i].descrizione, _ram.Zone[i].tipo_zona, _ram.Terminali[i].bilanciamento, _ram.Zone[i].cicli, _ram.pulse_settings[i].tipo_terminale, durataDaVisualizzare, bitDurata, Sensibilita, bitSensibilita, GestioneImpulsi, myLib.general.IsBitSet32(_ram.Zone[i].Aree, 0), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 1), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 2), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 3), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 4), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 5), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 6), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 7), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 8), myLib.general.IsBitSet32(_ram.Zone[i].Aree, 9), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 0), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 1), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 2), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 3), myLib.general.IsBitSet(_ram.Zone[i].opzioni, 4), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 0), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 1), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 2), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 3), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 4), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 5), myLib.general.IsBitSet(_ram.Zone[i].opzioni1, 6), i, myLib.general.IsBitSet(_ram.Zone[i].opzioni2, 2));
 						// This is the index of the row added just above. It assumes dgZone is
 						// bound to ultraDataSource1 and shows the new row at once. It must be read
 						// before the twin row of a type 3 terminal is added, otherwise the shutter
 						// setup would target the twin.
-						num4 = dgZone.Rows.Count - 1;
-						// num, num2 and num3 are passed by ref and are not reset between
+						indice_riga = dgZone.Rows.Count - 1;
+						// device, ordDevice and posDevice are passed by ref and are not reset between
 						// terminals. They start at -1 only once, before the loop.
-						general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(i), ref num, ref num2, ref num3);
+						general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(i), ref device, ref ordDevice, ref posDevice);
 						// Shutter setup is done only for the primary row of a terminal, never for
 						// the twin row.
-						InizializzaTapparelle(num, num2, num3, _ram.Terminali[i].tipo_term, num4);
+						InizializzaTapparelle(device, ordDevice, posDevice, _ram.Terminali[i].tipo_term, indice_riga);
 					}
 					if (_ram.Terminali[i].tipo_term == 3)
 					{
@@ -120,52 +120,52 @@ namespace Centrale5
 			}
 			if (_Cliente.Modello == 1)
 			{
-				object value5 = "-";
-				object value6 = "-";
-				object value7 = "-";
+				object durataDaVisualizzare = "-";
+				object Sensibilita = "-";
+				object GestioneImpulsi = "-";
 				for (int j = 0; j < general.MAX_NUM_TERMINALI_FISICI; j++)
 				{
 					if (_ram.Terminali[j].tipo_term == 0 || _ram.Terminali[j].tipo_term == 2 || _ram.Terminali[j].tipo_term == 3)
 					{
-						value5 = "-";
-						value6 = "-";
-						value7 = "-";
+						durataDaVisualizzare = "-";
+						Sensibilita = "-";
+						GestioneImpulsi = "-";
 						if (_ram.pulse_settings[j].tipo_terminale == 0)
 						{
-							value5 = _ram.Zone[j].durata & 127;
-							value6 = _ram.Zone[j].sensibilita & 127;
-							value7 = _ram.Zone[j].impulsi;
-							value = 0;
+							durataDaVisualizzare = _ram.Zone[j].durata & 127;
+							Sensibilita = _ram.Zone[j].sensibilita & 127;
+							GestioneImpulsi = _ram.Zone[j].impulsi;
+							bitDurata = 0;
 							if (myLib.general.IsBitSet(_ram.Zone[j].durata, 7))
 							{
-								value = 1;
+								bitDurata = 1;
 							}
 						}
 						if (_ram.pulse_settings[j].tipo_terminale == 1)
 						{
-							value6 = _ram.Zone[j].sensibilita & 127;
-							value7 = _ram.Zone[j].impulsi;
-							value = "-";
+							Sensibilita = _ram.Zone[j].sensibilita & 127;
+							GestioneImpulsi = _ram.Zone[j].impulsi;
+							bitDurata = "-";
 						}
 						if (_ram.pulse_settings[j].tipo_terminale == 2)
 						{
-							value5 = _ram.Zone[j].durata;
-							value6 = _ram.Zone[j].sensibilita & 127;
-							value7 = _ram.Zone[j].impulsi;
-							value = "-";
+							durataDaVisualizzare = _ram.Zone[j].durata;
+							Sensibilita = _ram.Zone[j].sensibilita & 127;
+							GestioneImpulsi = _ram.Zone[j].impulsi;
+							bitDurata = "-";
 						}
-						b = 0;
+						bitSensibilita = 0;
 						if (myLib.general.IsBitSet(_ram.Zone[j].sensibilita, 7))
 						{
-							b = 1;
+							bitSensibilita = 1;
 						}
 						// Same layout as model 0, but with 20 area columns (bits 0-19). The count
 						// has to match the columns defined for this model.
-						ultraDataSource1.Rows.Add((object)_myMainForm.imageListVarie.Images[0], _ram.Descrizioni.logici[j].descrizione, _ram.Descrizioni.fisici[j].descrizione, _ram.Zone[j].tipo_zona, _ram.Terminali[j].bilanciamento, _ram.Zone[j].cicli, _ram.pulse_settings[j].tipo_terminale, value5, value, value6, b, value7, myLib.general.IsBitSet32(_ram.Zone[j].Aree, 0), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 1), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 2), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 3), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 4), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 5), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 6), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 7), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 8), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 9), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 10), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 11), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 12), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 13), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 14), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 15), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 16), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 17), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 18), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 19), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 0), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 1), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 2), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 3), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 4), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 0), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 1), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 2), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 3), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 4), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 5), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 6), j, myLib.general.IsBitSet(_ram.Zone[j].opzioni2, 2));
+						ultraDataSource1.Rows.Add((object)_myMainForm.imageListVarie.Images[0], _ram.Descrizioni.logici[j].descrizione, _ram.Descrizioni.fisici[j].descrizione, _ram.Zone[j].tipo_zona, _ram.Terminali[j].bilanciamento, _ram.Zone[j].cicli, _ram.pulse_settings[j].tipo_terminale, durataDaVisualizzare, bitDurata, Sensibilita, bitSensibilita, GestioneImpulsi, myLib.general.IsBitSet32(_ram.Zone[j].Aree, 0), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 1), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 2), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 3), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 4), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 5), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 6), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 7), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 8), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 9), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 10), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 11), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 12), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 13), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 14), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 15), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 16), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 17), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 18), myLib.general.IsBitSet32(_ram.Zone[j].Aree, 19), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 0), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 1), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 2), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 3), myLib.general.IsBitSet(_ram.Zone[j].opzioni, 4), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 0), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 1), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 2), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 3), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 4), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 5), myLib.general.IsBitSet(_ram.Zone[j].opzioni1, 6), j, myLib.general.IsBitSet(_ram.Zone[j].opzioni2, 2));
 						// Index of the primary row, taken before any twin row is added.
-						num4 = dgZone.Rows.Count - 1;
-						general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(j), ref num, ref num2, ref num3);
-						InizializzaTapparelle(num, num2, num3, _ram.Terminali[j].tipo_term, num4);
+						indice_riga = dgZone.Rows.Count - 1;
+						general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(j), ref device, ref ordDevice, ref posDevice);
+						InizializzaTapparelle(device, ordDevice, posDevice, _ram.Terminali[j].tipo_term, indice_riga);
 					}
 					if (_ram.Terminali[j].tipo_term == 3)
 					{
@@ -177,52 +177,52 @@ namespace Centrale5
 			}
 			if (_Cliente.Modello == 2)
 			{
-				object value8 = "-";
-				object value9 = "-";
-				object value10 = "-";
+				object durataDaVisualizzare = "-";
+				object Sensibilita = "-";
+				object GestioneImpulsi = "-";
 				for (int k = 0; k < general.MAX_NUM_TERMINALI_FISICI; k++)
 				{
 					if (_ram.Terminali[k].tipo_term == 0 || _ram.Terminali[k].tipo_term == 2 || _ram.Terminali[k].tipo_term == 3)
 					{
-						value8 = "-";
-						value9 = "-";
-						value10 = "-";
+						durataDaVisualizzare = "-";
+						Sensibilita = "-";
+						GestioneImpulsi = "-";
 						if (_ram.pulse_settings[k].tipo_terminale == 0)
 						{
-							value8 = _ram.Zone[k].durata & 127;
-							value9 = _ram.Zone[k].sensibilita & 127;
-							value10 = _ram.Zone[k].impulsi;
-							value = 0;
+							durataDaVisualizzare = _ram.Zone[k].durata & 127;
+							Sensibilita = _ram.Zone[k].sensibilita & 127;
+							GestioneImpulsi = _ram.Zone[k].impulsi;
+							bitDurata = 0;
 							if (myLib.general.IsBitSet(_ram.Zone[k].durata, 7))
 							{
-								value = 1;
+								bitDurata = 1;
 							}
 						}
 						if (_ram.pulse_settings[k].tipo_terminale == 1)
 						{
-							value9 = _ram.Zone[k].sensibilita & 127;
-							value10 = _ram.Zone[k].impulsi;
-							value = "-";
+							Sensibilita = _ram.Zone[k].sensibilita & 127;
+							GestioneImpulsi = _ram.Zone[k].impulsi;
+							bitDurata = "-";
 						}
 						if (_ram.pulse_settings[k].tipo_terminale == 2)
 						{
-							value8 = _ram.Zone[k].durata;
-							value9 = _ram.Zone[k].sensibilita & 127;
-							value10 = _ram.Zone[k].impulsi;
-							value = "-";
+							durataDaVisualizzare = _ram.Zone[k].durata;
+							Sensibilita = _ram.Zone[k].sensibilita & 127;
+							GestioneImpulsi = _ram.Zone[k].impulsi;
+							bitDurata = "-";
 						}
-						b = 0;
+						bitSensibilita = 0;
 						if (myLib.general.IsBitSet(_ram.Zone[k].sensibilita, 7))
 						{
-							b = 1;
+							bitSensibilita = 1;
 						}
 						// Models 2 and 3 fill 30 area columns (bits 0-29). The Aree value is read
 						// bit by bit with IsBitSet32, so bits 0 to 29 are all used.
-						ultraDataSource1.Rows.Add((object)_myMainForm.imageListVarie.Images[0], _ram.Descrizioni.logici[k].descrizione, _ram.Descrizioni.fisici[k].descrizione, _ram.Zone[k].tipo_zona, _ram.Terminali[k].bilanciamento, _ram.Zone[k].cicli, _ram.pulse_settings[k].tipo_terminale, value8, value, value9, b, value10, myLib.general.IsBitSet32(_ram.Zone[k].Aree, 0), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 1), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 2), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 3), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 4), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 5), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 6), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 7), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 8), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 9), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 10), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 11), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 12), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 13), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 14), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 15), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 16), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 17), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 18), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 19), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 20), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 21), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 22), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 23), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 24), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 25), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 26), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 27), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 28), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 29), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 0), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 1), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 2), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 3), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 4), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 0), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 1), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 2), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 3), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 4), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 5), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 6), k, myLib.general.IsBitSet(_ram.Zone[k].opzioni2, 2));
+						ultraDataSource1.Rows.Add((object)_myMainForm.imageListVarie.Images[0], _ram.Descrizioni.logici[k].descrizione, _ram.Descrizioni.fisici[k].descrizione, _ram.Zone[k].tipo_zona, _ram.Terminali[k].bilanciamento, _ram.Zone[k].cicli, _ram.pulse_settings[k].tipo_terminale, durataDaVisualizzare, bitDurata, Sensibilita, bitSensibilita, GestioneImpulsi, myLib.general.IsBitSet32(_ram.Zone[k].Aree, 0), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 1), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 2), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 3), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 4), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 5), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 6), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 7), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 8), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 9), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 10), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 11), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 12), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 13), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 14), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 15), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 16), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 17), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 18), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 19), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 20), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 21), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 22), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 23), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 24), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 25), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 26), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 27), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 28), myLib.general.IsBitSet32(_ram.Zone[k].Aree, 29), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 0), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 1), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 2), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 3), myLib.general.IsBitSet(_ram.Zone[k].opzioni, 4), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 0), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 1), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 2), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 3), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 4), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 5), myLib.general.IsBitSet(_ram.Zone[k].opzioni1, 6), k, myLib.general.IsBitSet(_ram.Zone[k].opzioni2, 2));
 						// Index of the primary row, taken before any twin row is added.
-						num4 = dgZone.Rows.Count - 1;
-						general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(k), ref num, ref num2, ref num3);
-						InizializzaTapparelle(num, num2, num3, _ram.Terminali[k].tipo_term, num4);
+						indice_riga = dgZone.Rows.Count - 1;
+						general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(k), ref device, ref ordDevice, ref posDevice);
+						InizializzaTapparelle(device, ordDevice, posDevice, _ram.Terminali[k].tipo_term, indice_riga);
 					}
 					if (_ram.Terminali[k].tipo_term == 3)
 					{
@@ -237,9 +237,9 @@ namespace Centrale5
 			{
 				return;
 			}
-			object value11 = "-";
-			object value12 = "-";
-			object value13 = "-";
+			object durataModello3 = "-";
+			object sensibilitaModello3 = "-";
+			object impulsiModello3 = "-";
 			for (int l = 0; l < general.MAX_NUM_TERMINALI_FISICI; l++)
 			{
 				// Same filter as the other models: terminal types other than 0, 2 and 3 are
@@ -248,45 +248,45 @@ namespace Centrale5
 				{
 					continue;
 				}
-				value11 = "-";
-				value12 = "-";
-				value13 = "-";
+				durataModello3 = "-";
+				sensibilitaModello3 = "-";
+				impulsiModello3 = "-";
 				if (_ram.pulse_settings[l].tipo_terminale == 0)
 				{
-					value11 = _ram.Zone[l].durata & 127;
-					value12 = _ram.Zone[l].sensibilita & 127;
-					value13 = _ram.Zone[l].impulsi;
-					value = 0;
+					durataModello3 = _ram.Zone[l].durata & 127;
+					sensibilitaModello3 = _ram.Zone[l].sensibilita & 127;
+					impulsiModello3 = _ram.Zone[l].impulsi;
+					bitDurata = 0;
 					if (myLib.general.IsBitSet(_ram.Zone[l].durata, 7))
 					{
-						value = 1;
+						bitDurata = 1;
 					}
 				}
 				if (_ram.pulse_settings[l].tipo_terminale == 1)
 				{
-					value12 = _ram.Zone[l].sensibilita & 127;
-					value13 = _ram.Zone[l].impulsi;
-					value = "-";
+					sensibilitaModello3 = _ram.Zone[l].sensibilita & 127;
+					impulsiModello3 = _ram.Zone[l].impulsi;
+					bitDurata = "-";
 				}
 				if (_ram.pulse_settings[l].tipo_terminale == 2)
 				{
-					value11 = _ram.Zone[l].durata;
-					value12 = _ram.Zone[l].sensibilita & 127;
-					value13 = _ram.Zone[l].impulsi;
-					value = "-";
+					durataModello3 = _ram.Zone[l].durata;
+					sensibilitaModello3 = _ram.Zone[l].sensibilita & 127;
+					impulsiModello3 = _ram.Zone[l].impulsi;
+					bitDurata = "-";
 				}
-				b = 0;
+				bitSensibilita = 0;
 				if (myLib.general.IsBitSet(_ram.Zone[l].sensibilita, 7))
 				{
-					b = 1;
+					bitSensibilita = 1;
 				}
 				// The model 3 layout is identical to model 2, with 30 area columns.
-				ultraDataSource1.Rows.Add((object)_myMainForm.imageListVarie.Images[0], _ram.Descrizioni.logici[l].descrizione, _ram.Descrizioni.fisici[l].descrizione, _ram.Zone[l].tipo_zona, _ram.Terminali[l].bilanciamento, _ram.Zone[l].cicli, _ram.pulse_settings[l].tipo_terminale, value11, value, value12, b, value13, myLib.general.IsBitSet32(_ram.Zone[l].Aree, 0), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 1), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 2), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 3), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 4), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 5), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 6), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 7), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 8), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 9), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 10), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 11), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 12), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 13), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 14), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 15), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 16), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 17), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 18), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 19), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 20), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 21), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 22), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 23), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 24), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 25), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 26), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 27), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 28), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 29), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 0), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 1), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 2), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 3), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 4), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 0), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 1), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 2), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 3), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 4), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 5), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 6), l, myLib.general.IsBitSet(_ram.Zone[l].opzioni2, 2));
+				ultraDataSource1.Rows.Add((object)_myMainForm.imageListVarie.Images[0], _ram.Descrizioni.logici[l].descrizione, _ram.Descrizioni.fisici[l].descrizione, _ram.Zone[l].tipo_zona, _ram.Terminali[l].bilanciamento, _ram.Zone[l].cicli, _ram.pulse_settings[l].tipo_terminale, durataModello3, bitDurata, sensibilitaModello3, bitSensibilita, impulsiModello3, myLib.general.IsBitSet32(_ram.Zone[l].Aree, 0), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 1), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 2), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 3), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 4), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 5), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 6), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 7), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 8), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 9), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 10), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 11), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 12), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 13), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 14), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 15), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 16), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 17), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 18), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 19), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 20), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 21), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 22), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 23), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 24), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 25), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 26), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 27), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 28), myLib.general.IsBitSet32(_ram.Zone[l].Aree, 29), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 0), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 1), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 2), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 3), myLib.general.IsBitSet(_ram.Zone[l].opzioni, 4), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 0), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 1), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 2), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 3), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 4), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 5), myLib.general.IsBitSet(_ram.Zone[l].opzioni1, 6), l, myLib.general.IsBitSet(_ram.Zone[l].opzioni2, 2));
 				// Index of the primary row, taken before any twin row is added.
-				num4 = dgZone.Rows.Count - 1;
-				general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(l), ref num, ref num2, ref num3);
-				InizializzaTapparelle(num, num2, num3, _ram.Terminali[l].tipo_term, num4);
-				// Here the twin row is added after the shutter setup, which keeps num4 on the
+				indice_riga = dgZone.Rows.Count - 1;
+				general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(l), ref device, ref ordDevice, ref posDevice);
+				InizializzaTapparelle(device, ordDevice, posDevice, _ram.Terminali[l].tipo_term, indice_riga);
+				// Here the twin row is added after the shutter setup, which keeps indice_riga on the
 				// primary row.
 				if (_ram.Terminali[l].tipo_term == 3)
 				{
