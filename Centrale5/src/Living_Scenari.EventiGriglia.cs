@@ -101,10 +101,10 @@ namespace Centrale5
 			{
 				try
 				{
-					int num = Convert.ToInt32(e.Cell.Row.Index);
+					int iPos = Convert.ToInt32(e.Cell.Row.Index);
 					// The catch also covers a null ActiveRow, which would otherwise throw here;
 					// the click is then silently ignored.
-					this._myMainForm.VaiAScheda("SCENARIO", num.ToString(), "", "", "", this.dgScenari.ActiveRow.Index.ToString());
+					this._myMainForm.VaiAScheda("SCENARIO", iPos.ToString(), "", "", "", this.dgScenari.ActiveRow.Index.ToString());
 				}
 				catch
 				{
@@ -118,8 +118,8 @@ namespace Centrale5
 			{
 				try
 				{
-					int num = Convert.ToInt32(e.Row.Index);
-					this._myMainForm.VaiAScheda("SCENARIO", num.ToString(), "", "", "", this.dgScenari.ActiveRow.Index.ToString());
+					int iPos = Convert.ToInt32(e.Row.Index);
+					this._myMainForm.VaiAScheda("SCENARIO", iPos.ToString(), "", "", "", this.dgScenari.ActiveRow.Index.ToString());
 				}
 				catch
 				{
@@ -129,29 +129,29 @@ namespace Centrale5
 
 		private void toolStripButton4_Click(object sender, System.EventArgs e)
 		{
-			string text = "";
+			string multipos = "";
 			// The multi-scenario page opens only when two or more rows are selected; otherwise
 			// nothing happens.
 			if (this.dgScenari.Selected.Rows.Count >= 2)
 			{
 				// Each selected index is followed by a dash, so the text always ends with "-". For
 				// example, rows 1 and 4 give "1-4-".
-				int num = this.dgScenari.Selected.Rows.Count - 1;
-				int num2 = 0;
+				int ultimo = this.dgScenari.Selected.Rows.Count - 1;
+				int cnt = 0;
 				for (;;)
 				{
-					if (num2 > num)
+					if (cnt > ultimo)
 					{
 						break;
 					}
-					text = text + Convert.ToInt32(this.dgScenari.Selected.Rows[num2].Index).ToString() + "-";
-					if (num2 == num)
+					multipos = multipos + Convert.ToInt32(this.dgScenari.Selected.Rows[cnt].Index).ToString() + "-";
+					if (cnt == ultimo)
 					{
 						break;
 					}
-					num2++;
+					cnt++;
 				}
-				this._myMainForm.VaiAScheda("SCENARIO", "", text, "", "", "");
+				this._myMainForm.VaiAScheda("SCENARIO", "", multipos, "", "", "");
 			}
 		}
 
@@ -185,20 +185,20 @@ namespace Centrale5
 			this._ram.ModoIns[Dest].icona = this._ram.ModoIns[Sorg].icona;
 			// Every entry of the source modo array is copied into the same position in the
 			// destination. This assumes the destination array is at least as long as the source.
-			int num = this._ram.ModoIns[Sorg].modo.Length - 1;
-			int num2 = 0;
+			int ultimo = this._ram.ModoIns[Sorg].modo.Length - 1;
+			int cnt = 0;
 			for (;;)
 			{
-				if (num2 > num)
+				if (cnt > ultimo)
 				{
 					break;
 				}
-				this._ram.ModoIns[Dest].modo[num2] = this._ram.ModoIns[Sorg].modo[num2];
-				if (num2 == num)
+				this._ram.ModoIns[Dest].modo[cnt] = this._ram.ModoIns[Sorg].modo[cnt];
+				if (cnt == ultimo)
 				{
 					break;
 				}
-				num2++;
+				cnt++;
 			}
 			this._ram.ModoIns[Dest].uscita = this._ram.ModoIns[Sorg].uscita;
 		}
