@@ -196,20 +196,20 @@ namespace Centrale5
 		/// </summary>
 		private void StructToForm_Centrale2KNX()
 		{
-			string[] array = new string[0];
-			string[] array2 = this._RigaPrg.Split(new char[]
+			string[] campi = new string[0];
+			string[] lati = this._RigaPrg.Split(new char[]
 			{
 				'='
 			});
-			if (array2.Length == 2)
+			if (lati.Length == 2)
 			{
-				string text = array2[0].Trim();
-				string text2 = array2[1].Trim();
-				array = text.Split(new char[]
+				string latoSinistro = lati[0].Trim();
+				string latoDestro = lati[1].Trim();
+				campi = latoSinistro.Split(new char[]
 				{
 					'|'
 				});
-				if (array.Length == 3)
+				if (campi.Length == 3)
 				{
 					// Any parse or range failure below is swallowed, leaving whatever was already
 					// assigned plus designer defaults in place; a partly malformed line can
@@ -218,31 +218,31 @@ namespace Centrale5
 					{
 						// The left side is expected as type|element|value; it is split again here
 						// with the same result as the outer check.
-						array = text.Split(new char[]
+						campi = latoSinistro.Split(new char[]
 						{
 							'|'
 						});
-						if (array.Length == 3)
+						if (campi.Length == 3)
 						{
 							// Setting the type fires cmbTipoTrigger_ValueChanged, which refills
 							// the element and value lists. It must come before the element and
 							// value are assigned, or they would be cleared by the refill.
-							this.cmbTipoTrigger.Value = array[0];
-							this.cmbElementoTrigger.Value = array[1];
-							this.cmbValoreTrigger.Value = array[2];
+							this.cmbTipoTrigger.Value = campi[0];
+							this.cmbElementoTrigger.Value = campi[1];
+							this.cmbValoreTrigger.Value = campi[2];
 						}
-						array = text2.Split(new char[]
+						campi = latoDestro.Split(new char[]
 						{
 							'/'
 						});
-						if (array.Length == 3)
+						if (campi.Length == 3)
 						{
 							// The group address is main/middle/sub, for example "1/2/3".
 							// Convert.ToByte throws on values above 255, and the numeric boxes
 							// themselves throw when a value exceeds their maxima of 31, 7 and 255.
-							this.nudTelegrammaKNX_A.Value = System.Convert.ToByte(array[0]);
-							this.nudTelegrammaKNX_B.Value = System.Convert.ToByte(array[1]);
-							this.nudTelegrammaKNX_C.Value = System.Convert.ToByte(array[2]);
+							this.nudTelegrammaKNX_A.Value = System.Convert.ToByte(campi[0]);
+							this.nudTelegrammaKNX_B.Value = System.Convert.ToByte(campi[1]);
+							this.nudTelegrammaKNX_C.Value = System.Convert.ToByte(campi[2]);
 						}
 					}
 					catch
@@ -250,36 +250,36 @@ namespace Centrale5
 					}
 				}
 			}
-			array = this._RigaValoreAttRip.Split(new char[]
+			campi = this._RigaValoreAttRip.Split(new char[]
 			{
 				','
 			});
-			if (array.Length == 3)
+			if (campi.Length == 3)
 			{
-				this.txtDataPoint_Attivazione_DataPoint.Text = array[0];
+				this.txtDataPoint_Attivazione_DataPoint.Text = campi[0];
 				// The restore datapoint box takes the same key as activation: the stored line
 				// holds a single datapoint key that serves both values.
-				this.txtDataPoint_Ripristino_DataPoint.Text = array[0];
-				this.txtDataPoint_Attivazione_Valore.Text = array[1];
+				this.txtDataPoint_Ripristino_DataPoint.Text = campi[0];
+				this.txtDataPoint_Attivazione_Valore.Text = campi[1];
 				// Both values are parsed as unsigned 16-bit integers, so a blank field becomes 0
 				// and a non-numeric or negative value throws out of this method, since this block
 				// sits outside the try.
-				ushort dpt = System.Convert.ToUInt16((array[1].Trim() != "") ? System.Convert.ToUInt16(array[1]) : 0);
-				ushort dpt2 = System.Convert.ToUInt16((array[2].Trim() != "") ? System.Convert.ToUInt16(array[2]) : 0);
-				string text = "";
-				string text2 = "";
+				ushort dpt = System.Convert.ToUInt16((campi[1].Trim() != "") ? System.Convert.ToUInt16(campi[1]) : 0);
+				ushort dpt2 = System.Convert.ToUInt16((campi[2].Trim() != "") ? System.Convert.ToUInt16(campi[2]) : 0);
+				string sValAtt = "";
+				string sValRip = "";
 				// The display strings are computed even for blank fields but are shown only when
 				// the matching raw field is non-empty, so a blank value leaves its display box
 				// unchanged.
-				this.valuta_valori_da_mostrare(dpt, dpt2, array[0], ref text, ref text2);
-				if (array[1] != "")
+				this.valuta_valori_da_mostrare(dpt, dpt2, campi[0], ref sValAtt, ref sValRip);
+				if (campi[1] != "")
 				{
-					this.txtDataPoint_Attivazione_Valore_Display.Text = text;
+					this.txtDataPoint_Attivazione_Valore_Display.Text = sValAtt;
 				}
-				this.txtDataPoint_Ripristino_Valore.Text = array[2];
-				if (array[2] != "")
+				this.txtDataPoint_Ripristino_Valore.Text = campi[2];
+				if (campi[2] != "")
 				{
-					this.txtDataPoint_Ripristino_Valore_Display.Text = text2;
+					this.txtDataPoint_Ripristino_Valore_Display.Text = sValRip;
 				}
 				// A stored value unticks the matching "none" box; the CheckedChanged handler then
 				// re-enables the labels and the datapoint button for that side.
@@ -302,48 +302,48 @@ namespace Centrale5
 		/// </summary>
 		private void StructToForm_KNX2Centrale()
 		{
-			string[] array = new string[0];
-			string[] array2 = this._RigaPrg.Split(new char[]
+			string[] campi = new string[0];
+			string[] lati = this._RigaPrg.Split(new char[]
 			{
 				'='
 			});
-			if (array2.Length == 2)
+			if (lati.Length == 2)
 			{
-				string text = array2[0].Trim();
-				string text2 = array2[1].Trim();
+				string latoSinistro = lati[0].Trim();
+				string latoDestro = lati[1].Trim();
 				try
 				{
-					array = text.Split(new char[]
+					campi = latoSinistro.Split(new char[]
 					{
 						'/'
 					});
-					if (array.Length == 4)
+					if (campi.Length == 4)
 					{
-						this.nudTelegrammaEventoKNX_A.Value = System.Convert.ToByte(array[0]);
-						this.nudTelegrammaEventoKNX_B.Value = System.Convert.ToByte(array[1]);
-						this.nudTelegrammaEventoKNX_C.Value = System.Convert.ToByte(array[2]);
-						string a;
-						if ((a = array[3]) != null)
+						this.nudTelegrammaEventoKNX_A.Value = System.Convert.ToByte(campi[0]);
+						this.nudTelegrammaEventoKNX_B.Value = System.Convert.ToByte(campi[1]);
+						this.nudTelegrammaEventoKNX_C.Value = System.Convert.ToByte(campi[2]);
+						string modo;
+						if ((modo = campi[3]) != null)
 						{
-							if (a == "0")
+							if (modo == "0")
 							{
 								this.rbMode0.Checked = true;
 							}
 							else
 							{
-								if (a == "1")
+								if (modo == "1")
 								{
 									this.rbMode1.Checked = true;
 								}
 								else
 								{
-									if (a == "2")
+									if (modo == "2")
 									{
 										this.rbMode2.Checked = true;
 									}
 									else
 									{
-										if (a == "3")
+										if (modo == "3")
 										{
 											this.rbMode3.Checked = true;
 										}
@@ -352,18 +352,18 @@ namespace Centrale5
 							}
 						}
 					}
-					array = text2.Split(new char[]
+					campi = latoDestro.Split(new char[]
 					{
 						'|'
 					});
-					if (array.Length == 3)
+					if (campi.Length == 3)
 					{
 						// The action is assigned first because its ValueChanged handler rebuilds
 						// the index and modality lists. Assigning index or modality earlier would
 						// be wiped by that rebuild.
-						this.cmbAzione1.Value = System.Convert.ToByte(array[0]);
-						this.cmbIndice1.Value = System.Convert.ToUInt16(array[1]);
-						this.cmbModalita1.Value = System.Convert.ToByte(array[2]);
+						this.cmbAzione1.Value = System.Convert.ToByte(campi[0]);
+						this.cmbIndice1.Value = System.Convert.ToUInt16(campi[1]);
+						this.cmbModalita1.Value = System.Convert.ToByte(campi[2]);
 					}
 				}
 				catch
@@ -486,15 +486,15 @@ namespace Centrale5
 		/// </summary>
 		private void CaricaComboIndiceAzione(ref Infragistics.Win.UltraWinEditors.UltraComboEditor mycombo, int Azione, byte selected)
 		{
-			bool flag = false;
+			bool trovato = false;
 			mycombo.Items.Clear();
 			switch (Azione)
 			{
 			case 0:
 			{
-				for (byte b = 0; b < this._ram.Descrizioni.aree.Length; b += 1)
+				for (byte area = 0; area < this._ram.Descrizioni.aree.Length; area += 1)
 				{
-					mycombo.Items.Add(b, this._ram.Descrizioni.aree[b].descrizione);
+					mycombo.Items.Add(area, this._ram.Descrizioni.aree[area].descrizione);
 				}
 				// Index 0 is selected after the items are added. If the list is empty, for example
 				// when there are no areas, the assignment fails.
@@ -508,7 +508,7 @@ namespace Centrale5
 					if (this._ram.Terminali[i].tipo_term == 0 || this._ram.Terminali[i].tipo_term == 2 || this._ram.Terminali[i].tipo_term == 3)
 					{
 						mycombo.Items.Add(i, this._ram.Descrizioni.logici[i].descrizione);
-						flag = true;
+						trovato = true;
 					}
 					if (this._ram.Terminali[i].tipo_term == 3)
 					{
@@ -516,10 +516,10 @@ namespace Centrale5
 						// MAX_NUM_TERMINALI_LOGICI, so one physical terminal can appear twice with
 						// different item values.
 						mycombo.Items.Add(i + general.MAX_NUM_TERMINALI_LOGICI, this._ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione);
-						flag = true;
+						trovato = true;
 					}
 				}
-				if (!flag)
+				if (!trovato)
 				{
 					mycombo.Items.Add(-1, "-");
 				}
@@ -615,15 +615,15 @@ namespace Centrale5
 		/// </summary>
 		private void CaricaComboOggettiTipo(ref Infragistics.Win.UltraWinEditors.UltraComboEditor mycombo, int TipoEvento, byte selected)
 		{
-			bool flag = false;
+			bool trovato = false;
 			mycombo.Items.Clear();
 			switch (TipoEvento)
 			{
 			case 0:
 			{
-				for (byte b = 0; b < this._ram.Descrizioni.aree.Length; b += 1)
+				for (byte area = 0; area < this._ram.Descrizioni.aree.Length; area += 1)
 				{
-					mycombo.Items.Add(b, this._ram.Descrizioni.aree[b].descrizione);
+					mycombo.Items.Add(area, this._ram.Descrizioni.aree[area].descrizione);
 				}
 				mycombo.SelectedIndex = (int)selected;
 				return;
@@ -635,10 +635,10 @@ namespace Centrale5
 					if (this._ram.Terminali[i].tipo_term == 0 || this._ram.Terminali[i].tipo_term == 2 || this._ram.Terminali[i].tipo_term == 3)
 					{
 						mycombo.Items.Add(i, this._ram.Descrizioni.logici[i].descrizione);
-						flag = true;
+						trovato = true;
 					}
 				}
-				if (!flag)
+				if (!trovato)
 				{
 					mycombo.Items.Add(-1, "-");
 				}
@@ -652,10 +652,10 @@ namespace Centrale5
 					if (this._ram.Terminali[j].tipo_term == 3)
 					{
 						mycombo.Items.Add(j + general.MAX_NUM_TERMINALI_LOGICI, this._ram.Descrizioni.logici[j + general.MAX_NUM_TERMINALI_LOGICI].descrizione);
-						flag = true;
+						trovato = true;
 					}
 				}
-				if (!flag)
+				if (!trovato)
 				{
 					mycombo.Items.Add(-1, "-");
 				}
@@ -856,7 +856,7 @@ namespace Centrale5
 		/// </summary>
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			string text = "";
+			string chiaveDataPoint = "";
 			if (this._Modo == 1)
 			{
 				this.sTipo = this.cmbTipoTrigger.Value.ToString();
@@ -876,19 +876,19 @@ namespace Centrale5
 				{
 					if (this.txtDataPoint_Attivazione_DataPoint.Text != "")
 					{
-						text = this.txtDataPoint_Attivazione_DataPoint.Text;
+						chiaveDataPoint = this.txtDataPoint_Attivazione_DataPoint.Text;
 					}
 					// Both key boxes normally hold the same key; when both are set, the restore
 					// key wins.
 					if (this.txtDataPoint_Ripristino_DataPoint.Text != "")
 					{
-						text = this.txtDataPoint_Ripristino_DataPoint.Text;
+						chiaveDataPoint = this.txtDataPoint_Ripristino_DataPoint.Text;
 					}
 					// A side without a value is written as an empty field, for example "5.001,10,"
 					// for activation only.
 					this.sValoreAttRip = string.Concat(new string[]
 					{
-						text,
+						chiaveDataPoint,
 						",",
 						this.txtDataPoint_Attivazione_Valore.Text,
 						",",
@@ -1008,8 +1008,8 @@ namespace Centrale5
 
 		private void btnDataPoint_DataPoint_Click(object sender, EventArgs e)
 		{
-			string text = "";
-			string text2 = "";
+			string sValAtt = "";
+			string sValRip = "";
 			frmAggiungiDataPoint frmAggiungiDataPoint = new frmAggiungiDataPoint(this._DatiGlobali, this._Cliente, this._myMainForm);
 			if (this.txtDataPoint_Attivazione_DataPoint.Text != "")
 			{
@@ -1032,13 +1032,13 @@ namespace Centrale5
 			{
 				this.txtDataPoint_Attivazione_DataPoint.Text = frmAggiungiDataPoint.strDataPoint_Key;
 				this.txtDataPoint_Ripristino_DataPoint.Text = frmAggiungiDataPoint.strDataPoint_Key;
-				this.valuta_valori_da_mostrare(frmAggiungiDataPoint.iValueAttivazione, frmAggiungiDataPoint.iValueRipristino, frmAggiungiDataPoint.strDataPoint_Key, ref text, ref text2);
+				this.valuta_valori_da_mostrare(frmAggiungiDataPoint.iValueAttivazione, frmAggiungiDataPoint.iValueRipristino, frmAggiungiDataPoint.strDataPoint_Key, ref sValAtt, ref sValRip);
 				// A side that was disabled in the picker is cleared here, so it is left out of the
 				// line written on OK.
 				if (frmAggiungiDataPoint.bAttivazione)
 				{
 					this.txtDataPoint_Attivazione_Valore.Text = frmAggiungiDataPoint.iValueAttivazione.ToString();
-					this.txtDataPoint_Attivazione_Valore_Display.Text = text;
+					this.txtDataPoint_Attivazione_Valore_Display.Text = sValAtt;
 				}
 				else
 				{
@@ -1048,7 +1048,7 @@ namespace Centrale5
 				if (frmAggiungiDataPoint.bRipristino)
 				{
 					this.txtDataPoint_Ripristino_Valore.Text = frmAggiungiDataPoint.iValueRipristino.ToString();
-					this.txtDataPoint_Ripristino_Valore_Display.Text = text2;
+					this.txtDataPoint_Ripristino_Valore_Display.Text = sValRip;
 				}
 				else
 				{
