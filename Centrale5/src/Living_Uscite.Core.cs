@@ -215,10 +215,10 @@ namespace Centrale5
         /// </summary>
         private void CreaRiepilogoUscite_40()
         {
-            // num3 is the value written into the time-unit column of every row, and it stays 0
+            // portValue is the value written into the time-unit column of every row, and it stays 0
             // throughout this method.
-            byte num3 = 0;
-            ushort num4 = 0;
+            byte portValue = 0;
+            ushort indexTerm = 0;
             // These start at -1 and are overwritten by reference for each terminal. A terminal
             // whose lookup fails could keep the values left from the previous terminal.
             short firmware=-1;
@@ -267,23 +267,23 @@ namespace Centrale5
                     switch (i)
                     {
                         case 0:
-                            num4 = (ushort)general.MAX_NUM_TERMINALI_LOGICI;
+                            indexTerm = (ushort)general.MAX_NUM_TERMINALI_LOGICI;
                             break;
 
                         case 1:
-                            num4 = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 1);
+                            indexTerm = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 1);
                             break;
 
                         case 2:
-                            num4 = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 2);
+                            indexTerm = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 2);
                             break;
 
                         case 3:
-                            num4 = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 3);
+                            indexTerm = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 3);
                             break;
 
                         case 4:
-                            num4 = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 4);
+                            indexTerm = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 4);
                             break;
                     }
 
@@ -295,7 +295,7 @@ namespace Centrale5
                         _ram.Descrizioni.uscitefisse[i].descrizione,
                         StringheFunct.CercaStringa(0x2466, _datiglob.StringheGlobali, 0x69 + i, true),  
                         _ram.Uscite[i].tempo_mono_300,
-                        num3,                        
+                        portValue,                        
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 0),
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 1),
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 2),
@@ -304,7 +304,7 @@ namespace Centrale5
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 5),
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 6),
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 7),
-                        myLib.general.IsBitSet(_ram.VettoreAltreOpzioniUscite[num4], 0),
+                        myLib.general.IsBitSet(_ram.VettoreAltreOpzioniUscite[indexTerm], 0),
                         (i + 1)*-1,
                          StringheFunct.CercaStringa(0x24B3, _datiglob.StringheGlobali, 100, true),                       
                          StringheFunct.CercaStringa(0x75D2, _datiglob.StringheGlobali, 0x67, true),
@@ -324,7 +324,7 @@ namespace Centrale5
                 { 
                     if (!general.isTerminaleNebbiogeno(i))
                     {
-                        num3 =0;
+                        portValue =0;
 
                         ultraDataSource1.Rows.Add(new object[]
                     {
@@ -332,7 +332,7 @@ namespace Centrale5
                         _ram.Descrizioni.logici[i].descrizione ,
                         _ram.Descrizioni.fisici[i].descrizione,
                         _ram.Terminali[i].tempo_mono_300,
-                        num3,
+                        portValue,
                         myLib.general.IsBitSet(_ram.Terminali[i].opt_out.opzioni, 0),
                         myLib.general.IsBitSet(_ram.Terminali[i].opt_out.opzioni, 1),
                         myLib.general.IsBitSet(_ram.Terminali[i].opt_out.opzioni, 2),
