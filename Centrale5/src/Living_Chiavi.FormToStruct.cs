@@ -21,10 +21,10 @@ public partial class Living_Chiavi : Form
     /// </summary>
     private void FormToStruct()
     {
-        // The flag is declared outside the loop and is not reset per row. If _Cliente.Modello
+        // bUser is declared outside the loop and is not reset per row. If _Cliente.Modello
         // matches no case, the switch writes nothing, yet the enable bit below is still written
         // with the previous row's flag, or with false for row 0.
-        var flag = false;
+        var bUser = false;
         for (var index = 0; index <= dgChiavi.Rows.Count - 1; ++index)
         {
             // All models share one column layout. Cells 0 and 1 are never read, cell 2 is the
@@ -70,7 +70,7 @@ public partial class Living_Chiavi : Form
                     _ram.Chiavi[index].timer = Convert.ToByte(dgChiavi.Rows[index].Cells[19].Value);
                     // Cell 20 is the last column for this model. It is not stored in Chiavi; it
                     // feeds the packed enable bit written after the switch.
-                    flag = Convert.ToBoolean(dgChiavi.Rows[index].Cells[20].Value);
+                    bUser = Convert.ToBoolean(dgChiavi.Rows[index].Cells[20].Value);
                     break;
                 case CLIENTI.Profili_ABS:
                     _ram.Chiavi[index].abilitato = Convert.ToBoolean(dgChiavi.Rows[index].Cells[2].Value);
@@ -110,7 +110,7 @@ public partial class Living_Chiavi : Form
                     // The timer is in cell 29 and the enable flag in cell 30 for the 20-area
                     // layout.
                     _ram.Chiavi[index].timer = Convert.ToByte(dgChiavi.Rows[index].Cells[29].Value);
-                    flag = Convert.ToBoolean(dgChiavi.Rows[index].Cells[30].Value);
+                    bUser = Convert.ToBoolean(dgChiavi.Rows[index].Cells[30].Value);
                     break;
                 // This model uses 30 areas. Cells 4 to 33 map to area bits 0 to 29, and bits 30
                 // and 31 keep their previous values.
@@ -159,7 +159,7 @@ public partial class Living_Chiavi : Form
                     // The timer is in cell 39 and the enable flag in cell 40 for the 30-area
                     // layout.
                     _ram.Chiavi[index].timer = Convert.ToByte(dgChiavi.Rows[index].Cells[39].Value);
-                    flag = Convert.ToBoolean(dgChiavi.Rows[index].Cells[40].Value);
+                    bUser = Convert.ToBoolean(dgChiavi.Rows[index].Cells[40].Value);
                     break;
                 // This case reads the same cells into the same fields as the Integra64 case. A
                 // change to one 30-area layout has to be repeated in the other.
@@ -205,15 +205,15 @@ public partial class Living_Chiavi : Form
                     _ram.Chiavi[index].opzioni.byte_opzioni = general.SetBit(_ram.Chiavi[index].opzioni.byte_opzioni, 7, Convert.ToBoolean(dgChiavi.Rows[index].Cells[38].Value));
 
                     _ram.Chiavi[index].timer = Convert.ToByte(dgChiavi.Rows[index].Cells[39].Value);
-                    flag = Convert.ToBoolean(dgChiavi.Rows[index].Cells[40].Value);
+                    bUser = Convert.ToBoolean(dgChiavi.Rows[index].Cells[40].Value);
                     break;
             }
 
             // Packs one enable bit per key, eight keys per byte, with the low bit first. For
             // example, row 13 goes to byte 13 / 8 = 1, bit 13 % 8 = 5. Only that bit changes; the
             // other seven keys sharing the byte keep their values. This runs after the switch, so
-            // flag already holds the current row's last cell for every model listed.
-            _ram.User_Key_Enable[index / 8] = general.SetBit(_ram.User_Key_Enable[index / 8], (byte)(index % 8), flag);
+            // bUser already holds the current row's last cell for every model listed.
+            _ram.User_Key_Enable[index / 8] = general.SetBit(_ram.User_Key_Enable[index / 8], (byte)(index % 8), bUser);
         }
     }
 }
