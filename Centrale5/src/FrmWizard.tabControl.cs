@@ -232,7 +232,7 @@ namespace Centrale5
         }      
         private void btnCercaChiaviDisp_Click(object sender, EventArgs e)
         {
-            byte[] array = null;
+            byte[] chiaviPerRicevitore = null;
             UInt16 adr_BIT = 0;
             Byte position_BIT = 0;
 
@@ -240,7 +240,7 @@ namespace Centrale5
 
             // The returned array carries a key bitmap, starting at byte 126, that the loop below
             // reads.
-            commCtrl.KeyEnroll(2, general.IndirizzoRicevitore[0], 0, ref array);
+            commCtrl.KeyEnroll(2, general.IndirizzoRicevitore[0], 0, ref chiaviPerRicevitore);
 
             cmbChiavi_KEY_DispWireless.Items.Clear();
             // Key i maps to byte 126 + i / 8, bit i % 8. For example, key 10 is bit 2 of byte 127.
@@ -250,7 +250,7 @@ namespace Centrale5
                 adr_BIT = Convert.ToUInt16(i / 8);
                 position_BIT = Convert.ToByte(i % 8);
 
-                if (!general.IsBitSet(array[126 + adr_BIT], position_BIT))
+                if (!general.IsBitSet(chiaviPerRicevitore[126 + adr_BIT], position_BIT))
                     cmbChiavi_KEY_DispWireless.Items.Add(i, _ram.Descrizioni.chiavi[i].descrizione);
             }
             if (cmbChiavi_KEY_DispWireless.Items.Count > 0)
