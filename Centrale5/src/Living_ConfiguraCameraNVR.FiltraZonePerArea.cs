@@ -34,16 +34,16 @@ namespace Centrale5
         }
 
         private int TrovaPosLibera() {
-            int num = -1;
+            int posLibera = -1;
             for (int index = 0; index < general.MAX_NUM_ASSOCIAZIONI_VIDEOVERIFICA; ++index) {
                 // A slot counts as free when its event number is above MAX_NUM_EVENTI.
                 if (this._ram.videoverifica[index].evento > general.MAX_NUM_EVENTI) {
-                    num = index;
+                    posLibera = index;
                     break;
                 }
             }
             // Stays -1 when every slot holds an event.
-            return num;
+            return posLibera;
         }
         protected override void Dispose(bool disposing) {
             if (disposing && this.components != null)
