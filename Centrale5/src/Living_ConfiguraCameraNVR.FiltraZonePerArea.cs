@@ -25,7 +25,7 @@ namespace Centrale5
                     // ignored.
                     valueListItem1 = MyValueList.FindByDataValue((object)x);
                     if (valueListItem1 != null) {
-                        int descr = (int)MyValueList.ValueListItems.IndexOf(valueListItem1);
+                        int descr = MyValueList.ValueListItems.IndexOf(valueListItem1);
                         MyValueList.ValueListItems.Remove(valueListItem1);
                     }
                 }
