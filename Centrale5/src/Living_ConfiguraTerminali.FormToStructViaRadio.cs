@@ -242,12 +242,12 @@ namespace Centrale5
         public void FormToStructViaRadio()
         {
             // Each variable holds a value that becomes 0 when its disable checkbox is ticked.
-            byte y = 0;
-            byte x = 0;
-            byte c = 0;
-            byte b = 0;
-            byte o = 0;
-            byte pippo = 0;
+            byte inclinazione = 0;
+            byte sensInclinazione = 0;
+            byte sensInfra = 0;
+            byte sensMicro = 0;
+            byte sensSabotaggio = 0;
+            byte sensAntimask = 0;
             // Sensor types not listed leave the sensor fields untouched. The option bits after the
             // switch are still written.
             switch (Convert.ToInt16(cmbTipoSensoreWireless.Value))
@@ -289,16 +289,16 @@ namespace Centrale5
                     // Disabling tilt stores 0 in nibble 1 of type_amp, where other sensors keep
                     // the repetition band.
                     if (uceDisInclinazione.Checked)
-                        y = 0;
+                        inclinazione = 0;
                     else
-                        y = Convert.ToByte(nudInclinazione.Value);
-                    general.ImpostaNibble(1, ref _ram.prg_generic_term[_IndiceFisico].type_amp, y); //Inclinazione
+                        inclinazione = Convert.ToByte(nudInclinazione.Value);
+                    general.ImpostaNibble(1, ref _ram.prg_generic_term[_IndiceFisico].type_amp, inclinazione); //Inclinazione
 
                     if (uceDisSensInclinazione.Checked)
-                        x = 0;
+                        sensInclinazione = 0;
                     else
-                        x = Convert.ToByte(nudSensInclinazione.Value);
-                    _ram.prg_generic_term[_IndiceFisico].sensitivity = x; //Sensibilità inclinazione
+                        sensInclinazione = Convert.ToByte(nudSensInclinazione.Value);
+                    _ram.prg_generic_term[_IndiceFisico].sensitivity = sensInclinazione; //Sensibilità inclinazione
 
                     // The tilt time uses the usual durata layout: bits 0–6 are the amount and bit
                     // 7 is the unit. 0 selects the unit with bit 7 cleared.
@@ -316,30 +316,30 @@ namespace Centrale5
                     _ram.prg_generic_term[_IndiceFisico].generic_opt.free1 = 0;
                     // Each checked disable box writes 0 in place of the entered sensitivity.
                     if (uceSensInfra.Checked)
-                        c = 0;
+                        sensInfra = 0;
                     else
-                        c = Convert.ToByte(nudSensInfra.Value);
-                    _ram.prg_generic_term[_IndiceFisico].sensitivity = c; //Sensibilità infrarosso
+                        sensInfra = Convert.ToByte(nudSensInfra.Value);
+                    _ram.prg_generic_term[_IndiceFisico].sensitivity = sensInfra; //Sensibilità infrarosso
 
                     if (uceSensMicro.Checked)
-                        b = 0;
+                        sensMicro = 0;
                     else
-                        b = Convert.ToByte(nudSensMicro.Value);
+                        sensMicro = Convert.ToByte(nudSensMicro.Value);
                     // Microwave sensitivity is kept in impulsi, tamper in durata, and antimask in
                     // sensibilita, all on the second-index zone.
-                    _ram.Zone[_IndiceFisicoDouble].impulsi = b; //Sensibilità micro
+                    _ram.Zone[_IndiceFisicoDouble].impulsi = sensMicro; //Sensibilità micro
 
                     if (uceSensSabotaggio.Checked)
-                        o = 0;
+                        sensSabotaggio = 0;
                     else
-                        o = Convert.ToByte(nudSensSabotaggio.Value);
-                    _ram.Zone[_IndiceFisicoDouble].durata = o; //Sensibilità sabotaggio
+                        sensSabotaggio = Convert.ToByte(nudSensSabotaggio.Value);
+                    _ram.Zone[_IndiceFisicoDouble].durata = sensSabotaggio; //Sensibilità sabotaggio
 
                     if (uceSensAntimask.Checked)
-                        pippo = 0;
+                        sensAntimask = 0;
                     else
-                        pippo = Convert.ToByte(nudSensAntimask.Value);
-                    _ram.Zone[_IndiceFisicoDouble].sensibilita = pippo;
+                        sensAntimask = Convert.ToByte(nudSensAntimask.Value);
+                    _ram.Zone[_IndiceFisicoDouble].sensibilita = sensAntimask;
                     break;
                 #endregion
 
@@ -356,28 +356,28 @@ namespace Centrale5
                 case (int)enumSensorType.TRAY_2_SENSOR:
                     _ram.prg_generic_term[_IndiceFisico].generic_opt.free1 = 0;
                     if (uceSensInfra.Checked)
-                        c = 0;
+                        sensInfra = 0;
                     else
-                        c = Convert.ToByte(nudSensInfra.Value);
-                    _ram.prg_generic_term[_IndiceFisico].sensitivity = c; 
+                        sensInfra = Convert.ToByte(nudSensInfra.Value);
+                    _ram.prg_generic_term[_IndiceFisico].sensitivity = sensInfra; 
                     
                     if (uceSensMicro.Checked)
-                        b = 0;
+                        sensMicro = 0;
                     else
-                        b = Convert.ToByte(nudSensMicro.Value);
-                    _ram.Zone[_IndiceFisicoDouble].impulsi = b;
+                        sensMicro = Convert.ToByte(nudSensMicro.Value);
+                    _ram.Zone[_IndiceFisicoDouble].impulsi = sensMicro;
 
                     if (uceSensSabotaggio.Checked)
-                        o = 0;
+                        sensSabotaggio = 0;
                     else
-                        o = Convert.ToByte(nudSensSabotaggio.Value);
-                    _ram.Zone[_IndiceFisicoDouble].durata = o; 
+                        sensSabotaggio = Convert.ToByte(nudSensSabotaggio.Value);
+                    _ram.Zone[_IndiceFisicoDouble].durata = sensSabotaggio; 
 
                     if (uceSensAntimask.Checked)
-                        pippo = 0;
+                        sensAntimask = 0;
                     else
-                        pippo = Convert.ToByte(nudSensAntimask.Value);
-                    _ram.Zone[_IndiceFisicoDouble].sensibilita = pippo;
+                        sensAntimask = Convert.ToByte(nudSensAntimask.Value);
+                    _ram.Zone[_IndiceFisicoDouble].sensibilita = sensAntimask;
 
                     break;
                 // This type has only infrared and tamper settings. Its impulsi and sensibilita
@@ -385,16 +385,16 @@ namespace Centrale5
                 case (int)enumSensorType.TRAY_4_SENSOR:
                     _ram.prg_generic_term[_IndiceFisico].generic_opt.free1 = 0;
                     if (uceSensInfra.Checked)
-                        c = 0;
+                        sensInfra = 0;
                     else
-                        c = Convert.ToByte(nudSensInfra.Value);
-                    _ram.prg_generic_term[_IndiceFisico].sensitivity = c; 
+                        sensInfra = Convert.ToByte(nudSensInfra.Value);
+                    _ram.prg_generic_term[_IndiceFisico].sensitivity = sensInfra; 
 
                     if (uceSensSabotaggio.Checked)
-                        o = 0;
+                        sensSabotaggio = 0;
                     else
-                        o = Convert.ToByte(nudSensSabotaggio.Value);
-                    _ram.Zone[_IndiceFisicoDouble].durata = o; //Sensibilità sabotaggio
+                        sensSabotaggio = Convert.ToByte(nudSensSabotaggio.Value);
+                    _ram.Zone[_IndiceFisicoDouble].durata = sensSabotaggio; //Sensibilità sabotaggio
 
                     break;
                 // This type has only a tamper setting.
@@ -402,10 +402,10 @@ namespace Centrale5
                     _ram.prg_generic_term[_IndiceFisico].generic_opt.free1 = 0;
                     
                     if (uceSensSabotaggio.Checked)
-                        o = 0;
+                        sensSabotaggio = 0;
                     else
-                        o = Convert.ToByte(nudSensSabotaggio.Value);
-                    _ram.Zone[_IndiceFisicoDouble].durata = o; 
+                        sensSabotaggio = Convert.ToByte(nudSensSabotaggio.Value);
+                    _ram.Zone[_IndiceFisicoDouble].durata = sensSabotaggio; 
                     break;
                 // PIR writes only sensitivity. free1 and the second-index fields keep their
                 // previous values.
