@@ -671,7 +671,7 @@ namespace Centrale5
 
         private void ConteggiaProxiPerLabel()
         {
-            byte num = 0;
+            byte conta = 0;
 
             // The loop only scans bits below general.MAX_NUM_PROXI, so higher bits are ignored.
             // The counter is a byte.
@@ -683,31 +683,31 @@ namespace Centrale5
                     // 11 are left out of the count. For example, with bits 0, 1, 2 and 11 set, the
                     // label shows (2).
                     if (i != 1 && i != 11)
-                        num++;
+                        conta++;
                 }
             }
 
             // The side menu is only updated when the entry with that key exists. Otherwise the
             // method changes nothing and does not throw.
             if (_myForm.lstMenuSx1.Items.Exists(_myForm.chiavi[17])) //Ricevitori
-                _myForm.lstMenuSx1.Items[_myForm.chiavi[17]].Value = StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 117, true) + " (" + num.ToString() + ")";  //Ricevitori
+                _myForm.lstMenuSx1.Items[_myForm.chiavi[17]].Value = StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 117, true) + " (" + conta.ToString() + ")";  //Ricevitori
         }
 
         private void ConteggiaTastierePerLabel()
         {
-            byte num = 0;
+            byte conta = 0;
 
             // This counts the set bits of Tastiere below general.MAX_NUM_TASTIERE. The cast to
             // ulong is needed for IsBitSet64. For example, Tastiere = 0b1011 gives (3).
             for (byte i = 0; i < general.MAX_NUM_TASTIERE; i++)
             {
                 if (general.IsBitSet64((ulong)_ram.DevPresenti.Tastiere, i))
-                    num++;
+                    conta++;
             }
 
             // As with the receivers, a missing side-menu key makes this a no-op.
             if (_myForm.lstMenuSx1.Items.Exists(_myForm.chiavi[16])) //Tastiere
-                _myForm.lstMenuSx1.Items[_myForm.chiavi[16]].Value = StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 116, true) + " (" + num.ToString() + ")";  //Tastiere
+                _myForm.lstMenuSx1.Items[_myForm.chiavi[16]].Value = StringheFunct.CercaStringa(9001, _DatiGlobali.StringheGlobali, 116, true) + " (" + conta.ToString() + ")";  //Tastiere
         }
 
     }
