@@ -32,7 +32,7 @@ namespace Centrale5
             // The _ID cell must hold a value Convert.ToInt32 accepts, otherwise the click throws
             // before any command is sent.
             Int32 idTerminale = Convert.ToInt32(this.grdZone.Rows[Cell.Row.Index].Cells["_ID"].Value);
-            byte flag = 0;
+            byte CodiceErrore = 0;
 
             Int32 TIPO;
             byte X2601;
@@ -56,11 +56,11 @@ namespace Centrale5
             {
                 // The user code is trimmed, so leading or trailing spaces typed in the box are
                 // never sent.
-                flag = this.myComm.EseguiComando(this.txtCodiceUtenteZone.Text.Trim(), 3, 0, TIPO, X2601);
+                CodiceErrore = this.myComm.EseguiComando(this.txtCodiceUtenteZone.Text.Trim(), 3, 0, TIPO, X2601);
             }
             else
             {
-                flag = this.myComm.EseguiComando(this.txtCodiceUtenteZone.Text.Trim(), 3, 1, TIPO, X2601);
+                CodiceErrore = this.myComm.EseguiComando(this.txtCodiceUtenteZone.Text.Trim(), 3, 1, TIPO, X2601);
             }
         }
 
