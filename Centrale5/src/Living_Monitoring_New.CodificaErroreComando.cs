@@ -20,7 +20,7 @@ namespace Centrale5
         {
             try
             {
-                bool RitaScan = true; string str = "";
+                bool RitaScan = true; string sRes = "";
 
                 // The timer is disabled for the whole tick so a slow read from the panel cannot
                 // overlap with the next tick on the UI thread.
@@ -66,8 +66,8 @@ namespace Centrale5
                     case 4:
                         if (UT_PRJ.SelectedTab.Key.ToString() == "DAC")
                         {
-                            RitaScan = AggiornaDAC(ref str);
-                            if (isAggiornabileDAC()) InizializzaDAC(ref str);
+                            RitaScan = AggiornaDAC(ref sRes);
+                            if (isAggiornabileDAC()) InizializzaDAC(ref sRes);
                         }
                         else if (UT_PRJ.SelectedTab.Key.ToString() == "POWER")
                         {

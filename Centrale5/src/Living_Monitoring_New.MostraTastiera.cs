@@ -110,7 +110,7 @@ namespace Centrale5
                             CreaTabellaZoneWirelessInfo();
                             // The keypad configuration must be read before InizializzaTASTIERE,
                             // which tests the presence bits it fills.
-                            byte b = LeggiInformazioniMonitoringTastiere();
+                            byte CodiceErrore = LeggiInformazioniMonitoringTastiere();
                             InizializzaTASTIERE(-1);
                             //GestAace
                             if(myLib.general.FirmwareMaggioreDi(_Cliente,"3.1"))
