@@ -1740,19 +1740,19 @@ namespace Centrale5
 					// Packs up to four mask bytes into one 32 bit word, byte k going to bits
 					// 8k..8k+7. With more than four bytes the word stays 0, so no receiver is
 					// read.
-					if ((int)_ram.Radiointerfaces.Length == 1)
+					if (_ram.Radiointerfaces.Length == 1)
 					{
 						packedone = Convert.ToUInt32(_ram.Radiointerfaces[0]);
 					}
-					if ((int)_ram.Radiointerfaces.Length == 2)
+					if (_ram.Radiointerfaces.Length == 2)
 					{
 						packedone = Convert.ToUInt32(_ram.Radiointerfaces[0] | _ram.Radiointerfaces[1] << 8);
 					}
-					if ((int)_ram.Radiointerfaces.Length == 3)
+					if (_ram.Radiointerfaces.Length == 3)
 					{
 						packedone = Convert.ToUInt32(_ram.Radiointerfaces[0] | _ram.Radiointerfaces[1] << 8 | _ram.Radiointerfaces[2] << 16);
 					}
-					if ((int)_ram.Radiointerfaces.Length == 4)
+					if (_ram.Radiointerfaces.Length == 4)
 					{
 						packedone = (uint)_ram.Radiointerfaces[0] | (uint)_ram.Radiointerfaces[1] << 8 | (uint)_ram.Radiointerfaces[2] << 16 | (uint)_ram.Radiointerfaces[3] << 24;
 					}

@@ -36439,7 +36439,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
                 // Keypads of type 5 or 3 get "00", so both of their terminals are disabled even
                 // after the enable-all pass above. This must run after that pass, or the pass
                 // would switch them back on. The length check stops reading past the keypad table.
-                if (((int)(indice - inizio) < (int)this._ram.tastiere.Length && (Operators.CompareString(Conversions.ToString(this._ram.tastiere[indice - inizio].TipoTastiera), "5", false) == 0 ? true : Operators.CompareString(Conversions.ToString(this._ram.tastiere[indice - inizio].TipoTastiera), "3", false) == 0)))
+                if (((int)(indice - inizio) < this._ram.tastiere.Length && (Operators.CompareString(Conversions.ToString(this._ram.tastiere[indice - inizio].TipoTastiera), "5", false) == 0 ? true : Operators.CompareString(Conversions.ToString(this._ram.tastiere[indice - inizio].TipoTastiera), "3", false) == 0)))
                 {
                     currimpianto.componenti[indice].terminali = "00";
                 }
@@ -36530,7 +36530,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
             {
                 // Keypads of type 5 or 3 have both terminals forced to "00". This is the same rule
                 // applied in AbilitaComponentiNonAttivi.
-                if (((int)(indice - inizio) < (int)this._ram.tastiere.Length && (Operators.CompareString(Conversions.ToString(this._ram.tastiere[indice - inizio].TipoTastiera), "5", false) == 0 ? true : Operators.CompareString(Conversions.ToString(this._ram.tastiere[indice - inizio].TipoTastiera), "3", false) == 0)))
+                if (((int)(indice - inizio) < this._ram.tastiere.Length && (Operators.CompareString(Conversions.ToString(this._ram.tastiere[indice - inizio].TipoTastiera), "5", false) == 0 ? true : Operators.CompareString(Conversions.ToString(this._ram.tastiere[indice - inizio].TipoTastiera), "3", false) == 0)))
                 {
                     currimpianto.componenti[indice].terminali = "00";
                 }

@@ -187,7 +187,7 @@ namespace Centrale5
 							// ultraDataSource1. That holds only while dgZone is bound to this data
 							// source and shows its rows in the same order, unsorted and
 							// unfiltered.
-							int rowIndex = (int)(dgZone.Rows.Count - 1);
+							int rowIndex = dgZone.Rows.Count - 1;
 							// device, ordDevice and piTipoOrdDevice are passed by ref and reused
 							// across iterations. Whatever this lookup leaves in them is what
 							// InizializzaTapparelle receives for this row.
@@ -508,7 +508,7 @@ namespace Centrale5
 							});
 								// Assumes dgZone already shows the row just added to
 								// ultraDataSource1 as its last row.
-								int rowIndex = (int)(dgZone.Rows.Count - 1);
+								int rowIndex = dgZone.Rows.Count - 1;
 								general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(i), ref device, ref ordDevice, ref piTipoOrdDevice);
 								InizializzaTapparelle(device, ordDevice, piTipoOrdDevice, _ram.Terminali[i].tipo_term, rowIndex);
 							}
@@ -855,7 +855,7 @@ namespace Centrale5
 								});
 								// Assumes dgZone already shows the row just added to
 								// ultraDataSource1 as its last row.
-								int rowIndex = (int)(dgZone.Rows.Count - 1);
+								int rowIndex = dgZone.Rows.Count - 1;
 								general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(j), ref device, ref ordDevice, ref piTipoOrdDevice);
 								InizializzaTapparelle(device, ordDevice, piTipoOrdDevice, _ram.Terminali[j].tipo_term, rowIndex);
 							}
@@ -1233,7 +1233,7 @@ namespace Centrale5
 								});
 								// Assumes dgZone already shows the row just added to
 								// ultraDataSource1 as its last row.
-								int rowIndex = (int)(dgZone.Rows.Count - 1);
+								int rowIndex = dgZone.Rows.Count - 1;
 								general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, Convert.ToByte(_Cliente.Modello), Convert.ToInt16(k), ref device, ref ordDevice, ref piTipoOrdDevice);
 								InizializzaTapparelle(device, ordDevice, piTipoOrdDevice, _ram.Terminali[k].tipo_term, rowIndex);
 							}

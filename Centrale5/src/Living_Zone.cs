@@ -184,7 +184,7 @@ namespace Centrale5
                             // dgZone. That holds only while the grid is bound to ultraDataSource1
                             // with no sorting or filtering, and it must be read before the second
                             // row for type 3 is added.
-                            indice = (int)dgZone.Rows.Count - 1;
+                            indice = dgZone.Rows.Count - 1;
                             // Gets the device ordinals for physical terminal Z on this firmware
                             // and model. They are passed by ref and not reset between iterations,
                             // so if a call leaves them untouched they keep the previous terminal's
@@ -379,7 +379,7 @@ namespace Centrale5
                                 Z);
                             // The grid row index is taken before any paired row is added, as in
                             // the 10-zone case.
-                            indice = (int)dgZone.Rows.Count - 1;
+                            indice = dgZone.Rows.Count - 1;
                             general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, (byte)_Cliente.Modello, (Int16)Z, ref ordbrd, ref ordpun, ref ordzt);
                             InizializzaTapparelle(ordbrd, ordpun, ordzt, _ram.Terminali[Z].tipo_term, indice);
                         }
@@ -595,7 +595,7 @@ namespace Centrale5
                                 Z);
                             // The grid row index is taken before any paired row is added, as in
                             // the 10-zone case.
-                            indice = (int)dgZone.Rows.Count - 1;
+                            indice = dgZone.Rows.Count - 1;
                             general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, (byte)_Cliente.Modello, (Int16)Z, ref ordbrd, ref ordpun, ref ordzt);
                             InizializzaTapparelle(ordbrd, ordpun, ordzt, _ram.Terminali[Z].tipo_term, indice);
                         }
