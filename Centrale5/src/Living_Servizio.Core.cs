@@ -1546,7 +1546,7 @@ namespace Centrale5
 			int TFisico1 = 0;
 			int TFisico2 = 0;
 			int TFisico3 = 0;
-			int num = 0;
+			int ricevitore = 0;
 			IDRicevitoreRicevitore = "";
 			// Each byte of Radiointerfaces is a bitmask of eight receiver slots, so byte i bit ID
 			// is receiver number ID + 8 * i. With byte 1 and bit 3, for example, that is receiver
@@ -1555,7 +1555,7 @@ namespace Centrale5
 			{
 				for (byte ID = 0; ID < 8; ID += 1)
 				{
-					num = (int)(ID + 8 * (byte)i);
+					ricevitore = (int)(ID + 8 * (byte)i);
 					// Slots at or beyond MAX_NUM_PROXI are skipped even if their bit is set, so
 					// Ricevitore_viaradio is never indexed past that limit.
 					if (myLib.general.IsBitSet(_ram.Radiointerfaces[i], ID) && (int)(ID + 8 * (byte)i) < general.MAX_NUM_PROXI)
@@ -1565,33 +1565,33 @@ namespace Centrale5
 							// Entries of type 5, 6, 7 and 14, and type 15 with low nibble 1 or 2,
 							// are never matched. Type 15 only counts when its low nibble is 3,
 							// which is handled below.
-							if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 6 && _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 7 && _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 5 && _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 14 && (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 15 || Convert.ToByte(_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data5 & 15) != 1) && (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 15 || Convert.ToByte(_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data5 & 15) != 2))
+							if (_ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 != 6 && _ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 != 7 && _ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 != 5 && _ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 != 14 && (_ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 != 15 || Convert.ToByte(_ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data5 & 15) != 1) && (_ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 != 15 || Convert.ToByte(_ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data5 & 15) != 2))
 							{
-								if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 == 19)
+								if (_ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 == 19)
 								{
 									TFisico1 = -1;
 									TFisico2 = -1;
 									TFisico3 = -1;
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+									if (_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 									{
 										// A terminal value of 255 means no association. Otherwise
 										// the physical terminal is 10 + 5 * receiver + terminal,
 										// giving each receiver a block of five after the first
 										// ten. Terminal 2 on receiver 3 is 10 + 15 + 2 = 27.
-										TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+										TFisico1 = Convert.ToInt32(10 + 5 * ricevitore + (int)_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1);
 									}
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2 != 255)
+									if (_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale2 != 255)
 									{
-										TFisico2 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2);
+										TFisico2 = Convert.ToInt32(10 + 5 * ricevitore + (int)_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale2);
 									}
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale3 != 255)
+									if (_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale3 != 255)
 									{
-										TFisico3 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale3);
+										TFisico3 = Convert.ToInt32(10 + 5 * ricevitore + (int)_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale3);
 									}
 									if (TFisico1 == Fisico || TFisico2 == Fisico || TFisico3 == Fisico)
 									{
 										result = 1;
-										IDRicevitoreRicevitore = Convert.ToString((byte)num);
+										IDRicevitoreRicevitore = Convert.ToString((byte)ricevitore);
 										IndiceDispositivoInRic = j;
 										TipoDispositivo = 19;
 										// The break only leaves the entry loop for this receiver.
@@ -1600,81 +1600,81 @@ namespace Centrale5
 										break;
 									}
 								}
-								else if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 == 9)
+								else if (_ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 == 9)
 								{
 									TFisico1 = -1;
 									TFisico2 = -1;
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+									if (_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 									{
-										TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+										TFisico1 = Convert.ToInt32(10 + 5 * ricevitore + (int)_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1);
 									}
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2 != 255)
+									if (_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale2 != 255)
 									{
-										TFisico2 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2);
+										TFisico2 = Convert.ToInt32(10 + 5 * ricevitore + (int)_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale2);
 									}
 									if (TFisico1 == Fisico || TFisico2 == Fisico)
 									{
 										result = 1;
-										IDRicevitoreRicevitore = Convert.ToString((byte)num);
+										IDRicevitoreRicevitore = Convert.ToString((byte)ricevitore);
 										IndiceDispositivoInRic = j;
 										TipoDispositivo = 9;
 										break;
 									}
 								}
-								else if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 == 25)
+								else if (_ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 == 25)
 								{
 									TFisico1 = -1;
 									TFisico2 = -1;
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+									if (_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 									{
-										TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+										TFisico1 = Convert.ToInt32(10 + 5 * ricevitore + (int)_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1);
 									}
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2 != 255)
+									if (_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale2 != 255)
 									{
-										TFisico2 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2);
+										TFisico2 = Convert.ToInt32(10 + 5 * ricevitore + (int)_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale2);
 									}
 									if (TFisico1 == Fisico || TFisico2 == Fisico)
 									{
 										result = 1;
-										IDRicevitoreRicevitore = Convert.ToString((byte)num);
+										IDRicevitoreRicevitore = Convert.ToString((byte)ricevitore);
 										IndiceDispositivoInRic = j;
 										TipoDispositivo = 25;
 										break;
 									}
 								}
-								else if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 == 15)
+								else if (_ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4 == 15)
 								{
 									// This branch has no break, so a later entry on the same
 									// receiver can overwrite the reported index and type.
 									if (Convert.ToByte(_ram.Ricevitore_viaradio[(int)((byte)(ID + 8 * (byte)i))].prg_sensori_ricevitore[(int)j].data5 & 15) == 3)
 									{
 										TFisico1 = -1;
-										if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+										if (_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 										{
-											TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+											TFisico1 = Convert.ToInt32(10 + 5 * ricevitore + (int)_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1);
 										}
 										if (TFisico1 == Fisico)
 										{
 											result = 1;
-											IDRicevitoreRicevitore = Convert.ToString((byte)num);
+											IDRicevitoreRicevitore = Convert.ToString((byte)ricevitore);
 											IndiceDispositivoInRic = j;
-											TipoDispositivo = _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4;
+											TipoDispositivo = _ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4;
 										}
 									}
 								}
 								else
 								{
 									TFisico1 = -1;
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+									if (_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 									{
-										TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+										TFisico1 = Convert.ToInt32(10 + 5 * ricevitore + (int)_ram.Ricevitore_viaradio[ricevitore].associazioni_terminali[(int)j].Terminale1);
 									}
 									if (TFisico1 == Fisico)
 									{
 										result = 1;
-										IDRicevitoreRicevitore = Convert.ToString((byte)num);
+										IDRicevitoreRicevitore = Convert.ToString((byte)ricevitore);
 										IndiceDispositivoInRic = j;
-										TipoDispositivo = _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4;
+										TipoDispositivo = _ram.Ricevitore_viaradio[ricevitore].prg_sensori_ricevitore[(int)j].data4;
 										break;
 									}
 								}
@@ -1714,7 +1714,7 @@ namespace Centrale5
 		private bool CaricaDatiRicevitori_Sensori(ref general.Tag_RAM_Globale _ram, ref Label MyLbl)
 		{
 			bool result = true;
-			bool flag = true;
+			bool ricercaOk = true;
 			bool result2;
 			try
 			{
@@ -1725,15 +1725,15 @@ namespace Centrale5
 					if (!myComm.FindRadioExpander(ref _ram, ref this.toolStripProgressBar1))
 					{
 						myComm.ChiudiConnessione();
-						flag = false;
+						ricercaOk = false;
 					}
 				}
 				else
 				{
 					myComm.ChiudiConnessione();
-					flag = false;
+					ricercaOk = false;
 				}
-				if (flag)
+				if (ricercaOk)
 				{
 					// Pauses one second after discovery before the receivers are read.
 					Thread.Sleep(1000);
