@@ -1715,7 +1715,6 @@ namespace Centrale5
 		{
 			bool result = true;
 			bool ricercaOk = true;
-			bool result2;
 			try
 			{
 				uint packedone = 0U;
@@ -1782,8 +1781,7 @@ namespace Centrale5
 				MyLbl.Text = "";
 				result = false;
 			}
-			result2 = result;
-			return result2;
+			return result;
 		}
 
 		private bool CaricaDatiTerminaliZone(ref general.Tag_RAM_Globale _ram)
