@@ -635,17 +635,17 @@ namespace Centrale5
 		/// </summary>
 		private bool verificaCella(byte riga, byte colonna, general.t_icona icona)
 		{
-			bool flag;
+			bool acceso;
 			if (riga < 8)
 			{
-				flag = myLib.general.IsBitSet(icona.DatiIco.dati[(int)(colonna + 2)], riga);
+				acceso = myLib.general.IsBitSet(icona.DatiIco.dati[(int)(colonna + 2)], riga);
 
 			}
 			else
 			{
-				flag = myLib.general.IsBitSet(icona.DatiIco.dati[(int)(colonna + 2 + general.MAX_NUM_COLONNE)], System.Convert.ToByte(riga - 8));
+				acceso = myLib.general.IsBitSet(icona.DatiIco.dati[(int)(colonna + 2 + general.MAX_NUM_COLONNE)], System.Convert.ToByte(riga - 8));
 			}
-			return flag;
+			return acceso;
 		}
 		/// <summary>
 		/// Clears ds.Tables[0], then adds one row per icon in index order: the icon's description
@@ -656,21 +656,21 @@ namespace Centrale5
 			string s1 = "";
 			string s2 = "";
 			ds.Tables[0].Rows.Clear();
-			byte b = 0;
-			while ((int)b < general.MAX_NUM_ICONE)
+			byte indiceIcona = 0;
+			while ((int)indiceIcona < general.MAX_NUM_ICONE)
 			{
-				s1 = _Tag_Ram.Icona[(int)b].descrizione;
+				s1 = _Tag_Ram.Icona[(int)indiceIcona].descrizione;
 				s2 = "";
-				byte b2 = 0;
-				while ((int)b2 < general.MAX_NUM_RIGHE)
+				byte riga = 0;
+				while ((int)riga < general.MAX_NUM_RIGHE)
 				{
-					byte b3 = 0;
+					byte colonna = 0;
 					// The grid gets one character per pixel, "g" if set and "c" if clear, giving
 					// MAX_NUM_RIGHE × MAX_NUM_COLONNE characters. The first MAX_NUM_COLONNE
 					// characters are grid row 0.
-					while ((int)b3 < general.MAX_NUM_COLONNE)
+					while ((int)colonna < general.MAX_NUM_COLONNE)
 					{
-						if (verificaCella(b2, b3, _Tag_Ram.Icona[(int)b]))
+						if (verificaCella(riga, colonna, _Tag_Ram.Icona[(int)indiceIcona]))
 						{
 							s2 += "g";
 						}
@@ -678,16 +678,16 @@ namespace Centrale5
 						{
 							s2 += "c";
 						}
-						b3 += ((byte)1);
+						colonna += ((byte)1);
 					}
-					b2 += 1;
+					riga += 1;
 				}
 				ds.Tables[0].Rows.Add(new object[]
 				{
 					s1,
 					s2
 				});
-				b += 1;
+				indiceIcona += 1;
 			}
 		}
 
