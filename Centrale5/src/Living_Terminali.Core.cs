@@ -36219,11 +36219,11 @@ this.pbESP_CONN_46_2.InitialImage = null;
             int i = 0;
             while (i <= ultimo)
             {
-                string str = terminali.Substring(i, 1);
+                string cifra = terminali.Substring(i, 1);
                 // A digit from 2 to 5 marks a configured terminal, and each maps to a terminal
                 // type 0 to 3 in StructToFormImpianto. Digits 0 and 1, and any other character,
                 // are not counted. For example, "21504" counts 3.
-                if ((Operators.CompareString(str, "2", false) == 0 | Operators.CompareString(str, "3", false) == 0 | Operators.CompareString(str, "4", false) == 0 | Operators.CompareString(str, "5", false) == 0))
+                if ((Operators.CompareString(cifra, "2", false) == 0 | Operators.CompareString(cifra, "3", false) == 0 | Operators.CompareString(cifra, "4", false) == 0 | Operators.CompareString(cifra, "5", false) == 0))
                 {
                     conteggio++;
                 }
@@ -36454,7 +36454,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
             short posizioneTerminale = -1;
             int inizio = 0;
             int fine = 0;
-            string str = "";
+            string cifra = "";
             short terminale = 0;
             while (terminale < general.MAX_NUM_TERMINALI_FISICI)
             {
@@ -36474,32 +36474,32 @@ this.pbESP_CONN_46_2.InitialImage = null;
                         {
                             case 0:
                                 {
-                                    str = "2";
+                                    cifra = "2";
                                     break;
                                 }
                             case 1:
                                 {
-                                    str = "3";
+                                    cifra = "3";
                                     break;
                                 }
                             case 2:
                                 {
-                                    str = "4";
+                                    cifra = "4";
                                     break;
                                 }
                             case 3:
                                 {
-                                    str = "5";
+                                    cifra = "5";
                                     break;
                                 }
                             case 4:
                                 {
-                                    str = "1";
+                                    cifra = "1";
                                     break;
                                 }
                             default:
                                 {
-                                    str = "1";
+                                    cifra = "1";
                                     break;
                                 }
                         }
@@ -36507,7 +36507,7 @@ this.pbESP_CONN_46_2.InitialImage = null;
                         // string length. For example, "1111" at position 2 with "3" becomes
                         // "1131". The position must be less than the string length, or Substring
                         // throws.
-                        currimpianto.componenti[(int)indiceComponente].terminali = string.Concat(Strings.Left(currimpianto.componenti[(int)indiceComponente].terminali, posizioneTerminale), str, currimpianto.componenti[(int)indiceComponente].terminali.Substring(posizioneTerminale + 1));
+                        currimpianto.componenti[(int)indiceComponente].terminali = string.Concat(Strings.Left(currimpianto.componenti[(int)indiceComponente].terminali, posizioneTerminale), cifra, currimpianto.componenti[(int)indiceComponente].terminali.Substring(posizioneTerminale + 1));
                     }
                 }
                 terminale = (short)(terminale + 1);
