@@ -774,13 +774,13 @@ namespace Centrale5
             int centrale = 0, espansioniFili = 0, espansioniRadio = 0, proxFili = 0, proxRadio = 0, bus = 0;
 
 
-            int num = NumeroComponenti(ref centrale, ref espansioniFili, ref espansioniRadio, ref proxFili, ref proxRadio, ref bus);
+            int terminaliUsati = NumeroComponenti(ref centrale, ref espansioniFili, ref espansioniRadio, ref proxFili, ref proxRadio, ref bus);
 
-            lblZoneUsateNum.Text = (general.MAX_NUM_TERMINALI_COMMERCIALI - num).ToString() + "/" + general.MAX_NUM_TERMINALI_COMMERCIALI;
+            lblZoneUsateNum.Text = (general.MAX_NUM_TERMINALI_COMMERCIALI - terminaliUsati).ToString() + "/" + general.MAX_NUM_TERMINALI_COMMERCIALI;
             
             // Reaching the limit disables adding further components. Dropping below it enables
             // them again, so this must run after every change to the component count.
-            if(num >= general.MAX_NUM_TERMINALI_COMMERCIALI)
+            if(terminaliUsati >= general.MAX_NUM_TERMINALI_COMMERCIALI)
                 DisabilitaComponentiAttivi();
             else
                 AbilitaComponentiNonAttivi();
