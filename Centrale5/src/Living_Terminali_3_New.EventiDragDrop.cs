@@ -200,7 +200,7 @@ namespace Centrale5
             System.Windows.Forms.PictureBox pb_conn = null;
             System.Windows.Forms.PictureBox pb_conn_2 = null;
 
-            string[] array = null;
+            string[] campi = null;
             int device_t = -1;
             int ordDevice_t = -1;
             int terminale_t = -1;
@@ -231,12 +231,12 @@ namespace Centrale5
             // "device#ord#terminal#state#drawnOrd". The fields are read back by position, so the
             // two formats must stay in step.
             StringaImmagine = e.Data.GetData(DataFormats.StringFormat).ToString();
-            array = StringaImmagine.Split('#');
-            device_t = Convert.ToInt32(array[0]);
-            ordDevice_t = Convert.ToInt32(array[1]);
-            terminale_t = Convert.ToInt32(array[2]);
-            statoterminale_t = Convert.ToInt32(array[3]);
-            ordDevice_disegnato_t = Convert.ToInt32(array[4]);
+            campi = StringaImmagine.Split('#');
+            device_t = Convert.ToInt32(campi[0]);
+            ordDevice_t = Convert.ToInt32(campi[1]);
+            terminale_t = Convert.ToInt32(campi[2]);
+            statoterminale_t = Convert.ToInt32(campi[3]);
+            ordDevice_disegnato_t = Convert.ToInt32(campi[4]);
 
             ConnettoreSorgente = getNomeConnettore(device_t, ordDevice_disegnato_t, terminale_t);
             pb_conn = GetImmagine(ConnettoreSorgente);
@@ -249,11 +249,11 @@ namespace Centrale5
             // connector, deviceSel stays -1 and the drop is refused further down.
             if (pb_conn_2 != null)
             {
-                array = pb_conn_2.Tag.ToString().Split('-');
-                deviceSel = Convert.ToInt32(array[0]);
-                ordDeviceSel = Convert.ToInt32(array[1]);
-                terminaleSel = Convert.ToInt32(array[2]);
-                ordDeviceSel_disegnato = Convert.ToInt32(array[3]);
+                campi = pb_conn_2.Tag.ToString().Split('-');
+                deviceSel = Convert.ToInt32(campi[0]);
+                ordDeviceSel = Convert.ToInt32(campi[1]);
+                terminaleSel = Convert.ToInt32(campi[2]);
+                ordDeviceSel_disegnato = Convert.ToInt32(campi[3]);
             }
 
             // Connectors of device 4 and device 8 cannot receive a dropped terminal on the tab
@@ -346,7 +346,7 @@ namespace Centrale5
         {
             System.Windows.Forms.PictureBox pb_conn_2 = null;
             System.Windows.Forms.PictureBox pb_conn = null;
-            string[] array = null;
+            string[] campi = null;
             string ConnettoreSorgente = "";
             string ConnettoreDestinazione = "";
 
@@ -376,12 +376,12 @@ namespace Centrale5
             // The payload format is "device#ord#terminal#state#drawnOrd", the same one written by
             // the MouseDown handlers.
             StringaImmagine = e.Data.GetData(DataFormats.StringFormat).ToString();
-            array = StringaImmagine.Split('#');
-            device_t = Convert.ToInt32(array[0]);
-            ordDevice_t = Convert.ToInt32(array[1]);
-            terminale_t = Convert.ToInt32(array[2]);
-            statoterminale_t = Convert.ToInt32(array[3]);
-            ordDevice_disegnato_t = Convert.ToInt32(array[4]);
+            campi = StringaImmagine.Split('#');
+            device_t = Convert.ToInt32(campi[0]);
+            ordDevice_t = Convert.ToInt32(campi[1]);
+            terminale_t = Convert.ToInt32(campi[2]);
+            statoterminale_t = Convert.ToInt32(campi[3]);
+            ordDevice_disegnato_t = Convert.ToInt32(campi[4]);
 
             ConnettoreSorgente = getNomeConnettore(device_t, ordDevice_disegnato_t, terminale_t);
             pb_conn = GetImmagine(ConnettoreSorgente);
@@ -391,11 +391,11 @@ namespace Centrale5
 
             if (pb_conn_2 != null)
             {
-                array = pb_conn_2.Tag.ToString().Split('-');
-                deviceSel = Convert.ToInt32(array[0]);
-                ordDeviceSel = Convert.ToInt32(array[1]);
-                terminaleSel = Convert.ToInt32(array[2]);
-                ordDeviceSel_disegnato = Convert.ToInt32(array[3]);
+                campi = pb_conn_2.Tag.ToString().Split('-');
+                deviceSel = Convert.ToInt32(campi[0]);
+                ordDeviceSel = Convert.ToInt32(campi[1]);
+                terminaleSel = Convert.ToInt32(campi[2]);
+                ordDeviceSel_disegnato = Convert.ToInt32(campi[3]);
             }
 
             // With no highlighted connector this is called with -1 for device, ordinal and
@@ -455,7 +455,7 @@ namespace Centrale5
         private void pbESP_TERM_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
             System.Windows.Forms.PictureBox PB = (System.Windows.Forms.PictureBox)sender;
-            string[] array = null;
+            string[] campi = null;
             string device = "";
             string ordDevice = "";
             string terminale = "";
@@ -470,13 +470,13 @@ namespace Centrale5
                 Pb_Term_Sel = PB.Name;
                 if (PB.Tag.ToString() != "")
                 {
-                    array = PB.Tag.ToString().Split('-');
-                    if (array.Length == 4)
+                    campi = PB.Tag.ToString().Split('-');
+                    if (campi.Length == 4)
                     {
-                        device = array[0];
-                        ordDevice = array[1];
-                        terminale = array[2];
-                        statoterminale_disegnato = array[3];
+                        device = campi[0];
+                        ordDevice = campi[1];
+                        terminale = campi[2];
+                        statoterminale_disegnato = campi[3];
                         statoterminale = VerificaStatoterminale(Convert.ToInt32(device), Convert.ToInt32(ordDevice), Convert.ToInt32(terminale));
                         // The index refers to currimpianto.componenti and is used only to read the
                         // ViaRadio flag.
@@ -499,7 +499,7 @@ namespace Centrale5
         private void pbCEN_TERM_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
             System.Windows.Forms.PictureBox PB = (System.Windows.Forms.PictureBox)sender;
-            string[] array = null;
+            string[] campi = null;
             string device = "";
             string ordDevice = "";
             string terminale = "";
@@ -511,13 +511,13 @@ namespace Centrale5
                 Pb_Term_Sel = PB.Name;
                 if (PB.Tag.ToString() != "")
                 {
-                    array = PB.Tag.ToString().Split('-');
-                    if (array.Length == 4)
+                    campi = PB.Tag.ToString().Split('-');
+                    if (campi.Length == 4)
                     {
-                        device = array[0];
-                        ordDevice = array[1];
-                        terminale = array[2];
-                        statoterminale_disegnato = array[3];
+                        device = campi[0];
+                        ordDevice = campi[1];
+                        terminale = campi[2];
+                        statoterminale_disegnato = campi[3];
                         statoterminale = VerificaStatoterminale(Convert.ToInt32(device), Convert.ToInt32(ordDevice), Convert.ToInt32(terminale));
                         PB.Visible = false;
                         pnlDrawing.DoDragDrop(device + "#" + ordDevice + "#" + terminale + "#" + statoterminale.ToString() + "#" + statoterminale_disegnato, DragDropEffects.Move);
@@ -529,7 +529,7 @@ namespace Centrale5
         private void pbTAST_TERM_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
             System.Windows.Forms.PictureBox PB = (System.Windows.Forms.PictureBox)sender;
-            string[] array = null;
+            string[] campi = null;
             string device = "";
             string ordDevice = "";
             string terminale = "";
@@ -541,13 +541,13 @@ namespace Centrale5
                 Pb_Term_Sel = PB.Name;
                 if (PB.Tag.ToString() != "")
                 {
-                    array = PB.Tag.ToString().Split('-');
-                    if (array.Length == 4)
+                    campi = PB.Tag.ToString().Split('-');
+                    if (campi.Length == 4)
                     {
-                        device = array[0];
-                        ordDevice = array[1];
-                        terminale = array[2];
-                        statoterminale_disegnato = array[3];
+                        device = campi[0];
+                        ordDevice = campi[1];
+                        terminale = campi[2];
+                        statoterminale_disegnato = campi[3];
                         statoterminale = VerificaStatoterminale(Convert.ToInt32(device), Convert.ToInt32(ordDevice), Convert.ToInt32(terminale));
                         PB.Visible = false;
                         pnlDrawing.DoDragDrop(device + "#" + ordDevice + "#" + terminale + "#" + statoterminale.ToString() + "#" + statoterminale_disegnato, DragDropEffects.Move);
@@ -563,7 +563,7 @@ namespace Centrale5
         private void pbTAPP_TERM_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
             System.Windows.Forms.PictureBox PB = (System.Windows.Forms.PictureBox)sender;
-            string[] array = null;
+            string[] campi = null;
             string device = "";
             string ordDevice = "";
             string terminale = "";
@@ -575,13 +575,13 @@ namespace Centrale5
                 Pb_Term_Sel = PB.Name;
                 if (PB.Tag.ToString() != "")
                 {
-                    array = PB.Tag.ToString().Split('-');
-                    if (array.Length == 4)
+                    campi = PB.Tag.ToString().Split('-');
+                    if (campi.Length == 4)
                     {
-                        device = array[0];
-                        ordDevice = array[1];
-                        terminale = array[2];
-                        statoterminale_disegnato = array[3];
+                        device = campi[0];
+                        ordDevice = campi[1];
+                        terminale = campi[2];
+                        statoterminale_disegnato = campi[3];
                         statoterminale = VerificaStatoterminale(Convert.ToInt32(device), Convert.ToInt32(ordDevice), Convert.ToInt32(terminale));
                         if (device != "4")
                         {
@@ -596,7 +596,7 @@ namespace Centrale5
         private void pbSTERM_TERM_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
             System.Windows.Forms.PictureBox PB = (System.Windows.Forms.PictureBox)sender;
-            string[] array = null;
+            string[] campi = null;
             string device = "";
             string ordDevice = "";
             string terminale = "";
@@ -608,13 +608,13 @@ namespace Centrale5
                 Pb_Term_Sel = PB.Name;
                 if (PB.Tag.ToString() != "")
                 {
-                    array = PB.Tag.ToString().Split('-');
-                    if (array.Length == 4)
+                    campi = PB.Tag.ToString().Split('-');
+                    if (campi.Length == 4)
                     {
-                        device = array[0];
-                        ordDevice = array[1];
-                        terminale = array[2];
-                        statoterminale_disegnato = array[3];
+                        device = campi[0];
+                        ordDevice = campi[1];
+                        terminale = campi[2];
+                        statoterminale_disegnato = campi[3];
                         statoterminale = VerificaStatoterminale(Convert.ToInt32(device), Convert.ToInt32(ordDevice), Convert.ToInt32(terminale));
                         PB.Visible = false;
                         pnlDrawing.DoDragDrop(device + "#" + ordDevice + "#" + terminale + "#" + statoterminale.ToString() + "#" + statoterminale_disegnato, DragDropEffects.Move);
@@ -713,14 +713,14 @@ namespace Centrale5
             int ordDisegnato = 0;
             int StatoTerminale = 0;
 
-            string[] array = null;
-            array = pb.Tag.ToString().Split('-');
-            if (array.Length == 4)
+            string[] campi = null;
+            campi = pb.Tag.ToString().Split('-');
+            if (campi.Length == 4)
             {
-                device = Convert.ToInt32(array[0]);
-                ordDevice = Convert.ToInt32(array[1]);
-                terminale = Convert.ToInt32(array[2]);
-                ordDisegnato = Convert.ToInt32(array[3]);
+                device = Convert.ToInt32(campi[0]);
+                ordDevice = Convert.ToInt32(campi[1]);
+                terminale = Convert.ToInt32(campi[2]);
+                ordDisegnato = Convert.ToInt32(campi[3]);
                 StatoTerminale = VerificaStatoterminale(device, ordDevice, terminale);
 
                 miDevice = device;
@@ -740,7 +740,7 @@ namespace Centrale5
         private void Conn_Click(System.Object sender, System.EventArgs e)
         {
             System.Windows.Forms.PictureBox pb = (System.Windows.Forms.PictureBox)sender;
-            string[] array = null;
+            string[] campi = null;
             int device = 0;
             int ordDevice = 0;
             int terminale = 0;
@@ -752,13 +752,13 @@ namespace Centrale5
 
             if (mev.Button == System.Windows.Forms.MouseButtons.Right)
             {
-                array = pb.Tag.ToString().Split('-');
-                if (array.Length == 4)
+                campi = pb.Tag.ToString().Split('-');
+                if (campi.Length == 4)
                 {
-                    device = Convert.ToInt32(array[0]);
-                    ordDevice = Convert.ToInt32(array[1]);
-                    terminale = Convert.ToInt32(array[2]);
-                    ordDisegnato = Convert.ToInt32(array[3]);
+                    device = Convert.ToInt32(campi[0]);
+                    ordDevice = Convert.ToInt32(campi[1]);
+                    terminale = Convert.ToInt32(campi[2]);
+                    ordDisegnato = Convert.ToInt32(campi[3]);
                     StatoTerminale = VerificaStatoterminale(device, ordDevice, terminale);
 
                     miDevice = device;
