@@ -24,7 +24,7 @@ namespace Centrale5
             byte Cont = 0;
             // Holds the cell for _UDM_DURATA_SENS. It is 0 or 1 from bit 7 of durata for
             // tipo_terminale 0, and "-" for tipo_terminale 1 and 2.
-            object obj = 0;
+            object bitDurata = 0;
             // Declared once for the whole method and filled by ref inside the loop. They are not
             // reset between terminals.
             short OrdTipo = -1, Indirizzo = -1, Ordinale_Nel_Device = -1;
@@ -105,17 +105,17 @@ namespace Centrale5
                             if (_ram.pulse_settings[i].tipo_terminale == 0)
                             {
                                 // The low 7 bits hold the value and bit 7 is a separate flag that
-                                // goes to the unit column. A durata of 0x85 gives 5 with obj set
-                                // to 1. A durata of 0x05 gives 5 with obj set to 0.
+                                // goes to the unit column. A durata of 0x85 gives 5 with bitDurata set
+                                // to 1. A durata of 0x05 gives 5 with bitDurata set to 0.
                                 TipoDurata = _ram.Zone[i].durata & 0x7f;
                                 // sensibilita is split the same way: the low 7 bits go to _TEMPO
                                 // and bit 7 becomes Cont below. A value of 0x8A gives 10 with Cont
                                 // set to 1.
                                 Durata = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi = _ram.Zone[i].impulsi;
-                                obj = 0;
+                                bitDurata = 0;
                                 if (myLib.general.IsBitSet(_ram.Zone[i].durata, 7))
-                                    obj = 1;
+                                    bitDurata = 1;
 
 
                             }
@@ -127,7 +127,7 @@ namespace Centrale5
                             {
                                 Durata = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi = _ram.Zone[i].impulsi;
-                                obj = "-";
+                                bitDurata = "-";
                             }
 
                             if (_ram.pulse_settings[i].tipo_terminale == 2)
@@ -138,7 +138,7 @@ namespace Centrale5
                                 TipoDurata = _ram.Zone[i].durata;
                                 Durata = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi = _ram.Zone[i].impulsi;
-                                obj = "-";
+                                bitDurata = "-";
                             }
 
                             // Cont is worked out for every main row, whatever the tipo_terminale.
@@ -150,7 +150,7 @@ namespace Centrale5
                             // The values are positional, so their order must follow the order in
                             // which the columns were added above, one value per column.
                             // bilanciamento fills _BILANCIAMENTO, tipo_terminale fills _TAPP_IN,
-                            // TipoDurata fills _DURATA_SENS, obj fills _UDM_DURATA_SENS, Durata
+                            // TipoDurata fills _DURATA_SENS, bitDurata fills _UDM_DURATA_SENS, Durata
                             // fills _TEMPO, Cont fills _UDM_TEMPO and Impulsi fills _IMPULSI. Next
                             // come one value per area, five opzioni bits for _INTERNA to _TEST and
                             // seven opzioni1 bits for _AUTOESC_NO_REINC to _GUASTO. Last come i
@@ -167,7 +167,7 @@ namespace Centrale5
                         _ram.Zone[i].cicli,
                         _ram.pulse_settings[i].tipo_terminale,
                         TipoDurata,
-                        obj,
+                        bitDurata,
                         Durata,
                         Cont,
                         Impulsi,
@@ -466,9 +466,9 @@ namespace Centrale5
                                 TipoDurata1 = _ram.Zone[i].durata & 0x7f;
                                 Durata1 = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi1 = _ram.Zone[i].impulsi;
-                                obj = 0;
+                                bitDurata = 0;
                                 if (myLib.general.IsBitSet(_ram.Zone[i].durata, 7))
-                                    obj = 1;
+                                    bitDurata = 1;
 
                             }
 
@@ -476,7 +476,7 @@ namespace Centrale5
                             {
                                 Durata1 = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi1 = _ram.Zone[i].impulsi;
-                                obj = "-";
+                                bitDurata = "-";
                             }
 
                             if (_ram.pulse_settings[i].tipo_terminale == 2)
@@ -484,7 +484,7 @@ namespace Centrale5
                                 TipoDurata1 = _ram.Zone[i].durata;
                                 Durata1 = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi1 = _ram.Zone[i].impulsi;
-                                obj = "-";
+                                bitDurata = "-";
                             }
 
 
@@ -505,7 +505,7 @@ namespace Centrale5
                         _ram.Zone[i].cicli,
                         _ram.pulse_settings[i].tipo_terminale,
                         TipoDurata1,
-                        obj,
+                        bitDurata,
                         Durata1,
                         Cont,
                         Impulsi1,
@@ -821,9 +821,9 @@ namespace Centrale5
                                 TipoDurata2 = _ram.Zone[i].durata & 0x7f;
                                 Durata2 = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi2 = _ram.Zone[i].impulsi;
-                                obj = 0;
+                                bitDurata = 0;
                                 if (myLib.general.IsBitSet(_ram.Zone[i].durata, 7))
-                                    obj = 1;
+                                    bitDurata = 1;
 
 
                             }
@@ -832,7 +832,7 @@ namespace Centrale5
                             {
                                 Durata2 = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi2 = _ram.Zone[i].impulsi;
-                                obj = "-";
+                                bitDurata = "-";
                             }
 
                             if (_ram.pulse_settings[i].tipo_terminale == 2)
@@ -840,7 +840,7 @@ namespace Centrale5
                                 TipoDurata2 = _ram.Zone[i].durata;
                                 Durata2 = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi2 = _ram.Zone[i].impulsi;
-                                obj = "-";
+                                bitDurata = "-";
                             }
 
                             Cont = 0;
@@ -859,7 +859,7 @@ namespace Centrale5
                         _ram.Zone[i].cicli,
                         _ram.pulse_settings[i].tipo_terminale,
                         TipoDurata2,
-                        obj,
+                        bitDurata,
                         Durata2,
                         Cont,
                         Impulsi2,
@@ -1185,20 +1185,20 @@ namespace Centrale5
                             if (_ram.pulse_settings[i].tipo_terminale == 0)
                             {
                                 // Same split as in the other models: the low 7 bits go to the
-                                // value cell and bit 7 goes to obj.
+                                // value cell and bit 7 goes to bitDurata.
                                 TipoDurata3 = _ram.Zone[i].durata & 0x7f;
                                 Durata3 = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi3 = _ram.Zone[i].impulsi;
-                                obj = 0;
+                                bitDurata = 0;
                                 if (myLib.general.IsBitSet(_ram.Zone[i].durata, 7))
-                                    obj = 1;
+                                    bitDurata = 1;
                             }
 
                             if (_ram.pulse_settings[i].tipo_terminale == 1)
                             {
                                 Durata3 = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi3 = _ram.Zone[i].impulsi;
-                                obj = "-";
+                                bitDurata = "-";
                             }
 
                             if (_ram.pulse_settings[i].tipo_terminale == 2)
@@ -1206,7 +1206,7 @@ namespace Centrale5
                                 TipoDurata3 = _ram.Zone[i].durata;
                                 Durata3 = _ram.Zone[i].sensibilita & 0x7f;
                                 Impulsi3 = _ram.Zone[i].impulsi;
-                                obj = "-";
+                                bitDurata = "-";
                             }
 
                             Cont = 0;
@@ -1226,7 +1226,7 @@ namespace Centrale5
                                 _ram.Zone[i].cicli,
                                 _ram.pulse_settings[i].tipo_terminale,
                                 TipoDurata3,
-                                obj,
+                                bitDurata,
                                 Durata3,
                                 Cont,
                                 Impulsi3
