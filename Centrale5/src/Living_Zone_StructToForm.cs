@@ -12,11 +12,11 @@ namespace Centrale5
 		/// </summary>
 		private void StructToForm_10_20()
 		{
-			byte a = 0;
-			object b = 0;
-			short e = -1;
-			short f = -1;
-			short g = -1;
+			byte bitSensibilita = 0;
+			object bitDurata = 0;
+			short device = -1;
+			short ordDevice = -1;
+			short posDevice = -1;
 			// Rows are cleared first so a repeated call does not append duplicates.
 			ultraDataSource1.Rows.Clear();
 
@@ -40,22 +40,22 @@ namespace Centrale5
 
 					if (TapparellaInerziale(_ram.Terminali[x].livelli_1) == 0)
 					{
-						// The top bit of durata is split off into its own column (b), so the shown
+						// The top bit of durata is split off into its own column (bitDurata), so the shown
 						// value is 0 to 127.
 						durata = _ram.Zone[x].durata & 127;
 						sensibilita = _ram.Zone[x].sensibilita & 127;
 						impulsi = _ram.Zone[x].impulsi;
-						b = 0;
+						bitDurata = 0;
 						if (myLib.general.IsBitSet(_ram.Zone[x].durata, (byte)7))
 						{
-							b = 1;
+							bitDurata = 1;
 						}
 					}
 					if (TapparellaInerziale(_ram.Terminali[x].livelli_1) == 1)
 					{
 						sensibilita = _ram.Zone[x].sensibilita & 127;
 						impulsi = _ram.Zone[x].impulsi;
-						b = "-";
+						bitDurata = "-";
 					}
 					if (TapparellaInerziale(_ram.Terminali[x].livelli_1) == 2)
 					{
@@ -63,14 +63,14 @@ namespace Centrale5
 						durata = _ram.Zone[x].durata;
 						sensibilita = _ram.Zone[x].sensibilita & 127;
 						impulsi = _ram.Zone[x].impulsi;
-						b = "-";
+						bitDurata = "-";
 					}
 
-					a = 0;
+					bitSensibilita = 0;
 					// The top bit of sensibilita goes to column a, the same way as durata's.
 					if (myLib.general.IsBitSet(_ram.Zone[x].sensibilita, (byte)7))
 					{
-						a = 1;
+						bitSensibilita = 1;
 					}
 
 					List<object> riga = new List<object>
@@ -83,9 +83,9 @@ namespace Centrale5
 						_ram.Zone[x].cicli,
 						TapparellaInerziale(_ram.Terminali[x].livelli_1),
 						durata,
-						b,
+						bitDurata,
 						sensibilita,
-						a,
+						bitSensibilita,
 						impulsi
 					};
 					AggiungiBitZona(riga, x, numAree);
@@ -93,9 +93,9 @@ namespace Centrale5
 					ultraDataSource1.Rows.Add(riga.ToArray());
 
 					// The row just added is the last one, so its index is Count - 1.
-					int i = dgZone.Rows.Count - 1;
-					general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(x), ref e, ref f, ref g);
-					InizializzaTapparelle(e, f, g, _ram.Terminali[x].tipo_term, i);
+					int indice_riga = dgZone.Rows.Count - 1;
+					general.Trova_Device_OrdDevice_Corrispondente(_Cliente.Firmware, System.Convert.ToByte(_Cliente.Modello), System.Convert.ToInt16(x), ref device, ref ordDevice, ref posDevice);
+					InizializzaTapparelle(device, ordDevice, posDevice, _ram.Terminali[x].tipo_term, indice_riga);
 				}
 
 				if (_ram.Terminali[x].tipo_term == 3)
