@@ -136,17 +136,17 @@ namespace Centrale5
             this.btnAnnulla.Text = StringheFunct.CercaStringa(9460, this._DatiGlobali.StringheGlobali, 0x71, true);
             // Only the first three characters, for example "3.1" out of "3.1x", choose which
             // target versions are offered.
-            string str = this._FirmwareSOURCE.Substring(0, 3);
+            string versioneSorgente = this._FirmwareSOURCE.Substring(0, 3);
             try
             {
-                if (str != null)
+                if (versioneSorgente != null)
                 {
                     // Each branch shows only target versions equal to or newer than the source and
                     // preselects 5.0. Any prefix not listed is treated as the newest version, so
                     // 5.0 is the only choice.
-                    if (!(str == "1.0"))
+                    if (!(versioneSorgente == "1.0"))
                     {
-                        if (str == "2.0")
+                        if (versioneSorgente == "2.0")
                         {
                             this.rbVDest1.Visible = false;
                             this.rbVDest2.Visible = true;
@@ -160,7 +160,7 @@ namespace Centrale5
                             // stays in the list.
                             this._isUltimaVersione = false;
                         }
-                        else if (str == "3.0")
+                        else if (versioneSorgente == "3.0")
                         {
                             this.rbVDest1.Visible = false;
                             this.rbVDest2.Visible = false;
@@ -171,7 +171,7 @@ namespace Centrale5
                             this.rbVDest50.Checked = true;
                             this._isUltimaVersione = false;
                         }
-                        else if (str == "3.1")
+                        else if (versioneSorgente == "3.1")
                         {
                             this.rbVDest1.Visible = false;
                             this.rbVDest2.Visible = false;
@@ -182,7 +182,7 @@ namespace Centrale5
                             this.rbVDest50.Checked = true;
                             this._isUltimaVersione = false;
                         }
-                        else if (str == "4.0")
+                        else if (versioneSorgente == "4.0")
                         {
                             this.rbVDest1.Visible = false;
                             this.rbVDest2.Visible = false;
@@ -193,7 +193,7 @@ namespace Centrale5
                             this.rbVDest50.Checked = true;
                             this._isUltimaVersione = false;
                         }
-                        else if (str == "5.0")
+                        else if (versioneSorgente == "5.0")
                         {
                             this.rbVDest1.Visible = false;
                             this.rbVDest2.Visible = false;
