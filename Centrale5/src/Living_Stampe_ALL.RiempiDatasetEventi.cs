@@ -1040,11 +1040,11 @@ namespace Centrale5
         /// </summary>
         private byte TapparellaInerziale(byte appo)
         {
-            if (myLib.general.IsBitSet(appo, 7))
+            if (myLib.general.IsBitSet(appo, general.TAPP_INERZIALE))
             {
                 return Convert.ToByte(1);
             }
-            else if (myLib.general.IsBitSet(appo, 6))
+            else if (myLib.general.IsBitSet(appo, general.TAPP_VERTICALE))
             {
                 return Convert.ToByte(2);
             }

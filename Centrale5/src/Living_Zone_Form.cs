@@ -331,11 +331,11 @@ namespace Centrale5
         /// </summary>
         private byte TapparellaInerziale(byte appo)
         {
-            if (general.IsBitSet(appo, (byte)7))
+            if (general.IsBitSet(appo, general.TAPP_INERZIALE))
             {
                 return 1;
             }
-            else if (general.IsBitSet(appo, (byte)6))
+            else if (general.IsBitSet(appo, general.TAPP_VERTICALE))
             {
                 return 2;
             }
