@@ -238,11 +238,11 @@ namespace Centrale5
                         s7 = "";
                         // The internal and external tamper marks compare nibble 0 of type_amp
                         // against the tamper constants. At most one of the two can be "2".
-                        if (general.RestituisciNibble(0, _Tag_Ram.prg_generic_term[idx].type_amp) == (byte)general.PT_TAMPER_INTERNO)
+                        if (general.RestituisciNibble(0, _Tag_Ram.prg_generic_term[idx].type_amp) == general.PT_TAMPER_INTERNO)
                             s7 += "2";
                         else
                             s7 += "1";
-                        if (general.RestituisciNibble(0, _Tag_Ram.prg_generic_term[idx].type_amp) == (byte)general.PT_TAMPER_ESTERNO)
+                        if (general.RestituisciNibble(0, _Tag_Ram.prg_generic_term[idx].type_amp) == general.PT_TAMPER_ESTERNO)
                             s7 += "2";
                         else
                             s7 += "1";
@@ -386,12 +386,12 @@ namespace Centrale5
                     s17 = "";
                     // A tamper mark is "2" only when nibble 0 of type_amp matches that tamper type
                     // and opzioni bit 5 is also set.
-                    if ((general.RestituisciNibble(0, _Tag_Ram.prg_generic_term[idx].type_amp) == (byte)general.PT_TAMPER_INTERNO) &&
+                    if ((general.RestituisciNibble(0, _Tag_Ram.prg_generic_term[idx].type_amp) == general.PT_TAMPER_INTERNO) &&
                         (myLib.general.IsBitSet(_Tag_Ram.Zone[idx].opzioni, 5) == true))
                         s17 += "2";
                     else
                         s17 += "1";
-                    if ((general.RestituisciNibble(0, _Tag_Ram.prg_generic_term[idx].type_amp) == (byte)general.PT_TAMPER_ESTERNO) &&
+                    if ((general.RestituisciNibble(0, _Tag_Ram.prg_generic_term[idx].type_amp) == general.PT_TAMPER_ESTERNO) &&
                         (myLib.general.IsBitSet(_Tag_Ram.Zone[idx].opzioni, 5) == true))
                         s17 += "2";
                     else
