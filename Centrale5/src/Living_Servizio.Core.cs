@@ -1369,11 +1369,9 @@ namespace Centrale5
 						Hardware_default.LoadTastiera(modello, ID, MyConnection, ref this._ram);
 						Hardware_default.LoadFunzTastiera(modello, ID, MyConnection, ref this._ram);
 					}
-					general.t_descr[] tastiere = this._ram.Descrizioni.tastiere;
-					int num = (int)ID;
 					// The default description is the localized prefix plus a 1-based, three digit
 					// number, so ID 4 becomes "... 005".
-					tastiere[num].descrizione = myLib.StringheFunct.CercaStringa(9185, this._DatiGlobali.StringheGlobali, 0, true) + " " + (ID + 1).ToString("000");
+					this._ram.Descrizioni.tastiere[(int)ID].descrizione = myLib.StringheFunct.CercaStringa(9185, this._DatiGlobali.StringheGlobali, 0, true) + " " + (ID + 1).ToString("000");
 					this._ram.TastiereViaRadio[(int)ID].is_wireless = false;
 					this._ram.TastiereViaRadio[(int)ID].lettore = 0;
 					this._ram.TastiereViaRadio[(int)ID].tipo = 0;
@@ -1509,9 +1507,7 @@ namespace Centrale5
 						Hardware_default.LoadSirenaLed_Sirena(modello, ID, MyConnection, ref this._ram);
 						Hardware_default.LoadPrgSirene(modello, MyConnection, ref this._ram);
 					}
-					general.t_descr[] sirene = this._ram.Descrizioni.sirene;
-					int num = (int)ID;
-					sirene[num].descrizione = myLib.StringheFunct.CercaStringa(9499, this._DatiGlobali.StringheGlobali, 0, true) + " " + (ID + 1).ToString("000");
+					this._ram.Descrizioni.sirene[(int)ID].descrizione = myLib.StringheFunct.CercaStringa(9499, this._DatiGlobali.StringheGlobali, 0, true) + " " + (ID + 1).ToString("000");
 					this._ram.SireneViaRadio[(int)ID].is_wireless = false;
 					this._ram.SireneViaRadio[(int)ID].tipo = 0;
 					this._ram.SireneViaRadio[(int)ID].lettore = 0;
