@@ -1233,8 +1233,8 @@ namespace Centrale5
 		/// </summary>
 		private void GridListaOggetti_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
 		{
-			bool result = false;
-			bool result2 = false;
+			bool configScritta = false;
+			bool wlsScritto = false;
 			string Tipo = Convert.ToString(e.Cell.Row.Cells["_TIPO"].Value);
 			byte ID = Convert.ToByte(e.Cell.Row.Cells["_ID"].Value);
 			byte CONFIGURAZIONE_VAL = Convert.ToByte(e.Cell.Row.Cells["_CONFIGURAZIONE_VAL"].Value);
@@ -1258,9 +1258,9 @@ namespace Centrale5
 						this._ram.TastiereViaRadio[(int)ID].lettore = Convert.ToByte(ID_RRICEVITORE);
 						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
 						myComm.Programmazione_ON_OFF("ON");
-						result = myComm.ScriviConfigurazioneTastiere(this._ram);
-						result2 = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
-						if (result && result2)
+						configScritta = myComm.ScriviConfigurazioneTastiere(this._ram);
+						wlsScritto = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
+						if (configScritta && wlsScritto)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
@@ -1283,9 +1283,9 @@ namespace Centrale5
 						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
 						// Here the wireless write happens before programming mode is switched on,
 						// unlike the other branches.
-						result2 = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
+						wlsScritto = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
 						myComm.Programmazione_ON_OFF("ON");
-						if (result2)
+						if (wlsScritto)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
@@ -1303,8 +1303,8 @@ namespace Centrale5
 						this._ram.DevPresenti.Tastiere = myLib.general.SetBit32(this._ram.DevPresenti.Tastiere, ID, true);
 						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
 						myComm.Programmazione_ON_OFF("ON");
-						result = myComm.ScriviConfigurazioneTastiere(this._ram);
-						if (result)
+						configScritta = myComm.ScriviConfigurazioneTastiere(this._ram);
+						if (configScritta)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
@@ -1324,8 +1324,8 @@ namespace Centrale5
 						this._ram.TastiereViaRadio[(int)ID].tipo = 5;
 						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
 						myComm.Programmazione_ON_OFF("ON");
-						result2 = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
-						if (result2)
+						wlsScritto = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
+						if (wlsScritto)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
@@ -1379,9 +1379,9 @@ namespace Centrale5
 					myComm.Programmazione_ON_OFF("ON");
 					myComm.ScriviDescrizioniTastiere(ref this._ram, ID, ref this.toolStripProgressBar1);
 					myComm.ScriviTastiere(ref this._ram, ID, ref this.toolStripProgressBar1);
-					result = myComm.ScriviConfigurazioneTastiere(this._ram);
-					result2 = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
-					if (result && result2)
+					configScritta = myComm.ScriviConfigurazioneTastiere(this._ram);
+					wlsScritto = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
+					if (configScritta && wlsScritto)
 					{
 						MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 						this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
@@ -1404,9 +1404,9 @@ namespace Centrale5
 						this._ram.SireneViaRadio[(int)ID].lettore = Convert.ToByte(ID_RRICEVITORE);
 						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
 						myComm.Programmazione_ON_OFF("ON");
-						result = myComm.ScriviConfigurazioneSirene(this._ram);
-						result2 = myComm.ScriviWLSDevice_Sirene(ref this._ram);
-						if (result && result2)
+						configScritta = myComm.ScriviConfigurazioneSirene(this._ram);
+						wlsScritto = myComm.ScriviWLSDevice_Sirene(ref this._ram);
+						if (configScritta && wlsScritto)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
@@ -1426,8 +1426,8 @@ namespace Centrale5
 						this._ram.SireneViaRadio[(int)ID].lettore = 0;
 						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
 						myComm.Programmazione_ON_OFF("ON");
-						result2 = myComm.ScriviWLSDevice_Sirene(ref this._ram);
-						if (result2)
+						wlsScritto = myComm.ScriviWLSDevice_Sirene(ref this._ram);
+						if (wlsScritto)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
@@ -1445,8 +1445,8 @@ namespace Centrale5
 						this._ram.DevPresenti.Sirene = myLib.general.SetBit16(this._ram.DevPresenti.Sirene, ID, true);
 						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
 						myComm.Programmazione_ON_OFF("ON");
-						result = myComm.ScriviConfigurazioneSirene(this._ram);
-						if (result)
+						configScritta = myComm.ScriviConfigurazioneSirene(this._ram);
+						if (configScritta)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
@@ -1466,8 +1466,8 @@ namespace Centrale5
 						this._ram.SireneViaRadio[(int)ID].lettore = Convert.ToByte(ID_RRICEVITORE);
 						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
 						myComm.Programmazione_ON_OFF("ON");
-						result2 = myComm.ScriviWLSDevice_Sirene(ref this._ram);
-						if (result2)
+						wlsScritto = myComm.ScriviWLSDevice_Sirene(ref this._ram);
+						if (wlsScritto)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
@@ -1515,9 +1515,9 @@ namespace Centrale5
 					myComm.Programmazione_ON_OFF("ON");
 					myComm.ScriviDescrizioniSirene(ref this._ram, ID, ref this.toolStripProgressBar1);
 					myComm.ScriviPrgSirena_VR(this._ram, ID, ref this.toolStripProgressBar1);
-					result = myComm.ScriviConfigurazioneSirene(this._ram);
-					result2 = myComm.ScriviWLSDevice_Sirene(ref this._ram);
-					if (result && result2)
+					configScritta = myComm.ScriviConfigurazioneSirene(this._ram);
+					wlsScritto = myComm.ScriviWLSDevice_Sirene(ref this._ram);
+					if (configScritta && wlsScritto)
 					{
 						MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 						this.RicaricaRiga_Sirena(ID, e.Cell.Row);
