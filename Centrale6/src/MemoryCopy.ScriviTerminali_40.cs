@@ -118,141 +118,141 @@ namespace Centrale6
         public bool ScriviTerminali_40(ref general.Tag_RAM_Globale _ram)
         {
             UInt32 appo;
-            byte result;
-            byte result5;
-            byte result6;
-            byte result7;
-            byte result9;
-            byte result10;
-            byte result11;
-            byte result12;
-            byte result13;
-            byte result14;
-            byte result15;
+            byte esitoDescrizioniTerminali;
+            byte esitoContactId;
+            byte esitoAltreOpzioni;
+            byte esitoIconeOn;
+            byte esitoOpzioniZone;
+            byte esitoIconeOff;
+            byte esitoMonostabili;
+            byte esitoTipizzazioni;
+            byte esitoImpulsi;
+            byte esitoSondeNtc;
+            byte esitoDimmer;
 
             // Every result starts at 0xFF, so a write that is skipped after an earlier failure
             // counts as failed in the final check.
-            result = 0xFF;
-            byte result2 = 0xFF;
-            byte result3 = 0xFF;
-            byte result4 = 0xFF;
-            result5 = 0xFF;
-            result6 = 0xFF;
-            result7 = 0xFF;
-            result9 = 0xFF;
-            result10 = 0xFF;
-            result11 = 0xFF;
-            result12 = 0xFF;
-            result13 = 0xFF;
-            result14 = 0xFF;
-            result15 = 0xFF;
+            esitoDescrizioniTerminali = 0xFF;
+            byte esitoZone = 0xFF;
+            byte esitoUscite = 0xFF;
+            byte esitoDescrizioniUscite = 0xFF;
+            esitoContactId = 0xFF;
+            esitoAltreOpzioni = 0xFF;
+            esitoIconeOn = 0xFF;
+            esitoOpzioniZone = 0xFF;
+            esitoIconeOff = 0xFF;
+            esitoMonostabili = 0xFF;
+            esitoTipizzazioni = 0xFF;
+            esitoImpulsi = 0xFF;
+            esitoSondeNtc = 0xFF;
+            esitoDimmer = 0xFF;
             int j = 0;
-            byte[] array = new byte[(int)(general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI)];
-            byte[] array2 = new byte[(int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16];
-            byte[] array3 = new byte[(int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * general.MAX_NUM_DATI_ZONE];
-            byte[] array4 = new byte[(int)general.MAX_NUM_USCITE_FISSE * 2];
-            byte[] array5 = new byte[(int)(general.MAX_NUM_USCITE_FISSE * 16)];
-            byte[] array6 = new byte[(int)general.MAX_NUM_TERMINALI_FISICI * 4];
-            byte[] array7 = null;
-            byte[] temp_in = new byte[general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING];
-            byte[] array8 = null;
-            byte[] array9 = new byte[(general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4];
-            byte[] array10 = new byte[(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4];
-            byte[] array11 = new byte[(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28];
-            byte[] array13 = new byte[sizeof(byte) * (general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2];
-            byte[] array14 = new byte[(general.MAX_NUM_EXPANDER * 5) * 10];
-            byte[] array15 = new byte[16];
+            byte[] datiTerminali = new byte[(int)(general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI)];
+            byte[] descrizioniTerminali = new byte[(int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16];
+            byte[] datiZone = new byte[(int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * general.MAX_NUM_DATI_ZONE];
+            byte[] datiUscite = new byte[(int)general.MAX_NUM_USCITE_FISSE * 2];
+            byte[] descrizioniUscite = new byte[(int)(general.MAX_NUM_USCITE_FISSE * 16)];
+            byte[] contactId = new byte[(int)general.MAX_NUM_TERMINALI_FISICI * 4];
+            byte[] altreOpzioniUscite = null;
+            byte[] opzioniZone = new byte[general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING];
+            byte[] iconeUsciteOn = null;
+            byte[] monostabili = new byte[(general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4];
+            byte[] tipizzazioni = new byte[(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4];
+            byte[] impulsi = new byte[(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28];
+            byte[] sondeNtc = new byte[sizeof(byte) * (general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2];
+            byte[] dimmer = new byte[(general.MAX_NUM_EXPANDER * 5) * 10];
+            byte[] descrizione = new byte[16];
             for (j = 0; j < general.MAX_NUM_TERMINALI_LOGICI; j++)
             {
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI] = _ram.Terminali[j].soglie[0];
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 1] = _ram.Terminali[j].soglie[1];
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 2] = _ram.Terminali[j].soglie[2];
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 3] = _ram.Terminali[j].soglie[3];
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 4] = _ram.Terminali[j].soglie[4];
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 5] = _ram.Terminali[j].bilanciamento;
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI] = _ram.Terminali[j].soglie[0];
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 1] = _ram.Terminali[j].soglie[1];
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 2] = _ram.Terminali[j].soglie[2];
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 3] = _ram.Terminali[j].soglie[3];
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 4] = _ram.Terminali[j].soglie[4];
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 5] = _ram.Terminali[j].bilanciamento;
 
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 6] = _ram.Terminali[j].livelli_1;
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 7] = _ram.Terminali[j].livelli_2;
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 8] = _ram.Terminali[j].livelli_3;
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 6] = _ram.Terminali[j].livelli_1;
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 7] = _ram.Terminali[j].livelli_2;
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 8] = _ram.Terminali[j].livelli_3;
                 // A monostable time of 128 is written as 0. Every other value is written
                 // unchanged. Zone sensitivity and fixed-output times follow the same rule.
                 if ((int)_ram.Terminali[j].tempo_mono == 128)
                 {
-                    array[j * (int)general.MAX_NUM_DATI_TERMINALI + 9] = 0;
+                    datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 9] = 0;
                 }
                 else
                 {
-                    array[j * (int)general.MAX_NUM_DATI_TERMINALI + 9] = _ram.Terminali[j].tempo_mono;
+                    datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 9] = _ram.Terminali[j].tempo_mono;
                 }
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 10] = _ram.Terminali[j].opt_out.opzioni;
-                array[j * (int)general.MAX_NUM_DATI_TERMINALI + 11] = _ram.Terminali[j].tipo_term;
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 10] = _ram.Terminali[j].opt_out.opzioni;
+                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 11] = _ram.Terminali[j].tipo_term;
                 // tempo_mono_300 is held in 50 ms units and the panel expects 5 ms units, so it is
                 // multiplied by 10. For example, 30 (1.5 s) becomes 300, stored little-endian as
                 // 0x2C, 0x01, 0x00, 0x00. Convert.ToByte throws on nothing here, because each byte
                 // is masked first.
                 appo = _ram.Terminali[j].tempo_mono_300 * 10; //'Dal loro valore in 50ms a quello reale in 5 ms
-                array9[j * 4] = System.Convert.ToByte(appo & 0xFFU);
-                array9[j * 4 + 1] = System.Convert.ToByte((appo & 0xFF00U) >> 8);
-                array9[j * 4 + 2] = System.Convert.ToByte((appo & 0xFF0000U) >> 16);
-                array9[j * 4 + 3] = System.Convert.ToByte((appo & 0xFF000000U) >> 24);
-                array10[j * 4] = _ram.tipizzazioni_terminale[j].tipo_uscita;
-                array10[j * 4 + 1] = _ram.tipizzazioni_terminale[j].disponibile_1;
-                array10[j * 4 + 2] = _ram.tipizzazioni_terminale[j].tipo_ingresso;
-                array10[j * 4 + 3] = _ram.tipizzazioni_terminale[j].disponibile_2;
+                monostabili[j * 4] = System.Convert.ToByte(appo & 0xFFU);
+                monostabili[j * 4 + 1] = System.Convert.ToByte((appo & 0xFF00U) >> 8);
+                monostabili[j * 4 + 2] = System.Convert.ToByte((appo & 0xFF0000U) >> 16);
+                monostabili[j * 4 + 3] = System.Convert.ToByte((appo & 0xFF000000U) >> 24);
+                tipizzazioni[j * 4] = _ram.tipizzazioni_terminale[j].tipo_uscita;
+                tipizzazioni[j * 4 + 1] = _ram.tipizzazioni_terminale[j].disponibile_1;
+                tipizzazioni[j * 4 + 2] = _ram.tipizzazioni_terminale[j].tipo_ingresso;
+                tipizzazioni[j * 4 + 3] = _ram.tipizzazioni_terminale[j].disponibile_2;
                 // Each pulse-settings record is 28 bytes. BitConverter writes the fields in host
                 // byte order, which is little-endian on the Windows platforms this runs on. The
                 // offsets 0, 4, 6, 8, 10, 11, 12, 16, 20 and 24 assume soglia_blocco and the
                 // available_* fields are 4 bytes wide and the others 2 bytes wide. Changing a
                 // field's type shifts every later field in the record.
-                BitConverter.GetBytes(_ram.pulse_settings[j].soglia_blocco).CopyTo(array11, j * 28);
-                BitConverter.GetBytes(_ram.pulse_settings[j].tempo_blocco).CopyTo(array11, j * 28 + 4);
-                BitConverter.GetBytes(_ram.pulse_settings[j].isteresi).CopyTo(array11, j * 28 + 6);
-                BitConverter.GetBytes(_ram.pulse_settings[j].impulsi_um).CopyTo(array11, j * 28 + 8);
-                array11[j * 28 + 10] = _ram.pulse_settings[j].tipo_terminale;
-                array11[j * 28 + 11] = _ram.pulse_settings[j].offset_temp;
-                BitConverter.GetBytes(_ram.pulse_settings[j].available_1).CopyTo(array11, j * 28 + 12);
-                BitConverter.GetBytes(_ram.pulse_settings[j].available_2).CopyTo(array11, j * 28 + 16);
-                BitConverter.GetBytes(_ram.pulse_settings[j].available_3).CopyTo(array11, j * 28 + 20);
-                BitConverter.GetBytes(_ram.pulse_settings[j].available_4).CopyTo(array11, j * 28 + 24);
+                BitConverter.GetBytes(_ram.pulse_settings[j].soglia_blocco).CopyTo(impulsi, j * 28);
+                BitConverter.GetBytes(_ram.pulse_settings[j].tempo_blocco).CopyTo(impulsi, j * 28 + 4);
+                BitConverter.GetBytes(_ram.pulse_settings[j].isteresi).CopyTo(impulsi, j * 28 + 6);
+                BitConverter.GetBytes(_ram.pulse_settings[j].impulsi_um).CopyTo(impulsi, j * 28 + 8);
+                impulsi[j * 28 + 10] = _ram.pulse_settings[j].tipo_terminale;
+                impulsi[j * 28 + 11] = _ram.pulse_settings[j].offset_temp;
+                BitConverter.GetBytes(_ram.pulse_settings[j].available_1).CopyTo(impulsi, j * 28 + 12);
+                BitConverter.GetBytes(_ram.pulse_settings[j].available_2).CopyTo(impulsi, j * 28 + 16);
+                BitConverter.GetBytes(_ram.pulse_settings[j].available_3).CopyTo(impulsi, j * 28 + 20);
+                BitConverter.GetBytes(_ram.pulse_settings[j].available_4).CopyTo(impulsi, j * 28 + 24);
             }
             j = 0;
-            // Zones and logical descriptions run over twice the logical terminal count. array2,
-            // array3 and the first part of temp_in are all sized for that.
+            // Zones and logical descriptions run over twice the logical terminal count. descrizioniTerminali,
+            // datiZone and the first part of opzioniZone are all sized for that.
             while (j < (int)(general.MAX_NUM_TERMINALI_LOGICI * 2))
             {
                 // Descriptions are padded to 16 characters. Only the first 16 bytes from
                 // MyGetBytes are copied, so longer text is cut off. MyGetBytes must return at
                 // least 16 bytes.
-                array15 = MyGetBytes(_ram.Descrizioni.logici[j].descrizione.PadRight(16, ' '));
-                byte b = 0;
-                while ((int)b < 16)
+                descrizione = MyGetBytes(_ram.Descrizioni.logici[j].descrizione.PadRight(16, ' '));
+                byte carattere = 0;
+                while ((int)carattere < 16)
                 {
-                    array2[j * 16 + (int)b] = array15[(int)b];
-                    b += 1;
+                    descrizioniTerminali[j * 16 + (int)carattere] = descrizione[(int)carattere];
+                    carattere += 1;
                 }
                 // Aree is a 32-bit area mask stored little-endian in the first four bytes of each
                 // zone record.
-                array3[j * (int)general.MAX_NUM_DATI_ZONE] = (byte)(_ram.Zone[j].Aree & 255U);
-                array3[j * (int)general.MAX_NUM_DATI_ZONE + 1] = (byte)((_ram.Zone[j].Aree & 65280U) >> 8);
-                array3[j * (int)general.MAX_NUM_DATI_ZONE + 2] = (byte)((_ram.Zone[j].Aree & 16711680U) >> 16);
-                array3[j * (int)general.MAX_NUM_DATI_ZONE + 3] = (byte)((_ram.Zone[j].Aree & 4278190080U) >> 24);
-                array3[j * (int)general.MAX_NUM_DATI_ZONE + 4] = _ram.Zone[j].tipo_zona;
-                array3[j * (int)general.MAX_NUM_DATI_ZONE + 5] = _ram.Zone[j].opzioni;
-                array3[j * (int)general.MAX_NUM_DATI_ZONE + 6] = _ram.Zone[j].opzioni1;
-                array3[j * (int)general.MAX_NUM_DATI_ZONE + 7] = _ram.Zone[j].cicli;
-                array3[j * (int)general.MAX_NUM_DATI_ZONE + 8] = _ram.Zone[j].durata;
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE] = (byte)(_ram.Zone[j].Aree & 255U);
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 1] = (byte)((_ram.Zone[j].Aree & 65280U) >> 8);
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 2] = (byte)((_ram.Zone[j].Aree & 16711680U) >> 16);
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 3] = (byte)((_ram.Zone[j].Aree & 4278190080U) >> 24);
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 4] = _ram.Zone[j].tipo_zona;
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 5] = _ram.Zone[j].opzioni;
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 6] = _ram.Zone[j].opzioni1;
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 7] = _ram.Zone[j].cicli;
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 8] = _ram.Zone[j].durata;
                 if ((int)_ram.Zone[j].sensibilita == 128)
                 {
-                    array3[j * (int)general.MAX_NUM_DATI_ZONE + 9] = 0;
+                    datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 9] = 0;
                 }
                 else
                 {
-                    array3[j * (int)general.MAX_NUM_DATI_ZONE + 9] = _ram.Zone[j].sensibilita;
+                    datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 9] = _ram.Zone[j].sensibilita;
                 }
-                array3[j * (int)general.MAX_NUM_DATI_ZONE + 10] = _ram.Zone[j].impulsi;
+                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 10] = _ram.Zone[j].impulsi;
                 // opzioni2 goes into a separate block written to exf_opt_zone_1. It is not part of
                 // the zone record.
-                temp_in[j] = _ram.Zone[j].opzioni2;
+                opzioniZone[j] = _ram.Zone[j].opzioni2;
                 j++;
             }
             j = 0;
@@ -260,53 +260,53 @@ namespace Centrale6
             {
                 if ((int)_ram.Uscite[j].tempo_mono == 128)
                 {
-                    array4[j * 2] = 0;
+                    datiUscite[j * 2] = 0;
                 }
                 else
                 {
-                    array4[j * 2] = _ram.Uscite[j].tempo_mono;
+                    datiUscite[j * 2] = _ram.Uscite[j].tempo_mono;
                 }
-                array4[j * 2 + 1] = _ram.Uscite[j].opt_out.opzioni;
-                array15 = MyGetBytes(_ram.Descrizioni.uscitefisse[j].descrizione.PadRight(16, ' '));
-                byte b2 = 0;
-                while ((int)b2 < 16)
+                datiUscite[j * 2 + 1] = _ram.Uscite[j].opt_out.opzioni;
+                descrizione = MyGetBytes(_ram.Descrizioni.uscitefisse[j].descrizione.PadRight(16, ' '));
+                byte carattere = 0;
+                while ((int)carattere < 16)
                 {
-                    array5[(int)(j * 16 + b2)] = array15[(int)b2];
-                    b2 += 1;
+                    descrizioniUscite[(int)(j * 16 + carattere)] = descrizione[(int)carattere];
+                    carattere += 1;
                 }
                 appo = _ram.Uscite[(int)j].tempo_mono_300 * 10; //'Dal loro valore in 50ms a quello reale in 5 ms
                 // Monostable times of the fixed outputs follow the logical terminals in the same
                 // 4-byte block, so output j sits at index MAX_NUM_TERMINALI_LOGICI + j.
-                array9[(j + general.MAX_NUM_TERMINALI_LOGICI) * 4] = System.Convert.ToByte(appo & 0xFFU);
-                array9[(j + general.MAX_NUM_TERMINALI_LOGICI) * 4 + 1] = System.Convert.ToByte((appo & 0xFF00U) >> 8);
-                array9[(j + general.MAX_NUM_TERMINALI_LOGICI) * 4 + 2] = System.Convert.ToByte((appo & 0xFF0000U) >> 16);
-                array9[(j + general.MAX_NUM_TERMINALI_LOGICI) * 4 + 3] = System.Convert.ToByte((appo & 0xFF000000U) >> 24);
+                monostabili[(j + general.MAX_NUM_TERMINALI_LOGICI) * 4] = System.Convert.ToByte(appo & 0xFFU);
+                monostabili[(j + general.MAX_NUM_TERMINALI_LOGICI) * 4 + 1] = System.Convert.ToByte((appo & 0xFF00U) >> 8);
+                monostabili[(j + general.MAX_NUM_TERMINALI_LOGICI) * 4 + 2] = System.Convert.ToByte((appo & 0xFF0000U) >> 16);
+                monostabili[(j + general.MAX_NUM_TERMINALI_LOGICI) * 4 + 3] = System.Convert.ToByte((appo & 0xFF000000U) >> 24);
                 // Typings and pulse settings for fixed outputs are indexed from MAX_NUM_TERMINALI,
                 // not from MAX_NUM_TERMINALI_LOGICI. Their blocks are sized on MAX_NUM_TERMINALI
                 // as well.
-                array10[(j + general.MAX_NUM_TERMINALI) * 4] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].tipo_uscita;
-                array10[(j + general.MAX_NUM_TERMINALI) * 4 + 1] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].disponibile_1;
-                array10[(j + general.MAX_NUM_TERMINALI) * 4 + 2] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].tipo_ingresso;
-                array10[(j + general.MAX_NUM_TERMINALI) * 4 + 3] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].disponibile_2;
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].soglia_blocco).CopyTo(array11, (j + general.MAX_NUM_TERMINALI) * 28);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].tempo_blocco).CopyTo(array11, (j + general.MAX_NUM_TERMINALI) * 28 + 4);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].isteresi).CopyTo(array11, (j + general.MAX_NUM_TERMINALI) * 28 + 6);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].impulsi_um).CopyTo(array11, (j + general.MAX_NUM_TERMINALI) * 28 + 8);
-                array11[(j + general.MAX_NUM_TERMINALI) * 28 + 10] = _ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].tipo_terminale;
-                array11[(j + general.MAX_NUM_TERMINALI) * 28 + 11] = _ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].offset_temp;
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_1).CopyTo(array11, (j + general.MAX_NUM_TERMINALI) * 28 + 12);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_2).CopyTo(array11, (j + general.MAX_NUM_TERMINALI) * 28 + 16);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_3).CopyTo(array11, (j + general.MAX_NUM_TERMINALI) * 28 + 20);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_4).CopyTo(array11, (j + general.MAX_NUM_TERMINALI) * 28 + 24);
+                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].tipo_uscita;
+                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4 + 1] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].disponibile_1;
+                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4 + 2] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].tipo_ingresso;
+                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4 + 3] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].disponibile_2;
+                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].soglia_blocco).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28);
+                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].tempo_blocco).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 4);
+                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].isteresi).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 6);
+                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].impulsi_um).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 8);
+                impulsi[(j + general.MAX_NUM_TERMINALI) * 28 + 10] = _ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].tipo_terminale;
+                impulsi[(j + general.MAX_NUM_TERMINALI) * 28 + 11] = _ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].offset_temp;
+                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_1).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 12);
+                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_2).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 16);
+                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_3).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 20);
+                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_4).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 24);
                 j++;
             }
             j = 0;
             // Two 16-bit contact-ID codes per physical terminal are stored low byte first. That
-            // gives four bytes per terminal, which matches the size of array6.
+            // gives four bytes per terminal, which matches the size of contactId.
             while (j < (int)(general.MAX_NUM_TERMINALI_FISICI * 2))
             {
-                array6[2 * j + 1] = (byte)(_ram.VettoreContactIDTerminaliFisici[j] >> 8);
-                array6[2 * j] = (byte)_ram.VettoreContactIDTerminaliFisici[j];
+                contactId[2 * j + 1] = (byte)(_ram.VettoreContactIDTerminaliFisici[j] >> 8);
+                contactId[2 * j] = (byte)_ram.VettoreContactIDTerminaliFisici[j];
                 j++;
             }
             j = 0;
@@ -314,8 +314,8 @@ namespace Centrale6
             // byte first.
             while (j < (int)(general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI))
             {
-                array13[2 * j + 1] = (byte)(_ram.prg_ntc[j] >> 8);
-                array13[2 * j] = (byte)_ram.prg_ntc[j];
+                sondeNtc[2 * j + 1] = (byte)(_ram.prg_ntc[j] >> 8);
+                sondeNtc[2 * j] = (byte)_ram.prg_ntc[j];
                 j++;
             }
 
@@ -325,13 +325,13 @@ namespace Centrale6
             // memory address skips the first 10 records (10 * 10 bytes) so the two stay aligned.
             while (j < (int)(general.MAX_NUM_EXPANDER * 5))
             {
-                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + (int)j].quale_uscita).CopyTo(array14, j * 10);
-                array14[j * 10 + 2] = _ram.up_dw_dimmer[10 + (int)j].dummy;
-                array14[j * 10 + 3] = _ram.up_dw_dimmer[10 + (int)j].rampa;
-                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + (int)j].eventi[0]).CopyTo(array14, j * 10 + 4);
-                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + (int)j].eventi[1]).CopyTo(array14, j * 10 + 6);
-                array14[j * 10 + 8] = _ram.up_dw_dimmer[10 + (int)j].dummy_1[0];
-                array14[j * 10 + 9] = _ram.up_dw_dimmer[10 + (int)j].dummy_1[1];
+                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + (int)j].quale_uscita).CopyTo(dimmer, j * 10);
+                dimmer[j * 10 + 2] = _ram.up_dw_dimmer[10 + (int)j].dummy;
+                dimmer[j * 10 + 3] = _ram.up_dw_dimmer[10 + (int)j].rampa;
+                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + (int)j].eventi[0]).CopyTo(dimmer, j * 10 + 4);
+                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + (int)j].eventi[1]).CopyTo(dimmer, j * 10 + 6);
+                dimmer[j * 10 + 8] = _ram.up_dw_dimmer[10 + (int)j].dummy_1[0];
+                dimmer[j * 10 + 9] = _ram.up_dw_dimmer[10 + (int)j].dummy_1[1];
                 j++;
             }
             // Bit 0 of every extra output option is cleared in _ram itself before the copy, so the
@@ -340,72 +340,72 @@ namespace Centrale6
             {
                 _ram.VettoreAltreOpzioniUscite[k] = myLib.general.SetBit(_ram.VettoreAltreOpzioniUscite[k], (byte)0, false);
             }
-            array7 = (byte[])_ram.VettoreAltreOpzioniUscite.Clone();
-            array8 = (byte[])_ram.VettoreIconeUscite_ON.Clone();
+            altreOpzioniUscite = (byte[])_ram.VettoreAltreOpzioniUscite.Clone();
+            iconeUsciteOn = (byte[])_ram.VettoreIconeUscite_ON.Clone();
             // The order of the writes below is the order in which blocks reach the panel. Each
             // step runs only if every earlier result is 0.
-            byte result17 = this.write_d_d(array, (int)(general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI), this.mappaRam.exf_prg_terminals, (int)(general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI), 0xFF);
-            if (result17 == 0)
+            byte esitoTerminali = this.write_d_d(datiTerminali, (int)(general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI), this.mappaRam.exf_prg_terminals, (int)(general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI), 0xFF);
+            if (esitoTerminali == 0)
             {
-                result = this.write_d_d(array2, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16, this.AddressTERMINALI, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16, 0xFF);
+                esitoDescrizioniTerminali = this.write_d_d(descrizioniTerminali, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16, this.AddressTERMINALI, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16, 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0)
             {
-                result2 = this.write_d_d(array3, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE), this.mappaRam.exf_prg_zones, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE), 0xFF);
+                esitoZone = this.write_d_d(datiZone, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE), this.mappaRam.exf_prg_zones, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE), 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0)
             {
-                result3 = this.write_d_d(array4, (int)(general.MAX_NUM_USCITE_FISSE * 2), this.mappaRam.exf_prg_term_onboard, (int)(general.MAX_NUM_USCITE_FISSE * 2), 0xFF);
+                esitoUscite = this.write_d_d(datiUscite, (int)(general.MAX_NUM_USCITE_FISSE * 2), this.mappaRam.exf_prg_term_onboard, (int)(general.MAX_NUM_USCITE_FISSE * 2), 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0)
             {
-                result4 = this.write_d_d(array5, (int)(general.MAX_NUM_USCITE_FISSE * 16), this.AddressUSCITE, (int)(general.MAX_NUM_USCITE_FISSE * 16), 0xFF);
+                esitoDescrizioniUscite = this.write_d_d(descrizioniUscite, (int)(general.MAX_NUM_USCITE_FISSE * 16), this.AddressUSCITE, (int)(general.MAX_NUM_USCITE_FISSE * 16), 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0)
             {
-                result5 = this.write_d_d(array6, (int)(general.MAX_NUM_TERMINALI_FISICI * 4), this.mappaRam.exf_cid_numbers, (int)(general.MAX_NUM_TERMINALI_FISICI * 4), 0xFF);
+                esitoContactId = this.write_d_d(contactId, (int)(general.MAX_NUM_TERMINALI_FISICI * 4), this.mappaRam.exf_cid_numbers, (int)(general.MAX_NUM_TERMINALI_FISICI * 4), 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0)
             {
                 // The option and icon blocks hold MAX_NUM_TERMINALI_LOGICI + 5 bytes. The source
                 // arrays must be at least that long.
-                result6 = this.write_d_d(array7, general.MAX_NUM_TERMINALI_LOGICI + 5, this.mappaRam.exf_add_opt_out, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
+                esitoAltreOpzioni = this.write_d_d(altreOpzioniUscite, general.MAX_NUM_TERMINALI_LOGICI + 5, this.mappaRam.exf_add_opt_out, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0 && (int)result6 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0)
             {
-                result7 = this.write_d_d(array8, general.MAX_NUM_TERMINALI_LOGICI + 5, this.mappaRam.eep_icon_out, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
+                esitoIconeOn = this.write_d_d(iconeUsciteOn, general.MAX_NUM_TERMINALI_LOGICI + 5, this.mappaRam.eep_icon_out, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0 && (int)result6 == 0 && (int)result7 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0)
             {
-                result9 = this.write_d_d(temp_in, general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING, this.mappaRam.exf_opt_zone_1, general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING, 0xFF);
+                esitoOpzioniZone = this.write_d_d(opzioniZone, general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING, this.mappaRam.exf_opt_zone_1, general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING, 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0 && (int)result6 == 0 && (int)result7 == 0 && (int)result9 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0)
             {
                 //'Byte 7 - ICONE AUTOMATICHE USCITE OFF
-                byte[] array16 = (byte[])_ram.VettoreIconeUscite_OFF.Clone();
-                result10 = this.write_d_d(array16, general.MAX_NUM_TERMINALI_LOGICI + 5, this.mappaRam.eep_icon_out_off, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
+                byte[] iconeUsciteOff = (byte[])_ram.VettoreIconeUscite_OFF.Clone();
+                esitoIconeOff = this.write_d_d(iconeUsciteOff, general.MAX_NUM_TERMINALI_LOGICI + 5, this.mappaRam.eep_icon_out_off, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0 && (int)result6 == 0 && (int)result7 == 0 && (int)result9 == 0 && (int)result10 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0)
             {
-                result11 = this.write_d_d(array9, (int)(general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4, (ushort)this.mappaRam.exf_new_monostable, (int)((general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4), 0xFF);
+                esitoMonostabili = this.write_d_d(monostabili, (int)(general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4, (ushort)this.mappaRam.exf_new_monostable, (int)((general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4), 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0 && (int)result6 == 0 && (int)result7 == 0 && (int)result9 == 0 && (int)result10 == 0 && (int)result11 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0)
             {
-                result12 = this.write_d_d(array10, (int)(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4, this.mappaRam.exf_tipizzazioni_terminale, (int)((general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4), 0xFF);
+                esitoTipizzazioni = this.write_d_d(tipizzazioni, (int)(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4, this.mappaRam.exf_tipizzazioni_terminale, (int)((general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4), 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0 && (int)result6 == 0 && (int)result7 == 0 && (int)result9 == 0 && (int)result10 == 0 && (int)result11 == 0 && (int)result12 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0 && (int)esitoTipizzazioni == 0)
             {
-                result13 = this.write_d_d(array11, (int)(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28, this.mappaRam.exf_pulse_settings, (int)((general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28), 0xFF);
+                esitoImpulsi = this.write_d_d(impulsi, (int)(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28, this.mappaRam.exf_pulse_settings, (int)((general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28), 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0 && (int)result6 == 0 && (int)result7 == 0 && (int)result9 == 0 && (int)result10 == 0 && (int)result11 == 0 && (int)result12 == 0 && (int)result13 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0 && (int)esitoTipizzazioni == 0 && (int)esitoImpulsi == 0)
             {
-                result14 = this.write_d_d(array13, (int)(general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2, this.mappaRam.exf_prg_ntc, (int)((general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2), 0xFF);
+                esitoSondeNtc = this.write_d_d(sondeNtc, (int)(general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2, this.mappaRam.exf_prg_ntc, (int)((general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2), 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0 && (int)result6 == 0 && (int)result7 == 0 && (int)result9 == 0 && (int)result10 == 0 && (int)result11 == 0 && (int)result12 == 0 && (int)result13 == 0 && (int)result14 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0 && (int)esitoTipizzazioni == 0 && (int)esitoImpulsi == 0 && (int)esitoSondeNtc == 0)
             {
-                result15 = this.write_d_d(array14, (general.MAX_NUM_EXPANDER * 5) * 10, (ushort)this.mappaRam.exf_up_dw_dimmer + (ushort)(10 * 10), (int)((general.MAX_NUM_EXPANDER * 5) * 10), 0xFF);
+                esitoDimmer = this.write_d_d(dimmer, (general.MAX_NUM_EXPANDER * 5) * 10, (ushort)this.mappaRam.exf_up_dw_dimmer + (ushort)(10 * 10), (int)((general.MAX_NUM_EXPANDER * 5) * 10), 0xFF);
             }
-            if ((int)result17 == 0 && (int)result == 0 && (int)result2 == 0 && (int)result3 == 0 && (int)result4 == 0 && (int)result5 == 0 && (int)result6 == 0 && (int)result7 == 0 && (int)result9 == 0 && (int)result10 == 0 && (int)result11 == 0 && (int)result12 == 0 && (int)result13 == 0 && (int)result14 == 0 && (int)result15 == 0)
+            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0 && (int)esitoTipizzazioni == 0 && (int)esitoImpulsi == 0 && (int)esitoSondeNtc == 0 && (int)esitoDimmer == 0)
             {
                 return true;
             }
