@@ -34,7 +34,7 @@ namespace Centrale6
 
             if (quale == 65535)
             {
-                byte[] b = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
                 byte[] nome_nvr = new byte[general.MAX_CARATTERI_NOME_NVR];
                 byte[] sn_nvr = new byte[general.MAX_CARATTERI_SERIALE_NVR];
@@ -57,87 +57,87 @@ namespace Centrale6
                 {
                     // Multi-byte fields are written low byte first. For example, tipo_evento
                     // 0x1234 is stored as 0x34 and then 0x12.
-                    b[i * general.MAX_NUM_DATI_SMART_EVENTI + 4] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento & 0x00ff);
-                    b[i * general.MAX_NUM_DATI_SMART_EVENTI + 5] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento & 0xff00) >> 8);
-                    b[i * general.MAX_NUM_DATI_SMART_EVENTI + 6] = _ram.nvr_prog.nvr_prg_single_event[i].evento.valore_evento;
-                    b[i * general.MAX_NUM_DATI_SMART_EVENTI + 7] = _ram.nvr_prog.nvr_prg_single_event[i].evento.id_telecamera;
+                    dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 4] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento & 0x00ff);
+                    dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 5] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento & 0xff00) >> 8);
+                    dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 6] = _ram.nvr_prog.nvr_prg_single_event[i].evento.valore_evento;
+                    dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 7] = _ram.nvr_prog.nvr_prg_single_event[i].evento.id_telecamera;
 
-                    b[i * general.MAX_NUM_DATI_SMART_EVENTI + 8] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].zona & 0x00ff);
-                    b[i * general.MAX_NUM_DATI_SMART_EVENTI + 9] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].zona & 0xff00) >> 8);
+                    dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 8] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].zona & 0x00ff);
+                    dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 9] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].zona & 0xff00) >> 8);
 
-                    b[i * general.MAX_NUM_DATI_SMART_EVENTI + 10] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].timer & 0x00ff);
-                    b[i * general.MAX_NUM_DATI_SMART_EVENTI + 11] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].timer & 0xff00) >> 8);
+                    dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 10] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].timer & 0x00ff);
+                    dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 11] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].timer & 0xff00) >> 8);
 
-                    b[i * general.MAX_NUM_DATI_SMART_EVENTI + 12] = _ram.nvr_prog.nvr_prg_single_event[i].nvr;
+                    dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 12] = _ram.nvr_prog.nvr_prg_single_event[i].nvr;
                 }
 
                 // c is a byte, so this loop only ends if MAX_NUM_NVR is at most 255.
                 for (c = 0; c < general.MAX_NUM_NVR; c++)
                 {
-                    b[c * general.MAX_NUM_DATI_NVR + offset] = _ram.nvr_prog.nvr[c].enabled;
-                    b[c * general.MAX_NUM_DATI_NVR + offset + 1] = _ram.nvr_prog.nvr[c].spare;
+                    dati[c * general.MAX_NUM_DATI_NVR + offset] = _ram.nvr_prog.nvr[c].enabled;
+                    dati[c * general.MAX_NUM_DATI_NVR + offset + 1] = _ram.nvr_prog.nvr[c].spare;
 
                     // The ip is stored as 4 bytes, least significant first.
-                    b[c * general.MAX_NUM_DATI_NVR + offset + 2] = (byte)(_ram.nvr_prog.nvr[c].ip & 0x000000ff);
-                    b[c * general.MAX_NUM_DATI_NVR + offset + 3] = (byte)((_ram.nvr_prog.nvr[c].ip & 0x0000ff00) >> 8);
-                    b[c * general.MAX_NUM_DATI_NVR + offset + 4] = (byte)((_ram.nvr_prog.nvr[c].ip & 0x00ff0000) >> 16);
-                    b[c * general.MAX_NUM_DATI_NVR + offset + 5] = (byte)((_ram.nvr_prog.nvr[c].ip & 0xff000000u) >> 24);
+                    dati[c * general.MAX_NUM_DATI_NVR + offset + 2] = (byte)(_ram.nvr_prog.nvr[c].ip & 0x000000ff);
+                    dati[c * general.MAX_NUM_DATI_NVR + offset + 3] = (byte)((_ram.nvr_prog.nvr[c].ip & 0x0000ff00) >> 8);
+                    dati[c * general.MAX_NUM_DATI_NVR + offset + 4] = (byte)((_ram.nvr_prog.nvr[c].ip & 0x00ff0000) >> 16);
+                    dati[c * general.MAX_NUM_DATI_NVR + offset + 5] = (byte)((_ram.nvr_prog.nvr[c].ip & 0xff000000u) >> 24);
 
-                    b[c * general.MAX_NUM_DATI_NVR + offset + 6] = (byte)(_ram.nvr_prog.nvr[c].porta_talmenex & 0x00ff);
-                    b[c * general.MAX_NUM_DATI_NVR + offset + 7] = (byte)((_ram.nvr_prog.nvr[c].porta_talmenex & 0xff00) >> 8);
+                    dati[c * general.MAX_NUM_DATI_NVR + offset + 6] = (byte)(_ram.nvr_prog.nvr[c].porta_talmenex & 0x00ff);
+                    dati[c * general.MAX_NUM_DATI_NVR + offset + 7] = (byte)((_ram.nvr_prog.nvr[c].porta_talmenex & 0xff00) >> 8);
 
-                    b[c * general.MAX_NUM_DATI_NVR + offset + 8] = (byte)(_ram.nvr_prog.nvr[c].porta_http & 0x00ff);
-                    b[c * general.MAX_NUM_DATI_NVR + offset + 9] = (byte)((_ram.nvr_prog.nvr[c].porta_http & 0xff00) >> 8);
+                    dati[c * general.MAX_NUM_DATI_NVR + offset + 8] = (byte)(_ram.nvr_prog.nvr[c].porta_http & 0x00ff);
+                    dati[c * general.MAX_NUM_DATI_NVR + offset + 9] = (byte)((_ram.nvr_prog.nvr[c].porta_http & 0xff00) >> 8);
 
                     // MyGetBytes is expected to return at least MAX_CARATTERI_NOME_NVR bytes,
                     // because the copy below reads that many.
                     nome_nvr = MyGetBytes(_ram.nvr_prog.nvr[c].nome, general.MAX_CARATTERI_NOME_NVR);
                     for (i = 0; i < general.MAX_CARATTERI_NOME_NVR; i++)
                     {
-                        b[c * general.MAX_NUM_DATI_NVR + offset + 10 + i] = nome_nvr[i];
+                        dati[c * general.MAX_NUM_DATI_NVR + offset + 10 + i] = nome_nvr[i];
                     }
 
                     sn_nvr = MyGetBytes(_ram.nvr_prog.nvr[c].sn, general.MAX_CARATTERI_SERIALE_NVR);
                     for (i = 0; i < general.MAX_CARATTERI_SERIALE_NVR; i++)
                     {
-                        b[c * general.MAX_NUM_DATI_NVR + nvr_off + i] = sn_nvr[i];
+                        dati[c * general.MAX_NUM_DATI_NVR + nvr_off + i] = sn_nvr[i];
                     }
 
-                    b[c * general.MAX_NUM_DATI_NVR + evt_off] = (byte)(_ram.nvr_prog.nvr[c].secondi_keepalive & 0x00ff);
-                    b[c * general.MAX_NUM_DATI_NVR + evt_off + 1] = (byte)((_ram.nvr_prog.nvr[c].secondi_keepalive & 0xff00) >> 8);
+                    dati[c * general.MAX_NUM_DATI_NVR + evt_off] = (byte)(_ram.nvr_prog.nvr[c].secondi_keepalive & 0x00ff);
+                    dati[c * general.MAX_NUM_DATI_NVR + evt_off + 1] = (byte)((_ram.nvr_prog.nvr[c].secondi_keepalive & 0xff00) >> 8);
 
                     for (i = 0; i < general.MAX_NUM_ALARM_EVENT_PER_NVR; i++)
                     {
                         // Each alarm event starts 2 bytes past evt_off, after the keepalive. Its
                         // valore_evento takes a single byte.
-                        b[c * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2] = (byte)(_ram.nvr_prog.nvr[c].alarms_events[i].tipo_evento & 0x00ff);
-                        b[c * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3] = (byte)((_ram.nvr_prog.nvr[c].alarms_events[i].tipo_evento & 0xff00) >> 8);
-                        b[c * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4] = (byte)(_ram.nvr_prog.nvr[c].alarms_events[i].valore_evento);
-                        b[c * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5] = _ram.nvr_prog.nvr[c].alarms_events[i].id_telecamera;
+                        dati[c * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2] = (byte)(_ram.nvr_prog.nvr[c].alarms_events[i].tipo_evento & 0x00ff);
+                        dati[c * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3] = (byte)((_ram.nvr_prog.nvr[c].alarms_events[i].tipo_evento & 0xff00) >> 8);
+                        dati[c * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4] = (byte)(_ram.nvr_prog.nvr[c].alarms_events[i].valore_evento);
+                        dati[c * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5] = _ram.nvr_prog.nvr[c].alarms_events[i].id_telecamera;
                     }
 
                     for (i = 0; i < general.MAX_NUM_IPC_PER_NVR; i++)
                     {
                         // Each camera record holds aree in 4 bytes, then flags in 2 bytes, then
                         // the description starting at +6.
-                        b[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR] = (byte)(_ram.nvr_prog.nvr[c].telecamere[i].aree & 0x000000ff);
-                        b[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 1] = (byte)((_ram.nvr_prog.nvr[c].telecamere[i].aree & 0x0000ff00) >> 8);
-                        b[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 2] = (byte)((_ram.nvr_prog.nvr[c].telecamere[i].aree & 0x00ff0000) >> 16);
-                        b[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 3] = (byte)((_ram.nvr_prog.nvr[c].telecamere[i].aree & 0xff000000u) >> 24);
+                        dati[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR] = (byte)(_ram.nvr_prog.nvr[c].telecamere[i].aree & 0x000000ff);
+                        dati[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 1] = (byte)((_ram.nvr_prog.nvr[c].telecamere[i].aree & 0x0000ff00) >> 8);
+                        dati[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 2] = (byte)((_ram.nvr_prog.nvr[c].telecamere[i].aree & 0x00ff0000) >> 16);
+                        dati[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 3] = (byte)((_ram.nvr_prog.nvr[c].telecamere[i].aree & 0xff000000u) >> 24);
 
-                        b[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 4] = (byte)(_ram.nvr_prog.nvr[c].telecamere[i].flags & 0x00ff);
-                        b[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 5] = (byte)((_ram.nvr_prog.nvr[c].telecamere[i].flags & 0xff00) >> 8);
+                        dati[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 4] = (byte)(_ram.nvr_prog.nvr[c].telecamere[i].flags & 0x00ff);
+                        dati[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 5] = (byte)((_ram.nvr_prog.nvr[c].telecamere[i].flags & 0xff00) >> 8);
 
                         desc_ipc = MyGetBytes(_ram.nvr_prog.nvr[c].telecamere[i].descrizione, general.MAX_CARATTERI_DESC_IPC);
                         for (j = 0; j < general.MAX_CARATTERI_DESC_IPC; j++)
                         {
-                            b[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 6 + j] = desc_ipc[j];
+                            dati[c * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 6 + j] = desc_ipc[j];
                         }
                     }
                 }
                 // The buffer length and the transfer size are both MAX_NUM_STRUCT_NVR, so the
                 // entire block is written in one transfer.
-                if (write_d_d(b, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff) == 0)
+                if (write_d_d(dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff) == 0)
                 {
                     return true;
                 }
@@ -149,7 +149,7 @@ namespace Centrale6
             }
             else
             {
-                byte[] b = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
                 byte[] nome_nvr = new byte[general.MAX_CARATTERI_NOME_NVR];
                 byte[] sn_nvr = new byte[general.MAX_CARATTERI_SERIALE_NVR];
@@ -162,7 +162,7 @@ namespace Centrale6
 
                 // Reading first keeps the bytes of the other NVRs and events, including the 4
                 // leading bytes, as the panel has them. If this read fails, nothing is written.
-                if (read_d_d(ref b, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff) == 0)
+                if (read_d_d(ref dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff) == 0)
                 {
                     for (i = 0; i < general.MAX_NUM_ZONE_NVR; i++)
                     {
@@ -170,77 +170,77 @@ namespace Centrale6
                         // bound to other NVRs keep the bytes just read.
                         if (_ram.nvr_prog.nvr_prg_single_event[i].nvr == quale)
                         {
-                            b[i * general.MAX_NUM_DATI_SMART_EVENTI + 4] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento & 0x00ff);
-                            b[i * general.MAX_NUM_DATI_SMART_EVENTI + 5] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento & 0xff00) >> 8);
-                            b[i * general.MAX_NUM_DATI_SMART_EVENTI + 6] = _ram.nvr_prog.nvr_prg_single_event[i].evento.valore_evento;
-                            b[i * general.MAX_NUM_DATI_SMART_EVENTI + 7] = _ram.nvr_prog.nvr_prg_single_event[i].evento.id_telecamera;
+                            dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 4] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento & 0x00ff);
+                            dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 5] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento & 0xff00) >> 8);
+                            dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 6] = _ram.nvr_prog.nvr_prg_single_event[i].evento.valore_evento;
+                            dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 7] = _ram.nvr_prog.nvr_prg_single_event[i].evento.id_telecamera;
 
-                            b[i * general.MAX_NUM_DATI_SMART_EVENTI + 8] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].zona & 0x00ff);
-                            b[i * general.MAX_NUM_DATI_SMART_EVENTI + 9] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].zona & 0xff00) >> 8);
+                            dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 8] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].zona & 0x00ff);
+                            dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 9] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].zona & 0xff00) >> 8);
 
-                            b[i * general.MAX_NUM_DATI_SMART_EVENTI + 10] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].timer & 0x00ff);
-                            b[i * general.MAX_NUM_DATI_SMART_EVENTI + 11] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].timer & 0xff00) >> 8);
+                            dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 10] = (byte)(_ram.nvr_prog.nvr_prg_single_event[i].timer & 0x00ff);
+                            dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 11] = (byte)((_ram.nvr_prog.nvr_prg_single_event[i].timer & 0xff00) >> 8);
 
-                            b[i * general.MAX_NUM_DATI_SMART_EVENTI + 12] = _ram.nvr_prog.nvr_prg_single_event[i].nvr;
+                            dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 12] = _ram.nvr_prog.nvr_prg_single_event[i].nvr;
                         }
                     }
 
                     {
                         // quale indexes the nvr array directly here, so it must be below
                         // MAX_NUM_NVR.
-                        b[quale * general.MAX_NUM_DATI_NVR + offset] = _ram.nvr_prog.nvr[quale].enabled;
-                        b[quale * general.MAX_NUM_DATI_NVR + offset + 1] = _ram.nvr_prog.nvr[quale].spare;
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset] = _ram.nvr_prog.nvr[quale].enabled;
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset + 1] = _ram.nvr_prog.nvr[quale].spare;
 
-                        b[quale * general.MAX_NUM_DATI_NVR + offset + 2] = (byte)(_ram.nvr_prog.nvr[quale].ip & 0x000000ff);
-                        b[quale * general.MAX_NUM_DATI_NVR + offset + 3] = (byte)((_ram.nvr_prog.nvr[quale].ip & 0x0000ff00) >> 8);
-                        b[quale * general.MAX_NUM_DATI_NVR + offset + 4] = (byte)((_ram.nvr_prog.nvr[quale].ip & 0x00ff0000) >> 16);
-                        b[quale * general.MAX_NUM_DATI_NVR + offset + 5] = (byte)((_ram.nvr_prog.nvr[quale].ip & 0xff000000u) >> 24);
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset + 2] = (byte)(_ram.nvr_prog.nvr[quale].ip & 0x000000ff);
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset + 3] = (byte)((_ram.nvr_prog.nvr[quale].ip & 0x0000ff00) >> 8);
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset + 4] = (byte)((_ram.nvr_prog.nvr[quale].ip & 0x00ff0000) >> 16);
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset + 5] = (byte)((_ram.nvr_prog.nvr[quale].ip & 0xff000000u) >> 24);
 
-                        b[quale * general.MAX_NUM_DATI_NVR + offset + 6] = (byte)(_ram.nvr_prog.nvr[quale].porta_talmenex & 0x00ff);
-                        b[quale * general.MAX_NUM_DATI_NVR + offset + 7] = (byte)((_ram.nvr_prog.nvr[quale].porta_talmenex & 0xff00) >> 8);
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset + 6] = (byte)(_ram.nvr_prog.nvr[quale].porta_talmenex & 0x00ff);
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset + 7] = (byte)((_ram.nvr_prog.nvr[quale].porta_talmenex & 0xff00) >> 8);
 
-                        b[quale * general.MAX_NUM_DATI_NVR + offset + 8] = (byte)(_ram.nvr_prog.nvr[quale].porta_http & 0x00ff);
-                        b[quale * general.MAX_NUM_DATI_NVR + offset + 9] = (byte)((_ram.nvr_prog.nvr[quale].porta_http & 0xff00) >> 8);
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset + 8] = (byte)(_ram.nvr_prog.nvr[quale].porta_http & 0x00ff);
+                        dati[quale * general.MAX_NUM_DATI_NVR + offset + 9] = (byte)((_ram.nvr_prog.nvr[quale].porta_http & 0xff00) >> 8);
 
                         nome_nvr = MyGetBytes(_ram.nvr_prog.nvr[quale].nome, general.MAX_CARATTERI_NOME_NVR);
                         for (i = 0; i < general.MAX_CARATTERI_NOME_NVR; i++)
                         {
-                            b[quale * general.MAX_NUM_DATI_NVR + offset + 10 + i] = nome_nvr[i];
+                            dati[quale * general.MAX_NUM_DATI_NVR + offset + 10 + i] = nome_nvr[i];
                         }
 
                         sn_nvr = MyGetBytes(_ram.nvr_prog.nvr[quale].sn, general.MAX_CARATTERI_SERIALE_NVR);
                         for (i = 0; i < general.MAX_CARATTERI_SERIALE_NVR; i++)
                         {
-                            b[quale * general.MAX_NUM_DATI_NVR + nvr_off + i] = sn_nvr[i];
+                            dati[quale * general.MAX_NUM_DATI_NVR + nvr_off + i] = sn_nvr[i];
                         }
 
-                        b[quale * general.MAX_NUM_DATI_NVR + evt_off] = (byte)(_ram.nvr_prog.nvr[quale].secondi_keepalive & 0x00ff);
-                        b[quale * general.MAX_NUM_DATI_NVR + evt_off + 1] = (byte)((_ram.nvr_prog.nvr[quale].secondi_keepalive & 0xff00) >> 8);
+                        dati[quale * general.MAX_NUM_DATI_NVR + evt_off] = (byte)(_ram.nvr_prog.nvr[quale].secondi_keepalive & 0x00ff);
+                        dati[quale * general.MAX_NUM_DATI_NVR + evt_off + 1] = (byte)((_ram.nvr_prog.nvr[quale].secondi_keepalive & 0xff00) >> 8);
 
                         for (i = 0; i < general.MAX_NUM_ALARM_EVENT_PER_NVR; i++)
                         {
-                            b[quale * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2] = (byte)(_ram.nvr_prog.nvr[quale].alarms_events[i].tipo_evento & 0x00ff);
-                            b[quale * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3] = (byte)((_ram.nvr_prog.nvr[quale].alarms_events[i].tipo_evento & 0xff00) >> 8);
-                            b[quale * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4] = (byte)(_ram.nvr_prog.nvr[quale].alarms_events[i].valore_evento);
-                            b[quale * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5] = _ram.nvr_prog.nvr[quale].alarms_events[i].id_telecamera;
+                            dati[quale * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2] = (byte)(_ram.nvr_prog.nvr[quale].alarms_events[i].tipo_evento & 0x00ff);
+                            dati[quale * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3] = (byte)((_ram.nvr_prog.nvr[quale].alarms_events[i].tipo_evento & 0xff00) >> 8);
+                            dati[quale * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4] = (byte)(_ram.nvr_prog.nvr[quale].alarms_events[i].valore_evento);
+                            dati[quale * general.MAX_NUM_DATI_NVR + evt_off + i * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5] = _ram.nvr_prog.nvr[quale].alarms_events[i].id_telecamera;
                         }
 
                         for (i = 0; i < general.MAX_NUM_IPC_PER_NVR; i++)
                         {
-                            b[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR] = (byte)(_ram.nvr_prog.nvr[quale].telecamere[i].aree & 0x000000ff);
-                            b[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 1] = (byte)((_ram.nvr_prog.nvr[quale].telecamere[i].aree & 0x0000ff00) >> 8);
-                            b[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 2] = (byte)((_ram.nvr_prog.nvr[quale].telecamere[i].aree & 0x00ff0000) >> 16);
-                            b[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 3] = (byte)((_ram.nvr_prog.nvr[quale].telecamere[i].aree & 0xff000000u) >> 24);
+                            dati[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR] = (byte)(_ram.nvr_prog.nvr[quale].telecamere[i].aree & 0x000000ff);
+                            dati[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 1] = (byte)((_ram.nvr_prog.nvr[quale].telecamere[i].aree & 0x0000ff00) >> 8);
+                            dati[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 2] = (byte)((_ram.nvr_prog.nvr[quale].telecamere[i].aree & 0x00ff0000) >> 16);
+                            dati[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 3] = (byte)((_ram.nvr_prog.nvr[quale].telecamere[i].aree & 0xff000000u) >> 24);
 
-                            b[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 4] = (byte)(_ram.nvr_prog.nvr[quale].telecamere[i].flags & 0x00ff);
-                            b[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 5] = (byte)((_ram.nvr_prog.nvr[quale].telecamere[i].flags & 0xff00) >> 8);
+                            dati[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 4] = (byte)(_ram.nvr_prog.nvr[quale].telecamere[i].flags & 0x00ff);
+                            dati[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 5] = (byte)((_ram.nvr_prog.nvr[quale].telecamere[i].flags & 0xff00) >> 8);
 
                             desc_ipc = MyGetBytes(_ram.nvr_prog.nvr[quale].telecamere[i].descrizione, general.MAX_CARATTERI_DESC_IPC);
                             // offset is reused as the loop index in this inner loop. That is
                             // harmless only because no later line reads offset as the NVR base.
                             for (offset = 0; offset < general.MAX_CARATTERI_DESC_IPC; offset++)
                             {
-                                b[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 6 + offset] = desc_ipc[offset];
+                                dati[quale * general.MAX_NUM_DATI_NVR + out_off + i * general.MAX_NUM_DATI_TELECAMERA_NVR + 6 + offset] = desc_ipc[offset];
                             }
                         }
                     }
@@ -250,7 +250,7 @@ namespace Centrale6
                     return false;
                 }
 
-                if (write_d_d(b, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff) == 0)
+                if (write_d_d(dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff) == 0)
                 {
                     return true;
                 }
@@ -271,17 +271,17 @@ namespace Centrale6
         {
             if (quale == 0xffff)
             {
-                byte[] v = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
 
-                if (read_d_d(ref v, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, mappaRam.exf_video_trigger, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, 0xff) == 0)
+                if (read_d_d(ref dati, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, mappaRam.exf_video_trigger, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, 0xff) == 0)
                 {
                     for (int i = 0; i < general.MAX_NUM_ASSOCIAZIONI_VIDEOVERIFICA; i++)
                     {
                         // evento is little-endian: bytes 0x34 and 0x12 give 0x1234.
-                        _ram.videoverifica[i].evento = (ushort)(Convert.ToUInt16(v[i * general.MAX_NUM_DATI_VIDEOVERIFICA]) + (Convert.ToUInt16(v[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 1]) << 8));
-                        _ram.videoverifica[i].telecamera = v[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 2];
-                        _ram.videoverifica[i].nvr = v[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 3];
-                        _ram.videoverifica[i].on_off = v[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 4];
+                        _ram.videoverifica[i].evento = (ushort)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 1]) << 8));
+                        _ram.videoverifica[i].telecamera = dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 2];
+                        _ram.videoverifica[i].nvr = dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 3];
+                        _ram.videoverifica[i].on_off = dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 4];
                     }
                 }
                 else
@@ -291,14 +291,14 @@ namespace Centrale6
             }
             else
             {
-                byte[] v = new byte[general.MAX_NUM_DATI_VIDEOVERIFICA];
+                byte[] dati = new byte[general.MAX_NUM_DATI_VIDEOVERIFICA];
 
-                if (read_d_d(ref v, general.MAX_NUM_DATI_VIDEOVERIFICA, mappaRam.exf_video_trigger + quale * general.MAX_NUM_DATI_VIDEOVERIFICA, general.MAX_NUM_DATI_VIDEOVERIFICA, 0xff) == 0)
+                if (read_d_d(ref dati, general.MAX_NUM_DATI_VIDEOVERIFICA, mappaRam.exf_video_trigger + quale * general.MAX_NUM_DATI_VIDEOVERIFICA, general.MAX_NUM_DATI_VIDEOVERIFICA, 0xff) == 0)
                 {
-                    _ram.videoverifica[quale].evento = (ushort)(Convert.ToUInt16(v[0]) + (Convert.ToUInt16(v[1]) << 8));
-                    _ram.videoverifica[quale].telecamera = v[2];
-                    _ram.videoverifica[quale].nvr = v[3];
-                    _ram.videoverifica[quale].on_off = v[4];
+                    _ram.videoverifica[quale].evento = (ushort)(Convert.ToUInt16(dati[0]) + (Convert.ToUInt16(dati[1]) << 8));
+                    _ram.videoverifica[quale].telecamera = dati[2];
+                    _ram.videoverifica[quale].nvr = dati[3];
+                    _ram.videoverifica[quale].on_off = dati[4];
                 }
                 else
                 {
@@ -319,18 +319,18 @@ namespace Centrale6
 
             if (quale == 0xffff)
             {
-                byte[] b = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
 
                 for (i = 0; i < general.MAX_NUM_ASSOCIAZIONI_VIDEOVERIFICA; i++)
                 {
-                    b[i * general.MAX_NUM_DATI_VIDEOVERIFICA] = (byte)(_ram.videoverifica[i].evento & 0x00ff);
-                    b[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 1] = (byte)((_ram.videoverifica[i].evento & 0xff00) >> 8);
-                    b[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 2] = _ram.videoverifica[i].telecamera;
-                    b[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 3] = _ram.videoverifica[i].nvr;
-                    b[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 4] = _ram.videoverifica[i].on_off;
+                    dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA] = (byte)(_ram.videoverifica[i].evento & 0x00ff);
+                    dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 1] = (byte)((_ram.videoverifica[i].evento & 0xff00) >> 8);
+                    dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 2] = _ram.videoverifica[i].telecamera;
+                    dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 3] = _ram.videoverifica[i].nvr;
+                    dati[i * general.MAX_NUM_DATI_VIDEOVERIFICA + 4] = _ram.videoverifica[i].on_off;
                 }
 
-                if (write_d_d(b, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, mappaRam.exf_video_trigger, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, 0xff) == 0)
+                if (write_d_d(dati, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, mappaRam.exf_video_trigger, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, 0xff) == 0)
                 {
                     return true;
                 }
@@ -342,15 +342,15 @@ namespace Centrale6
             }
             else
             {
-                byte[] b = new byte[general.MAX_NUM_DATI_VIDEOVERIFICA];
+                byte[] dati = new byte[general.MAX_NUM_DATI_VIDEOVERIFICA];
 
-                b[0] = (byte)(_ram.videoverifica[quale].evento & 0x00ff);
-                b[1] = (byte)((_ram.videoverifica[quale].evento & 0xff00) >> 8);
-                b[2] = _ram.videoverifica[quale].telecamera;
-                b[3] = _ram.videoverifica[quale].nvr;
-                b[4] = _ram.videoverifica[quale].on_off;
+                dati[0] = (byte)(_ram.videoverifica[quale].evento & 0x00ff);
+                dati[1] = (byte)((_ram.videoverifica[quale].evento & 0xff00) >> 8);
+                dati[2] = _ram.videoverifica[quale].telecamera;
+                dati[3] = _ram.videoverifica[quale].nvr;
+                dati[4] = _ram.videoverifica[quale].on_off;
 
-                if (write_d_d(b, general.MAX_NUM_DATI_VIDEOVERIFICA, mappaRam.exf_video_trigger + quale * general.MAX_NUM_DATI_VIDEOVERIFICA, general.MAX_NUM_DATI_VIDEOVERIFICA, 0xff) == 0)
+                if (write_d_d(dati, general.MAX_NUM_DATI_VIDEOVERIFICA, mappaRam.exf_video_trigger + quale * general.MAX_NUM_DATI_VIDEOVERIFICA, general.MAX_NUM_DATI_VIDEOVERIFICA, 0xff) == 0)
                 {
                     return true;
                 }
