@@ -416,9 +416,9 @@ namespace Centrale6
             // leggo tutti i codici
             if (quale == 65535)
             {
-                byte[] b1 = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
+                byte[] dati_local = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
 
-                peppe = read_d_d(b1, mappaRam.MAX_NUM_STRUCT_CODICI, mappaRam.exf_prg_codici, mappaRam.MAX_NUM_STRUCT_CODICI, 255, 0, PortaSeriale);
+                peppe = read_d_d(dati_local, mappaRam.MAX_NUM_STRUCT_CODICI, mappaRam.exf_prg_codici, mappaRam.MAX_NUM_STRUCT_CODICI, 255, 0, PortaSeriale);
                 if (peppe == 0)
                 {
 
@@ -427,42 +427,42 @@ namespace Centrale6
                         // Each record is MAX_NUM_DATI_CODICI bytes long and starts at idx times
                         // that size. Within a record, areas is 4 bytes little-endian at 0 and
                         // menu_abilitati is 2 bytes at 4. The key entries follow from offset 6.
-                        _ram.Codici[idx].aree = b1[idx*general.MAX_NUM_DATI_CODICI+0] + ((uint)b1[idx*general.MAX_NUM_DATI_CODICI+1] << 8) + ((uint)b1[idx*general.MAX_NUM_DATI_CODICI+2] << 16) + ((uint)b1[idx*general.MAX_NUM_DATI_CODICI+3] << 24);
-                        _ram.Codici[idx].menu_abilitati = (ushort)(b1[idx * general.MAX_NUM_DATI_CODICI + 4] + ((ushort)b1[idx * general.MAX_NUM_DATI_CODICI + 5] << 8));
+                        _ram.Codici[idx].aree = dati_local[idx*general.MAX_NUM_DATI_CODICI+0] + ((uint)dati_local[idx*general.MAX_NUM_DATI_CODICI+1] << 8) + ((uint)dati_local[idx*general.MAX_NUM_DATI_CODICI+2] << 16) + ((uint)dati_local[idx*general.MAX_NUM_DATI_CODICI+3] << 24);
+                        _ram.Codici[idx].menu_abilitati = (ushort)(dati_local[idx * general.MAX_NUM_DATI_CODICI + 4] + ((ushort)dati_local[idx * general.MAX_NUM_DATI_CODICI + 5] << 8));
                         z = 6;
                         for (byte j = 0; j < general.MAX_TASTI_FUNZIONE; j++)
                         {
                             // Each key entry takes 4 bytes. tipo is at +0, +1 is skipped, and the
                             // little-endian parametro is at +2. The parsing depends on this
                             // spacing matching the panel.
-                            _ram.Codici[idx].tasti_funzione[j].tipo = b1[idx * general.MAX_NUM_DATI_CODICI + z];
+                            _ram.Codici[idx].tasti_funzione[j].tipo = dati_local[idx * general.MAX_NUM_DATI_CODICI + z];
                             z = z + 2;
-                            _ram.Codici[idx].tasti_funzione[j].parametro = (ushort)(b1[idx * general.MAX_NUM_DATI_CODICI + z] + ((ushort)b1[idx * general.MAX_NUM_DATI_CODICI + z + 1] << 8));
+                            _ram.Codici[idx].tasti_funzione[j].parametro = (ushort)(dati_local[idx * general.MAX_NUM_DATI_CODICI + z] + ((ushort)dati_local[idx * general.MAX_NUM_DATI_CODICI + z + 1] << 8));
                             z = z + 2;
                         }
 
                         for (byte j = 0; j < general.MAX_TASTI_GENERICI; j++)
                         {
-                            _ram.Codici[idx].tasti_generici[j].tipo = b1[idx*general.MAX_NUM_DATI_CODICI+z];
+                            _ram.Codici[idx].tasti_generici[j].tipo = dati_local[idx*general.MAX_NUM_DATI_CODICI+z];
                             z = z + 2;
-                            _ram.Codici[idx].tasti_generici[j].parametro = (ushort)(b1[idx*general.MAX_NUM_DATI_CODICI+z] + ((ushort)b1[idx*general.MAX_NUM_DATI_CODICI + z + 1] << 8));
+                            _ram.Codici[idx].tasti_generici[j].parametro = (ushort)(dati_local[idx*general.MAX_NUM_DATI_CODICI+z] + ((ushort)dati_local[idx*general.MAX_NUM_DATI_CODICI + z + 1] << 8));
                             z = z + 2;
                         }
                         
                         // After the keys come one byte each for the options and the timer, then
                         // one byte for each output mask, then the user code type.
-                        _ram.Codici[idx].opzioni.byte_opzioni = b1[idx*general.MAX_NUM_DATI_CODICI+z];
+                        _ram.Codici[idx].opzioni.byte_opzioni = dati_local[idx*general.MAX_NUM_DATI_CODICI+z];
                         z = z + 1;
-                        _ram.Codici[idx].timer = b1[idx*general.MAX_NUM_DATI_CODICI+z];
+                        _ram.Codici[idx].timer = dati_local[idx*general.MAX_NUM_DATI_CODICI+z];
                         z = z + 1;
 
                         for (byte j = 0; j < general.MAX_NUM_MASK_USCITE; j++)
                         {
-                            _ram.Codici[idx].out_enable[j] = b1[idx*general.MAX_NUM_DATI_CODICI+z];
+                            _ram.Codici[idx].out_enable[j] = dati_local[idx*general.MAX_NUM_DATI_CODICI+z];
                             z = z + 1;
                         }
 
-                        _ram.Codici[idx].tipo_cod_utente = b1[idx*general.MAX_NUM_DATI_CODICI+z];
+                        _ram.Codici[idx].tipo_cod_utente = dati_local[idx*general.MAX_NUM_DATI_CODICI+z];
                     }
 
                 }
