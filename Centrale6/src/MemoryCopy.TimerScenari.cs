@@ -469,26 +469,26 @@ namespace Centrale6
         /// </summary>
         public bool LeggiScenariUsciteDimming(ref general.Tag_RAM_Globale _ram)
         {
-            bool b1;
+            bool ret;
 
-            b1 = true;
+            ret = true;
             string firmware1 = _Firmware.Substring(0, 3);
             switch (firmware1)
             {
                 case "4.0":
                 case "5.0":
                     {
-                        b1 = LeggiScenariUsciteDimming_40(ref _ram);
+                        ret = LeggiScenariUsciteDimming_40(ref _ram);
                         break;
                     }
                 default:
                     {
-                        b1 = LeggiScenariUsciteDimming_40(ref _ram);
+                        ret = LeggiScenariUsciteDimming_40(ref _ram);
                         break;
                     }
             }
 
-            return b1;
+            return ret;
         }
 
         /// <summary>
@@ -556,26 +556,26 @@ namespace Centrale6
 
         public bool ScriviScenariUsciteDimming(ref general.Tag_RAM_Globale _ram)
         {
-            bool b1;
+            bool ret;
 
-            b1 = true;
+            ret = true;
             string firmware1 = _Firmware.Substring(0, 3);
             switch (firmware1)
             {
                 case "4.0":
                 case "5.0":
                     {
-                        b1 = ScriviScenariUsciteDimming_40(ref _ram);
+                        ret = ScriviScenariUsciteDimming_40(ref _ram);
                         break;
                     }
                 default:
                     {
-                        b1 = ScriviScenariUsciteDimming_40(ref _ram);
+                        ret = ScriviScenariUsciteDimming_40(ref _ram);
                         break;
                     }
             }
 
-            return b1;
+            return ret;
         }
 
         /// <summary>
@@ -704,7 +704,7 @@ namespace Centrale6
         /// </summary>
         public bool LeggiEventi(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            bool b1;
+            bool ret;
 
             string firmware1 = _Firmware.Substring(0, 3);
             switch (firmware1)
@@ -712,16 +712,16 @@ namespace Centrale6
                 case "4.0":
                 case "5.0":
                     {
-                        b1 = LeggiEventi_40(ref _ram, quale);
+                        ret = LeggiEventi_40(ref _ram, quale);
                         break;
                     }
                 default:
                     {
-                        b1 = LeggiEventi_40(ref _ram, quale);
+                        ret = LeggiEventi_40(ref _ram, quale);
                         break;
                     }
             }
-            return b1;
+            return ret;
         }
 
 
