@@ -91,17 +91,17 @@ namespace Centrale6
 		{
 			// Only the text after the last dot counts. A name with no dot is taken whole, and an
 			// unknown extension falls through to BMP.
-			string[] array = FileName.Split(new char[1]
+			string[] parti = FileName.Split(new char[1]
 			{
 				'.'
 			});
-			string text = "";
-			if (array.Length != 0)
+			string estensione = "";
+			if (parti.Length != 0)
 			{
-				text = array[array.Length - 1];
+				estensione = parti[parti.Length - 1];
 			}
 			MemoryStream memoryStream = new MemoryStream();
-			switch (text.ToUpper())
+			switch (estensione.ToUpper())
 			{
 			case "GIF":
 				imageIn.Save(memoryStream, ImageFormat.Gif);
@@ -210,18 +210,18 @@ namespace Centrale6
 		public static void DownLoadIconMaps(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, IxraVex.frmMain MyMainForm)
 		{
 			string path = DatiGlobali.path_data_lan + "\\SDCard";
-			string text = "";
+			string nomeFile = "";
 			if (DatiGlobali.CommSettings[6].TipoComm == 4)
 			{
 				// The cloud path replaces "/img/maps/custom" with "/mnt/card/maps", the folder on
 				// the panel's memory card.
-				text = Download_Cloud(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, DatiGlobali.CommSettings[6]);
-				if (text != "")
+				nomeFile = Download_Cloud(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, DatiGlobali.CommSettings[6]);
+				if (nomeFile != "")
 				{
 					_ram.Map[indice].Img = image;
-					using (FileStream fileStream = new FileStream(path + "\\" + text, FileMode.Open, FileAccess.Read))
+					using (FileStream fileStream = new FileStream(path + "\\" + nomeFile, FileMode.Open, FileAccess.Read))
 					{
-						string extension = Path.GetExtension(text);
+						string extension = Path.GetExtension(nomeFile);
 						// The extension arrives with its dot, e.g. ".png"; imageToByteArray_Ext
 						// keeps only the text after the last dot, so ".png" becomes "png" and the
 						// image is saved as PNG.
@@ -230,22 +230,22 @@ namespace Centrale6
 					}
 					// The temporary local copy is deleted only after the stream is closed, because
 					// an open FileStream keeps the file locked.
-					File.Delete(path + "\\" + text);
+					File.Delete(path + "\\" + nomeFile);
 				}
 			}
 			else
 			{
-				text = Download(path, image.Replace("img/maps/custom", "/mnt/card/maps"), DatiGlobali, MyMainForm);
-				if (text != "")
+				nomeFile = Download(path, image.Replace("img/maps/custom", "/mnt/card/maps"), DatiGlobali, MyMainForm);
+				if (nomeFile != "")
 				{
 					_ram.Map[indice].Img = image;
-					using (FileStream fileStream2 = new FileStream(path + "\\" + text, FileMode.Open, FileAccess.Read))
+					using (FileStream fileStream2 = new FileStream(path + "\\" + nomeFile, FileMode.Open, FileAccess.Read))
 					{
-						string extension2 = Path.GetExtension(text);
+						string extension2 = Path.GetExtension(nomeFile);
 						_ram.Map[indice].File = imageToByteArray_Ext(Image.FromStream(fileStream2), extension2);
 						fileStream2.Close();
 					}
-					File.Delete(path + "\\" + text);
+					File.Delete(path + "\\" + nomeFile);
 				}
 			}
 		}
@@ -253,18 +253,18 @@ namespace Centrale6
 		public static void DownLoadIconMapsObject(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, IxraVex.frmMain MyMainForm)
 		{
 			string path = DatiGlobali.path_data_lan + "\\SDCard";
-			string text = "";
-			text = ((DatiGlobali.CommSettings[6].TipoComm != 4) ? Download(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, MyMainForm) : Download_Cloud(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, DatiGlobali.CommSettings[6]));
-			if (text != "")
+			string nomeFile = "";
+			nomeFile = ((DatiGlobali.CommSettings[6].TipoComm != 4) ? Download(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, MyMainForm) : Download_Cloud(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, DatiGlobali.CommSettings[6]));
+			if (nomeFile != "")
 			{
 				_ram.MapObject[indice].Img = image;
-				using (FileStream fileStream = new FileStream(path + "\\" + text, FileMode.Open, FileAccess.Read))
+				using (FileStream fileStream = new FileStream(path + "\\" + nomeFile, FileMode.Open, FileAccess.Read))
 				{
-					string extension = Path.GetExtension(text);
+					string extension = Path.GetExtension(nomeFile);
 					_ram.MapObject[indice].File = imageToByteArray_Ext(Image.FromStream(fileStream), extension);
 					fileStream.Close();
 				}
-				File.Delete(path + "\\" + text);
+				File.Delete(path + "\\" + nomeFile);
 			}
 		}
 
@@ -375,17 +375,17 @@ namespace Centrale6
 		public static void DownLoadIconMapsObject1(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, IxraVex.frmMain MyMainForm)
 		{
 			string path = DatiGlobali.path_data_lan + "\\SDCard";
-			string text = "";
-			text = ((DatiGlobali.CommSettings[6].TipoComm != 4) ? Download(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, MyMainForm) : Download_Cloud(path, image.Replace("img/maps/custom", "/mnt/card/maps"), DatiGlobali, DatiGlobali.CommSettings[6]));
-			if (text != "")
+			string nomeFile = "";
+			nomeFile = ((DatiGlobali.CommSettings[6].TipoComm != 4) ? Download(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, MyMainForm) : Download_Cloud(path, image.Replace("img/maps/custom", "/mnt/card/maps"), DatiGlobali, DatiGlobali.CommSettings[6]));
+			if (nomeFile != "")
 			{
-				using (FileStream fileStream = new FileStream(path + "\\" + text, FileMode.Open, FileAccess.Read))
+				using (FileStream fileStream = new FileStream(path + "\\" + nomeFile, FileMode.Open, FileAccess.Read))
 				{
-					string extension = Path.GetExtension(text);
+					string extension = Path.GetExtension(nomeFile);
 					_ram.MapObject[indice].File = imageToByteArray_Ext(Image.FromStream(fileStream), extension);
 					fileStream.Close();
 				}
-				File.Delete(path + "\\" + text);
+				File.Delete(path + "\\" + nomeFile);
 			}
 		}
 
@@ -462,13 +462,13 @@ namespace Centrale6
 		public static void DownLoadIconMapsObject1_SLAN(globaldef.globaldatatype DatiGlobali, ref Tag_RAM_Globale _ram, string IPAddress, string UserName, string Password, int indice, string image, byte IDStato, string Tipo, IxraVex.frmMain MyMainForm)
 		{
 			string path = DatiGlobali.path_data_lan + "\\SDCard";
-			string text = "";
-			text = ((DatiGlobali.CommSettings[6].TipoComm != 4) ? Download(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, MyMainForm) : Download_Cloud(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, DatiGlobali.CommSettings[6]));
-			if (!(text != ""))
+			string nomeFile = "";
+			nomeFile = ((DatiGlobali.CommSettings[6].TipoComm != 4) ? Download(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, MyMainForm) : Download_Cloud(path, image.Replace("/img/maps/custom", "/mnt/card/maps"), DatiGlobali, DatiGlobali.CommSettings[6]));
+			if (!(nomeFile != ""))
 			{
 				return;
 			}
-			using (FileStream fileStream = new FileStream(path + "\\" + text, FileMode.Open, FileAccess.Read))
+			using (FileStream fileStream = new FileStream(path + "\\" + nomeFile, FileMode.Open, FileAccess.Read))
 			{
 				// IDStato is the position of the image inside the '|'-separated Img list.
 				// Positions 0 to 9 fill File to File10, and any higher position is downloaded and
@@ -479,44 +479,44 @@ namespace Centrale6
 					// The whole file name is passed rather than the extension. This works because
 					// imageToByteArray_Ext keeps only the last dot-separated part, so "door.jpg"
 					// becomes "jpg".
-					_ram.MapObject[indice].File = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+					_ram.MapObject[indice].File = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					break;
 				case 1:
-					_ram.MapObject[indice].File2 = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+					_ram.MapObject[indice].File2 = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					break;
 				case 2:
-					_ram.MapObject[indice].File3 = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+					_ram.MapObject[indice].File3 = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					break;
 				case 3:
 					// For types 1, 3, 8 and 9 the fourth image slot is left unchanged, although
 					// the file is still downloaded and deleted.
 					if (Tipo != "1" && Tipo != "3" && Tipo != "8" && Tipo != "9")
 					{
-						_ram.MapObject[indice].File4 = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+						_ram.MapObject[indice].File4 = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					}
 					break;
 				case 4:
-					_ram.MapObject[indice].File5 = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+					_ram.MapObject[indice].File5 = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					break;
 				case 5:
-					_ram.MapObject[indice].File6 = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+					_ram.MapObject[indice].File6 = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					break;
 				case 6:
-					_ram.MapObject[indice].File7 = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+					_ram.MapObject[indice].File7 = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					break;
 				case 7:
-					_ram.MapObject[indice].File8 = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+					_ram.MapObject[indice].File8 = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					break;
 				case 8:
-					_ram.MapObject[indice].File9 = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+					_ram.MapObject[indice].File9 = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					break;
 				case 9:
-					_ram.MapObject[indice].File10 = imageToByteArray_Ext(Image.FromStream(fileStream), text);
+					_ram.MapObject[indice].File10 = imageToByteArray_Ext(Image.FromStream(fileStream), nomeFile);
 					break;
 				}
 				fileStream.Close();
 			}
-			File.Delete(path + "\\" + text);
+			File.Delete(path + "\\" + nomeFile);
 		}
 
 		public static string Download(string PathFileLocale, string PathFileRemoto, globaldef.globaldatatype DatiGlobali, IxraVex.frmMain MyMainForm)
@@ -562,28 +562,28 @@ namespace Centrale6
 			{
 				MyCloud_FTP myCloud_FTP = new MyCloud_FTP();
 				personalSettings personalSettings = new personalSettings();
-				string[] array = fileName.Split(new string[1]
+				string[] parti = fileName.Split(new string[1]
 				{
 					"/"
 				}, StringSplitOptions.None);
-				string text = "";
-				for (int i = 0; i < array.Length - 1; i++)
+				string cartella = "";
+				for (int i = 0; i < parti.Length - 1; i++)
 				{
-					text += array[i];
-					text += "/";
+					cartella += parti[i];
+					cartella += "/";
 				}
-				// If the name contains no "/", text is empty here and Substring throws. The catch
+				// If the name contains no "/", cartella is empty here and Substring throws. The catch
 				// then returns "", which callers treat as a failed download.
-				text = text.Substring(0, text.Length - 1);
+				cartella = cartella.Substring(0, cartella.Length - 1);
 				string[] val = new string[1]
 				{
-					text + "/" + array[array.Length - 1]
+					cartella + "/" + parti[parti.Length - 1]
 				};
 				myCloud_FTP.FtpDownloadFile(personalSettings.prime_Url_Data_Cloud, _DatiSeriale.IDCentraleCloud, _DatiGlobali.ClientIDCloud, _DatiGlobali.TokenCloud[_DatiSeriale.UserNameCloud], val, filePath);
 				GC.Collect();
 				// Only the last path segment is returned, e.g. "/mnt/card/maps/a.png" gives
 				// "a.png". Callers join it to filePath themselves.
-				return array[array.Length - 1];
+				return parti[parti.Length - 1];
 			}
 			catch (Exception)
 			{
