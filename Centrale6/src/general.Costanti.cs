@@ -18,11 +18,11 @@ namespace Centrale6
         public const byte RAM_EEPROM = 0xFF;
         /// <summary>Device number for the delayed EEPROM write (Comm.ScriviParametriCentrale_40 writes eep_options with 0xFF).</summary>
         public const byte RAM_WITH_DELAY = 0xFF;
-        /// <summary>Peripheral number of the panel itself (Comm.C6 reads exf_video_trigger with 0).</summary>
+        /// <summary>Peripheral number of the panel itself (Comm.LeggiVideoverifica reads exf_video_trigger with 0).</summary>
         public const byte device_i2c_ExtInDevAddress = 0;
         /// <summary>Bit of options byte 7 mirrored by Opzioni bit 59 (MemoryCopy.ScriviParametriCentraleCodici: opzioni[7] bit 3).</summary>
         public const byte OPTION_NVROUT_MAP = 3;
-        /// <summary>Length of one terminal description (Comm4 reads them 16 bytes apart).</summary>
+        /// <summary>Length of one terminal description (Comm.LeggiTerminali_50 reads them 16 bytes apart).</summary>
         public const byte MAX_NUM_DESCRIZIONI = 16;
         /// <summary>Length of one device record of a radio receiver (Comm.ArruolamentoManuale allocates 65 bytes).</summary>
         public const byte LUNGHEZZA_MESSAGGIO_DISPOSITIVO = 65;
