@@ -46,8 +46,7 @@ namespace Centrale6
             FbConnection fbConnection = new FbConnection();
             // The connection is opened through the shared helper and closed at the end of this
             // block. Every Eliminazione call below reuses this same open connection.
-            bool flag = myLib.general.ApriChiudiConnessione(ref fbConnection, "", "", nomedata, true);
-            if (flag)
+            if (myLib.general.ApriChiudiConnessione(ref fbConnection, "", "", nomedata, true))
             {
                 //pulisco tabelle
                 Eliminazione(Seriale, "CLIENTI", fbConnection);
@@ -166,8 +165,7 @@ namespace Centrale6
             {
                 // The transaction stays null if BeginTransaction itself throws, so Rollback is
                 // only tried when a transaction actually started.
-                bool flag = sqltrans != null;
-                if (flag)
+                if (sqltrans != null)
                 {
                     sqltrans.Rollback();
                 }
@@ -187,8 +185,7 @@ namespace Centrale6
         {
             personalSettings personalSettings = new personalSettings();
             FbConnection fbConnection = new FbConnection();
-            bool flag = myLib.general.ApriChiudiConnessione(ref fbConnection, "", "", nomedata, true);
-            if (flag)
+            if (myLib.general.ApriChiudiConnessione(ref fbConnection, "", "", nomedata, true))
             {
                 // This keeps the serial as it was before SaveCliente runs. Every Save method gets
                 // both this value and the serial that SaveCliente returns, so each one can tell

@@ -472,8 +472,7 @@ namespace Centrale6
             bool ret;
 
             ret = true;
-            string firmware1 = _Firmware.Substring(0, 3);
-            switch (firmware1)
+            switch (_Firmware.Substring(0, 3))
             {
                 case "4.0":
                 case "5.0":
@@ -559,8 +558,7 @@ namespace Centrale6
             bool ret;
 
             ret = true;
-            string firmware1 = _Firmware.Substring(0, 3);
-            switch (firmware1)
+            switch (_Firmware.Substring(0, 3))
             {
                 case "4.0":
                 case "5.0":
@@ -706,8 +704,7 @@ namespace Centrale6
         {
             bool ret;
 
-            string firmware1 = _Firmware.Substring(0, 3);
-            switch (firmware1)
+            switch (_Firmware.Substring(0, 3))
             {
                 case "4.0":
                 case "5.0":
