@@ -147,12 +147,12 @@ namespace Centrale6
             esitoSondeNtc = 0xFF;
             esitoDimmer = 0xFF;
             int j = 0;
-            byte[] datiTerminali = new byte[(int)(general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI)];
-            byte[] descrizioniTerminali = new byte[(int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16];
-            byte[] datiZone = new byte[(int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * general.MAX_NUM_DATI_ZONE];
-            byte[] datiUscite = new byte[(int)general.MAX_NUM_USCITE_FISSE * 2];
-            byte[] descrizioniUscite = new byte[(int)(general.MAX_NUM_USCITE_FISSE * 16)];
-            byte[] contactId = new byte[(int)general.MAX_NUM_TERMINALI_FISICI * 4];
+            byte[] datiTerminali = new byte[general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI];
+            byte[] descrizioniTerminali = new byte[(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16];
+            byte[] datiZone = new byte[(general.MAX_NUM_TERMINALI_LOGICI * 2) * general.MAX_NUM_DATI_ZONE];
+            byte[] datiUscite = new byte[general.MAX_NUM_USCITE_FISSE * 2];
+            byte[] descrizioniUscite = new byte[general.MAX_NUM_USCITE_FISSE * 16];
+            byte[] contactId = new byte[general.MAX_NUM_TERMINALI_FISICI * 4];
             byte[] altreOpzioniUscite = null;
             byte[] opzioniZone = new byte[general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING];
             byte[] iconeUsciteOn = null;
@@ -164,28 +164,28 @@ namespace Centrale6
             byte[] descrizione = new byte[16];
             for (j = 0; j < general.MAX_NUM_TERMINALI_LOGICI; j++)
             {
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI] = _ram.Terminali[j].soglie[0];
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 1] = _ram.Terminali[j].soglie[1];
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 2] = _ram.Terminali[j].soglie[2];
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 3] = _ram.Terminali[j].soglie[3];
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 4] = _ram.Terminali[j].soglie[4];
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 5] = _ram.Terminali[j].bilanciamento;
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI] = _ram.Terminali[j].soglie[0];
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 1] = _ram.Terminali[j].soglie[1];
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 2] = _ram.Terminali[j].soglie[2];
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 3] = _ram.Terminali[j].soglie[3];
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 4] = _ram.Terminali[j].soglie[4];
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 5] = _ram.Terminali[j].bilanciamento;
 
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 6] = _ram.Terminali[j].livelli_1;
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 7] = _ram.Terminali[j].livelli_2;
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 8] = _ram.Terminali[j].livelli_3;
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 6] = _ram.Terminali[j].livelli_1;
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 7] = _ram.Terminali[j].livelli_2;
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 8] = _ram.Terminali[j].livelli_3;
                 // A monostable time of 128 is written as 0. Every other value is written
                 // unchanged. Zone sensitivity and fixed-output times follow the same rule.
-                if ((int)_ram.Terminali[j].tempo_mono == 128)
+                if (_ram.Terminali[j].tempo_mono == 128)
                 {
-                    datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 9] = 0;
+                    datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 9] = 0;
                 }
                 else
                 {
-                    datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 9] = _ram.Terminali[j].tempo_mono;
+                    datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 9] = _ram.Terminali[j].tempo_mono;
                 }
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 10] = _ram.Terminali[j].opt_out.opzioni;
-                datiTerminali[j * (int)general.MAX_NUM_DATI_TERMINALI + 11] = _ram.Terminali[j].tipo_term;
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 10] = _ram.Terminali[j].opt_out.opzioni;
+                datiTerminali[j * general.MAX_NUM_DATI_TERMINALI + 11] = _ram.Terminali[j].tipo_term;
                 // tempo_mono_300 is held in 50 ms units and the panel expects 5 ms units, so it is
                 // multiplied by 10. For example, 30 (1.5 s) becomes 300, stored little-endian as
                 // 0x2C, 0x01, 0x00, 0x00. Convert.ToByte throws on nothing here, because each byte
@@ -218,47 +218,47 @@ namespace Centrale6
             j = 0;
             // Zones and logical descriptions run over twice the logical terminal count. descrizioniTerminali,
             // datiZone and the first part of opzioniZone are all sized for that.
-            while (j < (int)(general.MAX_NUM_TERMINALI_LOGICI * 2))
+            while (j < general.MAX_NUM_TERMINALI_LOGICI * 2)
             {
                 // Descriptions are padded to 16 characters. Only the first 16 bytes from
                 // MyGetBytes are copied, so longer text is cut off. MyGetBytes must return at
                 // least 16 bytes.
                 descrizione = MyGetBytes(_ram.Descrizioni.logici[j].descrizione.PadRight(16, ' '));
                 byte carattere = 0;
-                while ((int)carattere < 16)
+                while (carattere < 16)
                 {
-                    descrizioniTerminali[j * 16 + (int)carattere] = descrizione[(int)carattere];
+                    descrizioniTerminali[j * 16 + carattere] = descrizione[carattere];
                     carattere += 1;
                 }
                 // Aree is a 32-bit area mask stored little-endian in the first four bytes of each
                 // zone record.
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE] = (byte)(_ram.Zone[j].Aree & 255U);
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 1] = (byte)((_ram.Zone[j].Aree & 65280U) >> 8);
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 2] = (byte)((_ram.Zone[j].Aree & 16711680U) >> 16);
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 3] = (byte)((_ram.Zone[j].Aree & 4278190080U) >> 24);
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 4] = _ram.Zone[j].tipo_zona;
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 5] = _ram.Zone[j].opzioni;
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 6] = _ram.Zone[j].opzioni1;
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 7] = _ram.Zone[j].cicli;
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 8] = _ram.Zone[j].durata;
-                if ((int)_ram.Zone[j].sensibilita == 128)
+                datiZone[j * general.MAX_NUM_DATI_ZONE] = (byte)(_ram.Zone[j].Aree & 255U);
+                datiZone[j * general.MAX_NUM_DATI_ZONE + 1] = (byte)((_ram.Zone[j].Aree & 65280U) >> 8);
+                datiZone[j * general.MAX_NUM_DATI_ZONE + 2] = (byte)((_ram.Zone[j].Aree & 16711680U) >> 16);
+                datiZone[j * general.MAX_NUM_DATI_ZONE + 3] = (byte)((_ram.Zone[j].Aree & 4278190080U) >> 24);
+                datiZone[j * general.MAX_NUM_DATI_ZONE + 4] = _ram.Zone[j].tipo_zona;
+                datiZone[j * general.MAX_NUM_DATI_ZONE + 5] = _ram.Zone[j].opzioni;
+                datiZone[j * general.MAX_NUM_DATI_ZONE + 6] = _ram.Zone[j].opzioni1;
+                datiZone[j * general.MAX_NUM_DATI_ZONE + 7] = _ram.Zone[j].cicli;
+                datiZone[j * general.MAX_NUM_DATI_ZONE + 8] = _ram.Zone[j].durata;
+                if (_ram.Zone[j].sensibilita == 128)
                 {
-                    datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 9] = 0;
+                    datiZone[j * general.MAX_NUM_DATI_ZONE + 9] = 0;
                 }
                 else
                 {
-                    datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 9] = _ram.Zone[j].sensibilita;
+                    datiZone[j * general.MAX_NUM_DATI_ZONE + 9] = _ram.Zone[j].sensibilita;
                 }
-                datiZone[j * (int)general.MAX_NUM_DATI_ZONE + 10] = _ram.Zone[j].impulsi;
+                datiZone[j * general.MAX_NUM_DATI_ZONE + 10] = _ram.Zone[j].impulsi;
                 // opzioni2 goes into a separate block written to exf_opt_zone_1. It is not part of
                 // the zone record.
                 opzioniZone[j] = _ram.Zone[j].opzioni2;
                 j++;
             }
             j = 0;
-            while (j < (int)general.MAX_NUM_USCITE_FISSE)
+            while (j < general.MAX_NUM_USCITE_FISSE)
             {
-                if ((int)_ram.Uscite[j].tempo_mono == 128)
+                if (_ram.Uscite[j].tempo_mono == 128)
                 {
                     datiUscite[j * 2] = 0;
                 }
@@ -269,12 +269,12 @@ namespace Centrale6
                 datiUscite[j * 2 + 1] = _ram.Uscite[j].opt_out.opzioni;
                 descrizione = MyGetBytes(_ram.Descrizioni.uscitefisse[j].descrizione.PadRight(16, ' '));
                 byte carattere = 0;
-                while ((int)carattere < 16)
+                while (carattere < 16)
                 {
-                    descrizioniUscite[(int)(j * 16 + carattere)] = descrizione[(int)carattere];
+                    descrizioniUscite[j * 16 + carattere] = descrizione[carattere];
                     carattere += 1;
                 }
-                appo = _ram.Uscite[(int)j].tempo_mono_300 * 10; //'Dal loro valore in 50ms a quello reale in 5 ms
+                appo = _ram.Uscite[j].tempo_mono_300 * 10; //'Dal loro valore in 50ms a quello reale in 5 ms
                 // Monostable times of the fixed outputs follow the logical terminals in the same
                 // 4-byte block, so output j sits at index MAX_NUM_TERMINALI_LOGICI + j.
                 monostabili[(j + general.MAX_NUM_TERMINALI_LOGICI) * 4] = System.Convert.ToByte(appo & 0xFFU);
@@ -284,26 +284,26 @@ namespace Centrale6
                 // Typings and pulse settings for fixed outputs are indexed from MAX_NUM_TERMINALI,
                 // not from MAX_NUM_TERMINALI_LOGICI. Their blocks are sized on MAX_NUM_TERMINALI
                 // as well.
-                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].tipo_uscita;
-                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4 + 1] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].disponibile_1;
-                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4 + 2] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].tipo_ingresso;
-                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4 + 3] = _ram.tipizzazioni_terminale[(int)(general.MAX_NUM_TERMINALI + j)].disponibile_2;
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].soglia_blocco).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].tempo_blocco).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 4);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].isteresi).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 6);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].impulsi_um).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 8);
-                impulsi[(j + general.MAX_NUM_TERMINALI) * 28 + 10] = _ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].tipo_terminale;
-                impulsi[(j + general.MAX_NUM_TERMINALI) * 28 + 11] = _ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].offset_temp;
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_1).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 12);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_2).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 16);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_3).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 20);
-                BitConverter.GetBytes(_ram.pulse_settings[(int)(general.MAX_NUM_TERMINALI + j)].available_4).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 24);
+                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4] = _ram.tipizzazioni_terminale[general.MAX_NUM_TERMINALI + j].tipo_uscita;
+                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4 + 1] = _ram.tipizzazioni_terminale[general.MAX_NUM_TERMINALI + j].disponibile_1;
+                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4 + 2] = _ram.tipizzazioni_terminale[general.MAX_NUM_TERMINALI + j].tipo_ingresso;
+                tipizzazioni[(j + general.MAX_NUM_TERMINALI) * 4 + 3] = _ram.tipizzazioni_terminale[general.MAX_NUM_TERMINALI + j].disponibile_2;
+                BitConverter.GetBytes(_ram.pulse_settings[general.MAX_NUM_TERMINALI + j].soglia_blocco).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28);
+                BitConverter.GetBytes(_ram.pulse_settings[general.MAX_NUM_TERMINALI + j].tempo_blocco).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 4);
+                BitConverter.GetBytes(_ram.pulse_settings[general.MAX_NUM_TERMINALI + j].isteresi).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 6);
+                BitConverter.GetBytes(_ram.pulse_settings[general.MAX_NUM_TERMINALI + j].impulsi_um).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 8);
+                impulsi[(j + general.MAX_NUM_TERMINALI) * 28 + 10] = _ram.pulse_settings[general.MAX_NUM_TERMINALI + j].tipo_terminale;
+                impulsi[(j + general.MAX_NUM_TERMINALI) * 28 + 11] = _ram.pulse_settings[general.MAX_NUM_TERMINALI + j].offset_temp;
+                BitConverter.GetBytes(_ram.pulse_settings[general.MAX_NUM_TERMINALI + j].available_1).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 12);
+                BitConverter.GetBytes(_ram.pulse_settings[general.MAX_NUM_TERMINALI + j].available_2).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 16);
+                BitConverter.GetBytes(_ram.pulse_settings[general.MAX_NUM_TERMINALI + j].available_3).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 20);
+                BitConverter.GetBytes(_ram.pulse_settings[general.MAX_NUM_TERMINALI + j].available_4).CopyTo(impulsi, (j + general.MAX_NUM_TERMINALI) * 28 + 24);
                 j++;
             }
             j = 0;
             // Two 16-bit contact-ID codes per physical terminal are stored low byte first. That
             // gives four bytes per terminal, which matches the size of contactId.
-            while (j < (int)(general.MAX_NUM_TERMINALI_FISICI * 2))
+            while (j < general.MAX_NUM_TERMINALI_FISICI * 2)
             {
                 contactId[2 * j + 1] = (byte)(_ram.VettoreContactIDTerminaliFisici[j] >> 8);
                 contactId[2 * j] = (byte)_ram.VettoreContactIDTerminaliFisici[j];
@@ -312,7 +312,7 @@ namespace Centrale6
             j = 0;
             // One 16-bit NTC value per keypad event and per temperature-probe event is stored low
             // byte first.
-            while (j < (int)(general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI))
+            while (j < general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI)
             {
                 sondeNtc[2 * j + 1] = (byte)(_ram.prg_ntc[j] >> 8);
                 sondeNtc[2 * j] = (byte)_ram.prg_ntc[j];
@@ -323,15 +323,15 @@ namespace Centrale6
             j = 0;
             // Only dimmer entries from index 10 onward are written, each as a 10-byte record. The
             // memory address skips the first 10 records (10 * 10 bytes) so the two stay aligned.
-            while (j < (int)(general.MAX_NUM_EXPANDER * 5))
+            while (j < general.MAX_NUM_EXPANDER * 5)
             {
-                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + (int)j].quale_uscita).CopyTo(dimmer, j * 10);
-                dimmer[j * 10 + 2] = _ram.up_dw_dimmer[10 + (int)j].dummy;
-                dimmer[j * 10 + 3] = _ram.up_dw_dimmer[10 + (int)j].rampa;
-                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + (int)j].eventi[0]).CopyTo(dimmer, j * 10 + 4);
-                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + (int)j].eventi[1]).CopyTo(dimmer, j * 10 + 6);
-                dimmer[j * 10 + 8] = _ram.up_dw_dimmer[10 + (int)j].dummy_1[0];
-                dimmer[j * 10 + 9] = _ram.up_dw_dimmer[10 + (int)j].dummy_1[1];
+                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + j].quale_uscita).CopyTo(dimmer, j * 10);
+                dimmer[j * 10 + 2] = _ram.up_dw_dimmer[10 + j].dummy;
+                dimmer[j * 10 + 3] = _ram.up_dw_dimmer[10 + j].rampa;
+                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + j].eventi[0]).CopyTo(dimmer, j * 10 + 4);
+                BitConverter.GetBytes(_ram.up_dw_dimmer[10 + j].eventi[1]).CopyTo(dimmer, j * 10 + 6);
+                dimmer[j * 10 + 8] = _ram.up_dw_dimmer[10 + j].dummy_1[0];
+                dimmer[j * 10 + 9] = _ram.up_dw_dimmer[10 + j].dummy_1[1];
                 j++;
             }
             // Bit 0 of every extra output option is cleared in _ram itself before the copy, so the
@@ -344,68 +344,68 @@ namespace Centrale6
             iconeUsciteOn = (byte[])_ram.VettoreIconeUscite_ON.Clone();
             // The order of the writes below is the order in which blocks reach the panel. Each
             // step runs only if every earlier result is 0.
-            byte esitoTerminali = this.write_d_d(datiTerminali, (int)(general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI), this.mappaRam.exf_prg_terminals, (int)(general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI), 0xFF);
+            byte esitoTerminali = this.write_d_d(datiTerminali, general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI, this.mappaRam.exf_prg_terminals, general.MAX_NUM_TERMINALI_LOGICI * general.MAX_NUM_DATI_TERMINALI, 0xFF);
             if (esitoTerminali == 0)
             {
-                esitoDescrizioniTerminali = this.write_d_d(descrizioniTerminali, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16, this.AddressTERMINALI, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2) * 16, 0xFF);
+                esitoDescrizioniTerminali = this.write_d_d(descrizioniTerminali, (general.MAX_NUM_TERMINALI_LOGICI * 2) * 16, this.AddressTERMINALI, (general.MAX_NUM_TERMINALI_LOGICI * 2) * 16, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0)
             {
-                esitoZone = this.write_d_d(datiZone, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE), this.mappaRam.exf_prg_zones, (int)(general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE), 0xFF);
+                esitoZone = this.write_d_d(datiZone, general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE, this.mappaRam.exf_prg_zones, general.MAX_NUM_TERMINALI_LOGICI * 2 * general.MAX_NUM_DATI_ZONE, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0)
             {
-                esitoUscite = this.write_d_d(datiUscite, (int)(general.MAX_NUM_USCITE_FISSE * 2), this.mappaRam.exf_prg_term_onboard, (int)(general.MAX_NUM_USCITE_FISSE * 2), 0xFF);
+                esitoUscite = this.write_d_d(datiUscite, general.MAX_NUM_USCITE_FISSE * 2, this.mappaRam.exf_prg_term_onboard, general.MAX_NUM_USCITE_FISSE * 2, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0)
             {
-                esitoDescrizioniUscite = this.write_d_d(descrizioniUscite, (int)(general.MAX_NUM_USCITE_FISSE * 16), this.AddressUSCITE, (int)(general.MAX_NUM_USCITE_FISSE * 16), 0xFF);
+                esitoDescrizioniUscite = this.write_d_d(descrizioniUscite, general.MAX_NUM_USCITE_FISSE * 16, this.AddressUSCITE, general.MAX_NUM_USCITE_FISSE * 16, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0)
             {
-                esitoContactId = this.write_d_d(contactId, (int)(general.MAX_NUM_TERMINALI_FISICI * 4), this.mappaRam.exf_cid_numbers, (int)(general.MAX_NUM_TERMINALI_FISICI * 4), 0xFF);
+                esitoContactId = this.write_d_d(contactId, general.MAX_NUM_TERMINALI_FISICI * 4, this.mappaRam.exf_cid_numbers, general.MAX_NUM_TERMINALI_FISICI * 4, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0)
             {
                 // The option and icon blocks hold MAX_NUM_TERMINALI_LOGICI + 5 bytes. The source
                 // arrays must be at least that long.
                 esitoAltreOpzioni = this.write_d_d(altreOpzioniUscite, general.MAX_NUM_TERMINALI_LOGICI + 5, this.mappaRam.exf_add_opt_out, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0 && esitoAltreOpzioni == 0)
             {
                 esitoIconeOn = this.write_d_d(iconeUsciteOn, general.MAX_NUM_TERMINALI_LOGICI + 5, this.mappaRam.eep_icon_out, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0 && esitoAltreOpzioni == 0 && esitoIconeOn == 0)
             {
                 esitoOpzioniZone = this.write_d_d(opzioniZone, general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING, this.mappaRam.exf_opt_zone_1, general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0 && esitoAltreOpzioni == 0 && esitoIconeOn == 0 && esitoOpzioniZone == 0)
             {
                 //'Byte 7 - ICONE AUTOMATICHE USCITE OFF
                 byte[] iconeUsciteOff = (byte[])_ram.VettoreIconeUscite_OFF.Clone();
                 esitoIconeOff = this.write_d_d(iconeUsciteOff, general.MAX_NUM_TERMINALI_LOGICI + 5, this.mappaRam.eep_icon_out_off, general.MAX_NUM_TERMINALI_LOGICI + 5, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0 && esitoAltreOpzioni == 0 && esitoIconeOn == 0 && esitoOpzioniZone == 0 && esitoIconeOff == 0)
             {
-                esitoMonostabili = this.write_d_d(monostabili, (int)(general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4, (ushort)this.mappaRam.exf_new_monostable, (int)((general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4), 0xFF);
+                esitoMonostabili = this.write_d_d(monostabili, (general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4, (ushort)this.mappaRam.exf_new_monostable, (general.MAX_NUM_TERMINALI_LOGICI + general.MAX_NUM_USCITE_FISSE) * 4, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0 && esitoAltreOpzioni == 0 && esitoIconeOn == 0 && esitoOpzioniZone == 0 && esitoIconeOff == 0 && esitoMonostabili == 0)
             {
-                esitoTipizzazioni = this.write_d_d(tipizzazioni, (int)(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4, this.mappaRam.exf_tipizzazioni_terminale, (int)((general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4), 0xFF);
+                esitoTipizzazioni = this.write_d_d(tipizzazioni, (general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4, this.mappaRam.exf_tipizzazioni_terminale, (general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 4, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0 && (int)esitoTipizzazioni == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0 && esitoAltreOpzioni == 0 && esitoIconeOn == 0 && esitoOpzioniZone == 0 && esitoIconeOff == 0 && esitoMonostabili == 0 && esitoTipizzazioni == 0)
             {
-                esitoImpulsi = this.write_d_d(impulsi, (int)(general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28, this.mappaRam.exf_pulse_settings, (int)((general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28), 0xFF);
+                esitoImpulsi = this.write_d_d(impulsi, (general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28, this.mappaRam.exf_pulse_settings, (general.MAX_NUM_TERMINALI + general.MAX_NUM_USCITE_FISSE) * 28, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0 && (int)esitoTipizzazioni == 0 && (int)esitoImpulsi == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0 && esitoAltreOpzioni == 0 && esitoIconeOn == 0 && esitoOpzioniZone == 0 && esitoIconeOff == 0 && esitoMonostabili == 0 && esitoTipizzazioni == 0 && esitoImpulsi == 0)
             {
-                esitoSondeNtc = this.write_d_d(sondeNtc, (int)(general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2, this.mappaRam.exf_prg_ntc, (int)((general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2), 0xFF);
+                esitoSondeNtc = this.write_d_d(sondeNtc, (general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2, this.mappaRam.exf_prg_ntc, (general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI) * 2, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0 && (int)esitoTipizzazioni == 0 && (int)esitoImpulsi == 0 && (int)esitoSondeNtc == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0 && esitoAltreOpzioni == 0 && esitoIconeOn == 0 && esitoOpzioniZone == 0 && esitoIconeOff == 0 && esitoMonostabili == 0 && esitoTipizzazioni == 0 && esitoImpulsi == 0 && esitoSondeNtc == 0)
             {
-                esitoDimmer = this.write_d_d(dimmer, (general.MAX_NUM_EXPANDER * 5) * 10, (ushort)this.mappaRam.exf_up_dw_dimmer + (ushort)(10 * 10), (int)((general.MAX_NUM_EXPANDER * 5) * 10), 0xFF);
+                esitoDimmer = this.write_d_d(dimmer, (general.MAX_NUM_EXPANDER * 5) * 10, (ushort)this.mappaRam.exf_up_dw_dimmer + (ushort)(10 * 10), (general.MAX_NUM_EXPANDER * 5) * 10, 0xFF);
             }
-            if ((int)esitoTerminali == 0 && (int)esitoDescrizioniTerminali == 0 && (int)esitoZone == 0 && (int)esitoUscite == 0 && (int)esitoDescrizioniUscite == 0 && (int)esitoContactId == 0 && (int)esitoAltreOpzioni == 0 && (int)esitoIconeOn == 0 && (int)esitoOpzioniZone == 0 && (int)esitoIconeOff == 0 && (int)esitoMonostabili == 0 && (int)esitoTipizzazioni == 0 && (int)esitoImpulsi == 0 && (int)esitoSondeNtc == 0 && (int)esitoDimmer == 0)
+            if (esitoTerminali == 0 && esitoDescrizioniTerminali == 0 && esitoZone == 0 && esitoUscite == 0 && esitoDescrizioniUscite == 0 && esitoContactId == 0 && esitoAltreOpzioni == 0 && esitoIconeOn == 0 && esitoOpzioniZone == 0 && esitoIconeOff == 0 && esitoMonostabili == 0 && esitoTipizzazioni == 0 && esitoImpulsi == 0 && esitoSondeNtc == 0 && esitoDimmer == 0)
             {
                 return true;
             }
