@@ -176,7 +176,7 @@ namespace Centrale6
                 int offsetKeepalive = offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR;
                 // The camera entries start after the keepalive and the alarm events. Every offset
                 // counts from offsetNvr, and each NVR adds indiceNvr * MAX_NUM_DATI_NVR.
-                int offsetTelecamere = (int)(offsetKeepalive + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2));
+                int offsetTelecamere = offsetKeepalive + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2);
 
                 // On a read error, _ram is left unchanged and the method returns false.
                 if (read_d_d(ref array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
@@ -203,10 +203,10 @@ namespace Centrale6
                         _ram.nvr_prog.nvr[indiceNvr].ip = Convert.ToUInt32(Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 2]) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 3]) << 8) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 4]) << 16) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 5]) << 24));
                         _ram.nvr_prog.nvr[indiceNvr].porta_talmenex = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 6]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 7]) << 8));
                         _ram.nvr_prog.nvr[indiceNvr].porta_http = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 8]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 9]) << 8));
-                        _ram.nvr_prog.nvr[indiceNvr].nome = MyGetString(array, indiceNvr * general.MAX_NUM_DATI_NVR + (int)offsetNvr + 10, general.MAX_CARATTERI_NOME_NVR);
-                        _ram.nvr_prog.nvr[indiceNvr].sn = MyGetString(array, indiceNvr * general.MAX_NUM_DATI_NVR + (int)offsetSeriale, general.MAX_CARATTERI_SERIALE_NVR);
+                        _ram.nvr_prog.nvr[indiceNvr].nome = MyGetString(array, indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 10, general.MAX_CARATTERI_NOME_NVR);
+                        _ram.nvr_prog.nvr[indiceNvr].sn = MyGetString(array, indiceNvr * general.MAX_NUM_DATI_NVR + offsetSeriale, general.MAX_CARATTERI_SERIALE_NVR);
                         //leggo il tempo keepalive
-                        _ram.nvr_prog.nvr[indiceNvr].secondi_keepalive = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + (int)(offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + (int)(offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
+                        _ram.nvr_prog.nvr[indiceNvr].secondi_keepalive = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
                         //leggo i vari alarm event
                         for (int estractor = 0; estractor < general.MAX_NUM_ALARM_EVENT_PER_NVR; estractor += 1)
                         {
@@ -220,7 +220,7 @@ namespace Centrale6
                             // followed by 16-bit flags and then the description at offset 6.
                             _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
                             _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                            _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].descrizione = MyGetString(array, indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * (int)general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
+                            _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].descrizione = MyGetString(array, indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
                         }
                     }
                 }
@@ -235,7 +235,7 @@ namespace Centrale6
                 int offsetNvr = general.MAX_NUM_ZONE_NVR * general.MAX_NUM_DATI_SMART_EVENTI + 4;
                 int offsetSeriale = offsetNvr + general.MAX_CARATTERI_NOME_NVR + 10;
                 int offsetKeepalive = offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR;
-                int offsetTelecamere = (int)(offsetKeepalive + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2));
+                int offsetTelecamere = offsetKeepalive + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2);
 
                 if (read_d_d(ref array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
                 {
@@ -262,10 +262,10 @@ namespace Centrale6
                     _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 2]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 3]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 4]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 5]) << 24));
                     _ram.nvr_prog.nvr[quale].porta_talmenex = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 6]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 7]) << 8));
                     _ram.nvr_prog.nvr[quale].porta_http = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 8]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 9]) << 8));
-                    _ram.nvr_prog.nvr[quale].nome = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + (int)offsetNvr + 10, general.MAX_CARATTERI_NOME_NVR);
-                    _ram.nvr_prog.nvr[quale].sn = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + (int)offsetSeriale, general.MAX_CARATTERI_SERIALE_NVR);
+                    _ram.nvr_prog.nvr[quale].nome = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + offsetNvr + 10, general.MAX_CARATTERI_NOME_NVR);
+                    _ram.nvr_prog.nvr[quale].sn = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + offsetSeriale, general.MAX_CARATTERI_SERIALE_NVR);
                     //leggo il tempo keepalive
-                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + (int)(offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + (int)(offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
+                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
                     //leggo i vari alarm event
                     for (int estractor = 0; estractor < general.MAX_NUM_ALARM_EVENT_PER_NVR; estractor += 1)
                     {
@@ -277,7 +277,7 @@ namespace Centrale6
                     {
                         _ram.nvr_prog.nvr[quale].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
                         _ram.nvr_prog.nvr[quale].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                        _ram.nvr_prog.nvr[quale].telecamere[estractor].descrizione = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * (int)general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
+                        _ram.nvr_prog.nvr[quale].telecamere[estractor].descrizione = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
                     }
                 }
                 else
