@@ -34,7 +34,7 @@ namespace Centrale6
                         {
                             // The cloud reply for enroll carries two bytes: the outcome code at
                             // index 0 and the receiver that was used at index 1.
-                            indiceRisposta = (int)2;
+                            indiceRisposta = 2;
                             RispostaCloud = new byte[indiceRisposta];
                             // The 15-byte frame has fixed positions: 0 reader, 1 device, 2 keypad
                             // flag, 3 siren flag, 4 sensor, 6 temperature-probe flag, 7 peripheral
@@ -127,7 +127,7 @@ namespace Centrale6
                     case 8: //Force Enroll
                         if (ApriConnessione() == 0)
                         {
-                            indiceRisposta = (int)2;
+                            indiceRisposta = 2;
                             RispostaCloud = new byte[indiceRisposta];
                             Comando = new byte[15];
                             Comando[0] = Lettore;
@@ -201,7 +201,7 @@ namespace Centrale6
                     case 6: //Remove
                         if (ApriConnessione() == 0)
                         {
-                            indiceRisposta = (int)2;
+                            indiceRisposta = 2;
                             RispostaCloud = new byte[indiceRisposta];
                             Comando = new byte[15];
                             // Holds an untouched copy of the request, because the local driver
@@ -332,7 +332,7 @@ namespace Centrale6
                         {
                             // Checking enrolment needs only a one-byte reply, the outcome code. No
                             // receiver is read back.
-                            indiceRisposta = (int)1;
+                            indiceRisposta = 1;
                             RispostaCloud = new byte[indiceRisposta];
                             if (_DatiSeriale.TipoComm == globaldef.enum_TipoComunicazione.Cloud)
                             {

@@ -37,9 +37,9 @@ namespace Centrale6
             byte[] serial = new byte[general.MAX_CARATTERI_SERIALE_NVR];
             byte[] desc = new byte[general.MAX_CARATTERI_DESC_IPC];
             pb1.Visible = true;
-            pb1.Minimum = (int)0;
-            pb1.Maximum = (int)2;
-            pb1.Value = (int)1;
+            pb1.Minimum = 0;
+            pb1.Maximum = 2;
+            pb1.Value = 1;
 
             // Smart events start at byte 4, one record of MAX_NUM_DATI_SMART_EVENTI bytes per
             // zone. offset is the first byte after the last one, where recorder 0's record begins.
@@ -144,7 +144,7 @@ namespace Centrale6
             // MessaggioErrore with 1 to mark a write.
             iniziatori_non_validi = write_d_d(dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config
                                             , mappaRam.MAX_NUM_STRUCT_NVR, 0xFF, 0, PortaSeriale);
-            pb1.Value = (int)2;
+            pb1.Value = 2;
             if (iniziatori_non_validi == 0)
             {
                 pb1.Visible = false;
@@ -168,9 +168,9 @@ namespace Centrale6
             byte[] serial = new byte[general.MAX_CARATTERI_SERIALE_NVR];
             byte[] desc = new byte[general.MAX_CARATTERI_DESC_IPC];
             pb1.Visible = true;
-            pb1.Minimum = (int)0;
-            pb1.Maximum = (int)2;
-            pb1.Value = (int)1;
+            pb1.Minimum = 0;
+            pb1.Maximum = 2;
+            pb1.Value = 1;
 
             int offset = general.MAX_NUM_ZONE_NVR * general.MAX_NUM_DATI_SMART_EVENTI + 4;
             int offsetNome = offset + general.MAX_CARATTERI_NOME_NVR + 10;
@@ -266,7 +266,7 @@ namespace Centrale6
             // patched parts.
             iniziatori_non_validi = write_d_d(dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config
                                              , mappaRam.MAX_NUM_STRUCT_NVR, 0xFF, 0, PortaSeriale);
-            pb1.Value = (int)2;
+            pb1.Value = 2;
             if (iniziatori_non_validi == 0)
             {
                 pb1.Visible = false;
@@ -301,11 +301,11 @@ namespace Centrale6
 
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
                 pb1.Visible = true;
-                pb1.Minimum = (int)0;
+                pb1.Minimum = 0;
                 // The bar maximum is one more than the rule count, but it only reaches 1 before
                 // being hidden.
                 pb1.Maximum = (int)(general.MAX_NUM_ZONE_IN_AND + 1);
-                pb1.Value = (int)1;
+                pb1.Value = 1;
 
                 // One read covers the whole combined-zone area. Each rule then sits at a *
                 // MAX_NUM_DATI_ZONE_AND.
@@ -347,15 +347,15 @@ namespace Centrale6
             {
                 byte[] dati = new byte[(int)general.MAX_NUM_DATI_ZONE_AND];
                 pb1.Visible = true;
-                pb1.Minimum = (int)0;
-                pb1.Maximum = (int)2;
-                pb1.Value = (int)0;
+                pb1.Minimum = 0;
+                pb1.Maximum = 2;
+                pb1.Value = 0;
 
                 // The panel address of rule quale is the area start plus quale records. With a
                 // 16-byte record, rule 3 starts 48 bytes in.
                 iniziatori_non_validi = read_d_d(dati, general.MAX_NUM_DATI_ZONE_AND, mappaRam.exf_prg_zone_in_and + (general.MAX_NUM_DATI_ZONE_AND * quale),
                                                   general.MAX_NUM_DATI_ZONE_AND, 0xFF, 0, PortaSeriale);
-                pb1.Value = (int)1;
+                pb1.Value = 1;
 
                 if (iniziatori_non_validi == 0)
                 {
@@ -373,7 +373,7 @@ namespace Centrale6
                     _ram.zone_in_and[quale].attivazione[3] = dati[13];
                     _ram.zone_in_and[quale].attivazione[4] = dati[14];
                     _ram.zone_in_and[quale].tempo = dati[15];
-                    pb1.Value = (int)2;
+                    pb1.Value = 2;
                     pb1.Visible = false;
                 }
                 else
@@ -402,9 +402,9 @@ namespace Centrale6
             {
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
                 pb1.Visible = true;
-                pb1.Minimum = (int)0;
-                pb1.Maximum = (int)2;
-                pb1.Value = (int)1;
+                pb1.Minimum = 0;
+                pb1.Maximum = 2;
+                pb1.Value = 1;
 
                 for (int a = 0; a < general.MAX_NUM_ZONE_IN_AND; a++)
                 {
@@ -434,7 +434,7 @@ namespace Centrale6
                 // write.
                 iniziatori_non_validi = write_d_d(dati, mappaRam.MAX_NUM_STRUCT_ZONE_AND, mappaRam.exf_prg_zone_in_and
                                                 , mappaRam.MAX_NUM_STRUCT_ZONE_AND, 0xFF, 0, PortaSeriale);
-                pb1.Value = (int)2;
+                pb1.Value = 2;
                 if (iniziatori_non_validi == 0)
                 {
                     pb1.Visible = false;
@@ -451,9 +451,9 @@ namespace Centrale6
             {
                 byte[] dati = new byte[(int)general.MAX_NUM_DATI_ZONE_AND];
                 pb1.Visible = true;
-                pb1.Minimum = (int)0;
-                pb1.Maximum = (int)2;
-                pb1.Value = (int)1;
+                pb1.Minimum = 0;
+                pb1.Maximum = 2;
+                pb1.Value = 1;
                 // Same 16-byte record as the full write, but placed at offset 0 because only this
                 // rule is sent.
                 dati[0] = (byte)(_ram.zone_in_and[quale].eventi[0] & 0xFF);
@@ -478,7 +478,7 @@ namespace Centrale6
                 // matching the offset used by LeggiZoneAND.
                 iniziatori_non_validi = write_d_d(dati, general.MAX_NUM_DATI_ZONE_AND, mappaRam.exf_prg_zone_in_and + (general.MAX_NUM_DATI_ZONE_AND * quale),
                                                                        general.MAX_NUM_DATI_ZONE_AND, 0xFF, 0, PortaSeriale);
-                pb1.Value = (int)2;
+                pb1.Value = 2;
 
                 if (iniziatori_non_validi == 0)
                 {
@@ -517,9 +517,9 @@ namespace Centrale6
 
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
                 pb1.Visible = true;
-                pb1.Minimum = (int)0;
+                pb1.Minimum = 0;
                 pb1.Maximum = (int)(general.MAX_NUM_ASSOCIAZIONI_VIDEOVERIFICA + 1);
-                pb1.Value = (int)1;
+                pb1.Value = 1;
 
                 // Each link record is MAX_NUM_DATI_VIDEOVERIFICA bytes: a 16-bit event (low byte
                 // first), then camera, recorder and on_off bytes.
@@ -550,15 +550,15 @@ namespace Centrale6
             {
                 byte[] dati = new byte[(int)general.MAX_NUM_DATI_VIDEOVERIFICA];
                 pb1.Visible = true;
-                pb1.Minimum = (int)0;
-                pb1.Maximum = (int)2;
-                pb1.Value = (int)0;
+                pb1.Minimum = 0;
+                pb1.Maximum = 2;
+                pb1.Value = 0;
 
                 // The address of link quale is the area start plus quale records. For example,
                 // with 5-byte records, link 2 starts 10 bytes in.
                 iniziatori_non_validi = read_d_d(dati, general.MAX_NUM_DATI_VIDEOVERIFICA, mappaRam.exf_video_trigger + (general.MAX_NUM_DATI_VIDEOVERIFICA * quale),
                                                   general.MAX_NUM_DATI_VIDEOVERIFICA, 0xFF, 0, PortaSeriale);
-                pb1.Value = (int)1;
+                pb1.Value = 1;
 
                 if (iniziatori_non_validi == 0)
                 {
@@ -568,7 +568,7 @@ namespace Centrale6
                     _ram.videoverifica[quale].nvr = dati[3];
                     _ram.videoverifica[quale].on_off = dati[4];
             
-                    pb1.Value = (int)2;
+                    pb1.Value = 2;
                     pb1.Visible = false;
                 }
                 else

@@ -329,17 +329,17 @@ namespace Centrale6
                 // zero bytes it was created with. mTG is therefore 0 and DataOra stays at exactly
                 // 1 Jan 2000 00:00:00.
                 mTG = (UInt32)(mbuf9[3] << 24 | mbuf9[2] << 16 | mbuf9[1] << 8 | mbuf9[0]);
-                _ram.Centrale.DataOra = DateAndTime.DateSerial((int)2000, 1, 1);
+                _ram.Centrale.DataOra = DateAndTime.DateSerial(2000, 1, 1);
                 _ram.Centrale.DataOra = _ram.Centrale.DataOra.AddSeconds((double)mTG);
 
                 mTG = (UInt32)(mbuf4[3] << 24 | mbuf4[2] << 16 | mbuf4[1] << 8 | mbuf4[0]);
-                _ram.Centrale.DataOraEP = DateAndTime.DateSerial((int)2000, 1, 1);
+                _ram.Centrale.DataOraEP = DateAndTime.DateSerial(2000, 1, 1);
                 _ram.Centrale.DataOraEP = _ram.Centrale.DataOraEP.AddSeconds((double)mTG);
 
                 // Slot 0 reuses the mTG decoded just above for DataOraEP, so the single-event
                 // field and the first entry of the four-event array always hold the same start
                 // time. Reorder these lines and slot 0 picks up the wrong seconds value.
-                _ram.Centrale.DataOraEP_4[0].DataOraEP_4 = DateAndTime.DateSerial((int)2000, 1, 1);
+                _ram.Centrale.DataOraEP_4[0].DataOraEP_4 = DateAndTime.DateSerial(2000, 1, 1);
                 _ram.Centrale.DataOraEP_4[0].DataOraEP_4 = _ram.Centrale.DataOraEP_4[0].DataOraEP_4.AddSeconds((double)mTG);
 
                 // Each event has one option byte in eep_opt_per_ev, in the same order as the
@@ -355,21 +355,21 @@ namespace Centrale6
                 _ram.Centrale.t_ev_periodico_4[0] = (UInt16)BitConverter.ToInt16(mbuf5, 0);
 
                 mTG = (UInt32)(mbuf4[7] << 24 | mbuf4[6] << 16 | mbuf4[5] << 8 | mbuf4[4]);
-                _ram.Centrale.DataOraEP_4[1].DataOraEP_4 = DateAndTime.DateSerial((int)2000, 1, 1);
+                _ram.Centrale.DataOraEP_4[1].DataOraEP_4 = DateAndTime.DateSerial(2000, 1, 1);
                 _ram.Centrale.DataOraEP_4[1].DataOraEP_4 = _ram.Centrale.DataOraEP_4[1].DataOraEP_4.AddSeconds((double)mTG);
                 _ram.Centrale.DataOraEP_4[1].ev_per_in_min = System.Convert.ToByte(myLib.general.IsBitSet(mbuf11[1], 1));
                 _ram.Centrale.DataOraEP_4[1].ev_per_continuo = System.Convert.ToByte(myLib.general.IsBitSet(mbuf11[1], 0));
                 _ram.Centrale.t_ev_periodico_4[1] = (UInt16)BitConverter.ToInt16(mbuf5, 2);
 
                 mTG = (UInt32)(mbuf4[11] << 24 | mbuf4[10] << 16 | mbuf4[9] << 8 | mbuf4[8]);
-                _ram.Centrale.DataOraEP_4[2].DataOraEP_4 = DateAndTime.DateSerial((int)2000, 1, 1);
+                _ram.Centrale.DataOraEP_4[2].DataOraEP_4 = DateAndTime.DateSerial(2000, 1, 1);
                 _ram.Centrale.DataOraEP_4[2].DataOraEP_4 = _ram.Centrale.DataOraEP_4[2].DataOraEP_4.AddSeconds((double)mTG);
                 _ram.Centrale.DataOraEP_4[2].ev_per_in_min = System.Convert.ToByte(myLib.general.IsBitSet(mbuf11[2], 1));
                 _ram.Centrale.DataOraEP_4[2].ev_per_continuo = System.Convert.ToByte(myLib.general.IsBitSet(mbuf11[2], 0));
                 _ram.Centrale.t_ev_periodico_4[2] = (UInt16)BitConverter.ToInt16(mbuf5, 4);
 
                 mTG = (UInt32)(mbuf4[15] << 24 | mbuf4[14] << 16 | mbuf4[13] << 8 | mbuf4[12]);
-                _ram.Centrale.DataOraEP_4[3].DataOraEP_4 = DateAndTime.DateSerial((int)2000, 1, 1);
+                _ram.Centrale.DataOraEP_4[3].DataOraEP_4 = DateAndTime.DateSerial(2000, 1, 1);
                 _ram.Centrale.DataOraEP_4[3].DataOraEP_4 = _ram.Centrale.DataOraEP_4[3].DataOraEP_4.AddSeconds((double)mTG);
                 _ram.Centrale.DataOraEP_4[3].ev_per_in_min = System.Convert.ToByte(myLib.general.IsBitSet(mbuf11[3], 1));
                 _ram.Centrale.DataOraEP_4[3].ev_per_continuo = System.Convert.ToByte(myLib.general.IsBitSet(mbuf11[3], 0));
@@ -398,7 +398,7 @@ namespace Centrale6
                 _ram.Centrale.ConnessioneIP.ssl_port = (UInt16)(mbuf13[21] << 8 | mbuf13[20]);
                 _ram.Centrale.ConnessioneIP.dhcp = (byte)(mbuf13[22]);
                 _ram.Centrale.ConnessioneIP.UserName = "";
-                _ram.Centrale.ConnessioneIP.Password = MyGetString(mbuf13, 83, (int)30);
+                _ram.Centrale.ConnessioneIP.Password = MyGetString(mbuf13, 83, 30);
                 // A password shorter than its 30-byte field is padded with NULs, which Trim alone
                 // would not remove. They are deleted here before trimming.
                 _ram.Centrale.ConnessioneIP.Password = _ram.Centrale.ConnessioneIP.Password.Replace("\0", ""); // null viene interpretato come blank
@@ -410,11 +410,11 @@ namespace Centrale6
                 // the NTP refresh, 259 the UPnP flag, 260 the cloud flag, and 261-264 two
                 // little-endian UInt16 Modbus values.
                 _ram.Centrale.ServiziIP.ddns.proto = (byte)(mbuf14[0]);
-                _ram.Centrale.ServiziIP.ddns.domain = MyGetString(mbuf14, 1, (int)60);
+                _ram.Centrale.ServiziIP.ddns.domain = MyGetString(mbuf14, 1, 60);
                 _ram.Centrale.ServiziIP.ddns.domain = _ram.Centrale.ServiziIP.ddns.domain.Trim();
-                _ram.Centrale.ServiziIP.ddns.user = MyGetString(mbuf14, 61, (int)60);
+                _ram.Centrale.ServiziIP.ddns.user = MyGetString(mbuf14, 61, 60);
                 _ram.Centrale.ServiziIP.ddns.user = _ram.Centrale.ServiziIP.ddns.user.Trim();
-                _ram.Centrale.ServiziIP.ddns.pass = MyGetString(mbuf14, 121, (int)30);
+                _ram.Centrale.ServiziIP.ddns.pass = MyGetString(mbuf14, 121, 30);
                 _ram.Centrale.ServiziIP.ddns.pass = _ram.Centrale.ServiziIP.ddns.pass.Trim();
 
                 _ram.Centrale.ServiziIP.ddns.refresh = (UInt32)(mbuf14[154] << 24 | mbuf14[153] << 16 | mbuf14[152] << 8 | mbuf14[151]);
