@@ -479,48 +479,48 @@ namespace Centrale6
             // leggo solo 1 codice
             else
             {
-                byte[] b2 = new byte[general.MAX_NUM_DATI_CODICI];
+                byte[] dati_local = new byte[general.MAX_NUM_DATI_CODICI];
                 
                 // The single record is read from its own slot at exf_prg_codici plus quale times
                 // the record size. For example, with a record size of 40, code 3 starts at offset
                 // 120.
-                peppe = read_d_d(b2, general.MAX_NUM_DATI_CODICI, mappaRam.exf_prg_codici + general.MAX_NUM_DATI_CODICI * quale, general.MAX_NUM_DATI_CODICI, 255, 0, PortaSeriale);
+                peppe = read_d_d(dati_local, general.MAX_NUM_DATI_CODICI, mappaRam.exf_prg_codici + general.MAX_NUM_DATI_CODICI * quale, general.MAX_NUM_DATI_CODICI, 255, 0, PortaSeriale);
 
                 if (peppe == 0)
                 {
                     z = 0;
 
-                    _ram.Codici[quale].aree = b2[0] + ((uint)b2[1] << 8) + ((uint)b2[2] << 16) + ((uint)b2[3] << 24);
-                    _ram.Codici[quale].menu_abilitati = (ushort)(b2[4] + ((ushort)b2[5] << 8));
+                    _ram.Codici[quale].aree = dati_local[0] + ((uint)dati_local[1] << 8) + ((uint)dati_local[2] << 16) + ((uint)dati_local[3] << 24);
+                    _ram.Codici[quale].menu_abilitati = (ushort)(dati_local[4] + ((ushort)dati_local[5] << 8));
                     z = 6;
                     for (byte j = 0; j < general.MAX_TASTI_FUNZIONE; j++)
                     {
-                        _ram.Codici[quale].tasti_funzione[j].tipo = b2[z];
+                        _ram.Codici[quale].tasti_funzione[j].tipo = dati_local[z];
                         z = z + 2;
-                        _ram.Codici[quale].tasti_funzione[j].parametro = (ushort)(b2[z] + ((ushort)b2[z + 1] << 8));
+                        _ram.Codici[quale].tasti_funzione[j].parametro = (ushort)(dati_local[z] + ((ushort)dati_local[z + 1] << 8));
                         z = z + 2;
                     }
 
                     for (byte j = 0; j < general.MAX_TASTI_GENERICI; j++)
                     {
-                        _ram.Codici[quale].tasti_generici[j].tipo = b2[z];
+                        _ram.Codici[quale].tasti_generici[j].tipo = dati_local[z];
                         z = z + 2;
-                        _ram.Codici[quale].tasti_generici[j].parametro = (ushort)(b2[z] + ((ushort)b2[z + 1] << 8));
+                        _ram.Codici[quale].tasti_generici[j].parametro = (ushort)(dati_local[z] + ((ushort)dati_local[z + 1] << 8));
                         z = z + 2;
                     }
                     
-                    _ram.Codici[quale].opzioni.byte_opzioni = b2[z];
+                    _ram.Codici[quale].opzioni.byte_opzioni = dati_local[z];
                     z = z + 1;
-                    _ram.Codici[quale].timer = b2[z];
+                    _ram.Codici[quale].timer = dati_local[z];
                     z = z + 1;
 
                     for (byte j = 0; j < general.MAX_NUM_MASK_USCITE; j++)
                     {
-                        _ram.Codici[quale].out_enable[j] = b2[z];
+                        _ram.Codici[quale].out_enable[j] = dati_local[z];
                         z = z + 1;
                     }
 
-                    _ram.Codici[quale].tipo_cod_utente = b2[z];
+                    _ram.Codici[quale].tipo_cod_utente = dati_local[z];
                 }
 
                 else

@@ -576,16 +576,16 @@ namespace Centrale6
                             // Each macro takes 38 bytes: description in 0-15, type in 16,
                             // parameters in 17-20, second type in 21, second parameters in 22-25,
                             // event in 26-27 and confirmation in 34. 30 macros fill 1140 bytes.
-                            byte[] result2 = new byte[30];
+                            byte[] descrizione = new byte[30];
                             for (byte i = 0; i < 30; i++)
                             {
-                                result2 = MyGetBytes(_ram.MacroSmartLink[i].descrizione);
+                                descrizione = MyGetBytes(_ram.MacroSmartLink[i].descrizione);
                                 // Descriptions longer than 16 bytes are cut off, and shorter ones
                                 // are padded with zeros.
                                 for (byte j = 0; j < 16; j++)
                                 {
-                                    if (j < result2.Length)
-                                        buffer[j + i * 38] = result2[j];
+                                    if (j < descrizione.Length)
+                                        buffer[j + i * 38] = descrizione[j];
                                     else
                                         buffer[j + i * 38] = 0;
                                     pb1.Value++;
