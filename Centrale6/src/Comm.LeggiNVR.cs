@@ -27,7 +27,7 @@ namespace Centrale6
             // a value like -1 does not select this branch.
             if (quale == 0xffff)
             {
-                byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
                 // The bar runs from 1 to MAX_NUM_NVR + 1 and gains one step per decoded recorder,
                 // so it ends exactly at Maximum. For example, with 4 recorders it goes 1, 2, 3, 4,
@@ -55,7 +55,7 @@ namespace Centrale6
                 // The whole block is always read, even for a single recorder. The buffer and the
                 // requested length are both MAX_NUM_STRUCT_NVR, so the block must not be larger
                 // than that constant.
-                retrm = read_d_d(array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
+                retrm = read_d_d(dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
 
                 if (retrm == 0)
                 {
@@ -66,50 +66,50 @@ namespace Centrale6
                     {
                         // Multi-byte values are little-endian: the low byte comes first. For
                         // example, the bytes 0x34 and 0x12 give 0x1234.
-                        _ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
-                        _ram.nvr_prog.nvr_prg_single_event[i].evento.valore_evento = array[i * general.MAX_NUM_DATI_SMART_EVENTI + 6];
-                        _ram.nvr_prog.nvr_prg_single_event[i].evento.id_telecamera = array[i * general.MAX_NUM_DATI_SMART_EVENTI + 7];
-                        _ram.nvr_prog.nvr_prg_single_event[i].zona = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
-                        _ram.nvr_prog.nvr_prg_single_event[i].timer = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
+                        _ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
+                        _ram.nvr_prog.nvr_prg_single_event[i].evento.valore_evento = dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 6];
+                        _ram.nvr_prog.nvr_prg_single_event[i].evento.id_telecamera = dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 7];
+                        _ram.nvr_prog.nvr_prg_single_event[i].zona = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
+                        _ram.nvr_prog.nvr_prg_single_event[i].timer = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
                         // This byte stores which recorder owns the event. The single-recorder path
                         // compares against it.
-                        _ram.nvr_prog.nvr_prg_single_event[i].nvr = array[i * general.MAX_NUM_DATI_SMART_EVENTI + 12];
+                        _ram.nvr_prog.nvr_prg_single_event[i].nvr = dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 12];
                     }
 
                     // The loop variable is a byte, so MAX_NUM_NVR must stay at or below 255, or
                     // the loop never ends.
                     for (byte i = 0; i < Centrale6.general.MAX_NUM_NVR; i++)
                     {
-                        _ram.nvr_prog.nvr[i].enabled = array[i * general.MAX_NUM_DATI_NVR + POSizeOffset];
-                        _ram.nvr_prog.nvr[i].spare = array[i * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
+                        _ram.nvr_prog.nvr[i].enabled = dati[i * general.MAX_NUM_DATI_NVR + POSizeOffset];
+                        _ram.nvr_prog.nvr[i].spare = dati[i * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
                         // The four address bytes are packed little-endian. The first received byte
                         // ends up in the lowest 8 bits of ip.
-                        _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
-                        _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
+                        _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
+                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
+                        _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
                         // Strings are fixed-width fields of the given length, read through
                         // MyGetString.
-                        _ram.nvr_prog.nvr[i].nome = MyGetString(array, i * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
-                        _ram.nvr_prog.nvr[i].sn = MyGetString(array, i * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
+                        _ram.nvr_prog.nvr[i].nome = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
+                        _ram.nvr_prog.nvr[i].sn = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
 
-                        _ram.nvr_prog.nvr[i].secondi_keepalive = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
+                        _ram.nvr_prog.nvr[i].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
 
                         // Alarm events begin 2 bytes after POSeriale, past the keepalive, and each
                         // takes MAX_NUM_DATI_ALARM_EVENT_NVR bytes.
                         for (int j = 0; j < Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR; j++)
                         {
-                            _ram.nvr_prog.nvr[i].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                            _ram.nvr_prog.nvr[i].alarms_events[j].valore_evento = array[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                            _ram.nvr_prog.nvr[i].alarms_events[j].id_telecamera = array[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                            _ram.nvr_prog.nvr[i].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                            _ram.nvr_prog.nvr[i].alarms_events[j].valore_evento = dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                            _ram.nvr_prog.nvr[i].alarms_events[j].id_telecamera = dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                         }
 
                         // Each camera takes MAX_NUM_DATI_TELECAMERA_NVR bytes: aree(4), flags(2),
                         // then the description at +6.
                         for (int j = 0; j < Centrale6.general.MAX_NUM_IPC_PER_NVR; j++)
                         {
-                            _ram.nvr_prog.nvr[i].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                            _ram.nvr_prog.nvr[i].telecamere[j].flags = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                            _ram.nvr_prog.nvr[i].telecamere[j].descrizione = MyGetString(array, i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
+                            _ram.nvr_prog.nvr[i].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                            _ram.nvr_prog.nvr[i].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                            _ram.nvr_prog.nvr[i].telecamere[j].descrizione = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
                         }
                         // This advances the bar by one step per recorder, matching the Maximum set
                         // above.
@@ -130,7 +130,7 @@ namespace Centrale6
             {
                 // The single-recorder path uses a fixed 0 to 2 bar: 1 after the read, 2 after
                 // decoding.
-                byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
                 pb1.Visible = true;
                 pb1.Minimum = 0;
@@ -141,7 +141,7 @@ namespace Centrale6
                 int POSeriale = (int)(Centrale6.general.MAX_CARATTERI_SERIALE_NVR + POPortaInim);
                 int POAlrEv = (int)((Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR * Centrale6.general.MAX_NUM_DATI_ALARM_EVENT_NVR) + 2 + POSeriale);
 
-                retrm = read_d_d(array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
+                retrm = read_d_d(dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
                 pb1.Value = 1;
 
                 if (retrm == 0)
@@ -154,38 +154,38 @@ namespace Centrale6
                         // recorder in memory.
                         if (_ram.nvr_prog.nvr_prg_single_event[i].nvr == quale)
                         {
-                            _ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
-                            _ram.nvr_prog.nvr_prg_single_event[i].evento.valore_evento = array[i * general.MAX_NUM_DATI_SMART_EVENTI + 6];
-                            _ram.nvr_prog.nvr_prg_single_event[i].evento.id_telecamera = array[i * general.MAX_NUM_DATI_SMART_EVENTI + 7];
-                            _ram.nvr_prog.nvr_prg_single_event[i].zona = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
-                            _ram.nvr_prog.nvr_prg_single_event[i].timer = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
-                            _ram.nvr_prog.nvr_prg_single_event[i].nvr = array[i * general.MAX_NUM_DATI_SMART_EVENTI + 12];
+                            _ram.nvr_prog.nvr_prg_single_event[i].evento.tipo_evento = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
+                            _ram.nvr_prog.nvr_prg_single_event[i].evento.valore_evento = dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 6];
+                            _ram.nvr_prog.nvr_prg_single_event[i].evento.id_telecamera = dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 7];
+                            _ram.nvr_prog.nvr_prg_single_event[i].zona = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
+                            _ram.nvr_prog.nvr_prg_single_event[i].timer = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
+                            _ram.nvr_prog.nvr_prg_single_event[i].nvr = dati[i * general.MAX_NUM_DATI_SMART_EVENTI + 12];
                         }
                     }
                     // quale is used directly as an index, so an out-of-range value throws here
                     // instead of returning false.
-                    _ram.nvr_prog.nvr[quale].enabled = array[quale * general.MAX_NUM_DATI_NVR + POSizeOffset];
-                    _ram.nvr_prog.nvr[quale].spare = array[quale * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
-                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
-                    _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
-                    _ram.nvr_prog.nvr[quale].nome = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
-                    _ram.nvr_prog.nvr[quale].sn = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
+                    _ram.nvr_prog.nvr[quale].enabled = dati[quale * general.MAX_NUM_DATI_NVR + POSizeOffset];
+                    _ram.nvr_prog.nvr[quale].spare = dati[quale * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
+                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
+                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
+                    _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
+                    _ram.nvr_prog.nvr[quale].nome = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
+                    _ram.nvr_prog.nvr[quale].sn = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
 
-                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
+                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
 
                     for (int j = 0; j < Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR; j++)
                     {
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].valore_evento = array[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].id_telecamera = array[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].valore_evento = dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].id_telecamera = dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                     }
 
                     for (int j = 0; j < Centrale6.general.MAX_NUM_IPC_PER_NVR; j++)
                     {
-                        _ram.nvr_prog.nvr[quale].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                        _ram.nvr_prog.nvr[quale].telecamere[j].flags = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                        _ram.nvr_prog.nvr[quale].telecamere[j].descrizione = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
+                        _ram.nvr_prog.nvr[quale].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                        _ram.nvr_prog.nvr[quale].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                        _ram.nvr_prog.nvr[quale].telecamere[j].descrizione = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
                     }
                     // The bar is hidden only on success here. The failure branch hides it
                     // separately before returning.
@@ -219,7 +219,7 @@ namespace Centrale6
 
             if (quale == 0xffff)
             {
-                byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
                 pb1.Visible = true;
                 pb1.Minimum = 0;
@@ -235,35 +235,35 @@ namespace Centrale6
 
                 // The full block is read even though the smart event section is skipped during
                 // decoding.
-                retrm = read_d_d(array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
+                retrm = read_d_d(dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
 
                 if (retrm == 0)
                 {
                     // The byte loop variable limits MAX_NUM_NVR to 255 at most.
                     for (byte i = 0; i < Centrale6.general.MAX_NUM_NVR; i++)
                     {
-                        _ram.nvr_prog.nvr[i].enabled = array[i * general.MAX_NUM_DATI_NVR + POSizeOffset];
-                        _ram.nvr_prog.nvr[i].spare = array[i * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
-                        _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
-                        _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
-                        _ram.nvr_prog.nvr[i].nome = MyGetString(array, i * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
-                        _ram.nvr_prog.nvr[i].sn = MyGetString(array, i * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
+                        _ram.nvr_prog.nvr[i].enabled = dati[i * general.MAX_NUM_DATI_NVR + POSizeOffset];
+                        _ram.nvr_prog.nvr[i].spare = dati[i * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
+                        _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
+                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
+                        _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
+                        _ram.nvr_prog.nvr[i].nome = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
+                        _ram.nvr_prog.nvr[i].sn = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
 
-                        _ram.nvr_prog.nvr[i].secondi_keepalive = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
+                        _ram.nvr_prog.nvr[i].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
 
                         for (int j = 0; j < Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR; j++)
                         {
-                            _ram.nvr_prog.nvr[i].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                            _ram.nvr_prog.nvr[i].alarms_events[j].valore_evento = array[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                            _ram.nvr_prog.nvr[i].alarms_events[j].id_telecamera = array[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                            _ram.nvr_prog.nvr[i].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                            _ram.nvr_prog.nvr[i].alarms_events[j].valore_evento = dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                            _ram.nvr_prog.nvr[i].alarms_events[j].id_telecamera = dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                         }
 
                         for (int j = 0; j < Centrale6.general.MAX_NUM_IPC_PER_NVR; j++)
                         {
-                            _ram.nvr_prog.nvr[i].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                            _ram.nvr_prog.nvr[i].telecamere[j].flags = (UInt16)(Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                            _ram.nvr_prog.nvr[i].telecamere[j].descrizione = MyGetString(array, i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
+                            _ram.nvr_prog.nvr[i].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                            _ram.nvr_prog.nvr[i].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                            _ram.nvr_prog.nvr[i].telecamere[j].descrizione = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
                         }
                         pb1.Value++;
                     }
@@ -280,7 +280,7 @@ namespace Centrale6
             }
             else
             {
-                byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
                 pb1.Visible = true;
                 pb1.Minimum = 0;
@@ -293,32 +293,32 @@ namespace Centrale6
 
                 // The whole block is fetched for one recorder as well. Only the record at quale is
                 // decoded from it.
-                retrm = read_d_d(array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
+                retrm = read_d_d(dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
                 pb1.Value = 1;
 
                 if (retrm == 0)
                 {
                     // quale must be below MAX_NUM_NVR; no bounds check is done before indexing.
-                    _ram.nvr_prog.nvr[quale].enabled = array[quale * general.MAX_NUM_DATI_NVR + POSizeOffset];
-                    _ram.nvr_prog.nvr[quale].spare = array[quale * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
-                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
-                    _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
-                    _ram.nvr_prog.nvr[quale].nome = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
-                    _ram.nvr_prog.nvr[quale].sn = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
-                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
+                    _ram.nvr_prog.nvr[quale].enabled = dati[quale * general.MAX_NUM_DATI_NVR + POSizeOffset];
+                    _ram.nvr_prog.nvr[quale].spare = dati[quale * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
+                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
+                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
+                    _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
+                    _ram.nvr_prog.nvr[quale].nome = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
+                    _ram.nvr_prog.nvr[quale].sn = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
+                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
                     for (int j = 0; j < Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR; j++)
                     {
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].valore_evento = array[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].id_telecamera = array[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].valore_evento = dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].id_telecamera = dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                     }
 
                     for (int j = 0; j < Centrale6.general.MAX_NUM_IPC_PER_NVR; j++)
                     {
-                        _ram.nvr_prog.nvr[quale].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                        _ram.nvr_prog.nvr[quale].telecamere[j].flags = (UInt16)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                        _ram.nvr_prog.nvr[quale].telecamere[j].descrizione = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
+                        _ram.nvr_prog.nvr[quale].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                        _ram.nvr_prog.nvr[quale].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                        _ram.nvr_prog.nvr[quale].telecamere[j].descrizione = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
                     }
                     // The bar stays at 1 during decoding and reaches 2 only after the record at
                     // quale is fully filled.

@@ -163,7 +163,7 @@ namespace Centrale6
             // and only those smart events already linked to it in _ram.
             if (quale == 65535)
             {
-                byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
                 // The layout starts with a 4-byte header, then one smart-event record per zone,
                 // then the NVR records. offsetNvr is the start of the first NVR record. For example,
                 // with 64 zones of 10 bytes, offsetNvr = 644.
@@ -179,48 +179,48 @@ namespace Centrale6
                 int offsetTelecamere = offsetKeepalive + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2);
 
                 // On a read error, _ram is left unchanged and the method returns false.
-                if (read_d_d(ref array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
+                if (read_d_d(ref dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
                 {
                     for (int estractor = 0; estractor < general.MAX_NUM_ZONE_NVR; estractor++)
                     {
                         // A smart event for a zone is laid out as: event type (16 bits, low byte
                         // first), value, camera id, zone (16 bits), timer (16 bits), then the NVR
                         // index. The +4 skips the header.
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.tipo_evento = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.valore_evento = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 6];
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.id_telecamera = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 7];
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].zona = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].timer = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
-                        _ram.nvr_prog.nvr_prg_single_event[estractor].nvr = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 12];
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.tipo_evento = (ushort)(Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.valore_evento = dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 6];
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].evento.id_telecamera = dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 7];
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].zona = (ushort)(Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].timer = (ushort)(Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
+                        _ram.nvr_prog.nvr_prg_single_event[estractor].nvr = dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 12];
                     }
 
                     for (byte indiceNvr = 0; indiceNvr < general.MAX_NUM_NVR; indiceNvr += 1)
                     {
-                        _ram.nvr_prog.nvr[indiceNvr].enabled = array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr];
-                        _ram.nvr_prog.nvr[indiceNvr].spare = array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 1];
+                        _ram.nvr_prog.nvr[indiceNvr].enabled = dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr];
+                        _ram.nvr_prog.nvr[indiceNvr].spare = dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 1];
                         // The IP is assembled from 4 bytes with the least significant byte first,
                         // so bytes 10,0,0,1 give 0x0100000A.
-                        _ram.nvr_prog.nvr[indiceNvr].ip = Convert.ToUInt32(Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 2]) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 3]) << 8) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 4]) << 16) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 5]) << 24));
-                        _ram.nvr_prog.nvr[indiceNvr].porta_talmenex = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 6]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 7]) << 8));
-                        _ram.nvr_prog.nvr[indiceNvr].porta_http = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 8]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 9]) << 8));
-                        _ram.nvr_prog.nvr[indiceNvr].nome = MyGetString(array, indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 10, general.MAX_CARATTERI_NOME_NVR);
-                        _ram.nvr_prog.nvr[indiceNvr].sn = MyGetString(array, indiceNvr * general.MAX_NUM_DATI_NVR + offsetSeriale, general.MAX_CARATTERI_SERIALE_NVR);
+                        _ram.nvr_prog.nvr[indiceNvr].ip = Convert.ToUInt32(Convert.ToUInt32(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 2]) + (Convert.ToUInt32(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 3]) << 8) + (Convert.ToUInt32(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 4]) << 16) + (Convert.ToUInt32(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 5]) << 24));
+                        _ram.nvr_prog.nvr[indiceNvr].porta_talmenex = (ushort)(Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 6]) + (Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 7]) << 8));
+                        _ram.nvr_prog.nvr[indiceNvr].porta_http = (ushort)(Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 8]) + (Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 9]) << 8));
+                        _ram.nvr_prog.nvr[indiceNvr].nome = MyGetString(dati, indiceNvr * general.MAX_NUM_DATI_NVR + offsetNvr + 10, general.MAX_CARATTERI_NOME_NVR);
+                        _ram.nvr_prog.nvr[indiceNvr].sn = MyGetString(dati, indiceNvr * general.MAX_NUM_DATI_NVR + offsetSeriale, general.MAX_CARATTERI_SERIALE_NVR);
                         //leggo il tempo keepalive
-                        _ram.nvr_prog.nvr[indiceNvr].secondi_keepalive = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
+                        _ram.nvr_prog.nvr[indiceNvr].secondi_keepalive = (ushort)(Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
                         //leggo i vari alarm event
                         for (int estractor = 0; estractor < general.MAX_NUM_ALARM_EVENT_PER_NVR; estractor += 1)
                         {
-                            _ram.nvr_prog.nvr[indiceNvr].alarms_events[estractor].tipo_evento = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                            _ram.nvr_prog.nvr[indiceNvr].alarms_events[estractor].valore_evento = array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                            _ram.nvr_prog.nvr[indiceNvr].alarms_events[estractor].id_telecamera = array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                            _ram.nvr_prog.nvr[indiceNvr].alarms_events[estractor].tipo_evento = (ushort)(Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                            _ram.nvr_prog.nvr[indiceNvr].alarms_events[estractor].valore_evento = dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                            _ram.nvr_prog.nvr[indiceNvr].alarms_events[estractor].id_telecamera = dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                         }
                         for (int estractor = 0; estractor < general.MAX_NUM_IPC_PER_NVR; estractor += 1)
                         {
                             // For each camera, the areas are a 32-bit mask, low byte first,
                             // followed by 16-bit flags and then the description at offset 6.
-                            _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                            _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                            _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].descrizione = MyGetString(array, indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
+                            _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                            _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                            _ram.nvr_prog.nvr[indiceNvr].telecamere[estractor].descrizione = MyGetString(dati, indiceNvr * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
                         }
                     }
                 }
@@ -231,13 +231,13 @@ namespace Centrale6
             }
             else
             {
-                byte[] array = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
+                byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
                 int offsetNvr = general.MAX_NUM_ZONE_NVR * general.MAX_NUM_DATI_SMART_EVENTI + 4;
                 int offsetSeriale = offsetNvr + general.MAX_CARATTERI_NOME_NVR + 10;
                 int offsetKeepalive = offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR;
                 int offsetTelecamere = offsetKeepalive + (general.MAX_NUM_ALARM_EVENT_PER_NVR * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2);
 
-                if (read_d_d(ref array, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
+                if (read_d_d(ref dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xFF) == 0)
                 {
                     for (int estractor = 0; estractor < general.MAX_NUM_ZONE_NVR; estractor++)
                     {
@@ -246,38 +246,38 @@ namespace Centrale6
                         // the image is therefore not read here.
                         if (_ram.nvr_prog.nvr_prg_single_event[estractor].nvr == quale)
                         {
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.tipo_evento = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.valore_evento = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 6];
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.id_telecamera = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 7];
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].zona = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].timer = (ushort)(Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
-                            _ram.nvr_prog.nvr_prg_single_event[estractor].nvr = array[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 12];
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.tipo_evento = (ushort)(Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 4]) + (Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 5]) << 8));
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.valore_evento = dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 6];
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].evento.id_telecamera = dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 7];
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].zona = (ushort)(Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 8]) + (Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 9]) << 8));
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].timer = (ushort)(Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 10]) + (Convert.ToUInt16(dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 11]) << 8));
+                            _ram.nvr_prog.nvr_prg_single_event[estractor].nvr = dati[estractor * general.MAX_NUM_DATI_SMART_EVENTI + 12];
                         }
                     }
 
                     // From here on, quale indexes the NVR array directly, so it must be a valid
                     // NVR number.
-                    _ram.nvr_prog.nvr[quale].enabled = array[quale * general.MAX_NUM_DATI_NVR + offsetNvr];
-                    _ram.nvr_prog.nvr[quale].spare = array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 1];
-                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 2]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 3]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 4]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 5]) << 24));
-                    _ram.nvr_prog.nvr[quale].porta_talmenex = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 6]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 7]) << 8));
-                    _ram.nvr_prog.nvr[quale].porta_http = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 8]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 9]) << 8));
-                    _ram.nvr_prog.nvr[quale].nome = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + offsetNvr + 10, general.MAX_CARATTERI_NOME_NVR);
-                    _ram.nvr_prog.nvr[quale].sn = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + offsetSeriale, general.MAX_CARATTERI_SERIALE_NVR);
+                    _ram.nvr_prog.nvr[quale].enabled = dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr];
+                    _ram.nvr_prog.nvr[quale].spare = dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 1];
+                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 2]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 3]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 4]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 5]) << 24));
+                    _ram.nvr_prog.nvr[quale].porta_talmenex = (ushort)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 6]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 7]) << 8));
+                    _ram.nvr_prog.nvr[quale].porta_http = (ushort)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 8]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr + 9]) << 8));
+                    _ram.nvr_prog.nvr[quale].nome = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + offsetNvr + 10, general.MAX_CARATTERI_NOME_NVR);
+                    _ram.nvr_prog.nvr[quale].sn = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + offsetSeriale, general.MAX_CARATTERI_SERIALE_NVR);
                     //leggo il tempo keepalive
-                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
+                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (ushort)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR)]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + (offsetSeriale + general.MAX_CARATTERI_SERIALE_NVR) + 1]) << 8));
                     //leggo i vari alarm event
                     for (int estractor = 0; estractor < general.MAX_NUM_ALARM_EVENT_PER_NVR; estractor += 1)
                     {
-                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].tipo_evento = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].valore_evento = array[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].id_telecamera = array[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].tipo_evento = (ushort)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].valore_evento = dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                        _ram.nvr_prog.nvr[quale].alarms_events[estractor].id_telecamera = dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + estractor * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                     }
                     for (int estractor = 0; estractor < general.MAX_NUM_IPC_PER_NVR; estractor += 1)
                     {
-                        _ram.nvr_prog.nvr[quale].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                        _ram.nvr_prog.nvr[quale].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(array[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                        _ram.nvr_prog.nvr[quale].telecamere[estractor].descrizione = MyGetString(array, quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
+                        _ram.nvr_prog.nvr[quale].telecamere[estractor].aree = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                        _ram.nvr_prog.nvr[quale].telecamere[estractor].flags = (ushort)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                        _ram.nvr_prog.nvr[quale].telecamere[estractor].descrizione = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + estractor * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, general.MAX_CARATTERI_DESC_IPC);
                     }
                 }
                 else
