@@ -581,10 +581,10 @@ namespace Centrale6
                     {
                         MyBuffer[3 + indice + Posizione / 8] = myLib.general.SetBit(MyBuffer[3 + (indice + Posizione / 8)], Convert.ToByte(Posizione % 8), true);
                     }
-                    int num = wls_confirm_auto_enroll(MyBuffer, 3);
+                    int esito = wls_confirm_auto_enroll(MyBuffer, 3);
 
                     close_port();
-                    if (num == 0)
+                    if (esito == 0)
                     {
                         ret = 0;
                     }

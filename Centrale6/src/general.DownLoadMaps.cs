@@ -313,7 +313,7 @@ namespace Centrale6
 				{
 					// Img holds either one path or several paths separated by '|'. Empty and "*"
 					// entries mean that position has no custom image.
-					string[] array = _ram.MapObject[i].Img.ToString().Split(new char[1]
+					string[] parti = _ram.MapObject[i].Img.ToString().Split(new char[1]
 					{
 						'|'
 					});
@@ -329,39 +329,39 @@ namespace Centrale6
 						}
 						break;
 					case "1":
-						if (array.Length > 1 && array.Length >= 2 && array[1] != "" && array[1] != "*" && array[1].Contains("/img/maps/custom/"))
+						if (parti.Length > 1 && parti.Length >= 2 && parti[1] != "" && parti[1] != "*" && parti[1].Contains("/img/maps/custom/"))
 						{
-							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, array[1], MyMainForm);
+							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, parti[1], MyMainForm);
 						}
 						break;
 					case "2":
-						if (array.Length > 1 && array.Length >= 4 && array[3] != "" && array[3] != "*" && array[3].Contains("/img/maps/custom/"))
+						if (parti.Length > 1 && parti.Length >= 4 && parti[3] != "" && parti[3] != "*" && parti[3].Contains("/img/maps/custom/"))
 						{
-							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, array[3], MyMainForm);
+							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, parti[3], MyMainForm);
 						}
 						break;
 					case "3":
-						if (array.Length > 1 && array.Length >= 2 && array[1] != "" && array[1] != "*" && array[1].Contains("/img/maps/custom/"))
+						if (parti.Length > 1 && parti.Length >= 2 && parti[1] != "" && parti[1] != "*" && parti[1].Contains("/img/maps/custom/"))
 						{
-							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, array[1], MyMainForm);
+							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, parti[1], MyMainForm);
 						}
 						break;
 					case "4":
-						if (array.Length > 1 && array.Length >= 2 && array[1] != "" && array[1] != "*" && array[1].Contains("/img/maps/custom/"))
+						if (parti.Length > 1 && parti.Length >= 2 && parti[1] != "" && parti[1] != "*" && parti[1].Contains("/img/maps/custom/"))
 						{
-							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, array[1], MyMainForm);
+							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, parti[1], MyMainForm);
 						}
 						break;
 					case "5":
-						if (array.Length > 1 && array.Length >= 2 && array[0] != "" && array[0] != "*" && array[0].Contains("/img/maps/custom/"))
+						if (parti.Length > 1 && parti.Length >= 2 && parti[0] != "" && parti[0] != "*" && parti[0].Contains("/img/maps/custom/"))
 						{
-							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, array[0], MyMainForm);
+							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, parti[0], MyMainForm);
 						}
 						break;
 					case "7":
-						if (array.Length > 1 && array.Length >= 2 && array[0] != "" && array[0] != "*" && array[0].Contains("/img/maps/custom/"))
+						if (parti.Length > 1 && parti.Length >= 2 && parti[0] != "" && parti[0] != "*" && parti[0].Contains("/img/maps/custom/"))
 						{
-							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, array[0], MyMainForm);
+							DownLoadIconMapsObject1(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, parti[0], MyMainForm);
 						}
 						break;
 					}
@@ -419,7 +419,7 @@ namespace Centrale6
 				}
 				try
 				{
-					string[] array = _ram.MapObject[i].Img.ToString().Split(new char[1]
+					string[] parti = _ram.MapObject[i].Img.ToString().Split(new char[1]
 					{
 						'|'
 					});
@@ -445,11 +445,11 @@ namespace Centrale6
 					}
 					// The byte counter limits this loop to 255 positions, and only positions 0 to
 					// 9 are stored. Empty and "*" entries mark positions with no custom image.
-					for (byte b = 0; b < array.Length; b++)
+					for (byte posizione = 0; posizione < parti.Length; posizione++)
 					{
-						if (array[b] != "" && array[b] != "*")
+						if (parti[posizione] != "" && parti[posizione] != "*")
 						{
-							DownLoadIconMapsObject1_SLAN(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, array[b], b, _ram.MapObject[i].Type, MyMainForm);
+							DownLoadIconMapsObject1_SLAN(DatiGlobali, ref _ram, IPAddress, UserName, Password, i, parti[posizione], posizione, _ram.MapObject[i].Type, MyMainForm);
 						}
 					}
 				}
@@ -529,13 +529,13 @@ namespace Centrale6
 				}
 				Comm_FTP comm_FTP = new Comm_FTP(DatiGlobali, MyMainForm);
 				comm_FTP.ApriConnessione();
-				string[] array = PathFileRemoto.Split(new string[1]
+				string[] parti = PathFileRemoto.Split(new string[1]
 				{
 					"/"
 				}, StringSplitOptions.None);
 				// The local copy keeps the remote file name, so a later download with the same
 				// name overwrites it. Callers delete it after reading.
-				PathFileLocale = PathFileLocale + "\\" + array[array.Length - 1];
+				PathFileLocale = PathFileLocale + "\\" + parti[parti.Length - 1];
 				// A non-zero result from getfile means the transfer failed. The connection is
 				// closed here as well, because this path returns early.
 				if (comm_FTP.getfile(PathFileRemoto, PathFileLocale) != 0)
@@ -548,7 +548,7 @@ namespace Centrale6
 				GC.Collect();
 				// Returns the bare file name on success and "" on any failure. Callers test only
 				// for "".
-				return array[array.Length - 1];
+				return parti[parti.Length - 1];
 			}
 			catch (Exception)
 			{
