@@ -580,8 +580,7 @@ namespace Centrale6
 
 		public static void LeggiValoriParametri(string parametro, ref string value, aejw.cIni myIni, string section)
 		{
-			string text = myIni.ReadValue(section, parametro, "");
-			value = text;
+			value = myIni.ReadValue(section, parametro, "");
 		}
 
 
