@@ -45,7 +45,7 @@ namespace Centrale6
             {
                 _pb.Visible = true;
                 _pb.Minimum = 0;
-                _pb.Maximum = (int)general.MAX_NUM_MESSAGGI;
+                _pb.Maximum = general.MAX_NUM_MESSAGGI;
                 _pb.Value = 0;
 
                 for (int i = 0; i < general.MAX_NUM_MESSAGGI; i++)
@@ -79,7 +79,7 @@ namespace Centrale6
 
                         // Only non-empty messages have a body to fetch. The progress bar still
                         // advances for empty ones, so it always reaches MAX_NUM_MESSAGGI.
-                        if (!message_is_void(_ram.MessaggiVocali.buffmsg, (int)general.SIZE_DATA_FLASH, i))
+                        if (!message_is_void(_ram.MessaggiVocali.buffmsg, general.SIZE_DATA_FLASH, i))
                         {
                             // Bytes are assembled low byte first. For example, 00 10 00 00 gives
                             // 0x1000 (4096). The same offset is used as the panel address
@@ -151,7 +151,7 @@ namespace Centrale6
                     _ram.MessaggiVocali.buffmsg[quale * OFFSET + 8] = buffer[8];
                     _ram.MessaggiVocali.buffmsg[quale * OFFSET + 9] = buffer[9];
 
-                    if (!message_is_void(_ram.MessaggiVocali.buffmsg, (int)general.SIZE_DATA_FLASH, quale))
+                    if (!message_is_void(_ram.MessaggiVocali.buffmsg, general.SIZE_DATA_FLASH, quale))
                     {
                         ind_from = _ram.MessaggiVocali.buffmsg[quale * OFFSET + 0] + (_ram.MessaggiVocali.buffmsg[quale * OFFSET + 1] << 8) + (_ram.MessaggiVocali.buffmsg[quale * OFFSET + 2] << 16) + (_ram.MessaggiVocali.buffmsg[quale * OFFSET + 3] << 24);
                         ind_to = _ram.MessaggiVocali.buffmsg[quale * OFFSET + 4] + (_ram.MessaggiVocali.buffmsg[quale * OFFSET + 5] << 8) + (_ram.MessaggiVocali.buffmsg[quale * OFFSET + 6] << 16) + (_ram.MessaggiVocali.buffmsg[quale * OFFSET + 7] << 24);
@@ -216,14 +216,14 @@ namespace Centrale6
             {
                 _pb.Visible = true;
                 _pb.Minimum = 0;
-                _pb.Maximum = (int)general.MAX_NUM_MESSAGGI;
+                _pb.Maximum = general.MAX_NUM_MESSAGGI;
                 _pb.Value = 0;
 
                 for (int i = 0; i < general.MAX_NUM_MESSAGGI; i++)
                 {
                     // message_is_void decides whether a message is sent at all. Only messages it
                     // reports as non-empty reach the panel.
-                    if (!message_is_void(_ram.MessaggiVocali.buffmsg, (int)general.SIZE_DATA_FLASH, i))
+                    if (!message_is_void(_ram.MessaggiVocali.buffmsg, general.SIZE_DATA_FLASH, i))
                     {
                         buffer = new byte[OFFSET];
 
@@ -280,7 +280,7 @@ namespace Centrale6
             }
             else
             {
-                if (!message_is_void(_ram.MessaggiVocali.buffmsg, (int)general.SIZE_DATA_FLASH, quale))
+                if (!message_is_void(_ram.MessaggiVocali.buffmsg, general.SIZE_DATA_FLASH, quale))
                 {
                     buffer = new byte[OFFSET];
 
@@ -372,7 +372,7 @@ namespace Centrale6
 
             _pb.Visible = true;
             _pb.Minimum = 0;
-            _pb.Maximum = (int)general.MAX_NUM_MESSAGGI;
+            _pb.Maximum = general.MAX_NUM_MESSAGGI;
             _pb.Value = 0;
 
             for (int i = 0; i < general.MAX_NUM_MESSAGGI; i++)

@@ -12,12 +12,12 @@ namespace Centrale6
         /// </summary>
         public Boolean ScriviVideoverifica(ref general.Tag_RAM_Globale _ram, Int32 quale, ref ToolStripProgressBar pb1)
         {
-            Byte ret = (Byte)general.FLAG_TRUE;
+            Byte ret = general.FLAG_TRUE;
             Int32 i;
             
             // If the serial port is flagged as failed, the method returns false at once. It shows
             // no message and leaves the progress bar untouched.
-            if (PortaSeriale == (Byte)general.FLAG_ERRORE) return false;
+            if (PortaSeriale == general.FLAG_ERRORE) return false;
 
             // A value of 65535 selects every association and sends the whole table in one write.
             // Any other value is taken as the index of a single association.
@@ -47,19 +47,19 @@ namespace Centrale6
                 // The buffer length and transfer length come from MAX_NUM_STRUCT_VIDEOVERIFICA.
                 // The loop fills only MAX_NUM_ASSOCIAZIONI_VIDEOVERIFICA records, so the two
                 // constants must stay in step.
-                ret = write_d_d(buff, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, mappaRam.exf_video_trigger, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                ret = write_d_d(buff, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, mappaRam.exf_video_trigger, mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 pb1.Value = 2;
 
                 // write_d_d returns FLAG_FALSE on success. Any other value is an error code passed
                 // to MessaggioErrore.
-                if (ret == (Byte)general.FLAG_FALSE)
+                if (ret == general.FLAG_FALSE)
                 {
                     pb1.Visible = false;
                     return true;
                 }
                 else
                 {
-                    MessaggioErrore(ret, (Byte)general.FLAG_ON);
+                    MessaggioErrore(ret, general.FLAG_ON);
                     pb1.Visible = false;
                     return false;
                 }
@@ -84,17 +84,17 @@ namespace Centrale6
 
                 // The single record is written at its own offset in the table. For example, with a
                 // record size of 5 and quale 3, it goes to exf_video_trigger + 15.
-                ret = write_d_d(buff, general.MAX_NUM_DATI_VIDEOVERIFICA, mappaRam.exf_video_trigger + general.MAX_NUM_DATI_VIDEOVERIFICA * quale, general.MAX_NUM_DATI_VIDEOVERIFICA, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                ret = write_d_d(buff, general.MAX_NUM_DATI_VIDEOVERIFICA, mappaRam.exf_video_trigger + general.MAX_NUM_DATI_VIDEOVERIFICA * quale, general.MAX_NUM_DATI_VIDEOVERIFICA, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 pb1.Value = 2;
 
-                if (ret == (Byte)general.FLAG_FALSE)
+                if (ret == general.FLAG_FALSE)
                 {
                     pb1.Visible = false;
                     return true;
                 }
                 else
                 {
-                    MessaggioErrore(ret, (Byte)general.FLAG_ON);
+                    MessaggioErrore(ret, general.FLAG_ON);
                     pb1.Visible = false;
                     return false;
                 }
@@ -108,11 +108,11 @@ namespace Centrale6
         /// <param name="quale">parametro da leggere (in genere valore 65535, legge tutti i parametri)</param>
         public Boolean LeggiTerminali_NVR(ref general.Tag_RAM_Globale _ram, Int32 quale, ref ToolStripProgressBar pb1, List<int> lista)
         {
-            Byte errore1 = (Byte)general.FLAG_TRUE;
-            Byte errore2 = (Byte)general.FLAG_TRUE;
-            Byte errore3 = (Byte)general.FLAG_TRUE;
-            Byte errore4 = (Byte)general.FLAG_TRUE;
-            Byte errore5 = (Byte)general.FLAG_TRUE;
+            Byte errore1 = general.FLAG_TRUE;
+            Byte errore2 = general.FLAG_TRUE;
+            Byte errore3 = general.FLAG_TRUE;
+            Byte errore4 = general.FLAG_TRUE;
+            Byte errore5 = general.FLAG_TRUE;
 
             Int32 i;
             int indexMinTER, indexMaxTER;
@@ -199,11 +199,11 @@ namespace Centrale6
                 {
                     // Only the first failed step is reported, matching the order in which the
                     // reads were made.
-                    if (errore1 != general.FLAG_FALSE) MessaggioErrore(errore1, (Byte)general.FLAG_FALSE);
-                    else if (errore2 != general.FLAG_FALSE) MessaggioErrore(errore2, (Byte)general.FLAG_FALSE);
-                    else if (errore3 != general.FLAG_FALSE) MessaggioErrore(errore3, (Byte)general.FLAG_FALSE);
-                    else if (errore4 != general.FLAG_FALSE) MessaggioErrore(errore4, (Byte)general.FLAG_FALSE);
-                    else if (errore5 != general.FLAG_FALSE) MessaggioErrore(errore5, (Byte)general.FLAG_FALSE);
+                    if (errore1 != general.FLAG_FALSE) MessaggioErrore(errore1, general.FLAG_FALSE);
+                    else if (errore2 != general.FLAG_FALSE) MessaggioErrore(errore2, general.FLAG_FALSE);
+                    else if (errore3 != general.FLAG_FALSE) MessaggioErrore(errore3, general.FLAG_FALSE);
+                    else if (errore4 != general.FLAG_FALSE) MessaggioErrore(errore4, general.FLAG_FALSE);
+                    else if (errore5 != general.FLAG_FALSE) MessaggioErrore(errore5, general.FLAG_FALSE);
                     pb1.Visible = false;
                     return false;
                 }
@@ -280,11 +280,11 @@ namespace Centrale6
                 }
                 else
                 {
-                    if (errore1 != general.FLAG_FALSE) MessaggioErrore(errore1, (Byte)general.FLAG_FALSE);
-                    else if (errore2 != general.FLAG_FALSE) MessaggioErrore(errore2, (Byte)general.FLAG_FALSE);
-                    else if (errore3 != general.FLAG_FALSE) MessaggioErrore(errore3, (Byte)general.FLAG_FALSE);
-                    else if (errore4 != general.FLAG_FALSE) MessaggioErrore(errore4, (Byte)general.FLAG_FALSE);
-                    else if (errore5 != general.FLAG_FALSE) MessaggioErrore(errore5, (Byte)general.FLAG_FALSE);
+                    if (errore1 != general.FLAG_FALSE) MessaggioErrore(errore1, general.FLAG_FALSE);
+                    else if (errore2 != general.FLAG_FALSE) MessaggioErrore(errore2, general.FLAG_FALSE);
+                    else if (errore3 != general.FLAG_FALSE) MessaggioErrore(errore3, general.FLAG_FALSE);
+                    else if (errore4 != general.FLAG_FALSE) MessaggioErrore(errore4, general.FLAG_FALSE);
+                    else if (errore5 != general.FLAG_FALSE) MessaggioErrore(errore5, general.FLAG_FALSE);
                     pb1.Visible = false;
                     return false;
                 }
@@ -301,12 +301,12 @@ namespace Centrale6
         /// <param name="quale">parametro da scrivere (in genere valore 65535, scrive tutti i parametri)</param>
         public Boolean ScriviTerminali_NVR(ref general.Tag_RAM_Globale _ram, Int32 quale, ref ToolStripProgressBar pb1, List<int> lista)
         {
-            Byte errore1 = (Byte)general.FLAG_TRUE;
-            Byte errore2 = (Byte)general.FLAG_TRUE;
-            Byte errore3 = (Byte)general.FLAG_TRUE;
-            Byte errore4 = (Byte)general.FLAG_TRUE;
-            Byte errore5 = (Byte)general.FLAG_TRUE;
-            Byte errore6 = (Byte)general.FLAG_TRUE;
+            Byte errore1 = general.FLAG_TRUE;
+            Byte errore2 = general.FLAG_TRUE;
+            Byte errore3 = general.FLAG_TRUE;
+            Byte errore4 = general.FLAG_TRUE;
+            Byte errore5 = general.FLAG_TRUE;
+            Byte errore6 = general.FLAG_TRUE;
 
             Int32 i;
             int indexMinTER, indexMaxTER;
@@ -321,7 +321,7 @@ namespace Centrale6
             Byte[] opz1_zone = new Byte[(Int32)(general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING)];
             Byte[] buff_y = new Byte[16];
 
-            if (PortaSeriale == (Byte)general.FLAG_ERRORE) return false;
+            if (PortaSeriale == general.FLAG_ERRORE) return false;
 
             pb1.Visible = true;
 
@@ -340,7 +340,7 @@ namespace Centrale6
                 if (errore1 == general.FLAG_FALSE) errore1 = LeggiOptZone1(ref opz1_zone);
                 if (errore1 != general.FLAG_FALSE)
                 {
-                    MessaggioErrore(errore1, (Byte)general.FLAG_FALSE);
+                    MessaggioErrore(errore1, general.FLAG_FALSE);
                     pb1.Visible = false;
                     return false;
                 }
@@ -361,7 +361,7 @@ namespace Centrale6
                     // copy loop. Any characters past that length are not copied.
                     buff_y = MyGetBytes(_ram.Descrizioni.logici[i].descrizione.PadRight((Int32)general.MAX_NUM_DESCRIZIONI, ' '));
 
-                    for (byte k = (Byte)general.FLAG_OFF; k < general.MAX_NUM_DESCRIZIONI; k++)
+                    for (byte k = general.FLAG_OFF; k < general.MAX_NUM_DESCRIZIONI; k++)
                     {
                         buff_descr[i * (Int32)general.MAX_NUM_DESCRIZIONI + k] = buff_y[k];
                     }
@@ -395,7 +395,7 @@ namespace Centrale6
                 // following step, against a maximum of 6.
                 pb1.Value = (Int32)general.FLAG_ON;
 
-                errore1 = write_d_d(tipologia, (Int32)general.MAX_NUM_TERMINALI_LOGICI * (Int32)general.MAX_NUM_DATI_TERMINALI, mappaRam.exf_prg_terminals, (Int32)general.MAX_NUM_TERMINALI_LOGICI * (Int32)general.MAX_NUM_DATI_TERMINALI, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                errore1 = write_d_d(tipologia, (Int32)general.MAX_NUM_TERMINALI_LOGICI * (Int32)general.MAX_NUM_DATI_TERMINALI, mappaRam.exf_prg_terminals, (Int32)general.MAX_NUM_TERMINALI_LOGICI * (Int32)general.MAX_NUM_DATI_TERMINALI, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 pb1.Value = 3;
 
                 if (errore1 == general.FLAG_FALSE)
@@ -403,14 +403,14 @@ namespace Centrale6
                     // The description area has no fixed address. Its start is read from the panel
                     // at k_sw_str_zone, so this read must come after the terminal write and before
                     // the description write.
-                    errore3 = read_d_d(buff_s, 4, mappaRam.k_sw_str_zone, 4, (Byte)0, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    errore3 = read_d_d(buff_s, 4, mappaRam.k_sw_str_zone, 4, (Byte)0, general.device_i2c_ExtInDevAddress, PortaSeriale);
 
                     // The pointer is four bytes, low byte first. For example, 00 10 02 00 gives
                     // 0x00021000.
                     ptr_str_zone = (Int32)(buff_s[0] + (buff_s[1] << 8) + (buff_s[2] << 16) + (buff_s[3] << 24));
 
                     if (errore3 == general.FLAG_FALSE)
-                        errore2 = write_d_d(buff_descr, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, ptr_str_zone, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                        errore2 = write_d_d(buff_descr, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, ptr_str_zone, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Value = 4;
@@ -418,19 +418,19 @@ namespace Centrale6
                 // leaves the blocks after it unwritten on the panel.
                 if ((errore1 == general.FLAG_FALSE) & (errore2 == general.FLAG_FALSE) & (errore3 == general.FLAG_FALSE))
                 {
-                    errore4 = write_d_d(buff_zones, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DATI_ZONE, mappaRam.exf_prg_zones, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DATI_ZONE, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    errore4 = write_d_d(buff_zones, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DATI_ZONE, mappaRam.exf_prg_zones, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DATI_ZONE, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Value = 5;
                 if ((errore1 == general.FLAG_FALSE) & (errore2 == general.FLAG_FALSE) & (errore3 == general.FLAG_FALSE) & (errore4 == general.FLAG_FALSE))
                 {
-                    errore5 = write_d_d(dati_cid, (Int32)general.MAX_NUM_TERMINALI_FISICI * 4, mappaRam.exf_cid_numbers, (Int32)general.MAX_NUM_TERMINALI_FISICI * 4, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    errore5 = write_d_d(dati_cid, (Int32)general.MAX_NUM_TERMINALI_FISICI * 4, mappaRam.exf_cid_numbers, (Int32)general.MAX_NUM_TERMINALI_FISICI * 4, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Value = 6;
                 if ((errore1 == general.FLAG_FALSE) & (errore2 == general.FLAG_FALSE) & (errore3 == general.FLAG_FALSE) & (errore4 == general.FLAG_FALSE) & (errore5 == general.FLAG_FALSE))
                 {
-                    errore6 = write_d_d(opz1_zone, (Int32)(general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING), mappaRam.exf_opt_zone_1, (Int32)(general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING), (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    errore6 = write_d_d(opz1_zone, (Int32)(general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING), mappaRam.exf_opt_zone_1, (Int32)(general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING), (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Visible = false;
@@ -439,12 +439,12 @@ namespace Centrale6
                 if ((errore1 == general.FLAG_FALSE) & (errore2 == general.FLAG_FALSE) & (errore3 == general.FLAG_FALSE) & (errore4 == general.FLAG_FALSE) & (errore5 == general.FLAG_FALSE) & (errore6 == general.FLAG_FALSE)) return true;
                 else
                 {
-                    if (errore1 != general.FLAG_FALSE) MessaggioErrore(errore1, (Byte)general.FLAG_FALSE);
-                    else if (errore2 != general.FLAG_FALSE) MessaggioErrore(errore2, (Byte)general.FLAG_FALSE);
-                    else if (errore3 != general.FLAG_FALSE) MessaggioErrore(errore3, (Byte)general.FLAG_FALSE);
-                    else if (errore4 != general.FLAG_FALSE) MessaggioErrore(errore4, (Byte)general.FLAG_FALSE);
-                    else if (errore5 != general.FLAG_FALSE) MessaggioErrore(errore5, (Byte)general.FLAG_FALSE);
-                    else if (errore6 != general.FLAG_FALSE) MessaggioErrore(errore6, (Byte)general.FLAG_FALSE);
+                    if (errore1 != general.FLAG_FALSE) MessaggioErrore(errore1, general.FLAG_FALSE);
+                    else if (errore2 != general.FLAG_FALSE) MessaggioErrore(errore2, general.FLAG_FALSE);
+                    else if (errore3 != general.FLAG_FALSE) MessaggioErrore(errore3, general.FLAG_FALSE);
+                    else if (errore4 != general.FLAG_FALSE) MessaggioErrore(errore4, general.FLAG_FALSE);
+                    else if (errore5 != general.FLAG_FALSE) MessaggioErrore(errore5, general.FLAG_FALSE);
+                    else if (errore6 != general.FLAG_FALSE) MessaggioErrore(errore6, general.FLAG_FALSE);
                 }
                 return false;
             }
@@ -459,7 +459,7 @@ namespace Centrale6
                 if (errore1 == general.FLAG_FALSE) errore1 = LeggiOptZone1(ref opz1_zone);
                 if (errore1 != general.FLAG_FALSE)
                 {
-                    MessaggioErrore(errore1, (Byte)general.FLAG_FALSE);
+                    MessaggioErrore(errore1, general.FLAG_FALSE);
                     pb1.Visible = false;
                     return false;
                 }
@@ -485,7 +485,7 @@ namespace Centrale6
                         {
                             buff_y = MyGetBytes(_ram.Descrizioni.logici[i].descrizione.PadRight((Int32)general.MAX_NUM_DESCRIZIONI, ' '));
 
-                            for (byte k = (Byte)general.FLAG_OFF; k < general.MAX_NUM_DESCRIZIONI; k++)
+                            for (byte k = general.FLAG_OFF; k < general.MAX_NUM_DESCRIZIONI; k++)
                             {
                                 buff_descr[i * (Int32)general.MAX_NUM_DESCRIZIONI + k] = buff_y[k];
                             }
@@ -515,7 +515,7 @@ namespace Centrale6
 
                 pb1.Value = (Int32)general.FLAG_ON;
 
-                errore1 = write_d_d(tipologia, (Int32)general.MAX_NUM_TERMINALI_LOGICI * (Int32)general.MAX_NUM_DATI_TERMINALI, mappaRam.exf_prg_terminals, (Int32)general.MAX_NUM_TERMINALI_LOGICI * (Int32)general.MAX_NUM_DATI_TERMINALI, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                errore1 = write_d_d(tipologia, (Int32)general.MAX_NUM_TERMINALI_LOGICI * (Int32)general.MAX_NUM_DATI_TERMINALI, mappaRam.exf_prg_terminals, (Int32)general.MAX_NUM_TERMINALI_LOGICI * (Int32)general.MAX_NUM_DATI_TERMINALI, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 pb1.Value = 3;
 
 
@@ -523,44 +523,44 @@ namespace Centrale6
                 {
                     // The description area is located the same way as in the all-terminals branch:
                     // a pointer read from the panel, low byte first.
-                    errore3 = read_d_d(buff_s, 4, mappaRam.k_sw_str_zone, 4, (Byte)0, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    errore3 = read_d_d(buff_s, 4, mappaRam.k_sw_str_zone, 4, (Byte)0, general.device_i2c_ExtInDevAddress, PortaSeriale);
 
                     ptr_str_zone = (Int32)(buff_s[0] + (buff_s[1] << 8) + (buff_s[2] << 16) + (buff_s[3] << 24));
 
                     if (errore3 == general.FLAG_FALSE)
-                        errore2 = write_d_d(buff_descr, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, ptr_str_zone, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                        errore2 = write_d_d(buff_descr, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, ptr_str_zone, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DESCRIZIONI, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Value = 4;
 
                 if ((errore1 == general.FLAG_FALSE) & (errore2 == general.FLAG_FALSE) & (errore3 == general.FLAG_FALSE))
                 {
-                    errore4 = write_d_d(buff_zones, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DATI_ZONE, mappaRam.exf_prg_zones, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DATI_ZONE, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    errore4 = write_d_d(buff_zones, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DATI_ZONE, mappaRam.exf_prg_zones, (Int32)general.MAX_NUM_TERMINALI_LOGICI * 2 * (Int32)general.MAX_NUM_DATI_ZONE, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Value = 5;
                 if ((errore1 == general.FLAG_FALSE) & (errore2 == general.FLAG_FALSE) & (errore3 == general.FLAG_FALSE) & (errore4 == general.FLAG_FALSE))
                 {
-                    errore5 = write_d_d(dati_cid, (Int32)general.MAX_NUM_TERMINALI_FISICI * 4, mappaRam.exf_cid_numbers, (Int32)general.MAX_NUM_TERMINALI_FISICI * 4, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    errore5 = write_d_d(dati_cid, (Int32)general.MAX_NUM_TERMINALI_FISICI * 4, mappaRam.exf_cid_numbers, (Int32)general.MAX_NUM_TERMINALI_FISICI * 4, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Value = 6;
 
                 if ((errore1 == general.FLAG_FALSE) & (errore2 == general.FLAG_FALSE) & (errore3 == general.FLAG_FALSE) & (errore4 == general.FLAG_FALSE) & (errore5 == general.FLAG_FALSE))
                 {
-                    errore6 = write_d_d(opz1_zone, (Int32)(general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING), mappaRam.exf_opt_zone_1, (Int32)(general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING), (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                    errore6 = write_d_d(opz1_zone, (Int32)(general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING), mappaRam.exf_opt_zone_1, (Int32)(general.MAX_NUM_ZONE + general.MAX_NUM_ZONE_DOUBLING), (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 }
 
                 pb1.Visible = false;
                 if ((errore1 == general.FLAG_FALSE) & (errore2 == general.FLAG_FALSE) & (errore3 == general.FLAG_FALSE) & (errore4 == general.FLAG_FALSE) & (errore5 == general.FLAG_FALSE) & (errore6 == general.FLAG_FALSE)) return true;
                 else
                 {
-                    if (errore1 != general.FLAG_FALSE) MessaggioErrore(errore1, (Byte)general.FLAG_FALSE);
-                    else if (errore2 != general.FLAG_FALSE) MessaggioErrore(errore2, (Byte)general.FLAG_FALSE);
-                    else if (errore3 != general.FLAG_FALSE) MessaggioErrore(errore3, (Byte)general.FLAG_FALSE);
-                    else if (errore4 != general.FLAG_FALSE) MessaggioErrore(errore4, (Byte)general.FLAG_FALSE);
-                    else if (errore5 != general.FLAG_FALSE) MessaggioErrore(errore5, (Byte)general.FLAG_FALSE);
-                    else if (errore6 != general.FLAG_FALSE) MessaggioErrore(errore6, (Byte)general.FLAG_FALSE);
+                    if (errore1 != general.FLAG_FALSE) MessaggioErrore(errore1, general.FLAG_FALSE);
+                    else if (errore2 != general.FLAG_FALSE) MessaggioErrore(errore2, general.FLAG_FALSE);
+                    else if (errore3 != general.FLAG_FALSE) MessaggioErrore(errore3, general.FLAG_FALSE);
+                    else if (errore4 != general.FLAG_FALSE) MessaggioErrore(errore4, general.FLAG_FALSE);
+                    else if (errore5 != general.FLAG_FALSE) MessaggioErrore(errore5, general.FLAG_FALSE);
+                    else if (errore6 != general.FLAG_FALSE) MessaggioErrore(errore6, general.FLAG_FALSE);
                 }
                 return false;
             }
@@ -572,7 +572,7 @@ namespace Centrale6
         public Boolean LeggiOpzioneIntegrazioneNVR(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
         {
             Byte[] dati = new Byte[mappaRam.length_eeprom_options];
-            if (PortaSeriale == (Byte)general.FLAG_ERRORE) return false;
+            if (PortaSeriale == general.FLAG_ERRORE) return false;
 
 
             pb1.Visible = true;
@@ -581,7 +581,7 @@ namespace Centrale6
             pb1.Value = (Int32)general.FLAG_OFF;
 
             // The options block is read from EEPROM, which the RAM_EEPROM flag selects.
-            Byte IgnoreWR_Err = read_d_d(dati, mappaRam.length_eeprom_options, mappaRam.eep_options, mappaRam.length_eeprom_options, (Byte)general.RAM_EEPROM, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+            Byte IgnoreWR_Err = read_d_d(dati, mappaRam.length_eeprom_options, mappaRam.eep_options, mappaRam.length_eeprom_options, general.RAM_EEPROM, general.device_i2c_ExtInDevAddress, PortaSeriale);
             pb1.Value = pb1.Value + (Int32)general.FLAG_ON;
 
             if (IgnoreWR_Err == general.FLAG_FALSE)
@@ -594,7 +594,7 @@ namespace Centrale6
             {
                 // On a read failure, the message is shown with a fixed code rather than the
                 // returned value.
-                MessaggioErrore((Byte)general.FLAG_ON, (Byte)general.FLAG_OFF);
+                MessaggioErrore(general.FLAG_ON, general.FLAG_OFF);
                 pb1.Visible = false;
                 return false;
             }
@@ -606,11 +606,11 @@ namespace Centrale6
 
         public Boolean ScriviOpzioneIntegrazioneNVR(ref general.Tag_RAM_Globale _ram, ref ToolStripProgressBar pb1)
         {
-            Byte IgnoreRD_Err = (Byte)general.FLAG_TRUE;
-            Byte IgnoreWR_Err = (Byte)general.FLAG_TRUE;
+            Byte IgnoreRD_Err = general.FLAG_TRUE;
+            Byte IgnoreWR_Err = general.FLAG_TRUE;
 
             Byte[] dati = new Byte[mappaRam.length_eeprom_options];
-            if (PortaSeriale == (Byte)general.FLAG_ERRORE) return false;
+            if (PortaSeriale == general.FLAG_ERRORE) return false;
 
             pb1.Visible = true;
             pb1.Minimum = (Int32)general.FLAG_OFF;
@@ -620,7 +620,7 @@ namespace Centrale6
             // The read fetches the full block into a buffer of the block length, and the
             // write then sends the full block back. Only the OPTION_NVROUT_MAP bit of byte 7 is
             // changed from what was read.
-            IgnoreRD_Err = read_d_d(dati, mappaRam.length_eeprom_options, mappaRam.eep_options, mappaRam.length_eeprom_options, (Byte)general.RAM_EEPROM, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+            IgnoreRD_Err = read_d_d(dati, mappaRam.length_eeprom_options, mappaRam.eep_options, mappaRam.length_eeprom_options, general.RAM_EEPROM, general.device_i2c_ExtInDevAddress, PortaSeriale);
             pb1.Value = pb1.Value + (Int32)general.FLAG_ON;
 
             if (IgnoreRD_Err == general.FLAG_FALSE)
@@ -629,12 +629,12 @@ namespace Centrale6
                 // Every other bit of the byte is kept.
                 dati[7] = myLib.general.SetBit(dati[7], general.OPTION_NVROUT_MAP, myLib.general.IsBitSet64(_ram.Centrale.Opzioni, 59));
                 // This write is issued with the RAM_WITH_DELAY flag, unlike the EEPROM read above.
-                IgnoreWR_Err = write_d_d(dati, mappaRam.length_eeprom_options, mappaRam.eep_options, mappaRam.length_eeprom_options, (Byte)general.RAM_WITH_DELAY, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                IgnoreWR_Err = write_d_d(dati, mappaRam.length_eeprom_options, mappaRam.eep_options, mappaRam.length_eeprom_options, general.RAM_WITH_DELAY, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 pb1.Value = pb1.Value + (Int32)general.FLAG_ON;
             }
             else
             {
-                MessaggioErrore((Byte)general.FLAG_ON, (Byte)general.FLAG_ON);
+                MessaggioErrore(general.FLAG_ON, general.FLAG_ON);
                 pb1.Visible = false;
                 return false;
             }
@@ -647,7 +647,7 @@ namespace Centrale6
             }
             else
             {
-                MessaggioErrore((Byte)general.FLAG_ON, (Byte)general.FLAG_ON);
+                MessaggioErrore(general.FLAG_ON, general.FLAG_ON);
                 return false;
             }
 
@@ -660,8 +660,8 @@ namespace Centrale6
         /// <param name="quale">parametro da leggere (in genere valore 65535, legge tutti i parametri)</param>
         public Boolean LeggiComandiHttpOut(ref general.Tag_RAM_Globale _ram, Int32 quale, ref ToolStripProgressBar pb1)
         {
-            Byte err = (Byte)general.FLAG_TRUE;
-            if (PortaSeriale == (Byte)general.FLAG_ERRORE) return false;
+            Byte err = general.FLAG_TRUE;
+            if (PortaSeriale == general.FLAG_ERRORE) return false;
 
             // A value of 65535 reads every HTTP command in one transfer. Any other value is taken
             // as the index of a single command.
@@ -677,7 +677,7 @@ namespace Centrale6
                 // Each command record holds, in order: description, command string, body,
                 // MAX_NUM_EVENTS_HTTP_OUT two-byte event codes, a two-byte timeout, then one byte
                 // each for type and authentication.
-                err = read_d_d(buff, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                err = read_d_d(buff, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 if (err == general.FLAG_FALSE)
                 {
                     for (int i = 0; i < general.MAX_NUM_STRINGHE_HTTP_OUT; i++)
@@ -712,7 +712,7 @@ namespace Centrale6
                 }
                 else
                 {
-                    MessaggioErrore(err, (Byte)general.FLAG_FALSE);
+                    MessaggioErrore(err, general.FLAG_FALSE);
                     pb1.Visible = false;
                     return false;
                 }
@@ -729,7 +729,7 @@ namespace Centrale6
 
                 // A single record is read at exf_prg_http_out plus its index times the record
                 // size. For example, index 2 starts two record lengths in.
-                err = read_d_d(buff, (Int32)general.MAX_NUM_DATI_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out + (Int32)general.MAX_NUM_DATI_COMANDI_HTTP_OUT * quale, (Int32)general.MAX_NUM_DATI_COMANDI_HTTP_OUT, (Byte)255, (Byte)general.device_i2c_ExtInDevAddress, PortaSeriale);
+                err = read_d_d(buff, (Int32)general.MAX_NUM_DATI_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out + (Int32)general.MAX_NUM_DATI_COMANDI_HTTP_OUT * quale, (Int32)general.MAX_NUM_DATI_COMANDI_HTTP_OUT, (Byte)255, general.device_i2c_ExtInDevAddress, PortaSeriale);
                 pb1.Value = (Int32)general.FLAG_ON;
 
                 if (err == general.FLAG_FALSE)
@@ -760,7 +760,7 @@ namespace Centrale6
                 }
                 else
                 {
-                    MessaggioErrore(err, (Byte)general.FLAG_FALSE);
+                    MessaggioErrore(err, general.FLAG_FALSE);
                     pb1.Visible = false;
                     return false;
                 }
