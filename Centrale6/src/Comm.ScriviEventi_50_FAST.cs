@@ -596,8 +596,7 @@ namespace Centrale6
 					_ram.NumeriTel[quale].data.opzioni.free6 = Convert.ToByte(myLib.general.IsBitSet(lettura1[general.MAX_NUM_CIFRE_TELEFONO + 8], 7));
 
 					_ram.NumeriTel[quale].data.criptazione = lettura1[general.MAX_NUM_CIFRE_TELEFONO + 8 + 1];
-					byte k1 = _ram.NumeriTel[quale].data.criptazione;
-					switch (k1)
+					switch (_ram.NumeriTel[quale].data.criptazione)
 					{
 						case 0:
 							decriptazione = 0;

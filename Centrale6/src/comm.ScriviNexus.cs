@@ -413,8 +413,7 @@ namespace Centrale6
         public bool ScriviGprsNexus(ref general.Tag_RAM_Globale _ram, int quale)
         {
             bool ret = true;
-            var v = _cliente.Firmware.Substring(0, 3);
-            switch (v)
+            switch (_cliente.Firmware.Substring(0, 3))
             {
                 case "4.0":
                     ret = ScriviGprsNexus_40(ref _ram, quale);
@@ -672,8 +671,7 @@ namespace Centrale6
             bool ret = true;
             // Firmware must hold at least three characters. All prefixes currently use the 4.0
             // layout.
-            var v = _cliente.Firmware.Substring(0, 3);
-            switch (v)
+            switch (_cliente.Firmware.Substring(0, 3))
             {
                 case "4.0":
                     ret = ScriviParametri_Opzioni_Nexus_40(ref _ram);
