@@ -62,59 +62,59 @@ namespace Centrale6
                     // within 255 bytes. It restarts at 4 for each keypad because the 4 area bytes
                     // come first.
                     byte offset = 0;
-                    for (byte var = 0; var < general.MAX_NUM_TASTIERE; var++)
+                    for (byte tastiera = 0; tastiera < general.MAX_NUM_TASTIERE; tastiera++)
                     {
                         // uguaglio a quello che c'è nella centrale
-                        _ram.tastiere[var].aree = (uint)(buff_kd[(var * general.MAX_NUM_DATI_TASTIERE)] +
-                                ((uint)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + 1] << 8) +
-                                ((uint)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + 2] << 16) +
-                                ((uint)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + 3] << 24));
+                        _ram.tastiere[tastiera].aree = (uint)(buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE)] +
+                                ((uint)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + 1] << 8) +
+                                ((uint)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + 2] << 16) +
+                                ((uint)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + 3] << 24));
                         // Function key k starts at 4 + 5*k: key 0 holds type at 4, parameter at
                         // 6-7 and options at 8, so key 1 starts at 9.
                         offset = 4;
-                        for (byte var1 = 0; var1 < general.MAX_NUM_F_TASTIERE; var1++)
+                        for (byte tasto = 0; tasto < general.MAX_NUM_F_TASTIERE; tasto++)
                         {
-                            _ram.tastiere[var].tasti_funzione[var1].tipo = buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset];
+                            _ram.tastiere[tastiera].tasti_funzione[tasto].tipo = buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset];
                             // Skips the type byte and the byte after it. The parameter starts two
                             // bytes past the type.
                             offset += 2;
                             // Low byte first: bytes 0x34, 0x12 give parameter 0x1234.
-                            _ram.tastiere[var].tasti_funzione[var1].parametro = (ushort)(buff_kd[(var * (general.MAX_NUM_DATI_TASTIERE)) + offset] +
-                                                                                    ((ushort)buff_kd[(var * (general.MAX_NUM_DATI_TASTIERE)) + 1 + offset] << 8));
+                            _ram.tastiere[tastiera].tasti_funzione[tasto].parametro = (ushort)(buff_kd[(tastiera * (general.MAX_NUM_DATI_TASTIERE)) + offset] +
+                                                                                    ((ushort)buff_kd[(tastiera * (general.MAX_NUM_DATI_TASTIERE)) + 1 + offset] << 8));
                             offset += 2;
-                            _ram.tastiere[var].tasti_funzione[var1].opzioni.opzioni = buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset];
+                            _ram.tastiere[tastiera].tasti_funzione[tasto].opzioni.opzioni = buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset];
                             offset++;
                         }
                         // After F function keys the flag byte sits at 4 + 5*F and the 8 probe
                         // bytes follow it.
-                        _ram.tastiere[var].flags = buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset];
+                        _ram.tastiere[tastiera].flags = buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset];
                         offset++;
 
                         // Carico le sonde termiche della tastiera
-                        _ram.tastiere[var].sonde_temperatura = (ulong)(buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset]) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 1] << 8) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 2] << 16) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 3] << 24) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 4] << 32) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 5] << 40) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 6] << 48) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 7] << 56);
+                        _ram.tastiere[tastiera].sonde_temperatura = (ulong)(buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset]) +
+                                                                ((ulong)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 1] << 8) +
+                                                                ((ulong)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 2] << 16) +
+                                                                ((ulong)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 3] << 24) +
+                                                                ((ulong)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 4] << 32) +
+                                                                ((ulong)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 5] << 40) +
+                                                                ((ulong)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 6] << 48) +
+                                                                ((ulong)buff_kd[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 7] << 56);
                         // The record is read with stride MAX_NUM_DATI_TASTIERE rather than offset,
                         // so offset only needs to stay within one record.
                         offset += 8;
 
                         // The type is asked from the panel only for keypads marked present and not
                         // marked vanished. Other keypads keep their previous TipoTastiera.
-                        if ((general.IsBitSet32(_ram.DevPresenti.Tastiere, var)) && (!general.IsBitSet32(_ram.DevScomparsi.Tastiere, var)))
+                        if ((general.IsBitSet32(_ram.DevPresenti.Tastiere, tastiera)) && (!general.IsBitSet32(_ram.DevScomparsi.Tastiere, tastiera)))
                         {
-                            _ram.tastiere[var].TipoTastiera = LeggiTipoTastiera(var);
+                            _ram.tastiere[tastiera].TipoTastiera = LeggiTipoTastiera(tastiera);
                         }
                         for (indice = 0; indice < general.MAX_NUM_MASK_USCITE; indice++)
-                            _ram.tastiere[var].domotic_out[indice] = buff_kd_domotic[(var * general.MAX_NUM_MASK_USCITE) + indice];
+                            _ram.tastiere[tastiera].domotic_out[indice] = buff_kd_domotic[(tastiera * general.MAX_NUM_MASK_USCITE) + indice];
 
                         // Carico Data Logico Enable tapparelle
-                        for (byte var1 = 0; var1 < ((general.MAX_NUM_TAPPARELLA / 8) + 1); var1++)
-                            _ram.enable_tapparelle[var].enable[var1] = buff_enable_tapparelle[var * ((general.MAX_NUM_TAPPARELLA / 8) + 1) + var1];
+                        for (byte indiceTapparelle = 0; indiceTapparelle < ((general.MAX_NUM_TAPPARELLA / 8) + 1); indiceTapparelle++)
+                            _ram.enable_tapparelle[tastiera].enable[indiceTapparelle] = buff_enable_tapparelle[tastiera * ((general.MAX_NUM_TAPPARELLA / 8) + 1) + indiceTapparelle];
 
                         // Visualizzo avanzamento sulla barra di stato
                         pb1.Value++;
@@ -171,14 +171,14 @@ namespace Centrale6
                             ((uint)buff_kd1[2] << 16) +
                             ((uint)buff_kd1[3] << 24));
                     offset = 4;
-                    for (byte var1 = 0; var1 < general.MAX_NUM_F_TASTIERE; var1++)
+                    for (byte tasto = 0; tasto < general.MAX_NUM_F_TASTIERE; tasto++)
                     {
-                        _ram.tastiere[quale].tasti_funzione[var1].tipo = buff_kd1[offset];
+                        _ram.tastiere[quale].tasti_funzione[tasto].tipo = buff_kd1[offset];
                         offset += 2;
-                        _ram.tastiere[quale].tasti_funzione[var1].parametro = (ushort)(buff_kd1[offset] +
+                        _ram.tastiere[quale].tasti_funzione[tasto].parametro = (ushort)(buff_kd1[offset] +
                                                                                 ((ushort)buff_kd1[1 + offset] << 8));
                         offset += 2;
-                        _ram.tastiere[quale].tasti_funzione[var1].opzioni.opzioni = buff_kd1[offset];
+                        _ram.tastiere[quale].tasti_funzione[tasto].opzioni.opzioni = buff_kd1[offset];
                         offset++;
                     }
                     _ram.tastiere[quale].flags = buff_kd1[offset];
@@ -204,8 +204,8 @@ namespace Centrale6
                     for (indice = 0; indice < general.MAX_NUM_MASK_USCITE; indice++)
                         _ram.tastiere[quale].domotic_out[indice] = buff_kd_domotic[indice];
                     // Carico Data Logico Enable tapparelle
-                    for (byte var1 = 0; var1 < ((general.MAX_NUM_TAPPARELLA / 8) + 1); var1++)
-                        _ram.enable_tapparelle[quale].enable[var1] = buff_enable_tapparell[var1];
+                    for (byte indiceTapparelle = 0; indiceTapparelle < ((general.MAX_NUM_TAPPARELLA / 8) + 1); indiceTapparelle++)
+                        _ram.enable_tapparelle[quale].enable[indiceTapparelle] = buff_enable_tapparell[indiceTapparelle];
 
                     // Visualizzo avanzamento sulla barra di stato
                     pb1.Value = 2;
@@ -259,36 +259,36 @@ namespace Centrale6
                     // Probe records are decoded with the keypad layout: areas, 5-byte function
                     // keys, flags, then 8 probe bytes.
                     byte offset = 0;
-                    for (byte var = 0; var < general.MAX_NUM_SONDATERMICA_EVENTI; var++)
+                    for (byte sonda = 0; sonda < general.MAX_NUM_SONDATERMICA_EVENTI; sonda++)
                     {
                         // uguaglio a quello che c'è nella centrale
-                        _ram.sondetemperatura[var].aree = (uint)(buff_kd[(var * general.MAX_NUM_DATI_TASTIERE)] +
-                                ((uint)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + 1] << 8) +
-                                ((uint)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + 2] << 16) +
-                                ((uint)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + 3] << 24));
+                        _ram.sondetemperatura[sonda].aree = (uint)(buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE)] +
+                                ((uint)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + 1] << 8) +
+                                ((uint)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + 2] << 16) +
+                                ((uint)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + 3] << 24));
                         offset = 4;
-                        for (byte var1 = 0; var1 < general.MAX_NUM_F_TASTIERE; var1++)
+                        for (byte tasto = 0; tasto < general.MAX_NUM_F_TASTIERE; tasto++)
                         {
-                            _ram.sondetemperatura[var].tasti_funzione[var1].tipo = buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset];
+                            _ram.sondetemperatura[sonda].tasti_funzione[tasto].tipo = buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset];
                             offset += 2;
-                            _ram.sondetemperatura[var].tasti_funzione[var1].parametro = (ushort)(buff_kd[(var * (general.MAX_NUM_DATI_TASTIERE)) + offset] +
-                                                                                    ((ushort)buff_kd[(var * (general.MAX_NUM_DATI_TASTIERE)) + 1 + offset] << 8));
+                            _ram.sondetemperatura[sonda].tasti_funzione[tasto].parametro = (ushort)(buff_kd[(sonda * (general.MAX_NUM_DATI_TASTIERE)) + offset] +
+                                                                                    ((ushort)buff_kd[(sonda * (general.MAX_NUM_DATI_TASTIERE)) + 1 + offset] << 8));
                             offset += 2;
-                            _ram.sondetemperatura[var].tasti_funzione[var1].opzioni.opzioni = buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset];
+                            _ram.sondetemperatura[sonda].tasti_funzione[tasto].opzioni.opzioni = buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset];
                             offset++;
                         }
-                        _ram.sondetemperatura[var].flags = buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset];
+                        _ram.sondetemperatura[sonda].flags = buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset];
                         offset++;
 
                         // Carico le sonde termiche della tastiera
-                        _ram.sondetemperatura[var].sonde_temperatura = (ulong)(buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset]) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 1] << 8) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 2] << 16) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 3] << 24) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 4] << 32) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 5] << 40) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 6] << 48) +
-                                                                ((ulong)buff_kd[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 7] << 56);
+                        _ram.sondetemperatura[sonda].sonde_temperatura = (ulong)(buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset]) +
+                                                                ((ulong)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset + 1] << 8) +
+                                                                ((ulong)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset + 2] << 16) +
+                                                                ((ulong)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset + 3] << 24) +
+                                                                ((ulong)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset + 4] << 32) +
+                                                                ((ulong)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset + 5] << 40) +
+                                                                ((ulong)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset + 6] << 48) +
+                                                                ((ulong)buff_kd[(sonda * general.MAX_NUM_DATI_TASTIERE) + offset + 7] << 56);
 
                         // Visualizzo avanzamento sulla barra di stato
                         pb1.Value++;
@@ -328,14 +328,14 @@ namespace Centrale6
                             ((uint)buff_kd1[2] << 16) +
                             ((uint)buff_kd1[3] << 24));
                     offset = 4;
-                    for (byte var1 = 0; var1 < general.MAX_NUM_F_TASTIERE; var1++)
+                    for (byte tasto = 0; tasto < general.MAX_NUM_F_TASTIERE; tasto++)
                     {
-                        _ram.sondetemperatura[quale].tasti_funzione[var1].tipo = buff_kd1[offset];
+                        _ram.sondetemperatura[quale].tasti_funzione[tasto].tipo = buff_kd1[offset];
                         offset += 2;
-                        _ram.sondetemperatura[quale].tasti_funzione[var1].parametro = (ushort)(buff_kd1[offset] +
+                        _ram.sondetemperatura[quale].tasti_funzione[tasto].parametro = (ushort)(buff_kd1[offset] +
                                                                                 ((ushort)buff_kd1[1 + offset] << 8));
                         offset += 2;
-                        _ram.sondetemperatura[quale].tasti_funzione[var1].opzioni.opzioni = buff_kd1[offset];
+                        _ram.sondetemperatura[quale].tasti_funzione[tasto].opzioni.opzioni = buff_kd1[offset];
                         offset++;
                     }
                     _ram.sondetemperatura[quale].flags = buff_kd1[offset];
@@ -432,48 +432,48 @@ namespace Centrale6
                     if ((to_ret == 0) && (to_ret1 == 0))
                     {
                         byte offset = 0;
-                        for (byte var = 0; var < general.MAX_NUM_TASTIERE; var++)
+                        for (byte tastiera = 0; tastiera < general.MAX_NUM_TASTIERE; tastiera++)
                         {
                             // uguaglio a quello che c'è nella centrale
-                            _ram.tastiere[var].aree = (uint)(buff_kp[(var * general.MAX_NUM_DATI_TASTIERE)] +
-                                    ((uint)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + 1] << 8) +
-                                    ((uint)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + 2] << 16) +
-                                    ((uint)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + 3] << 24));
+                            _ram.tastiere[tastiera].aree = (uint)(buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE)] +
+                                    ((uint)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + 1] << 8) +
+                                    ((uint)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + 2] << 16) +
+                                    ((uint)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + 3] << 24));
                             offset = 4;
-                            for (byte var1 = 0; var1 < general.MAX_NUM_F_TASTIERE; var1++)
+                            for (byte tasto = 0; tasto < general.MAX_NUM_F_TASTIERE; tasto++)
                             {
-                                _ram.tastiere[var].tasti_funzione[var1].tipo = buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset];
+                                _ram.tastiere[tastiera].tasti_funzione[tasto].tipo = buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset];
                                 offset += 2;
-                                _ram.tastiere[var].tasti_funzione[var1].parametro = (ushort)(buff_kp[(var * (general.MAX_NUM_DATI_TASTIERE)) + offset] +
-                                                                                        ((ushort)buff_kp[(var * (general.MAX_NUM_DATI_TASTIERE)) + 1 + offset] << 8));
+                                _ram.tastiere[tastiera].tasti_funzione[tasto].parametro = (ushort)(buff_kp[(tastiera * (general.MAX_NUM_DATI_TASTIERE)) + offset] +
+                                                                                        ((ushort)buff_kp[(tastiera * (general.MAX_NUM_DATI_TASTIERE)) + 1 + offset] << 8));
                                 offset += 2;
-                                _ram.tastiere[var].tasti_funzione[var1].opzioni.opzioni = buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset];
+                                _ram.tastiere[tastiera].tasti_funzione[tasto].opzioni.opzioni = buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset];
                                 offset++;
                             }
-                            _ram.tastiere[var].flags = buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset];
+                            _ram.tastiere[tastiera].flags = buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset];
                             offset++;
 
                             // Carico le sonde termiche della tastiera
-                            _ram.tastiere[var].sonde_temperatura = (ulong)(buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset]) +
-                                                                    ((ulong)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 1] << 8) +
-                                                                    ((ulong)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 2] << 16) +
-                                                                    ((ulong)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 3] << 24) +
-                                                                    ((ulong)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 4] << 32) +
-                                                                    ((ulong)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 5] << 40) +
-                                                                    ((ulong)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 6] << 48) +
-                                                                    ((ulong)buff_kp[(var * general.MAX_NUM_DATI_TASTIERE) + offset + 7] << 56);
+                            _ram.tastiere[tastiera].sonde_temperatura = (ulong)(buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset]) +
+                                                                    ((ulong)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 1] << 8) +
+                                                                    ((ulong)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 2] << 16) +
+                                                                    ((ulong)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 3] << 24) +
+                                                                    ((ulong)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 4] << 32) +
+                                                                    ((ulong)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 5] << 40) +
+                                                                    ((ulong)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 6] << 48) +
+                                                                    ((ulong)buff_kp[(tastiera * general.MAX_NUM_DATI_TASTIERE) + offset + 7] << 56);
                             offset += 8;
 
-                            if ((general.IsBitSet32(_ram.DevPresenti.Tastiere, var)) && (!general.IsBitSet32(_ram.DevScomparsi.Tastiere, var)))
+                            if ((general.IsBitSet32(_ram.DevPresenti.Tastiere, tastiera)) && (!general.IsBitSet32(_ram.DevScomparsi.Tastiere, tastiera)))
                             {
-                                _ram.tastiere[var].TipoTastiera = LeggiTipoTastiera(var);
+                                _ram.tastiere[tastiera].TipoTastiera = LeggiTipoTastiera(tastiera);
                             }
                             for (byte indice = 0; indice < general.MAX_NUM_MASK_USCITE; indice++)
-                                _ram.tastiere[var].domotic_out[indice] = buff_kp_domotic[(var * general.MAX_NUM_MASK_USCITE) + indice];
+                                _ram.tastiere[tastiera].domotic_out[indice] = buff_kp_domotic[(tastiera * general.MAX_NUM_MASK_USCITE) + indice];
 
                             // Carico Data Logico Enable tapparelle
-                            for (byte var1 = 0; var1 < ((general.MAX_NUM_TAPPARELLA / 8) + 1); var1++)
-                                _ram.enable_tapparelle[var].enable[var1] = buff_enable_tapparelle[var * ((general.MAX_NUM_TAPPARELLA / 8) + 1) + var1];
+                            for (byte indiceTapparelle = 0; indiceTapparelle < ((general.MAX_NUM_TAPPARELLA / 8) + 1); indiceTapparelle++)
+                                _ram.enable_tapparelle[tastiera].enable[indiceTapparelle] = buff_enable_tapparelle[tastiera * ((general.MAX_NUM_TAPPARELLA / 8) + 1) + indiceTapparelle];
 
                             // Visualizzo avanzamento sulla barra di stato
                             pb1.Value++;
@@ -531,14 +531,14 @@ namespace Centrale6
                                 ((uint)buff_kp1[2] << 16) +
                                 ((uint)buff_kp1[3] << 24));
                         offset = 4;
-                        for (byte var1 = 0; var1 < general.MAX_NUM_F_TASTIERE; var1++)
+                        for (byte tasto = 0; tasto < general.MAX_NUM_F_TASTIERE; tasto++)
                         {
-                            _ram.tastiere[quale].tasti_funzione[var1].tipo = buff_kp1[offset];
+                            _ram.tastiere[quale].tasti_funzione[tasto].tipo = buff_kp1[offset];
                             offset += 2;
-                            _ram.tastiere[quale].tasti_funzione[var1].parametro = (ushort)(buff_kp1[offset] +
+                            _ram.tastiere[quale].tasti_funzione[tasto].parametro = (ushort)(buff_kp1[offset] +
                                                                                     ((ushort)buff_kp1[1 + offset] << 8));
                             offset += 2;
-                            _ram.tastiere[quale].tasti_funzione[var1].opzioni.opzioni = buff_kp1[offset];
+                            _ram.tastiere[quale].tasti_funzione[tasto].opzioni.opzioni = buff_kp1[offset];
                             offset++;
                         }
                         _ram.tastiere[quale].flags = buff_kp1[offset];
@@ -563,8 +563,8 @@ namespace Centrale6
                         for (byte indice = 0; indice < general.MAX_NUM_MASK_USCITE; indice++)
                             _ram.tastiere[quale].domotic_out[indice] = buff_kp_domotic[indice];
                         // Carico Data Logico Enable tapparelle
-                        for (byte var1 = 0; var1 < ((general.MAX_NUM_TAPPARELLA / 8) + 1); var1++)
-                            _ram.enable_tapparelle[quale].enable[var1] = buff_enable_tapparelle[var1];
+                        for (byte indiceTapparelle = 0; indiceTapparelle < ((general.MAX_NUM_TAPPARELLA / 8) + 1); indiceTapparelle++)
+                            _ram.enable_tapparelle[quale].enable[indiceTapparelle] = buff_enable_tapparelle[indiceTapparelle];
 
                         // Visualizzo avanzamento sulla barra di stato
                         pb1.Value = 2;
