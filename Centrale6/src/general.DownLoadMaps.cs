@@ -57,9 +57,9 @@ namespace Centrale6
 				control.Visible = true;
 			}
 			// The walk recurses into every child, so one call sets up a whole form.
-			foreach (Control control2 in control.Controls)
+			foreach (Control figlio in control.Controls)
 			{
-				ImpostaParametriForm(control2, myIni, section);
+				ImpostaParametriForm(figlio, myIni, section);
 			}
 		}
 
@@ -239,11 +239,11 @@ namespace Centrale6
 				if (nomeFile != "")
 				{
 					_ram.Map[indice].Img = image;
-					using (FileStream fileStream2 = new FileStream(path + "\\" + nomeFile, FileMode.Open, FileAccess.Read))
+					using (FileStream fileStream = new FileStream(path + "\\" + nomeFile, FileMode.Open, FileAccess.Read))
 					{
-						string extension2 = Path.GetExtension(nomeFile);
-						_ram.Map[indice].File = imageToByteArray_Ext(Image.FromStream(fileStream2), extension2);
-						fileStream2.Close();
+						string extension = Path.GetExtension(nomeFile);
+						_ram.Map[indice].File = imageToByteArray_Ext(Image.FromStream(fileStream), extension);
+						fileStream.Close();
 					}
 					File.Delete(path + "\\" + nomeFile);
 				}
