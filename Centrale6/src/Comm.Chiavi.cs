@@ -37,7 +37,7 @@ namespace Centrale6
             }
 
             // legge tutte le chiavi
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // One contiguous block holds every key record, each MAX_NUM_DATI_CHIAVI bytes
                 // long. Key i starts at offset i * MAX_NUM_DATI_CHIAVI.
@@ -243,7 +243,7 @@ namespace Centrale6
                 return false;
             }
             
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Every record is rebuilt from _ram, so the whole block overwrites the panel's
                 // copy in one write.

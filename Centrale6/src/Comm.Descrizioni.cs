@@ -34,7 +34,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				// The block must hold N_DIMMER_STRUCTS * 16 bytes, or the packing loop below
 				// throws IndexOutOfRangeException.
@@ -160,7 +160,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = legge tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				// tutte le descrizioni
 				// calcola la locazione di memoria del telefono th
@@ -271,7 +271,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_NUMTEL];
 				byte[] buftemp = new byte[16];
@@ -382,7 +382,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = legge tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				// tutte le descrizioni
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_MOD_INS];
@@ -485,7 +485,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_MOD_INS];
 				byte[] buftemp = new byte[16];
@@ -592,7 +592,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = legge tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				// tutte le descrizioni
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_TIMERS];
@@ -694,7 +694,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_TIMERS];
 				byte[] buftemp = new byte[16];
@@ -802,7 +802,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = legge tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				// tutte le descrizioni
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SUPERKEYS];
@@ -878,7 +878,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SUPERKEYS];
 				byte[] buftemp = new byte[16];
@@ -957,7 +957,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = legge tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_EVPROG];
 
@@ -1061,7 +1061,7 @@ namespace Centrale6
 			}
 
 			// 0xFFFF = programma tutte le descrizioni, altrimenti solo quella selezionata
-			if(quale == 0xFFFF)
+			if(quale == general.LEGGI_TUTTI)
 			{
 				byte[] buf = new byte[mappaRam.MAX_NUM_DESCRIZIONI_EVPROG];
 				byte[] buftemp = new byte[16];

@@ -28,7 +28,7 @@ namespace Centrale6
 
             // 0xffff is the sentinel for "all". Any other value is used directly as an index into
             // the description array and into the panel table.
-            if (quale == 0xffff)//caso tutte le descrizioni
+            if (quale == general.LEGGI_TUTTI)//caso tutte le descrizioni
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_DESCRIZIONI_EXPANDER];
                 byte[] descrizione = new byte[16];
@@ -110,7 +110,7 @@ namespace Centrale6
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] viop = new byte[general.MAX_NUM_EXPANDER];
 
@@ -175,7 +175,7 @@ namespace Centrale6
             Byte err = 0xFF;
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] viop = new byte[general.MAX_NUM_EXPANDER];
 
@@ -253,7 +253,7 @@ namespace Centrale6
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[num_byte];
 
@@ -332,7 +332,7 @@ namespace Centrale6
             Byte err = 0xFF;
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[num_byte];
                 int i;
@@ -411,7 +411,7 @@ namespace Centrale6
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] viop = new byte[general.MAX_NUM_ISTERESI];
 
@@ -471,7 +471,7 @@ namespace Centrale6
             Byte err = 0xFF;
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] viop = new byte[general.MAX_NUM_ISTERESI];
 
@@ -533,7 +533,7 @@ namespace Centrale6
 
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xffff)//caso tutte le descrizioni
+            if (quale == general.LEGGI_TUTTI)//caso tutte le descrizioni
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SIRENE];
                 byte[] descrizione = new byte[16];
@@ -609,7 +609,7 @@ namespace Centrale6
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] descrizioni_ram = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SIRENE];
                 pb1.Visible = true; pb1.Minimum = 0;
@@ -691,7 +691,7 @@ namespace Centrale6
 
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xffff)//caso tutte le descrizioni
+            if (quale == general.LEGGI_TUTTI)//caso tutte le descrizioni
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SENSORIVIDEO];
                 byte[] descrizione = new byte[16];
@@ -767,7 +767,7 @@ namespace Centrale6
             System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
             if (PortaSeriale == 0xFF) return false;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] descrizioni_ram = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SENSORIVIDEO];
                 pb1.Visible = true; pb1.Minimum = 0;

@@ -23,7 +23,7 @@ namespace Centrale6
 
             // 0xffff is the "all records" selector used by every read and write method in this
             // file that takes quale.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_SENSORIVIDEO];
                 pb1.Visible = true;
@@ -177,7 +177,7 @@ namespace Centrale6
             if (PortaSeriale == 0xff)
                 return false;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];
 
@@ -286,7 +286,7 @@ namespace Centrale6
         }
         public bool LeggiEventiProgrammabili_40(ref general.Tag_RAM_Globale _ram, int quale, ref ToolStripProgressBar pb1)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte r = 255;
                 byte[] buffer = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];

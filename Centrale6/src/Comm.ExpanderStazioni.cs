@@ -27,7 +27,7 @@ namespace Centrale6
 
             // 65535 means "all readers": the whole proxi table goes in one write. Any other value
             // is an index into _ram.proxi and writes only that reader's record.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dato = new byte[mappaRam.MAX_NUM_STRUCT_PROXI];
                 pb1.Visible = true;
@@ -207,7 +207,7 @@ namespace Centrale6
             // 65535 writes the whole presence array from _ram. Any other value does
             // read-modify-write: it reads the panel's current bytes, sets bit quale and writes
             // them back, so other bits keep what the panel holds, not what _ram holds.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 pb1.Visible = true;
                 pb1.Minimum = 0;
@@ -338,7 +338,7 @@ namespace Centrale6
                           + mappaRam.MAX_NUM_STRUCT_FLEX010R_PRESENTI
                           + mappaRam.MAX_NUM_STRUCT_NEBBIOGENO_PRESENTI;
             if (PortaSeriale == 0xFF) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 pb1.Visible = true;
                 pb1.Minimum = 0;

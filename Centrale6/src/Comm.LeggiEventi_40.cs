@@ -263,7 +263,7 @@ namespace Centrale6
                     return false;
 
                 // 65535 selects the whole table. Any other value is taken as a single event index.
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     byte[] eventi = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
                     pb1.Visible = true;

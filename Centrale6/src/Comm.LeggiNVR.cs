@@ -25,7 +25,7 @@ namespace Centrale6
 
             // 0xffff is the sentinel for reading all recorders. It is compared against an int, so
             // a value like -1 does not select this branch.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
@@ -217,7 +217,7 @@ namespace Centrale6
             if (PortaSeriale == 0xff)
                 return false;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 

@@ -48,7 +48,7 @@ namespace Centrale6
 
             // A quale of 65535 writes the whole HTTP out table in one transfer; any other value
             // writes only record quale, at its own offset in the panel.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
 
                 // Holds all records back to back, each MAX_NUM_DATI_COMANDI_HTTP_OUT bytes long:

@@ -657,7 +657,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The whole table is MAX_NUM_SIRENE*16 bytes. The length is cast to ushort, so it
                 // must stay under 65536.
@@ -729,7 +729,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buf_val = new byte[general.MAX_NUM_SIRENE * 16];
                 pb1.Visible = true;
@@ -800,7 +800,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buf_val = new byte[general.MAX_NUM_SIRENE * 16];
                 pb1.Visible = true;
@@ -862,7 +862,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buf_val = new byte[general.MAX_NUM_SIRENE * 16];
                 pb1.Visible = true;

@@ -41,7 +41,7 @@ namespace Centrale6
 
             // 0xffff selects every message. Any other value is used directly as an index, with no
             // range check here.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 _pb.Visible = true;
                 _pb.Minimum = 0;
@@ -212,7 +212,7 @@ namespace Centrale6
 
             byte[] buffer;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 _pb.Visible = true;
                 _pb.Minimum = 0;
@@ -425,7 +425,7 @@ namespace Centrale6
                 return false;
             }
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] data = new byte[mappaRam.MAX_NUM_STRUCT_ICONA];
                 pb1.Visible = true;
@@ -509,7 +509,7 @@ namespace Centrale6
             byte[] data;
             byte i, j;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 data = new byte[mappaRam.MAX_NUM_STRUCT_ICONA];
                 pb1.Visible = true;
@@ -868,7 +868,7 @@ namespace Centrale6
 
             byte[] data;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 /////////////////////
                 // SCRIVE TUTTI I BIT

@@ -23,7 +23,7 @@ namespace Centrale6
 
             // 0xffff is the "all units" marker. Any other value is used directly as an index into
             // _ram.nebbiogeno and as a record offset, so it must be below MAX_NUM_NEBBIOGENI.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Tutte le strutture nebbiogeni
                 byte[] bufferNebb = new byte[mappaRam.MAX_NUM_STRUCT_NEBBIOGENO];
@@ -173,7 +173,7 @@ namespace Centrale6
             if (PortaSeriale == 0xff)
                 return false;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Tutte le strutture nebbiogeni
                 byte[] bufferNebb = new byte[mappaRam.MAX_NUM_STRUCT_NEBBIOGENO];
@@ -585,7 +585,7 @@ namespace Centrale6
             if (PortaSeriale == 0xff)
                 return false;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 pb1.Visible = true;
                 pb1.Minimum = 0;

@@ -179,7 +179,7 @@ namespace Centrale6
             }
             // The value 0xFFFF means all partitions. Any other value is used as an index both into
             // the panel address range and into _ram.Aree, so it must be below MAX_NUM_PARTIZIONI.
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_PARTIZIONI];
                 pb1.Visible = true;
@@ -271,7 +271,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_PARTIZIONI];
                 pb1.Visible = true;
@@ -374,7 +374,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_MODI_INS];
                 pb1.Visible = true;
@@ -477,7 +477,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_MODI_INS];
                 pb1.Visible = true;
@@ -579,7 +579,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_MACRO];
                 pb1.Visible = true;
@@ -645,7 +645,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_STRUCT_MACRO];
                 pb1.Visible = true;

@@ -216,7 +216,7 @@ namespace Centrale6
             byte[] dato32 = new byte[32];
             byte[] dato16 = new byte[16];
             if (PortaSeriale == 0xFF) return false;
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The buffer holds MAX_NUM_STRUCT_EVENTI bytes, while the loop writes
                 // MAX_NUM_EVENTI records of MAX_NUM_DATI_EVENTI bytes each. The first size must be

@@ -428,7 +428,7 @@ namespace Centrale6
 
 			// A quale of 65535 requests every phone entry. Any other value reads only that single
 			// entry.
-			if (quale == 65535)
+			if (quale == general.LEGGI_TUTTI)
 			{
 				//leggi tutto
 				Byte[] lettura1 = new Byte[mappaRam.MAX_NUM_STRUCT_TELEFONO];

@@ -28,7 +28,7 @@ namespace Centrale6
 
         // se quale vale 65535 allora li faccio tutti
 
-        if (quale == 65535)
+        if (quale == general.LEGGI_TUTTI)
         {
             // The buffer covers the whole exf_nvr_config area. Every field below is written at a
             // fixed byte position in it, so the positions must match the panel's layout exactly.
@@ -296,7 +296,7 @@ namespace Centrale6
 
 
             // se quale ha il valore 65535 allora trasferiamo TUTTE le zone
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
 
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
@@ -398,7 +398,7 @@ namespace Centrale6
             byte iniziatori_non_validi = 255;
             if ((PortaSeriale == 255))
                 return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
                 pb1.Visible = true;
@@ -512,7 +512,7 @@ namespace Centrale6
 
 
             // se quale ha il valore 65535 allora trasferiamo TUTTE le associazioni
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
 
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];

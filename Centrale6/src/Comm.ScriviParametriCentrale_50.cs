@@ -414,7 +414,7 @@ namespace Centrale6
             }
 
             // leggo tutti i codici
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati_local = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
 

@@ -19,7 +19,7 @@ namespace Centrale6
                 return false;
             // 0xffff means "all shutters", so any real index must stay below it and below
             // general.MAX_NUM_TAPPARELLA, which is the bound of _ram.tapparelle.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The block is sized by mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE, while the loop
                 // writes MAX_NUM_TAPPARELLA records of MAX_NUM_DATI_TAPPARELLA bytes each, so that
@@ -319,7 +319,7 @@ namespace Centrale6
             int app_1 = mappaRam.eep_disp_presenti + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI + mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI +
                         mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI + mappaRam.MAX_NUM_STRUCT_SIRENE_PRESENTI + mappaRam.MAX_NUM_STRUCT_SL_PRESENTI;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] communication_str1 = new byte[mappaRam.MAX_NUM_STRUCT_SENSORIVIDEO_PRESENTI];
                 pb1.Visible = true;
@@ -398,7 +398,7 @@ namespace Centrale6
             if (PortaSeriale == 255)
                 return false;
            
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The full buffer must hold general.MAX_NUM_SENSORIVIDEO * 122 bytes, or the
                 // indexing below runs past its end.

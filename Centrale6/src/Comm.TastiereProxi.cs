@@ -33,7 +33,7 @@ namespace Centrale6
             {
                 // The value 65535 is the "all keypads" sentinel. Any other value is used directly
                 // as a keypad index, with no range check.
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
 
                     //tastiere
@@ -226,7 +226,7 @@ namespace Centrale6
                 return false; // porta non aperta
             else
             {
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     //sonde termiche
                     Byte[] BufferSonde = new Byte[mappaRam.MAX_NUM_STRUCT_SONDE];
@@ -516,7 +516,7 @@ namespace Centrale6
                 return false; // porta non aperta
             else
             {
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     //proxi presenti
                     Byte[] DatiDispositivoConfigurato = new Byte[mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI];
@@ -625,7 +625,7 @@ namespace Centrale6
                 return false; // porta non aperta
             else
             {
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     Byte[] BufferProxi = new Byte[mappaRam.MAX_NUM_STRUCT_PROXI];
 

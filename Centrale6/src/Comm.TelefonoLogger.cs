@@ -148,7 +148,7 @@ namespace Centrale6
 
 
             // Elenco numeri telefonici & aree
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte esitoChiavi = 0xFF;
                 byte esitoPorte = 0xFF;

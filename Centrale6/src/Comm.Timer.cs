@@ -100,7 +100,7 @@ namespace Centrale6
 			{
 				return false;
 			}
-			if (quale == 0xFFFF)
+			if (quale == general.LEGGI_TUTTI)
 			{
 				// The bulk buffer is the whole timer area. Timer i occupies MAX_NUM_DATI_TIMERS
 				// bytes starting at i * MAX_NUM_DATI_TIMERS.
@@ -432,7 +432,7 @@ namespace Centrale6
 			{
 				return false;
 			}
-			if (quale == 0xFFFF)
+			if (quale == general.LEGGI_TUTTI)
 			{
 				byte[] buffer = new byte[(int) mappaRam.MAX_NUM_STRUCT_TIMERS];
 				byte[] buffer2 = new byte[(int) (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH + 16)];

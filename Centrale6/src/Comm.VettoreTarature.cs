@@ -140,7 +140,7 @@ namespace Centrale6
             byte c1;
 
             // invio a tutti i terminali
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 bBufferTotale = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
@@ -312,7 +312,7 @@ namespace Centrale6
 
             if (PortaSeriale == 0xff) return false; // C'è qualcosa che non va...
 
-            if (quale == 0xffff)    // lettura di tutte le tarature
+            if (quale == general.LEGGI_TUTTI)    // lettura di tutte le tarature
             {
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
 
@@ -384,7 +384,7 @@ namespace Centrale6
 
             if (PortaSeriale == 0xff) return false; // C'è qualcosa che non va...
 
-            if (quale == 0xffff)    // lettura di tutte le tastiere
+            if (quale == general.LEGGI_TUTTI)    // lettura di tutte le tastiere
             {
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
 
@@ -456,7 +456,7 @@ namespace Centrale6
 
             if (PortaSeriale == 0xff) return false; // C'è qualcosa che non va...
 
-            if (quale == 0xffff)    // lettura di tutte le sonde
+            if (quale == general.LEGGI_TUTTI)    // lettura di tutte le sonde
             {
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
 
@@ -528,7 +528,7 @@ namespace Centrale6
 
             if (PortaSeriale == 0xff) return false; // C'è qualcosa che non va...
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // tutto
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
@@ -596,7 +596,7 @@ namespace Centrale6
 
             if (PortaSeriale == 0xff) return false; // C'è qualcosa che non va...
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // tutto
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE_TASTIERE];
@@ -658,7 +658,7 @@ namespace Centrale6
 
             if (PortaSeriale == 0xff) return false; // C'è qualcosa che non va...
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // tutto
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE_SONDE];

@@ -81,7 +81,7 @@ namespace Centrale6
             byte[] expaper = new byte[_ram.exp_wireless.abilitati.Length];
             // 0xFFFF means write the whole enabled-expander table from _ram; any other value
             // enables only that single expander and leaves the rest as read from the panel.
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 for (int i = 0; i < _ram.exp_wireless.abilitati.Length; i++)
                 {
@@ -656,7 +656,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] prg_generic_term = new byte[mappaRam.MAX_NUM_WLS_PGM_DATA];
                 pb1.Visible = true;
@@ -738,7 +738,7 @@ namespace Centrale6
             {
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] prg_generic_term = new byte[mappaRam.MAX_NUM_WLS_PGM_DATA];
                 pb1.Visible = true;

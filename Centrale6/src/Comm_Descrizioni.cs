@@ -22,7 +22,7 @@ namespace Centrale6
                 return false;
             }
             // 65535 is the "all entries" selector shared by every method in this file.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The whole table is fetched in one transfer, so MAX_NUM_DESCRIZIONI_TAPPARELLE is
                 // a byte count and must be at least 16 × MAX_NUM_TAPPARELLA, or the loop below
@@ -138,7 +138,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The whole image is built locally first, so the panel is contacted only once all
                 // labels are packed.
@@ -244,7 +244,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_STAZIONIALIMENTAZIONE];
                 pb1.Visible = true;
@@ -339,7 +339,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The buffer size must cover 16 × MAX_NUM_STAZIONI bytes for the packing loop.
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_STAZIONIALIMENTAZIONE];
@@ -431,7 +431,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_NEBBIOGENI];
                 pb1.Visible = true;
@@ -525,7 +525,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The buffer size must cover 16 × MAX_NUM_NEBBIOGENI bytes for the packing loop.
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_NEBBIOGENI];
@@ -616,7 +616,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SENSORETEMPERATURA];
                 pb1.Visible = true;
@@ -717,7 +717,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SENSORETEMPERATURA];
                 byte[] temp3 = new byte[16];
@@ -812,7 +812,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_CHIAVI];
                 pb1.Visible = true;
@@ -909,7 +909,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The buffer size must cover 16 × MAX_NUM_CHIAVI bytes for the packing loop.
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_CHIAVI];
@@ -1001,7 +1001,7 @@ namespace Centrale6
             { // Porta seriale non assegnata
                 return false;
             }
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_DESCRIZIONI_SCENARIUSCITE];
                 pb1.Visible = true;

@@ -20,7 +20,7 @@ namespace Centrale6
             if (PortaSeriale == 255) return false;
             // 65535 is the "all entries" value for quale. Every other value is used directly as an
             // index, both into the panel table and into _ram.Descrizioni.aree.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_AREE];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -118,7 +118,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appo = new byte[mappaRam.MAX_NUM_DESCRIZIONI_AREE];
                 byte[] apa = new byte[16];
@@ -211,7 +211,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_ZONE];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -325,7 +325,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_ZONE];
                 byte[] apa = new byte[16];
@@ -412,7 +412,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_CODICI];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -494,7 +494,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_CODICI];
                 byte[] apa = new byte[16];
@@ -579,7 +579,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_PROXI];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -659,7 +659,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_PROXI];
                 byte[] apa = new byte[16];
@@ -746,7 +746,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_TASTIERE];
                 // progress bar ECHO: inizio & fine sul Maximum
@@ -826,7 +826,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_TASTIERE];
                 byte[] apa = new byte[16];
@@ -910,7 +910,7 @@ namespace Centrale6
             byte errore = 0xff;
 
             if (PortaSeriale == 255) return false;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] appoggio = new byte[mappaRam.MAX_NUM_DESCRIZIONI_EXPANDER];
                 // progress bar ECHO: inizio & fine sul Maximum

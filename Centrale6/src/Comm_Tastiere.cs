@@ -25,7 +25,7 @@ namespace Centrale6
             // untouched.
             if (PortaSeriale == 0xff) return false;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // leggo i dati dalla centrale con la richiesta di tutte le tastiere (0xffff)
                 byte[] buff_kd = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
@@ -236,7 +236,7 @@ namespace Centrale6
             if (PortaSeriale == 0xff) return false;
 
             // 0xffff selects every probe, the same convention as the keypad read.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // leggo i dati dalla centrale con la richiesta di tutte le tastiere (0xffff)
                 byte[] buff_kd = new byte[mappaRam.MAX_NUM_STRUCT_SONDE];
@@ -404,7 +404,7 @@ namespace Centrale6
 
             if (PortaSeriale == 0xff) return false;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // leggo i dati dalla centrale con la richiesta di tutte le tastiere (0xffff)
                 byte[] buff_kp = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];

@@ -21,7 +21,7 @@ namespace Centrale6
 
             // A value of 65535 selects every association and sends the whole table in one write.
             // Any other value is taken as the index of a single association.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] buff = new Byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
 
@@ -131,7 +131,7 @@ namespace Centrale6
 
             // A value of 65535 updates every terminal in the range 1005 to 1204. Any other value
             // updates only the indexes listed in lista.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The five blocks are read in a fixed order. Each read runs only if every earlier
                 // one returned FLAG_FALSE, so the first failure stops the rest.
@@ -329,7 +329,7 @@ namespace Centrale6
             pb1.Maximum = (Int32)6;
             pb1.Value = (Int32)general.FLAG_OFF;
 
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The whole blocks are read from the panel first. Entries this method does not
                 // change are then written back with the values the panel already holds.
@@ -665,7 +665,7 @@ namespace Centrale6
 
             // A value of 65535 reads every HTTP command in one transfer. Any other value is taken
             // as the index of a single command.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] buff = new Byte[mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT];
                 pb1.Visible = true;

@@ -28,7 +28,7 @@ namespace Centrale6
                 return false;
             }
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati_local = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
                 pb1.Visible = true;
@@ -261,7 +261,7 @@ namespace Centrale6
                 return false;
             }
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
 
                 byte[] dati_local = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];

@@ -388,7 +388,7 @@ namespace Centrale6
 
             // The value 65535 is meant to select the bulk read of every PIN. Any other value reads
             // only the 6-byte slot of that one code at 6*quale.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 esito = read_d_d(buffer, 6 * general.MAX_NUM_CODICI, mappaRam.exf_pin_codici, 6 * general.MAX_NUM_CODICI,
                                  255, 0, PortaSeriale);
@@ -451,7 +451,7 @@ namespace Centrale6
 
             // The value 65535 selects a bulk write of all MAX_NUM_CODICI PINs in one transfer. Any
             // other value writes only the 6 bytes of that one code.
-            if (quale == 65535)   //tutti
+            if (quale == general.LEGGI_TUTTI)   //tutti
             {
                 stringa = "";
                 for (Int32 i = 0; i < general.MAX_NUM_CODICI; i++)
