@@ -30,7 +30,7 @@ namespace Centrale6
             // 65535 is the "all commands" selector; every other value is used directly as an index
             // into comandi_http_out and as a record number in the image, so it must be below the
             // number of commands.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 bufferscrittura = new byte[mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT];
                 bufferDescrizione = new byte[general.MAX_NUM_SIZE_DESCR_HTTP_OUT];
@@ -161,7 +161,7 @@ namespace Centrale6
             // Reads the NVR configuration from the image into _ram. The whole area is read in
             // either case; quale 65535 decodes everything, while any other value decodes NVR quale
             // and only those smart events already linked to it in _ram.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
                 // The layout starts with a 4-byte header, then one smart-event record per zone,

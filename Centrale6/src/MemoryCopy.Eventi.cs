@@ -17,7 +17,7 @@ namespace Centrale6
 
             // A value of 65535 means "all events": the whole block is built and written at once.
             // Any other value is used directly as the index of a single event.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
 
                 // Record i starts at i * MAX_NUM_DATI_EVENTI. The offsets below run from 0 to 26,
@@ -228,7 +228,7 @@ namespace Centrale6
             byte[] vett;
 
             // 65535 selects all programmable equations, and any other value selects a single slot.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 vett = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];
 
@@ -283,7 +283,7 @@ namespace Centrale6
 
             // This matches the 10_20 writer except that equations are encoded with
             // equazione_to_eeprom_30x.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 vett = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];
 
@@ -328,7 +328,7 @@ namespace Centrale6
         {
             // 65535 reads the whole equation area in one call, and any other value reads a single
             // slot.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] vett = new byte[mappaRam.MAX_NUM_EVENTI_PROGRAMMABILI];
 

@@ -107,7 +107,7 @@ namespace Centrale6
         /// </summary>
         public bool LeggiZoneAND(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] bbyte = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
                 if (read_d_d(ref bbyte, mappaRam.MAX_NUM_STRUCT_ZONE_AND, mappaRam.exf_prg_zone_in_and, mappaRam.MAX_NUM_STRUCT_ZONE_AND, 0xFF) != 0) goto nodata;
@@ -156,7 +156,7 @@ namespace Centrale6
         {
             // The layout must match LeggiZoneAND exactly: low byte first, then high byte, for each
             // event.
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] bbyte = new byte[mappaRam.MAX_NUM_STRUCT_ZONE_AND];
                 for (int conta = 0; conta < general.MAX_NUM_ZONE_IN_AND; conta++)
@@ -279,7 +279,7 @@ namespace Centrale6
         /// </summary>
         public bool LeggiComandiHttpOut(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] bbyte = new byte[mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT];
                 if (read_d_d(ref bbyte, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, mappaRam.exf_prg_http_out, mappaRam.MAX_NUM_STRUCT_COMANDI_HTTP_OUT, 0xFF) != 0) goto nodata;

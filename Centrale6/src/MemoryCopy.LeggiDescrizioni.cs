@@ -17,7 +17,7 @@ namespace Centrale6
         private bool LeggiDescrizioni(general.t_descr[] descrizioni, int numero, int lunghezza, int indirizzo, int quale)
         {
             byte[] buffer;
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[lunghezza];
                 if (read_d_d(ref buffer, lunghezza, indirizzo, lunghezza, 255) != 0)
@@ -134,9 +134,9 @@ namespace Centrale6
         /// </summary>
         public bool LeggiTapparelle(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_TAPPARELLA : 1;
-            int lunghezza = quale == 0xFFFF ? mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE : general.MAX_NUM_DATI_TAPPARELLA;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TAPPARELLA : 1;
+            int lunghezza = quale == general.LEGGI_TUTTI ? mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE : general.MAX_NUM_DATI_TAPPARELLA;
             byte[] vMemoria = new byte[lunghezza];
             if (read_d_d(ref vMemoria, lunghezza, mappaRam.exf_prg_tapp + general.MAX_NUM_DATI_TAPPARELLA * primo, lunghezza, 255) != 0)
                 return false;
@@ -148,10 +148,10 @@ namespace Centrale6
                 uint t2 = BitConverter.ToUInt32(vMemoria, o + 4);
                 uint t3 = BitConverter.ToUInt32(vMemoria, o + 8);
                 uint t4 = BitConverter.ToUInt32(vMemoria, o + 12);
-                if (quale != 0xFFFF || t1 != uint.MaxValue) _ram.tapparelle[y].tempo_salita = t1;
-                if (quale != 0xFFFF || t2 != uint.MaxValue) _ram.tapparelle[y].tempo_discesa = t2;
-                if (quale != 0xFFFF || t3 != uint.MaxValue) _ram.tapparelle[y].tempo_aggiunto_up_dw = t3;
-                if (quale != 0xFFFF || t4 != uint.MaxValue) _ram.tapparelle[y].tempo_impulso_veneziana = t4;
+                if (quale != general.LEGGI_TUTTI || t1 != uint.MaxValue) _ram.tapparelle[y].tempo_salita = t1;
+                if (quale != general.LEGGI_TUTTI || t2 != uint.MaxValue) _ram.tapparelle[y].tempo_discesa = t2;
+                if (quale != general.LEGGI_TUTTI || t3 != uint.MaxValue) _ram.tapparelle[y].tempo_aggiunto_up_dw = t3;
+                if (quale != general.LEGGI_TUTTI || t4 != uint.MaxValue) _ram.tapparelle[y].tempo_impulso_veneziana = t4;
                 _ram.tapparelle[y].num_impulsi_veneziana = vMemoria[o + 16];
                 ushort Options = (ushort)(vMemoria[o + 18] + (vMemoria[o + 19] << 8));
                 _ram.tapparelle[y].tapp_options.funz_autonomo = myLib.general.IsBitSet16(Options, 0);

@@ -41,7 +41,7 @@ namespace Centrale6
             // A quale of 65535 means all macros at once: one block read of MAX_NUM_STRUCT_MACRO
             // bytes. Any other value reads only the single icon byte at exf_prg_macro + quale, so
             // quale must be a valid index into _ram.Macro.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] mBuf = new byte[mappaRam.MAX_NUM_STRUCT_MACRO];
                 if (read_d_d(ref mBuf, mappaRam.MAX_NUM_STRUCT_MACRO, mappaRam.exf_prg_macro, mappaRam.MAX_NUM_STRUCT_MACRO, 0xFF) == 0)
@@ -81,7 +81,7 @@ namespace Centrale6
             // A quale of 65535 writes every icon. Any bytes in the buffer past
             // general.MAX_NUM_MACRO are sent as 0, because they are never filled in. Any other
             // value writes one byte at exf_prg_macro + quale.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] mBuf = new byte[mappaRam.MAX_NUM_STRUCT_MACRO];
                 for (i = 0; i < general.MAX_NUM_MACRO; i++)

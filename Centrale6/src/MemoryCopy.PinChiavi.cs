@@ -22,7 +22,7 @@ namespace Centrale6
 
             // 0xFFFF (65535) selects every code in one block transfer; any other value is the
             // index of a single code.
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 temppin = "";
                 for (int i = 0; i < general.MAX_NUM_CODICI; i++)
@@ -85,7 +85,7 @@ namespace Centrale6
             byte[] temp=new byte[6*general.MAX_NUM_CODICI];
             String temppin = "";
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 if (read_d_d( ref temp, (ushort)(6 * general.MAX_NUM_CODICI), mappaRam.exf_pin_codici, (ushort)(6 * general.MAX_NUM_CODICI), (byte)0xff) == 0)
                 {
@@ -215,7 +215,7 @@ namespace Centrale6
             ushort j;
             byte errore = 0xFF;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI];
                 // The bitmap needs one bit per key, rounded up by one extra byte. For example, 40
@@ -335,7 +335,7 @@ namespace Centrale6
             byte errore = 0xFF;
             ushort i;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] temp = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI];
                 byte[] temp1 = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI];

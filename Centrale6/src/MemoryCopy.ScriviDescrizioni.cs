@@ -13,7 +13,7 @@ namespace Centrale6
         private bool ScriviDescrizioni(general.t_descr[] descrizioni, int numero, int lunghezza, int indirizzo, int quale)
         {
             byte[] buffer;
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[lunghezza];
                 for (int i = 0; i < numero; i++)

@@ -32,7 +32,7 @@ namespace Centrale6
             int out_off;
             byte c;
 
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_NVR];
 
@@ -269,7 +269,7 @@ namespace Centrale6
         /// </summary>
         public bool LeggiVideoverifica(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
 
@@ -317,7 +317,7 @@ namespace Centrale6
         {
             int i;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] dati = new byte[mappaRam.MAX_NUM_STRUCT_VIDEOVERIFICA];
 

@@ -69,7 +69,7 @@ namespace Centrale6
         public bool ScriviRadioExpander(ref general.Tag_RAM_Globale _ram, int quale)
         {
             byte[] expaper = new byte[_ram.exp_wireless.abilitati.Length];
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 for (int i = 0; i < _ram.exp_wireless.abilitati.Length; i++)
                     expaper[i] = _ram.exp_wireless.abilitati[i];
@@ -125,10 +125,10 @@ namespace Centrale6
         /// </summary>
         public bool ScriviNebbiogeni(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_NEBBIOGENI : 1;
-            int lunghezza = quale == 0xFFFF ? mappaRam.MAX_NUM_STRUCT_NEBBIOGENO : general.MAX_NUM_DATI_NEBBIOGENO;
-            byte a = quale == 0xFFFF ? (byte)0 : (byte)0xFF;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_NEBBIOGENI : 1;
+            int lunghezza = quale == general.LEGGI_TUTTI ? mappaRam.MAX_NUM_STRUCT_NEBBIOGENO : general.MAX_NUM_DATI_NEBBIOGENO;
+            byte a = quale == general.LEGGI_TUTTI ? (byte)0 : (byte)0xFF;
             byte[] bufferNebb = new byte[lunghezza];
             for (int n = 0; n < numero; n++)
             {
@@ -153,9 +153,9 @@ namespace Centrale6
         /// </summary>
         public bool ScriviTapparelle(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_TAPPARELLA : 1;
-            int lunghezza = quale == 0xFFFF ? mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE : general.MAX_NUM_DATI_TAPPARELLA;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TAPPARELLA : 1;
+            int lunghezza = quale == general.LEGGI_TUTTI ? mappaRam.MAX_NUM_STRUCT_SCHEDETAPPARELLE : general.MAX_NUM_DATI_TAPPARELLA;
             byte[] communication_str1 = new byte[lunghezza];
             for (int n = 0; n < numero; n++)
             {
@@ -189,8 +189,8 @@ namespace Centrale6
         /// </summary>
         public bool ScriviUsciteSuTermostati(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            int primo = quale == 0xFFFF ? 0 : quale;
-            int numero = quale == 0xFFFF ? general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI : 1;
+            int primo = quale == general.LEGGI_TUTTI ? 0 : quale;
+            int numero = quale == general.LEGGI_TUTTI ? general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA_EVENTI : 1;
             byte[] buffer = new byte[numero * 16];
             for (int n = 0; n < numero; n++)
             {

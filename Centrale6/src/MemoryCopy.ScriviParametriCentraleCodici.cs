@@ -471,7 +471,7 @@ namespace Centrale6
         {
             int ind = 0;
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buf_tutti = new byte[mappaRam.MAX_NUM_STRUCT_CODICI];
 
@@ -622,7 +622,7 @@ namespace Centrale6
 
             byte[] buf_single_23 = new byte[general.MAX_NUM_DATI_CODICI];
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // Each record is written at i * MAX_NUM_DATI_CODICI. Bytes past the last field of
                 // a record stay 0.

@@ -47,7 +47,7 @@ namespace Centrale6
 
             //'Quale: indica quale terminale si deve leggere il dato: se 0xFFFF allora sono tutti, altrimenti il singolo terminale
 
-            if (quale == 0xFFFF)
+            if (quale == general.LEGGI_TUTTI)
             {
                 risposta = new byte[mappaRam.MAX_NUM_WLS_PGM_DATA];
                 // A single block read of MAX_NUM_WLS_PGM_DATA bytes covers all terminals. The loop

@@ -203,7 +203,7 @@ namespace Centrale6
         /// </summary>
         public bool ScriviPrgGenericTerm(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // The buffer is sized by MAX_NUM_WLS_PGM_DATA but filled with 3 bytes per logical
                 // terminal. It must hold at least MAX_NUM_TERMINALI_LOGICI * 3 bytes or indexing
@@ -231,7 +231,7 @@ namespace Centrale6
         /// </summary>
         public bool LeggiIcone(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_ICONA];
                 if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_ICONA, mappaRam.exf_icon_16x20, mappaRam.MAX_NUM_STRUCT_ICONA, 255) != 0)
@@ -265,7 +265,7 @@ namespace Centrale6
 
         public bool ScriviIcone(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_ICONA];
                 for (int icona = 0; icona < general.MAX_NUM_ICONE; icona++)

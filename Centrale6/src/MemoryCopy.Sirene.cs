@@ -18,7 +18,7 @@ namespace Centrale6
 
             // 0xffff means "all sirens". Any other value is a single siren index, used as a bit
             // number of a 16-bit mask.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byBuffer = new byte[mappaRam.MAX_NUM_STRUCT_SIRENE_PRESENTI];
                 _word = new byte[2];
@@ -90,7 +90,7 @@ namespace Centrale6
             byte[] buffer;
             byte i;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[mappaRam.MAX_NUM_STRUCT_LED_SIRENE];
 
@@ -235,7 +235,7 @@ namespace Centrale6
             byte[] buffer;
             byte i;
 
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[mappaRam.MAX_NUM_STRUCT_LED_SIRENE];
 

@@ -14,7 +14,7 @@ namespace Centrale6
         /// </summary>
         public bool ScriviSondeTermiche(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // copia tutte le configurazioni
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_SONDE];
@@ -167,7 +167,7 @@ namespace Centrale6
         public bool LeggiVettoreIsteresi(ref general.Tag_RAM_Globale _ram, int quale)
         {
             System.Text.ASCIIEncoding ae = new System.Text.ASCIIEncoding();
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_ISTERESI];
                 if (read_d_d(ref buffer, general.MAX_NUM_ISTERESI, mappaRam.eep_isteresi_temp, general.MAX_NUM_ISTERESI, 0xFF) == 0)
@@ -199,7 +199,7 @@ namespace Centrale6
         /// </summary>
         public bool ScriviVettoreIsteresi(ref general.Tag_RAM_Globale _ram,  int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_ISTERESI];
                 buffer = (byte[])_ram.VettoreIsteresi.Clone();
@@ -225,7 +225,7 @@ namespace Centrale6
         public bool LeggiVettoreTarature(ref general.Tag_RAM_Globale _ram, int quale)
         {
             System.Text.ASCIIEncoding ae = new System.Text.ASCIIEncoding();
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
                 if (read_d_d(ref buffer, general.MAX_NUM_TARATURE, mappaRam.exf_adjust_temperature, general.MAX_NUM_TARATURE, 0xFF) == 0)
@@ -256,7 +256,7 @@ namespace Centrale6
         /// </summary>
         public bool ScriviVettoreTarature(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_TARATURE];
                 buffer = (byte[])_ram.VettoreTarature.Clone();
@@ -304,7 +304,7 @@ namespace Centrale6
         /// </summary>
         public bool ScriviConfigurazioneProxi(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI];
                 byte[] data = new byte[8];
@@ -360,7 +360,7 @@ namespace Centrale6
         /// </summary>
         public bool LeggiProxi(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_PROXI];
                 if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_PROXI, mappaRam.exf_prg_proxi, mappaRam.MAX_NUM_STRUCT_PROXI, 0xFF) == 0)
@@ -418,7 +418,7 @@ namespace Centrale6
         /// </summary>
         public bool ScriviProxi(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 // copia tutte le configurazioni
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_PROXI];
@@ -511,7 +511,7 @@ namespace Centrale6
         {
             
             int eep_addr = mappaRam.eep_disp_presenti + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI;
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI];
                 byte[] data = new byte[8];
@@ -560,7 +560,7 @@ namespace Centrale6
         public bool LeggiVettoreOpzioniEspansioni(ref general.Tag_RAM_Globale _ram,  int quale)
         {
             System.Text.ASCIIEncoding ae = new System.Text.ASCIIEncoding();
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_EXPANDER];
                 if (read_d_d(ref buffer, general.MAX_NUM_EXPANDER, mappaRam.eep_opt_exp, general.MAX_NUM_EXPANDER, 0xFF) == 0)
@@ -591,7 +591,7 @@ namespace Centrale6
         /// </summary>
         public bool ScriviVettoreOpzioniEspansioni(ref general.Tag_RAM_Globale _ram,int quale)
         {
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[general.MAX_NUM_EXPANDER];
                 buffer = (byte[])_ram.VettoreOpzioniEspansioni.Clone();

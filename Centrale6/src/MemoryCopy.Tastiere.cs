@@ -34,7 +34,7 @@ namespace Centrale6
             Int32 indirizzo = mappaRam.eep_disp_presenti + mappaRam.MAX_NUM_STRUCT_PROXI_PRESENTI + mappaRam.MAX_NUM_STRUCT_EXPANDER_PRESENTI;
             // A quale of 65535 means all keypads: the whole presence mask is rewritten from _ram.
             // Any other value sets just that one keypad's bit.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] Da_Scrivere = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE_PRESENTI];
 
@@ -109,7 +109,7 @@ namespace Centrale6
             // below.
             Byte temp = 0xFF;
             Byte temp1 = 0xFF;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] Dati = new Byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 Byte[] DatiDom = new Byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];
@@ -236,7 +236,7 @@ namespace Centrale6
         /// </summary>
         public Boolean LeggiSondeTermiche(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] Dati = new Byte[mappaRam.MAX_NUM_STRUCT_SONDE];
                 // The address skips the keypad block: exf_prg_tastiere + MAX_NUM_TASTIERE_EVENTI *
@@ -327,7 +327,7 @@ namespace Centrale6
         public Boolean LeggiTastiere_No_Scomparse_40(ref general.Tag_RAM_Globale _ram, int quale)
         {
             Byte temp = 0xFF;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] Dati = new byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 Byte[] DatiDom = new Byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];
@@ -436,7 +436,7 @@ namespace Centrale6
         {
             Byte temp = 0xFF;
             Byte temp1 = 0xFF;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 Byte[] Dati = new Byte[mappaRam.MAX_NUM_STRUCT_TASTIERE];
                 Byte[] DatiDom = new Byte[general.MAX_NUM_TASTIERE * general.MAX_NUM_MASK_USCITE];

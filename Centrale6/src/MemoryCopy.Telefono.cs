@@ -18,7 +18,7 @@ namespace Centrale6
             int numBytesChiave = 0;
             // 0xffff means all phone entries are handled in one block transfer. Any other value is
             // the index of a single entry, read at its own offset.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] telTemp = new byte[mappaRam.MAX_NUM_STRUCT_TELEFONO];
                 byte[] telChiaveTemp = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT];
@@ -321,7 +321,7 @@ namespace Centrale6
 
             // 0xffff writes all entries as one block. Any other value writes only entry "quale" at
             // its own offset in each area.
-            if (quale == 0xffff)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] telTemp = new byte[mappaRam.MAX_NUM_STRUCT_TELEFONO];
                 byte[] telChiaveTemp = new byte[mappaRam.MAX_NUM_STRUCT_CHIAVI_CRIPT];

@@ -30,7 +30,7 @@ namespace Centrale6
             // 65535 means "all records". In that case the whole timer area and the whole astro
             // area are read in two blocks. Any other value is taken as the index of a single timer
             // and is not range-checked here.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_TIMERS];
                 byte[] buffer2 = new byte[16 + (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1];
@@ -234,7 +234,7 @@ namespace Centrale6
             int i;
             int var;
             x = 0;
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 buffer = new byte[mappaRam.MAX_NUM_STRUCT_TIMERS];
                 buffer2 = new byte[16 + (mappaRam.MAX_NUM_STRUCT_ASTRO_WATCH - 1) + 1];
@@ -593,7 +593,7 @@ namespace Centrale6
             int i;
             bool retVal = false;
             try {
-                if (quale == 65535)
+                if (quale == general.LEGGI_TUTTI)
                 {
                     buffer3 = new byte[mappaRam.MAX_NUM_STRUCT_EVENTI];
                     RW = read_d_d(ref buffer3, mappaRam.MAX_NUM_STRUCT_EVENTI, mappaRam.eep_eventi, mappaRam.MAX_NUM_STRUCT_EVENTI, 255);

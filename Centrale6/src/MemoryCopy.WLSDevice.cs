@@ -71,7 +71,7 @@ namespace Centrale6
         /// </summary>
         public bool LeggiPrgSirena_VR_DS100(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] _lett = new byte[general.MAX_NUM_SIRENE * 16];
                 
@@ -118,7 +118,7 @@ namespace Centrale6
         /// </summary>
         public bool ScriviPrgSirena_VR_DS100(general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] _buf = new byte[general.MAX_NUM_SIRENE * 16];
                 for (byte i = 0; i < general.MAX_NUM_SIRENE; i++)
@@ -164,7 +164,7 @@ namespace Centrale6
         /// </summary>
         public bool LeggiPrgSirena_VR(ref general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] _lett = new byte[general.MAX_NUM_SIRENE * 16];
                 if (read_d_d(ref _lett, general.MAX_NUM_SIRENE * 16,
@@ -208,7 +208,7 @@ namespace Centrale6
         /// </summary>
         public bool ScriviPrgSirena_VR(general.Tag_RAM_Globale _ram, int quale)
         {
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
             {
                 byte[] _buf = new byte[general.MAX_NUM_SIRENE * 16];
                 for (byte i = 0; i < general.MAX_NUM_SIRENE; i++)

@@ -627,7 +627,7 @@ namespace Centrale6
         {
             // 65535 selects every partition in one block read. Any other value is taken as a
             // partition index, with no range check.
-            if (quale == 65535)
+            if (quale == general.LEGGI_TUTTI)
              {
                  byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_PARTIZIONI];
                  if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_PARTIZIONI, mappaRam.eep_prg_aree, mappaRam.MAX_NUM_STRUCT_PARTIZIONI, 255) == 0)
@@ -689,7 +689,7 @@ namespace Centrale6
         {
          int i;
 
-        if(quale==65535)
+        if(quale==general.LEGGI_TUTTI)
             {
             byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_PARTIZIONI];
             for (i = 0; i < general.MAX_NUM_PARTIZIONI; i++)
@@ -775,7 +775,7 @@ namespace Centrale6
 /// </summary>
 public bool LeggiModiInserimento_40(ref general.Tag_RAM_Globale _ram, int quale)
 {
-    if (quale == 65535)
+    if (quale == general.LEGGI_TUTTI)
      {
          byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_MODI_INS];
          if (read_d_d(ref buffer, mappaRam.MAX_NUM_STRUCT_MODI_INS, mappaRam.exf_prg_scenari, mappaRam.MAX_NUM_STRUCT_MODI_INS, 255) == 0)
@@ -847,7 +847,7 @@ public bool ScriviModiInserimento_40(ref general.Tag_RAM_Globale _ram, int quale
         {
         byte i, c;
 
-        if(quale==65535)
+        if(quale==general.LEGGI_TUTTI)
         {
           byte[] buffer = new byte[mappaRam.MAX_NUM_STRUCT_MODI_INS];
           for(i=0;i<general.MAX_NUM_MODI_INS;i++)
