@@ -196,20 +196,20 @@ namespace Centrale6
 		/// </summary>
 		private void StructToForm_Centrale2KNX()
 		{
-			string[] array = new string[0];
-			string[] array2 = this._RigaPrg.Split(new char[]
+			string[] campi = new string[0];
+			string[] partiRiga = this._RigaPrg.Split(new char[]
 			{
 				'='
 			});
-			if (array2.Length == 2)
+			if (partiRiga.Length == 2)
 			{
-				string text = array2[0].Trim();
-				string text2 = array2[1].Trim();
-				array = text.Split(new char[]
+				string eventocentrale = partiRiga[0].Trim();
+				string telegrammaknx = partiRiga[1].Trim();
+				campi = eventocentrale.Split(new char[]
 				{
 					'|'
 				});
-				if (array.Length == 3)
+				if (campi.Length == 3)
 				{
 					// Any parse or range failure below is swallowed, leaving whatever was already
 					// assigned plus designer defaults in place; a partly malformed line can
@@ -218,31 +218,31 @@ namespace Centrale6
 					{
 						// The left side is expected as type|element|value; it is split again here
 						// with the same result as the outer check.
-						array = text.Split(new char[]
+						campi = eventocentrale.Split(new char[]
 						{
 							'|'
 						});
-						if (array.Length == 3)
+						if (campi.Length == 3)
 						{
 							// Setting the type fires cmbTipoTrigger_ValueChanged, which refills
 							// the element and value lists. It must come before the element and
 							// value are assigned, or they would be cleared by the refill.
-							this.cmbTipoTrigger.Value = array[0];
-							this.cmbElementoTrigger.Value = array[1];
-							this.cmbValoreTrigger.Value = array[2];
+							this.cmbTipoTrigger.Value = campi[0];
+							this.cmbElementoTrigger.Value = campi[1];
+							this.cmbValoreTrigger.Value = campi[2];
 						}
-						array = text2.Split(new char[]
+						campi = telegrammaknx.Split(new char[]
 						{
 							'/'
 						});
-						if (array.Length == 3)
+						if (campi.Length == 3)
 						{
 							// The group address is main/middle/sub, for example "1/2/3".
 							// Convert.ToByte throws on values above 255, and the numeric boxes
 							// themselves throw when a value exceeds their maxima of 31, 7 and 255.
-							this.nudTelegrammaKNX_A.Value = System.Convert.ToByte(array[0]);
-							this.nudTelegrammaKNX_B.Value = System.Convert.ToByte(array[1]);
-							this.nudTelegrammaKNX_C.Value = System.Convert.ToByte(array[2]);
+							this.nudTelegrammaKNX_A.Value = System.Convert.ToByte(campi[0]);
+							this.nudTelegrammaKNX_B.Value = System.Convert.ToByte(campi[1]);
+							this.nudTelegrammaKNX_C.Value = System.Convert.ToByte(campi[2]);
 						}
 					}
 					catch
@@ -250,36 +250,36 @@ namespace Centrale6
 					}
 				}
 			}
-			array = this._RigaValoreAttRip.Split(new char[]
+			campi = this._RigaValoreAttRip.Split(new char[]
 			{
 				','
 			});
-			if (array.Length == 3)
+			if (campi.Length == 3)
 			{
-				this.txtDataPoint_Attivazione_DataPoint.Text = array[0];
+				this.txtDataPoint_Attivazione_DataPoint.Text = campi[0];
 				// The restore datapoint box takes the same key as activation: the stored line
 				// holds a single datapoint key that serves both values.
-				this.txtDataPoint_Ripristino_DataPoint.Text = array[0];
-				this.txtDataPoint_Attivazione_Valore.Text = array[1];
+				this.txtDataPoint_Ripristino_DataPoint.Text = campi[0];
+				this.txtDataPoint_Attivazione_Valore.Text = campi[1];
 				// Both values are parsed as unsigned 16-bit integers, so a blank field becomes 0
 				// and a non-numeric or negative value throws out of this method, since this block
 				// sits outside the try.
-				ushort dpt = System.Convert.ToUInt16((array[1].Trim() != "") ? System.Convert.ToUInt16(array[1]) : 0);
-				ushort dpt2 = System.Convert.ToUInt16((array[2].Trim() != "") ? System.Convert.ToUInt16(array[2]) : 0);
-				string text = "";
-				string text2 = "";
+				ushort iValueAttivazione = System.Convert.ToUInt16((campi[1].Trim() != "") ? System.Convert.ToUInt16(campi[1]) : 0);
+				ushort iValueRipristino = System.Convert.ToUInt16((campi[2].Trim() != "") ? System.Convert.ToUInt16(campi[2]) : 0);
+				string sValueAtt = "";
+				string sValueRip = "";
 				// The display strings are computed even for blank fields but are shown only when
 				// the matching raw field is non-empty, so a blank value leaves its display box
 				// unchanged.
-				this.valuta_valori_da_mostrare(dpt, dpt2, array[0], ref text, ref text2);
-				if (array[1] != "")
+				this.valuta_valori_da_mostrare(iValueAttivazione, iValueRipristino, campi[0], ref sValueAtt, ref sValueRip);
+				if (campi[1] != "")
 				{
-					this.txtDataPoint_Attivazione_Valore_Display.Text = text;
+					this.txtDataPoint_Attivazione_Valore_Display.Text = sValueAtt;
 				}
-				this.txtDataPoint_Ripristino_Valore.Text = array[2];
-				if (array[2] != "")
+				this.txtDataPoint_Ripristino_Valore.Text = campi[2];
+				if (campi[2] != "")
 				{
-					this.txtDataPoint_Ripristino_Valore_Display.Text = text2;
+					this.txtDataPoint_Ripristino_Valore_Display.Text = sValueRip;
 				}
 				// A stored value unticks the matching "none" box; the CheckedChanged handler then
 				// re-enables the labels and the datapoint button for that side.
@@ -302,48 +302,48 @@ namespace Centrale6
 		/// </summary>
 		private void StructToForm_KNX2Centrale()
 		{
-			string[] array = new string[0];
-			string[] array2 = this._RigaPrg.Split(new char[]
+			string[] campi = new string[0];
+			string[] partiRiga = this._RigaPrg.Split(new char[]
 			{
 				'='
 			});
-			if (array2.Length == 2)
+			if (partiRiga.Length == 2)
 			{
-				string text = array2[0].Trim();
-				string text2 = array2[1].Trim();
+				string eventoknx = partiRiga[0].Trim();
+				string azionicentrale = partiRiga[1].Trim();
 				try
 				{
-					array = text.Split(new char[]
+					campi = eventoknx.Split(new char[]
 					{
 						'/'
 					});
-					if (array.Length == 4)
+					if (campi.Length == 4)
 					{
-						this.nudTelegrammaEventoKNX_A.Value = System.Convert.ToByte(array[0]);
-						this.nudTelegrammaEventoKNX_B.Value = System.Convert.ToByte(array[1]);
-						this.nudTelegrammaEventoKNX_C.Value = System.Convert.ToByte(array[2]);
-						string a;
-						if ((a = array[3]) != null)
+						this.nudTelegrammaEventoKNX_A.Value = System.Convert.ToByte(campi[0]);
+						this.nudTelegrammaEventoKNX_B.Value = System.Convert.ToByte(campi[1]);
+						this.nudTelegrammaEventoKNX_C.Value = System.Convert.ToByte(campi[2]);
+						string modo;
+						if ((modo = campi[3]) != null)
 						{
-							if (a == "0")
+							if (modo == "0")
 							{
 								this.rbMode0.Checked = true;
 							}
 							else
 							{
-								if (a == "1")
+								if (modo == "1")
 								{
 									this.rbMode1.Checked = true;
 								}
 								else
 								{
-									if (a == "2")
+									if (modo == "2")
 									{
 										this.rbMode2.Checked = true;
 									}
 									else
 									{
-										if (a == "3")
+										if (modo == "3")
 										{
 											this.rbMode3.Checked = true;
 										}
@@ -352,18 +352,18 @@ namespace Centrale6
 							}
 						}
 					}
-					array = text2.Split(new char[]
+					campi = azionicentrale.Split(new char[]
 					{
 						'|'
 					});
-					if (array.Length == 3)
+					if (campi.Length == 3)
 					{
 						// The action is assigned first because its ValueChanged handler rebuilds
 						// the index and modality lists. Assigning index or modality earlier would
 						// be wiped by that rebuild.
-						this.cmbAzione1.Value = System.Convert.ToByte(array[0]);
-						this.cmbIndice1.Value = System.Convert.ToUInt16(array[1]);
-						this.cmbModalita1.Value = System.Convert.ToByte(array[2]);
+						this.cmbAzione1.Value = System.Convert.ToByte(campi[0]);
+						this.cmbIndice1.Value = System.Convert.ToUInt16(campi[1]);
+						this.cmbModalita1.Value = System.Convert.ToByte(campi[2]);
 					}
 				}
 				catch
@@ -486,7 +486,7 @@ namespace Centrale6
 		/// </summary>
 		private void CaricaComboIndiceAzione(ref Infragistics.Win.UltraWinEditors.UltraComboEditor mycombo, int Azione, byte selected)
 		{
-			bool flag = false;
+			bool trovato = false;
 			mycombo.Items.Clear();
 			switch (Azione)
 			{
@@ -508,7 +508,7 @@ namespace Centrale6
 					if (this._ram.Terminali[i].tipo_term == 0 || this._ram.Terminali[i].tipo_term == 2 || this._ram.Terminali[i].tipo_term == 3)
 					{
 						mycombo.Items.Add(i, this._ram.Descrizioni.logici[i].descrizione);
-						flag = true;
+						trovato = true;
 					}
 					if (this._ram.Terminali[i].tipo_term == 3)
 					{
@@ -516,10 +516,10 @@ namespace Centrale6
 						// MAX_NUM_TERMINALI_LOGICI, so one physical terminal can appear twice with
 						// different item values.
 						mycombo.Items.Add(i + general.MAX_NUM_TERMINALI_LOGICI, this._ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione);
-						flag = true;
+						trovato = true;
 					}
 				}
-				if (!flag)
+				if (!trovato)
 				{
 					mycombo.Items.Add(-1, "-");
 				}
@@ -615,7 +615,7 @@ namespace Centrale6
 		/// </summary>
 		private void CaricaComboOggettiTipo(ref Infragistics.Win.UltraWinEditors.UltraComboEditor mycombo, int TipoEvento, byte selected)
 		{
-			bool flag = false;
+			bool trovato = false;
 			mycombo.Items.Clear();
 			switch (TipoEvento)
 			{
@@ -635,10 +635,10 @@ namespace Centrale6
 					if (this._ram.Terminali[i].tipo_term == 0 || this._ram.Terminali[i].tipo_term == 2 || this._ram.Terminali[i].tipo_term == 3)
 					{
 						mycombo.Items.Add(i, this._ram.Descrizioni.logici[i].descrizione);
-						flag = true;
+						trovato = true;
 					}
 				}
-				if (!flag)
+				if (!trovato)
 				{
 					mycombo.Items.Add(-1, "-");
 				}
@@ -652,10 +652,10 @@ namespace Centrale6
 					if (this._ram.Terminali[j].tipo_term == 3)
 					{
 						mycombo.Items.Add(j + general.MAX_NUM_TERMINALI_LOGICI, this._ram.Descrizioni.logici[j + general.MAX_NUM_TERMINALI_LOGICI].descrizione);
-						flag = true;
+						trovato = true;
 					}
 				}
-				if (!flag)
+				if (!trovato)
 				{
 					mycombo.Items.Add(-1, "-");
 				}
@@ -856,7 +856,7 @@ namespace Centrale6
 		/// </summary>
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			string text = "";
+			string sDataPoint_Key = "";
 			if (this._Modo == 1)
 			{
 				this.sTipo = this.cmbTipoTrigger.Value.ToString();
@@ -876,19 +876,19 @@ namespace Centrale6
 				{
 					if (this.txtDataPoint_Attivazione_DataPoint.Text != "")
 					{
-						text = this.txtDataPoint_Attivazione_DataPoint.Text;
+						sDataPoint_Key = this.txtDataPoint_Attivazione_DataPoint.Text;
 					}
 					// Both key boxes normally hold the same key; when both are set, the restore
 					// key wins.
 					if (this.txtDataPoint_Ripristino_DataPoint.Text != "")
 					{
-						text = this.txtDataPoint_Ripristino_DataPoint.Text;
+						sDataPoint_Key = this.txtDataPoint_Ripristino_DataPoint.Text;
 					}
 					// A side without a value is written as an empty field, for example "5.001,10,"
 					// for activation only.
 					this.sValoreAttRip = string.Concat(new string[]
 					{
-						text,
+						sDataPoint_Key,
 						",",
 						this.txtDataPoint_Attivazione_Valore.Text,
 						",",
@@ -1008,47 +1008,47 @@ namespace Centrale6
 
 		private void btnDataPoint_DataPoint_Click(object sender, EventArgs e)
 		{
-			string text = "";
-			string text2 = "";
-			frmAggiungiDataPoint frmAggiungiDataPoint = new frmAggiungiDataPoint(this._DatiGlobali, this._Cliente, this._myMainForm);
+			string sValueAtt = "";
+			string sValueRip = "";
+			frmAggiungiDataPoint f = new frmAggiungiDataPoint(this._DatiGlobali, this._Cliente, this._myMainForm);
 			if (this.txtDataPoint_Attivazione_DataPoint.Text != "")
 			{
-				frmAggiungiDataPoint.strDataPoint_Key = this.txtDataPoint_Attivazione_DataPoint.Text;
+				f.strDataPoint_Key = this.txtDataPoint_Attivazione_DataPoint.Text;
 			}
 			if (this.txtDataPoint_Attivazione_Valore.Text != "")
 			{
 				// The raw text must parse as an unsigned 16-bit value, or opening the picker
 				// throws.
-				frmAggiungiDataPoint.iValueAttivazione = System.Convert.ToUInt16(this.txtDataPoint_Attivazione_Valore.Text);
+				f.iValueAttivazione = System.Convert.ToUInt16(this.txtDataPoint_Attivazione_Valore.Text);
 			}
 			if (this.txtDataPoint_Ripristino_Valore.Text != "")
 			{
-				frmAggiungiDataPoint.iValueRipristino = System.Convert.ToUInt16(this.txtDataPoint_Ripristino_Valore.Text);
+				f.iValueRipristino = System.Convert.ToUInt16(this.txtDataPoint_Ripristino_Valore.Text);
 			}
 			// The picker's enable flags are the inverse of the "none" checkboxes.
-			frmAggiungiDataPoint.bAttivazione = !this.chkDataPoint_Attivazione_DataPoint.Checked;
-			frmAggiungiDataPoint.bRipristino = !this.chkDataPoint_Ripristino_DataPoint.Checked;
-			if (frmAggiungiDataPoint.ShowDialog(this) == DialogResult.OK)
+			f.bAttivazione = !this.chkDataPoint_Attivazione_DataPoint.Checked;
+			f.bRipristino = !this.chkDataPoint_Ripristino_DataPoint.Checked;
+			if (f.ShowDialog(this) == DialogResult.OK)
 			{
-				this.txtDataPoint_Attivazione_DataPoint.Text = frmAggiungiDataPoint.strDataPoint_Key;
-				this.txtDataPoint_Ripristino_DataPoint.Text = frmAggiungiDataPoint.strDataPoint_Key;
-				this.valuta_valori_da_mostrare(frmAggiungiDataPoint.iValueAttivazione, frmAggiungiDataPoint.iValueRipristino, frmAggiungiDataPoint.strDataPoint_Key, ref text, ref text2);
+				this.txtDataPoint_Attivazione_DataPoint.Text = f.strDataPoint_Key;
+				this.txtDataPoint_Ripristino_DataPoint.Text = f.strDataPoint_Key;
+				this.valuta_valori_da_mostrare(f.iValueAttivazione, f.iValueRipristino, f.strDataPoint_Key, ref sValueAtt, ref sValueRip);
 				// A side that was disabled in the picker is cleared here, so it is left out of the
 				// line written on OK.
-				if (frmAggiungiDataPoint.bAttivazione)
+				if (f.bAttivazione)
 				{
-					this.txtDataPoint_Attivazione_Valore.Text = frmAggiungiDataPoint.iValueAttivazione.ToString();
-					this.txtDataPoint_Attivazione_Valore_Display.Text = text;
+					this.txtDataPoint_Attivazione_Valore.Text = f.iValueAttivazione.ToString();
+					this.txtDataPoint_Attivazione_Valore_Display.Text = sValueAtt;
 				}
 				else
 				{
 					this.txtDataPoint_Attivazione_Valore.Text = "";
 					this.txtDataPoint_Attivazione_Valore_Display.Text = "";
 				}
-				if (frmAggiungiDataPoint.bRipristino)
+				if (f.bRipristino)
 				{
-					this.txtDataPoint_Ripristino_Valore.Text = frmAggiungiDataPoint.iValueRipristino.ToString();
-					this.txtDataPoint_Ripristino_Valore_Display.Text = text2;
+					this.txtDataPoint_Ripristino_Valore.Text = f.iValueRipristino.ToString();
+					this.txtDataPoint_Ripristino_Valore_Display.Text = sValueRip;
 				}
 				else
 				{
@@ -1056,7 +1056,7 @@ namespace Centrale6
 					this.txtDataPoint_Ripristino_Valore_Display.Text = "";
 				}
 			}
-			frmAggiungiDataPoint.Dispose();
+			f.Dispose();
 		}
 
 		/// <summary>
