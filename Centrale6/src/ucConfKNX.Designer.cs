@@ -96,7 +96,7 @@ namespace Centrale6
 
         private void CaricaComboOggettiTipo(ref Infragistics.Win.UltraWinEditors.UltraComboEditor mycombo, int TipoEvento, byte selected)
         {
-            Boolean Empty = false;
+            Boolean trovato = false;
 
             mycombo.Items.Clear();
 
@@ -119,11 +119,11 @@ namespace Centrale6
                             _RamGlobale.Terminali[i].tipo_term == 3)
                         {
                             mycombo.Items.Add(i, _RamGlobale.Descrizioni.logici[i].descrizione);
-                            Empty = true;
+                            trovato = true;
                         }
                     }
 
-                    if (!Empty)
+                    if (!trovato)
                         mycombo.Items.Add(-1, "-");
 
                     mycombo.SelectedIndex = selected;
@@ -136,11 +136,11 @@ namespace Centrale6
                         if (_RamGlobale.Terminali[i].tipo_term == 3)
                         {
                             mycombo.Items.Add(i + general.MAX_NUM_TERMINALI_LOGICI, _RamGlobale.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione);
-                            Empty = true;
+                            trovato = true;
                         }
                     }
 
-                    if (!Empty)
+                    if (!trovato)
                         mycombo.Items.Add(-1, "-");
 
                     mycombo.SelectedIndex = selected;
@@ -310,7 +310,7 @@ namespace Centrale6
 
         private void CaricaComboIndiceAzione(ref Infragistics.Win.UltraWinEditors.UltraComboEditor mycombo, int Azione, byte selected)
         {
-            Boolean Empty = false;
+            Boolean trovato = false;
 
             mycombo.Items.Clear();
 
@@ -333,17 +333,17 @@ namespace Centrale6
                             _RamGlobale.Terminali[i].tipo_term == 3)
                         {
                             mycombo.Items.Add(i, _RamGlobale.Descrizioni.logici[i].descrizione);
-                            Empty = true;
+                            trovato = true;
                         }
 
                         if (_RamGlobale.Terminali[i].tipo_term == 3)
                         {
                             mycombo.Items.Add(i + general.MAX_NUM_TERMINALI_LOGICI, _RamGlobale.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione);
-                            Empty = true;
+                            trovato = true;
                         }
                     }
 
-                    if (!Empty)
+                    if (!trovato)
                         mycombo.Items.Add(-1, "-");
 
                     mycombo.SelectedIndex = selected;
