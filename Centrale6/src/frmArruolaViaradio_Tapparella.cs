@@ -120,7 +120,7 @@ namespace Centrale6
         /// </summary>
         private void Arruola(Comm myComm, byte MyRicevitore)
         {
-            byte num;
+            byte stato;
             // 0xff is the starting value passed to the panel; the enroll and poll calls overwrite
             // it with the slot the device was given.
             byte pOutNumeroArruolato = 0xff;
@@ -133,25 +133,25 @@ namespace Centrale6
                     // DoEvents keeps the form responsive so the cancel button's click can set stop
                     // while this loop runs on the UI thread.
                     Application.DoEvents();
-                    num = myComm.VerificaArruolamento(ref pOutNumeroArruolato);
+                    stato = myComm.VerificaArruolamento(ref pOutNumeroArruolato);
                     Application.DoEvents();
-                    if ((num == 0) || (num == 1))
+                    if ((stato == 0) || (stato == 1))
                     {
                         this.stop = true;
                     }
                     Thread.Sleep(500);
                 }
                 while (!this.stop);
-                // After a cancel num holds the last poll result, which is neither 0 nor 1 unless
+                // After a cancel stato holds the last poll result, which is neither 0 nor 1 unless
                 // the panel finished in that same pass, so neither branch below runs.
-                if (num == 1)
+                if (stato == 1)
                 {
                     this.ultraLabel1.Text = StringheFunct.CercaStringa(0x26a6, this._DatiGlobali.StringheGlobali, 0x6b, true);
                     this.Cursor = Cursors.Default;
                     this.btnArruola.Visible = false;
                     this.btnAnnulla.Visible = false;
                 }
-                if (num == 0)
+                if (stato == 0)
                 {
                     // The memory is only updated after the panel confirms enrollment, using the
                     // slot number it returned.
@@ -191,26 +191,26 @@ namespace Centrale6
             Comm comm = null;
             try
             {
-                string text1;
-                text1 = StringheFunct.CercaStringa(0x269a, this._DatiGlobali.StringheGlobali, 0x83, true);
-                this.cmbListaRicevitori.Items.Add(-1, text1);
+                string testo;
+                testo = StringheFunct.CercaStringa(0x269a, this._DatiGlobali.StringheGlobali, 0x83, true);
+                this.cmbListaRicevitori.Items.Add(-1, testo);
                 this.cmbListaRicevitori.Value = -1;
                 comm = new Comm(this._ram, this._DatiGlobali, ref this._cliente, 0, true, myLib.general.TrovaFrmMain(this._MyFrmMain));
                 if (comm.LeggiRevisioneFirmwareNoMsg(this._cliente.Firmware, ref this._cliente, this._ram.Centrale.CodiceInstallatore) && comm.FindRadioInterface(ref this._ram))
                 {
-                    for (int num3 = 0; num3 < this._ram.Radiointerfaces.Length; num3++)
+                    for (int i = 0; i < this._ram.Radiointerfaces.Length; i++)
                     {
-                        for (byte num2 = 0; num2 < 8; num2 = (byte)(num2 + 1))
+                        for (byte j = 0; j < 8; j = (byte)(j + 1))
                         {
                             // Each byte of Radiointerfaces is a bitmask of eight receivers, so
                             // receiver index = bit + 8 * byte; e.g. bit 3 of byte 1 is receiver
                             // 11, listed as 12.
-                            if ((myLib.general.IsBitSet(this._ram.Radiointerfaces[num3], num2) && ((num2 + (8 * num3)) < general.MAX_NUM_PROXI)) && (comm.VerificaTipoRicevitore(Convert.ToByte((int)(num2 + (8 * num3)))) == 1))
+                            if ((myLib.general.IsBitSet(this._ram.Radiointerfaces[i], j) && ((j + (8 * i)) < general.MAX_NUM_PROXI)) && (comm.VerificaTipoRicevitore(Convert.ToByte((int)(j + (8 * i)))) == 1))
                             {
-                                string text2;
-                                text2 = StringheFunct.CercaStringa(0x2559, this._DatiGlobali.StringheGlobali, 100, true);
-                                text1 = $"{text2} {((int)((num2 + (8 * num3)) + 1))}";
-                                this.cmbListaRicevitori.Items.Add(num2 + (8 * num3), text1);
+                                string sRicevitore;
+                                sRicevitore = StringheFunct.CercaStringa(0x2559, this._DatiGlobali.StringheGlobali, 100, true);
+                                testo = $"{sRicevitore} {((int)((j + (8 * i)) + 1))}";
+                                this.cmbListaRicevitori.Items.Add(j + (8 * i), testo);
                             }
                         }
                     }
