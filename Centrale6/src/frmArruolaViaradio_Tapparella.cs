@@ -205,11 +205,11 @@ namespace Centrale6
                             // Each byte of Radiointerfaces is a bitmask of eight receivers, so
                             // receiver index = bit + 8 * byte; e.g. bit 3 of byte 1 is receiver
                             // 11, listed as 12.
-                            if ((myLib.general.IsBitSet(this._ram.Radiointerfaces[i], j) && ((j + (8 * i)) < general.MAX_NUM_PROXI)) && (comm.VerificaTipoRicevitore(Convert.ToByte((int)(j + (8 * i)))) == 1))
+                            if ((myLib.general.IsBitSet(this._ram.Radiointerfaces[i], j) && ((j + (8 * i)) < general.MAX_NUM_PROXI)) && (comm.VerificaTipoRicevitore(Convert.ToByte(j + (8 * i))) == 1))
                             {
                                 string sRicevitore;
                                 sRicevitore = StringheFunct.CercaStringa(0x2559, this._DatiGlobali.StringheGlobali, 100, true);
-                                testo = $"{sRicevitore} {((int)((j + (8 * i)) + 1))}";
+                                testo = $"{sRicevitore} {((j + (8 * i)) + 1)}";
                                 this.cmbListaRicevitori.Items.Add(j + (8 * i), testo);
                             }
                         }
