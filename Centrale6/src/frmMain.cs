@@ -2447,13 +2447,13 @@ namespace Centrale6
         /// </summary>
         private void OrdinaGriglia(UltraGrid myGrid)
         {
-            byte num = 0;
+            byte valoreRiga = 0;
             for (byte i = 0; i < myGrid.Rows.Count; i++)
             {
-                num = Convert.ToByte(myGrid.Rows[i].Cells[2].Value);
+                valoreRiga = Convert.ToByte(myGrid.Rows[i].Cells[2].Value);
                 for (byte j = 0; j < myGrid.Rows.Count; j++)
                 {
-                    if (num > Convert.ToByte(myGrid.Rows[j].Cells[2].Value))
+                    if (valoreRiga > Convert.ToByte(myGrid.Rows[j].Cells[2].Value))
                     {
                         myGrid.Rows.Move(myGrid.Rows[i], j + 1, true);
                     }
