@@ -1520,7 +1520,7 @@ namespace Centrale6
                 // Area entries have values 0..MAX_NUM_PARTIZIONI-1, so the stored Agent is the
                 // zero-based area index.
                 for (int i = 0; i < general.MAX_NUM_PARTIZIONI; i++)               
-                    cmb.Items.Add(i, _RamGlobale.Descrizioni.aree[(int)i].descrizione);                
+                    cmb.Items.Add(i, _RamGlobale.Descrizioni.aree[i].descrizione);                
                 if (sel > 0)
                     cmb.Value = sel;
                 else
