@@ -490,7 +490,7 @@ namespace Centrale6
 			mycombo.Items.Clear();
 			switch (Azione)
 			{
-			case 0:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.AREE:
 			{
 				for (byte b = 0; b < this._ram.Descrizioni.aree.Length; b += 1)
 				{
@@ -501,7 +501,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 1:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.TERMINALI:
 			{
 				for (int i = 0; i < general.MAX_NUM_TERMINALI_FISICI; i++)
 				{
@@ -526,7 +526,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 2:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.USCITE:
 			{
 				for (int j = 0; j < general.MAX_NUM_USCITE_FISSE; j++)
 				{
@@ -544,7 +544,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 3:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.MODI_INS:
 			{
 				for (int m = 0; m < general.MAX_NUM_MODI_INS; m++)
 				{
@@ -567,7 +567,7 @@ namespace Centrale6
 			mycombo.Items.Clear();
 			switch (Azione)
 			{
-			case 0:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.AREE:
 				if (Indice != -1)
 				{
 					mycombo.Items.Add((byte)1, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 151));
@@ -582,7 +582,7 @@ namespace Centrale6
 				}
 				mycombo.SelectedIndex = (int)selected;
 				return;
-			case 1:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.TERMINALI:
 				if (Indice != -1)
 				{
 					mycombo.Items.Add((byte)1, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 156));
@@ -595,12 +595,12 @@ namespace Centrale6
 				}
 				mycombo.SelectedIndex = (int)selected;
 				return;
-			case 2:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.USCITE:
 				mycombo.Items.Add((byte)0, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 158));
 				mycombo.Items.Add((byte)1, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 159));
 				mycombo.SelectedIndex = (int)selected;
 				return;
-			case 3:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.MODI_INS:
 				mycombo.Items.Add((byte)1, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 159));
 				mycombo.SelectedIndex = (int)selected;
 				return;
@@ -619,7 +619,7 @@ namespace Centrale6
 			mycombo.Items.Clear();
 			switch (TipoEvento)
 			{
-			case 0:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.AREE:
 			{
 				for (byte b = 0; b < this._ram.Descrizioni.aree.Length; b += 1)
 				{
@@ -628,7 +628,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 1:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.TERMINALI:
 			{
 				for (int i = 0; i < general.MAX_NUM_TERMINALI_FISICI; i++)
 				{
@@ -645,7 +645,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 2:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.TERMINALI_RIFLESSO:
 			{
 				for (int j = 0; j < general.MAX_NUM_TERMINALI_FISICI; j++)
 				{
@@ -662,7 +662,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 3:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.USCITE:
 			{
 				for (int k = 0; k < general.MAX_NUM_USCITE_FISSE; k++)
 				{
@@ -678,7 +678,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 4:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.MODI_INS:
 			{
 				for (int m = 0; m < general.MAX_NUM_MODI_INS; m++)
 				{
@@ -687,7 +687,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 5:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.GENERALE:
 			{
 				mycombo.Items.Add(0, "-");
 				mycombo.Value = 0;
@@ -708,7 +708,7 @@ namespace Centrale6
 			mycombo.Items.Clear();
 			switch (Tipo)
 			{
-			case 0:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.AREE:
 			{
 				if (Oggetto != -1)
 				{
@@ -729,7 +729,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 1:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.TERMINALI:
 			{
 				if (Oggetto != -1)
 				{
@@ -747,7 +747,7 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 2:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.TERMINALI_RIFLESSO:
 			{
 				if (Oggetto != -1)
 				{
@@ -765,19 +765,19 @@ namespace Centrale6
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 3:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.USCITE:
 			{
 				mycombo.Items.Add((byte)0, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 150));
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 4:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.MODI_INS:
 			{
 				mycombo.Items.Add((byte)0, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 150));
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 5:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.GENERALE:
 			{
 				mycombo.Items.Add((byte)2, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 582));
 				mycombo.Items.Add((byte)3, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 583));
