@@ -207,9 +207,7 @@ namespace Centrale6
                             // 11, listed as 12.
                             if ((myLib.general.IsBitSet(this._ram.Radiointerfaces[i], j) && ((j + (8 * i)) < general.MAX_NUM_PROXI)) && (comm.VerificaTipoRicevitore(Convert.ToByte(j + (8 * i))) == 1))
                             {
-                                string sRicevitore;
-                                sRicevitore = StringheFunct.CercaStringa(0x2559, this._DatiGlobali.StringheGlobali, 100, true);
-                                testo = $"{sRicevitore} {((j + (8 * i)) + 1)}";
+                                testo = $"{StringheFunct.CercaStringa(0x2559, this._DatiGlobali.StringheGlobali, 100, true)} {((j + (8 * i)) + 1)}";
                                 this.cmbListaRicevitori.Items.Add(j + (8 * i), testo);
                             }
                         }
