@@ -310,8 +310,8 @@ namespace Centrale6
                             // byte 1.
                             for (int i = 0; i < _ram.Chiavi.Length; i++)
                             {
-                                bool b = myLib.general.IsBitSet(result[i / 8], Convert.ToByte(i % 8));
-                                _ram.Chiavi[i].opzioni.byte_opzioni = myLib.general.SetBit(_ram.Chiavi[i].opzioni.byte_opzioni, 7, b);
+                                bool viaRadio = myLib.general.IsBitSet(result[i / 8], Convert.ToByte(i % 8));
+                                _ram.Chiavi[i].opzioni.byte_opzioni = myLib.general.SetBit(_ram.Chiavi[i].opzioni.byte_opzioni, 7, viaRadio);
                             }
                             comm.LeggiUserKeyEnabled(ref _ram);
                             retValue = 0;
@@ -407,14 +407,14 @@ namespace Centrale6
 
                     // The row index is the key number, so the grid rows must stay in key order.
                     _myFormChiavi.dgChiavi.Rows[chiave].Cells["_DESCRIZIONE"].Appearance.ForeColor = Color.Red;
-                    bool b = myLib.general.IsBitSet(_ram.Chiavi[chiave].opzioni.byte_opzioni, 7);
-                    _myFormChiavi.ultraDataSource1.Rows[chiave].SetCellValue("_VIA_RADIO", b);
+                    bool viaRadio = myLib.general.IsBitSet(_ram.Chiavi[chiave].opzioni.byte_opzioni, 7);
+                    _myFormChiavi.ultraDataSource1.Rows[chiave].SetCellValue("_VIA_RADIO", viaRadio);
                     _myFormChiavi.ultraDataSource1.Rows[chiave].SetCellValue("_USER_KEY_ENABLE",
                         myLib.general.IsBitSet(_ram.User_Key_Enable[chiave / 8], Convert.ToByte(chiave % 8)));
 
                     // A key enrolled over radio forces the macro-key option on and the no-disarm
                     // option off, and locks both cells.
-                    if (b)
+                    if (viaRadio)
                     {
                         // MODIFICATO MACROCHIAVE
                         _myFormChiavi.dgChiavi.Rows[chiave].Cells["_MACRO_CHIAVE"].Value = true;
