@@ -11,7 +11,7 @@ namespace Centrale6
         private void button4_Click(object sender, EventArgs e)
         {    
             Button button1 = (Button)sender;
-            byte b = 0;
+            byte imgType = 0;
             string sPath = "";
             // The button's name ends in the state number after "btnSetStataB" (for example
             // "btnSetStataB3" gives "3"), and that number picks the matching "txtImgStato3" text
@@ -45,9 +45,9 @@ namespace Centrale6
                     // after Trim and ToUpper. Only GIF files set img_type to 1. JPEG and BMP both
                     // store 0.
                     if (System.IO.Path.GetExtension(tb.Text).Replace(".", " ").Trim().ToUpper() == "GIF")
-                    { b = 1; }
+                    { imgType = 1; }
                     else
-                    { b = 0; }
+                    { imgType = 0; }
 
                     // The file is loaded into the object's state data before the preview is built.
                     // The preview below reads stati[n].File back from the keypad's RAM image, so
@@ -67,70 +67,70 @@ namespace Centrale6
                                 if (I != null)
                                     pbStato1.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[0].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[0].img_type = imgType;
                                 break;
                             case "2":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[1].File);
                                 if (I != null)
                                     pbStato2.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[1].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[1].img_type = imgType;
                                 break;
                             case "3":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[2].File);
                                 if (I != null)
                                     pbStato3.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[2].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[2].img_type = imgType;
                                 break;
                             case "4":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[3].File);
                                 if (I != null)
                                     pbStato4.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[3].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[3].img_type = imgType;
                                 break;
                             case "5":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[4].File);
                                 if (I != null)
                                     pbStato5.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[4].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[4].img_type = imgType;
                                 break;
                             case "6":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[5].File);
                                 if (I != null)
                                     pbStato6.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[5].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[5].img_type = imgType;
                                 break;
                             case "7":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[6].File);
                                 if (I != null)
                                     pbStato7.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[6].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[6].img_type = imgType;
                                 break;
                             case "8":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[7].File);
                                 if (I != null)
                                     pbStato8.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[7].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[7].img_type = imgType;
                                 break;
                             case "9":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[8].File);
                                 if (I != null)
                                     pbStato9.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[8].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[8].img_type = imgType;
                                 break;
                             case "10":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[9].File);
                                 if (I != null)
                                     pbStato10.Image = I;
 
-                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[9].img_type = b;
+                                _RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[9].img_type = imgType;
                                 break;
                         }
                     }
