@@ -532,9 +532,9 @@ namespace Centrale6 {
         /// </summary>
         private void dgCentraleKnx_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
-            string sElementoMod = "";
-            string sAzioneMod="";
-            bool sValoreMod = false;
+            string sRigaPrg = "";
+            string sRigaValoreAttRip="";
+            bool bRigaSync = false;
             int iRiga = 0;
 
             // Read before any change, because the clicked row may be removed below.
@@ -559,13 +559,13 @@ namespace Centrale6 {
             {
                 // The dialog is given "key=address" for the row, plus the data point values and
                 // the sync flag as they are now.
-                sElementoMod = e.Cell.Row.Cells["_EVENTOCENTRALE_STR"].Value.ToString() + "=" + e.Cell.Row.Cells["_TELEGRAMMAKNX_STR"].Value.ToString();
-                sAzioneMod = e.Cell.Row.Cells["_VALOREATTRIP_STR"].Value.ToString();
-                sValoreMod = System.Convert.ToBoolean(e.Cell.Row.Cells["_SYNC"].Value);
+                sRigaPrg = e.Cell.Row.Cells["_EVENTOCENTRALE_STR"].Value.ToString() + "=" + e.Cell.Row.Cells["_TELEGRAMMAKNX_STR"].Value.ToString();
+                sRigaValoreAttRip = e.Cell.Row.Cells["_VALOREATTRIP_STR"].Value.ToString();
+                bRigaSync = System.Convert.ToBoolean(e.Cell.Row.Cells["_SYNC"].Value);
 
 
                 // Mode 1 opens the dialog for a panel-to-bus mapping.
-                Centrale6.frmModificaKNX f = new frmModificaKNX(ref _RamGlobale, _DatiGlobali, _Cliente, 1, sElementoMod, sAzioneMod,sValoreMod,_myMainForm);
+                Centrale6.frmModificaKNX f = new frmModificaKNX(ref _RamGlobale, _DatiGlobali, _Cliente, 1, sRigaPrg, sRigaValoreAttRip,bRigaSync,_myMainForm);
 
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
@@ -621,7 +621,7 @@ namespace Centrale6 {
         /// </summary>
         private void dgKnxCentrale_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
-            string sElementoMod;
+            string sRigaPrg;
             int iRiga = System.Convert.ToInt32(e.Cell.Row.Cells["_INDICE_RIGA"].Value);
 
 
@@ -640,9 +640,9 @@ namespace Centrale6 {
             }
             else if (e.Cell.Column.Key == "_MOD")
             {
-                sElementoMod = e.Cell.Row.Cells["_EVENTOKNX_STR"].Value.ToString() + "=" + e.Cell.Row.Cells["_AZIONICENTRALE_STR"].Value.ToString();
+                sRigaPrg = e.Cell.Row.Cells["_EVENTOKNX_STR"].Value.ToString() + "=" + e.Cell.Row.Cells["_AZIONICENTRALE_STR"].Value.ToString();
 
-                Centrale6.frmModificaKNX f = new frmModificaKNX(ref _RamGlobale, _DatiGlobali, _Cliente, 2, sElementoMod, "",false,_myMainForm);
+                Centrale6.frmModificaKNX f = new frmModificaKNX(ref _RamGlobale, _DatiGlobali, _Cliente, 2, sRigaPrg, "",false,_myMainForm);
 
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
