@@ -46,7 +46,7 @@ namespace Centrale6 {
                 // Values must follow the data source's column order: index, key, address, data
                 // point values, description, address again, sync flag.
                 dsCentraleKnx.Rows.Add(new object[] {
-                    System.Convert.ToInt32(i).ToString(),
+                    i.ToString(),
                     s1,
                     s3,
                     s,
@@ -587,7 +587,7 @@ namespace Centrale6 {
                     // The edited row is added again with its old _INDICE_RIGA, so its identity is
                     // kept.
                     dsCentraleKnx.Rows.Add(new object[] {
-                        System.Convert.ToInt32(iRiga).ToString(),
+                        iRiga.ToString(),
                         s1,
                         f.sTelegrammaKNX,
                         f.sValoreAttRip,
@@ -674,7 +674,7 @@ namespace Centrale6 {
 
                         string s2 = DecodificaAzioniCentrale(f.sAzioneIndiceModalita);
                         dsKnxCentrale.Rows.Add(new object[] {
-                        System.Convert.ToInt32(i).ToString(),
+                        i.ToString(),
                         sEventoKNX,
                         f.sAzioneIndiceModalita,
                         s1,
@@ -896,7 +896,7 @@ namespace Centrale6 {
                         // Values must follow the data source's column order: index, event key,
                         // action string, event text, action text.
                         dsKnxCentrale.Rows.Add(new object[] {
-                        System.Convert.ToInt32(i).ToString(),
+                        i.ToString(),
                         s3,
                         sAzioneCentraleTmp,
                         s4,
