@@ -56,8 +56,7 @@ namespace Centrale6
 				});
 				// The third '-'-separated field must match the marker. A header with fewer than
 				// three fields throws here, and the catch turns that into false.
-				bool validHeader = headerParts[2].Trim() == marker;
-				if (validHeader)
+				if (headerParts[2].Trim() == marker)
 				{
 					this.PulisciStrutturaMappe(ref this._RamGlobale.tastiere[this._Tastiera]);
 					int mapCount = this._RamGlobale.tastiere[this._Tastiera].MapAlien.Length;
@@ -107,8 +106,7 @@ namespace Centrale6
 				{
 					'-'
 				});
-				bool validHeader = headerParts[2].Trim() == marker;
-				if (validHeader)
+				if (headerParts[2].Trim() == marker)
 				{
 					this.PulisciStrutturaMappe(ref this._RamGlobale.tastiere[this._Tastiera]);
 					int mapCount = this._RamGlobale.tastiere[this._Tastiera].MapAlien.Length;
@@ -144,8 +142,7 @@ namespace Centrale6
 			});
 			// A name without a '.' has no extension to replace with "bin", so it is rejected
 			// before any conversion.
-			bool noExtension = parts.Length < 2;
-			if (noExtension)
+			if (parts.Length < 2)
 			{
 				MessageBox.Show(StringheFunct.CercaStringa(9869, this._DatiGlobali.StringheGlobali, 152, true) + " (" + Path + ")");
 				error = 1;
@@ -229,8 +226,7 @@ namespace Centrale6
 							expectedLength = 624000;
 						}
 					}
-					bool wrongLength = fileInfo.Length != (long)expectedLength;
-					if (wrongLength)
+					if (fileInfo.Length != (long)expectedLength)
 					{
 						MessageBox.Show(StringheFunct.CercaStringa(9869, this._DatiGlobali.StringheGlobali, 152, true) + " (" + Path + ")");
 						error = 1;
@@ -270,8 +266,7 @@ namespace Centrale6
 				string[] files = Directory.GetFiles(this.Path_Save_Info);
 				for (int i = 0; i < files.Length; i++)
 				{
-					string path = files[i];
-					File.Delete(path);
+					File.Delete(files[i]);
 				}
 				try
 				{
@@ -294,8 +289,7 @@ namespace Centrale6
 							// On the form, a map link of -1 means no link and is sent as 0. Any
 							// other value is taken from par_0. tsRicevi_Click does the reverse
 							// mapping.
-							bool noLink = this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].Link == -1;
-							if (noLink)
+							if (this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].Link == -1)
 							{
 								this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].Link = 0;
 							}
@@ -307,12 +301,10 @@ namespace Centrale6
 						byte stateIndex = 0;
 						while ((int)stateIndex < this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].stati.Length)
 						{
-							bool hasFile = this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].stati[(int)stateIndex].File != null;
-							if (hasFile)
+							if (this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].stati[(int)stateIndex].File != null)
 							{
 								image = general.byteArrayToImage(this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].stati[(int)stateIndex].File);
-								bool hasImage = image != null;
-								if (hasImage)
+								if (image != null)
 								{
 									// The scale and offsets are worked out again from each state
 									// image, so they match the current box size before the
@@ -357,8 +349,7 @@ namespace Centrale6
 						{
 							'.'
 						});
-						bool hasParts = nameParts.Length != 0;
-						if (hasParts)
+						if (nameParts.Length != 0)
 						{
 							extension = nameParts[nameParts.Length - 1];
 						}
@@ -426,21 +417,18 @@ namespace Centrale6
 				index = 0;
 				while (index < this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien.Length)
 				{
-					bool presente = this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].Presente;
-					if (presente)
+					if (this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].Presente)
 					{
 						int stateIndex = 0;
 						while (stateIndex < this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].stati.Length)
 						{
-							bool hasFileName = this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].stati[stateIndex].FileName != "";
-							if (hasFileName)
+							if (this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].stati[stateIndex].FileName != "")
 							{
 								nameParts = this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[index].stati[stateIndex].FileName.ToUpper().Split(new char[]
 								{
 									'.'
 								});
-								bool hasParts = nameParts.Length != 0;
-								if (hasParts)
+								if (nameParts.Length != 0)
 								{
 									extension = nameParts[nameParts.Length - 1];
 								}
@@ -461,8 +449,7 @@ namespace Centrale6
 				byte[] packet = null;
 				byte[] response = null;
 				ASCIIEncoding asciiencoding = new ASCIIEncoding();
-				bool folderExists = Directory.Exists(this.Path_Save_Info);
-				if (folderExists)
+				if (Directory.Exists(this.Path_Save_Info))
 				{
 					string[] mapFiles = Directory.GetFiles(this.Path_Save_Info, "maps*.bin");
 					// The maps*.bin files are sent before command 64. All other files are sent
@@ -473,15 +460,13 @@ namespace Centrale6
 						string mapFile = mapFiles[i];
 						// maps.bin uses command 70 and maps4Me.bin uses 71. Any other maps*.bin
 						// match falls back to 65, the command used for images.
-						bool isMapsFile = mapFile.Contains("maps.bin");
-						if (isMapsFile)
+						if (mapFile.Contains("maps.bin"))
 						{
 							command = 70;
 						}
 						else
 						{
-							bool isMaps4MeFile = mapFile.Contains("maps4Me.bin");
-							if (isMaps4MeFile)
+							if (mapFile.Contains("maps4Me.bin"))
 							{
 								command = 71;
 							}
@@ -545,8 +530,7 @@ namespace Centrale6
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				bool visible = this.toolStripProgressBar1.Visible;
-				if (visible)
+				if (this.toolStripProgressBar1.Visible)
 				{
 					this.toolStripProgressBar1.Visible = false;
 				}
@@ -576,8 +560,7 @@ namespace Centrale6
 				string[] files = Directory.GetFiles(this.Path_Save_Info);
 				for (int i = 0; i < files.Length; i++)
 				{
-					string path = files[i];
-					File.Delete(path);
+					File.Delete(files[i]);
 				}
 				// If parsing fails, nothing else is read and the structures are left as they were
 				// before the attempt, except that any maps already converted stay as they are.
@@ -619,8 +602,7 @@ namespace Centrale6
 							int mapIndex = 0;
 							while (mapIndex < this._RamGlobale.tastiere[this._Tastiera].MapAlien.Length)
 							{
-								bool presente = this._RamGlobale.tastiere[this._Tastiera].MapAlien[mapIndex].Presente;
-								if (presente)
+								if (this._RamGlobale.tastiere[this._Tastiera].MapAlien[mapIndex].Presente)
 								{
 									this._LivingTastiera.LeggiFile("maps\\" + this._RamGlobale.tastiere[this._Tastiera].MapAlien[mapIndex].FileName, ref this.toolStripProgressBar1, ref this._RamGlobale.tastiere[this._Tastiera].MapAlien[mapIndex].File);
 								}
@@ -629,14 +611,12 @@ namespace Centrale6
 							int objectIndex = 0;
 							while (objectIndex < this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien.Length)
 							{
-								bool objectPresente = this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[objectIndex].Presente;
-								if (objectPresente)
+								if (this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[objectIndex].Presente)
 								{
 									int stateIndex = 0;
 									while (stateIndex < this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[objectIndex].stati.Length)
 									{
-										bool hasFileName = this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[objectIndex].stati[stateIndex].FileName != "";
-										if (hasFileName)
+										if (this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[objectIndex].stati[stateIndex].FileName != "")
 										{
 											this._LivingTastiera.LeggiFile("maps\\" + this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[objectIndex].stati[stateIndex].FileName, ref this.toolStripProgressBar1, ref this._RamGlobale.tastiere[this._Tastiera].MapObjectAlien[objectIndex].stati[stateIndex].File);
 											// FileToExp gets its own clone, so later edits to File
@@ -658,8 +638,7 @@ namespace Centrale6
 					// The form is refreshed even if reading the pictures failed partway. In that
 					// case it shows whatever was read.
 					this.StructToForm();
-					bool treeVisible = this.treeMaps.Visible;
-					if (treeVisible)
+					if (this.treeMaps.Visible)
 					{
 						this.creaTree();
 					}
@@ -674,8 +653,7 @@ namespace Centrale6
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				bool visible = this.toolStripProgressBar1.Visible;
-				if (visible)
+				if (this.toolStripProgressBar1.Visible)
 				{
 					this.toolStripProgressBar1.Visible = false;
 				}
@@ -810,8 +788,7 @@ namespace Centrale6
 
 		protected override void Dispose(bool disposing)
 		{
-			bool releaseComponents = disposing && this.components != null;
-			if (releaseComponents)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
