@@ -903,7 +903,7 @@ namespace Centrale6
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "_Selezione sezioni di Stampa";
             this.Load += new System.EventHandler(this.FrmSelStampaALL_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmDevice_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmSelStampaALL_KeyPress);
             this.grpSezioniStampa.ResumeLayout(false);
             this.grpSezioniStampa_310.ResumeLayout(false);
             this.grpSezioniStampa_400.ResumeLayout(false);

@@ -830,7 +830,7 @@ namespace Centrale6
 		/// Handled on the form because KeyPreview is true, so Escape closes the dialog whatever
 		/// control has focus.
 		/// </summary>
-		private void FrmDevice_KeyPress(object sender, KeyPressEventArgs e)
+		private void FrmSelStampaALL_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (e.KeyChar == (Char)Keys.Escape)
 				this.Close();

@@ -567,7 +567,7 @@ namespace Centrale6
             }
         }
 
-        private void frmAggiungiDispositiviBus_QRCode_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAggiungiDispositivi_QRCode_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Escape)
             {

@@ -160,7 +160,7 @@ namespace Centrale6
         /// then the terminal release is read, then the WHO table is loaded. The WHO search and the
         /// tab removal below both depend on those values.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmAnalisiCampo_Load(object sender, EventArgs e)
         {
             this.CaricaLingua();
 
@@ -939,7 +939,7 @@ namespace Centrale6
                 // The end time is stored here for the countdown shown by timer2_Tick.
                 this.dtStartTest = DateTime.Now.AddSeconds((int)bSecondiTest);
                 this.timerDurataTest.Enabled = true;
-                // The test is enabled for the WHO found in Form1_Load, for bSecondiTest seconds.
+                // The test is enabled for the WHO found in frmAnalisiCampo_Load, for bSecondiTest seconds.
                 this.myComm.AbilitaModalitaTestSensore(this.gbAddressLettore, this.bSecondiTest, (byte)gbWho);
                 this.btnStart1.Visible = false;
                 this.btnStop1.Visible = true;
@@ -2188,7 +2188,7 @@ namespace Centrale6
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmAnalisiCampo_FormClosed);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmAnalisiCampo_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAnalisiCampo_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.ultraChart1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();

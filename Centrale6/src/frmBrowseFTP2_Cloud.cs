@@ -196,7 +196,7 @@ namespace Centrale6
             ImpostaLingua();
         }
 
-        private void frmBrowseFTP2_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmBrowseFTP2_Cloud_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // The form has KeyPreview enabled, so Escape closes the dialog whichever control has
             // focus.
@@ -206,7 +206,7 @@ namespace Centrale6
             }
         }
 
-        private void frmBrowseFTP2_Load(object sender, System.EventArgs e)
+        private void frmBrowseFTP2_Cloud_Load(object sender, System.EventArgs e)
         {
             //Verifica che la connessione cloud sia impostata
             if (_DatiSeriale.TipoComm == (int)general.SERIALCOMMTYPE.SERIALCOMMTYPE_NONE)
@@ -1231,8 +1231,8 @@ namespace Centrale6
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Browse";
-            this.Load += new System.EventHandler(this.frmBrowseFTP2_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmBrowseFTP2_KeyPress);
+            this.Load += new System.EventHandler(this.frmBrowseFTP2_Cloud_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmBrowseFTP2_Cloud_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.ugBrowse)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.udBrowse)).EndInit();
             this.toolStrip1.ResumeLayout(false);

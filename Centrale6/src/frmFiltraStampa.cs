@@ -146,7 +146,7 @@ namespace Centrale6
             this.Close();
         }
 
-        private void frmFiltraLogger_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmFiltraStampa_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Keys.Escape hashes to its value, 27, which is the Escape character. KeyPreview lets
             // the form see the key while a child control has focus.
@@ -314,7 +314,7 @@ namespace Centrale6
             base.ShowIcon = false;
             base.ShowInTaskbar = false;
             base.StartPosition = FormStartPosition.CenterScreen;
-            base.KeyPress += new KeyPressEventHandler(frmFiltraLogger_KeyPress);
+            base.KeyPress += new KeyPressEventHandler(frmFiltraStampa_KeyPress);
             this.cmbCategoria.EndInit();
             this.DTEfromdate.EndInit();
             this.DTEtodate.EndInit();

@@ -1547,8 +1547,8 @@ namespace Centrale6
             this.MinimizeBox = false;
             this.Name = "frmPropertyObject_ALIEN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.frmPropertyObject_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmPropertyObject_KeyPress);
+            this.Load += new System.EventHandler(this.frmPropertyObject_ALIEN_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmPropertyObject_ALIEN_KeyPress);
             this.grbPanel.ResumeLayout(false);
             this.grbPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cmbAgent)).EndInit();

@@ -152,7 +152,7 @@ namespace Centrale6
         }
         #endregion
 
-        private void frmPropertyObject_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmPropertyObject_ALIEN_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Pressing Escape closes the dialog without any extra handling.
             if (e.KeyChar == (char)System.Windows.Forms.Keys.Escape)

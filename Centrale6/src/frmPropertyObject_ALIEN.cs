@@ -393,7 +393,7 @@ namespace Centrale6
         /// ImpostaForm would not restore lblAgent, but filling the form before ImpostaForm would
         /// load values into controls that are then hidden or disabled.
         /// </summary>
-        private void frmPropertyObject_Load(System.Object sender, System.EventArgs e)
+        private void frmPropertyObject_ALIEN_Load(System.Object sender, System.EventArgs e)
         {
             ImpostaLingua();
             ImpostaForm();

@@ -1012,8 +1012,8 @@ namespace Centrale6
             this.MinimizeBox = false;
             this.Name = "frmPropertyObject_SLAN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.frmPropertyObject_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmPropertyObject_KeyPress);
+            this.Load += new System.EventHandler(this.frmPropertyObject_SLAN_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmPropertyObject_SLAN_KeyPress);
             this.grbPanel.ResumeLayout(false);
             this.grbPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cmbAgent)).EndInit();

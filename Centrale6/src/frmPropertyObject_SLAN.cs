@@ -166,7 +166,7 @@ namespace Centrale6
         /// and map combos. GestisciCaricamentoCombo fills cmbAgent. Only after that does
         /// StructMapObjectToForm pick values, which require those items to exist.
         /// </summary>
-        private void frmPropertyObject_Load(object sender, System.EventArgs e)
+        private void frmPropertyObject_SLAN_Load(object sender, System.EventArgs e)
         {
             ImpostaLingua();
             ImpostaForm();
@@ -2068,7 +2068,7 @@ namespace Centrale6
         /// KeyPreview is on, so Escape closes the dialog from any control without running
         /// FormToStructMapObject. Image bytes already stored through the load buttons are kept.
         /// </summary>
-        private void frmPropertyObject_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmPropertyObject_SLAN_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Escape)            
                 Close();            
