@@ -1013,7 +1013,7 @@ namespace Centrale6 {
             this.btnEqToDes.Size = new System.Drawing.Size(78, 59);
             this.btnEqToDes.TabIndex = 17;
             this.btnEqToDes.UseVisualStyleBackColor = true;
-            this.btnEqToDes.Click += new System.EventHandler(this.button7_Click);
+            this.btnEqToDes.Click += new System.EventHandler(this.btnEqToDes_Click);
             // 
             // lblNota
             // 

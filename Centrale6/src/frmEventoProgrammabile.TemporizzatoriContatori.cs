@@ -480,7 +480,7 @@ namespace Centrale6
         //**********************EVENTI SECONDARI**************************
 
         #region BOTTONI EVENTI
-        private void button7_Click(object sender, EventArgs e)
+        private void btnEqToDes_Click(object sender, EventArgs e)
         {
             // The button toggles between the raw equation and its readable form. The description
             // is rebuilt each time it is shown, so it reflects the current text.

@@ -886,7 +886,7 @@ namespace Centrale6
             this.btnSetStataB10.TabIndex = 38;
             this.btnSetStataB10.Text = "...";
             this.btnSetStataB10.UseVisualStyleBackColor = true;
-            this.btnSetStataB10.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB10.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // lblStato10
             // 
@@ -960,7 +960,7 @@ namespace Centrale6
             this.btnSetStataB9.TabIndex = 34;
             this.btnSetStataB9.Text = "...";
             this.btnSetStataB9.UseVisualStyleBackColor = true;
-            this.btnSetStataB9.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB9.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // btnSetStataB8
             // 
@@ -970,7 +970,7 @@ namespace Centrale6
             this.btnSetStataB8.TabIndex = 30;
             this.btnSetStataB8.Text = "...";
             this.btnSetStataB8.UseVisualStyleBackColor = true;
-            this.btnSetStataB8.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB8.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // btnSetStataB7
             // 
@@ -980,7 +980,7 @@ namespace Centrale6
             this.btnSetStataB7.TabIndex = 26;
             this.btnSetStataB7.Text = "...";
             this.btnSetStataB7.UseVisualStyleBackColor = true;
-            this.btnSetStataB7.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB7.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // btnSetStataB6
             // 
@@ -990,7 +990,7 @@ namespace Centrale6
             this.btnSetStataB6.TabIndex = 22;
             this.btnSetStataB6.Text = "...";
             this.btnSetStataB6.UseVisualStyleBackColor = true;
-            this.btnSetStataB6.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB6.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // lblStato9
             // 
@@ -1121,7 +1121,7 @@ namespace Centrale6
             this.btnSetStataB5.TabIndex = 18;
             this.btnSetStataB5.Text = "...";
             this.btnSetStataB5.UseVisualStyleBackColor = true;
-            this.btnSetStataB5.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB5.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // lblStato5
             // 
@@ -1195,7 +1195,7 @@ namespace Centrale6
             this.btnSetStataB4.TabIndex = 14;
             this.btnSetStataB4.Text = "...";
             this.btnSetStataB4.UseVisualStyleBackColor = true;
-            this.btnSetStataB4.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB4.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // btnSetStataB3
             // 
@@ -1205,7 +1205,7 @@ namespace Centrale6
             this.btnSetStataB3.TabIndex = 10;
             this.btnSetStataB3.Text = "...";
             this.btnSetStataB3.UseVisualStyleBackColor = true;
-            this.btnSetStataB3.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB3.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // btnSetStataB2
             // 
@@ -1215,7 +1215,7 @@ namespace Centrale6
             this.btnSetStataB2.TabIndex = 6;
             this.btnSetStataB2.Text = "...";
             this.btnSetStataB2.UseVisualStyleBackColor = true;
-            this.btnSetStataB2.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB2.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // btnSetStataB1
             // 
@@ -1225,7 +1225,7 @@ namespace Centrale6
             this.btnSetStataB1.TabIndex = 2;
             this.btnSetStataB1.Text = "...";
             this.btnSetStataB1.UseVisualStyleBackColor = true;
-            this.btnSetStataB1.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetStataB1.Click += new System.EventHandler(this.btnSetStataB1_Click);
             // 
             // lblStato4
             // 

@@ -8,7 +8,7 @@ namespace Centrale6
     public partial class frmPropertyObject_ALIEN : Form
     {
         #region Gestione Immagini Stati Mobili
-        private void button4_Click(object sender, EventArgs e)
+        private void btnSetStataB1_Click(object sender, EventArgs e)
         {    
             Button button1 = (Button)sender;
             byte imgType = 0;
