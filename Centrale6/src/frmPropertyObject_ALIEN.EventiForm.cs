@@ -10,14 +10,14 @@ namespace Centrale6
         #region Gestione Immagini Stati Mobili
         private void btnSetStataB1_Click(object sender, EventArgs e)
         {    
-            Button button1 = (Button)sender;
+            Button btn = (Button)sender;
             byte imgType = 0;
             string sPath = "";
             // The button's name ends in the state number after "btnSetStataB" (for example
             // "btnSetStataB3" gives "3"), and that number picks the matching "txtImgStato3" text
             // box anywhere in the form's control tree. Find(...)[0] throws if no text box with
             // that name exists, so every state button needs a matching text box.
-            TextBox tb = (TextBox)Controls.Find("txtImgStato" + button1.Name.Split(new string[] { "btnSetStataB" }, StringSplitOptions.None)[1], true)[0];
+            TextBox tb = (TextBox)Controls.Find("txtImgStato" + btn.Name.Split(new string[] { "btnSetStataB" }, StringSplitOptions.None)[1], true)[0];
 
             openFileDialog.Filter = "GIF|*.gif|JPEG|*.jpg|BMP|*.bmp";
 
@@ -52,13 +52,13 @@ namespace Centrale6
                     // The file is loaded into the object's state data before the preview is built.
                     // The preview below reads stati[n].File back from the keypad's RAM image, so
                     // it shows what was actually stored rather than the file on disk.
-                    DownLoadIconMapsObject(_index, openFileDialog.FileName, button1.Name.Split(new string[] { "btnSetStataB" }, StringSplitOptions.None)[1]);
+                    DownLoadIconMapsObject(_index, openFileDialog.FileName, btn.Name.Split(new string[] { "btnSetStataB" }, StringSplitOptions.None)[1]);
                     try
                     {
                         Image I = null;
                         // The state suffix "1".."10" maps to stati[0]..stati[9]. Any other suffix
                         // skips both the preview and the img_type update.
-                        switch (button1.Name.Split(new string[] { "btnSetStataB" }, StringSplitOptions.None)[1])
+                        switch (btn.Name.Split(new string[] { "btnSetStataB" }, StringSplitOptions.None)[1])
                         {
                             case "1":
                                 I = general.byteArrayToImage(_RamGlobale.tastiere[_Tastiera].MapObjectAlien[_index].stati[0].File);
