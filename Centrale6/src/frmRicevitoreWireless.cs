@@ -2653,7 +2653,7 @@ namespace Centrale6
         /// receiver still held in txtIDRicevitore are saved before the fields are overwritten with
         /// the new one.
         /// </summary>
-        private void tabControl1_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+        private void tabRicevitori_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             // This is skipped while StructToForm is clearing tabs, because the controls then still
             // refer to the receiver being removed.
@@ -3293,7 +3293,7 @@ namespace Centrale6
             this.tabRicevitori.SelectedIndex = -1;
             this.tabRicevitori.Size = new System.Drawing.Size(593, 468);
             this.tabRicevitori.TabIndex = 66;
-            this.tabRicevitori.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            this.tabRicevitori.SelectedIndexChanged += new System.EventHandler(this.tabRicevitori_SelectedIndexChanged);
             // 
             // pbPir
             // 
