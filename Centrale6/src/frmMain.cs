@@ -1229,15 +1229,15 @@ namespace Centrale6
                             // Substring(0, 3) requires a firmware string of at least three
                             // characters. Only 4.0 and 5.0 firmware gets the terminals page, and
                             // for any other firmware tmpForm stays null.
-                            string a = _Cliente.Firmware.Substring(0, 3);
-                            if (a == "4.0" || a == "5.0")
+                            string firmware = _Cliente.Firmware.Substring(0, 3);
+                            if (firmware == "4.0" || firmware == "5.0")
                                 tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), this, _Cliente, ref progressBar1, ref chiavi, "");
                         }
                         else
                         {
                             Dispositivo[0] = trovaDispositivo(this.lstMenuSx.SelectedItems[0].Name);
-                            string a = _Cliente.Firmware.Substring(0, 3);
-                            if (a == "4.0" || a == "5.0")
+                            string firmware = _Cliente.Firmware.Substring(0, 3);
+                            if (firmware == "4.0" || firmware == "5.0")
                                 tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), this, _Cliente, ref progressBar1, ref chiavi, "");
 
                             if (tmpForm != null)
@@ -1246,8 +1246,8 @@ namespace Centrale6
                     }
                     else
                     {//Dispositivi
-                        string a = _Cliente.Firmware.Substring(0, 3);
-                        if (a == "4.0" || a == "5.0")
+                        string firmware = _Cliente.Firmware.Substring(0, 3);
+                        if (firmware == "4.0" || firmware == "5.0")
                             tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, Convert.ToByte(lstMenuSx.SelectedItems.Count), this, _Cliente, ref progressBar1, ref chiavi, "");
                     }
                 }
@@ -2284,10 +2284,10 @@ namespace Centrale6
                 case "TERMINALI":
                     if (myLib.general.IsAuth(_DatiGlobali.Gruppo.Autorizzazioni, 10))
                     {
-                        string a = _Cliente.Firmware.Substring(0, 3);
+                        string firmware = _Cliente.Firmware.Substring(0, 3);
                         // Same firmware rule as in lstMenuSx_Click. Here the device count is 0, so
                         // the page shows all devices.
-                        if (a == "4.0" || a == "5.0")
+                        if (firmware == "4.0" || firmware == "5.0")
                             tmpForm = new Centrale6.Living_Terminali(ref this._RAM_Globale, ref this._DatiGlobali, Dispositivo, 0, this, _Cliente, ref progressBar1, ref chiavi, sWhere);
                         if (tmpForm != null)
                             tmpForm.Tag = "11";
