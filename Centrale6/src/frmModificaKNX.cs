@@ -969,8 +969,8 @@ namespace Centrale6
 			case "7.011":
 			case "7.012":
 			case "7.013":
-				sValAtt = System.Convert.ToUInt16(iValueAttivazione).ToString();
-				sValRip = System.Convert.ToUInt16(iValueRipristino).ToString();
+				sValAtt = iValueAttivazione.ToString();
+				sValRip = iValueRipristino.ToString();
 				return;
 			case "7.003":
 				sValAtt = ((decimal)(iValueAttivazione / 100.0)).ToString();
@@ -981,8 +981,8 @@ namespace Centrale6
 				sValRip = ((decimal)(iValueRipristino / 10.0)).ToString();
 				return;
 			case "8.001":
-				sValAtt = ((short)System.Convert.ToUInt16(iValueAttivazione)).ToString();
-				sValRip = ((short)System.Convert.ToUInt16(iValueRipristino)).ToString();
+				sValAtt = ((short)iValueAttivazione).ToString();
+				sValRip = ((short)iValueRipristino).ToString();
 				return;
 			case "9.001":
 			case "9.002":
