@@ -594,7 +594,7 @@ static int tutte_disinserite(const struct famiglia *f, int m)
 
 static const char *scheda_lan(void);
 
-/* The status frame (shared/statusframe: [6] bit 3 in service, [7] bit 5 WiFi, [8] bit 2 LAN allowed and bit 4
+/* The status frame (Centrale6/src/Map.StatusFrame.cs: [6] bit 3 in service, [7] bit 5 WiFi, [8] bit 2 LAN allowed and bit 4
  * installer enabled, [9] the system byte with bit 0 set while every area is disarmed and bit 2 while the LAN board is
  * there (ucSysFLAG_BIDIREZIONALE_OK, VerificaPresenzaPrimelan), [13] bit 0 VoLTE). Only the
  * first 34 bytes are written: a caller (GuastiRealTime_New) passes a 34-byte buffer and no reader looks further. */
