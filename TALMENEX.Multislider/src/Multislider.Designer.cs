@@ -184,8 +184,7 @@ namespace TALMENEX.Multislider {
 
         public double M_DefaultValue1 {
             get {
-                var ret = System.Convert.ToDouble(nud1.Value);
-                return ret;
+                return System.Convert.ToDouble(nud1.Value);
             }
             set {
                 DefaultValue1 = value;
@@ -194,8 +193,7 @@ namespace TALMENEX.Multislider {
 
         public double M_DefaultValue2 {
             get {
-                var ret = System.Convert.ToDouble(nud2.Value);
-                return ret;
+                return System.Convert.ToDouble(nud2.Value);
             }
             set {
                 DefaultValue2 = value;
@@ -204,8 +202,7 @@ namespace TALMENEX.Multislider {
 
         public double M_DefaultValue3 {
             get {
-                var ret = System.Convert.ToDouble(nud3.Value);
-                return ret;
+                return System.Convert.ToDouble(nud3.Value);
             }
             set {
                 DefaultValue3 = value;
@@ -214,8 +211,7 @@ namespace TALMENEX.Multislider {
 
         public double M_DefaultValue4 {
             get {
-                var ret = System.Convert.ToDouble(nud4.Value);
-                return ret;
+                return System.Convert.ToDouble(nud4.Value);
             }
             set {
                 DefaultValue4 = value;
@@ -224,8 +220,7 @@ namespace TALMENEX.Multislider {
 
         public double M_DefaultValue5 {
             get {
-                var ret = System.Convert.ToDouble(nud5.Value);
-                return ret;
+                return System.Convert.ToDouble(nud5.Value);
             }
             set {
                 DefaultValue5 = value;
@@ -234,8 +229,7 @@ namespace TALMENEX.Multislider {
 
         public double M_DefaultValue6 {
             get {
-                var ret = System.Convert.ToDouble(nud6.Value);
-                return ret;
+                return System.Convert.ToDouble(nud6.Value);
             }
             set {
                 DefaultValue6 = value;
@@ -353,7 +347,7 @@ namespace TALMENEX.Multislider {
 
         private int TrovaOffset(System.Windows.Forms.Control Obj) {
             int ret;
-            var temp_Control = (System.Windows.Forms.Control)Obj;
+            var temp_Control = Obj;
             int temp_Top = default;
             temp_Top += Obj.Top;
             try {
@@ -485,10 +479,7 @@ namespace TALMENEX.Multislider {
             var PosLabel = new Point();
             PosLabel.X = PictureBox1.Location.X + PictureBox1.Width + Indice1.Width;
             PosLabel.Y = PictureBox1.Top + PictureBox1.Height - Indice1.Height;
-            {
-                var withBlock = lblV9;
-                withBlock.Text = Conversions.ToString(MAX);
-            }
+            lblV9.Text = Conversions.ToString(MAX);
 
             double temp_double;
             for (int i = 1, loopTo = NumeroIndici; i <= loopTo; i++) {
@@ -528,10 +519,7 @@ namespace TALMENEX.Multislider {
             Bars.BackColor = TrovaColore(NumeroIndici + 1);
             Bars.Visible = true;
             lblUM.Text = UDM;
-            {
-                var withBlock = lblV1;
-                withBlock.Text = Conversions.ToString(MIN);
-            }
+            lblV1.Text = Conversions.ToString(MIN);
 
             temp_double = MAX / 8d;
             lblV2.Text = temp_double.ToString("#.0");
