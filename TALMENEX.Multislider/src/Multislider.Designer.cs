@@ -347,12 +347,11 @@ namespace TALMENEX.Multislider {
 
         private int TrovaOffset(System.Windows.Forms.Control Obj) {
             int ret;
-            var temp_Control = Obj;
             int temp_Top = default;
             temp_Top += Obj.Top;
             try {
                 {
-                    var withBlock = temp_Control;
+                    var withBlock = Obj;
                     while (true) {
                         withBlock = withBlock.Parent;
                         temp_Top += withBlock.Top;
@@ -428,24 +427,23 @@ namespace TALMENEX.Multislider {
         private void MuoviCursore(PictureBox Indice, int NewPosition, bool bNud) {
             var newIndicePosition = new Point();
             var newLabel2Position = new Point();
-            int temp_Integer = NewPosition;
             var Label = (Label)Controls.Find("Label" + Indice.Name.Substring(Indice.Name.Length - 1), true)[0];
             var Nud = (NumericUpDown)Controls.Find("nud" + Indice.Name.Substring(Indice.Name.Length - 1), true)[0];
             newIndicePosition.X = PictureBox1.Location.X + PictureBox1.Width;
             newLabel2Position.X = PictureBox1.Location.X + PictureBox1.Width + Indice.Width;
             int Lowerbound = LB(int.Parse(Indice.Name.Substring(Indice.Name.Length - 1)));
             int Upperbound = UB(int.Parse(Indice.Name.Substring(Indice.Name.Length - 1)));
-            if (temp_Integer < Lowerbound) {
+            if (NewPosition < Lowerbound) {
                 newIndicePosition.Y = Lowerbound;
                 newLabel2Position.Y = Lowerbound;
             }
-            else if (temp_Integer > Upperbound) {
+            else if (NewPosition > Upperbound) {
                 newIndicePosition.Y = Upperbound;
                 newLabel2Position.Y = Upperbound;
             }
             else {
-                newIndicePosition.Y = temp_Integer;
-                newLabel2Position.Y = temp_Integer;
+                newIndicePosition.Y = NewPosition;
+                newLabel2Position.Y = NewPosition;
             }
 
             Indice.Location = newIndicePosition;
