@@ -316,23 +316,23 @@ namespace TALMENEX.Multislider {
                     case 1:
                         {
                             nnud.Minimum = 0m;
-                            var _nud = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(i + 1), true)[0];
-                            nnud.Maximum = i == NumeroIndici ? MAX : _nud.Value;
+                            var nudSuccessivo = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(i + 1), true)[0];
+                            nnud.Maximum = i == NumeroIndici ? MAX : nudSuccessivo.Value;
                             break;
                         }
                     case var @case when @case == NumeroIndici:
                         {
                             nnud.Maximum = MAX;
-                            var _nud = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(i - 1), true)[0];
-                            nnud.Minimum = _nud.Value;
+                            var nudPrecedente = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(i - 1), true)[0];
+                            nnud.Minimum = nudPrecedente.Value;
                             break;
                         }
                     default:
                         {
-                            var ___nud = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(i - 1), true)[0];
-                            var nud_ = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(i + 1), true)[0];
-                            nnud.Minimum = ___nud.Value;
-                            nnud.Maximum = nud_.Value;
+                            var nudPrecedente = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(i - 1), true)[0];
+                            var nudSuccessivo = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(i + 1), true)[0];
+                            nnud.Minimum = nudPrecedente.Value;
+                            nnud.Maximum = nudSuccessivo.Value;
                             break;
                         }
                 }
@@ -347,20 +347,20 @@ namespace TALMENEX.Multislider {
 
         private int TrovaOffset(System.Windows.Forms.Control Obj) {
             int ret;
-            int temp_Top = default;
-            temp_Top += Obj.Top;
+            int TopTotale = default;
+            TopTotale += Obj.Top;
             try {
                 {
-                    var withBlock = Obj;
+                    var Contenitore = Obj;
                     while (true) {
-                        withBlock = withBlock.Parent;
-                        temp_Top += withBlock.Top;
+                        Contenitore = Contenitore.Parent;
+                        TopTotale += Contenitore.Top;
                     }
                 }
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                ret = temp_Top;
+                ret = TopTotale;
                 ProjectData.ClearProjectError();
             }
 
@@ -447,11 +447,11 @@ namespace TALMENEX.Multislider {
             }
 
             Indice.Location = newIndicePosition;
-            var temp_Double = Conversions.ToDouble(Valore(newIndicePosition.Y, Indice.Height).ToString("#.0"));
+            var ValoreCursore = Conversions.ToDouble(Valore(newIndicePosition.Y, Indice.Height).ToString("#.0"));
             if (bNud) {
                 try {
-                    Label.Text = temp_Double.ToString("#.0");
-                    Nud.Value = Conversions.ToDecimal(temp_Double);
+                    Label.Text = ValoreCursore.ToString("#.0");
+                    Nud.Value = Conversions.ToDecimal(ValoreCursore);
                     BoundNud();
                 }
                 catch (Exception ex) {
@@ -479,7 +479,7 @@ namespace TALMENEX.Multislider {
             PosLabel.Y = PictureBox1.Top + PictureBox1.Height - Indice1.Height;
             lblV9.Text = Conversions.ToString(MAX);
 
-            double temp_double;
+            double Passo;
             for (int i = 1, loopTo = NumeroIndici; i <= loopTo; i++) {
                 var Indici = (PictureBox)Controls.Find("Indice" + Conversions.ToString(i), true)[0];
                 Indici.BringToFront();
@@ -519,14 +519,14 @@ namespace TALMENEX.Multislider {
             lblUM.Text = UDM;
             lblV1.Text = Conversions.ToString(MIN);
 
-            temp_double = MAX / 8d;
-            lblV2.Text = temp_double.ToString("#.0");
-            lblV3.Text = (temp_double * 2).ToString("#.0");
-            lblV4.Text = (temp_double * 3).ToString("#.0");
-            lblV5.Text = (temp_double * 4).ToString("#.0");
-            lblV6.Text = (temp_double * 5).ToString("#.0");
-            lblV7.Text = (temp_double * 6).ToString("#.0");
-            lblV8.Text = (temp_double * 7).ToString("#.0");
+            Passo = MAX / 8d;
+            lblV2.Text = Passo.ToString("#.0");
+            lblV3.Text = (Passo * 2).ToString("#.0");
+            lblV4.Text = (Passo * 3).ToString("#.0");
+            lblV5.Text = (Passo * 4).ToString("#.0");
+            lblV6.Text = (Passo * 5).ToString("#.0");
+            lblV7.Text = (Passo * 6).ToString("#.0");
+            lblV8.Text = (Passo * 7).ToString("#.0");
             BoundNud();
             for (int i = 0, loopTo1 = NumeroIndici - 1; i <= loopTo1; i++) {
                 var nuds = (NumericUpDown)Controls.Find("nud" + Conversions.ToString(NumeroIndici - i), true)[0];
@@ -629,17 +629,17 @@ namespace TALMENEX.Multislider {
                 // Protegge dal NUD_ValueChange
                 ScorriIndice = true;
                 int offset = TrovaOffset(this);
-                var temp_PictureBox = (PictureBox)sender;
-                int temp_int0 = MousePosition.Y - (offset + Offset);
-                MuoviCursore(temp_PictureBox, temp_int0, true);
+                var Indice = (PictureBox)sender;
+                int NuovaPosizione = MousePosition.Y - (offset + Offset);
+                MuoviCursore(Indice, NuovaPosizione, true);
             }
         }
 
         private void ValorizzaIndice(int iIndice, double value) {
-            var temp_PictureBox = (PictureBox)Controls.Find("Indice" + Conversion.Str(iIndice).Trim(), true)[0];
-            double temp_Double1 = (value * (PictureBox1.Height - temp_PictureBox.Height)) / MAX;
-            double temp_Double2 = PictureBox1.Top + PictureBox1.Height - temp_PictureBox.Height - temp_Double1;
-            MuoviCursore(temp_PictureBox, (int)Math.Round(temp_Double2), false);
+            var Indice = (PictureBox)Controls.Find("Indice" + Conversion.Str(iIndice).Trim(), true)[0];
+            double Spostamento = (value * (PictureBox1.Height - Indice.Height)) / MAX;
+            double NuovaPosizione = PictureBox1.Top + PictureBox1.Height - Indice.Height - Spostamento;
+            MuoviCursore(Indice, (int)Math.Round(NuovaPosizione), false);
         }
 
         private void nud_ValueChanged(object sender, System.EventArgs e) {
@@ -647,9 +647,9 @@ namespace TALMENEX.Multislider {
                 var SenderNud = (NumericUpDown)sender;
                 int IndiceCorrente = Conversions.ToInteger(SenderNud.Name.Substring(SenderNud.Name.Length - 1));
                 var PBox = (PictureBox)Controls.Find("Indice" + Conversion.Str(IndiceCorrente).Trim(), true)[0];
-                double temp_Double2 = System.Convert.ToDouble(SenderNud.Value * (PictureBox1.Height - PBox.Height) / MAX);
-                double temp_Double3 = PictureBox1.Top + PictureBox1.Height - PBox.Height - temp_Double2;
-                MuoviCursore(PBox, (int)Math.Round(temp_Double3), false);
+                double Spostamento = System.Convert.ToDouble(SenderNud.Value * (PictureBox1.Height - PBox.Height) / MAX);
+                double NuovaPosizione = PictureBox1.Top + PictureBox1.Height - PBox.Height - Spostamento;
+                MuoviCursore(PBox, (int)Math.Round(NuovaPosizione), false);
                 BoundNud();
             }
 
