@@ -677,7 +677,7 @@ namespace DorraLia
             {
                 if (pantiltSpace.xRange.max - pantiltSpace.xRange.min == 0) return 0;
 
-                return (float)pantiltSpace.xRange.max;
+                return pantiltSpace.xRange.max;
             }
             catch (Exception)
             {
@@ -691,7 +691,7 @@ namespace DorraLia
             {
                 if (pantiltSpace.yRange.max - pantiltSpace.yRange.min == 0) return 0;
 
-                return (float)pantiltSpace.yRange.max;
+                return pantiltSpace.yRange.max;
             }
             catch (Exception)
             {
@@ -705,7 +705,7 @@ namespace DorraLia
             {
                 if (zoomSpace.xRange.max - zoomSpace.xRange.min == 0) return 0;
 
-                return (float)zoomSpace.xRange.max;
+                return zoomSpace.xRange.max;
             }
             catch (Exception)
             {

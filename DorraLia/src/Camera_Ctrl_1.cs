@@ -811,7 +811,7 @@ namespace DorraLia
 				if (Value != -1)
 					speed = (pantiltSpace.xRange.max / 15) * Value;
 				else
-					speed = (float)pantiltSpace.xRange.max;
+					speed = pantiltSpace.xRange.max;
 
 				return speed;
 			}
@@ -831,7 +831,7 @@ namespace DorraLia
 				if (Value != -1)
 					speed = (pantiltSpace.yRange.max / 15) * Value;
 				else
-					speed = (float)pantiltSpace.yRange.max;
+					speed = pantiltSpace.yRange.max;
 
 				return speed;
 			}
@@ -847,7 +847,7 @@ namespace DorraLia
 			{
 				if (zoomSpace.xRange.max - zoomSpace.xRange.min == 0) return 0.0F;
 
-				return (float)zoomSpace.xRange.max;
+				return zoomSpace.xRange.max;
 			}
 			catch (Exception ex)
 			{

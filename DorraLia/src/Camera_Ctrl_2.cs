@@ -889,9 +889,9 @@ namespace DorraLia
                     return 0;
 
                 if (Value != -1)
-                    fPan = (float)(pantiltSpace.xRange.max / 15) * Math.Abs(Value);
+                    fPan = (pantiltSpace.xRange.max / 15) * Math.Abs(Value);
                 else
-                    fPan = (float)pantiltSpace.xRange.max;
+                    fPan = pantiltSpace.xRange.max;
 
                 return fPan;
             }
@@ -911,9 +911,9 @@ namespace DorraLia
                     return 0;
 
                 if (Value != -1)
-                    fTilt = (float)(pantiltSpace.yRange.max / 15) * Math.Abs(Value);
+                    fTilt = (pantiltSpace.yRange.max / 15) * Math.Abs(Value);
                 else
-                    fTilt = (float)pantiltSpace.yRange.max;
+                    fTilt = pantiltSpace.yRange.max;
 
 
                 return fTilt;
@@ -931,7 +931,7 @@ namespace DorraLia
                 if ((zoomSpace.xRange.max - zoomSpace.xRange.min) == 0)
                     return 0;
 
-                return (float)zoomSpace.xRange.max;
+                return zoomSpace.xRange.max;
 
             }
             catch (Exception ex)
