@@ -809,7 +809,7 @@ namespace DorraLia
 				if (pantiltSpace.xRange.max - pantiltSpace.xRange.min == 0) return 0.0F;
 
 				if (Value != -1)
-					speed = (pantiltSpace.xRange.max / 15) * Value;
+					speed = (pantiltSpace.xRange.max / Joystick.MaxRadius) * Value;
 				else
 					speed = pantiltSpace.xRange.max;
 
@@ -829,7 +829,7 @@ namespace DorraLia
 				if (pantiltSpace.yRange.max - pantiltSpace.yRange.min == 0) return 0.0F;
 
 				if (Value != -1)
-					speed = (pantiltSpace.yRange.max / 15) * Value;
+					speed = (pantiltSpace.yRange.max / Joystick.MaxRadius) * Value;
 				else
 					speed = pantiltSpace.yRange.max;
 
