@@ -65,16 +65,16 @@ namespace Tests
             ram.Descrizioni.aree[1].descrizione = "Garage";
             byte[] eep = new byte[131072], exf = new byte[16777216], nexus = new byte[16777216];
             var w = new MemoryCopy(ram, dg, "4.00", "4.00", "W", 0, 0, ref eep, ref exf, ref nexus, cliente);
-            Assert.True(w.ScriviPartizioni(ref ram, 65535));
-            Assert.True(w.ScriviTimer_31(ref ram, 65535));
-            Assert.True(w.ScriviDescrizioniAree(ref ram, 65535));
+            Assert.True(w.ScriviPartizioni(ref ram, general.LEGGI_TUTTI));
+            Assert.True(w.ScriviTimer_31(ref ram, general.LEGGI_TUTTI));
+            Assert.True(w.ScriviDescrizioniAree(ref ram, general.LEGGI_TUTTI));
 
             var letta = NuovaRam("4.00", out dg, out cliente);
             letta.Aree[2].tempo_ingresso = 5;
             var r = new MemoryCopy(letta, dg, "4.00", "4.00", "R", 0, 0, ref eep, ref exf, ref nexus, cliente);
-            Assert.True(r.LeggiPartizioni(ref letta, 65535));
-            Assert.True(r.LeggiTimer_31(ref letta, 65535));
-            Assert.True(r.LeggiDescrizioniAree(ref letta, 65535));
+            Assert.True(r.LeggiPartizioni(ref letta, general.LEGGI_TUTTI));
+            Assert.True(r.LeggiTimer_31(ref letta, general.LEGGI_TUTTI));
+            Assert.True(r.LeggiDescrizioniAree(ref letta, general.LEGGI_TUTTI));
             Assert.Equal("Garage", letta.Descrizioni.aree[1].descrizione.Trim());
             Assert.Equal(30, letta.Aree[1].tempo_uscita);
             Assert.Equal(0, letta.Aree[1].tempo_and);
@@ -98,7 +98,7 @@ namespace Tests
             Assert.True(w.ScriviPartizioni(ref ram, 3));
 
             var r = new MemoryCopy(ram, dg, "4.00", "4.00", "R", 0, 0, ref eep, ref exf, ref nexus, cliente);
-            Assert.True(r.LeggiPartizioni(ref ram, 65535));
+            Assert.True(r.LeggiPartizioni(ref ram, general.LEGGI_TUTTI));
             Assert.Equal(12, ram.Aree[3].tempo_ronda);
             Assert.Equal(0, ram.Aree[2].tempo_ronda);
         }
@@ -111,12 +111,12 @@ namespace Tests
             ram.eventoprogr[1].evprog = "A1";
             byte[] eep = new byte[131072], exf = new byte[16777216], nexus = new byte[16777216];
             var w = new MemoryCopy(ram, dg, "4.00", "4.00", "W", 0, 0, ref eep, ref exf, ref nexus, cliente);
-            Assert.True(w.ScriviEventiProgrammabili_30(ref ram, 65535));
+            Assert.True(w.ScriviEventiProgrammabili_30(ref ram, general.LEGGI_TUTTI));
             ram.eventoprogr[1].evprog = new string('A', 200);
-            Assert.False(w.ScriviEventiProgrammabili_30(ref ram, 65535));
+            Assert.False(w.ScriviEventiProgrammabili_30(ref ram, general.LEGGI_TUTTI));
 
             var letta = NuovaRam("4.00", out dg, out cliente);
-            Assert.True(new MemoryCopy(letta, dg, "4.00", "4.00", "R", 0, 0, ref eep, ref exf, ref nexus, cliente).LeggiEventiProgrammabili_30(ref letta, 65535));
+            Assert.True(new MemoryCopy(letta, dg, "4.00", "4.00", "R", 0, 0, ref eep, ref exf, ref nexus, cliente).LeggiEventiProgrammabili_30(ref letta, general.LEGGI_TUTTI));
             Assert.Equal("A1", letta.eventoprogr[1].evprog.Trim());
         }
 

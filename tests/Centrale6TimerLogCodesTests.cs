@@ -50,7 +50,7 @@ namespace Tests
             }
             ram.Timers[2].week_days[1] = new Centrale6.general.t_timerange();
             var pb1 = new ToolStripProgressBar();
-            Assert.True(Comm6(ram, dg, ref cliente).LeggiTimer(ref ram, 65535, ref pb1));
+            Assert.True(Comm6(ram, dg, ref cliente).LeggiTimer(ref ram, Centrale6.general.LEGGI_TUTTI, ref pb1));
             var lunedi = ram.Timers[2].week_days[1];
             Assert.Equal(new[] { 7, 30, 18, 45 }, new int[] { lunedi.h_on, lunedi.min_on, lunedi.h_off, lunedi.min_off });
         }

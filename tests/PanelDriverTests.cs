@@ -258,8 +258,8 @@ namespace Tests
             var letta = Ram6(dg2, ref cliente2);
             var comm2 = Comm6(letta, dg2, ref cliente2);
             var pb = new ToolStripProgressBar();
-            Assert.True(comm2.LeggiPartizioni(ref letta, 65535, ref pb));
-            Assert.True(comm2.LeggiDescrizioniAree(ref letta, 65535, ref pb));
+            Assert.True(comm2.LeggiPartizioni(ref letta, Centrale6.general.LEGGI_TUTTI, ref pb));
+            Assert.True(comm2.LeggiDescrizioniAree(ref letta, Centrale6.general.LEGGI_TUTTI, ref pb));
             Assert.Equal(45, letta.Aree[4].tempo_uscita);
             Assert.Equal("Cantina", letta.Descrizioni.aree[4].descrizione.TrimEnd('\0', ' '));
         }

@@ -126,9 +126,9 @@ namespace Tests
                 int evento = Centrale6.general.MAX_NUM_ZONE * 2 + Centrale6.general.MAX_NUM_ZONE_DOUBLING + 1;
                 var tempo = Stopwatch.StartNew();
                 ram.evento4[evento].mess_tipo = 7;
-                Assert.True(comm.ScriviEventi(ref ram, 65535, ref form.toolStripProgressBar1));
+                Assert.True(comm.ScriviEventi(ref ram, Centrale6.general.LEGGI_TUTTI, ref form.toolStripProgressBar1));
                 ram.evento4[evento].mess_tipo = 0;
-                Assert.True(comm.LeggiEventi(ref ram, 65535, ref form.toolStripProgressBar1));
+                Assert.True(comm.LeggiEventi(ref ram, Centrale6.general.LEGGI_TUTTI, ref form.toolStripProgressBar1));
                 Assert.Equal(7, ram.evento4[evento].mess_tipo);
                 Assert.InRange(tempo.Elapsed.TotalSeconds, 0, 20);
                 Assert.Empty(msg.Testi);
