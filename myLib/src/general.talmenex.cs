@@ -688,41 +688,40 @@ namespace myLib
 			{
 				return valueIn;
 			}
-			double num = 0.0;
+			double valore = 0.0;
 			try
 			{
 				if (baseIn == 10)
 				{
-					num = double.Parse(valueIn);
+					valore = double.Parse(valueIn);
 				}
 				else
 				{
-					char[] array = valueIn.ToCharArray();
-					int num2 = array.Length;
-					char[] array2 = array;
-					foreach (char value in array2)
+					char[] cifre = valueIn.ToCharArray();
+					int esponente = cifre.Length;
+					foreach (char value in cifre)
 					{
-						int num3 = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ".IndexOf(value);
-						if (num3 < 0 || num3 > baseIn - 1)
+						int cifra = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ".IndexOf(value);
+						if (cifra < 0 || cifra > baseIn - 1)
 						{
 							return result;
 						}
-						num2--;
-						num += (double)num3 * Math.Pow(baseIn, num2);
+						esponente--;
+						valore += (double)cifra * Math.Pow(baseIn, esponente);
 					}
 				}
 				if (baseOut == 10)
 				{
-					result = num.ToString();
+					result = valore.ToString();
 				}
 				else
 				{
 					result = "";
-					while (num > 0.0)
+					while (valore > 0.0)
 					{
-						int num4 = (int)(num % (double)baseOut);
-						num = (num - (double)num4) / (double)baseOut;
-						result = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ".Substring(num4, 1) + result;
+						int resto = (int)(valore % (double)baseOut);
+						valore = (valore - (double)resto) / (double)baseOut;
+						result = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ".Substring(resto, 1) + result;
 					}
 				}
 				if (result == "")
@@ -945,74 +944,74 @@ namespace myLib
 		{
 			FbCommand fbCommand = new FbCommand();
 			fbCommand.Connection = fbConn;
-			string text = "";
+			string sql = "";
 			for (int i = 0; i < stOri.count; i++)
 			{
 				if (!esisteTabella(stOri.tabelle[i].nometab, stDes))
 				{
 					fbTrans = fbConn.BeginTransaction();
 					fbCommand.Transaction = fbTrans;
-					text = "CREATE TABLE " + stOri.tabelle[i].nometab + " (";
+					sql = "CREATE TABLE " + stOri.tabelle[i].nometab + " (";
 					for (int j = 0; j < stOri.tabelle[i].campicount; j++)
 					{
 						if (stOri.tabelle[i].campi[j].tipo.ToLower() == FbDbType.VarChar.ToString().ToLower())
 						{
-							text = text + stOri.tabelle[i].campi[j].nome + " " + stOri.tabelle[i].campi[j].tipo + "(" + stOri.tabelle[i].campi[j].lunghezza + ") " + stOri.tabelle[i].campi[j].notnull + ",";
+							sql = sql + stOri.tabelle[i].campi[j].nome + " " + stOri.tabelle[i].campi[j].tipo + "(" + stOri.tabelle[i].campi[j].lunghezza + ") " + stOri.tabelle[i].campi[j].notnull + ",";
 						}
 						else
 						{
-							text = text + stOri.tabelle[i].campi[j].nome + " " + stOri.tabelle[i].campi[j].tipo + " " + stOri.tabelle[i].campi[j].notnull + ",";
+							sql = sql + stOri.tabelle[i].campi[j].nome + " " + stOri.tabelle[i].campi[j].tipo + " " + stOri.tabelle[i].campi[j].notnull + ",";
 						}
 					}
-					text = text.Remove(text.Length - 1, 1);
-					text += ")";
-					fbCommand.CommandText = text;
+					sql = sql.Remove(sql.Length - 1, 1);
+					sql += ")";
+					fbCommand.CommandText = sql;
 					fbCommand.Prepare();
 					fbCommand.ExecuteNonQuery();
 					if (stOri.tabelle[i].pkcount > 0)
 					{
-						text = "ALTER TABLE " + stOri.tabelle[i].nometab + " ADD CONSTRAINT " + stOri.tabelle[i].pr_keys[0].pk_name + " PRIMARY KEY (";
+						sql = "ALTER TABLE " + stOri.tabelle[i].nometab + " ADD CONSTRAINT " + stOri.tabelle[i].pr_keys[0].pk_name + " PRIMARY KEY (";
 						for (int j = 0; j < stOri.tabelle[i].pkcount; j++)
 						{
-							text = text + stOri.tabelle[i].pr_keys[j].nomecampo + ",";
+							sql = sql + stOri.tabelle[i].pr_keys[j].nomecampo + ",";
 						}
-						text = text.Remove(text.Length - 1, 1);
-						text += ")";
-						fbCommand.CommandText = text;
+						sql = sql.Remove(sql.Length - 1, 1);
+						sql += ")";
+						fbCommand.CommandText = sql;
 						fbCommand.Prepare();
 						fbCommand.ExecuteNonQuery();
 					}
 					if (stOri.tabelle[i].incount > 0)
 					{
-						string text2 = "";
-						text = "";
+						string nomeIndice = "";
+						sql = "";
 						for (int j = 0; j < stOri.tabelle[i].incount; j++)
 						{
-							if (text2 == "")
+							if (nomeIndice == "")
 							{
-								text2 = stOri.tabelle[i].indici[j].nome;
-								text = "(" + stOri.tabelle[i].indici[j].campo + ",";
+								nomeIndice = stOri.tabelle[i].indici[j].nome;
+								sql = "(" + stOri.tabelle[i].indici[j].campo + ",";
 							}
-							else if (text2 == stOri.tabelle[i].indici[j].nome)
+							else if (nomeIndice == stOri.tabelle[i].indici[j].nome)
 							{
-								text = text + stOri.tabelle[i].indici[j].campo + ",";
+								sql = sql + stOri.tabelle[i].indici[j].campo + ",";
 							}
 							else
 							{
-								text = "CREATE INDEX \"" + text2 + " \" ON " + stOri.tabelle[i].nometab + " " + text;
-								text = text.Remove(text.Length - 1, 1);
-								text += ")";
-								fbCommand.CommandText = text;
+								sql = "CREATE INDEX \"" + nomeIndice + " \" ON " + stOri.tabelle[i].nometab + " " + sql;
+								sql = sql.Remove(sql.Length - 1, 1);
+								sql += ")";
+								fbCommand.CommandText = sql;
 								fbCommand.Prepare();
 								fbCommand.ExecuteNonQuery();
-								text2 = stOri.tabelle[i].indici[j].nome;
-								text = "(" + stOri.tabelle[i].indici[j].campo + ",";
+								nomeIndice = stOri.tabelle[i].indici[j].nome;
+								sql = "(" + stOri.tabelle[i].indici[j].campo + ",";
 							}
 						}
-						text = "CREATE INDEX \"" + text2 + " \" ON " + stOri.tabelle[i].nometab + " " + text;
-						text = text.Remove(text.Length - 1, 1);
-						text += ")";
-						fbCommand.CommandText = text;
+						sql = "CREATE INDEX \"" + nomeIndice + " \" ON " + stOri.tabelle[i].nometab + " " + sql;
+						sql = sql.Remove(sql.Length - 1, 1);
+						sql += ")";
+						fbCommand.CommandText = sql;
 						fbCommand.Prepare();
 						fbCommand.ExecuteNonQuery();
 					}
@@ -1030,24 +1029,24 @@ namespace myLib
 				}
 				fbTrans = fbConn.BeginTransaction();
 				fbCommand.Transaction = fbTrans;
-				text = "";
+				sql = "";
 				for (int j = 0; j < stOri.tabelle[i].campicount; j++)
 				{
 					if (!esisteCampo(stOri.tabelle[i].campi[j].nome, i, stDes))
 					{
 						if (stOri.tabelle[i].campi[j].tipo.ToLower() == FbDbType.VarChar.ToString().ToLower())
 						{
-							text = text + stOri.tabelle[i].campi[j].nome + " " + stOri.tabelle[i].campi[j].tipo + "(" + stOri.tabelle[i].campi[j].lunghezza + ") " + stOri.tabelle[i].campi[j].notnull;
+							sql = sql + stOri.tabelle[i].campi[j].nome + " " + stOri.tabelle[i].campi[j].tipo + "(" + stOri.tabelle[i].campi[j].lunghezza + ") " + stOri.tabelle[i].campi[j].notnull;
 						}
 						else
 						{
-							text = text + stOri.tabelle[i].campi[j].nome + " " + stOri.tabelle[i].campi[j].tipo + " " + stOri.tabelle[i].campi[j].notnull;
+							sql = sql + stOri.tabelle[i].campi[j].nome + " " + stOri.tabelle[i].campi[j].tipo + " " + stOri.tabelle[i].campi[j].notnull;
 						}
-						text = "ALTER TABLE " + stOri.tabelle[i].nometab + " ADD " + text;
-						fbCommand.CommandText = text;
+						sql = "ALTER TABLE " + stOri.tabelle[i].nometab + " ADD " + sql;
+						fbCommand.CommandText = sql;
 						fbCommand.Prepare();
 						fbCommand.ExecuteNonQuery();
-						text = "";
+						sql = "";
 					}
 				}
 				if (stOri.tabelle[i].pkcount > 0)
@@ -1056,14 +1055,14 @@ namespace myLib
 					{
 						if (!esistepk(stOri.tabelle[i].pr_keys[j].pk_name, i, stDes))
 						{
-							text = "ALTER TABLE " + stOri.tabelle[i].nometab + " ADD CONSTRAINT " + stOri.tabelle[i].pr_keys[0].pk_name + " PRIMARY KEY (";
+							sql = "ALTER TABLE " + stOri.tabelle[i].nometab + " ADD CONSTRAINT " + stOri.tabelle[i].pr_keys[0].pk_name + " PRIMARY KEY (";
 							for (int k = 0; k < stOri.tabelle[i].pkcount; k++)
 							{
-								text = text + stOri.tabelle[i].pr_keys[k].nomecampo + ",";
+								sql = sql + stOri.tabelle[i].pr_keys[k].nomecampo + ",";
 							}
-							text = text.Remove(text.Length - 1, 1);
-							text += ")";
-							fbCommand.CommandText = text;
+							sql = sql.Remove(sql.Length - 1, 1);
+							sql += ")";
+							fbCommand.CommandText = sql;
 							fbCommand.Prepare();
 							fbCommand.ExecuteNonQuery();
 							break;
@@ -1072,43 +1071,43 @@ namespace myLib
 				}
 				if (stOri.tabelle[i].incount > 0)
 				{
-					string text3 = "";
-					text = "";
+					string nomeIndice = "";
+					sql = "";
 					for (int j = 0; j < stOri.tabelle[i].incount; j++)
 					{
 						if (!esisteindice(stOri.tabelle[i].indici[j].nome, i, stDes))
 						{
-							if (text3 == "")
+							if (nomeIndice == "")
 							{
-								text3 = stOri.tabelle[i].indici[j].nome;
-								text = "(" + stOri.tabelle[i].indici[j].campo + ",";
+								nomeIndice = stOri.tabelle[i].indici[j].nome;
+								sql = "(" + stOri.tabelle[i].indici[j].campo + ",";
 							}
-							else if (text3 == stOri.tabelle[i].indici[j].nome)
+							else if (nomeIndice == stOri.tabelle[i].indici[j].nome)
 							{
-								text = text + stOri.tabelle[i].indici[j].campo + ",";
+								sql = sql + stOri.tabelle[i].indici[j].campo + ",";
 							}
 							else
 							{
-								text = "CREATE INDEX \"" + text3 + " \" ON " + stOri.tabelle[i].nometab + " " + text;
-								text = text.Remove(text.Length - 1, 1);
-								text += ")";
-								fbCommand.CommandText = text;
+								sql = "CREATE INDEX \"" + nomeIndice + " \" ON " + stOri.tabelle[i].nometab + " " + sql;
+								sql = sql.Remove(sql.Length - 1, 1);
+								sql += ")";
+								fbCommand.CommandText = sql;
 								fbCommand.Prepare();
 								fbCommand.ExecuteNonQuery();
-								text3 = stOri.tabelle[i].indici[j].nome;
-								text = "(" + stOri.tabelle[i].indici[j].campo + ",";
+								nomeIndice = stOri.tabelle[i].indici[j].nome;
+								sql = "(" + stOri.tabelle[i].indici[j].campo + ",";
 							}
 						}
 					}
-					if (text != "")
+					if (sql != "")
 					{
-						text = "CREATE INDEX \"" + text3 + "\" ON " + stOri.tabelle[i].nometab + " " + text;
-						text = text.Remove(text.Length - 1, 1);
-						text += ")";
-						fbCommand.CommandText = text;
+						sql = "CREATE INDEX \"" + nomeIndice + "\" ON " + stOri.tabelle[i].nometab + " " + sql;
+						sql = sql.Remove(sql.Length - 1, 1);
+						sql += ")";
+						fbCommand.CommandText = sql;
 						fbCommand.Prepare();
 						fbCommand.ExecuteNonQuery();
-						text = "";
+						sql = "";
 					}
 				}
 				if (stOri.tabelle[i].trcount > 0)
@@ -1132,14 +1131,14 @@ namespace myLib
 		private static void GetTabelle(DataTable dt, struct_db mystruct)
 		{
 			mystruct.count = 0;
-			int num = 0;
+			int posizione = 0;
 			for (int i = 0; i < dt.Rows.Count; i++)
 			{
 				if (dt.Rows[i].ItemArray[3].ToString() == "TABLE")
 				{
-					mystruct.tabelle[num].nometab = dt.Rows[i].ItemArray[2].ToString();
+					mystruct.tabelle[posizione].nometab = dt.Rows[i].ItemArray[2].ToString();
 					mystruct.count++;
-					num++;
+					posizione++;
 				}
 			}
 		}
@@ -1160,7 +1159,7 @@ namespace myLib
 				{
 					return 1;
 				}
-				return Convert.ToInt32(Convert.ToInt32(dataSet.Tables[0].Rows[0]["MAXID"]) + 1);
+				return Convert.ToInt32(dataSet.Tables[0].Rows[0]["MAXID"]) + 1;
 			}
 			catch
 			{
@@ -1172,16 +1171,16 @@ namespace myLib
 		{
 			for (int i = 0; i < mystruct.count; i++)
 			{
-				int num = 0;
+				int posizione = 0;
 				mystruct.tabelle[i].pkcount = 0;
 				for (int j = 0; j < dt.Rows.Count; j++)
 				{
 					if (dt.Rows[j].ItemArray[2].ToString() == mystruct.tabelle[i].nometab)
 					{
-						mystruct.tabelle[i].pr_keys[num].pk_name = dt.Rows[j].ItemArray[5].ToString();
-						mystruct.tabelle[i].pr_keys[num].nomecampo = dt.Rows[j].ItemArray[3].ToString();
+						mystruct.tabelle[i].pr_keys[posizione].pk_name = dt.Rows[j].ItemArray[5].ToString();
+						mystruct.tabelle[i].pr_keys[posizione].nomecampo = dt.Rows[j].ItemArray[3].ToString();
 						mystruct.tabelle[i].pkcount++;
-						num++;
+						posizione++;
 					}
 				}
 			}
@@ -1191,15 +1190,15 @@ namespace myLib
 		{
 			for (int i = 0; i < mystruct.count; i++)
 			{
-				int num = 0;
+				int posizione = 0;
 				mystruct.tabelle[i].trcount = 0;
 				for (int j = 0; j < dt.Rows.Count; j++)
 				{
 					if (dt.Rows[j].ItemArray[2].ToString() == mystruct.tabelle[i].nometab)
 					{
-						mystruct.tabelle[i].triggers[num].nome = dt.Rows[j].ItemArray[3].ToString();
-						mystruct.tabelle[i].triggers[num].source = dt.Rows[j].ItemArray[8].ToString();
-						num++;
+						mystruct.tabelle[i].triggers[posizione].nome = dt.Rows[j].ItemArray[3].ToString();
+						mystruct.tabelle[i].triggers[posizione].source = dt.Rows[j].ItemArray[8].ToString();
+						posizione++;
 						mystruct.tabelle[i].trcount++;
 					}
 				}
@@ -1210,7 +1209,7 @@ namespace myLib
 		{
 			for (int i = 0; i < mystruct.count; i++)
 			{
-				int num = 0;
+				int posizione = 0;
 				mystruct.tabelle[i].incount = 0;
 				for (int j = 0; j < dt.Rows.Count; j++)
 				{
@@ -1218,20 +1217,20 @@ namespace myLib
 					{
 						continue;
 					}
-					bool flag = false;
+					bool isChiavePrimaria = false;
 					for (int k = 0; k < 250; k++)
 					{
 						if (mystruct.tabelle[i].pr_keys[k].pk_name == dt.Rows[j].ItemArray[3].ToString())
 						{
-							flag = true;
+							isChiavePrimaria = true;
 						}
 					}
-					if (!flag)
+					if (!isChiavePrimaria)
 					{
-						mystruct.tabelle[i].indici[num].nome = dt.Rows[j].ItemArray[3].ToString();
-						mystruct.tabelle[i].indici[num].campo = dt.Rows[j].ItemArray[5].ToString();
-						mystruct.tabelle[i].indici[num].numero = dt.Rows[j].ItemArray[6].ToString();
-						num++;
+						mystruct.tabelle[i].indici[posizione].nome = dt.Rows[j].ItemArray[3].ToString();
+						mystruct.tabelle[i].indici[posizione].campo = dt.Rows[j].ItemArray[5].ToString();
+						mystruct.tabelle[i].indici[posizione].numero = dt.Rows[j].ItemArray[6].ToString();
+						posizione++;
 						mystruct.tabelle[i].incount++;
 					}
 				}
@@ -1240,15 +1239,15 @@ namespace myLib
 
 		private static void GetGenerators(DataTable dt, listgen mylistgen)
 		{
-			int num = 0;
+			int posizione = 0;
 			mylistgen.count = 0;
 			for (int i = 0; i < dt.Rows.Count; i++)
 			{
 				if (dt.Rows[i].ItemArray[3].ToString() != "1")
 				{
-					mylistgen.gens[num].nomegen = dt.Rows[i].ItemArray[2].ToString();
+					mylistgen.gens[posizione].nomegen = dt.Rows[i].ItemArray[2].ToString();
 					mylistgen.count++;
-					num++;
+					posizione++;
 				}
 			}
 		}
@@ -1256,13 +1255,13 @@ namespace myLib
 		private static void GetProcedure(DataTable dt, listpro mylistpro)
 		{
 			mylistpro.count = 0;
-			int num = 0;
+			int posizione = 0;
 			for (int i = 0; i < dt.Rows.Count; i++)
 			{
-				mylistpro.procs[num].nomeproc = dt.Rows[i].ItemArray[2].ToString();
-				mylistpro.procs[num].sourceproc = dt.Rows[i].ItemArray[5].ToString();
+				mylistpro.procs[posizione].nomeproc = dt.Rows[i].ItemArray[2].ToString();
+				mylistpro.procs[posizione].sourceproc = dt.Rows[i].ItemArray[5].ToString();
 				mylistpro.count++;
-				num++;
+				posizione++;
 			}
 		}
 
@@ -1430,87 +1429,87 @@ namespace myLib
 
 		public static byte SetBit(byte thebyte, byte quale, bool On)
 		{
-			byte b = 1;
+			byte maschera = 1;
 			if (BitPositionInverted)
 			{
 				quale = Convert.ToByte(8 - quale);
 			}
-			b = (byte)(b << (int)quale);
+			maschera = (byte)(maschera << (int)quale);
 			if (On)
 			{
-				return (byte)(thebyte | b);
+				return (byte)(thebyte | maschera);
 			}
-			b = (byte)(~b);
-			return (byte)(thebyte & b);
+			maschera = (byte)(~maschera);
+			return (byte)(thebyte & maschera);
 		}
 
 		public static ushort SetBit16(ushort valore, byte quale, bool On)
 		{
-			ushort num = 1;
+			ushort maschera = 1;
 			if (BitPositionInverted)
 			{
 				quale = Convert.ToByte(16 - quale);
 			}
-			num = (ushort)(num << (int)quale);
+			maschera = (ushort)(maschera << (int)quale);
 			if (On)
 			{
-				return (ushort)(valore | num);
+				return (ushort)(valore | maschera);
 			}
-			num = (ushort)(~num);
-			return (ushort)(valore & num);
+			maschera = (ushort)(~maschera);
+			return (ushort)(valore & maschera);
 		}
 
 		public static uint SetBit32(uint valore, byte quale, bool On)
 		{
-			uint num = 1u;
+			uint maschera = 1u;
 			if (BitPositionInverted)
 			{
 				quale = Convert.ToByte(32 - quale);
 			}
-			num <<= (int)quale;
+			maschera <<= (int)quale;
 			if (On)
 			{
-				return valore | num;
+				return valore | maschera;
 			}
-			num = ~num;
-			return valore & num;
+			maschera = ~maschera;
+			return valore & maschera;
 		}
 
 		public static ulong SetBit64(ulong valore, byte quale, bool On)
 		{
-			ulong num = 1uL;
+			ulong maschera = 1uL;
 			if (BitPositionInverted)
 			{
 				quale = Convert.ToByte(64 - quale);
 			}
-			num <<= (int)quale;
+			maschera <<= (int)quale;
 			if (On)
 			{
-				return valore | num;
+				return valore | maschera;
 			}
-			num = ~num;
-			return valore & num;
+			maschera = ~maschera;
+			return valore & maschera;
 		}
 
 		public static bool IsBitSet_Array(byte[] valore, int quale)
 		{
-			int num = Convert.ToInt32(quale / 8);
-			byte b = Convert.ToByte(quale % 8);
+			int indiceByte = quale / 8;
+			byte bit = Convert.ToByte(quale % 8);
 			bool result = false;
-			if (num < valore.Length)
+			if (indiceByte < valore.Length)
 			{
-				result = IsBitSet(valore[num], b);
+				result = IsBitSet(valore[indiceByte], bit);
 			}
 			return result;
 		}
 
 		public static void SetBit_Array(ref byte[] valore, int quale, bool On)
 		{
-			int num = Convert.ToInt32(quale / 8);
-			byte quale2 = Convert.ToByte(quale % 8);
-			if (num < valore.Length)
+			int indiceByte = quale / 8;
+			byte bit = Convert.ToByte(quale % 8);
+			if (indiceByte < valore.Length)
 			{
-				valore[num] = SetBit(valore[num], quale2, On);
+				valore[indiceByte] = SetBit(valore[indiceByte], bit, On);
 			}
 		}
 
@@ -1690,18 +1689,18 @@ namespace myLib
 			uint result = Convert.ToUInt32(ODefault);
 			try
 			{
-				uint num = Convert.ToUInt32(Value);
-				uint num2 = Convert.ToUInt32(OMin);
-				uint num3 = Convert.ToUInt32(OMax);
-				if (num > num3)
+				uint valore = Convert.ToUInt32(Value);
+				uint minimo = Convert.ToUInt32(OMin);
+				uint massimo = Convert.ToUInt32(OMax);
+				if (valore > massimo)
 				{
-					num = num3;
+					valore = massimo;
 				}
-				if (num < num2)
+				if (valore < minimo)
 				{
-					num = num2;
+					valore = minimo;
 				}
-				return num;
+				return valore;
 			}
 			catch
 			{
@@ -2501,18 +2500,18 @@ namespace myLib
 
 		public static int VerificaDatiCliente(ref DatiAnagrafici AppCliente, StringheGlobaliType StringheGlobali, string nomedata, DatiAnagrafici Cliente)
 		{
-			int num = -1;
-			int num2 = -2;
+			int esito = -1;
+			int numeroSerie = -2;
 			new personalSettings();
 			FbConnection fbConn = new FbConnection();
 			FbCommand fbCommand = null;
 			DataSet dataSet = new DataSet();
 			FbDataAdapter fbDataAdapter = null;
-			string text = AppCliente.Nome;
-			string text2 = AppCliente.Codice;
-			if (text2 == "" || text == "")
+			string nome = AppCliente.Nome;
+			string codice = AppCliente.Codice;
+			if (codice == "" || nome == "")
 			{
-				if (text2 == "")
+				if (codice == "")
 				{
 					MessageBox.Show(StringheFunct.CercaStringa(201, StringheGlobali, 0, true));
 				}
@@ -2520,7 +2519,7 @@ namespace myLib
 				{
 					MessageBox.Show(StringheFunct.CercaStringa(202, StringheGlobali, 0, true));
 				}
-				num = 0;
+				esito = 0;
 			}
 			else
 			{
@@ -2530,44 +2529,44 @@ namespace myLib
 				}
 				FbTransaction fbTransaction = fbConn.BeginTransaction();
 				fbCommand = new FbCommand("SELECT * FROM CLIENTI WHERE (UPPER(CODICE) = @codice)", fbConn, fbTransaction);
-				fbCommand.Parameters.Add("@codice", text2.ToUpper());
+				fbCommand.Parameters.Add("@codice", codice.ToUpper());
 				fbDataAdapter = new FbDataAdapter(fbCommand);
 				new FbCommandBuilder(fbDataAdapter);
 				fbDataAdapter.Fill(dataSet, "CLIENTI");
 				if (dataSet.Tables["CLIENTI"].Rows.Count > 0)
 				{
 					DataRow dataRow = dataSet.Tables["CLIENTI"].Rows[0];
-					if (Convert.ToString(dataRow["NOME"]) == text)
+					if (Convert.ToString(dataRow["NOME"]) == nome)
 					{
-						num = 5;
-						num2 = Convert.ToInt32(dataRow["NUMEROSERIE"]);
+						esito = 5;
+						numeroSerie = Convert.ToInt32(dataRow["NUMEROSERIE"]);
 					}
 					else if (Convert.ToInt16(dataRow["TIPOCENTRALE"]) == Cliente.TipoCentrale)
 					{
 						if (MessageBox.Show(StringheFunct.CercaStringa(203, StringheGlobali, 0, true) + "\n <" + Convert.ToString(dataRow["NOME"]) + "\n" + StringheFunct.CercaStringa(205, StringheGlobali, 0, true), "", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation) == DialogResult.Yes)
 						{
-							num = 5;
-							num2 = Convert.ToInt32(dataRow["NUMEROSERIE"]);
+							esito = 5;
+							numeroSerie = Convert.ToInt32(dataRow["NUMEROSERIE"]);
 						}
 						else
 						{
-							num = 2;
-							num2 = -2;
+							esito = 2;
+							numeroSerie = -2;
 						}
 					}
 					else
 					{
-						num = 2;
-						num2 = -2;
+						esito = 2;
+						numeroSerie = -2;
 					}
 				}
-				if (num == -1)
+				if (esito == -1)
 				{
 					fbCommand.Dispose();
 					fbCommand = new FbCommand("SELECT * FROM CLIENTI WHERE UPPER(NOME) = @nome", fbConn, fbTransaction);
-					text = text.ToUpper();
+					nome = nome.ToUpper();
 					fbDataAdapter = new FbDataAdapter(fbCommand);
-					fbCommand.Parameters.Add("@nome", text.ToUpper());
+					fbCommand.Parameters.Add("@nome", nome.ToUpper());
 					new FbCommandBuilder(fbDataAdapter);
 					fbDataAdapter.Fill(dataSet, "CLIENTI");
 					if (dataSet.Tables["CLIENTI"].Rows.Count > 0)
@@ -2577,25 +2576,25 @@ namespace myLib
 						{
 							if (MessageBox.Show(StringheFunct.CercaStringa(204, StringheGlobali, 0, true) + "\n" + StringheFunct.CercaStringa(205, StringheGlobali, 0, true), "", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation) == DialogResult.Yes)
 							{
-								num = 5;
-								num2 = Convert.ToInt32(dataRow2["NUMEROSERIE"]);
+								esito = 5;
+								numeroSerie = Convert.ToInt32(dataRow2["NUMEROSERIE"]);
 							}
 							else
 							{
-								num = 3;
-								num2 = -2;
+								esito = 3;
+								numeroSerie = -2;
 							}
 						}
 						else
 						{
 							MessageBox.Show(StringheFunct.CercaStringa(204, StringheGlobali, 0, true), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-							num = 3;
+							esito = 3;
 						}
 					}
 				}
 				fbConn.Close();
 			}
-			switch (num)
+			switch (esito)
 			{
 			case -1:
 				return -1;
@@ -2606,7 +2605,7 @@ namespace myLib
 				return -3;
 			case 4:
 			case 5:
-				return num2;
+				return numeroSerie;
 			default:
 				return -2;
 			}
@@ -2621,8 +2620,8 @@ namespace myLib
 			{
 				partenza = "00000";
 			}
-			long num = Convert.ToInt64(partenza.Trim());
-			string text = Convert.ToString(num).PadLeft(6, '0');
+			long numeroCodice = Convert.ToInt64(partenza.Trim());
+			string codice = Convert.ToString(numeroCodice).PadLeft(6, '0');
 			if (ApriChiudiConnessione(ref fbConn, "", "", nomedata, c_d: true))
 			{
 				FbTransaction fbTransaction = null;
@@ -2634,26 +2633,26 @@ namespace myLib
 				{
 					while (true)
 					{
-						text = Convert.ToString(num).PadLeft(6, '0');
-						bool flag = false;
+						codice = Convert.ToString(numeroCodice).PadLeft(6, '0');
+						bool codiceUsato = false;
 						for (int i = 0; i < dataSet.Tables["CLIENTI"].Rows.Count; i++)
 						{
-							if (Convert.ToString(dataSet.Tables["CLIENTI"].Rows[i]["CODICE"]) == text)
+							if (Convert.ToString(dataSet.Tables["CLIENTI"].Rows[i]["CODICE"]) == codice)
 							{
-								flag = true;
+								codiceUsato = true;
 								break;
 							}
 						}
-						if (!flag)
+						if (!codiceUsato)
 						{
 							break;
 						}
-						num++;
+						numeroCodice++;
 					}
 				}
 			}
 			fbConn.Close();
-			return text;
+			return codice;
 		}
 
 		public static string SearchCodiceLibero(string partenza, FbConnection miaConn)
@@ -2663,32 +2662,32 @@ namespace myLib
 			{
 				partenza = "00000";
 			}
-			long num = Convert.ToInt64(partenza.Trim());
-			string text = Convert.ToString(num).PadLeft(6, '0');
+			long numeroCodice = Convert.ToInt64(partenza.Trim());
+			string codice = Convert.ToString(numeroCodice).PadLeft(6, '0');
 			FbDataAdapter fbDataAdapter = new FbDataAdapter("SELECT * FROM CLIENTI ", miaConn);
 			fbDataAdapter.Fill(dataSet, "CLIENTI");
 			if (dataSet.Tables["CLIENTI"].Rows.Count != 0)
 			{
 				while (true)
 				{
-					text = Convert.ToString(num).PadLeft(6, '0');
-					bool flag = false;
+					codice = Convert.ToString(numeroCodice).PadLeft(6, '0');
+					bool codiceUsato = false;
 					for (int i = 0; i < dataSet.Tables["CLIENTI"].Rows.Count; i++)
 					{
-						if (Convert.ToString(dataSet.Tables["CLIENTI"].Rows[i]["CODICE"]) == text)
+						if (Convert.ToString(dataSet.Tables["CLIENTI"].Rows[i]["CODICE"]) == codice)
 						{
-							flag = true;
+							codiceUsato = true;
 							break;
 						}
 					}
-					if (!flag)
+					if (!codiceUsato)
 					{
 						break;
 					}
-					num++;
+					numeroCodice++;
 				}
 			}
-			return text;
+			return codice;
 		}
 
 		public static string Encode(string S, string chiav)
@@ -2743,16 +2742,16 @@ namespace myLib
 			new FbCommandBuilder(fbDataAdapter);
 			fbDataAdapter.Fill(dataSet, "CLIENTI");
 			DataRow dataRow;
-			int num;
+			int numeroSerie;
 			if (Seriale == -1)
 			{
 				dataRow = dataSet.Tables["CLIENTI"].NewRow();
-				num = GetMaxID(nomedata, "CLIENTI", "NUMEROSERIE");
-				dataRow["NUMEROSERIE"] = num;
+				numeroSerie = GetMaxID(nomedata, "CLIENTI", "NUMEROSERIE");
+				dataRow["NUMEROSERIE"] = numeroSerie;
 			}
 			else
 			{
-				num = 0;
+				numeroSerie = 0;
 				dataRow = dataSet.Tables["CLIENTI"].Rows[0];
 			}
 			dataRow["CITTA"] = Cliente.Citta.Trim();
@@ -2812,7 +2811,7 @@ namespace myLib
 			if (Seriale == -1)
 			{
 				dataSet.Tables["CLIENTI"].Rows.Add(dataRow);
-				Seriale = num;
+				Seriale = numeroSerie;
 			}
 			fbDataAdapter.Update(dataSet, "CLIENTI");
 			fbTransaction.Commit();
@@ -2836,16 +2835,16 @@ namespace myLib
 			new FbCommandBuilder(fbDataAdapter);
 			fbDataAdapter.Fill(dataSet, "CLIENTI");
 			DataRow dataRow;
-			int num;
+			int numeroSerie;
 			if (Seriale == -1)
 			{
 				dataRow = dataSet.Tables["CLIENTI"].NewRow();
-				num = GetMaxID(nomedata, "CLIENTI", "NUMEROSERIE");
-				dataRow["NUMEROSERIE"] = num;
+				numeroSerie = GetMaxID(nomedata, "CLIENTI", "NUMEROSERIE");
+				dataRow["NUMEROSERIE"] = numeroSerie;
 			}
 			else
 			{
-				num = 0;
+				numeroSerie = 0;
 				dataRow = dataSet.Tables["CLIENTI"].Rows[0];
 			}
 			dataRow["CITTA"] = Cliente.Citta.PadRight(40).Substring(0, 40).Trim();
@@ -2889,39 +2888,39 @@ namespace myLib
 			{
 				dataRow["CLIENTI_FLD"] = Encode(Cliente.CLIENTI_FLD, Cliente.Codice);
 			}
-			int num2 = 255;
+			int indiceComSet = 255;
 			if (Cliente.TipoCentrale == 1)
 			{
-				num2 = 1;
+				indiceComSet = 1;
 			}
 			if (Cliente.TipoCentrale == 3)
 			{
-				num2 = 3;
+				indiceComSet = 3;
 			}
 			if (Cliente.TipoCentrale == 5)
 			{
-				num2 = 5;
+				indiceComSet = 5;
 			}
 			if (Cliente.TipoCentrale == 6)
 			{
-				num2 = 6;
+				indiceComSet = 6;
 			}
 			if (Cliente.TipoCentrale == 7)
 			{
-				num2 = 7;
+				indiceComSet = 7;
 			}
-			if (num2 != 255)
+			if (indiceComSet != 255)
 			{
-				if (comset[num2].TipoComm != 0)
+				if (comset[indiceComSet].TipoComm != 0)
 				{
-					if (comset[num2].TipoComm == 4)
+					if (comset[indiceComSet].TipoComm == 4)
 					{
-						dataRow["TIPOCOM"] = comset[num2].TipoComm;
-						dataRow["USERNAMETCP"] = comset[num2].UserNameCloud;
+						dataRow["TIPOCOM"] = comset[indiceComSet].TipoComm;
+						dataRow["USERNAMETCP"] = comset[indiceComSet].UserNameCloud;
 						dataRow["PASSWORDTCP"] = "";
 						try
 						{
-							dataRow["PASSWORDTCP_K"] = Centrale5.general.Encrypt(comset[num2].PasswordCloud, keyb, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
+							dataRow["PASSWORDTCP_K"] = Centrale5.general.Encrypt(comset[indiceComSet].PasswordCloud, keyb, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
 						}
 						catch
 						{
@@ -2930,28 +2929,28 @@ namespace myLib
 					}
 					else
 					{
-						dataRow["SECURESI"] = comset[num2].SecureSI;
-						dataRow["TIPOCOM"] = comset[num2].TipoComm;
-						dataRow["IPADDRESS"] = comset[num2].IPAddress;
+						dataRow["SECURESI"] = comset[indiceComSet].SecureSI;
+						dataRow["TIPOCOM"] = comset[indiceComSet].TipoComm;
+						dataRow["IPADDRESS"] = comset[indiceComSet].IPAddress;
 						dataRow["PASSWORDTCP"] = "";
 						try
 						{
-							dataRow["PASSWORDTCP_K"] = Centrale5.general.Encrypt(comset[num2].PasswordTCP, keyb, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
+							dataRow["PASSWORDTCP_K"] = Centrale5.general.Encrypt(comset[indiceComSet].PasswordTCP, keyb, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
 						}
 						catch
 						{
 							dataRow["PASSWORDTCP_K"] = "";
 						}
-						dataRow["USERNAMETCP"] = comset[num2].UserNameTCP;
+						dataRow["USERNAMETCP"] = comset[indiceComSet].UserNameTCP;
 					}
 				}
 				else
 				{
-					dataRow["TIPOCOM"] = comset[num2].TipoComm;
+					dataRow["TIPOCOM"] = comset[indiceComSet].TipoComm;
 					dataRow["PASSWORDTCP"] = "";
 					try
 					{
-						dataRow["PASSWORDTCP_K"] = Centrale5.general.Encrypt(comset[num2].PasswordTCP, keyb, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
+						dataRow["PASSWORDTCP_K"] = Centrale5.general.Encrypt(comset[indiceComSet].PasswordTCP, keyb, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
 					}
 					catch
 					{
@@ -2975,7 +2974,7 @@ namespace myLib
 			if (Seriale == -1)
 			{
 				dataSet.Tables["CLIENTI"].Rows.Add(dataRow);
-				Seriale = num;
+				Seriale = numeroSerie;
 			}
 			fbDataAdapter.Update(dataSet, "CLIENTI");
 			fbTransaction.Commit();
@@ -2999,16 +2998,16 @@ namespace myLib
 			new FbCommandBuilder(fbDataAdapter);
 			fbDataAdapter.Fill(dataSet, "CLIENTI");
 			DataRow dataRow;
-			int num;
+			int numeroSerie;
 			if (Seriale == -1)
 			{
 				dataRow = dataSet.Tables["CLIENTI"].NewRow();
-				num = GetMaxID(nomedata, "CLIENTI", "NUMEROSERIE");
-				dataRow["NUMEROSERIE"] = num;
+				numeroSerie = GetMaxID(nomedata, "CLIENTI", "NUMEROSERIE");
+				dataRow["NUMEROSERIE"] = numeroSerie;
 			}
 			else
 			{
-				num = 0;
+				numeroSerie = 0;
 				dataRow = dataSet.Tables["CLIENTI"].Rows[0];
 			}
 			dataRow["CITTA"] = Cliente.Citta.Trim();
@@ -3114,7 +3113,7 @@ namespace myLib
 			if (Seriale == -1)
 			{
 				dataSet.Tables["CLIENTI"].Rows.Add(dataRow);
-				Seriale = num;
+				Seriale = numeroSerie;
 			}
 			fbDataAdapter.Update(dataSet, "CLIENTI");
 			fbTransaction.Commit();
@@ -3186,13 +3185,13 @@ namespace myLib
 
 		public static byte[] ConvertiOggettoInByteArray(object Structure)
 		{
-			int num = Marshal.SizeOf(Structure);
-			byte[] array = new byte[num];
-			IntPtr intPtr = Marshal.AllocCoTaskMem(num);
+			int dimensione = Marshal.SizeOf(Structure);
+			byte[] buffer = new byte[dimensione];
+			IntPtr intPtr = Marshal.AllocCoTaskMem(dimensione);
 			Marshal.StructureToPtr(Structure, intPtr, fDeleteOld: false);
-			Marshal.Copy(intPtr, array, 0, num);
+			Marshal.Copy(intPtr, buffer, 0, dimensione);
 			Marshal.FreeCoTaskMem(intPtr);
-			return array;
+			return buffer;
 		}
 
 		public static string ConvertiBooleanToString(bool valore, StringheGlobaliType Stringhe)
@@ -3287,34 +3286,33 @@ namespace myLib
 
 		public static string CompletaNomeCentrale(string nome, string release)
 		{
-			string text = nome;
+			string nomeCompleto = nome;
 			try
 			{
-				int num = nome.IndexOf(".", 0);
-				if (num > -1)
+				int posizione = nome.IndexOf(".", 0);
+				if (posizione > -1)
 				{
-					text = nome.Remove(nome.IndexOf(".") - 1, 4);
-					if (num > text.Length)
+					nomeCompleto = nome.Remove(nome.IndexOf(".") - 1, 4);
+					if (posizione > nomeCompleto.Length)
 					{
-						num = text.Length + 1;
+						posizione = nomeCompleto.Length + 1;
 					}
 				}
 				else
 				{
-					num = nome.Length + 1;
+					posizione = nome.Length + 1;
 				}
-				text = text.Insert(num - 1, release);
+				nomeCompleto = nomeCompleto.Insert(posizione - 1, release);
 			}
 			catch
 			{
-				text = nome;
+				nomeCompleto = nome;
 			}
-			return text;
+			return nomeCompleto;
 		}
 
 		private static int MisuraStringa(string stringa, Graphics Graf, Font Font, byte AltezzaLarghezza)
 		{
-			_ = default(SizeF);
 			SizeF sizeF = Graf.MeasureString(stringa, Font);
 			if (AltezzaLarghezza == 0)
 			{
@@ -3325,43 +3323,43 @@ namespace myLib
 
 		public static string SplittaStringa(string stringa, Graphics Graf, Font Font, int spazio)
 		{
-			string text = "";
-			string text2 = "";
+			string riga = "";
+			string testoDiviso = "";
 			string result = stringa;
-			int num = 1;
-			int num2 = 0;
+			int numeroRighe = 1;
+			int ultimoSpazio = 0;
 			try
 			{
 				if (stringa != "" && MisuraStringa(stringa, Graf, Font, 0) >= spazio)
 				{
-					text = "";
+					riga = "";
 					for (int i = 0; i < stringa.Length; i++)
 					{
-						text += stringa.Substring(i, 1);
+						riga += stringa.Substring(i, 1);
 						if (stringa.Substring(i, 1) == " ")
 						{
-							num2 = text.Length - 1;
+							ultimoSpazio = riga.Length - 1;
 						}
-						if (MisuraStringa(text, Graf, Font, 0) >= spazio && i + 1 < stringa.Length)
+						if (MisuraStringa(riga, Graf, Font, 0) >= spazio && i + 1 < stringa.Length)
 						{
-							if (num2 > 0)
+							if (ultimoSpazio > 0)
 							{
-								text = text.Insert(num2, "\n");
-								text2 += text.Substring(0, num2 + 1);
-								text = text.Remove(0, num2 + 2);
+								riga = riga.Insert(ultimoSpazio, "\n");
+								testoDiviso += riga.Substring(0, ultimoSpazio + 1);
+								riga = riga.Remove(0, ultimoSpazio + 2);
 							}
 							else
 							{
-								text += "\n";
-								text2 += text;
-								text = "";
+								riga += "\n";
+								testoDiviso += riga;
+								riga = "";
 							}
-							num2 = 0;
-							num++;
+							ultimoSpazio = 0;
+							numeroRighe++;
 						}
 					}
-					text2 += text;
-					stringa = text2;
+					testoDiviso += riga;
+					stringa = testoDiviso;
 				}
 				return stringa;
 			}
@@ -3374,7 +3372,6 @@ namespace myLib
 		public static void DisegnaTestoVerticale(string testo, Graphics graf, Rectangle Rect)
 		{
 			Font font = new Font(new FontFamily("Microsoft Sans Serif"), 8f, FontStyle.Regular, GraphicsUnit.Point);
-			new PointF(Rect.Location.X, Rect.Location.Y);
 			StringFormat stringFormat = new StringFormat();
 			SolidBrush solidBrush = new SolidBrush(Color.FromArgb(255, 0, 0, 0));
 			stringFormat.FormatFlags = StringFormatFlags.DirectionVertical;
@@ -3468,28 +3465,28 @@ namespace myLib
 
 		public static int VerificaNumChecked(UltraGrid MyGrid, string cellname)
 		{
-			int num = 0;
+			int numeroSelezionati = 0;
 			for (int i = 0; i < MyGrid.Rows.Count; i++)
 			{
 				if (Convert.ToBoolean(MyGrid.Rows[i].Cells[cellname].Value))
 				{
-					num++;
+					numeroSelezionati++;
 				}
 			}
-			return num;
+			return numeroSelezionati;
 		}
 
 		public static int VerificaNumChecked_ActiveCell(UltraGrid MyGrid, string cellname)
 		{
-			int num = 0;
+			int numeroSelezionati = 0;
 			for (int i = 0; i < MyGrid.Rows.Count; i++)
 			{
 				if (Convert.ToBoolean(MyGrid.Rows[i].Cells[cellname].Value))
 				{
-					num++;
+					numeroSelezionati++;
 				}
 			}
-			return num;
+			return numeroSelezionati;
 		}
 
 		public static string CodificaModelloCentrale(short TipoCentrale, short Modello)
@@ -3567,26 +3564,25 @@ namespace myLib
 
 		public static List<string> ComPortNames_Prime_Std()
 		{
-			string text = "2895";
-			string text2 = "0004";
+			string vid = "2895";
+			string pid = "0004";
 			List<string> list = new List<string>();
 			try
 			{
 				Regex regex = new Regex($"^VID_{text}.PID_{text2}", RegexOptions.IgnoreCase);
-				RegistryKey lOCALMACHINE = Registry.LocalMachine;
-				RegistryKey subKey = lOCALMACHINE.OpenSubKey("SYSTEM\\CurrentControlSet\\Enum");
+				RegistryKey subKey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Enum");
 				string[] subKeyNames = subKey.GetSubKeyNames();
 				foreach (string subkeyName in subKeyNames)
 				{
 					RegistryKey registryKey = subKey.OpenSubKey(subkeyName);
 					string[] subKeyNames2 = registryKey.GetSubKeyNames();
-					foreach (string text3 in subKeyNames2)
+					foreach (string nomeDispositivo in subKeyNames2)
 					{
-						if (!regex.Match(text3).Success)
+						if (!regex.Match(nomeDispositivo).Success)
 						{
 							continue;
 						}
-						RegistryKey registryKey2 = registryKey.OpenSubKey(text3);
+						RegistryKey registryKey2 = registryKey.OpenSubKey(nomeDispositivo);
 						string[] subKeyNames3 = registryKey2.GetSubKeyNames();
 						foreach (string name in subKeyNames3)
 						{
@@ -3605,26 +3601,25 @@ namespace myLib
 
 		public static List<string> ComPortNames_Prime_X()
 		{
-			string text = "2895";
-			string text2 = "000E";
+			string vid = "2895";
+			string pid = "000E";
 			List<string> list = new List<string>();
 			try
 			{
 				Regex regex = new Regex($"^VID_{text}.PID_{text2}", RegexOptions.IgnoreCase);
-				RegistryKey lOCALMACHINE = Registry.LocalMachine;
-				RegistryKey subKey = lOCALMACHINE.OpenSubKey("SYSTEM\\CurrentControlSet\\Enum");
+				RegistryKey subKey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Enum");
 				string[] subKeyNames = subKey.GetSubKeyNames();
 				foreach (string subkeyName in subKeyNames)
 				{
 					RegistryKey registryKey = subKey.OpenSubKey(subkeyName);
 					string[] subKeyNames2 = registryKey.GetSubKeyNames();
-					foreach (string text3 in subKeyNames2)
+					foreach (string nomeDispositivo in subKeyNames2)
 					{
-						if (!regex.Match(text3).Success)
+						if (!regex.Match(nomeDispositivo).Success)
 						{
 							continue;
 						}
-						RegistryKey registryKey2 = registryKey.OpenSubKey(text3);
+						RegistryKey registryKey2 = registryKey.OpenSubKey(nomeDispositivo);
 						string[] subKeyNames3 = registryKey2.GetSubKeyNames();
 						foreach (string name in subKeyNames3)
 						{
