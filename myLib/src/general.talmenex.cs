@@ -2072,19 +2072,19 @@ namespace myLib
 				int passwordIterations = 2;
 				string initVector = "@1B2c3D4e5F6g7H8";
 				int keySize = 256;
-				string text = "";
+				string firmware = "";
 				if (!Convert.IsDBNull(dr["FIRMWARE"]))
 				{
-					text = Convert.ToString(dr["FIRMWARE"]);
+					firmware = Convert.ToString(dr["FIRMWARE"]);
 				}
-				if (text.Length == 1)
+				if (firmware.Length == 1)
 				{
-					text += ".";
-					text = text.PadRight(4, '0');
+					firmware += ".";
+					firmware = firmware.PadRight(4, '0');
 				}
-				if (text.Length == 3)
+				if (firmware.Length == 3)
 				{
-					text = text.PadRight(4, '0');
+					firmware = firmware.PadRight(4, '0');
 				}
 				if (!Convert.IsDBNull(dr["CITTA"]))
 				{
@@ -2138,7 +2138,7 @@ namespace myLib
 				{
 					Cliente.TipoCentrale = Convert.ToInt16(dr["TIPOCENTRALE"]);
 				}
-				Cliente.Firmware = text;
+				Cliente.Firmware = firmware;
 				if (!Convert.IsDBNull(dr["MODELLO"]))
 				{
 					Cliente.Modello = Convert.ToInt16(dr["MODELLO"]);
@@ -2420,7 +2420,7 @@ namespace myLib
 		{
 			new personalSettings();
 			FbConnection fbConn = new FbConnection();
-			string text = "";
+			string sql = "";
 			if (!ApriChiudiConnessione(ref fbConn, "", "", nomedata, c_d: true))
 			{
 				return;
@@ -2430,42 +2430,42 @@ namespace myLib
 				DataSet dataSet = new DataSet();
 				if (Zona_Uscita == 0)
 				{
-					text += "SELECT DISTINCT(LIVING_DESCRIZIONI.DESCRIZIONE) ";
-					text += " FROM (LIVING_TERMINALI LEFT JOIN  LIVING_DESCRIZIONI ON  LIVING_DESCRIZIONI.NUMEROSERIE=LIVING_TERMINALI.NUMEROSERIE AND LIVING_DESCRIZIONI.PROGRESSIVO=LIVING_TERMINALI.PROGRESSIVO) ";
-					text += " WHERE ";
-					text += " (LIVING_TERMINALI.TIPO_TERM = 0 OR LIVING_TERMINALI.TIPO_TERM = 2) ";
-					text += " AND LIVING_DESCRIZIONI.TIPO = 33 ";
-					text += " AND LIVING_DESCRIZIONI.PROGRESSIVO < 765";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc1";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc2";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc3";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc4";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc5";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc6";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc7";
-					text += " ORDER BY LIVING_DESCRIZIONI.DESCRIZIONE ";
+					sql += "SELECT DISTINCT(LIVING_DESCRIZIONI.DESCRIZIONE) ";
+					sql += " FROM (LIVING_TERMINALI LEFT JOIN  LIVING_DESCRIZIONI ON  LIVING_DESCRIZIONI.NUMEROSERIE=LIVING_TERMINALI.NUMEROSERIE AND LIVING_DESCRIZIONI.PROGRESSIVO=LIVING_TERMINALI.PROGRESSIVO) ";
+					sql += " WHERE ";
+					sql += " (LIVING_TERMINALI.TIPO_TERM = 0 OR LIVING_TERMINALI.TIPO_TERM = 2) ";
+					sql += " AND LIVING_DESCRIZIONI.TIPO = 33 ";
+					sql += " AND LIVING_DESCRIZIONI.PROGRESSIVO < 765";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc1";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc2";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc3";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc4";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc5";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc6";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc7";
+					sql += " ORDER BY LIVING_DESCRIZIONI.DESCRIZIONE ";
 				}
 				else
 				{
-					text = "SELECT DISTINCT(LIVING_DESCRIZIONI.DESCRIZIONE) ";
-					text += " FROM (LIVING_TERMINALI LEFT JOIN  LIVING_DESCRIZIONI ON  LIVING_DESCRIZIONI.NUMEROSERIE=LIVING_TERMINALI.NUMEROSERIE AND LIVING_DESCRIZIONI.PROGRESSIVO=LIVING_TERMINALI.PROGRESSIVO) ";
-					text += " WHERE ";
-					text += " (LIVING_TERMINALI.TIPO_TERM = 1 OR LIVING_TERMINALI.TIPO_TERM = 2) ";
-					text += " AND LIVING_DESCRIZIONI.TIPO = 33 ";
-					text += " AND LIVING_DESCRIZIONI.PROGRESSIVO < 765";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc1";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc2";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc3";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc4";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc5";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc6";
-					text += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc7";
-					text += " UNION ";
-					text += " SELECT DISTINCT(LIVING_DESCRIZIONI.DESCRIZIONE) ";
-					text += " FROM LIVING_DESCRIZIONI ";
-					text += " WHERE(LIVING_DESCRIZIONI.TIPO = 35) ";
+					sql = "SELECT DISTINCT(LIVING_DESCRIZIONI.DESCRIZIONE) ";
+					sql += " FROM (LIVING_TERMINALI LEFT JOIN  LIVING_DESCRIZIONI ON  LIVING_DESCRIZIONI.NUMEROSERIE=LIVING_TERMINALI.NUMEROSERIE AND LIVING_DESCRIZIONI.PROGRESSIVO=LIVING_TERMINALI.PROGRESSIVO) ";
+					sql += " WHERE ";
+					sql += " (LIVING_TERMINALI.TIPO_TERM = 1 OR LIVING_TERMINALI.TIPO_TERM = 2) ";
+					sql += " AND LIVING_DESCRIZIONI.TIPO = 33 ";
+					sql += " AND LIVING_DESCRIZIONI.PROGRESSIVO < 765";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc1";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc2";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc3";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc4";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc5";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc6";
+					sql += " AND UPPER(LIVING_DESCRIZIONI.DESCRIZIONE) not like @esc7";
+					sql += " UNION ";
+					sql += " SELECT DISTINCT(LIVING_DESCRIZIONI.DESCRIZIONE) ";
+					sql += " FROM LIVING_DESCRIZIONI ";
+					sql += " WHERE(LIVING_DESCRIZIONI.TIPO = 35) ";
 				}
-				FbDataAdapter fbDataAdapter = new FbDataAdapter(text, fbConn);
+				FbDataAdapter fbDataAdapter = new FbDataAdapter(sql, fbConn);
 				fbDataAdapter.SelectCommand.Parameters.Add("@esc1", StringheFunct.CercaStringa(9301, datiglob.StringheGlobali, USBCOM_WRITE_GIF_NOTA_MUSICALE, true).ToUpper() + "%");
 				fbDataAdapter.SelectCommand.Parameters.Add("@esc2", StringheFunct.CercaStringa(9301, datiglob.StringheGlobali, USBCOM_WRITE_GIF_SELEZIONATO, true).ToUpper() + "%");
 				fbDataAdapter.SelectCommand.Parameters.Add("@esc3", StringheFunct.CercaStringa(9301, datiglob.StringheGlobali, USBCOM_WRITE_GIF_ANNULLATO, true).ToUpper() + "%");
@@ -3569,7 +3569,7 @@ namespace myLib
 			List<string> list = new List<string>();
 			try
 			{
-				Regex regex = new Regex($"^VID_{text}.PID_{text2}", RegexOptions.IgnoreCase);
+				Regex regex = new Regex($"^VID_{vid}.PID_{pid}", RegexOptions.IgnoreCase);
 				RegistryKey subKey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Enum");
 				string[] subKeyNames = subKey.GetSubKeyNames();
 				foreach (string subkeyName in subKeyNames)
@@ -3606,7 +3606,7 @@ namespace myLib
 			List<string> list = new List<string>();
 			try
 			{
-				Regex regex = new Regex($"^VID_{text}.PID_{text2}", RegexOptions.IgnoreCase);
+				Regex regex = new Regex($"^VID_{vid}.PID_{pid}", RegexOptions.IgnoreCase);
 				RegistryKey subKey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Enum");
 				string[] subKeyNames = subKey.GetSubKeyNames();
 				foreach (string subkeyName in subKeyNames)
@@ -3678,94 +3678,94 @@ namespace myLib
 
 		public static ulong ConvertiIndirizzoPeriferica(ulong AddrStart, int Device, int numDevice)
 		{
-			ulong num = 0uL;
-			ulong num2 = 0uL;
-			ulong num3 = 0uL;
-			ulong num4 = 1099511627776L;
-			ulong num5 = 4294967296u;
-			ulong num6 = 4294967296u;
-			ulong num7 = 4096000uL;
-			byte b = 0;
+			ulong indirizzo = 0uL;
+			ulong offset = 0uL;
+			ulong offsetAggiuntivo = 0uL;
+			ulong passoTipo = 1099511627776L;
+			ulong offsetBase = 4294967296u;
+			ulong passoNumero = 4294967296u;
+			ulong offsetDispositivo107 = 4096000uL;
+			byte offsetBrand = 0;
 			switch (new personalSettings().Brand)
 			{
 			case 1:
-				b = 0;
+				offsetBrand = 0;
 				break;
 			case 2:
-				b = USBCOM_WRITE_FONT_3_GREEK;
+				offsetBrand = 64;
 				break;
 			default:
-				b = 0;
+				offsetBrand = 0;
 				break;
 			}
-			int num8 = -1;
+			int indiceTipo = -1;
 			switch (Device)
 			{
 			case 0:
 			case 253:
 			case 254:
 			case byte.MaxValue:
-				num8 = 0;
+				indiceTipo = 0;
 				break;
 			case 1:
-				num8 = 1 + b;
+				indiceTipo = 1 + offsetBrand;
 				break;
 			case 2:
-				num8 = 2 + b;
+				indiceTipo = 2 + offsetBrand;
 				break;
 			case 3:
-				num8 = 3 + b;
+				indiceTipo = 3 + offsetBrand;
 				break;
 			case 5:
-				num8 = 5 + b;
+				indiceTipo = 5 + offsetBrand;
 				break;
 			case 6:
-				num8 = 6 + b;
+				indiceTipo = 6 + offsetBrand;
 				break;
 			case 7:
-				num3 = 0uL;
-				num8 = 7 + b;
+				offsetAggiuntivo = 0uL;
+				indiceTipo = 7 + offsetBrand;
 				break;
 			case 107:
-				num3 = num7;
-				num8 = 7 + b;
+				offsetAggiuntivo = offsetDispositivo107;
+				indiceTipo = 7 + offsetBrand;
 				break;
 			case 8:
-				num8 = 8 + b;
+				indiceTipo = 8 + offsetBrand;
 				break;
 			case 9:
-				num8 = 9 + b;
+				indiceTipo = 9 + offsetBrand;
 				break;
 			case 10:
-				num8 = 10 + b;
+				indiceTipo = 10 + offsetBrand;
 				break;
 			case 11:
-				num8 = 12 + b;
+				indiceTipo = 12 + offsetBrand;
 				break;
 			case 13:
-				num8 = 14 + b;
+				indiceTipo = 14 + offsetBrand;
 				break;
 			case 15:
-				num8 = 16 + b;
+				indiceTipo = 16 + offsetBrand;
 				break;
 			case 43:
-				num8 = 1 + b;
+				indiceTipo = 1 + offsetBrand;
 				break;
 			case 16:
-				num8 = 17 + b;
+				indiceTipo = 17 + offsetBrand;
 				break;
 			}
-			if (num8 > 0)
+			if (indiceTipo > 0)
 			{
-				num2 = Convert.ToUInt64(Convert.ToUInt64(Convert.ToUInt64(num8 - 1) * num4) + num5);
-				num2 += Convert.ToUInt64(Convert.ToUInt64(numDevice) * num6);
-				num = AddrStart + num2 + num3;
+				offset = Convert.ToUInt64(indiceTipo - 1) * passoTipo + offsetBase;
+				offset += Convert.ToUInt64(numDevice) * passoNumero;
+				indirizzo = AddrStart + offset + offsetAggiuntivo;
 			}
 			else
 			{
-				num = AddrStart;
+				indirizzo = AddrStart;
 			}
-			return num;
+			return indirizzo;
 		}
 
 		public static bool isLoginCloud(globaldatatype DatiGlobali, int tipocentrale)
@@ -3790,9 +3790,9 @@ namespace myLib
 		public static bool XXVerificaDatabase(string PathDB, string MyApp)
 		{
 			bool result = false;
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
+			bool isDbSmartLeague = false;
+			bool isDbPrime = false;
+			bool isDbSol = false;
 			new personalSettings();
 			FbConnection fbConn = new FbConnection();
 			if (ApriChiudiConnessione(ref fbConn, "SYSDBA", "masterkey", PathDB, c_d: true))
@@ -3802,36 +3802,36 @@ namespace myLib
 					DataSet dataSet = new DataSet();
 					new FbDataAdapter("SELECT * FROM LINE_CENTRALE", fbConn).Fill(dataSet, "CLIENTI");
 					fbConn.Close();
-					flag = true;
+					isDbSmartLeague = true;
 				}
 				catch (FbException)
 				{
 				}
-				if (!flag)
+				if (!isDbSmartLeague)
 				{
 					try
 					{
 						DataSet dataSet = new DataSet();
 						new FbDataAdapter("SELECT * FROM LIVING_KEY_INFO", fbConn).Fill(dataSet, "LIVING_KEY_INFO");
 						fbConn.Close();
-						flag2 = true;
+						isDbPrime = true;
 					}
 					catch (FbException)
 					{
-						flag3 = true;
+						isDbSol = true;
 					}
 				}
 			}
 			switch (MyApp)
 			{
 			case "SMARTLEAGUE":
-				result = flag;
+				result = isDbSmartLeague;
 				break;
 			case "PRIME":
-				result = flag2;
+				result = isDbPrime;
 				break;
 			case "SOL":
-				result = flag3;
+				result = isDbSol;
 				break;
 			}
 			return result;
@@ -4085,20 +4085,20 @@ namespace myLib
 
 		public static string GetString(byte[] Tmp, int index, int count)
 		{
-			byte[] array = new byte[count];
-			ASCIIEncoding aSCIIEncoding = new ASCIIEncoding();
-			for (int i = 0; i < array.Length; i++)
+			byte[] caratteri = new byte[count];
+			ASCIIEncoding asciiEncoding = new ASCIIEncoding();
+			for (int i = 0; i < caratteri.Length; i++)
 			{
 				if (Tmp[index + i] == 0 || Tmp[index + i] == byte.MaxValue)
 				{
-					array[i] = 32;
+					caratteri[i] = 32;
 				}
 				else
 				{
-					array[i] = Tmp[index + i];
+					caratteri[i] = Tmp[index + i];
 				}
 			}
-			return aSCIIEncoding.GetString(array, 0, count);
+			return asciiEncoding.GetString(caratteri, 0, count);
 		}
 
 		public static bool EscludiEventoSabotaggioCentraledaAntistrappo(DatiAnagrafici Cliente, int IndiceEvento, int IDX_SABOTAGGIO_CENTRALE_ANTISTRAPPO)
@@ -4152,20 +4152,20 @@ namespace myLib
 
 		public static string[] _HashStruttureCoresync_5(Centrale5.general.Tag_RAM_Globale MyRam)
 		{
-			string[] array = new string[9];
-			array[0] = CalcolaHash(MyRam.videoverifica);
-			Centrale5.general.t_prg_terminals[] armed = MyRam.Terminali.Skip(1005).Take(200).ToArray();
-			array[1] = CalcolaHash(armed);
-			Centrale5.general.t_descr[] armed2 = (from s in MyRam.Descrizioni.logici.Skip(1005).Take(200)
+			string[] hash = new string[9];
+			hash[0] = CalcolaHash(MyRam.videoverifica);
+			Centrale5.general.t_prg_terminals[] terminali = MyRam.Terminali.Skip(1005).Take(200).ToArray();
+			hash[1] = CalcolaHash(terminali);
+			Centrale5.general.t_descr[] descrizioni = (from s in MyRam.Descrizioni.logici.Skip(1005).Take(200)
 				select new Centrale5.general.t_descr
 				{
 					descrizione = s.descrizione?.Trim()
 				}).ToArray();
-			array[2] = CalcolaHash(armed2);
-			Centrale5.general.t_prg_zones[] armed3 = MyRam.Zone.Skip(1005).Take(200).ToArray();
-			array[3] = CalcolaHash(armed3);
-			ushort[] armed4 = MyRam.VettoreContactIDTerminaliFisici.Skip(1005).Take(200).ToArray();
-			array[4] = CalcolaHash(armed4);
+			hash[2] = CalcolaHash(descrizioni);
+			Centrale5.general.t_prg_zones[] zone = MyRam.Zone.Skip(1005).Take(200).ToArray();
+			hash[3] = CalcolaHash(zone);
+			ushort[] contactIdTerminali = MyRam.VettoreContactIDTerminaliFisici.Skip(1005).Take(200).ToArray();
+			hash[4] = CalcolaHash(contactIdTerminali);
 			Centrale5.general.t_nvr_collegati_prog nvr_prog = MyRam.nvr_prog;
 			for (int i = 0; i < nvr_prog.nvr.Length; i++)
 			{
@@ -4176,20 +4176,20 @@ namespace myLib
 					nvr_prog.nvr[i].telecamere[j].descrizione = nvr_prog.nvr[i].telecamere[j].descrizione.Trim();
 				}
 			}
-			array[5] = CalcolaHash(nvr_prog);
-			ushort[] armed5 = MyRam.OutAddrOn;
-			array[6] = CalcolaHash(armed5);
-			ushort[] armed6 = MyRam.OutAddrOff;
-			array[7] = CalcolaHash(armed6);
-			Centrale5.general.t_struct_evento_4[] armed7 = MyRam.evento4.Skip(1005).Take(200).ToArray();
-			array[8] = CalcolaHash(armed7);
-			return array;
+			hash[5] = CalcolaHash(nvr_prog);
+			ushort[] outAddrOn = MyRam.OutAddrOn;
+			hash[6] = CalcolaHash(outAddrOn);
+			ushort[] outAddrOff = MyRam.OutAddrOff;
+			hash[7] = CalcolaHash(outAddrOff);
+			Centrale5.general.t_struct_evento_4[] eventi = MyRam.evento4.Skip(1005).Take(200).ToArray();
+			hash[8] = CalcolaHash(eventi);
+			return hash;
 		}
 
 		public static bool _IsModificataPrgCoresync_5(string[] sHashIniziale, Centrale5.general.Tag_RAM_Globale RamFinale)
 		{
-			string[] array = _HashStruttureCoresync_5(RamFinale);
-			return !sHashIniziale.SequenceEqual(array);
+			string[] hashFinale = _HashStruttureCoresync_5(RamFinale);
+			return !sHashIniziale.SequenceEqual(hashFinale);
 		}
 
 		public static Centrale6.general.Tag_RAM_Globale _DuplicaStrutturaRAM_6(Centrale6.general.Tag_RAM_Globale MyRam)
@@ -4214,20 +4214,20 @@ namespace myLib
 
 		public static string[] _HashStruttureCoresync_6(Centrale6.general.Tag_RAM_Globale MyRam)
 		{
-			string[] array = new string[9];
-			array[0] = CalcolaHash(MyRam.videoverifica);
-			Centrale6.general.t_prg_terminals[] armed = MyRam.Terminali.Skip(1005).Take(200).ToArray();
-			array[1] = CalcolaHash(armed);
-			Centrale6.general.t_descr[] armed2 = (from s in MyRam.Descrizioni.logici.Skip(1005).Take(200)
+			string[] hash = new string[9];
+			hash[0] = CalcolaHash(MyRam.videoverifica);
+			Centrale6.general.t_prg_terminals[] terminali = MyRam.Terminali.Skip(1005).Take(200).ToArray();
+			hash[1] = CalcolaHash(terminali);
+			Centrale6.general.t_descr[] descrizioni = (from s in MyRam.Descrizioni.logici.Skip(1005).Take(200)
 				select new Centrale6.general.t_descr
 				{
 					descrizione = s.descrizione?.Trim()
 				}).ToArray();
-			array[2] = CalcolaHash(armed2);
-			Centrale6.general.t_prg_zones[] armed3 = MyRam.Zone.Skip(1005).Take(200).ToArray();
-			array[3] = CalcolaHash(armed3);
-			ushort[] armed4 = MyRam.VettoreContactIDTerminaliFisici.Skip(1005).Take(200).ToArray();
-			array[4] = CalcolaHash(armed4);
+			hash[2] = CalcolaHash(descrizioni);
+			Centrale6.general.t_prg_zones[] zone = MyRam.Zone.Skip(1005).Take(200).ToArray();
+			hash[3] = CalcolaHash(zone);
+			ushort[] contactIdTerminali = MyRam.VettoreContactIDTerminaliFisici.Skip(1005).Take(200).ToArray();
+			hash[4] = CalcolaHash(contactIdTerminali);
 			Centrale6.general.t_nvr_collegati_prog nvr_prog = MyRam.nvr_prog;
 			for (int i = 0; i < nvr_prog.nvr.Length; i++)
 			{
@@ -4238,20 +4238,20 @@ namespace myLib
 					nvr_prog.nvr[i].telecamere[j].descrizione = nvr_prog.nvr[i].telecamere[j].descrizione.Trim();
 				}
 			}
-			array[5] = CalcolaHash(nvr_prog);
-			ushort[] armed5 = MyRam.OutAddrOn;
-			array[6] = CalcolaHash(armed5);
-			ushort[] armed6 = MyRam.OutAddrOff;
-			array[7] = CalcolaHash(armed6);
-			Centrale6.general.t_struct_evento_4[] armed7 = MyRam.evento4.Skip(1005).Take(200).ToArray();
-			array[8] = CalcolaHash(armed7);
-			return array;
+			hash[5] = CalcolaHash(nvr_prog);
+			ushort[] outAddrOn = MyRam.OutAddrOn;
+			hash[6] = CalcolaHash(outAddrOn);
+			ushort[] outAddrOff = MyRam.OutAddrOff;
+			hash[7] = CalcolaHash(outAddrOff);
+			Centrale6.general.t_struct_evento_4[] eventi = MyRam.evento4.Skip(1005).Take(200).ToArray();
+			hash[8] = CalcolaHash(eventi);
+			return hash;
 		}
 
 		public static bool _IsModificataPrgCoresync_6(string[] sHashIniziale, Centrale6.general.Tag_RAM_Globale RamFinale)
 		{
-			string[] array = _HashStruttureCoresync_6(RamFinale);
-			return !sHashIniziale.SequenceEqual(array);
+			string[] hashFinale = _HashStruttureCoresync_6(RamFinale);
+			return !sHashIniziale.SequenceEqual(hashFinale);
 		}
 
 		public static void ReadManifest()
@@ -4278,9 +4278,9 @@ namespace myLib
 
 				byte[] bytes = webClient.DownloadData(uriPRI);
 
-				string array = Regex.Split(Encoding.UTF8.GetString(bytes), Environment.NewLine)[1];
+				string rigaManifest = Regex.Split(Encoding.UTF8.GetString(bytes), Environment.NewLine)[1];
 				string pattern = "^\\-w*|[^|]+|!\\s*$.";
-				string[] manifestLine = (from Match match in Regex.Matches(array, pattern, RegexOptions.Multiline)
+				string[] manifestLine = (from Match match in Regex.Matches(rigaManifest, pattern, RegexOptions.Multiline)
 										 select match.Value).ToArray();
 
 				_ManifestVersion = manifestLine[1];
@@ -4308,54 +4308,54 @@ namespace myLib
 
 		public static string DecodificaTestoServizioDNS(string valore)
 		{
-			string text = "";
+			string nomeServizio = "";
 			personalSettings personalSettings = new personalSettings();
 			switch (valore)
 			{
 			case "0":
-				text = "--";
+				nomeServizio = "--";
 				break;
 			case "1":
 				if (personalSettings.Brand == 2)
 				{
-					text = "ddns-b.example";
+					nomeServizio = "ddns-b.example";
 				}
 				else if (personalSettings.Brand == 1)
 				{
-					text = "ddns-a.example";
+					nomeServizio = "ddns-a.example";
 				}
 				break;
 			case "2":
-				text = "dynds.org";
+				nomeServizio = "dynds.org";
 				break;
 			case "3":
-				text = "no-ip.com";
+				nomeServizio = "no-ip.com";
 				break;
 			case "4":
-				text = "freedns.afraid.org";
+				nomeServizio = "freedns.afraid.org";
 				break;
 			case "5":
-				text = "camsec.net";
+				nomeServizio = "camsec.net";
 				break;
 			default:
-				text = "";
+				nomeServizio = "";
 				break;
 			}
-			return text;
+			return nomeServizio;
 		}
 
 		public static string urlContextHelp(int Brand, short TipoCentrale, string LinguaCorrente, string content)
 		{
-			string text = "";
-			string text2 = "";
-			byte b = 0;
+			string url = "";
+			string codiceLingua = "";
+			byte indiceCentrale = 0;
 			switch (TipoCentrale)
 			{
 			case 5:
-				b = 0;
+				indiceCentrale = 0;
 				break;
 			case 6:
-				b = 1;
+				indiceCentrale = 1;
 				break;
 			}
 			if (Brand == 1)
@@ -4364,111 +4364,111 @@ namespace myLib
 				{
 				case "italiano":
 				case "italiano_lnc":
-					text2 = "it";
-					switch (b)
+					codiceLingua = "it";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://manuals.example/manuals/Prime/Prime_html_IT";
+						url = "https://manuals.example/manuals/Prime/Prime_html_IT";
 						break;
 					case 1:
-						text = "https://manuals.example/manuals/PrimeX/PrimeX_html_IT";
+						url = "https://manuals.example/manuals/PrimeX/PrimeX_html_IT";
 						break;
 					}
 					break;
 				case "deutsch":
-					text2 = "de";
-					switch (b)
+					codiceLingua = "de";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://manuals.example/manuals/Prime/Prime_html_DE";
+						url = "https://manuals.example/manuals/Prime/Prime_html_DE";
 						break;
 					case 1:
-						text = "https://manuals.example/manuals/Prime/Prime_html_DE";
+						url = "https://manuals.example/manuals/Prime/Prime_html_DE";
 						break;
 					}
 					break;
 				case "english":
-					text2 = "en";
-					switch (b)
+					codiceLingua = "en";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://manuals.example/manuals/Prime/Prime_html_EN";
+						url = "https://manuals.example/manuals/Prime/Prime_html_EN";
 						break;
 					case 1:
-						text = "https://manuals.example/manuals/Prime/Prime_html_EN";
+						url = "https://manuals.example/manuals/Prime/Prime_html_EN";
 						break;
 					}
 					break;
 				case "espanol":
 				case "espanol_latam":
-					text2 = "es";
-					switch (b)
+					codiceLingua = "es";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://manuals.example/manuals/Prime/Prime_html_ES";
+						url = "https://manuals.example/manuals/Prime/Prime_html_ES";
 						break;
 					case 1:
-						text = "https://manuals.example/manuals/Prime/Prime_html_ES";
+						url = "https://manuals.example/manuals/Prime/Prime_html_ES";
 						break;
 					}
 					break;
 				case "francais":
-					text2 = "fr";
-					switch (b)
+					codiceLingua = "fr";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://manuals.example/manuals/Prime/Prime_html_FR";
+						url = "https://manuals.example/manuals/Prime/Prime_html_FR";
 						break;
 					case 1:
-						text = "https://manuals.example/manuals/Prime/Prime_html_FR";
+						url = "https://manuals.example/manuals/Prime/Prime_html_FR";
 						break;
 					}
 					break;
 				case "finnish":
-					text2 = "fi";
-					switch (b)
+					codiceLingua = "fi";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://manuals.example/manuals/Prime/Prime_html_FI";
+						url = "https://manuals.example/manuals/Prime/Prime_html_FI";
 						break;
 					case 1:
-						text = "https://manuals.example/manuals/Prime/Prime_html_FI";
+						url = "https://manuals.example/manuals/Prime/Prime_html_FI";
 						break;
 					}
 					break;
 				case "nederlands":
-					text2 = "nl";
-					switch (b)
+					codiceLingua = "nl";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://manuals.example/manuals/Prime/Prime_html_NL";
+						url = "https://manuals.example/manuals/Prime/Prime_html_NL";
 						break;
 					case 1:
-						text = "https://manuals.example/manuals/Prime/Prime_html_NL";
+						url = "https://manuals.example/manuals/Prime/Prime_html_NL";
 						break;
 					}
 					break;
 				case "portugues":
-					text2 = "pt";
-					switch (b)
+					codiceLingua = "pt";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://manuals.example/manuals/Prime/Prime_html_PT";
+						url = "https://manuals.example/manuals/Prime/Prime_html_PT";
 						break;
 					case 1:
-						text = "https://manuals.example/manuals/Prime/Prime_html_PT";
+						url = "https://manuals.example/manuals/Prime/Prime_html_PT";
 						break;
 					}
 					break;
 				default:
-					text2 = "en";
-					switch (b)
+					codiceLingua = "en";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://manuals.example/manuals/Prime/Prime_html_EN";
+						url = "https://manuals.example/manuals/Prime/Prime_html_EN";
 						break;
 					case 1:
-						text = "https://manuals.example/manuals/Prime/Prime_html_EN";
+						url = "https://manuals.example/manuals/Prime/Prime_html_EN";
 						break;
 					}
 					break;
@@ -4478,63 +4478,63 @@ namespace myLib
 			{
 				if (LinguaCorrente.ToLower() == "italiano" || LinguaCorrente.ToLower() == "italiano_lnc")
 				{
-					text2 = "it";
-					switch (b)
+					codiceLingua = "it";
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "https://docs.example/evolution/CENTRALE%20UTENTE_html_IT/content/resources/_web/index_inst_it.htm";
+						url = "https://docs.example/evolution/CENTRALE%20UTENTE_html_IT/content/resources/_web/index_inst_it.htm";
 						break;
 					case 1:
-						text = "";
+						url = "";
 						break;
 					}
 				}
 				else
 				{
-					switch (b)
+					switch (indiceCentrale)
 					{
 					case 0:
-						text = "";
+						url = "";
 						break;
 					case 1:
-						text = "";
+						url = "";
 						break;
 					}
 				}
 			}
-			content = content.Replace("#LAN#", text2);
-			return text + "//" + content;
+			content = content.Replace("#LAN#", codiceLingua);
+			return url + "//" + content;
 		}
 
 		public static byte TrovaRicevitore(Centrale5.general.Tag_RAM_Globale _ram, int exp)
 		{
-			ulong num = 0uL;
+			ulong ricevitori = 0uL;
 			if (_ram.Radiointerfaces.Length == 1)
 			{
-				num = Convert.ToUInt32(_ram.Radiointerfaces[0]);
+				ricevitori = Convert.ToUInt32(_ram.Radiointerfaces[0]);
 			}
 			if (_ram.Radiointerfaces.Length == 2)
 			{
-				num = Convert.ToUInt32(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8));
+				ricevitori = Convert.ToUInt32(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8));
 			}
 			if (_ram.Radiointerfaces.Length == 3)
 			{
-				num = Convert.ToUInt32(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16));
+				ricevitori = Convert.ToUInt32(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16));
 			}
 			if (_ram.Radiointerfaces.Length == 4)
 			{
-				num = (uint)(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16) | (_ram.Radiointerfaces[3] << 24));
+				ricevitori = (uint)(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16) | (_ram.Radiointerfaces[3] << 24));
 			}
 			if (_ram.Radiointerfaces.Length == 8)
 			{
-				num = (ulong)_ram.Radiointerfaces[0] | ((ulong)_ram.Radiointerfaces[1] << 8) | ((ulong)_ram.Radiointerfaces[2] << 16) | ((ulong)_ram.Radiointerfaces[3] << 24) | ((ulong)_ram.Radiointerfaces[4] << 32) | ((ulong)_ram.Radiointerfaces[5] << 40) | ((ulong)_ram.Radiointerfaces[6] << 48) | ((ulong)_ram.Radiointerfaces[7] << 56);
+				ricevitori = (ulong)_ram.Radiointerfaces[0] | ((ulong)_ram.Radiointerfaces[1] << 8) | ((ulong)_ram.Radiointerfaces[2] << 16) | ((ulong)_ram.Radiointerfaces[3] << 24) | ((ulong)_ram.Radiointerfaces[4] << 32) | ((ulong)_ram.Radiointerfaces[5] << 40) | ((ulong)_ram.Radiointerfaces[6] << 48) | ((ulong)_ram.Radiointerfaces[7] << 56);
 			}
-			num &= 0x3FFFFFFFFFFFFFFFL;
-			for (byte b = 0; b <= exp; b = (byte)(b + 1))
+			ricevitori &= 0x3FFFFFFFFFFFFFFFL;
+			for (byte distanza = 0; distanza <= exp; distanza = (byte)(distanza + 1))
 			{
-				if ((uint)(exp - b) < Centrale5.general.MAX_NUM_PROXI && IsBitSet64(num, Convert.ToByte(exp - b)))
+				if ((uint)(exp - distanza) < Centrale5.general.MAX_NUM_PROXI && IsBitSet64(ricevitori, Convert.ToByte(exp - distanza)))
 				{
-					return Convert.ToByte(exp - b);
+					return Convert.ToByte(exp - distanza);
 				}
 			}
 			return byte.MaxValue;
@@ -4704,33 +4704,33 @@ namespace myLib
 
 		public static byte TrovaRicevitore(Centrale6.general.Tag_RAM_Globale _ram, int exp)
 		{
-			ulong num = 0uL;
+			ulong ricevitori = 0uL;
 			if (_ram.Radiointerfaces.Length == 1)
 			{
-				num = Convert.ToUInt32(_ram.Radiointerfaces[0]);
+				ricevitori = Convert.ToUInt32(_ram.Radiointerfaces[0]);
 			}
 			if (_ram.Radiointerfaces.Length == 2)
 			{
-				num = Convert.ToUInt32(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8));
+				ricevitori = Convert.ToUInt32(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8));
 			}
 			if (_ram.Radiointerfaces.Length == 3)
 			{
-				num = Convert.ToUInt32(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16));
+				ricevitori = Convert.ToUInt32(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16));
 			}
 			if (_ram.Radiointerfaces.Length == 4)
 			{
-				num = (uint)(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16) | (_ram.Radiointerfaces[3] << 24));
+				ricevitori = (uint)(_ram.Radiointerfaces[0] | (_ram.Radiointerfaces[1] << 8) | (_ram.Radiointerfaces[2] << 16) | (_ram.Radiointerfaces[3] << 24));
 			}
 			if (_ram.Radiointerfaces.Length == 8)
 			{
-				num = (ulong)_ram.Radiointerfaces[0] | ((ulong)_ram.Radiointerfaces[1] << 8) | ((ulong)_ram.Radiointerfaces[2] << 16) | ((ulong)_ram.Radiointerfaces[3] << 24) | ((ulong)_ram.Radiointerfaces[4] << 32) | ((ulong)_ram.Radiointerfaces[5] << 40) | ((ulong)_ram.Radiointerfaces[6] << 48) | ((ulong)_ram.Radiointerfaces[7] << 56);
+				ricevitori = (ulong)_ram.Radiointerfaces[0] | ((ulong)_ram.Radiointerfaces[1] << 8) | ((ulong)_ram.Radiointerfaces[2] << 16) | ((ulong)_ram.Radiointerfaces[3] << 24) | ((ulong)_ram.Radiointerfaces[4] << 32) | ((ulong)_ram.Radiointerfaces[5] << 40) | ((ulong)_ram.Radiointerfaces[6] << 48) | ((ulong)_ram.Radiointerfaces[7] << 56);
 			}
-			num &= 0x3FFFFFFFFFFFFFFFL;
-			for (byte b = 0; b <= exp; b = (byte)(b + 1))
+			ricevitori &= 0x3FFFFFFFFFFFFFFFL;
+			for (byte distanza = 0; distanza <= exp; distanza = (byte)(distanza + 1))
 			{
-				if ((uint)(exp - b) < Centrale6.general.MAX_NUM_PROXI && IsBitSet64(num, Convert.ToByte(exp - b)))
+				if ((uint)(exp - distanza) < Centrale6.general.MAX_NUM_PROXI && IsBitSet64(ricevitori, Convert.ToByte(exp - distanza)))
 				{
-					return Convert.ToByte(exp - b);
+					return Convert.ToByte(exp - distanza);
 				}
 			}
 			return byte.MaxValue;
