@@ -47,20 +47,20 @@ namespace myLib
                     // argomento 5 and returns its short text.
                     if (qualestringa >= 100)
                     {
-                        bool flag = false;
-                        bool flag2 = false;
+                        bool isTooltip = false;
+                        bool isShortString = false;
                         if (qualestringa >= 500)
                         {
                             qualestringa -= 500;
                         }
                         else if (qualestringa >= 300)
                         {
-                            flag2 = true;
+                            isShortString = true;
                             qualestringa -= 300;
                         }
                         else if (qualestringa >= 200)
                         {
-                            flag = true;
+                            isTooltip = true;
                             qualestringa -= 200;
                         }
                         else
@@ -76,13 +76,13 @@ namespace myLib
                             // returns the key or empty as if the key were absent.
                             if (Convert.ToInt32(((stringastruct)StringheGlobali.stringhelingua[index]).argomento) == qualestringa)
                             {
-                                if (flag)
+                                if (isTooltip)
                                 {
                                     stringa = ((stringastruct)StringheGlobali.stringhelingua[index]).tooltip;
                                 }
                                 else
                                 {
-                                    if (flag2)
+                                    if (isShortString)
                                     {
                                         stringa = ((stringastruct)StringheGlobali.stringhelingua[index]).shortstring;
                                         if (stringa == "")
@@ -225,8 +225,8 @@ namespace myLib
         /// </summary>
         public static stringastruct CercaStringaStruct(int quale, StringheGlobaliType StringheGlobali, int qualestringa, bool okEmpty)
         {
-            int num2;
-            int num = qualestringa;
+            int index;
+            int argomentoCercato = qualestringa;
             stringastruct stringastruct = new stringastruct {
                 stringa = "",
                 tooltip = "",
@@ -237,49 +237,49 @@ namespace myLib
                 indiceimmagine = "-1",
                 vocemenu = ""
             };
-            bool flag = false;
-            num2 = 0;
-            // Each pass restarts IndexOf from num2. When the inner scan runs off the key group
-            // without a match, num2 points at a later record and the next IndexOf finds any later
+            bool trovato = false;
+            index = 0;
+            // Each pass restarts IndexOf from index. When the inner scan runs off the key group
+            // without a match, index points at a later record and the next IndexOf finds any later
             // group with the same key.
-            while ((num2 = StringheGlobali.stringhelinguaInd.IndexOf(quale, num2)) != -1)
+            while ((index = StringheGlobali.stringhelinguaInd.IndexOf(quale, index)) != -1)
             {
-                num = qualestringa;
+                argomentoCercato = qualestringa;
                 // Always true here because the loop condition already excludes -1.
-                if (num2 >= 0)
+                if (index >= 0)
                 {
                     // Offsets are stripped as in CercaStringa. Here the band only changes the
                     // argomento sought; it does not choose a field.
-                    if (num >= 100)
+                    if (argomentoCercato >= 100)
                     {
-                        if (num >= 500)
+                        if (argomentoCercato >= 500)
                         {
-                            num -= 500;
+                            argomentoCercato -= 500;
                         }
-                        else if (num >= 300)
+                        else if (argomentoCercato >= 300)
                         {
-                            num -= 300;
+                            argomentoCercato -= 300;
                         }
-                        else if (num >= 200)
+                        else if (argomentoCercato >= 200)
                         {
-                            num -= 200;
+                            argomentoCercato -= 200;
                         }
                         else
                         {
-                            num -= 100;
+                            argomentoCercato -= 100;
                         }
-                        while (Convert.ToInt32(StringheGlobali.stringhelinguaInd[num2]) == quale)
+                        while (Convert.ToInt32(StringheGlobali.stringhelinguaInd[index]) == quale)
                         {
-                            if (Convert.ToInt32(((stringastruct)StringheGlobali.stringhelingua[num2]).argomento) == num)
+                            if (Convert.ToInt32(((stringastruct)StringheGlobali.stringhelingua[index]).argomento) == argomentoCercato)
                             {
-                                stringastruct = (stringastruct)StringheGlobali.stringhelingua[num2];
-                                flag = true;
+                                stringastruct = (stringastruct)StringheGlobali.stringhelingua[index];
+                                trovato = true;
                                 break;
                             }
-                            num2++;
-                            // Reaching the end leaves num2 equal to Count, so the next
+                            index++;
+                            // Reaching the end leaves index equal to Count, so the next
                             // IndexOf(quale, Count) returns -1 and the outer loop ends.
-                            if (num2 >= StringheGlobali.stringhelinguaInd.Count)
+                            if (index >= StringheGlobali.stringhelinguaInd.Count)
                             {
                                 break;
                             }
@@ -289,10 +289,10 @@ namespace myLib
                     {
                         // Selectors below 100 return the first record for the key without looking
                         // at argomento.
-                        stringastruct = (stringastruct)StringheGlobali.stringhelingua[num2];
-                        flag = true;
+                        stringastruct = (stringastruct)StringheGlobali.stringhelingua[index];
+                        trovato = true;
                     }
-                    if (flag)
+                    if (trovato)
                     {
                         break;
                     }
@@ -377,49 +377,49 @@ namespace myLib
                     using (StreamReader reader = new StreamReader(nomefile, Encoding.Default))
                     {
                         string str;
-                        int num = 0;
-                        int num3 = 0;
-                        int num4 = 0;
+                        int inizioCampo = 0;
+                        int campo = 0;
+                        int fineCampo = 0;
                         while ((str = reader.ReadLine()) != null)
                         {
-                            num = 0;
+                            inizioCampo = 0;
                             // Lines that are empty or start with ';' are skipped, so every kept
                             // record has a non-empty first field.
-                            if ((str != "") && (str.IndexOf(";", num) > 0))
+                            if ((str != "") && (str.IndexOf(";", inizioCampo) > 0))
                             {
                                 stringastruct.indiceimmagine = "-1";
-                                for (num3 = 0; num3 <= 7; num3++)
+                                for (campo = 0; campo <= 7; campo++)
                                 {
                                     // Each field must end with ';'. For "Save;Saves
                                     // file;;00012;;;;;" the fields are Save, Saves file, empty,
                                     // 00012 and four more empties.
-                                    num4 = str.IndexOf(";", num);
-                                    // When no ';' is left, IndexOf gives -1 and num restarts at 0;
+                                    fineCampo = str.IndexOf(";", inizioCampo);
+                                    // When no ';' is left, IndexOf gives -1 and inizioCampo restarts at 0;
                                     // the next field then re-reads from the line start.
-                                    if (num4 > 0)
+                                    if (fineCampo > 0)
                                     {
-                                        switch (num3)
+                                        switch (campo)
                                         {
                                             case 0:
-                                                stringastruct.stringa = str.Substring(num, num4 - num);
+                                                stringastruct.stringa = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                                 break;
                                             case 1:
-                                                stringastruct.tooltip = str.Substring(num, num4 - num);
+                                                stringastruct.tooltip = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                                 break;
                                             case 2:
-                                                stringastruct.shortstring = str.Substring(num, num4 - num);
+                                                stringastruct.shortstring = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                                 break;
                                             case 3:
-                                                stringastruct.codicenumerico = str.Substring(num, num4 - num);
+                                                stringastruct.codicenumerico = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                                 break;
                                             case 4:
-                                                stringastruct.codicemenu = str.Substring(num, num4 - num);
+                                                stringastruct.codicemenu = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                                 break;
                                             case 5:
-                                                stringastruct.vocemenu = str.Substring(num, num4 - num);
+                                                stringastruct.vocemenu = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                                 break;
                                             case 6:
-                                                stringastruct.argomento = str.Substring(num, num4 - num);
+                                                stringastruct.argomento = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                                 if (stringastruct.argomento == "")
                                                 {
                                                     stringastruct.argomento = "-1";
@@ -427,7 +427,7 @@ namespace myLib
                                                 break;
 
                                             case 7:
-                                                stringastruct.indiceimmagine = str.Substring(num, num4 - num);
+                                                stringastruct.indiceimmagine = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                                 if (stringastruct.indiceimmagine == "")
                                                 {
                                                     stringastruct.indiceimmagine = "-1";
@@ -437,7 +437,7 @@ namespace myLib
                                                 break;
                                         }
                                     }
-                                    num = num4 + 1;
+                                    inizioCampo = fineCampo + 1;
                                 }
                                 // A non-numeric or missing code makes int.Parse throw and aborts
                                 // the rest of the file through the catch.
@@ -472,46 +472,46 @@ namespace myLib
                     using (StreamReader reader = new StreamReader(nomefile, Encoding.Default))
                     {
                         string str;
-                        int num = 0;
-                        int num2 = 0;
-                        int num3 = 0;
+                        int inizioCampo = 0;
+                        int campo = 0;
+                        int fineCampo = 0;
                         while ((str = reader.ReadLine()) != null)
                         {
-                            num2 = 0;
-                            num = 0;
-                            while (num2 <= 7)
+                            campo = 0;
+                            inizioCampo = 0;
+                            while (campo <= 7)
                             {
-                                num3 = str.IndexOf(";", num);
-                                if (num3 > 0)
+                                fineCampo = str.IndexOf(";", inizioCampo);
+                                if (fineCampo > 0)
                                 {
-                                    switch (num2)
+                                    switch (campo)
                                     {
                                         case 0:
-                                            stringastruct.stringa = str.Substring(num, num3 - num);
+                                            stringastruct.stringa = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                             break;
 
                                         case 1:
-                                            stringastruct.tooltip = str.Substring(num, num3 - num);
+                                            stringastruct.tooltip = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                             break;
 
                                         case 2:
-                                            stringastruct.shortstring = str.Substring(num, num3 - num);
+                                            stringastruct.shortstring = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                             break;
 
                                         case 3:
-                                            stringastruct.codicenumerico = str.Substring(num, num3 - num);
+                                            stringastruct.codicenumerico = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                             break;
 
                                         case 4:
-                                            stringastruct.codicemenu = str.Substring(num, num3 - num);
+                                            stringastruct.codicemenu = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                             break;
 
                                         case 5:
-                                            stringastruct.vocemenu = str.Substring(num, num3 - num);
+                                            stringastruct.vocemenu = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                             break;
 
                                         case 6:
-                                            stringastruct.argomento = str.Substring(num, num3 - num);
+                                            stringastruct.argomento = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                             if (stringastruct.argomento == "")
                                             {
                                                 stringastruct.argomento = "-1";
@@ -519,7 +519,7 @@ namespace myLib
                                             break;
 
                                         case 7:
-                                            stringastruct.indiceimmagine = str.Substring(num, num3 - num);
+                                            stringastruct.indiceimmagine = str.Substring(inizioCampo, fineCampo - inizioCampo);
                                             if (stringastruct.indiceimmagine == "")
                                             {
                                                 stringastruct.indiceimmagine = "-1";
@@ -530,8 +530,8 @@ namespace myLib
                                             break;
                                     }
                                 }
-                                num2++;
-                                num = num3 + 1;
+                                campo++;
+                                inizioCampo = fineCampo + 1;
                             }
                             if ((int.Parse(stringastruct.codicenumerico) >= limite1) && (int.Parse(stringastruct.codicenumerico) <= limite2))
                             {
