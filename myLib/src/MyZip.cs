@@ -50,16 +50,16 @@ namespace myLib
                         ZipEntry entry = new ZipEntry(str.Substring(PathArchivioDirSRC.Length).TrimStart('\\', '/'));
                         entry.DateTime = DateTime.Now;
                         stream.PutNextEntry(entry);
-                        using (FileStream stream2 = File.OpenRead(str))
+                        using (FileStream fileStream = File.OpenRead(str))
                         {
-                            int num;
+                            int letti;
                             do
                             {
-                                num = stream2.Read(buffer, 0, buffer.Length);
+                                letti = fileStream.Read(buffer, 0, buffer.Length);
                                 // The final Write of 0 bytes is harmless and ends the loop.
-                                stream.Write(buffer, 0, num);
+                                stream.Write(buffer, 0, letti);
                             }
-                            while (num > 0);
+                            while (letti > 0);
                         }
                     }
                     stream.Finish();
@@ -108,9 +108,9 @@ namespace myLib
                         ZipEntry entry = new ZipEntry(str.Substring(PathArchivioDirSRC.Length).TrimStart('\\', '/'));
                         entry.DateTime = DateTime.Now;
                         stream.PutNextEntry(entry);
-                        using (FileStream stream2 = File.OpenRead(str))
+                        using (FileStream fileStream = File.OpenRead(str))
                         {
-                            int num;
+                            int letti;
                             // Reset for every file, so a CancelZip call that lands between files
                             // is lost.
                             bStop = false;
@@ -120,16 +120,16 @@ namespace myLib
                                 {
                                     return 100;
                                 }
-                                num = stream2.Read(buffer, 0, buffer.Length);
-                                stream.Write(buffer, 0, num);
+                                letti = fileStream.Read(buffer, 0, buffer.Length);
+                                stream.Write(buffer, 0, letti);
 
                                 // Percent is for the current file only, not the whole folder; an
                                 // empty file reports 100.
-                                iPerc = stream2.Length > 0 ? Convert.ToInt32(Convert.ToDouble(stream2.Position) / Convert.ToDouble(stream2.Length) * 100) : 100;
+                                iPerc = fileStream.Length > 0 ? Convert.ToInt32(Convert.ToDouble(fileStream.Position) / Convert.ToDouble(fileStream.Length) * 100) : 100;
                                 SetControlPropertyThreadSafe(_frmDBUtility.lblProgressUpload, "Text", Label1 + " (" + iPerc.ToString() + "%)");
                                 SetControlPropertyThreadSafe(_frmDBUtility.pb2, "Value", iPerc);
                             }
-                            while (num > 0);
+                            while (letti > 0);
 
                         }
                     }
@@ -168,20 +168,20 @@ namespace myLib
             {
                 // The scratch folder destination\tmp is wiped before and after extraction, so any
                 // existing folder with that name is lost.
-                string str = destination + @"\tmp";
-                if (Directory.Exists(str))
+                string cartellaTmp = destination + @"\tmp";
+                if (Directory.Exists(cartellaTmp))
                 {
-                    Directory.Delete(str, true);
+                    Directory.Delete(cartellaTmp, true);
                 }
-                Directory.CreateDirectory(str);
-                new FastZip().ExtractZip(source, str, "");
+                Directory.CreateDirectory(cartellaTmp);
+                new FastZip().ExtractZip(source, cartellaTmp, "");
                 List<string> ListaFile = new List<string>();
-                this.TrovaFileCartella(str, ref ListaFile);
-                foreach (string str2 in ListaFile)
+                this.TrovaFileCartella(cartellaTmp, ref ListaFile);
+                foreach (string file in ListaFile)
                 {
-                    File.Copy(str2, destination + @"\" + new FileInfo(str2).Name, true);
+                    File.Copy(file, destination + @"\" + new FileInfo(file).Name, true);
                 }
-                Directory.Delete(str, true);
+                Directory.Delete(cartellaTmp, true);
             }
             catch (Exception)
             {
