@@ -1718,7 +1718,7 @@ namespace myLib
             // An unmatched ModelloCentrale leaves this empty, so only devices reporting an empty
             // ModelNumber match.
             string ModelNumberValue = "";
-			int i2 = 0;
+			int numeroCentrali = 0;
             // The family codes depend on the brand. Any other Brand leaves both empty, so no real
             // device matches.
             if (MyPers.Brand == 1)
@@ -1753,13 +1753,13 @@ namespace myLib
                             break;
                     }
                     // First pass: count the matches so the array can be sized exactly. It must use
-                    // the same test as the fill loop below, or i3 runs past the end or slots stay
+                    // the same test as the fill loop below, or indiceCentrale runs past the end or slots stay
                     // null.
                     for (int i = 0; i < pRet.Data.Length; i++)
                     {
                         if ((pRet.Data[i].ModelFamily == ModelFamily)
                             && (pRet.Data[i].ModelNumber == ModelNumberValue))
-                            i2++;
+                            numeroCentrali++;
                     }
                 }
                 else if (TipoCentrale == 6)
@@ -1777,7 +1777,7 @@ namespace myLib
                     {
                         if ((pRet.Data[i].ModelFamily == ModelFamilyX)
                             && (pRet.Data[i].ModelNumber == ModelNumberValue))
-                            i2++;
+                            numeroCentrali++;
                     }
                 }
                 // Sorting is done only for the output order. It does not change which devices
@@ -1788,35 +1788,35 @@ namespace myLib
                 
                 // The array is allocated even when no device matches, so callers get a zero-length
                 // array rather than null.
-                CentraliCloud = new CentraliAssociateCloud[i2];
-				int i3 = 0;
+                CentraliCloud = new CentraliAssociateCloud[numeroCentrali];
+				int indiceCentrale = 0;
                 foreach (Par_Ret_DEV Par_Ret_DEV in orderbyresults)
                 {
                     if ((TipoCentrale == 5)
                             && (Par_Ret_DEV.ModelFamily == ModelFamily)
                             && (Par_Ret_DEV.ModelNumber == ModelNumberValue))
                     {
-                        CentraliCloud[i3] = new CentraliAssociateCloud();
-                        CentraliCloud[i3].IdCentrale = Par_Ret_DEV.Id;
-                        CentraliCloud[i3].Name = Par_Ret_DEV.Name;
-                        CentraliCloud[i3].ModelFamily = Par_Ret_DEV.ModelFamily;
-                        CentraliCloud[i3].ModelNumber = Par_Ret_DEV.ModelNumber;
-                        CentraliCloud[i3].FirmwareVersionMajor = Par_Ret_DEV.FirmwareVersionMajor;
-                        CentraliCloud[i3].FirmwareVersionMinor = Par_Ret_DEV.FirmwareVersionMinor;
-                        i3++;
+                        CentraliCloud[indiceCentrale] = new CentraliAssociateCloud();
+                        CentraliCloud[indiceCentrale].IdCentrale = Par_Ret_DEV.Id;
+                        CentraliCloud[indiceCentrale].Name = Par_Ret_DEV.Name;
+                        CentraliCloud[indiceCentrale].ModelFamily = Par_Ret_DEV.ModelFamily;
+                        CentraliCloud[indiceCentrale].ModelNumber = Par_Ret_DEV.ModelNumber;
+                        CentraliCloud[indiceCentrale].FirmwareVersionMajor = Par_Ret_DEV.FirmwareVersionMajor;
+                        CentraliCloud[indiceCentrale].FirmwareVersionMinor = Par_Ret_DEV.FirmwareVersionMinor;
+                        indiceCentrale++;
                     }
                     else if ((TipoCentrale == 6)
                             && (Par_Ret_DEV.ModelFamily == ModelFamilyX)
                             && (Par_Ret_DEV.ModelNumber == ModelNumberValue))
                     {
-                        CentraliCloud[i3] = new CentraliAssociateCloud();
-                        CentraliCloud[i3].IdCentrale = Par_Ret_DEV.Id;
-                        CentraliCloud[i3].Name = Par_Ret_DEV.Name;
-                        CentraliCloud[i3].ModelFamily = Par_Ret_DEV.ModelFamily;
-                        CentraliCloud[i3].ModelNumber = Par_Ret_DEV.ModelNumber;
-                        CentraliCloud[i3].FirmwareVersionMajor = Par_Ret_DEV.FirmwareVersionMajor;
-                        CentraliCloud[i3].FirmwareVersionMinor = Par_Ret_DEV.FirmwareVersionMinor;
-                        i3++;
+                        CentraliCloud[indiceCentrale] = new CentraliAssociateCloud();
+                        CentraliCloud[indiceCentrale].IdCentrale = Par_Ret_DEV.Id;
+                        CentraliCloud[indiceCentrale].Name = Par_Ret_DEV.Name;
+                        CentraliCloud[indiceCentrale].ModelFamily = Par_Ret_DEV.ModelFamily;
+                        CentraliCloud[indiceCentrale].ModelNumber = Par_Ret_DEV.ModelNumber;
+                        CentraliCloud[indiceCentrale].FirmwareVersionMajor = Par_Ret_DEV.FirmwareVersionMajor;
+                        CentraliCloud[indiceCentrale].FirmwareVersionMinor = Par_Ret_DEV.FirmwareVersionMinor;
+                        indiceCentrale++;
                     }
                 }
             }
@@ -1849,7 +1849,7 @@ namespace myLib
             }
             MyPar.ClientInfo = GetClientInfo();
             string ss = CompilaJSon_Req("GETDEVICES", MyPar);
-            int i2 = 0;
+            int numeroCentrali = 0;
             if (MyPers.Brand == 1)
             {
                 ModelFamily = "PR";
@@ -1867,26 +1867,26 @@ namespace myLib
                 for (int i = 0; i < pRet.Data.Length; i++)
                 {
                     if ((pRet.Data[i].ModelFamily == ModelFamily) || (pRet.Data[i].ModelFamily == ModelFamilyX))
-                        i2++;
+                        numeroCentrali++;
                 }
                 var orderbyresults = from Par_Ret_DEV in pRet.Data
                                      orderby Par_Ret_DEV.Name
                                      select Par_Ret_DEV;
 
-                CentraliCloud = new CentraliAssociateCloud[i2];
-                int i3 = 0;
+                CentraliCloud = new CentraliAssociateCloud[numeroCentrali];
+                int indiceCentrale = 0;
                 foreach (Par_Ret_DEV Par_Ret_DEV in orderbyresults)
                 {
                     if ((Par_Ret_DEV.ModelFamily == ModelFamily) || (Par_Ret_DEV.ModelFamily == ModelFamilyX))
                     {
-                        CentraliCloud[i3] = new CentraliAssociateCloud();
-                        CentraliCloud[i3].IdCentrale = Par_Ret_DEV.Id;
-                        CentraliCloud[i3].Name = Par_Ret_DEV.Name;
-                        CentraliCloud[i3].ModelFamily = Par_Ret_DEV.ModelFamily;
-                        CentraliCloud[i3].ModelNumber = Par_Ret_DEV.ModelNumber;
-                        CentraliCloud[i3].FirmwareVersionMajor = Par_Ret_DEV.FirmwareVersionMajor;
-                        CentraliCloud[i3].FirmwareVersionMinor = Par_Ret_DEV.FirmwareVersionMinor;
-                        i3++;
+                        CentraliCloud[indiceCentrale] = new CentraliAssociateCloud();
+                        CentraliCloud[indiceCentrale].IdCentrale = Par_Ret_DEV.Id;
+                        CentraliCloud[indiceCentrale].Name = Par_Ret_DEV.Name;
+                        CentraliCloud[indiceCentrale].ModelFamily = Par_Ret_DEV.ModelFamily;
+                        CentraliCloud[indiceCentrale].ModelNumber = Par_Ret_DEV.ModelNumber;
+                        CentraliCloud[indiceCentrale].FirmwareVersionMajor = Par_Ret_DEV.FirmwareVersionMajor;
+                        CentraliCloud[indiceCentrale].FirmwareVersionMinor = Par_Ret_DEV.FirmwareVersionMinor;
+                        indiceCentrale++;
                     }
                 }
             }
