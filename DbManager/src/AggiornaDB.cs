@@ -1214,10 +1214,10 @@ namespace DbManager
                                                 // The column list comes from the structure read from
                                                 // StructDb.xml, not from the XML file, so a column
                                                 // missing in the file is filled by the catch below.
-                                                int num = CercaIndiceTabella(nometabella);
-                                                for (int j = 0; j < mystruct.tabelle[num].campicount; j++)
+                                                int indiceTabella = CercaIndiceTabella(nometabella);
+                                                for (int j = 0; j < mystruct.tabelle[indiceTabella].campicount; j++)
                                                 {
-                                                    string nomecampo = mystruct.tabelle[num].campi[j].nome;
+                                                    string nomecampo = mystruct.tabelle[indiceTabella].campi[j].nome;
                                                     // The string comparison is case-sensitive, so the
                                                     // serial column is only replaced when its name in
                                                     // the structure matches the upper-case literal.
@@ -1232,7 +1232,7 @@ namespace DbManager
                                                             // When a column is missing in the file row,
                                                             // TIMESTAMP columns get 1 January 2000 and all other
                                                             // types get 0.
-                                                            if (mystruct.tabelle[num].campi[j].tipo == "TIMESTAMP")
+                                                            if (mystruct.tabelle[indiceTabella].campi[j].tipo == "TIMESTAMP")
                                                                 newRow[nomecampo] = Convert.ToDateTime("01/01/2000");
                                                             else
                                                                 newRow[nomecampo] = 0;

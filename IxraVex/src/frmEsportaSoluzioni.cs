@@ -434,17 +434,17 @@ namespace IxraVex
                                     }
                                     if (curr == "TRIGGERS")
                                     {
-                                        myLib.general.trigger[] array = mystruct.tabelle[idxtabelle].triggers;
-                                        int num2;
+                                        myLib.general.trigger[] triggers = mystruct.tabelle[idxtabelle].triggers;
+                                        int indiceTrigger;
                                         if (idxtr != -1)
                                         {
-                                            num2 = idxtr;
+                                            indiceTrigger = idxtr;
                                         }
                                         else
                                         {
-                                            num2 = ++idxtr;
+                                            indiceTrigger = ++idxtr;
                                         }
-                                        array[num2].nome = reader.Value.ToString();
+                                        triggers[indiceTrigger].nome = reader.Value.ToString();
                                     }
                                     continue;
 
@@ -515,10 +515,10 @@ namespace IxraVex
                                 case "SOURCE":
                                     {
                                         reader.Read();
-                                        myLib.general.trigger[] array = mystruct.tabelle[idxtabelle].triggers;
-                                        int num = ((idxtr != -1) ?
+                                        myLib.general.trigger[] triggers = mystruct.tabelle[idxtabelle].triggers;
+                                        int indiceTrigger = ((idxtr != -1) ?
                                             idxtr : (++idxtr));
-                                        array[num].source = reader.Value.ToString();
+                                        triggers[indiceTrigger].source = reader.Value.ToString();
                                         continue;
                                     }
                                 case "LUNGHEZZA":

@@ -1026,7 +1026,7 @@ namespace IxraVex
             FirebirdSql.Data.FirebirdClient.FbTransaction myTran = null;
             FirebirdSql.Data.FirebirdClient.FbCommand dbCommand = null;
             FirebirdSql.Data.FirebirdClient.FbConnection miaConn = new FirebirdSql.Data.FirebirdClient.FbConnection();
-            int num = 0;
+            int numeroSelezionati = 0;
             int warning = 0;
             int seriale = 0;
             string imp_codice = "";
@@ -1035,13 +1035,13 @@ namespace IxraVex
 
             ugClienti.UpdateData();
 
-            num = myLib.general.VerificaNumChecked(ugClienti, "sel");
-            if (num > 0)
+            numeroSelezionati = myLib.general.VerificaNumChecked(ugClienti, "sel");
+            if (numeroSelezionati > 0)
             {
                 toolStripProgressBar1.Minimum = 0;
                 // The maximum is one above the number of selected rows because the value starts at
                 // 1. With 3 rows selected it runs from 1 to 4.
-                toolStripProgressBar1.Maximum = num + 1;
+                toolStripProgressBar1.Maximum = numeroSelezionati + 1;
                 toolStripProgressBar1.Value = 1;
                 toolStripProgressBar1.Visible = true;
 
