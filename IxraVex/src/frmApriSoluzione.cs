@@ -174,7 +174,7 @@ namespace IxraVex
             byte ConteggioCategorie = 0;
             // Without the Communication authorisation and the intrusione setting there are no
             // categories at all, and the list then shows no groups and no rows.
-            if (myLib.general.IsAuth(((globaldef.globaldatatype)DatiGlobali).Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication) && (_personalSettings.intrusione == true))
+            if (myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication) && (_personalSettings.intrusione == true))
             {
                 ConteggioCategorie = (byte)(ConteggioCategorie + 1);
             }
@@ -183,11 +183,11 @@ namespace IxraVex
             byte ConteggioCategoria1 = 0;
             //categoria 1
             ConteggioCategoriaAntincendio = 0;
-            if (myLib.general.IsAuth(((globaldef.globaldatatype)DatiGlobali).Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication))
+            if (myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication))
             {
                 if (_personalSettings.intrusione == true)
                 {
-                    if (myLib.general.IsAuth(((globaldef.globaldatatype)DatiGlobali).Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication))
+                    if (myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication))
                     {
                         if (_personalSettings.nomecentrale1 != "")
                         {
@@ -207,7 +207,7 @@ namespace IxraVex
             }
             ConteggioCategoriaAntincendio = 0;
 
-            if (myLib.general.IsAuth(((globaldef.globaldatatype)DatiGlobali).Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication))
+            if (myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication))
             {
                 byte ConteggioTipoCentrali = 0;
                 if (_personalSettings.intrusione == true)
@@ -216,7 +216,7 @@ namespace IxraVex
                     // The single type entry is keyed "5". It also carries the two TipoCentrale 6
                     // models at indices 4 and 5, so both panel types share one group and one
                     // lookup.
-                    if (myLib.general.IsAuth(((globaldef.globaldatatype)DatiGlobali).Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication) && (_personalSettings.nomecentrale1 != "") && (_personalSettings.intrusione == true))
+                    if (myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication) && (_personalSettings.nomecentrale1 != "") && (_personalSettings.intrusione == true))
                     {
                         MyCategorie[ConteggioCategoriaAntincendio].MyListCentrali[ConteggioTipoCentrali].Tipo = "5";
                         MyCategorie[ConteggioCategoriaAntincendio].MyListCentrali[ConteggioTipoCentrali].Descrizione = _personalSettings.nomecentrale1;
@@ -280,7 +280,7 @@ namespace IxraVex
                 // Both strings are reset on every load.
                 sTipoCentraliCat0 = "";
                 sTipoCentraliCat1 = "";
-                if (myLib.general.IsAuth(((globaldef.globaldatatype)DatiGlobali).Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication))
+                if (myLib.general.IsAuth(DatiGlobali.Gruppo.Autorizzazioni, (byte)globaldef.Authentication.Communication))
                 {
                     sTipoCentraliCat1 = sTipoCentraliCat1 + "5";
                 }

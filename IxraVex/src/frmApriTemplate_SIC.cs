@@ -688,10 +688,10 @@ namespace IxraVex
 
             // Every tile starts on its even (normal) image. GestioneHover switches to the odd one,
             // and GestioneLeave(100) restores the even one.
-            btnTemplate1.BackgroundImage = (Image) MyImgList.Images[0];
-            btnTemplate2.BackgroundImage = (Image) MyImgList.Images[2];
-            btnTemplate3.BackgroundImage = (Image) MyImgList.Images[4];
-            btnTemplate4.BackgroundImage = (Image) MyImgList.Images[6];
+            btnTemplate1.BackgroundImage = MyImgList.Images[0];
+            btnTemplate2.BackgroundImage = MyImgList.Images[2];
+            btnTemplate3.BackgroundImage = MyImgList.Images[4];
+            btnTemplate4.BackgroundImage = MyImgList.Images[6];
 
             pnlTemplate1.Appearance.BackColor = Color.White;
             pnlTemplate2.Appearance.BackColor = Color.White;
@@ -726,22 +726,22 @@ namespace IxraVex
             switch (bTemplate)
             {
                 case 0:
-                    btnTemplate1.BackgroundImage = (Image)MyImgList.Images[1];
+                    btnTemplate1.BackgroundImage = MyImgList.Images[1];
                     btnTemplate1.FlatAppearance.BorderColor = Color.White;
                     lbl1Template1.ForeColor = Color.FromArgb(247, 143, 30);
                     break;
                 case 1:
-                    btnTemplate2.BackgroundImage = (Image)MyImgList.Images[3];
+                    btnTemplate2.BackgroundImage = MyImgList.Images[3];
                     btnTemplate2.FlatAppearance.BorderColor = Color.White;
                     lbl1Template2.ForeColor = Color.FromArgb(247, 143, 30);
                     break;
                 case 2:
-                    btnTemplate3.BackgroundImage = (Image)MyImgList.Images[5];
+                    btnTemplate3.BackgroundImage = MyImgList.Images[5];
                     btnTemplate3.FlatAppearance.BorderColor = Color.White;
                     lbl1Template3.ForeColor = Color.FromArgb(247, 143, 30);
                     break;
                 case 3:
-                    btnTemplate4.BackgroundImage = (Image)MyImgList.Images[7];
+                    btnTemplate4.BackgroundImage = MyImgList.Images[7];
                     btnTemplate4.FlatAppearance.BorderColor = Color.White;
                     lbl1Template4.ForeColor = Color.FromArgb(247, 143, 30);
                     break;
@@ -753,22 +753,22 @@ namespace IxraVex
             switch (bTemplate)
             {
                 case 0:
-                    btnTemplate1.BackgroundImage = (Image)MyImgList.Images[0];
+                    btnTemplate1.BackgroundImage = MyImgList.Images[0];
                     btnTemplate1.FlatAppearance.BorderColor = Color.FromArgb(81, 88, 105);
                     lbl1Template1.ForeColor = Color.White;
                     break;
                 case 1:
-                    btnTemplate1.BackgroundImage = (Image)MyImgList.Images[2];
+                    btnTemplate1.BackgroundImage = MyImgList.Images[2];
                     btnTemplate2.FlatAppearance.BorderColor = Color.FromArgb(81, 88, 105);
                     lbl1Template2.ForeColor = Color.White;
                     break;
                 case 2:
-                    btnTemplate1.BackgroundImage = (Image)MyImgList.Images[4];
+                    btnTemplate1.BackgroundImage = MyImgList.Images[4];
                     btnTemplate3.FlatAppearance.BorderColor = Color.FromArgb(81, 88, 105);
                     lbl1Template3.ForeColor = Color.White;
                     break;
                 case 3:
-                    btnTemplate1.BackgroundImage = (Image)MyImgList.Images[4];
+                    btnTemplate1.BackgroundImage = MyImgList.Images[4];
                     btnTemplate3.FlatAppearance.BorderColor = Color.FromArgb(81, 88, 105);
                     lbl1Template3.ForeColor = Color.White;
                     break;
@@ -776,16 +776,16 @@ namespace IxraVex
                 // highlighting its own tile, so only one tile is shown highlighted at a time.
                 case 100:
                     btnTemplate1.FlatAppearance.BorderColor = Color.FromArgb(81, 88, 105);
-                    btnTemplate1.BackgroundImage = (Image)MyImgList.Images[0];
+                    btnTemplate1.BackgroundImage = MyImgList.Images[0];
                     lbl1Template1.ForeColor = Color.White;
                     btnTemplate2.FlatAppearance.BorderColor = Color.FromArgb(81, 88, 105);
-                    btnTemplate2.BackgroundImage = (Image)MyImgList.Images[2];
+                    btnTemplate2.BackgroundImage = MyImgList.Images[2];
                     lbl1Template2.ForeColor = Color.White;
                     btnTemplate3.FlatAppearance.BorderColor = Color.FromArgb(81, 88, 105);
-                    btnTemplate3.BackgroundImage = (Image)MyImgList.Images[4];
+                    btnTemplate3.BackgroundImage = MyImgList.Images[4];
                     lbl1Template3.ForeColor = Color.White;
                     btnTemplate4.FlatAppearance.BorderColor = Color.FromArgb(81, 88, 105);
-                    btnTemplate4.BackgroundImage = (Image)MyImgList.Images[6];
+                    btnTemplate4.BackgroundImage = MyImgList.Images[6];
                     lbl1Template4.ForeColor = Color.White;
                     break;
             }

@@ -82,7 +82,7 @@ namespace IxraVex
             toolStripProgressBar1.Minimum = 0;
             // 5000 / 10 = 500, which must stay in step with the step count in
             // bwProgressBar_DoWork.
-            toolStripProgressBar1.Maximum = (int)iTime / 10;
+            toolStripProgressBar1.Maximum = iTime / 10;
         }
 
         private void ImpostaLingua()

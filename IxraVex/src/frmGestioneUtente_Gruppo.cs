@@ -1125,7 +1125,7 @@ namespace IxraVex
                                     {
                                         //aggiungere il gruppo alla box a fianco e chiudere la pagina del gruppo
                                         LeggiListagruppi();
-                                        cbgruppo.SelectedValue = (int)(seriale + 1);
+                                        cbgruppo.SelectedValue = seriale + 1;
                                         this.Width = pnlutente.Width;
                                         pnlgruppo.Visible = false;
                                         pnlutente.Visible = true;

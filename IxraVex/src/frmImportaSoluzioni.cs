@@ -1336,7 +1336,7 @@ namespace IxraVex
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 // XmlDs keeps the whole loaded file. ImportaClienti later reads the selected
                 // customers and their tables from it by serial.
-                XmlDs = (DataSet)myLib.general.LoadCustomersFromXml(openFileDialog1.FileName, 0, ref list);
+                XmlDs = myLib.general.LoadCustomersFromXml(openFileDialog1.FileName, 0, ref list);
                 if (tcLocale_Cloud.SelectedTab == tcLocale_Cloud.TabPages["tpSmartLiving"])
                     ScriviClientiSmartLiving(list);
                 else
@@ -1389,7 +1389,7 @@ namespace IxraVex
                 if (myLib.general.ApriChiudiConnessione(ref miaConn, "sysdba", "masterkey", NomeData, true))
                 {
                     System.Collections.ArrayList list = new System.Collections.ArrayList();
-                    DataSet XmlDs = (DataSet)myLib.general.LoadCustomersFromXml(PathDireZip + "\\SOL.xml", 0, ref list);
+                    DataSet XmlDs = myLib.general.LoadCustomersFromXml(PathDireZip + "\\SOL.xml", 0, ref list);
                     // The import runs only when the file has no LINE_CENTRALE table but does have
                     // LIVING_SMARTLAN_KNX. Otherwise a message is shown and nothing is written.
                     if (VerificaSeSoluzione_PR(XmlDs))
@@ -1725,7 +1725,7 @@ namespace IxraVex
 
             // The tab Tag selects the action: "0" for local files, "1" for the cloud. A tab
             // without a Tag converts to 0.
-            switch (Convert.ToByte(((TabPage)this.tcLocale_Cloud.SelectedTab).Tag))
+            switch (Convert.ToByte(this.tcLocale_Cloud.SelectedTab.Tag))
             {
                 case 0:
                     ImportaClienti();

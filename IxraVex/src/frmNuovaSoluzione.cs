@@ -122,7 +122,7 @@ namespace IxraVex
 
             if (personalsettings.nomecentrale1_mod1 != "")
             {
-                MyCategorie[0].MyListCentrali[0].ListaCentrali[0].TipoCentrale = (int)GlobalData.Centrale5;
+                MyCategorie[0].MyListCentrali[0].ListaCentrali[0].TipoCentrale = GlobalData.Centrale5;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[0].Modello = 0;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[0].Firmware = 0;
                 MyVersion = personalsettings.nomecentrale1 + " " + personalsettings.nomecentrale1_mod1;
@@ -133,7 +133,7 @@ namespace IxraVex
 
             if (personalsettings.nomecentrale1_mod2 != "")
             {
-                MyCategorie[0].MyListCentrali[0].ListaCentrali[1].TipoCentrale = (int)GlobalData.Centrale5;
+                MyCategorie[0].MyListCentrali[0].ListaCentrali[1].TipoCentrale = GlobalData.Centrale5;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[1].Modello = 1;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[1].Firmware = 0;
                 MyVersion = personalsettings.nomecentrale1 + " " + personalsettings.nomecentrale1_mod2;
@@ -143,7 +143,7 @@ namespace IxraVex
             }
             if (personalsettings.nomecentrale1_mod3 != "")
             {
-                MyCategorie[0].MyListCentrali[0].ListaCentrali[2].TipoCentrale = (int)GlobalData.Centrale5;
+                MyCategorie[0].MyListCentrali[0].ListaCentrali[2].TipoCentrale = GlobalData.Centrale5;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[2].Modello = 2;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[2].Firmware = 0;
                 MyVersion = personalsettings.nomecentrale1 + " " + personalsettings.nomecentrale1_mod3;
@@ -153,7 +153,7 @@ namespace IxraVex
             }
             if (personalsettings.nomecentrale1_mod4 != "")
             {
-                MyCategorie[0].MyListCentrali[0].ListaCentrali[3].TipoCentrale = (int)GlobalData.Centrale5;
+                MyCategorie[0].MyListCentrali[0].ListaCentrali[3].TipoCentrale = GlobalData.Centrale5;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[3].Modello = 3;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[3].Firmware = 0;
                 MyVersion = personalsettings.nomecentrale1 + " " + personalsettings.nomecentrale1_mod4;
@@ -165,7 +165,7 @@ namespace IxraVex
             // matches the remapping in DescriviModello and btnModello_Click.
             if (personalsettings.nomecentrale2_mod1 != "")
             {
-                MyCategorie[0].MyListCentrali[0].ListaCentrali[4].TipoCentrale = (int)GlobalData.Centrale6;
+                MyCategorie[0].MyListCentrali[0].ListaCentrali[4].TipoCentrale = GlobalData.Centrale6;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[4].Modello = 0;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[4].Firmware = 0;
                 MyVersion = personalsettings.nomecentrale2 + " " + personalsettings.nomecentrale2_mod1;
@@ -175,7 +175,7 @@ namespace IxraVex
             }
             if (personalsettings.nomecentrale2_mod2 != "")
             {
-                MyCategorie[0].MyListCentrali[0].ListaCentrali[5].TipoCentrale = (int)GlobalData.Centrale6;
+                MyCategorie[0].MyListCentrali[0].ListaCentrali[5].TipoCentrale = GlobalData.Centrale6;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[5].Modello = 1;
                 MyCategorie[0].MyListCentrali[0].ListaCentrali[5].Firmware = 0;
                 MyVersion = personalsettings.nomecentrale2 + " " + personalsettings.nomecentrale2_mod2;
