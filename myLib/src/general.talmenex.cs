@@ -47,10 +47,10 @@ namespace myLib
 
 			public tabella()
 			{
-				campi = new campo[250];
-				pr_keys = new pr_key[250];
-				triggers = new trigger[250];
-				indici = new indice[250];
+				campi = new campo[MAX_DATA];
+				pr_keys = new pr_key[MAX_DATA];
+				triggers = new trigger[MAX_DATA];
+				indici = new indice[MAX_DATA];
 			}
 		}
 
@@ -62,7 +62,7 @@ namespace myLib
 
 			public listpro()
 			{
-				procs = new procedure[250];
+				procs = new procedure[MAX_DATA];
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace myLib
 
 			public listgen()
 			{
-				gens = new generator[250];
+				gens = new generator[MAX_DATA];
 			}
 		}
 
@@ -86,8 +86,8 @@ namespace myLib
 
 			public struct_db()
 			{
-				tabelle = new tabella[250];
-				for (int i = 0; i < 250; i++)
+				tabelle = new tabella[MAX_DATA];
+				for (int i = 0; i < MAX_DATA; i++)
 				{
 					tabelle[i] = new tabella();
 				}
@@ -747,7 +747,7 @@ namespace myLib
 			fbTrans = fbConn.BeginTransaction();
 			FbCommand selectCommand = new FbCommand("SELECT * FROM STRUTTURA WHERE TIPOREC = @trec", fbConn, fbTrans);
 			FbDataAdapter fbDataAdapter = new FbDataAdapter(selectCommand);
-			fbDataAdapter.SelectCommand.Parameters.Add("@trec", (byte)0);
+			fbDataAdapter.SelectCommand.Parameters.Add("@trec", ST_TABELLE);
 			DataSet dataSet = new DataSet();
 			fbDataAdapter.Fill(dataSet, "STRUTTURA");
 			strtrans.count = 0;
@@ -761,7 +761,7 @@ namespace myLib
 			{
 				fbDataAdapter = new FbDataAdapter(new FbCommand("SELECT * FROM STRUTTURA WHERE TABELLA = @nometab AND TIPOREC = @trec", fbConn, fbTrans));
 				fbDataAdapter.SelectCommand.Parameters.Add("@nometab", strtrans.tabelle[j].nometab);
-				fbDataAdapter.SelectCommand.Parameters.Add("@trec", (byte)1);
+				fbDataAdapter.SelectCommand.Parameters.Add("@trec", ST_CAMPO);
 				dataSet = new DataSet();
 				fbDataAdapter.Fill(dataSet, "STRUTTURA");
 				if (dataSet.Tables["STRUTTURA"].Rows.Count > 0)
@@ -775,7 +775,7 @@ namespace myLib
 			{
 				fbDataAdapter = new FbDataAdapter(new FbCommand("SELECT * FROM STRUTTURA WHERE TABELLA = @nometab AND TIPOREC = @trec", fbConn, fbTrans));
 				fbDataAdapter.SelectCommand.Parameters.Add("@nometab", strtrans.tabelle[j].nometab);
-				fbDataAdapter.SelectCommand.Parameters.Add("@trec", (byte)2);
+				fbDataAdapter.SelectCommand.Parameters.Add("@trec", ST_TRIGGER);
 				dataSet = new DataSet();
 				fbDataAdapter.Fill(dataSet, "STRUTTURA");
 				if (dataSet.Tables["STRUTTURA"].Rows.Count > 0)
@@ -786,7 +786,7 @@ namespace myLib
 			fbDataAdapter.Dispose();
 			dataSet.Dispose();
 			fbDataAdapter = new FbDataAdapter(new FbCommand("SELECT * FROM STRUTTURA WHERE TIPOREC = @trec", fbConn, fbTrans));
-			fbDataAdapter.SelectCommand.Parameters.Add("@trec", (byte)4);
+			fbDataAdapter.SelectCommand.Parameters.Add("@trec", ST_PROCEDURE);
 			dataSet = new DataSet();
 			fbDataAdapter.Fill(dataSet, "STRUTTURA");
 			if (dataSet.Tables["STRUTTURA"].Rows.Count > 0)
@@ -797,7 +797,7 @@ namespace myLib
 			dataSet.Dispose();
 			FbCommand selectCommand2 = new FbCommand("SELECT * FROM STRUTTURA WHERE TIPOREC = @trec", fbConn, fbTrans);
 			fbDataAdapter = new FbDataAdapter(selectCommand2);
-			fbDataAdapter.SelectCommand.Parameters.Add("@trec", (byte)3);
+			fbDataAdapter.SelectCommand.Parameters.Add("@trec", ST_GENERATOR);
 			dataSet = new DataSet();
 			fbDataAdapter.Fill(dataSet, "STRUTTURA");
 			if (dataSet.Tables["STRUTTURA"].Rows.Count > 0)
@@ -1218,7 +1218,7 @@ namespace myLib
 						continue;
 					}
 					bool isChiavePrimaria = false;
-					for (int k = 0; k < 250; k++)
+					for (int k = 0; k < MAX_DATA; k++)
 					{
 						if (mystruct.tabelle[i].pr_keys[k].pk_name == dt.Rows[j].ItemArray[3].ToString())
 						{
