@@ -388,7 +388,7 @@ namespace myLib
                             if ((str != "") && (str.IndexOf(";", inizioCampo) > 0))
                             {
                                 stringastruct.indiceimmagine = "-1";
-                                for (campo = 0; campo <= 7; campo++)
+                                for (campo = 0; campo <= MAX_STRINGHE_STRUCT; campo++)
                                 {
                                     // Each field must end with ';'. For "Save;Saves
                                     // file;;00012;;;;;" the fields are Save, Saves file, empty,
@@ -479,7 +479,7 @@ namespace myLib
                         {
                             campo = 0;
                             inizioCampo = 0;
-                            while (campo <= 7)
+                            while (campo <= MAX_STRINGHE_STRUCT)
                             {
                                 fineCampo = str.IndexOf(";", inizioCampo);
                                 if (fineCampo > 0)
