@@ -3571,20 +3571,17 @@ namespace myLib
 			{
 				Regex regex = new Regex($"^VID_{vid}.PID_{pid}", RegexOptions.IgnoreCase);
 				RegistryKey subKey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Enum");
-				string[] subKeyNames = subKey.GetSubKeyNames();
-				foreach (string subkeyName in subKeyNames)
+				foreach (string subkeyName in subKey.GetSubKeyNames())
 				{
 					RegistryKey registryKey = subKey.OpenSubKey(subkeyName);
-					string[] subKeyNames2 = registryKey.GetSubKeyNames();
-					foreach (string nomeDispositivo in subKeyNames2)
+					foreach (string nomeDispositivo in registryKey.GetSubKeyNames())
 					{
 						if (!regex.Match(nomeDispositivo).Success)
 						{
 							continue;
 						}
 						RegistryKey registryKey2 = registryKey.OpenSubKey(nomeDispositivo);
-						string[] subKeyNames3 = registryKey2.GetSubKeyNames();
-						foreach (string name in subKeyNames3)
+						foreach (string name in registryKey2.GetSubKeyNames())
 						{
 							RegistryKey subKey2 = registryKey2.OpenSubKey(name).OpenSubKey("Device Parameters");
 							list.Add((string)subKey2.GetValue("PortName"));
@@ -3608,20 +3605,17 @@ namespace myLib
 			{
 				Regex regex = new Regex($"^VID_{vid}.PID_{pid}", RegexOptions.IgnoreCase);
 				RegistryKey subKey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Enum");
-				string[] subKeyNames = subKey.GetSubKeyNames();
-				foreach (string subkeyName in subKeyNames)
+				foreach (string subkeyName in subKey.GetSubKeyNames())
 				{
 					RegistryKey registryKey = subKey.OpenSubKey(subkeyName);
-					string[] subKeyNames2 = registryKey.GetSubKeyNames();
-					foreach (string nomeDispositivo in subKeyNames2)
+					foreach (string nomeDispositivo in registryKey.GetSubKeyNames())
 					{
 						if (!regex.Match(nomeDispositivo).Success)
 						{
 							continue;
 						}
 						RegistryKey registryKey2 = registryKey.OpenSubKey(nomeDispositivo);
-						string[] subKeyNames3 = registryKey2.GetSubKeyNames();
-						foreach (string name in subKeyNames3)
+						foreach (string name in registryKey2.GetSubKeyNames())
 						{
 							RegistryKey subKey2 = registryKey2.OpenSubKey(name).OpenSubKey("Device Parameters");
 							list.Add((string)subKey2.GetValue("PortName"));
@@ -3908,7 +3902,6 @@ namespace myLib
 			switch (Firmware.Substring(0, 3))
 			{
 			case "4.0":
-				_ = DefaultTemplate == "0";
 				result = "default6_4.FDB";
 				break;
 			case "5.0":
