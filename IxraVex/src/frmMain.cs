@@ -188,12 +188,12 @@ namespace IxraVex
         {
             string Out = "";
             string[] p1 = System.IO.Ports.SerialPort.GetPortNames();
-            List<string> p2 = myLib.general.ComPortNames_Prime_Std();
-            if (p2.Count > 0)
+            List<string> portePrime = myLib.general.ComPortNames_Prime_Std();
+            if (portePrime.Count > 0)
             {
                 foreach (string p in System.IO.Ports.SerialPort.GetPortNames())
                 {
-                    if (p2.Contains(p))
+                    if (portePrime.Contains(p))
                     {
                         Out = p;
                     }
@@ -209,12 +209,12 @@ namespace IxraVex
         {
             string Out = "";
             string[] p1 = System.IO.Ports.SerialPort.GetPortNames();
-            List<string> p2 = myLib.general.ComPortNames_Prime_X();
-            if (p2.Count > 0)
+            List<string> portePrime = myLib.general.ComPortNames_Prime_X();
+            if (portePrime.Count > 0)
             {
                 foreach (string p in System.IO.Ports.SerialPort.GetPortNames())
                 {
-                    if (p2.Contains(p))
+                    if (portePrime.Contains(p))
                     {
                         Out = p;
                     }
