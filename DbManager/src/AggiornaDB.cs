@@ -709,13 +709,13 @@ namespace DbManager
                             if (mystruct.tabelle[j].nometab != null)
                             {
                                 nomecampocod = "NUMEROSERIE";
-                                int indice1 = CercaIdxNomeCampo(mystruct.tabelle[j].nometab, "NUMEROSERIE");
-                                if (indice1 == -1)
+                                int indiceCampo = CercaIdxNomeCampo(mystruct.tabelle[j].nometab, "NUMEROSERIE");
+                                if (indiceCampo == -1)
                                 {
-                                    indice1 = CercaIdxNomeCampo(mystruct.tabelle[j].nometab, "SERIALE");
+                                    indiceCampo = CercaIdxNomeCampo(mystruct.tabelle[j].nometab, "SERIALE");
                                     nomecampocod = "SERIALE";
                                 }
-                                if (indice1 > -1)
+                                if (indiceCampo > -1)
                                 {
                                     try
                                     {
@@ -1136,13 +1136,13 @@ namespace DbManager
                                 if (mystruct.tabelle[j].nometab != null)
                                 {
                                     nomecampocod = "NUMEROSERIE";
-                                    int indice1 = CercaIdxNomeCampo(mystruct.tabelle[j].nometab, nomecampocod);
-                                    if (indice1 == -1)
+                                    int indiceCampo = CercaIdxNomeCampo(mystruct.tabelle[j].nometab, nomecampocod);
+                                    if (indiceCampo == -1)
                                     {
-                                        indice1 = CercaIdxNomeCampo(mystruct.tabelle[j].nometab, "SERIALE");
+                                        indiceCampo = CercaIdxNomeCampo(mystruct.tabelle[j].nometab, "SERIALE");
                                         nomecampocod = "SERIALE";
                                     }
-                                    if (indice1 > -1)
+                                    if (indiceCampo > -1)
                                         Eliminazione(value, mystruct.tabelle[j].nometab, ref myConn, nomecampocod);
                                 }
                             }
