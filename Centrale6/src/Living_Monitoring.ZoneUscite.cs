@@ -88,13 +88,13 @@ namespace Centrale6
 		private Image ImmagineStatoAttivazioneUscita(int Fisico, ref string SOnOff, ref byte OnOff)
 		{
 			Image result;
-			byte b = 0;
+			byte punt = 0;
 			// A negative Fisico is a fixed output, numbered from -1. Its state sits after the zone
 			// entries in ZoneRealTime: -1 maps to index MAX_NUM_ZONE, -2 to MAX_NUM_ZONE + 1.
 			if (Fisico < 0)
 			{
-				b = Convert.ToByte(Fisico * -1);
-				Fisico = Convert.ToInt32(general.MAX_NUM_ZONE + b - 1);
+				punt = Convert.ToByte(Fisico * -1);
+				Fisico = Convert.ToInt32(general.MAX_NUM_ZONE + punt - 1);
 				// An output counts as on whenever its analog value is above zero, whatever its
 				// size.
 				if (ZoneRealTime[Fisico].val_analogico > 0u)
@@ -132,13 +132,13 @@ namespace Centrale6
 		private Image ImmagineStatoZona(int Fisico)
 		{
 			Image result;
-			int num = 0;
-			num = Fisico;
-			// Indexes at or above MAX_NUM_ZONE are second zones. num is reduced by MAX_NUM_ZONE
+			int punt = 0;
+			punt = Fisico;
+			// Indexes at or above MAX_NUM_ZONE are second zones. punt is reduced by MAX_NUM_ZONE
 			// and only the tamper-memory lookup receives it, while the others get Fisico as is.
 			if (Fisico >= general.MAX_NUM_ZONE)
 			{
-				num = Convert.ToInt32(Fisico - general.MAX_NUM_ZONE);
+				punt = Convert.ToInt32(Fisico - general.MAX_NUM_ZONE);
 			}
 			switch (DeterminaStatoTerminale(Fisico))
 			{
@@ -151,7 +151,7 @@ namespace Centrale6
 				{
 					result = pbSensoreMEMALL.Image;
 				}
-				else if (DeterminaStatoMemoriaSabotaggioTerminale(num) == 1)
+				else if (DeterminaStatoMemoriaSabotaggioTerminale(punt) == 1)
 				{
 					result = pbSensoreMEMESAB.Image;
 				}
@@ -224,17 +224,17 @@ namespace Centrale6
 		private void RiempitabellaZone()
 		{
 			UltraGridRow ultraGridRow = null;
-			int num = -1;
-			int num2 = -1;
-			string text = "";
+			int currentActiveRowfirstRowIndex = -1;
+			int currentActiveRowIndex = -1;
+			string DescStatoEsclusione = "";
 			if (grdZone.ActiveRow != null)
 			{
-				num2 = grdZone.ActiveRow.Index;
+				currentActiveRowIndex = grdZone.ActiveRow.Index;
 			}
 			if (grdZone.ActiveRowScrollRegion.FirstRow != null)
 			{
 				ultraGridRow = grdZone.ActiveRowScrollRegion.FirstRow;
-				num = grdZone.ActiveRowScrollRegion.FirstRow.Index;
+				currentActiveRowfirstRowIndex = grdZone.ActiveRowScrollRegion.FirstRow.Index;
 			}
 			ultraDataZone.Rows.Clear();
 			for (int i = 0; i < general.MAX_NUM_TERMINALI; i++)
@@ -249,13 +249,13 @@ namespace Centrale6
 						{
 							// The last column holds text for the bypass state, taken from the
 							// string table.
-							text = StringheFunct.CercaStringa(30041, _DatiGlobali.StringheGlobali, 103);
+							DescStatoEsclusione = StringheFunct.CercaStringa(30041, _DatiGlobali.StringheGlobali, 103);
 						}
 						else
 						{
-							text = StringheFunct.CercaStringa(30041, _DatiGlobali.StringheGlobali, 104);
+							DescStatoEsclusione = StringheFunct.CercaStringa(30041, _DatiGlobali.StringheGlobali, 104);
 						}
-						ultraDataZone.Rows.Add(new object[] { i, _ram.Descrizioni.logici[i].descrizione, ImmagineStatoZona(i), ImmagineStatoEsclusione(i), ImmagineStatoTest(i), text });
+						ultraDataZone.Rows.Add(new object[] { i, _ram.Descrizioni.logici[i].descrizione, ImmagineStatoZona(i), ImmagineStatoEsclusione(i), ImmagineStatoTest(i), DescStatoEsclusione });
 					}
 				}
 				// Type 3 terminals also carry a second zone at i + MAX_NUM_TERMINALI_LOGICI, with
@@ -264,37 +264,37 @@ namespace Centrale6
 				{
 					if (DeterminaStatoEsclusioneTerminale(i + general.MAX_NUM_TERMINALI_LOGICI) == 0)
 					{
-						text = StringheFunct.CercaStringa(30041, _DatiGlobali.StringheGlobali, 103);
+						DescStatoEsclusione = StringheFunct.CercaStringa(30041, _DatiGlobali.StringheGlobali, 103);
 					}
 					else
 					{
-						text = StringheFunct.CercaStringa(30041, _DatiGlobali.StringheGlobali, 104);
+						DescStatoEsclusione = StringheFunct.CercaStringa(30041, _DatiGlobali.StringheGlobali, 104);
 					}
 					// When terminal i has a tamper memory and the second zone's state is 1, the
 					// row shows the tamper-memory icon directly instead of the computed one.
 					if (DeterminaStatoMemoriaSabotaggioTerminale(i) != 1)
 					{
-						ultraDataZone.Rows.Add(new object[] { i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione, ImmagineStatoZona(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoEsclusione(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(i + general.MAX_NUM_TERMINALI_LOGICI), text });
+						ultraDataZone.Rows.Add(new object[] { i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione, ImmagineStatoZona(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoEsclusione(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(i + general.MAX_NUM_TERMINALI_LOGICI), DescStatoEsclusione });
 					}
 					else if (DeterminaStatoTerminale(Convert.ToInt32(i + general.MAX_NUM_TERMINALI_LOGICI)) == 1)
 					{
-						ultraDataZone.Rows.Add(new object[] { i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione, pbSensoreMEMESAB.Image, ImmagineStatoEsclusione(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(i + general.MAX_NUM_TERMINALI_LOGICI), text });
+						ultraDataZone.Rows.Add(new object[] { i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione, pbSensoreMEMESAB.Image, ImmagineStatoEsclusione(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(i + general.MAX_NUM_TERMINALI_LOGICI), DescStatoEsclusione });
 					}
 					else
 					{
-						ultraDataZone.Rows.Add(new object[] { i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione, ImmagineStatoZona(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoEsclusione(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(i + general.MAX_NUM_TERMINALI_LOGICI), text });
+						ultraDataZone.Rows.Add(new object[] { i + general.MAX_NUM_TERMINALI_LOGICI, _ram.Descrizioni.logici[i + general.MAX_NUM_TERMINALI_LOGICI].descrizione, ImmagineStatoZona(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoEsclusione(i + general.MAX_NUM_TERMINALI_LOGICI), ImmagineStatoTest(i + general.MAX_NUM_TERMINALI_LOGICI), DescStatoEsclusione });
 					}
 				}
 			}
 			// Restore only when the saved index is still within the rebuilt rows, because the
 			// number of rows can change between refreshes.
-			if (num2 != -1 && grdZone.Rows.Count > num2)
+			if (currentActiveRowIndex != -1 && grdZone.Rows.Count > currentActiveRowIndex)
 			{
-				grdZone.ActiveRow = grdZone.Rows[num2];
+				grdZone.ActiveRow = grdZone.Rows[currentActiveRowIndex];
 			}
-			if (ultraGridRow != null && grdZone.Rows.Count > num)
+			if (ultraGridRow != null && grdZone.Rows.Count > currentActiveRowfirstRowIndex)
 			{
-				grdZone.ActiveRowScrollRegion.FirstRow = grdZone.Rows[num];
+				grdZone.ActiveRowScrollRegion.FirstRow = grdZone.Rows[currentActiveRowfirstRowIndex];
 			}
 		}
 
@@ -308,16 +308,16 @@ namespace Centrale6
 			string SOnOff = "";
 			byte OnOff = 0;
 			UltraGridRow ultraGridRow = null;
-			int num = -1;
-			int num2 = -1;
+			int currentActiveRowfirstRowIndex = -1;
+			int currentActiveRowIndex = -1;
 			if (grdUscite.ActiveRow != null)
 			{
-				num2 = grdUscite.ActiveRow.Index;
+				currentActiveRowIndex = grdUscite.ActiveRow.Index;
 			}
 			if (grdUscite.ActiveRowScrollRegion.FirstRow != null)
 			{
 				ultraGridRow = grdUscite.ActiveRowScrollRegion.FirstRow;
-				num = grdUscite.ActiveRowScrollRegion.FirstRow.Index;
+				currentActiveRowfirstRowIndex = grdUscite.ActiveRowScrollRegion.FirstRow.Index;
 			}
 			ultraDataUscite.Rows.Clear();
 			for (int i = 0; i < general.MAX_NUM_USCITE_FISSE; i++)
@@ -335,13 +335,13 @@ namespace Centrale6
 					ultraDataUscite.Rows.Add(new object[] { j, _ram.Descrizioni.logici[j].descrizione, image, SOnOff, OnOff });
 				}
 			}
-			if (num2 != -1 && grdUscite.Rows.Count > 0)
+			if (currentActiveRowIndex != -1 && grdUscite.Rows.Count > 0)
 			{
-				grdUscite.ActiveRow = grdUscite.Rows[num2];
+				grdUscite.ActiveRow = grdUscite.Rows[currentActiveRowIndex];
 			}
 			if (ultraGridRow != null)
 			{
-				grdUscite.ActiveRowScrollRegion.FirstRow = grdUscite.Rows[num];
+				grdUscite.ActiveRowScrollRegion.FirstRow = grdUscite.Rows[currentActiveRowfirstRowIndex];
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace Centrale6
 		/// </summary>
 		private byte DeterminaStatoTerminale(int punt, ref string DescStato)
 		{
-			byte b = 1;
+			byte Stato = 1;
 			// Index MAX_NUM_ZONE + k addresses zone[1] of terminal k. Lower indexes address
 			// zone[0].
 			if (punt >= general.MAX_NUM_ZONE)
@@ -416,7 +416,7 @@ namespace Centrale6
 				{
 					ZoneRealTime[punt - general.MAX_NUM_ZONE].zone[1].stato = 1;
 				}
-				b = ZoneRealTime[punt - general.MAX_NUM_ZONE].zone[1].stato;
+				Stato = ZoneRealTime[punt - general.MAX_NUM_ZONE].zone[1].stato;
 			}
 			else
 			{
@@ -436,10 +436,10 @@ namespace Centrale6
 				{
 					ZoneRealTime[punt].zone[0].stato = 1;
 				}
-				b = ZoneRealTime[punt].zone[0].stato;
+				Stato = ZoneRealTime[punt].zone[0].stato;
 			}
 			// A state outside 0..3 leaves DescStato unchanged.
-			switch (b)
+			switch (Stato)
 			{
 			case 0:
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 132);
@@ -454,7 +454,7 @@ namespace Centrale6
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 135);
 				break;
 			}
-			return b;
+			return Stato;
 		}
 
 		private byte DeterminaStatoTerminale(int punt)
@@ -473,16 +473,16 @@ namespace Centrale6
 
 		private byte DeterminaStatoEsclusioneTerminale(int punt, ref string DescStato)
 		{
-			byte b = 1;
+			byte Stato = 1;
 			if (punt >= general.MAX_NUM_ZONE)
 			{
-				b = ZoneRealTime[punt - general.MAX_NUM_ZONE].zone[1].zone_answ_flags.esclusa;
+				Stato = ZoneRealTime[punt - general.MAX_NUM_ZONE].zone[1].zone_answ_flags.esclusa;
 			}
 			else
 			{
-				b = ZoneRealTime[punt].zone[0].zone_answ_flags.esclusa;
+				Stato = ZoneRealTime[punt].zone[0].zone_answ_flags.esclusa;
 			}
-			switch (b)
+			switch (Stato)
 			{
 			case 0:
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 136);
@@ -491,7 +491,7 @@ namespace Centrale6
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 137);
 				break;
 			}
-			return b;
+			return Stato;
 		}
 
 		private byte DeterminaStatoEsclusioneTerminale(int punt)
@@ -510,16 +510,16 @@ namespace Centrale6
 
 		private byte DeterminaStatoTestTerminale(int punt, ref string DescStato)
 		{
-			byte b = 1;
+			byte Stato = 1;
 			if (punt >= general.MAX_NUM_ZONE)
 			{
-				b = ZoneRealTime[punt - general.MAX_NUM_ZONE].zone[1].zone_answ_flags.test;
+				Stato = ZoneRealTime[punt - general.MAX_NUM_ZONE].zone[1].zone_answ_flags.test;
 			}
 			else
 			{
-				b = ZoneRealTime[punt].zone[0].zone_answ_flags.test;
+				Stato = ZoneRealTime[punt].zone[0].zone_answ_flags.test;
 			}
-			switch (b)
+			switch (Stato)
 			{
 			case 0:
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 139);
@@ -528,7 +528,7 @@ namespace Centrale6
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 138);
 				break;
 			}
-			return b;
+			return Stato;
 		}
 
 		private byte DeterminaStatoTestTerminale(int punt)
@@ -547,16 +547,16 @@ namespace Centrale6
 
 		private byte DeterminaStatoMemoriaAllarmeTerminale(int punt, ref string DescStato)
 		{
-			byte b = 1;
+			byte Stato = 1;
 			if (punt >= general.MAX_NUM_ZONE)
 			{
-				b = ZoneRealTime[punt - general.MAX_NUM_ZONE].zone[1].zone_answ_flags.mem_allarme;
+				Stato = ZoneRealTime[punt - general.MAX_NUM_ZONE].zone[1].zone_answ_flags.mem_allarme;
 			}
 			else
 			{
-				b = ZoneRealTime[punt].zone[0].zone_answ_flags.mem_allarme;
+				Stato = ZoneRealTime[punt].zone[0].zone_answ_flags.mem_allarme;
 			}
-			switch (b)
+			switch (Stato)
 			{
 			case 0:
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 141);
@@ -565,7 +565,7 @@ namespace Centrale6
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 140);
 				break;
 			}
-			return b;
+			return Stato;
 		}
 
 		private byte DeterminaStatoMemoriaAllarmeTerminale(int punt)
@@ -584,16 +584,16 @@ namespace Centrale6
 
 		private byte DeterminaStatoMemoriaSabotaggioTerminale(int TerminaleFisico, ref string DescStato)
 		{
-			byte b = 1;
+			byte Stato = 1;
 			if (TerminaleFisico >= general.MAX_NUM_ZONE)
 			{
-				b = ZoneRealTime[TerminaleFisico - general.MAX_NUM_ZONE].zone[1].zone_answ_flags.mem_sabotaggio;
+				Stato = ZoneRealTime[TerminaleFisico - general.MAX_NUM_ZONE].zone[1].zone_answ_flags.mem_sabotaggio;
 			}
 			else
 			{
-				b = ZoneRealTime[TerminaleFisico].zone[0].zone_answ_flags.mem_sabotaggio;
+				Stato = ZoneRealTime[TerminaleFisico].zone[0].zone_answ_flags.mem_sabotaggio;
 			}
-			switch (b)
+			switch (Stato)
 			{
 			case 0:
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 143);
@@ -602,7 +602,7 @@ namespace Centrale6
 				DescStato = StringheFunct.CercaStringa(9373, _DatiGlobali.StringheGlobali, 142);
 				break;
 			}
-			return b;
+			return Stato;
 		}
 
 		/// <summary>
@@ -650,7 +650,7 @@ namespace Centrale6
 				timer1.Enabled = false;
 				return false;
 			}
-			byte num = myComm.TimerRealTime(ref TimerRealTime);
+			byte result = myComm.TimerRealTime(ref TimerRealTime);
 			if (PredTimerRealTime.TRTimer == null)
 			{
 				PredTimerRealTime.TRTimer = new byte[TimerRealTime.TRTimer.Length];
@@ -659,7 +659,7 @@ namespace Centrale6
 			{
 				PredTimerRealTime.ENTimer = new byte[TimerRealTime.ENTimer.Length];
 			}
-			if (num == 0)
+			if (result == 0)
 			{
 				return true;
 			}
@@ -688,10 +688,10 @@ namespace Centrale6
 					label.Visible = true;
 					// Each byte packs eight timers. For example, timer index 10 is bit 2 of byte
 					// 1.
-					int num = b / 8;
-					int num2 = b % 8;
+					int whichByte = b / 8;
+					int whichBit = b % 8;
 					// Image 0 means enabled and image 1 means disabled.
-					if (myLib.general.IsBitSet(TimerRealTime.ENTimer[num], Convert.ToByte(num2)))
+					if (myLib.general.IsBitSet(TimerRealTime.ENTimer[whichByte], Convert.ToByte(whichBit)))
 					{
 						pictureBox.BackgroundImage = imageListTimers.Images[0];
 					}
@@ -701,11 +701,11 @@ namespace Centrale6
 					}
 					// Enabled and running overrides this with image 2. The running bit counts only
 					// while the timer is enabled.
-					if (myLib.general.IsBitSet(TimerRealTime.ENTimer[num], Convert.ToByte(num2)) && myLib.general.IsBitSet(TimerRealTime.TRTimer[num], Convert.ToByte(num2)))
+					if (myLib.general.IsBitSet(TimerRealTime.ENTimer[whichByte], Convert.ToByte(whichBit)) && myLib.general.IsBitSet(TimerRealTime.TRTimer[whichByte], Convert.ToByte(whichBit)))
 					{
 						pictureBox.BackgroundImage = imageListTimers.Images[2];
 					}
-					else if (myLib.general.IsBitSet(TimerRealTime.ENTimer[num], Convert.ToByte(num2)))
+					else if (myLib.general.IsBitSet(TimerRealTime.ENTimer[whichByte], Convert.ToByte(whichBit)))
 					{
 						pictureBox.BackgroundImage = imageListTimers.Images[0];
 					}
