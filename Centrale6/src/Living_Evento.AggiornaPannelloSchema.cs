@@ -692,8 +692,8 @@ namespace Centrale6
 			new frmEventoProgrammabile(ref this._ram, ref this._DatiGlobali, ref this._Cliente, ref this._pb, this._myForm, this._EVENTO[0], this._Dettaglio[0], programmabile).ShowDialog();
 			// The label is rebuilt after the editor closes, because the editor may have changed
 			// the event's description; with an empty description the trailing part is left out.
-			string text = general.CodificaDescrizioneEventi(this._ram, this._Cliente, this._DatiGlobali, this._Dettaglio[0], this._EVENTO[0] - this._LB);
-			if (text.Trim() == "")
+			string descrizioneEvento = general.CodificaDescrizioneEventi(this._ram, this._Cliente, this._DatiGlobali, this._Dettaglio[0], this._EVENTO[0] - this._LB);
+			if (descrizioneEvento.Trim() == "")
 			{
 				// Event numbers are shown one-based.
 				this.lblNomeEvento.Text = (this._EVENTO[0] + 1).ToString() + " - " + this._CatEvento;
@@ -705,7 +705,7 @@ namespace Centrale6
 				" - ",
 				this._CatEvento,
 				" - ",
-				text
+				descrizioneEvento
 			});
 		}
 

@@ -480,11 +480,11 @@ namespace Centrale6
 			_sActiveRow = "";
 			DCampiModificati = new Dictionary<string, bool>();
 			mypers = new Personal.personalSettings();
-			// num and num2 receive the lower and upper bounds of an event group from
+			// lowerBound and upperBound receive the bounds of an event group from
 			// DeterminaLUBound and are reused across several calls.
-			short num = default(short);
-			short num2 = default(short);
-			string text = "";
+			short lowerBound = default(short);
+			short upperBound = default(short);
+			string catEvento = "";
 			InitializeComponent();
 			ApplicaSkin();
 			_Cliente = cliente;
@@ -525,22 +525,22 @@ namespace Centrale6
 				// is a byte, so an array longer than 255 entries never ends this loop.
 				for (byte b = 0; b < _EVENTO.Length; b++)
 				{
-					general.DeterminaLUBound(_Dettaglio[(int)b], ref num, ref num2);
+					general.DeterminaLUBound(_Dettaglio[(int)b], ref lowerBound, ref upperBound);
 					// Worked example: a group whose lower bound is 40 and a passed value of 3 give
 					// the stored value 43. The title then shows 44, and the object index becomes 3
 					// again once 40 is subtracted.
-					_EVENTO[(int)b] = num + _EVENTO[(int)b];
+					_EVENTO[(int)b] = lowerBound + _EVENTO[(int)b];
 				}
 				if (_Dettaglio[0] == general.IDX_MISCELANNEA)
 				{
-					text = StringheFunct.CercaStringa(30017, _DatiGlobali.StringheGlobali, 135, true);
+					catEvento = StringheFunct.CercaStringa(30017, _DatiGlobali.StringheGlobali, 135, true);
 					grpLimiteEventi.Visible = true;
 				}
 				else
 				{
 					if (_Dettaglio[0] == general.IDX_MISCELANNEA_VIDEO)
 					{
-						text = StringheFunct.CercaStringa(30192, _DatiGlobali.StringheGlobali, 156, true);
+						catEvento = StringheFunct.CercaStringa(30192, _DatiGlobali.StringheGlobali, 156, true);
 						grpLimiteEventi.Visible = false;
 						// For the video miscellany group, the event-limit box is shown only when
 						// the client's firmware is newer than 5.0.
@@ -551,16 +551,16 @@ namespace Centrale6
 					}
 					else
 					{
-						text = StringheFunct.CercaStringa(9864, _DatiGlobali.StringheGlobali, 500 + _Dettaglio[0], true);
+						catEvento = StringheFunct.CercaStringa(9864, _DatiGlobali.StringheGlobali, 500 + _Dettaglio[0], true);
 						grpLimiteEventi.Visible = false;
 					}
 				}
-				_CatEvento = text;
-				string text2 = "";
+				_CatEvento = catEvento;
+				string descrizioneEvento = "";
 				// This recomputes the bounds of the first entry's group, because the loop above
-				// left num holding the bounds of the last entry. Everything below depends on num
+				// left lowerBound holding the bounds of the last entry. Everything below depends on lowerBound
 				// matching _EVENTO[0].
-				general.DeterminaLUBound(_Dettaglio[0], ref num, ref num2);
+				general.DeterminaLUBound(_Dettaglio[0], ref lowerBound, ref upperBound);
 				general.DeterminaLUBound1(_Dettaglio[0], ref _LB1, ref _UB1);
 				if (_sWhere == "EVZA" || _sWhere == "ZA")
 				{
@@ -569,19 +569,19 @@ namespace Centrale6
 					// must stay after it.
 					general.DeterminaEventiFiltrati(56, ref _LB1, ref _UB1);
 				}
-				_LB = num;
+				_LB = lowerBound;
 				// The offset passed is the event's position within its group. This is the same
 				// value later kept as _IndiceOggetto.
-				text2 = general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, _Dettaglio[0], _EVENTO[0] - num);
-				if (text2.Trim() == "")
+				descrizioneEvento = general.CodificaDescrizioneEventi(_ram, _Cliente, _DatiGlobali, _Dettaglio[0], _EVENTO[0] - lowerBound);
+				if (descrizioneEvento.Trim() == "")
 				{
 					// The event number is shown one-based, while the stored value stays
 					// zero-based.
-					lblNomeEvento.Text = (_EVENTO[0] + 1).ToString() + " - " + text;
+					lblNomeEvento.Text = (_EVENTO[0] + 1).ToString() + " - " + catEvento;
 				}
 				else
 				{
-					lblNomeEvento.Text = (_EVENTO[0] + 1).ToString() + " - " + text + " - " + text2;
+					lblNomeEvento.Text = (_EVENTO[0] + 1).ToString() + " - " + catEvento + " - " + descrizioneEvento;
 				}
 				lnklblClear1.Visible = false;
 				lnklblClear2.Visible = false;
@@ -605,7 +605,7 @@ namespace Centrale6
 					btnGestioneOggetto.Visible = true;
 					// The index is kept as a string, as an offset within the group rather than as
 					// the absolute event number.
-					_IndiceOggetto = (_EVENTO[0] - num).ToString();
+					_IndiceOggetto = (_EVENTO[0] - lowerBound).ToString();
 					if (_Dettaglio[0] == general.IDX_ALLARME_ZONA || _Dettaglio[0] == general.IDX_SABOTAGGIO_TERMINALE || _Dettaglio[0] == general.IDX_ESCLUSIONE_ZONA || _Dettaglio[0] == general.IDX_TEMPOREALE_ZONE)
 					{
 						btnGestioneOggetto.Text = StringheFunct.CercaStringa(30028, _DatiGlobali.StringheGlobali, 106, true);
