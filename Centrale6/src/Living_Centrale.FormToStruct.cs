@@ -192,27 +192,27 @@ public partial class Living_Centrale : Form
 
 	private void FormToStruct_Generale()
 	{
-		byte b = 0;
-		byte b2 = 0;
+		byte quartiDaOre = 0;
+		byte quartiDaMinuti = 0;
 		_ram.Centrale.Descrizione = txtDescrizione.Text;
 		_ram.Centrale.DataOra = dataora.DateTime;
 		// The offset is stored as signed quarter-hours in one byte, with negative values in two's
-		// complement. For UTC-03:30, Hours=-3 and Minutes=-30, so b=12, b2=2 and 256-14=242. For
+		// complement. For UTC-03:30, Hours=-3 and Minutes=-30, so quartiDaOre=12, quartiDaMinuti=2 and 256-14=242. For
 		// UTC+05:45, 5*4 + 45/15 = 23. Only BaseUtcOffset is used, so daylight saving is not part
 		// of this byte.
 		if (TimeZoneInfo.FindSystemTimeZoneById(cmbTimeZone.Value.ToString()).BaseUtcOffset.Hours < 0)
 		{
-			b = Convert.ToByte(TimeZoneInfo.FindSystemTimeZoneById(cmbTimeZone.Value.ToString()).BaseUtcOffset.Hours * -1 * 4);
+			quartiDaOre = Convert.ToByte(TimeZoneInfo.FindSystemTimeZoneById(cmbTimeZone.Value.ToString()).BaseUtcOffset.Hours * -1 * 4);
 			// Minutes is negative when Hours is negative, so Math.Abs is taken before dividing.
 			// Otherwise Convert.ToByte would throw.
-			b2 = Convert.ToByte(Math.Abs(TimeZoneInfo.FindSystemTimeZoneById(cmbTimeZone.Value.ToString()).BaseUtcOffset.Minutes) / 15);
-			_ram.Centrale.fusoOrario = Convert.ToByte(256 - (b + b2));
+			quartiDaMinuti = Convert.ToByte(Math.Abs(TimeZoneInfo.FindSystemTimeZoneById(cmbTimeZone.Value.ToString()).BaseUtcOffset.Minutes) / 15);
+			_ram.Centrale.fusoOrario = Convert.ToByte(256 - (quartiDaOre + quartiDaMinuti));
 		}
 		else
 		{
-			b = Convert.ToByte(TimeZoneInfo.FindSystemTimeZoneById(cmbTimeZone.Value.ToString()).BaseUtcOffset.Hours * 4);
-			b2 = Convert.ToByte(TimeZoneInfo.FindSystemTimeZoneById(cmbTimeZone.Value.ToString()).BaseUtcOffset.Minutes / 15);
-			_ram.Centrale.fusoOrario = Convert.ToByte(b + b2);
+			quartiDaOre = Convert.ToByte(TimeZoneInfo.FindSystemTimeZoneById(cmbTimeZone.Value.ToString()).BaseUtcOffset.Hours * 4);
+			quartiDaMinuti = Convert.ToByte(TimeZoneInfo.FindSystemTimeZoneById(cmbTimeZone.Value.ToString()).BaseUtcOffset.Minutes / 15);
+			_ram.Centrale.fusoOrario = Convert.ToByte(quartiDaOre + quartiDaMinuti);
 		}
 		_ram.AstroWatch.lat = general.ConvertiToDouble(txtLat.Text);
 		_ram.AstroWatch.lon = general.ConvertiToDouble(txtLong.Text);
@@ -278,8 +278,7 @@ public partial class Living_Centrale : Form
 	{
 		// The test-connection address is always written as empty, and only the interval comes from
 		// the form.
-		string text = "";
-		_ram.Centrale.TestConnessioneIP.IPAddress = text;
+		_ram.Centrale.TestConnessioneIP.IPAddress = "";
 		_ram.Centrale.TestConnessioneIP.Intervallo = Convert.ToUInt16(nudTestConnessioneIP_Intervallo.Value);
 		_ram.Centrale.Opzioni = general.SetBit64(_ram.Centrale.Opzioni, 48, chkTestInternetLAN.Checked);
 		_ram.Centrale.Opzioni = general.SetBit64(_ram.Centrale.Opzioni, 49, chkTestInternetNEXUS.Checked);
