@@ -55,7 +55,7 @@ namespace Centrale6
         /// </summary>
         private void AggiornaPagina_Guasti()
         {
-            double num = 0.0;
+            double tensioneBatteria = 0.0;
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[0], 0))
             {
                 lblG_1.ForeColor = Color.FromArgb(88, 96, 118);
@@ -174,9 +174,9 @@ namespace Centrale6
             // Battery voltage is a 16-bit value in tenths of a volt, with byte 18 as the low part
             // and byte 19 as the high part. For example, byte 19 = 0x00 and byte 18 = 0x89 give
             // 137, so 13.7 V, shown as "13.70V".
-            num = Convert.ToDouble(Convert.ToDouble(GuastiRealTime.TRGuasti[19] << 8 | GuastiRealTime.TRGuasti[18]) / 10.0);
+            tensioneBatteria = Convert.ToDouble(Convert.ToDouble(GuastiRealTime.TRGuasti[19] << 8 | GuastiRealTime.TRGuasti[18]) / 10.0);
             // The "00.00" format pads to two integer digits, so 9.5 V is shown as "09.50V".
-            lblBatt.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 117, true) + " " + num.ToString("00.00") + "V";
+            lblBatt.Text = myLib.StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 117, true) + " " + tensioneBatteria.ToString("00.00") + "V";
             if (myLib.general.IsBitSet(GuastiRealTime.TRGuasti[6], 0))
             {
                 lblK_4.ForeColor = Color.FromArgb(88, 96, 118);

@@ -15,9 +15,8 @@ namespace Centrale6
 		/// </summary>
 		private void InizializzaGUASTI_New()
 		{
-			double num = 0.0;
-			bool flag = general.IsBitSet(GuastiRealTime.TRGuasti[0], 0);
-			if (flag)
+			double tensioneBatteria = 0.0;
+			if (general.IsBitSet(GuastiRealTime.TRGuasti[0], 0))
 			{
 				lblG_1.ForeColor = Color.Red;
 				lblG_1.Text = StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 101, true);
@@ -127,8 +126,8 @@ namespace Centrale6
 			// Battery voltage is a 16-bit value in tenths of a volt, with byte 19 as the high byte
 			// and byte 18 as the low byte. For example, 0x00 and 0x8A give 138, which shows as
 			// "13.80V". The "00.00" format pads to two integer digits, so 5.0 shows as "05.00V".
-			num = Convert.ToDouble(Convert.ToDouble(((int)GuastiRealTime.TRGuasti[19] << 8) | GuastiRealTime.TRGuasti[18]) / 10.0);
-			lblBatt.Text = StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 117, true) + " " + num.ToString("00.00") + "V";
+			tensioneBatteria = Convert.ToDouble(Convert.ToDouble(((int)GuastiRealTime.TRGuasti[19] << 8) | GuastiRealTime.TRGuasti[18]) / 10.0);
+			lblBatt.Text = StringheFunct.CercaStringa(9802, _DatiGlobali.StringheGlobali, 117, true) + " " + tensioneBatteria.ToString("00.00") + "V";
 			if (general.IsBitSet(GuastiRealTime.TRGuasti[6], 0))
 			{
 				lblK_4.ForeColor = Color.Red;
