@@ -1080,7 +1080,7 @@ namespace Centrale6
         /// </summary>
         private void TimerBuffer_Tick(object sender, EventArgs e)
         {
-            byte[] ss = new byte[100];
+            byte[] bufTmp = new byte[100];
             int SleepDelay = 0;
             lock (BufferTasti)
             {
@@ -1131,12 +1131,12 @@ namespace Centrale6
                             // keys and drops by one for each key sent.
                             BufferTasti[0] = 255;
                             if (pbBuffer.Value > 0) pbBuffer.Value -= 1;
-                            // Copying the array into ss and reading from the copy moves each slot
+                            // Copying the array into bufTmp and reading from the copy moves each slot
                             // down by one. For example, the queue 7,3,255 becomes 3,255,...
-                            BufferTasti.CopyTo(ss, 0);
+                            BufferTasti.CopyTo(bufTmp, 0);
                             for (int ind = 0; ind < BufferTasti.Length - 1; ind++)
                             {
-                                BufferTasti[ind] = ss[ind + 1];
+                                BufferTasti[ind] = bufTmp[ind + 1];
                             }
                             BufferTasti[BufferTasti.Length - 1] = 255;
                         }

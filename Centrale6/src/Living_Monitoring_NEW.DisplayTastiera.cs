@@ -55,7 +55,7 @@ namespace Centrale6
         /// </summary>
         private void Living_Monitoring_Load(object sender, EventArgs e)
         {
-            byte i = 0; // utilizzata per leggere il responso della tabella relativa al Firmware NuovaImpo_14
+            byte retVal = 0; // utilizzata per leggere il responso della tabella relativa al Firmware NuovaImpo_14
             myComm = new Comm(_ram, _DatiGlobali, ref _Cliente, 2, true, myLib.general.TrovaFrmMain(_MyFrmMain));
             if (!myComm.VerificaBloccoCentrale_NoMsg())
             {
@@ -68,13 +68,13 @@ namespace Centrale6
                 {
                     // A non-zero result closes the connection at once; only 0 goes on to the
                     // teleassistance check and the monitor setup.
-                    i = myComm.LeggiRevisioneFirmwareNoMsgCtrl(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore);
-                    if (i != 0)
+                    retVal = myComm.LeggiRevisioneFirmwareNoMsgCtrl(_Cliente.Firmware, ref _Cliente, _ram.Centrale.CodiceInstallatore);
+                    if (retVal != 0)
                     {
                         this.myComm.ChiudiConnessione();
                         // These three codes hide both panels, so the window shows neither the
                         // monitor nor the no-connection notice.
-                        if (i == 2 || i == 3 || i == 4)
+                        if (retVal == 2 || retVal == 3 || retVal == 4)
                         {
                             this.pnlCom.Visible = false;
                             this.pnlNoCom.Visible = false;

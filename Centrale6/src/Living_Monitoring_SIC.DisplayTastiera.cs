@@ -61,7 +61,7 @@ namespace Centrale6
         /// </summary>
         private void Living_Monitoring_Load(object sender, EventArgs e)
         {
-            byte b = 0;
+            byte retVal = 0;
             this.myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 2, true, myLib.general.TrovaFrmMain(this._MyFrmMain));
             if (!this.myComm.VerificaBloccoCentrale_NoMsg())
             {
@@ -71,11 +71,11 @@ namespace Centrale6
             }
             if (this.myComm.VerificaComunicazione())
             {
-                b = this.myComm.LeggiRevisioneFirmwareNoMsgCtrl(this._Cliente.Firmware, ref this._Cliente, this._ram.Centrale.CodiceInstallatore);
-                if (b != 0)
+                retVal = this.myComm.LeggiRevisioneFirmwareNoMsgCtrl(this._Cliente.Firmware, ref this._Cliente, this._ram.Centrale.CodiceInstallatore);
+                if (retVal != 0)
                 {
                     this.myComm.ChiudiConnessione();
-                    if (b == 2 || b == 3 || b == 4)
+                    if (retVal == 2 || retVal == 3 || retVal == 4)
                     {
                         this.tabPages.Visible = false;
                         this.pnlNoCom.Visible = false;
@@ -335,29 +335,29 @@ namespace Centrale6
         /// </summary>
         private void InizializzaTASTIERE(short TastieraSelezionata)
         {
-            byte b = 0;
-            byte b2 = 0;
-            bool flag = false;
+            byte tipo = 0;
+            byte vocale = 0;
+            bool EsisteTastieraAttiva = false;
             if (!this.myComm.LeggiRevisioneFirmwareNoMsg(this._Cliente.Firmware, ref this._Cliente, this._ram.Centrale.CodiceInstallatore))
             {
                 return;
             }
             this.myComm.LeggiTastiereScomparse(ref this._ram, ref this.toolStripProgressBar1);
-            for (short num = 0; num < general.MAX_NUM_TASTIERE; num += 1)
+            for (short i = 0; i < general.MAX_NUM_TASTIERE; i += 1)
             {
                 // Only keypad slots that have a btnTT<n> button on pnlTastiere are handled. Slots
                 // without a button are skipped.
-                if (this.pnlTastiere.Controls.Find("btnTT" + num.ToString(), false).Length == 1)
+                if (this.pnlTastiere.Controls.Find("btnTT" + i.ToString(), false).Length == 1)
                 {
-                    Button button = (Button)this.pnlTastiere.Controls.Find("btnTT" + num.ToString(), false)[0];
+                    Button button = (Button)this.pnlTastiere.Controls.Find("btnTT" + i.ToString(), false)[0];
                     button.Visible = true;
-                    if (myLib.general.IsBitSet32(this._ram.DevPresenti.Tastiere, Convert.ToByte(num)) && this.isTTYEsistente(num))
+                    if (myLib.general.IsBitSet32(this._ram.DevPresenti.Tastiere, Convert.ToByte(i)) && this.isTTYEsistente(i))
                     {
-                        b = this.myComm.LeggiTipoTastiera(Convert.ToByte(num), ref b2);
-                        // The Tag is stored as "index#type#b2", using the type and the second
+                        tipo = this.myComm.LeggiTipoTastiera(Convert.ToByte(i), ref vocale);
+                        // The Tag is stored as "index#type#vocale", using the type and the second
                         // value from LeggiTipoTastiera.
-                        button.Tag = num.ToString() + "#" + b.ToString() + "#" + b2.ToString();
-                        switch (b)
+                        button.Tag = i.ToString() + "#" + tipo.ToString() + "#" + vocale.ToString();
+                        switch (tipo)
                         {
                             case 0:
                                 button.BackgroundImage = this.imageList1.Images[0];
@@ -383,13 +383,13 @@ namespace Centrale6
                         button.Enabled = true;
                         if (TastieraSelezionata == -1)
                         {
-                            if (!flag)
+                            if (!EsisteTastieraAttiva)
                             {
-                                flag = true;
+                                EsisteTastieraAttiva = true;
                                 this.btnDefaultTastiera = button;
                             }
                         }
-                        else if ((int)TastieraSelezionata == num)
+                        else if ((int)TastieraSelezionata == i)
                         {
                             this.btnDefaultTastiera = button;
                         }
@@ -426,9 +426,9 @@ namespace Centrale6
                     }
                     else
                     {
-                        byte b = this.myComm.LeggiDisplay(ref this.Display, ref this.Led, this.TTY);
+                        byte rVal = this.myComm.LeggiDisplay(ref this.Display, ref this.Led, this.TTY);
                         this.Cursor = Cursors.Default;
-                        if (b == 0)
+                        if (rVal == 0)
                         {
                             this.pnlDisplay.Refresh();
                         }
@@ -719,8 +719,8 @@ namespace Centrale6
         /// </summary>
         private void TimerBuffer_Tick(object sender, EventArgs e)
         {
-            byte[] array = new byte[100];
-            int num = 0;
+            byte[] bufTmp = new byte[100];
+            int SleepDelay = 0;
             lock (this.BufferTasti)
             {
                 if (this.BufferTasti[0] != 255)
@@ -736,8 +736,7 @@ namespace Centrale6
                             {
                                 this.myComm.SendKeyCommand(this.BufferTasti[0], this.TTY);
                             }
-                            byte b = this.BufferTasti[0];
-                            switch (b)
+                            switch (this.BufferTasti[0])
                             {
                                 case 16:
                                 case 17:
@@ -749,13 +748,13 @@ namespace Centrale6
                                     // and every other code gets 100 ms. The pause runs on the UI
                                     // thread, so the window only responds through the DoEvents
                                     // call that follows.
-                                    num = 1000;
+                                    SleepDelay = 1000;
                                     break;
                                 default:
-                                    num = 100;
+                                    SleepDelay = 100;
                                     break;
                             }
-                            Thread.Sleep(num);
+                            Thread.Sleep(SleepDelay);
                             // DoEvents can run other handlers while the queue lock is held.
                             // Because the lock is reentrant on the same thread, bSemaforo being
                             // false is what keeps a nested tick from sending a second key.
@@ -767,10 +766,10 @@ namespace Centrale6
                             }
                             // Dequeue by shifting left one slot through a copy; the last slot
                             // is then marked empty.
-                            this.BufferTasti.CopyTo(array, 0);
+                            this.BufferTasti.CopyTo(bufTmp, 0);
                             for (int i = 0; i < this.BufferTasti.Length - 1; i++)
                             {
-                                this.BufferTasti[i] = array[i + 1];
+                                this.BufferTasti[i] = bufTmp[i + 1];
                             }
                             this.BufferTasti[this.BufferTasti.Length - 1] = byte.MaxValue;
                             this.SbloccaSemaforo();
