@@ -231,8 +231,8 @@ namespace Centrale6 {
         /// edges, and hidden images are never hit.
         /// </summary>
         private bool ControllaTerminaleSelezionato(string SelTab, int x, int y, ref int IndPer, ref int NumTerm) {
-            bool flag = false;
-            PictureBox obj = null;
+            bool bRet = false;
+            PictureBox immagine = null;
             switch (SelTab) {
                 // SCHEDA CENTRALE
                 case "CENT": {
@@ -240,19 +240,19 @@ namespace Centrale6 {
                         for (int m = 0; m < 5; m++) {
                             // The central board has five connectors and no device level, so
                             // connectors are tested directly.
-                            obj = this.GetImmagine("pbCEN_CONN_" + ((int)(m + 1)).ToString());
-                            if (obj.Visible) {
-                                if (x >= obj.Location.X) {
-                                    if (x <= obj.Location.X + obj.Width) {
-                                        if (y >= obj.Location.Y) {
-                                            if (y <= obj.Location.Y + obj.Height) {
+                            immagine = this.GetImmagine("pbCEN_CONN_" + ((int)(m + 1)).ToString());
+                            if (immagine.Visible) {
+                                if (x >= immagine.Location.X) {
+                                    if (x <= immagine.Location.X + immagine.Width) {
+                                        if (y >= immagine.Location.Y) {
+                                            if (y <= immagine.Location.Y + immagine.Height) {
                                                 NumTerm = m;
                                                 IndPer = 0;
-                                                flag = true;
+                                                bRet = true;
                                                 // The first matching connector wins, so overlapping
                                                 // images resolve in index order.
-                                                this.Pb_Conn_Sel = obj.Name;
-                                                return flag;
+                                                this.Pb_Conn_Sel = immagine.Name;
+                                                return bRet;
                                             }
                                         }
                                     }
@@ -265,27 +265,27 @@ namespace Centrale6 {
                 case "ESPA": {
                         //--------Disegno schede------------
                         for (int m = 0; m < general.MAX_NUM_EXPANDER; m++) {
-                            obj = this.GetImmagine("pbESP_" + ((int)(m + 1)).ToString());
-                            if (obj.Visible) {
-                                if (x >= obj.Location.X) {
-                                    if (x <= obj.Location.X + obj.Width) {
-                                        if (y >= obj.Location.Y) {
-                                            if (y <= obj.Location.Y + obj.Height) {
+                            immagine = this.GetImmagine("pbESP_" + ((int)(m + 1)).ToString());
+                            if (immagine.Visible) {
+                                if (x >= immagine.Location.X) {
+                                    if (x <= immagine.Location.X + immagine.Width) {
+                                        if (y >= immagine.Location.Y) {
+                                            if (y <= immagine.Location.Y + immagine.Height) {
                                                 // Each expander image carries five connectors, named
                                                 // pbESP_CONN_<device>_<connector> with 1-based
                                                 // numbers.
                                                 for (int n = 0; n < 5; n++) {
-                                                    obj = this.GetImmagine("pbESP_CONN_" + ((int)(m + 1)).ToString() + "_" + ((int)(n + 1)).ToString());
-                                                    if (obj.Visible) {
-                                                        if (x >= obj.Location.X) {
-                                                            if (x <= obj.Location.X + obj.Width) {
-                                                                if (y >= obj.Location.Y) {
-                                                                    if (y <= obj.Location.Y + obj.Height) {
+                                                    immagine = this.GetImmagine("pbESP_CONN_" + ((int)(m + 1)).ToString() + "_" + ((int)(n + 1)).ToString());
+                                                    if (immagine.Visible) {
+                                                        if (x >= immagine.Location.X) {
+                                                            if (x <= immagine.Location.X + immagine.Width) {
+                                                                if (y >= immagine.Location.Y) {
+                                                                    if (y <= immagine.Location.Y + immagine.Height) {
                                                                         NumTerm = n;
                                                                         IndPer = m;
-                                                                        flag = true;
-                                                                        this.Pb_Conn_Sel = obj.Name;
-                                                                        return flag;
+                                                                        bRet = true;
+                                                                        this.Pb_Conn_Sel = immagine.Name;
+                                                                        return bRet;
                                                                     }
                                                                 }
                                                             }
@@ -304,25 +304,25 @@ namespace Centrale6 {
                 case "TAST": {
                         //--------Disegno tastiere------------
                         for (int i = 0; i < general.MAX_NUM_TASTIERE; i++) {
-                            obj = this.GetImmagine("pbTAST_" + ((int)(i + 1)).ToString());
-                            if (obj.Visible) {
-                                if (x >= obj.Location.X) {
-                                    if (x <= obj.Location.X + obj.Width) {
-                                        if (y >= obj.Location.Y) {
-                                            if (y <= obj.Location.Y + obj.Height) {
+                            immagine = this.GetImmagine("pbTAST_" + ((int)(i + 1)).ToString());
+                            if (immagine.Visible) {
+                                if (x >= immagine.Location.X) {
+                                    if (x <= immagine.Location.X + immagine.Width) {
+                                        if (y >= immagine.Location.Y) {
+                                            if (y <= immagine.Location.Y + immagine.Height) {
                                                 // A keypad has two connectors.
                                                 for (int j = 0; j < 2; j++) {
-                                                    obj = this.GetImmagine("pbTAST_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
-                                                    if (obj.Visible) {
-                                                        if (x >= obj.Location.X) {
-                                                            if (x <= obj.Location.X + obj.Width) {
-                                                                if (y >= obj.Location.Y) {
-                                                                    if (y <= obj.Location.Y + obj.Height) {
+                                                    immagine = this.GetImmagine("pbTAST_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
+                                                    if (immagine.Visible) {
+                                                        if (x >= immagine.Location.X) {
+                                                            if (x <= immagine.Location.X + immagine.Width) {
+                                                                if (y >= immagine.Location.Y) {
+                                                                    if (y <= immagine.Location.Y + immagine.Height) {
                                                                         NumTerm = j;
                                                                         IndPer = i;
-                                                                        flag = true;
-                                                                        this.Pb_Conn_Sel = obj.Name;
-                                                                        return flag;
+                                                                        bRet = true;
+                                                                        this.Pb_Conn_Sel = immagine.Name;
+                                                                        return bRet;
                                                                     }
                                                                 }
                                                             }
@@ -341,25 +341,25 @@ namespace Centrale6 {
                 case "LETT": {
                         //--------Disegno lettori di prossimita'------------
                         for (int i = 0; i < general.MAX_NUM_PROXI; i++) {
-                            obj = this.GetImmagine("pbLETT_" + ((int)(i + 1)).ToString());
-                            if (obj.Visible) {
-                                if (x >= obj.Location.X) {
-                                    if (x <= obj.Location.X + obj.Width) {
-                                        if (y >= obj.Location.Y) {
-                                            if (y <= obj.Location.Y + obj.Height) {
+                            immagine = this.GetImmagine("pbLETT_" + ((int)(i + 1)).ToString());
+                            if (immagine.Visible) {
+                                if (x >= immagine.Location.X) {
+                                    if (x <= immagine.Location.X + immagine.Width) {
+                                        if (y >= immagine.Location.Y) {
+                                            if (y <= immagine.Location.Y + immagine.Height) {
                                                 // A reader has a single connector.
                                                 for (int j = 0; j < 1; j++) {
-                                                    obj = this.GetImmagine("pbLETT_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
-                                                    if (obj.Visible) {
-                                                        if (x >= obj.Location.X) {
-                                                            if (x <= obj.Location.X + obj.Width) {
-                                                                if (y >= obj.Location.Y) {
-                                                                    if (y <= obj.Location.Y + obj.Height) {
+                                                    immagine = this.GetImmagine("pbLETT_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
+                                                    if (immagine.Visible) {
+                                                        if (x >= immagine.Location.X) {
+                                                            if (x <= immagine.Location.X + immagine.Width) {
+                                                                if (y >= immagine.Location.Y) {
+                                                                    if (y <= immagine.Location.Y + immagine.Height) {
                                                                         NumTerm = j;
                                                                         IndPer = i;
-                                                                        flag = true;
-                                                                        this.Pb_Conn_Sel = obj.Name;
-                                                                        return flag;
+                                                                        bRet = true;
+                                                                        this.Pb_Conn_Sel = immagine.Name;
+                                                                        return bRet;
                                                                     }
                                                                 }
                                                             }
@@ -378,25 +378,25 @@ namespace Centrale6 {
                 case "STAP": {
                         //--------Disegno tapparelle------------
                         for (int i = 0; i < general.MAX_NUM_TAPPARELLA; i++) {
-                            obj = this.GetImmagine("pbTAPP_" + ((int)(i + 1)).ToString());
-                            if (obj.Visible) {
-                                if (x >= obj.Location.X) {
-                                    if (x <= obj.Location.X + obj.Width) {
-                                        if (y >= obj.Location.Y) {
-                                            if (y <= obj.Location.Y + obj.Height) {
+                            immagine = this.GetImmagine("pbTAPP_" + ((int)(i + 1)).ToString());
+                            if (immagine.Visible) {
+                                if (x >= immagine.Location.X) {
+                                    if (x <= immagine.Location.X + immagine.Width) {
+                                        if (y >= immagine.Location.Y) {
+                                            if (y <= immagine.Location.Y + immagine.Height) {
                                                 // A shutter module has four connectors.
                                                 for (int j = 0; j < 4; j++) {
-                                                    obj = this.GetImmagine("pbTAPP_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
-                                                    if (obj.Visible) {
-                                                        if (x >= obj.Location.X) {
-                                                            if (x <= obj.Location.X + obj.Width) {
-                                                                if (y >= obj.Location.Y) {
-                                                                    if (y <= obj.Location.Y + obj.Height) {
+                                                    immagine = this.GetImmagine("pbTAPP_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
+                                                    if (immagine.Visible) {
+                                                        if (x >= immagine.Location.X) {
+                                                            if (x <= immagine.Location.X + immagine.Width) {
+                                                                if (y >= immagine.Location.Y) {
+                                                                    if (y <= immagine.Location.Y + immagine.Height) {
                                                                         NumTerm = j;
                                                                         IndPer = i;
-                                                                        flag = true;
-                                                                        this.Pb_Conn_Sel = obj.Name;
-                                                                        return flag;
+                                                                        bRet = true;
+                                                                        this.Pb_Conn_Sel = immagine.Name;
+                                                                        return bRet;
                                                                     }
                                                                 }
                                                             }
@@ -415,25 +415,25 @@ namespace Centrale6 {
                 case "STEM": {
                         //--------Disegno sensori termici------------
                         for (int i = 0; i < general.MAX_NUM_SONDATERMICA; i++) {
-                            obj = this.GetImmagine("pbSTERM_" + ((int)(i + 1)).ToString());
-                            if (obj.Visible) {
-                                if (x >= obj.Location.X) {
-                                    if (x <= obj.Location.X + obj.Width) {
-                                        if (y >= obj.Location.Y) {
-                                            if (y <= obj.Location.Y + obj.Height) {
+                            immagine = this.GetImmagine("pbSTERM_" + ((int)(i + 1)).ToString());
+                            if (immagine.Visible) {
+                                if (x >= immagine.Location.X) {
+                                    if (x <= immagine.Location.X + immagine.Width) {
+                                        if (y >= immagine.Location.Y) {
+                                            if (y <= immagine.Location.Y + immagine.Height) {
                                                 // A temperature sensor has a single connector.
                                                 for (int j = 0; j < 1; j++) {
-                                                    obj = this.GetImmagine("pbSTERM_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
-                                                    if (obj.Visible) {
-                                                        if (x >= obj.Location.X) {
-                                                            if (x <= obj.Location.X + obj.Width) {
-                                                                if (y >= obj.Location.Y) {
-                                                                    if (y <= obj.Location.Y + obj.Height) {
+                                                    immagine = this.GetImmagine("pbSTERM_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
+                                                    if (immagine.Visible) {
+                                                        if (x >= immagine.Location.X) {
+                                                            if (x <= immagine.Location.X + immagine.Width) {
+                                                                if (y >= immagine.Location.Y) {
+                                                                    if (y <= immagine.Location.Y + immagine.Height) {
                                                                         NumTerm = j;
                                                                         IndPer = i;
-                                                                        flag = true;
-                                                                        this.Pb_Conn_Sel = obj.Name;
-                                                                        return flag;
+                                                                        bRet = true;
+                                                                        this.Pb_Conn_Sel = immagine.Name;
+                                                                        return bRet;
                                                                     }
                                                                 }
                                                             }
@@ -452,16 +452,16 @@ namespace Centrale6 {
                         // Virtual terminals have no device image, so each connector is tested
                         // directly against the point.
                         for (int j = 0; j < general.MAX_NUM_TERMINALI_VIRTUALI; j++) {
-                            obj = this.GetImmagine("pbVIR_CONN_" + ((int)(j + 1)).ToString());
-                            if (obj.Visible) {
-                                if (x >= obj.Location.X) {
-                                    if (x <= obj.Location.X + obj.Width) {
-                                        if (y >= obj.Location.Y) {
-                                            if (y <= obj.Location.Y + obj.Height) {
+                            immagine = this.GetImmagine("pbVIR_CONN_" + ((int)(j + 1)).ToString());
+                            if (immagine.Visible) {
+                                if (x >= immagine.Location.X) {
+                                    if (x <= immagine.Location.X + immagine.Width) {
+                                        if (y >= immagine.Location.Y) {
+                                            if (y <= immagine.Location.Y + immagine.Height) {
                                                 NumTerm = j;
                                                 IndPer = 0;
-                                                flag = true;
-                                                this.Pb_Conn_Sel = obj.Name;
+                                                bRet = true;
+                                                this.Pb_Conn_Sel = immagine.Name;
                                                 break;
                                             }
                                         }
@@ -472,7 +472,7 @@ namespace Centrale6 {
                         break;
                     }
             }
-            return flag;
+            return bRet;
         }
         /// <summary>
         /// An empty name is ignored, so callers can pass "" for an object that has no image.
