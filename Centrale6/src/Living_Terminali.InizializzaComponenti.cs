@@ -240,7 +240,7 @@ namespace Centrale6 {
                         for (int m = 0; m < 5; m++) {
                             // The central board has five connectors and no device level, so
                             // connectors are tested directly.
-                            immagine = this.GetImmagine("pbCEN_CONN_" + ((int)(m + 1)).ToString());
+                            immagine = this.GetImmagine("pbCEN_CONN_" + (m + 1).ToString());
                             if (immagine.Visible) {
                                 if (x >= immagine.Location.X) {
                                     if (x <= immagine.Location.X + immagine.Width) {
@@ -265,7 +265,7 @@ namespace Centrale6 {
                 case "ESPA": {
                         //--------Disegno schede------------
                         for (int m = 0; m < general.MAX_NUM_EXPANDER; m++) {
-                            immagine = this.GetImmagine("pbESP_" + ((int)(m + 1)).ToString());
+                            immagine = this.GetImmagine("pbESP_" + (m + 1).ToString());
                             if (immagine.Visible) {
                                 if (x >= immagine.Location.X) {
                                     if (x <= immagine.Location.X + immagine.Width) {
@@ -275,7 +275,7 @@ namespace Centrale6 {
                                                 // pbESP_CONN_<device>_<connector> with 1-based
                                                 // numbers.
                                                 for (int n = 0; n < 5; n++) {
-                                                    immagine = this.GetImmagine("pbESP_CONN_" + ((int)(m + 1)).ToString() + "_" + ((int)(n + 1)).ToString());
+                                                    immagine = this.GetImmagine("pbESP_CONN_" + (m + 1).ToString() + "_" + (n + 1).ToString());
                                                     if (immagine.Visible) {
                                                         if (x >= immagine.Location.X) {
                                                             if (x <= immagine.Location.X + immagine.Width) {
@@ -304,7 +304,7 @@ namespace Centrale6 {
                 case "TAST": {
                         //--------Disegno tastiere------------
                         for (int i = 0; i < general.MAX_NUM_TASTIERE; i++) {
-                            immagine = this.GetImmagine("pbTAST_" + ((int)(i + 1)).ToString());
+                            immagine = this.GetImmagine("pbTAST_" + (i + 1).ToString());
                             if (immagine.Visible) {
                                 if (x >= immagine.Location.X) {
                                     if (x <= immagine.Location.X + immagine.Width) {
@@ -312,7 +312,7 @@ namespace Centrale6 {
                                             if (y <= immagine.Location.Y + immagine.Height) {
                                                 // A keypad has two connectors.
                                                 for (int j = 0; j < 2; j++) {
-                                                    immagine = this.GetImmagine("pbTAST_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
+                                                    immagine = this.GetImmagine("pbTAST_CONN_" + (i + 1).ToString() + "_" + (j + 1).ToString());
                                                     if (immagine.Visible) {
                                                         if (x >= immagine.Location.X) {
                                                             if (x <= immagine.Location.X + immagine.Width) {
@@ -341,7 +341,7 @@ namespace Centrale6 {
                 case "LETT": {
                         //--------Disegno lettori di prossimita'------------
                         for (int i = 0; i < general.MAX_NUM_PROXI; i++) {
-                            immagine = this.GetImmagine("pbLETT_" + ((int)(i + 1)).ToString());
+                            immagine = this.GetImmagine("pbLETT_" + (i + 1).ToString());
                             if (immagine.Visible) {
                                 if (x >= immagine.Location.X) {
                                     if (x <= immagine.Location.X + immagine.Width) {
@@ -349,7 +349,7 @@ namespace Centrale6 {
                                             if (y <= immagine.Location.Y + immagine.Height) {
                                                 // A reader has a single connector.
                                                 for (int j = 0; j < 1; j++) {
-                                                    immagine = this.GetImmagine("pbLETT_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
+                                                    immagine = this.GetImmagine("pbLETT_CONN_" + (i + 1).ToString() + "_" + (j + 1).ToString());
                                                     if (immagine.Visible) {
                                                         if (x >= immagine.Location.X) {
                                                             if (x <= immagine.Location.X + immagine.Width) {
@@ -378,7 +378,7 @@ namespace Centrale6 {
                 case "STAP": {
                         //--------Disegno tapparelle------------
                         for (int i = 0; i < general.MAX_NUM_TAPPARELLA; i++) {
-                            immagine = this.GetImmagine("pbTAPP_" + ((int)(i + 1)).ToString());
+                            immagine = this.GetImmagine("pbTAPP_" + (i + 1).ToString());
                             if (immagine.Visible) {
                                 if (x >= immagine.Location.X) {
                                     if (x <= immagine.Location.X + immagine.Width) {
@@ -386,7 +386,7 @@ namespace Centrale6 {
                                             if (y <= immagine.Location.Y + immagine.Height) {
                                                 // A shutter module has four connectors.
                                                 for (int j = 0; j < 4; j++) {
-                                                    immagine = this.GetImmagine("pbTAPP_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
+                                                    immagine = this.GetImmagine("pbTAPP_CONN_" + (i + 1).ToString() + "_" + (j + 1).ToString());
                                                     if (immagine.Visible) {
                                                         if (x >= immagine.Location.X) {
                                                             if (x <= immagine.Location.X + immagine.Width) {
@@ -415,7 +415,7 @@ namespace Centrale6 {
                 case "STEM": {
                         //--------Disegno sensori termici------------
                         for (int i = 0; i < general.MAX_NUM_SONDATERMICA; i++) {
-                            immagine = this.GetImmagine("pbSTERM_" + ((int)(i + 1)).ToString());
+                            immagine = this.GetImmagine("pbSTERM_" + (i + 1).ToString());
                             if (immagine.Visible) {
                                 if (x >= immagine.Location.X) {
                                     if (x <= immagine.Location.X + immagine.Width) {
@@ -423,7 +423,7 @@ namespace Centrale6 {
                                             if (y <= immagine.Location.Y + immagine.Height) {
                                                 // A temperature sensor has a single connector.
                                                 for (int j = 0; j < 1; j++) {
-                                                    immagine = this.GetImmagine("pbSTERM_CONN_" + ((int)(i + 1)).ToString() + "_" + ((int)(j + 1)).ToString());
+                                                    immagine = this.GetImmagine("pbSTERM_CONN_" + (i + 1).ToString() + "_" + (j + 1).ToString());
                                                     if (immagine.Visible) {
                                                         if (x >= immagine.Location.X) {
                                                             if (x <= immagine.Location.X + immagine.Width) {
@@ -452,7 +452,7 @@ namespace Centrale6 {
                         // Virtual terminals have no device image, so each connector is tested
                         // directly against the point.
                         for (int j = 0; j < general.MAX_NUM_TERMINALI_VIRTUALI; j++) {
-                            immagine = this.GetImmagine("pbVIR_CONN_" + ((int)(j + 1)).ToString());
+                            immagine = this.GetImmagine("pbVIR_CONN_" + (j + 1).ToString());
                             if (immagine.Visible) {
                                 if (x >= immagine.Location.X) {
                                     if (x <= immagine.Location.X + immagine.Width) {
