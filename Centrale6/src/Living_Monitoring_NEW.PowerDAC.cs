@@ -20,7 +20,7 @@ namespace Centrale6
         /// </summary>
         private void AggiornaPagina_PowerS()
         {
-            byte num = 0;
+            byte sf = 0;
             // Arithmetic and casts in this block are checked, so an out-of-range conversion throws
             // OverflowException instead of wrapping.
             checked
@@ -57,11 +57,11 @@ namespace Centrale6
                     pbShort_circuit_3_S.Image = imageLED.Images[(int)StatoPower.GeneralFaultFlags.short_circuit_3];
                     pbOverload_2_S.Image = imageLED.Images[(int)StatoPower.GeneralFaultFlags.overload_2];
                     pbOverload_3_S.Image = imageLED.Images[(int)StatoPower.GeneralFaultFlags.overload_3];
-                    // FormattaCorrTens returns the formatted value and sets num to a unit code: 2
+                    // FormattaCorrTens returns the formatted value and sets sf to a unit code: 2
                     // is V, 3 is A and 5 is mA. Any other code leaves the text without a unit. The
-                    // same num is reused for every reading below.
-                    dspTensioneAux1_S.Text = FormattaCorrTens(StatoPower.ValueString[2].Volt, ref num);
-                    switch (num)
+                    // same sf is reused for every reading below.
+                    dspTensioneAux1_S.Text = FormattaCorrTens(StatoPower.ValueString[2].Volt, ref sf);
+                    switch (sf)
                     {
                         case 2:
                             dspTensioneAux1_S.Text += " V";
@@ -73,8 +73,8 @@ namespace Centrale6
                             dspTensioneAux1_S.Text += " mA";
                             break;
                     }
-                    dspCorrenteAux1_S.Text = FormattaCorrTens(StatoPower.ValueString[2].Curr, ref num);
-                    switch (num)
+                    dspCorrenteAux1_S.Text = FormattaCorrTens(StatoPower.ValueString[2].Curr, ref sf);
+                    switch (sf)
                     {
                         case 2:
                             dspCorrenteAux1_S.Text += " V";
@@ -86,8 +86,8 @@ namespace Centrale6
                             dspCorrenteAux1_S.Text += " mA";
                             break;
                     }
-                    dspTensioneAux2_S.Text = FormattaCorrTens(StatoPower.ValueString[3].Volt, ref num);
-                    switch (num)
+                    dspTensioneAux2_S.Text = FormattaCorrTens(StatoPower.ValueString[3].Volt, ref sf);
+                    switch (sf)
                     {
                         case 2:
                             dspTensioneAux2_S.Text += " V";
@@ -99,8 +99,8 @@ namespace Centrale6
                             dspTensioneAux2_S.Text += " mA";
                             break;
                     }
-                    dspCorrenteAux2_S.Text = FormattaCorrTens(StatoPower.ValueString[3].Curr, ref num);
-                    switch (num)
+                    dspCorrenteAux2_S.Text = FormattaCorrTens(StatoPower.ValueString[3].Curr, ref sf);
+                    switch (sf)
                     {
                         case 2:
                             dspCorrenteAux2_S.Text += " V";
@@ -112,8 +112,8 @@ namespace Centrale6
                             dspCorrenteAux2_S.Text += " mA";
                             break;
                     }
-                    dspTensioneAux3_S.Text = FormattaCorrTens(StatoPower.ValueString[4].Volt, ref num);
-                    switch (num)
+                    dspTensioneAux3_S.Text = FormattaCorrTens(StatoPower.ValueString[4].Volt, ref sf);
+                    switch (sf)
                     {
                         case 2:
                             dspTensioneAux3_S.Text += " V";
@@ -125,8 +125,8 @@ namespace Centrale6
                             dspTensioneAux3_S.Text += " mA";
                             break;
                     }
-                    dspCorrenteAux3_S.Text = FormattaCorrTens(StatoPower.ValueString[4].Curr, ref num);
-                    switch (num)
+                    dspCorrenteAux3_S.Text = FormattaCorrTens(StatoPower.ValueString[4].Curr, ref sf);
+                    switch (sf)
                     {
                         case 2:
                             dspCorrenteAux3_S.Text += " V";
@@ -138,8 +138,8 @@ namespace Centrale6
                             dspCorrenteAux3_S.Text += " mA";
                             break;
                     }
-                    dspTensioneBus_S.Text = FormattaCorrTens(StatoPower.ValueString[5].Volt, ref num);
-                    switch (num)
+                    dspTensioneBus_S.Text = FormattaCorrTens(StatoPower.ValueString[5].Volt, ref sf);
+                    switch (sf)
                     {
                         case 2:
                             dspTensioneBus_S.Text += " V";
@@ -151,8 +151,8 @@ namespace Centrale6
                             dspTensioneBus_S.Text += " mA";
                             break;
                     }
-                    dspCorrenteBus_S.Text = FormattaCorrTens(StatoPower.ValueString[5].Curr, ref num);
-                    switch (num)
+                    dspCorrenteBus_S.Text = FormattaCorrTens(StatoPower.ValueString[5].Curr, ref sf);
+                    switch (sf)
                     {
                         case 2:
                             dspCorrenteBus_S.Text += " V";
@@ -338,14 +338,14 @@ namespace Centrale6
 
         private bool IsDimmer(byte IndiceT)
         {
-            byte b;
+            byte indice;
             try
             {
                 // Table index of this output's terminal: 10 + (peripheral address - 1) * 5 +
                 // output index. For example, address 2 and output 3 give 10 + 5 + 3 = 18. Each
                 // peripheral holds five consecutive slots. The inner byte casts are checked, so an
                 // empty or zero address throws here.
-                b = (byte)((uint)(10 + (checked((byte)((byte)Math.Round(Conversions.ToDouble(cmbIndirizzoPeriferica.Value), MidpointRounding.AwayFromZero)) - 1) * 5) + (uint)IndiceT));
+                indice = (byte)((uint)(10 + (checked((byte)((byte)Math.Round(Conversions.ToDouble(cmbIndirizzoPeriferica.Value), MidpointRounding.AwayFromZero)) - 1) * 5) + (uint)IndiceT));
             }
             catch (Exception ex)
             {
@@ -353,11 +353,11 @@ namespace Centrale6
                 ProjectData.ClearProjectError();
                 // When the address can't be read or converted, this falls back to 30 + IndiceT,
                 // which is the slot block of address 5.
-                b = System.Convert.ToByte(10 + (20 + IndiceT));
+                indice = System.Convert.ToByte(10 + (20 + IndiceT));
             }
             // Bit 6 of the terminal's output options marks the output as a dimmer. That decides
             // whether it gets on/off buttons or a track bar.
-            return general.IsBitSet(_ram.Terminali[(int)b].opt_out.opzioni, 6);
+            return general.IsBitSet(_ram.Terminali[(int)indice].opt_out.opzioni, 6);
         }
 
         /// <summary>
@@ -618,35 +618,35 @@ namespace Centrale6
                     // The array is rebuilt on every refresh with one slot per possible siren.
                     // Slots for absent or disappeared sirens keep their default value.
                     Info_SIRENE = new InfoDevices[checked((int)(general.MAX_NUM_SIRENE - 1) + 1)];
-                    short num = 0;
+                    short sirena = 0;
                     do
                     {
                         // Only sirens whose bit is set in the present mask and clear in the
                         // disappeared mask are queried. Bit n corresponds to siren n.
-                        if (general.IsBitSet16(_ram.DevPresenti.Sirene, System.Convert.ToByte(num)) && !general.IsBitSet16(_ram.DevScomparsi.Sirene, System.Convert.ToByte(num)))
+                        if (general.IsBitSet16(_ram.DevPresenti.Sirene, System.Convert.ToByte(sirena)) && !general.IsBitSet16(_ram.DevScomparsi.Sirene, System.Convert.ToByte(sirena)))
                         {
                             // The wireless flag is tested before the type, so a wireless siren of
                             // type 4 still takes the wireless read.
-                            if (_ram.SireneViaRadio[num].is_wireless)
+                            if (_ram.SireneViaRadio[sirena].is_wireless)
                             {
                                 // The per-siren info reads ignore their result, so one failing
                                 // siren doesn't abort the loop or change the returned true.
-                                myComm.LeggiInfoSireneVR(System.Convert.ToByte(num), ref Info_SIRENE[num]);
+                                myComm.LeggiInfoSireneVR(System.Convert.ToByte(sirena), ref Info_SIRENE[sirena]);
                             }
-                            else if (_ram.SireneViaRadio[num].tipo == 4)
+                            else if (_ram.SireneViaRadio[sirena].tipo == 4)
                             {
-                                myComm.LeggiInfoSirene_DS100(System.Convert.ToByte(num), ref Info_SIRENE[num]);
+                                myComm.LeggiInfoSirene_DS100(System.Convert.ToByte(sirena), ref Info_SIRENE[sirena]);
                             }
                             else
                             {
-                                myComm.LeggiInfoSirene(System.Convert.ToByte(num), ref Info_SIRENE[num]);
+                                myComm.LeggiInfoSirene(System.Convert.ToByte(sirena), ref Info_SIRENE[sirena]);
                             }
                         }
                         // The counter runs from 0 to MAX_NUM_SIRENE - 1 inclusive. The do-while
                         // runs the body at least once even if the maximum were 0.
-                        num = (short)unchecked((int)(num + 1L));
+                        sirena = (short)unchecked((int)(sirena + 1L));
                     }
-                    while (num <= (int)general.MAX_NUM_SIRENE - 1);
+                    while (sirena <= (int)general.MAX_NUM_SIRENE - 1);
                     return true;
                 }
                 catch (Exception ex)
