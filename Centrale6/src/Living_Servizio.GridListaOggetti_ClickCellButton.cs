@@ -194,10 +194,9 @@ namespace Centrale6
 						Hardware_default.LoadFunzTastiera(modello, ID, MyConnection, ref this._ram);
 					}
 					general.t_descr[] tastiere = this._ram.Descrizioni.tastiere;
-					int num = (int)ID;
 					// The default description is the localized prefix plus a 1-based, three digit
 					// number, so ID 4 becomes "... 005".
-					tastiere[num].descrizione = myLib.StringheFunct.CercaStringa(9185, this._DatiGlobali.StringheGlobali, 0, true) + " " + (ID + 1).ToString("000");
+					tastiere[ID].descrizione = myLib.StringheFunct.CercaStringa(9185, this._DatiGlobali.StringheGlobali, 0, true) + " " + (ID + 1).ToString("000");
 					this._ram.TastiereViaRadio[(int)ID].is_wireless = false;
 					this._ram.TastiereViaRadio[(int)ID].lettore = 0;
 					this._ram.TastiereViaRadio[(int)ID].tipo = 0;
@@ -334,8 +333,7 @@ namespace Centrale6
 						Hardware_default.LoadPrgSirene(modello, MyConnection, ref this._ram);
 					}
 					general.t_descr[] sirene = this._ram.Descrizioni.sirene;
-					int num = (int)ID;
-					sirene[num].descrizione = myLib.StringheFunct.CercaStringa(9499, this._DatiGlobali.StringheGlobali, 0, true) + " " + (ID + 1).ToString("000");
+					sirene[ID].descrizione = myLib.StringheFunct.CercaStringa(9499, this._DatiGlobali.StringheGlobali, 0, true) + " " + (ID + 1).ToString("000");
 					this._ram.SireneViaRadio[(int)ID].is_wireless = false;
 					this._ram.SireneViaRadio[(int)ID].tipo = 0;
 					this._ram.SireneViaRadio[(int)ID].lettore = 0;
@@ -370,7 +368,7 @@ namespace Centrale6
 			int TFisico1 = 0;
 			int TFisico2 = 0;
 			int TFisico3 = 0;
-			int num = 0;
+			int numRicevitore = 0;
 			IDRicevitoreRicevitore = "";
 			// Each byte of Radiointerfaces is a bitmask of eight receiver slots, so byte i bit ID
 			// is receiver number ID + 8 * i. With byte 1 and bit 3, for example, that is receiver
@@ -379,7 +377,7 @@ namespace Centrale6
 			{
 				for (byte ID = 0; ID < 8; ID += 1)
 				{
-					num = (int)(ID + 8 * (byte)i);
+					numRicevitore = (int)(ID + 8 * (byte)i);
 					// Slots at or beyond MAX_NUM_PROXI are skipped even if their bit is set, so
 					// Ricevitore_viaradio is never indexed past that limit.
 					if (myLib.general.IsBitSet(_ram.Radiointerfaces[i], ID) && (int)(ID + 8 * (byte)i) < general.MAX_NUM_PROXI)
@@ -389,33 +387,33 @@ namespace Centrale6
 							// Entries of type 5, 6, 7 and 14, and type 15 with low nibble 1 or 2,
 							// are never matched. Type 15 only counts when its low nibble is 3,
 							// which is handled below.
-							if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 6 && _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 7 && _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 5 && _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 14 && (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 15 || Convert.ToByte(_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data5 & 15) != 1) && (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 != 15 || Convert.ToByte(_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data5 & 15) != 2))
+							if (_ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 != 6 && _ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 != 7 && _ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 != 5 && _ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 != 14 && (_ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 != 15 || Convert.ToByte(_ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data5 & 15) != 1) && (_ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 != 15 || Convert.ToByte(_ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data5 & 15) != 2))
 							{
-								if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 == 19)
+								if (_ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 == 19)
 								{
 									TFisico1 = -1;
 									TFisico2 = -1;
 									TFisico3 = -1;
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+									if (_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 									{
 										// A terminal value of 255 means no association. Otherwise
 										// the physical terminal is 10 + 5 * receiver + terminal,
 										// giving each receiver a block of five after the first
 										// ten. Terminal 2 on receiver 3 is 10 + 15 + 2 = 27.
-										TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+										TFisico1 = Convert.ToInt32(10 + 5 * numRicevitore + (int)_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1);
 									}
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2 != 255)
+									if (_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale2 != 255)
 									{
-										TFisico2 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2);
+										TFisico2 = Convert.ToInt32(10 + 5 * numRicevitore + (int)_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale2);
 									}
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale3 != 255)
+									if (_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale3 != 255)
 									{
-										TFisico3 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale3);
+										TFisico3 = Convert.ToInt32(10 + 5 * numRicevitore + (int)_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale3);
 									}
 									if (TFisico1 == Fisico || TFisico2 == Fisico || TFisico3 == Fisico)
 									{
 										result = 1;
-										IDRicevitoreRicevitore = Convert.ToString((byte)num);
+										IDRicevitoreRicevitore = Convert.ToString((byte)numRicevitore);
 										IndiceDispositivoInRic = j;
 										TipoDispositivo = 19;
 										// The break only leaves the entry loop for this receiver.
@@ -424,81 +422,81 @@ namespace Centrale6
 										break;
 									}
 								}
-								else if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 == 9)
+								else if (_ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 == 9)
 								{
 									TFisico1 = -1;
 									TFisico2 = -1;
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+									if (_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 									{
-										TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+										TFisico1 = Convert.ToInt32(10 + 5 * numRicevitore + (int)_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1);
 									}
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2 != 255)
+									if (_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale2 != 255)
 									{
-										TFisico2 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2);
+										TFisico2 = Convert.ToInt32(10 + 5 * numRicevitore + (int)_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale2);
 									}
 									if (TFisico1 == Fisico || TFisico2 == Fisico)
 									{
 										result = 1;
-										IDRicevitoreRicevitore = Convert.ToString((byte)num);
+										IDRicevitoreRicevitore = Convert.ToString((byte)numRicevitore);
 										IndiceDispositivoInRic = j;
 										TipoDispositivo = 9;
 										break;
 									}
 								}
-								else if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 == 25)
+								else if (_ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 == 25)
 								{
 									TFisico1 = -1;
 									TFisico2 = -1;
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+									if (_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 									{
-										TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+										TFisico1 = Convert.ToInt32(10 + 5 * numRicevitore + (int)_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1);
 									}
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2 != 255)
+									if (_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale2 != 255)
 									{
-										TFisico2 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale2);
+										TFisico2 = Convert.ToInt32(10 + 5 * numRicevitore + (int)_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale2);
 									}
 									if (TFisico1 == Fisico || TFisico2 == Fisico)
 									{
 										result = 1;
-										IDRicevitoreRicevitore = Convert.ToString((byte)num);
+										IDRicevitoreRicevitore = Convert.ToString((byte)numRicevitore);
 										IndiceDispositivoInRic = j;
 										TipoDispositivo = 25;
 										break;
 									}
 								}
-								else if (_ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4 == 15)
+								else if (_ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4 == 15)
 								{
 									// This branch has no break, so a later entry on the same
 									// receiver can overwrite the reported index and type.
 									if (Convert.ToByte(_ram.Ricevitore_viaradio[(int)((byte)(ID + 8 * (byte)i))].prg_sensori_ricevitore[(int)j].data5 & 15) == 3)
 									{
 										TFisico1 = -1;
-										if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+										if (_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 										{
-											TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+											TFisico1 = Convert.ToInt32(10 + 5 * numRicevitore + (int)_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1);
 										}
 										if (TFisico1 == Fisico)
 										{
 											result = 1;
-											IDRicevitoreRicevitore = Convert.ToString((byte)num);
+											IDRicevitoreRicevitore = Convert.ToString((byte)numRicevitore);
 											IndiceDispositivoInRic = j;
-											TipoDispositivo = _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4;
+											TipoDispositivo = _ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4;
 										}
 									}
 								}
 								else
 								{
 									TFisico1 = -1;
-									if (_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1 != 255)
+									if (_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1 != 255)
 									{
-										TFisico1 = Convert.ToInt32(10 + 5 * num + (int)_ram.Ricevitore_viaradio[num].associazioni_terminali[(int)j].Terminale1);
+										TFisico1 = Convert.ToInt32(10 + 5 * numRicevitore + (int)_ram.Ricevitore_viaradio[numRicevitore].associazioni_terminali[(int)j].Terminale1);
 									}
 									if (TFisico1 == Fisico)
 									{
 										result = 1;
-										IDRicevitoreRicevitore = Convert.ToString((byte)num);
+										IDRicevitoreRicevitore = Convert.ToString((byte)numRicevitore);
 										IndiceDispositivoInRic = j;
-										TipoDispositivo = _ram.Ricevitore_viaradio[num].prg_sensori_ricevitore[(int)j].data4;
+										TipoDispositivo = _ram.Ricevitore_viaradio[numRicevitore].prg_sensori_ricevitore[(int)j].data4;
 										break;
 									}
 								}
@@ -538,8 +536,7 @@ namespace Centrale6
 		private bool CaricaDatiRicevitori_Sensori(ref general.Tag_RAM_Globale _ram, ref Label MyLbl)
 		{
 			bool result = true;
-			bool flag = true;
-			bool result2;
+			bool res = true;
 			try
 			{
 				uint packedone = 0U;
@@ -549,34 +546,34 @@ namespace Centrale6
 					if (!myComm.FindRadioExpander(ref _ram, ref this.toolStripProgressBar1))
 					{
 						myComm.ChiudiConnessione();
-						flag = false;
+						res = false;
 					}
 				}
 				else
 				{
 					myComm.ChiudiConnessione();
-					flag = false;
+					res = false;
 				}
-				if (flag)
+				if (res)
 				{
 					// Pauses one second after discovery before the receivers are read.
 					Thread.Sleep(1000);
 					// Packs up to four mask bytes into one 32 bit word, byte k going to bits
 					// 8k..8k+7. With more than four bytes the word stays 0, so no receiver is
 					// read.
-					if ((int)_ram.Radiointerfaces.Length == 1)
+					if (_ram.Radiointerfaces.Length == 1)
 					{
 						packedone = Convert.ToUInt32(_ram.Radiointerfaces[0]);
 					}
-					if ((int)_ram.Radiointerfaces.Length == 2)
+					if (_ram.Radiointerfaces.Length == 2)
 					{
 						packedone = Convert.ToUInt32(_ram.Radiointerfaces[0] | _ram.Radiointerfaces[1] << 8);
 					}
-					if ((int)_ram.Radiointerfaces.Length == 3)
+					if (_ram.Radiointerfaces.Length == 3)
 					{
 						packedone = Convert.ToUInt32(_ram.Radiointerfaces[0] | _ram.Radiointerfaces[1] << 8 | _ram.Radiointerfaces[2] << 16);
 					}
-					if ((int)_ram.Radiointerfaces.Length == 4)
+					if (_ram.Radiointerfaces.Length == 4)
 					{
 						packedone = (uint)_ram.Radiointerfaces[0] | (uint)_ram.Radiointerfaces[1] << 8 | (uint)_ram.Radiointerfaces[2] << 16 | (uint)_ram.Radiointerfaces[3] << 24;
 					}
@@ -606,8 +603,7 @@ namespace Centrale6
 				MyLbl.Text = "";
 				result = false;
 			}
-			result2 = result;
-			return result2;
+			return result;
 		}
 
 		private bool CaricaDatiTerminaliZone(ref general.Tag_RAM_Globale _ram)
