@@ -23,10 +23,10 @@ namespace Centrale6
         /// </summary>
         private void CreaRiepilogoUscite_40()
         {
-            // num3 is the value written into the time-unit column of every row, and it stays 0
+            // udmTempoMono is the value written into the time-unit column of every row, and it stays 0
             // throughout this method.
-            byte num3 = 0;
-            ushort num4 = 0;
+            byte udmTempoMono = 0;
+            ushort pos_logici = 0;
             // These start at -1 and are overwritten by reference for each terminal. A terminal
             // whose lookup fails could keep the values left from the previous terminal.
             short firmware=-1;
@@ -75,23 +75,23 @@ namespace Centrale6
                     switch (i)
                     {
                         case 0:
-                            num4 = (ushort)general.MAX_NUM_TERMINALI_LOGICI;
+                            pos_logici = (ushort)general.MAX_NUM_TERMINALI_LOGICI;
                             break;
 
                         case 1:
-                            num4 = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 1);
+                            pos_logici = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 1);
                             break;
 
                         case 2:
-                            num4 = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 2);
+                            pos_logici = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 2);
                             break;
 
                         case 3:
-                            num4 = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 3);
+                            pos_logici = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 3);
                             break;
 
                         case 4:
-                            num4 = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 4);
+                            pos_logici = (ushort)(general.MAX_NUM_TERMINALI_LOGICI + 4);
                             break;
                     }
 
@@ -103,7 +103,7 @@ namespace Centrale6
                         _ram.Descrizioni.uscitefisse[i].descrizione,
                         StringheFunct.CercaStringa(0x2466, _datiglob.StringheGlobali, 0x69 + i, true),  
                         _ram.Uscite[i].tempo_mono_300,
-                        num3,                        
+                        udmTempoMono,                        
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 0),
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 1),
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 2),
@@ -112,7 +112,7 @@ namespace Centrale6
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 5),
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 6),
                         myLib.general.IsBitSet(_ram.Uscite[i].opt_out.opzioni, 7),
-                        myLib.general.IsBitSet(_ram.VettoreAltreOpzioniUscite[num4], 0),
+                        myLib.general.IsBitSet(_ram.VettoreAltreOpzioniUscite[pos_logici], 0),
                         (i + 1)*-1,
                          StringheFunct.CercaStringa(0x24B3, _datiglob.StringheGlobali, 100, true),                       
                          StringheFunct.CercaStringa(0x75D2, _datiglob.StringheGlobali, 0x67, true),
@@ -132,7 +132,7 @@ namespace Centrale6
                 { 
                     if (!general.isTerminaleNebbiogeno(i))
                     {
-                        num3 =0;
+                        udmTempoMono =0;
 
                         ultraDataSource1.Rows.Add(new object[]
                     {
@@ -140,7 +140,7 @@ namespace Centrale6
                         _ram.Descrizioni.logici[i].descrizione ,
                         _ram.Descrizioni.fisici[i].descrizione,
                         _ram.Terminali[i].tempo_mono_300,
-                        num3,
+                        udmTempoMono,
                         myLib.general.IsBitSet(_ram.Terminali[i].opt_out.opzioni, 0),
                         myLib.general.IsBitSet(_ram.Terminali[i].opt_out.opzioni, 1),
                         myLib.general.IsBitSet(_ram.Terminali[i].opt_out.opzioni, 2),
