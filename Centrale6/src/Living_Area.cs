@@ -946,11 +946,11 @@ namespace Centrale6
 		private void VaiAEvento(int dettaglio)
 		{
 			string par = "";
-			short num = 0;
+			short area = 0;
 
-			num = _AREA[0];
-			par = dettaglio.ToString() + "-" + num.ToString();
-			_myForm.VaiAScheda("EVENTO", par, "", "A", num.ToString(), _sActiveRow);
+			area = _AREA[0];
+			par = dettaglio.ToString() + "-" + area.ToString();
+			_myForm.VaiAScheda("EVENTO", par, "", "A", area.ToString(), _sActiveRow);
 		}
 
 		private void btnAllarme_Click(object sender, EventArgs e)

@@ -508,8 +508,8 @@ namespace Centrale6
 				// before the camera-zone test, whose band includes this range.
 				if (LB >= (general.MAX_NUM_TERMINALI_LOGICI - general.MAX_NUM_ZONE_IN_AND) & LB < general.MAX_NUM_TERMINALI_LOGICI)
 				{
-					int num = LB + general.MAX_NUM_ZONE_IN_AND - general.MAX_NUM_ZONE;
-					var m_class = LB.ToString() + "-" + num.ToString();
+					int idEventi = LB + general.MAX_NUM_ZONE_IN_AND - general.MAX_NUM_ZONE;
+					var m_class = LB.ToString() + "-" + idEventi.ToString();
 					if (_sWhere == "EVZA")
 					{
 						_myForm.VaiAScheda("ZONA_IN_AND", m_class, "", _sWhere, _Dettaglio[0].ToString() + "-" + _IndiceOggetto, _sActiveRow);
