@@ -238,8 +238,7 @@ namespace Centrale6
 			IEnumerator enumerator = this.pnlNebbiogeni.Controls.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				object obj = enumerator.Current;
-				((Control)obj).Visible = false;
+				((Control)enumerator.Current).Visible = false;
 			}
 		}
 
