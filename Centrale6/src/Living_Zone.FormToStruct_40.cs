@@ -135,7 +135,7 @@ namespace Centrale6
 
         private void FormToStruct_40()
         {
-           int num;
+           int id;
 
             // Any exception ends the copy with its message. Rows already processed stay written
             // to _ram, and later rows keep their old values, so the image can be left partly
@@ -150,58 +150,58 @@ namespace Centrale6
                         // The zone index comes from the hidden _ID cell, not the row position, so
                         // sorting or filtering the grid does not change which zone a row updates.
                         // If two rows share an ID, the later row wins.
-                        num = Convert.ToInt32(dgZone.Rows[i].Cells["_ID"].Value);
+                        id = Convert.ToInt32(dgZone.Rows[i].Cells["_ID"].Value);
                         // Every other field is read by column position, so these indexes must
                         // follow the grid's column order. Inserting or moving a column shifts
                         // every read after it.
-                        _ram.Descrizioni.logici[num].descrizione = Convert.ToString(dgZone.Rows[i].Cells[1].Value);
+                        _ram.Descrizioni.logici[id].descrizione = Convert.ToString(dgZone.Rows[i].Cells[1].Value);
                         // Only zones below 100 have a voice message. Zone n uses the message at
                         // the ordinal returned for 35 plus n; for example, zone 7 uses that
                         // ordinal plus 7.
-                        if (num < 100)
+                        if (id < 100)
                         {
-                            _ram.MessaggiVocali.messaggi[general.DeterminaOrdinaleMsg(35) + num].TTS = _ram.Descrizioni.logici[num].descrizione;
+                            _ram.MessaggiVocali.messaggi[general.DeterminaOrdinaleMsg(35) + id].TTS = _ram.Descrizioni.logici[id].descrizione;
                         }
                         // A null cell converts to 0 here. A value above 255 makes Convert.ToByte
                         // throw, and the catch below then ends the copy.
-                        _ram.Zone[num].tipo_zona = Convert.ToByte(dgZone.Rows[i].Cells[3].Value);
-                        _ram.Zone[num].cicli = Convert.ToByte(dgZone.Rows[i].Cells[5].Value);
+                        _ram.Zone[id].tipo_zona = Convert.ToByte(dgZone.Rows[i].Cells[3].Value);
+                        _ram.Zone[id].cicli = Convert.ToByte(dgZone.Rows[i].Cells[5].Value);
 
                         // The area mask is cleared first so that areas unticked in the grid are
                         // removed. Cells 12 to 21 map to bits 0 to 9, so _AREA1 is bit 0 and
                         // _AREA10 is bit 9.
-                        _ram.Zone[num].Aree = 0;
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[12].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[13].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[14].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[15].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[16].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 5, Convert.ToBoolean(dgZone.Rows[i].Cells[17].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 6, Convert.ToBoolean(dgZone.Rows[i].Cells[18].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 7, Convert.ToBoolean(dgZone.Rows[i].Cells[19].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 8, Convert.ToBoolean(dgZone.Rows[i].Cells[20].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 9, Convert.ToBoolean(dgZone.Rows[i].Cells[21].Value));
+                        _ram.Zone[id].Aree = 0;
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[12].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[13].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[14].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[15].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[16].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 5, Convert.ToBoolean(dgZone.Rows[i].Cells[17].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 6, Convert.ToBoolean(dgZone.Rows[i].Cells[18].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 7, Convert.ToBoolean(dgZone.Rows[i].Cells[19].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 8, Convert.ToBoolean(dgZone.Rows[i].Cells[20].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 9, Convert.ToBoolean(dgZone.Rows[i].Cells[21].Value));
 
                         // The option bytes are not cleared first. Only the listed bits are
                         // overwritten, and every other bit keeps the value already in the image.
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[22].Value));
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[23].Value));
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[24].Value));
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[25].Value));
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[26].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[22].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[23].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[24].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[25].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[26].Value));
 
                         // Cells 27 to 33 set bits 0 to 6 of opzioni1. Bit 7 is left as it was.
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[27].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[28].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[29].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[30].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[31].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 5, Convert.ToBoolean(dgZone.Rows[i].Cells[32].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 6, Convert.ToBoolean(dgZone.Rows[i].Cells[33].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[27].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[28].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[29].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[30].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[31].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 5, Convert.ToBoolean(dgZone.Rows[i].Cells[32].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 6, Convert.ToBoolean(dgZone.Rows[i].Cells[33].Value));
 
                         // Cell 34 is not read. Only bit 2 of opzioni2 comes from the grid, taken
                         // from cell 35.
-                        _ram.Zone[num].opzioni2 = myLib.general.SetBit(_ram.Zone[num].opzioni2, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[35].Value));
+                        _ram.Zone[id].opzioni2 = myLib.general.SetBit(_ram.Zone[id].opzioni2, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[35].Value));
                        
                     }
                 }
@@ -209,43 +209,43 @@ namespace Centrale6
                 {
                     for (int i = 0; i < dgZone.Rows.Count; i++)
                     {
-                        num = Convert.ToInt32(dgZone.Rows[i].Cells["_ID"].Value);
+                        id = Convert.ToInt32(dgZone.Rows[i].Cells["_ID"].Value);
                         // Unlike model 0, this model has no voice-message text to keep in step
                         // with the description.
-                        _ram.Descrizioni.logici[num].descrizione = Convert.ToString(dgZone.Rows[i].Cells[1].Value);
+                        _ram.Descrizioni.logici[id].descrizione = Convert.ToString(dgZone.Rows[i].Cells[1].Value);
 
-                        _ram.Zone[num].tipo_zona = Convert.ToByte(dgZone.Rows[i].Cells[3].Value);
-                        _ram.Zone[num].cicli = Convert.ToByte(dgZone.Rows[i].Cells[5].Value);
+                        _ram.Zone[id].tipo_zona = Convert.ToByte(dgZone.Rows[i].Cells[3].Value);
+                        _ram.Zone[id].cicli = Convert.ToByte(dgZone.Rows[i].Cells[5].Value);
 
                         // The same column-to-bit mapping as model 0 applies. The two loops must be
                         // kept in step when columns change.
-                        _ram.Zone[num].Aree = 0;
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[12].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[13].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[14].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[15].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[16].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 5, Convert.ToBoolean(dgZone.Rows[i].Cells[17].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 6, Convert.ToBoolean(dgZone.Rows[i].Cells[18].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 7, Convert.ToBoolean(dgZone.Rows[i].Cells[19].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 8, Convert.ToBoolean(dgZone.Rows[i].Cells[20].Value));
-                        _ram.Zone[num].Aree = myLib.general.SetBit32(_ram.Zone[num].Aree, 9, Convert.ToBoolean(dgZone.Rows[i].Cells[21].Value));
+                        _ram.Zone[id].Aree = 0;
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[12].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[13].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[14].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[15].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[16].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 5, Convert.ToBoolean(dgZone.Rows[i].Cells[17].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 6, Convert.ToBoolean(dgZone.Rows[i].Cells[18].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 7, Convert.ToBoolean(dgZone.Rows[i].Cells[19].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 8, Convert.ToBoolean(dgZone.Rows[i].Cells[20].Value));
+                        _ram.Zone[id].Aree = myLib.general.SetBit32(_ram.Zone[id].Aree, 9, Convert.ToBoolean(dgZone.Rows[i].Cells[21].Value));
 
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[22].Value));
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[23].Value));
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[24].Value));
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[25].Value));
-                        _ram.Zone[num].opzioni = myLib.general.SetBit(_ram.Zone[num].opzioni, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[26].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[22].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[23].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[24].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[25].Value));
+                        _ram.Zone[id].opzioni = myLib.general.SetBit(_ram.Zone[id].opzioni, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[26].Value));
 
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[27].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[28].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[29].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[30].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[31].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 5, Convert.ToBoolean(dgZone.Rows[i].Cells[32].Value));
-                        _ram.Zone[num].opzioni1 = myLib.general.SetBit(_ram.Zone[num].opzioni1, 6, Convert.ToBoolean(dgZone.Rows[i].Cells[33].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 0, Convert.ToBoolean(dgZone.Rows[i].Cells[27].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 1, Convert.ToBoolean(dgZone.Rows[i].Cells[28].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[29].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 3, Convert.ToBoolean(dgZone.Rows[i].Cells[30].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 4, Convert.ToBoolean(dgZone.Rows[i].Cells[31].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 5, Convert.ToBoolean(dgZone.Rows[i].Cells[32].Value));
+                        _ram.Zone[id].opzioni1 = myLib.general.SetBit(_ram.Zone[id].opzioni1, 6, Convert.ToBoolean(dgZone.Rows[i].Cells[33].Value));
 
-                        _ram.Zone[num].opzioni2 = myLib.general.SetBit(_ram.Zone[num].opzioni2, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[35].Value));
+                        _ram.Zone[id].opzioni2 = myLib.general.SetBit(_ram.Zone[id].opzioni2, 2, Convert.ToBoolean(dgZone.Rows[i].Cells[35].Value));
 
                        
                     }
