@@ -837,13 +837,13 @@ namespace Centrale6
 
         private void VaiAEvento(int dettaglio)
         {
-            string tmp = "";
+            string par = "";
             ushort codice = 0;
 
             codice = _CODICI[0];
             // The event parameter is "detail-code", e.g. "5-12" for detail 5 on code 12.
-            tmp = dettaglio.ToString() + "-" + codice.ToString();
-            _myForm.VaiAScheda("EVENTO", tmp, "", "C", codice.ToString(), _sActiveRow);
+            par = dettaglio.ToString() + "-" + codice.ToString();
+            _myForm.VaiAScheda("EVENTO", par, "", "C", codice.ToString(), _sActiveRow);
         }
 
         private void btnRicCodice_Click(object sender, EventArgs e)

@@ -133,9 +133,9 @@ namespace Centrale6 {
                 // The hidden "term" cell holds the output index, split into a byte and a bit. For
                 // example, terminal 19 gives byte 2 and bit 3.
                 int terminal = System.Convert.ToInt32(this.ultraGrid1.Rows[Index].Cells["term"].Value);
-                byte array = System.Convert.ToByte((terminal / 8));
+                byte ByteArr = System.Convert.ToByte((terminal / 8));
                 byte bits = System.Convert.ToByte((terminal % 8));
-                this._ram.Codici[this._CODICI[0]].out_enable[array] = myLib.general.SetBit(this._ram.Codici[this._CODICI[0]].out_enable[array], bits, System.Convert.ToBoolean(this.ultraGrid1.Rows[Index].Cells["sel"].Value));
+                this._ram.Codici[this._CODICI[0]].out_enable[ByteArr] = myLib.general.SetBit(this._ram.Codici[this._CODICI[0]].out_enable[ByteArr], bits, System.Convert.ToBoolean(this.ultraGrid1.Rows[Index].Cells["sel"].Value));
             }
         }
         
