@@ -64,15 +64,15 @@ namespace Centrale6
 		{
 			try
 			{
-				object[] array = new object[2];
+				object[] Risultati = new object[2];
 				if (myComm1 == null)
 				{
 					myComm1 = new Comm(_ram, _DatiGlobali, ref _Cliente, 2, true, general.TrovaFrmMain((Form)_myMainForm));
 				}
 				myComm1.LeggiValoriSN_Sirena(_ram.SireneViaRadio[(int)_SIR[0]].lettore, _SIR[0], ref Riga1, ref Riga2, PrgMap);
-				array[0] = Riga1;
-				array[1] = Riga2;
-				ultraChart1_Smarty.Data.DataSource = getTable(array);
+				Risultati[0] = Riga1;
+				Risultati[1] = Riga2;
+				ultraChart1_Smarty.Data.DataSource = getTable(Risultati);
 			}
 			catch
 			{
@@ -290,15 +290,15 @@ namespace Centrale6
 		{
 			try
 			{
-				object[] array = new object[2];
+				object[] Risultati = new object[2];
 				if (myComm1 == null)
 				{
 					myComm1 = new Comm(_ram, _DatiGlobali, ref _Cliente, 2, true, general.TrovaFrmMain((Form)_myMainForm));
 				}
 				myComm1.LeggiValoriSN_Sirena(_ram.SireneViaRadio[(int)_SIR[0]].lettore, _SIR[0], ref Riga1, ref Riga2, PrgMap);
-				array[0] = Riga1;
-				array[1] = Riga2;
-				ultraChart1_DS100.Data.DataSource = getTable(array);
+				Risultati[0] = Riga1;
+				Risultati[1] = Riga2;
+				ultraChart1_DS100.Data.DataSource = getTable(Risultati);
 			}
 			catch
 			{
@@ -338,18 +338,18 @@ namespace Centrale6
 		private void btnStart1_DS100VR_Click(object sender, EventArgs e)
 		{
 			byte rsp = 0;
-			byte var = 0;
+			byte retVal = 0;
 			lblTimer.Text = "";
 			Comm comm = new Comm(_ram, _DatiGlobali, ref _Cliente, 2, true, general.TrovaFrmMain((Form)_myMainForm));
 			Cursor = Cursors.WaitCursor;
 			if (!bFirstTime)
 			{
-				var = comm.CaricaStrutturaWHO(ref PrgMap, _ram.SireneViaRadio[(int)_SIR[0]].lettore);
+				retVal = comm.CaricaStrutturaWHO(ref PrgMap, _ram.SireneViaRadio[(int)_SIR[0]].lettore);
 				bFirstTime = true;
 			}
-			// var stays 0 when the structure was already loaded, so a later click still proceeds;
+			// retVal stays 0 when the structure was already loaded, so a later click still proceeds;
 			// nonzero from the first load skips the whole test.
-			if (var == 0)
+			if (retVal == 0)
 			{
 				if (btnStart1_DS100VR.Visible)
 				{

@@ -358,20 +358,20 @@ namespace Centrale6
         private void btnStartStop1_Click(object sender, EventArgs e)
         {
             byte who = 0;
-            byte b = 0;
+            byte retVal = 0;
             lblTimer.Text = "";
             Comm MyCommMap = new Comm(_ram, _DatiGlobali, ref _Cliente, 2, true, general.TrovaFrmMain(_myMainForm));
             this.Cursor = Cursors.WaitCursor;
 
             // bFirstTime is shared by every test and monitor handler, so the WHO structure is
-            // loaded at most once per form. After that, b stays 0 and the check below passes.
+            // loaded at most once per form. After that, retVal stays 0 and the check below passes.
             if (!bFirstTime)
             {
-                b = MyCommMap.CaricaStrutturaWHO(ref PrgMap, _ram.SireneViaRadio[_SIR[0]].lettore);
+                retVal = MyCommMap.CaricaStrutturaWHO(ref PrgMap, _ram.SireneViaRadio[_SIR[0]].lettore);
                 bFirstTime = true;
             }
             // A non-zero result from loading the WHO structure leaves the test state unchanged.
-            if (b == 0)
+            if (retVal == 0)
             {
                 // Whether the Start button is visible is the only thing that tells a start from a
                 // stop.
@@ -726,17 +726,17 @@ namespace Centrale6
         private void btnStart1_Smarty_Click(object sender, EventArgs e)
         {
             byte who = 0;
-            byte b = 0;
+            byte retVal = 0;
             lblTimer_Smarty.Text = "";
             Comm MyCommMap = new Comm(_ram, _DatiGlobali, ref _Cliente, 2, true, general.TrovaFrmMain(_myMainForm));
             this.Cursor = Cursors.WaitCursor;
 
             if (!bFirstTime)
             {
-                b = MyCommMap.CaricaStrutturaWHO(ref PrgMap, _ram.SireneViaRadio[_SIR[0]].lettore);
+                retVal = MyCommMap.CaricaStrutturaWHO(ref PrgMap, _ram.SireneViaRadio[_SIR[0]].lettore);
                 bFirstTime = true;
             }
-            if (b == 0)
+            if (retVal == 0)
             {
                 if (btnStart1_Smarty.Visible)
                 {
