@@ -482,8 +482,8 @@ namespace Centrale6
             dsTelecamereVideoverifica.Rows.Clear();
             string zona;
             int indice = -1;
-            short a;
-            short b;
+            short LBound;
+            short UBound;
 
             try
             {
@@ -502,14 +502,14 @@ namespace Centrale6
                                 // name, joined with ", ".
                                 if ((_ram.videoverifica[z].nvr == _NVR[0]) && (_ram.videoverifica[z].telecamera == _ram.nvr_cfg[_NVR[0]].nvr.ipcs.ipc[i].id))
                                 {
-                                    a = 0;
-                                    b = 0;
+                                    LBound = 0;
+                                    UBound = 0;
                                     indice = -1;
                                     // The event number is turned into an index within its group by
                                     // subtracting the group's lower bound. With evento 37 and a
                                     // lower bound of 32, description 5 is used.
-                                    general.DeterminaLUBound(general.DeterminaGruppoEvento(_ram.videoverifica[z].evento), ref a, ref b);
-                                    indice = _ram.videoverifica[z].evento - (int)a;
+                                    general.DeterminaLUBound(general.DeterminaGruppoEvento(_ram.videoverifica[z].evento), ref LBound, ref UBound);
+                                    indice = _ram.videoverifica[z].evento - (int)LBound;
                                     if (zona == "")
                                         zona = _ram.Descrizioni.logici[indice].descrizione.Trim();
                                     else
