@@ -90,7 +90,7 @@ namespace Centrale6
         /// </summary>
         private UInt16 VerificaUscita(UInt16 uscita)
         {
-            bool b = false;
+            bool bOK = false;
             // The five numbers right after MAX_NUM_ZONE (MAX_NUM_ZONE+1 to +5) are always
             // accepted.
             if (uscita == general.MAX_NUM_ZONE + 1 |
@@ -99,11 +99,11 @@ namespace Centrale6
               uscita == general.MAX_NUM_ZONE + 4 |
               uscita == general.MAX_NUM_ZONE + 5)
             {
-                b = true;
+                bOK = true;
             }
             else if (uscita >= general.MAX_NUM_TERMINALI_FISICI + general.MAX_NUM_USCITE_FISSE && uscita <= (general.MAX_NUM_TERMINALI_FISICI + general.MAX_NUM_USCITE_FISSE + 10))
             {
-                b = true;
+                bOK = true;
             }
             else
             {
@@ -115,12 +115,12 @@ namespace Centrale6
                     {
                         if (i + 1 == uscita)
                         {
-                            b = true;
+                            bOK = true;
                         }
                     }
                 }
             }
-            if (b)
+            if (bOK)
             {
                 return uscita;
             }
