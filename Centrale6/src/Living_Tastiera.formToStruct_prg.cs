@@ -209,16 +209,16 @@ namespace Centrale6
                 }
             }
             FormToStructUscite();
-            // The module Tag gives a global bit number. b2 / 8 selects the enable byte and b2 % 8
+            // The module Tag gives a global bit number. id / 8 selects the enable byte and id % 8
             // selects the bit, so Tag 13 maps to byte 1, bit 5. Bits without a checkbox keep their
             // old value.
-            byte b2 = 0;
+            byte id = 0;
             for (byte b = 0; b < grpModuliDomotici.Controls.Count; b = (byte)(b + 1))
             {
                 if (grpModuliDomotici.Controls[b] is UltraCheckEditor)
                 {
-                    b2 = Convert.ToByte(grpModuliDomotici.Controls[b].Tag);
-                    _ram.enable_tapparelle[_TASTIERE[0]].enable[b2 / 8] = myLib.general.SetBit(_ram.enable_tapparelle[_TASTIERE[0]].enable[b2 / 8], Convert.ToByte(b2 % 8), ((UltraCheckEditor)grpModuliDomotici.Controls[b]).Checked);
+                    id = Convert.ToByte(grpModuliDomotici.Controls[b].Tag);
+                    _ram.enable_tapparelle[_TASTIERE[0]].enable[id / 8] = myLib.general.SetBit(_ram.enable_tapparelle[_TASTIERE[0]].enable[id / 8], Convert.ToByte(id % 8), ((UltraCheckEditor)grpModuliDomotici.Controls[b]).Checked);
                 }
             }
         }
