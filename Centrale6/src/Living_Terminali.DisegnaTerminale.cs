@@ -294,8 +294,7 @@ namespace Centrale6
 		{
 			PictureBox pictureBox = null;
 			Image image = null;
-			string text = getNomeTerminale(Device, OrdDevice_disegnato, nTerm);
-			pictureBox = GetImmagine(text);
+			pictureBox = GetImmagine(getNomeTerminale(Device, OrdDevice_disegnato, nTerm));
 			// Parity picks the icon variant and the z-order. For example, terminal 3 is odd and
 			// uses the _1 images, while terminal 4 is even and is brought to the front.
 			bool pari = nTerm % 2 == 0;
