@@ -654,12 +654,12 @@ namespace Centrale6
                         rowList.Add(row);
                     }
 
-                    int[] array = new int[rowList.Count];
-                    for (int i = 0; i < array.Length; i++)
+                    int[] idSelezionati = new int[rowList.Count];
+                    for (int i = 0; i < idSelezionati.Length; i++)
                     {
                         // _ID - 1 is used as the row index below. This holds only while the rows
                         // are numbered 1..n and sorted by _ID, as StructToForm leaves them.
-                        array[i] = Convert.ToInt32(rowList[i].Cells["_ID"].Value);
+                        idSelezionati[i] = Convert.ToInt32(rowList[i].Cells["_ID"].Value);
                     }
 
                     toolStrip1.Focus();
@@ -673,11 +673,11 @@ namespace Centrale6
                     {
                         for (int j = 0; j < kvp.Value.Item2.Split(';').Length; j++)
                         {
-                            for (int i = 0; i < array.Length; i++)
+                            for (int i = 0; i < idSelezionati.Length; i++)
                             {
-                                if (dgTelecamere.Rows[array[i] - 1].Cells["POSIZIONI"].Value.ToString().Split(';').Length > 1)
+                                if (dgTelecamere.Rows[idSelezionati[i] - 1].Cells["POSIZIONI"].Value.ToString().Split(';').Length > 1)
                                 {
-                                    foreach (string cc in dgTelecamere.Rows[array[i] - 1].Cells["POSIZIONI"].Value.ToString().Split(';'))
+                                    foreach (string cc in dgTelecamere.Rows[idSelezionati[i] - 1].Cells["POSIZIONI"].Value.ToString().Split(';'))
                                     {
                                         if (Convert.ToInt32(kvp.Value.Item2.Split(';')[j]) == Convert.ToInt32(cc))
                                         {
@@ -688,9 +688,9 @@ namespace Centrale6
                                 }
                                 else
                                 {
-                                    if (Convert.ToInt32(kvp.Value.Item2.Split(';')[j]) == Convert.ToInt32(dgTelecamere.Rows[array[i] - 1].Cells["POSIZIONI"].Value) && Convert.ToInt32(kvp.Value.Item2.Split(';')[j]) == Convert.ToInt32(dgTelecamere.Rows[array[i] - 1].Cells["_ID"].Value))
+                                    if (Convert.ToInt32(kvp.Value.Item2.Split(';')[j]) == Convert.ToInt32(dgTelecamere.Rows[idSelezionati[i] - 1].Cells["POSIZIONI"].Value) && Convert.ToInt32(kvp.Value.Item2.Split(';')[j]) == Convert.ToInt32(dgTelecamere.Rows[idSelezionati[i] - 1].Cells["_ID"].Value))
                                     {
-                                        dgTelecamere.Rows[array[i] - 1].Cells["POSIZIONI"].Value = kvp.Value.Item2;
+                                        dgTelecamere.Rows[idSelezionati[i] - 1].Cells["POSIZIONI"].Value = kvp.Value.Item2;
                                         salvataggioOk = true;
                                     }
 
@@ -708,9 +708,9 @@ namespace Centrale6
                     // index listed in "3; 4" is freed.
                     if (!salvataggioOk)
                     {
-                        for (int i = 0; i < array.Length; i++)
+                        for (int i = 0; i < idSelezionati.Length; i++)
                         {
-                            byte posizione = Convert.ToByte(dgTelecamere.Rows[array[i] - 1].Cells["POSIZIONI"].Value);
+                            byte posizione = Convert.ToByte(dgTelecamere.Rows[idSelezionati[i] - 1].Cells["POSIZIONI"].Value);
                             _ram.videoverifica[posizione].evento = 65535;
                             _ram.videoverifica[posizione].telecamera = 255;
                             _ram.videoverifica[posizione].nvr = 255;
@@ -722,9 +722,9 @@ namespace Centrale6
                     }
                     else
                     {
-                        for (int i = 0; i < array.Length; i++)
+                        for (int i = 0; i < idSelezionati.Length; i++)
                         {
-                            foreach (string cc in dgTelecamere.Rows[array[i] - 1].Cells["POSIZIONI"].Value.ToString().Split(';'))
+                            foreach (string cc in dgTelecamere.Rows[idSelezionati[i] - 1].Cells["POSIZIONI"].Value.ToString().Split(';'))
                             {
                                 byte posizione = Convert.ToByte(cc);
                                 _ram.videoverifica[posizione].evento = 65535;
