@@ -30,12 +30,12 @@ namespace Centrale6
             IDRicevitoreCentrale = "";
             // This returns 1 when the generator is wireless and 0 otherwise. The receiver ID is
             // filled in only for wireless entries and is empty otherwise.
-            byte tmp = Convert.ToByte(_ram.NebbiogeniViaRadio[Nebbiogeno].is_wireless);
+            byte retVal = Convert.ToByte(_ram.NebbiogeniViaRadio[Nebbiogeno].is_wireless);
             if (_ram.NebbiogeniViaRadio[Nebbiogeno].is_wireless)
             {
                 IDRicevitoreCentrale = _ram.NebbiogeniViaRadio[Nebbiogeno].lettore.ToString();
             }
-            return tmp;
+            return retVal;
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Centrale6
         /// <returns>false in caso di errore</returns>
         private bool CaricaDatiNebbiogeni(ref general.Tag_RAM_Globale _ram)
         {
-            bool tmp = true;
+            bool retVal = true;
             try
             {
                 bool Answer = true;
@@ -67,13 +67,13 @@ namespace Centrale6
                     _Comm.LeggiDescrizioniNebbiogeni(ref _ram, 0xFFFF, ref toolStripProgressBar1);
                 }
                 _Comm = null;
-                tmp = Answer0 && Answer && Answer1;
+                retVal = Answer0 && Answer && Answer1;
             }
             catch
             {
-                tmp = false;
+                retVal = false;
             }
-            return tmp;
+            return retVal;
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Centrale6
         /// <returns>false in caso di errore</returns>
         private bool CaricaDatiNebbiogeno(ref general.Tag_RAM_Globale _ram)
         {
-            bool tmp = true;
+            bool retVal = true;
             try
             {
                 bool Answer = true;
@@ -97,13 +97,13 @@ namespace Centrale6
                     Answer = _Comm.LeggiWLSDevice_Nebbiogeni(ref _ram);
                 }
                 _Comm = null;
-                tmp = Answer0 && Answer;
+                retVal = Answer0 && Answer;
             }
             catch
             {
-                tmp = false;
+                retVal = false;
             }
-            return tmp;
+            return retVal;
         }
 
         /// <summary>
