@@ -224,7 +224,7 @@ namespace Centrale6
         {
             String valAppoggio = "";
             bool store = false;
-            bool tmp = false;
+            bool intoRow = false;
             int selectedUIdex = -1;
 
             if(UGEventiA.ActiveRow != null)
@@ -246,9 +246,9 @@ namespace Centrale6
 
                 for (short i = start; i < stop; i++)
                 {
-                    // Each row is shown unless the filter for its event group below sets tmp to
+                    // Each row is shown unless the filter for its event group below sets intoRow to
                     // false. Event groups that are not listed show every index from start to stop.
-                    tmp = true;
+                    intoRow = true;
 
                     if (dettaglio == general.IDX_ALLARME_ZONA ||
                         dettaglio == general.IDX_SABOTAGGIO_TERMINALE ||
@@ -256,9 +256,9 @@ namespace Centrale6
                         dettaglio == general.IDX_TEMPOREALE_ZONE)
                     {
                         if (general.isZona(_ram, i))
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_ALLARME_PARTIZIONE_INS_TOTALE ||
                              dettaglio == general.IDX_ALLARME_PARTIZIONE_INS_PERIMETRALE ||
@@ -281,120 +281,120 @@ namespace Centrale6
                              dettaglio == general.IDX_RICONOSCIMENTO_CHIAVE_SU_PARTIZIONE)
                     {
                         if (i < general.MAX_NUM_PARTIZIONI)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_RICONOSCIMENTO_CODICE_UTENTE)
                     {
                         if (i < general.MAX_NUM_CODICI)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_RICONOSCIMENTO_CHIAVE_VALIDA)
                     {
                         if (i < general.MAX_NUM_CHIAVI)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_RICONOSCIMENTO_CODICE_SU_TASTIERA)
                     {
                         if (i < general.MAX_NUM_TASTIERE_EVENTI)
                         {
                             if (myLib.general.IsBitSet32(_ram.DevPresenti.Tastiere, Convert.ToByte(i)))
-                                tmp = true;
+                                intoRow = true;
                             else
-                                tmp = false;
+                                intoRow = false;
                         }
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_TERMOSTATO_TASTIERA)
                     {
                         if (i < general.MAX_NUM_TASTIERE_EVENTI)
                         {
                             if (myLib.general.IsBitSet32(_ram.DevPresenti.Tastiere, Convert.ToByte(i)))
-                                tmp = true;
+                                intoRow = true;
                             else
-                                tmp = false;
+                                intoRow = false;
                         }
                         else if (myLib.general.FirmwareMaggioreDi(_Cliente, "3.0"))
                         {
                             // Only panels with firmware above "3.0" can show entries past the
                             // keypads. These are temperature probes, read from SensoriTemperatura
                             // with the bit index rebased to 0. On that path an i beyond keypads
-                            // plus probes keeps tmp at the true it was given at the top of the
+                            // plus probes keeps intoRow at the true it was given at the top of the
                             // loop.
                             if (i < general.MAX_NUM_TASTIERE_EVENTI + general.MAX_NUM_SONDATERMICA)
                             {
                                 if (myLib.general.IsBitSet32((UInt32)_ram.DevPresenti.SensoriTemperatura, Convert.ToByte(i - general.MAX_NUM_TASTIERE_EVENTI)))
-                                    tmp = true;
+                                    intoRow = true;
                                 else
-                                    tmp = false;
+                                    intoRow = false;
                             }
                         }
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_RICONOSCIMENTO_CHIAVE_SU_LETTORE)
                     {
                         if (i < general.MAX_NUM_PROXI)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_TELEFONATA_FALLITA)
                     {
                         if (i < general.MAX_NUM_TELEFONO)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_TIMER)
                     {
                         if (i < general.MAX_NUM_TIMERS)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_SCENARIO)
                     {
                         if (i < general.MAX_NUM_MODI_INS)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_PROGRAMMABILE)
                     {
                         if (i < general.MAX_NUM_PROGRAMMABILE)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_SUPERTASTO)
                     {
                         // Fixed counts here: 3 for IDX_SUPERTASTO, 15 for IDX_PANICO and 4 for
                         // IDX_TEST_PERIODICI. These are not taken from general constants.
                         if (i < 3)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_PANICO)
                     {
                         if (i < 15)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_TEST_PERIODICI)
                     {
                         if (i < 4)
-                            tmp = true;
+                            intoRow = true;
                         else
-                            tmp = false;
+                            intoRow = false;
                     }
                     else if (dettaglio == general.IDX_MISCELANNEA)
                     {
@@ -404,7 +404,7 @@ namespace Centrale6
                             i == 12 ||
                             i == 18 ||
                             i == 19)
-                            tmp = false;
+                            intoRow = false;
                         else
                         {
                             if (myLib.general.FirmwareMaggioreDi(_Cliente, "3.0"))
@@ -417,21 +417,21 @@ namespace Centrale6
                                     case 72:
                                     case 73:
                                     case 74:
-                                        tmp = false;
+                                        intoRow = false;
                                         break;
                                     default:
-                                        tmp = true;
+                                        intoRow = true;
                                         break;
                                 }
                             }
                             else
-                                tmp = true;
+                                intoRow = true;
                         }
                     }
                     else
-                        tmp = true;
+                        intoRow = true;
 
-                    if (tmp)
+                    if (intoRow)
                     {
                         if (isVisibleONVIF)
                         {
