@@ -815,108 +815,108 @@ namespace Centrale6
 					}
 				}
 			}
-			foreach (Control control2 in this.pnlEspansioni.Controls)
+			foreach (Control control in this.pnlEspansioni.Controls)
 			{
-				if (control2 is PictureBox && control2.Name.Contains("CONN"))
+				if (control is PictureBox && control.Name.Contains("CONN"))
 				{
-					PictureBox pictureBox2 = (PictureBox)control2;
+					PictureBox pictureBox = (PictureBox)control;
 					if (mode == 0)
 					{
-						pictureBox2.Image = pbIMG_Conn_0.Image;
+						pictureBox.Image = pbIMG_Conn_0.Image;
 					}
 					else
 					{
-						pictureBox2.Image = pbIMG_Conn_1.Image;
+						pictureBox.Image = pbIMG_Conn_1.Image;
 					}
 				}
 			}
-			foreach (Control control3 in this.pnlLettori.Controls)
+			foreach (Control control in this.pnlLettori.Controls)
 			{
-				if (control3 is PictureBox && control3.Name.Contains("CONN"))
+				if (control is PictureBox && control.Name.Contains("CONN"))
 				{
-					PictureBox pictureBox3 = (PictureBox)control3;
+					PictureBox pictureBox = (PictureBox)control;
 					if (mode == 0)
 					{
-						pictureBox3.Image = pbIMG_Conn_0.Image;
+						pictureBox.Image = pbIMG_Conn_0.Image;
 					}
 					else
 					{
-						pictureBox3.Image = pbIMG_Conn_1.Image;
+						pictureBox.Image = pbIMG_Conn_1.Image;
 					}
 				}
 			}
-			foreach (Control control4 in this.pnlTastiere.Controls)
+			foreach (Control control in this.pnlTastiere.Controls)
 			{
-				if (control4 is PictureBox && control4.Name.Contains("CONN"))
+				if (control is PictureBox && control.Name.Contains("CONN"))
 				{
-					PictureBox pictureBox4 = (PictureBox)control4;
+					PictureBox pictureBox = (PictureBox)control;
 					if (mode == 0)
 					{
-						pictureBox4.Image = pbIMG_Conn_0.Image;
+						pictureBox.Image = pbIMG_Conn_0.Image;
 					}
 					else
 					{
-						pictureBox4.Image = pbIMG_Conn_1.Image;
+						pictureBox.Image = pbIMG_Conn_1.Image;
 					}
 				}
 			}
-			foreach (Control control5 in this.pnlTapparelle.Controls)
+			foreach (Control control in this.pnlTapparelle.Controls)
 			{
-				if (control5 is PictureBox && control5.Name.Contains("CONN"))
+				if (control is PictureBox && control.Name.Contains("CONN"))
 				{
-					PictureBox pictureBox5 = (PictureBox)control5;
+					PictureBox pictureBox = (PictureBox)control;
 					if (mode == 0)
 					{
-						pictureBox5.Image = pbIMG_Conn_0.Image;
+						pictureBox.Image = pbIMG_Conn_0.Image;
 					}
 					else
 					{
-						pictureBox5.Image = pbIMG_Conn_1.Image;
+						pictureBox.Image = pbIMG_Conn_1.Image;
 					}
 				}
 			}
-			foreach (Control control6 in this.pnlTemperatura.Controls)
+			foreach (Control control in this.pnlTemperatura.Controls)
 			{
-				if (control6 is PictureBox && control6.Name.Contains("CONN"))
+				if (control is PictureBox && control.Name.Contains("CONN"))
 				{
-					PictureBox pictureBox6 = (PictureBox)control6;
+					PictureBox pictureBox = (PictureBox)control;
 					if (mode == 0)
 					{
-						pictureBox6.Image = pbIMG_Conn_0.Image;
+						pictureBox.Image = pbIMG_Conn_0.Image;
 					}
 					else
 					{
-						pictureBox6.Image = pbIMG_Conn_1.Image;
+						pictureBox.Image = pbIMG_Conn_1.Image;
 					}
 				}
 			}
-			foreach (Control control7 in this.pnlVirtuali.Controls)
+			foreach (Control control in this.pnlVirtuali.Controls)
 			{
-				if (control7 is PictureBox && control7.Name.Contains("CONN"))
+				if (control is PictureBox && control.Name.Contains("CONN"))
 				{
-					PictureBox pictureBox7 = (PictureBox)control7;
+					PictureBox pictureBox = (PictureBox)control;
 					if (mode == 0)
 					{
-						pictureBox7.Image = pbIMG_Conn_0.Image;
+						pictureBox.Image = pbIMG_Conn_0.Image;
 					}
 					else
 					{
-						pictureBox7.Image = pbIMG_Conn_1.Image;
+						pictureBox.Image = pbIMG_Conn_1.Image;
 					}
 				}
 			}
-			foreach (Control control8 in this.pnlVirtuali2.Controls)
+			foreach (Control control in this.pnlVirtuali2.Controls)
 			{
-				if (control8 is PictureBox && control8.Name.Contains("CONN"))
+				if (control is PictureBox && control.Name.Contains("CONN"))
 				{
-					PictureBox pictureBox8 = (PictureBox)control8;
+					PictureBox pictureBox = (PictureBox)control;
 					if (mode == 0)
 					{
-						pictureBox8.Image = pbIMG_Conn_0.Image;
+						pictureBox.Image = pbIMG_Conn_0.Image;
 					}
 					else
 					{
-						pictureBox8.Image = pbIMG_Conn_1.Image;
+						pictureBox.Image = pbIMG_Conn_1.Image;
 					}
 				}
 			}
