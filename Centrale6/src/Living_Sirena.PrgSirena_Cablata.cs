@@ -178,7 +178,7 @@ namespace Centrale6
         /// </summary>
         private void btnLeggiSirena_Click(object sender, EventArgs e)
         {
-            Boolean flag = true;
+            Boolean versioneLetta = true;
 
             Personal.personalSettings mysettings = new Personal.personalSettings();
             Comm myconn = new Comm(_ram, _DatiGlobali, ref _Cliente, 0, true, myLib.general.TrovaFrmMain(_myMainForm));
@@ -216,10 +216,10 @@ namespace Centrale6
                 }
                 else
                 {
-                    flag = false;
+                    versioneLetta = false;
                 }
 
-                if (flag)
+                if (versioneLetta)
                 {
                     myconn.LeggiPrgSirena(ref _ram, _SIR[0], ref this.toolStripProgressBar1);
                     myconn.LeggiMonitorIBUS(ref _ram, _SIR[0], ref this.toolStripProgressBar1);
@@ -376,7 +376,7 @@ namespace Centrale6
                 {
                     // This re-reads the checkbox after the read, so unchecking it during the call
                     // stops polling and clears the values just shown.
-                    Boolean flag = !chkRTSirena.Checked;
+                    Boolean rtDisattivato = !chkRTSirena.Checked;
                     lblTR_VBatteriaVAL.Text = TR_sirena.VBatt + " V";
                     lblTR_VBatteriaVAL.Refresh();
                     lblTR_VLineaVAL.Text = TR_sirena.VLine + " V";
@@ -386,7 +386,7 @@ namespace Centrale6
                     LinearTamper.RefreshValue(TR_sirena.Tamper);
                     LinearFoamSX.RefreshValue(TR_sirena.FoamDX);
                     LinearFoamDX.RefreshValue(TR_sirena.FoamSX);
-                    if (!flag)
+                    if (!rtDisattivato)
                     {
                         this.timer1.Start();
                     }
