@@ -524,13 +524,13 @@ namespace Centrale6
         private void UGEventiA_MouseDown(Object sender, MouseEventArgs e) 
         {
             //determino la cella selezionata
-            Infragistics.Win.UIElement obj = ((Infragistics.Win.UltraWinGrid.UltraGridBase)(UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(e.Location);
+            Infragistics.Win.UIElement clickedObject = ((Infragistics.Win.UltraWinGrid.UltraGridBase)(UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(e.Location);
             // The menu opens only on a column header. Clicks on cells or empty grid space do
             // nothing here.
-            if (obj.GetAncestor(typeof(HeaderUIElement)) is HeaderUIElement)
+            if (clickedObject.GetAncestor(typeof(HeaderUIElement)) is HeaderUIElement)
             {
                 //non visualizzo il menu nelle colonne oltre la "storico"
-                Infragistics.Win.UltraWinGrid.UltraGridColumn col = obj.GetContext(typeof(UltraGridColumn)) as UltraGridColumn;
+                Infragistics.Win.UltraWinGrid.UltraGridColumn col = clickedObject.GetContext(typeof(UltraGridColumn)) as UltraGridColumn;
                 // On the activation grid, SEL, LOG and STORE headers open the menu. The key is
                 // upper-cased, so header case does not matter.
                 if (col.Key.ToUpper() == "SEL" || col.Key.ToUpper() == "LOG" || col.Key.ToUpper() == "STORE")
@@ -555,11 +555,11 @@ namespace Centrale6
         /// </summary>
         private void UGEventiR_MouseDown(Object sender, MouseEventArgs e) 
         {
-            Infragistics.Win.UIElement obj = ((Infragistics.Win.UltraWinGrid.UltraGridBase)(UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(e.Location);
-            if (obj.GetAncestor(typeof(HeaderUIElement)) is HeaderUIElement)
+            Infragistics.Win.UIElement clickedObject = ((Infragistics.Win.UltraWinGrid.UltraGridBase)(UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(e.Location);
+            if (clickedObject.GetAncestor(typeof(HeaderUIElement)) is HeaderUIElement)
             {
                 //non visualizzo il menu nelle colonne oltre la "storico"
-                Infragistics.Win.UltraWinGrid.UltraGridColumn col = obj.GetContext(typeof(UltraGridColumn)) as UltraGridColumn;
+                Infragistics.Win.UltraWinGrid.UltraGridColumn col = clickedObject.GetContext(typeof(UltraGridColumn)) as UltraGridColumn;
                 // The restore grid opens the menu only for SEL and LOG, so STORE is never applied
                 // to EMailR through this path.
                 if (col.Key.ToUpper() == "SEL" || col.Key.ToUpper() == "LOG")
