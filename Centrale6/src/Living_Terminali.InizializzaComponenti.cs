@@ -216,9 +216,9 @@ namespace Centrale6 {
                         break;
                     }
             }
-            ImpostaToolTip(pbCEN_OUT_1, (string)_ram.Descrizioni.uscitefisse[0].descrizione);
-            ImpostaToolTip(pbCEN_OUT_2, (string)_ram.Descrizioni.uscitefisse[1].descrizione);
-            ImpostaToolTip(pbCEN_OUT_3, (string)_ram.Descrizioni.uscitefisse[3].descrizione);
+            ImpostaToolTip(pbCEN_OUT_1, _ram.Descrizioni.uscitefisse[0].descrizione);
+            ImpostaToolTip(pbCEN_OUT_2, _ram.Descrizioni.uscitefisse[1].descrizione);
+            ImpostaToolTip(pbCEN_OUT_3, _ram.Descrizioni.uscitefisse[3].descrizione);
         }
         private void ultraTabControl1_MouseEnterElement(object sender, Infragistics.Win.UIElementEventArgs e) {
             if (((e.Element is global::Infragistics.Win.UltraWinTabs.TabItemUIElement)) && (e.Element.ChildElements.Count == 1) && (e.Element.ChildElements[0] is Infragistics.Win.ImageAndTextUIElement.ImageAndTextDependentTextUIElement)) {
