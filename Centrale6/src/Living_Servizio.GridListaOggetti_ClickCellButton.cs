@@ -104,19 +104,19 @@ namespace Centrale6
 						this._ram.TastiereViaRadio[(int)ID].is_wireless = false;
 						this._ram.TastiereViaRadio[(int)ID].lettore = 0;
 						this._ram.TastiereViaRadio[(int)ID].tipo = 0;
-						Comm myComm2 = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
+						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
 						// Here the wireless write happens before programming mode is switched on,
 						// unlike the other branches.
-						result2 = myComm2.ScriviWLSDevice_TASTIERE(ref this._ram);
-						myComm2.Programmazione_ON_OFF("ON");
+						result2 = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
+						myComm.Programmazione_ON_OFF("ON");
 						if (result2)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							myComm2.Programmazione_ON_OFF("OFF");
+							myComm.Programmazione_ON_OFF("OFF");
 						}
-						myComm2.ChiudiConnessione();
-						myComm2 = null;
+						myComm.ChiudiConnessione();
+						myComm = null;
 						return;
 					}
 				}
@@ -125,17 +125,17 @@ namespace Centrale6
 					if (MessageBox.Show(this, this.CompilaMessaggio("T011"), "", MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
 						this._ram.DevPresenti.Tastiere = myLib.general.SetBit32(this._ram.DevPresenti.Tastiere, ID, true);
-						Comm myComm3 = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
-						myComm3.Programmazione_ON_OFF("ON");
-						result = myComm3.ScriviConfigurazioneTastiere(this._ram);
+						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
+						myComm.Programmazione_ON_OFF("ON");
+						result = myComm.ScriviConfigurazioneTastiere(this._ram);
 						if (result)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							myComm3.Programmazione_ON_OFF("OFF");
+							myComm.Programmazione_ON_OFF("OFF");
 						}
-						myComm3.ChiudiConnessione();
-						myComm3 = null;
+						myComm.ChiudiConnessione();
+						myComm = null;
 						return;
 					}
 				}
@@ -146,17 +146,17 @@ namespace Centrale6
 						this._ram.TastiereViaRadio[(int)ID].is_wireless = true;
 						this._ram.TastiereViaRadio[(int)ID].lettore = Convert.ToByte(ID_RRICEVITORE);
 						this._ram.TastiereViaRadio[(int)ID].tipo = 5;
-						Comm myComm4 = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
-						myComm4.Programmazione_ON_OFF("ON");
-						result2 = myComm4.ScriviWLSDevice_TASTIERE(ref this._ram);
+						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
+						myComm.Programmazione_ON_OFF("ON");
+						result2 = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
 						if (result2)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							myComm4.Programmazione_ON_OFF("OFF");
+							myComm.Programmazione_ON_OFF("OFF");
 						}
-						myComm4.ChiudiConnessione();
-						myComm4 = null;
+						myComm.ChiudiConnessione();
+						myComm = null;
 						return;
 					}
 				}
@@ -200,20 +200,20 @@ namespace Centrale6
 					this._ram.TastiereViaRadio[(int)ID].is_wireless = false;
 					this._ram.TastiereViaRadio[(int)ID].lettore = 0;
 					this._ram.TastiereViaRadio[(int)ID].tipo = 0;
-					Comm myComm5 = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
-					myComm5.Programmazione_ON_OFF("ON");
-					myComm5.ScriviDescrizioniTastiere(ref this._ram, ID, ref this.toolStripProgressBar1);
-					myComm5.ScriviTastiere(ref this._ram, ID, ref this.toolStripProgressBar1);
-					result = myComm5.ScriviConfigurazioneTastiere(this._ram);
-					result2 = myComm5.ScriviWLSDevice_TASTIERE(ref this._ram);
+					Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
+					myComm.Programmazione_ON_OFF("ON");
+					myComm.ScriviDescrizioniTastiere(ref this._ram, ID, ref this.toolStripProgressBar1);
+					myComm.ScriviTastiere(ref this._ram, ID, ref this.toolStripProgressBar1);
+					result = myComm.ScriviConfigurazioneTastiere(this._ram);
+					result2 = myComm.ScriviWLSDevice_TASTIERE(ref this._ram);
 					if (result && result2)
 					{
 						MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 						this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-						myComm5.Programmazione_ON_OFF("OFF");
+						myComm.Programmazione_ON_OFF("OFF");
 					}
-					myComm5.ChiudiConnessione();
-					myComm5 = null;
+					myComm.ChiudiConnessione();
+					myComm = null;
 					return;
 				}
 			}
@@ -227,18 +227,18 @@ namespace Centrale6
 						this._ram.SireneViaRadio[(int)ID].is_wireless = true;
 						this._ram.SireneViaRadio[(int)ID].tipo = 1;
 						this._ram.SireneViaRadio[(int)ID].lettore = Convert.ToByte(ID_RRICEVITORE);
-						Comm myComm6 = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
-						myComm6.Programmazione_ON_OFF("ON");
-						result = myComm6.ScriviConfigurazioneSirene(this._ram);
-						result2 = myComm6.ScriviWLSDevice_Sirene(ref this._ram);
+						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
+						myComm.Programmazione_ON_OFF("ON");
+						result = myComm.ScriviConfigurazioneSirene(this._ram);
+						result2 = myComm.ScriviWLSDevice_Sirene(ref this._ram);
 						if (result && result2)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm6.Programmazione_ON_OFF("OFF");
+							myComm.Programmazione_ON_OFF("OFF");
 						}
-						myComm6.ChiudiConnessione();
-						myComm6 = null;
+						myComm.ChiudiConnessione();
+						myComm = null;
 						return;
 					}
 				}
@@ -249,17 +249,17 @@ namespace Centrale6
 						this._ram.SireneViaRadio[(int)ID].is_wireless = false;
 						this._ram.SireneViaRadio[(int)ID].tipo = 0;
 						this._ram.SireneViaRadio[(int)ID].lettore = 0;
-						Comm myComm7 = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
-						myComm7.Programmazione_ON_OFF("ON");
-						result2 = myComm7.ScriviWLSDevice_Sirene(ref this._ram);
+						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
+						myComm.Programmazione_ON_OFF("ON");
+						result2 = myComm.ScriviWLSDevice_Sirene(ref this._ram);
 						if (result2)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm7.Programmazione_ON_OFF("OFF");
+							myComm.Programmazione_ON_OFF("OFF");
 						}
-						myComm7.ChiudiConnessione();
-						myComm7 = null;
+						myComm.ChiudiConnessione();
+						myComm = null;
 						return;
 					}
 				}
@@ -268,17 +268,17 @@ namespace Centrale6
 					if (MessageBox.Show(this, this.CompilaMessaggio("S011"), "", MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
 						this._ram.DevPresenti.Sirene = myLib.general.SetBit16(this._ram.DevPresenti.Sirene, ID, true);
-						Comm myComm8 = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
-						myComm8.Programmazione_ON_OFF("ON");
-						result = myComm8.ScriviConfigurazioneSirene(this._ram);
+						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
+						myComm.Programmazione_ON_OFF("ON");
+						result = myComm.ScriviConfigurazioneSirene(this._ram);
 						if (result)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm8.Programmazione_ON_OFF("OFF");
+							myComm.Programmazione_ON_OFF("OFF");
 						}
-						myComm8.ChiudiConnessione();
-						myComm8 = null;
+						myComm.ChiudiConnessione();
+						myComm = null;
 						return;
 					}
 				}
@@ -289,17 +289,17 @@ namespace Centrale6
 						this._ram.SireneViaRadio[(int)ID].is_wireless = true;
 						this._ram.SireneViaRadio[(int)ID].tipo = 1;
 						this._ram.SireneViaRadio[(int)ID].lettore = Convert.ToByte(ID_RRICEVITORE);
-						Comm myComm9 = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
-						myComm9.Programmazione_ON_OFF("ON");
-						result2 = myComm9.ScriviWLSDevice_Sirene(ref this._ram);
+						Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
+						myComm.Programmazione_ON_OFF("ON");
+						result2 = myComm.ScriviWLSDevice_Sirene(ref this._ram);
 						if (result2)
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm9.Programmazione_ON_OFF("OFF");
+							myComm.Programmazione_ON_OFF("OFF");
 						}
-						myComm9.ChiudiConnessione();
-						myComm9 = null;
+						myComm.ChiudiConnessione();
+						myComm = null;
 						return;
 					}
 				}
@@ -337,20 +337,20 @@ namespace Centrale6
 					this._ram.SireneViaRadio[(int)ID].is_wireless = false;
 					this._ram.SireneViaRadio[(int)ID].tipo = 0;
 					this._ram.SireneViaRadio[(int)ID].lettore = 0;
-					Comm myComm10 = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
-					myComm10.Programmazione_ON_OFF("ON");
-					myComm10.ScriviDescrizioniSirene(ref this._ram, ID, ref this.toolStripProgressBar1);
-					myComm10.ScriviPrgSirena_VR(this._ram, ID, ref this.toolStripProgressBar1);
-					result = myComm10.ScriviConfigurazioneSirene(this._ram);
-					result2 = myComm10.ScriviWLSDevice_Sirene(ref this._ram);
+					Comm myComm = new Comm(this._ram, this._DatiGlobali, ref this._Cliente, 0, true, this._frmMain);
+					myComm.Programmazione_ON_OFF("ON");
+					myComm.ScriviDescrizioniSirene(ref this._ram, ID, ref this.toolStripProgressBar1);
+					myComm.ScriviPrgSirena_VR(this._ram, ID, ref this.toolStripProgressBar1);
+					result = myComm.ScriviConfigurazioneSirene(this._ram);
+					result2 = myComm.ScriviWLSDevice_Sirene(ref this._ram);
 					if (result && result2)
 					{
 						MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 						this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-						myComm10.Programmazione_ON_OFF("OFF");
+						myComm.Programmazione_ON_OFF("OFF");
 					}
-					myComm10.ChiudiConnessione();
-					myComm10 = null;
+					myComm.ChiudiConnessione();
+					myComm = null;
 				}
 			}
 		}
