@@ -496,12 +496,12 @@ namespace Centrale6
         {
             x[0, 0] = 0;
             y[0, 0] = 0;
-            for (byte b = 0; b < 32; b += 1)
+            for (byte riga = 0; riga < 32; riga += 1)
             {
-                for (byte b2 = 0; b2 < 96; b2 += 1)
+                for (byte colonna = 0; colonna < 96; colonna += 1)
                 {
-                    x[(int)b, (int)b2] = Convert.ToInt16((int)b2 * 3);
-                    y[(int)b, (int)b2] = Convert.ToInt16((int)b * 3);
+                    x[(int)riga, (int)colonna] = Convert.ToInt16((int)colonna * 3);
+                    y[(int)riga, (int)colonna] = Convert.ToInt16((int)riga * 3);
                 }
             }
         }
@@ -526,13 +526,13 @@ namespace Centrale6
             byte valVerde = 0;
             pen.DashStyle = DashStyle.Dot;
             Panel panel = (Panel)sender;
-            for (byte b5 = 0; b5 < 96; b5 += 1)
+            for (byte colonna = 0; colonna < 96; colonna += 1)
             {
-                for (byte b6 = 0; b6 < 32; b6 += 1)
+                for (byte riga = 0; riga < 32; riga += 1)
                 {
                     if (this.bDisplayPos)
                     {
-                        if (this.verificaCella(b6, b5, ref px, ref py))
+                        if (this.verificaCella(riga, colonna, ref px, ref py))
                         {
                             rectangle = new Rectangle((int)px, (int)py, 3, 3);
                             if (panel.Name == "pnlDisplay3")
@@ -557,7 +557,7 @@ namespace Centrale6
                             }
                         }
                     }
-                    else if (!this.verificaCella(b6, b5, ref px, ref py))
+                    else if (!this.verificaCella(riga, colonna, ref px, ref py))
                     {
                         rectangle = new Rectangle((int)px, (int)py, 3, 3);
                         if (panel.Name == "pnlDisplay3")
