@@ -311,7 +311,7 @@ namespace Centrale6
             this.label11.Location = new System.Drawing.Point(7, 0x11d);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(0x2c, 13);
-            this.label11.TabIndex = USBCOM_WRITE_FONT_3_GREEK;
+            this.label11.TabIndex = 64;
             this.label11.Text = "35.0 C";
             this.label12.AutoSize = true;
             this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, GraphicsUnit.Point, 0);

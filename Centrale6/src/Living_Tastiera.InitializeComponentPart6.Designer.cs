@@ -797,7 +797,7 @@ namespace Centrale6
             this.btnFont3.Location = new System.Drawing.Point(563, USBCOM_WRITE_BMP_LINEA_TELEF_BLINK);
             this.btnFont3.Name = "btnFont3";
             this.btnFont3.Size = new System.Drawing.Size(127, USBCOM_WRITE_MAIN_BUTTON_2_SKIN_1);
-            this.btnFont3.TabIndex = USBCOM_WRITE_FONT_3_GREEK;
+            this.btnFont3.TabIndex = 64;
             this.btnFont3.Text = "_Invia Font 3";
             this.btnFont3.UseVisualStyleBackColor = true;
             this.btnFont3.Click += new System.EventHandler(this.btnFont3_Click);
