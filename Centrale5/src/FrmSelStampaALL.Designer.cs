@@ -375,7 +375,7 @@ namespace Centrale5
             this.Name = "FrmSelStampaALL";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "_Selezione sezioni di Stampa";
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmDevice_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmSelStampaALL_KeyPress);
             this.grpSezioniStampa_400.ResumeLayout(false);
             this.ResumeLayout(false);
 

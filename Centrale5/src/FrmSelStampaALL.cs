@@ -91,7 +91,7 @@ namespace Centrale5
             FrmStampe.ShowDialog();
         }
 
-        private void FrmDevice_KeyPress(object sender, KeyPressEventArgs e)
+        private void FrmSelStampaALL_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (Char)Keys.Escape)
                 this.Close();

@@ -342,7 +342,7 @@ namespace Centrale5
             this.Text = "_Aggiungi dispositivi su Bus";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAggiungiDispositivi_QRCode_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmAggiungiDispositivi_QRCode_FormClosed);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAggiungiDispositiviBus_QRCode_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAggiungiDispositivi_QRCode_KeyPress);
             this.panel2.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -565,7 +565,7 @@ namespace Centrale5
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frmAggiungiDispositiviBus_QRCode_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAggiungiDispositivi_QRCode_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Escape)
             {

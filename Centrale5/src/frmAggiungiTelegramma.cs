@@ -114,7 +114,7 @@ namespace Centrale5
 
         //------------------------------------------------------------------------
 
-        private void frmArruolaViaradio_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAggiungiTelegramma_KeyPress(object sender, KeyPressEventArgs e)
         {
             // The form has KeyPreview set, so Escape closes the dialog whatever control has focus.
             if (e.KeyChar == Keys.Escape.GetHashCode())
@@ -466,7 +466,7 @@ namespace Centrale5
             this.Name = "frmAggiungiTelegramma";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "_Aggiungi telegramma KNX";
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmArruolaViaradio_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAggiungiTelegramma_KeyPress);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

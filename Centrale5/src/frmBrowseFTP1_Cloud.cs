@@ -806,7 +806,7 @@ namespace Centrale5
         /// Requires the cloud connection type (TipoComm 4). Otherwise it shows a message and
         /// closes. Any exception from that check is swallowed and loading goes on.
         /// </summary>
-        private void frmBrowseFTP1_Load(object sender, EventArgs e)
+        private void frmBrowseFTP1_Cloud_Load(object sender, EventArgs e)
         {
             try
             {
@@ -1185,7 +1185,7 @@ namespace Centrale5
         /// KeyPreview is set, so Escape closes the dialog from any control, without changing any
         /// attachment.
         /// </summary>
-        private void frmBrowseFTP1_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmBrowseFTP1_Cloud_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Escape)
             {
@@ -1675,8 +1675,8 @@ namespace Centrale5
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Browse";
-            this.Load += new System.EventHandler(this.frmBrowseFTP1_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmBrowseFTP1_KeyPress);
+            this.Load += new System.EventHandler(this.frmBrowseFTP1_Cloud_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmBrowseFTP1_Cloud_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.ugBrowse)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.udBrowse)).EndInit();
             this.toolStrip1.ResumeLayout(false);

@@ -77,7 +77,7 @@ namespace Centrale5
             }
         }
 
-        private void frmConnessioneModem_Load(object sender, EventArgs e)
+        private void frmConnessioneGPRS_Load(object sender, EventArgs e)
         {
             ImpostaLingua();
             Inizializza();
@@ -173,7 +173,7 @@ namespace Centrale5
             MyThread.Start();
         }
 
-        private void frmConnessioneModem_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmConnessioneGPRS_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The timer is stopped before saving, so no further status polls touch controls while
             // the form closes.
@@ -621,8 +621,8 @@ namespace Centrale5
             this.Name = "frmConnessioneGPRS";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConnessioneModem_FormClosing);
-            this.Load += new System.EventHandler(this.frmConnessioneModem_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConnessioneGPRS_FormClosing);
+            this.Load += new System.EventHandler(this.frmConnessioneGPRS_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmConnessioneGPRS_KeyPress_1);
             this.utConnetti.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.nudPorta)).EndInit();

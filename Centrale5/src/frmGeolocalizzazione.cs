@@ -152,7 +152,7 @@ namespace Centrale5
         /// Runs on every closing route, including ExitOk, the close box and the owner, so the map
         /// control is always told it is closing.
         /// </summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmGeolocalizzazione_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.MyMapCtl.ControlClosing();
         }
@@ -192,7 +192,7 @@ namespace Centrale5
             base.Name = "frmGeolocalizzazione";
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Geolocalizzazione";
-            base.FormClosing += new FormClosingEventHandler(Form1_FormClosing);
+            base.FormClosing += new FormClosingEventHandler(frmGeolocalizzazione_FormClosing);
             base.ResumeLayout(false);
         }
     }

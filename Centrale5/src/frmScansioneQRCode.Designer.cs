@@ -295,7 +295,7 @@ namespace Centrale5
             this.Name = "frmScansioneQRCode";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmScansioneQRCode_FormClosing);
-            this.Load += new System.EventHandler(this.frmArruolaManViaradio_Load);
+            this.Load += new System.EventHandler(this.frmScansioneQRCode_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmScansioneQRCode_KeyPress);
             this.panel2.ResumeLayout(false);
             this.pnlButtons.ResumeLayout(false);

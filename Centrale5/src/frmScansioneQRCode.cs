@@ -45,7 +45,7 @@ namespace Centrale5
         #region Gestione ON LOAD / Gestione INIT
 
         // Al caricamento della maschera
-        private void frmArruolaManViaradio_Load(object sender, EventArgs e)
+        private void frmScansioneQRCode_Load(object sender, EventArgs e)
         {
         }
 

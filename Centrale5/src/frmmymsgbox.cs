@@ -101,7 +101,7 @@ namespace Centrale5
          this.ShowIcon = false;
          this.ShowInTaskbar = false;
          this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-         this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmadvapn_KeyPress);
+         this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmmymsgbox_KeyPress);
          this.ResumeLayout(false);
 
       }
@@ -111,7 +111,7 @@ namespace Centrale5
       /// KeyPreview lets Escape reach this handler even while a button has focus. Closing without
       /// setting DialogResult leaves a modal caller with Cancel.
       /// </summary>
-      private void frmadvapn_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+      private void frmmymsgbox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
       {
          if (e.KeyChar == (char)System.Windows.Forms.Keys.Escape)
          {
