@@ -126,7 +126,7 @@ namespace Centrale5
 		/// Setting these boxes fires their TextChanged handlers, which write the same values back
 		/// to the selected item. With no single selection, clearing them changes no item.
 		/// </summary>
-		private void lvProfili_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void lvPreset_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			if(lvPreset.SelectedItems.Count == 1)
 			{
@@ -284,7 +284,7 @@ namespace Centrale5
 			this.lvPreset.TabIndex = 11;
 			this.lvPreset.UseCompatibleStateImageBehavior = false;
 			this.lvPreset.View = System.Windows.Forms.View.List;
-			this.lvPreset.SelectedIndexChanged += new System.EventHandler(this.lvProfili_SelectedIndexChanged);
+			this.lvPreset.SelectedIndexChanged += new System.EventHandler(this.lvPreset_SelectedIndexChanged);
 			// 
 			// imageList2
 			// 
