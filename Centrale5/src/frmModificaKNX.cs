@@ -197,15 +197,15 @@ namespace Centrale5
 		private void StructToForm_Centrale2KNX()
 		{
 			string[] campi = new string[0];
-			string[] lati = this._RigaPrg.Split(new char[]
+			string[] partiRiga = this._RigaPrg.Split(new char[]
 			{
 				'='
 			});
-			if (lati.Length == 2)
+			if (partiRiga.Length == 2)
 			{
-				string latoSinistro = lati[0].Trim();
-				string latoDestro = lati[1].Trim();
-				campi = latoSinistro.Split(new char[]
+				string eventocentrale = partiRiga[0].Trim();
+				string telegrammaknx = partiRiga[1].Trim();
+				campi = eventocentrale.Split(new char[]
 				{
 					'|'
 				});
@@ -218,7 +218,7 @@ namespace Centrale5
 					{
 						// The left side is expected as type|element|value; it is split again here
 						// with the same result as the outer check.
-						campi = latoSinistro.Split(new char[]
+						campi = eventocentrale.Split(new char[]
 						{
 							'|'
 						});
@@ -231,7 +231,7 @@ namespace Centrale5
 							this.cmbElementoTrigger.Value = campi[1];
 							this.cmbValoreTrigger.Value = campi[2];
 						}
-						campi = latoDestro.Split(new char[]
+						campi = telegrammaknx.Split(new char[]
 						{
 							'/'
 						});
@@ -264,22 +264,22 @@ namespace Centrale5
 				// Both values are parsed as unsigned 16-bit integers, so a blank field becomes 0
 				// and a non-numeric or negative value throws out of this method, since this block
 				// sits outside the try.
-				ushort dpt = System.Convert.ToUInt16((campi[1].Trim() != "") ? System.Convert.ToUInt16(campi[1]) : 0);
-				ushort dpt2 = System.Convert.ToUInt16((campi[2].Trim() != "") ? System.Convert.ToUInt16(campi[2]) : 0);
-				string sValAtt = "";
-				string sValRip = "";
+				ushort iValueAttivazione = System.Convert.ToUInt16((campi[1].Trim() != "") ? System.Convert.ToUInt16(campi[1]) : 0);
+				ushort iValueRipristino = System.Convert.ToUInt16((campi[2].Trim() != "") ? System.Convert.ToUInt16(campi[2]) : 0);
+				string sValueAtt = "";
+				string sValueRip = "";
 				// The display strings are computed even for blank fields but are shown only when
 				// the matching raw field is non-empty, so a blank value leaves its display box
 				// unchanged.
-				this.valuta_valori_da_mostrare(dpt, dpt2, campi[0], ref sValAtt, ref sValRip);
+				this.valuta_valori_da_mostrare(iValueAttivazione, iValueRipristino, campi[0], ref sValueAtt, ref sValueRip);
 				if (campi[1] != "")
 				{
-					this.txtDataPoint_Attivazione_Valore_Display.Text = sValAtt;
+					this.txtDataPoint_Attivazione_Valore_Display.Text = sValueAtt;
 				}
 				this.txtDataPoint_Ripristino_Valore.Text = campi[2];
 				if (campi[2] != "")
 				{
-					this.txtDataPoint_Ripristino_Valore_Display.Text = sValRip;
+					this.txtDataPoint_Ripristino_Valore_Display.Text = sValueRip;
 				}
 				// A stored value unticks the matching "none" box; the CheckedChanged handler then
 				// re-enables the labels and the datapoint button for that side.
@@ -303,17 +303,17 @@ namespace Centrale5
 		private void StructToForm_KNX2Centrale()
 		{
 			string[] campi = new string[0];
-			string[] lati = this._RigaPrg.Split(new char[]
+			string[] partiRiga = this._RigaPrg.Split(new char[]
 			{
 				'='
 			});
-			if (lati.Length == 2)
+			if (partiRiga.Length == 2)
 			{
-				string latoSinistro = lati[0].Trim();
-				string latoDestro = lati[1].Trim();
+				string eventoknx = partiRiga[0].Trim();
+				string azionicentrale = partiRiga[1].Trim();
 				try
 				{
-					campi = latoSinistro.Split(new char[]
+					campi = eventoknx.Split(new char[]
 					{
 						'/'
 					});
@@ -352,7 +352,7 @@ namespace Centrale5
 							}
 						}
 					}
-					campi = latoDestro.Split(new char[]
+					campi = azionicentrale.Split(new char[]
 					{
 						'|'
 					});
@@ -856,7 +856,7 @@ namespace Centrale5
 		/// </summary>
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			string chiaveDataPoint = "";
+			string sDataPoint_Key = "";
 			if (this._Modo == 1)
 			{
 				this.sTipo = this.cmbTipoTrigger.Value.ToString();
@@ -876,19 +876,19 @@ namespace Centrale5
 				{
 					if (this.txtDataPoint_Attivazione_DataPoint.Text != "")
 					{
-						chiaveDataPoint = this.txtDataPoint_Attivazione_DataPoint.Text;
+						sDataPoint_Key = this.txtDataPoint_Attivazione_DataPoint.Text;
 					}
 					// Both key boxes normally hold the same key; when both are set, the restore
 					// key wins.
 					if (this.txtDataPoint_Ripristino_DataPoint.Text != "")
 					{
-						chiaveDataPoint = this.txtDataPoint_Ripristino_DataPoint.Text;
+						sDataPoint_Key = this.txtDataPoint_Ripristino_DataPoint.Text;
 					}
 					// A side without a value is written as an empty field, for example "5.001,10,"
 					// for activation only.
 					this.sValoreAttRip = string.Concat(new string[]
 					{
-						chiaveDataPoint,
+						sDataPoint_Key,
 						",",
 						this.txtDataPoint_Attivazione_Valore.Text,
 						",",
@@ -1008,47 +1008,47 @@ namespace Centrale5
 
 		private void btnDataPoint_DataPoint_Click(object sender, EventArgs e)
 		{
-			string sValAtt = "";
-			string sValRip = "";
-			frmAggiungiDataPoint frmAggiungiDataPoint = new frmAggiungiDataPoint(this._DatiGlobali, this._Cliente, this._myMainForm);
+			string sValueAtt = "";
+			string sValueRip = "";
+			frmAggiungiDataPoint f = new frmAggiungiDataPoint(this._DatiGlobali, this._Cliente, this._myMainForm);
 			if (this.txtDataPoint_Attivazione_DataPoint.Text != "")
 			{
-				frmAggiungiDataPoint.strDataPoint_Key = this.txtDataPoint_Attivazione_DataPoint.Text;
+				f.strDataPoint_Key = this.txtDataPoint_Attivazione_DataPoint.Text;
 			}
 			if (this.txtDataPoint_Attivazione_Valore.Text != "")
 			{
 				// The raw text must parse as an unsigned 16-bit value, or opening the picker
 				// throws.
-				frmAggiungiDataPoint.iValueAttivazione = System.Convert.ToUInt16(this.txtDataPoint_Attivazione_Valore.Text);
+				f.iValueAttivazione = System.Convert.ToUInt16(this.txtDataPoint_Attivazione_Valore.Text);
 			}
 			if (this.txtDataPoint_Ripristino_Valore.Text != "")
 			{
-				frmAggiungiDataPoint.iValueRipristino = System.Convert.ToUInt16(this.txtDataPoint_Ripristino_Valore.Text);
+				f.iValueRipristino = System.Convert.ToUInt16(this.txtDataPoint_Ripristino_Valore.Text);
 			}
 			// The picker's enable flags are the inverse of the "none" checkboxes.
-			frmAggiungiDataPoint.bAttivazione = !this.chkDataPoint_Attivazione_DataPoint.Checked;
-			frmAggiungiDataPoint.bRipristino = !this.chkDataPoint_Ripristino_DataPoint.Checked;
-			if (frmAggiungiDataPoint.ShowDialog(this) == DialogResult.OK)
+			f.bAttivazione = !this.chkDataPoint_Attivazione_DataPoint.Checked;
+			f.bRipristino = !this.chkDataPoint_Ripristino_DataPoint.Checked;
+			if (f.ShowDialog(this) == DialogResult.OK)
 			{
-				this.txtDataPoint_Attivazione_DataPoint.Text = frmAggiungiDataPoint.strDataPoint_Key;
-				this.txtDataPoint_Ripristino_DataPoint.Text = frmAggiungiDataPoint.strDataPoint_Key;
-				this.valuta_valori_da_mostrare(frmAggiungiDataPoint.iValueAttivazione, frmAggiungiDataPoint.iValueRipristino, frmAggiungiDataPoint.strDataPoint_Key, ref sValAtt, ref sValRip);
+				this.txtDataPoint_Attivazione_DataPoint.Text = f.strDataPoint_Key;
+				this.txtDataPoint_Ripristino_DataPoint.Text = f.strDataPoint_Key;
+				this.valuta_valori_da_mostrare(f.iValueAttivazione, f.iValueRipristino, f.strDataPoint_Key, ref sValueAtt, ref sValueRip);
 				// A side that was disabled in the picker is cleared here, so it is left out of the
 				// line written on OK.
-				if (frmAggiungiDataPoint.bAttivazione)
+				if (f.bAttivazione)
 				{
-					this.txtDataPoint_Attivazione_Valore.Text = frmAggiungiDataPoint.iValueAttivazione.ToString();
-					this.txtDataPoint_Attivazione_Valore_Display.Text = sValAtt;
+					this.txtDataPoint_Attivazione_Valore.Text = f.iValueAttivazione.ToString();
+					this.txtDataPoint_Attivazione_Valore_Display.Text = sValueAtt;
 				}
 				else
 				{
 					this.txtDataPoint_Attivazione_Valore.Text = "";
 					this.txtDataPoint_Attivazione_Valore_Display.Text = "";
 				}
-				if (frmAggiungiDataPoint.bRipristino)
+				if (f.bRipristino)
 				{
-					this.txtDataPoint_Ripristino_Valore.Text = frmAggiungiDataPoint.iValueRipristino.ToString();
-					this.txtDataPoint_Ripristino_Valore_Display.Text = sValRip;
+					this.txtDataPoint_Ripristino_Valore.Text = f.iValueRipristino.ToString();
+					this.txtDataPoint_Ripristino_Valore_Display.Text = sValueRip;
 				}
 				else
 				{
@@ -1056,7 +1056,7 @@ namespace Centrale5
 					this.txtDataPoint_Ripristino_Valore_Display.Text = "";
 				}
 			}
-			frmAggiungiDataPoint.Dispose();
+			f.Dispose();
 		}
 
 		/// <summary>
