@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using DecodificaConfigurazioneLinearKnx = Centrale6.DecodificaConfigurazioneLinearKnx;
+
 namespace Centrale5
 {
 	public class frmModificaKNX : Form
@@ -490,7 +492,7 @@ namespace Centrale5
 			mycombo.Items.Clear();
 			switch (Azione)
 			{
-			case 0:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.AREE:
 			{
 				for (byte area = 0; area < this._ram.Descrizioni.aree.Length; area += 1)
 				{
@@ -501,7 +503,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 1:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.TERMINALI:
 			{
 				for (int i = 0; i < general.MAX_NUM_TERMINALI_FISICI; i++)
 				{
@@ -526,7 +528,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 2:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.USCITE:
 			{
 				for (int j = 0; j < general.MAX_NUM_USCITE_FISSE; j++)
 				{
@@ -544,7 +546,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 3:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.MODI_INS:
 			{
 				for (int m = 0; m < general.MAX_NUM_MODI_INS; m++)
 				{
@@ -567,7 +569,7 @@ namespace Centrale5
 			mycombo.Items.Clear();
 			switch (Azione)
 			{
-			case 0:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.AREE:
 				if (Indice != -1)
 				{
 					mycombo.Items.Add((byte)1, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 151));
@@ -582,7 +584,7 @@ namespace Centrale5
 				}
 				mycombo.SelectedIndex = (int)selected;
 				return;
-			case 1:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.TERMINALI:
 				if (Indice != -1)
 				{
 					mycombo.Items.Add((byte)1, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 156));
@@ -595,12 +597,12 @@ namespace Centrale5
 				}
 				mycombo.SelectedIndex = (int)selected;
 				return;
-			case 2:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.USCITE:
 				mycombo.Items.Add((byte)0, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 158));
 				mycombo.Items.Add((byte)1, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 159));
 				mycombo.SelectedIndex = (int)selected;
 				return;
-			case 3:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoAzione.MODI_INS:
 				mycombo.Items.Add((byte)1, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 159));
 				mycombo.SelectedIndex = (int)selected;
 				return;
@@ -619,7 +621,7 @@ namespace Centrale5
 			mycombo.Items.Clear();
 			switch (TipoEvento)
 			{
-			case 0:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.AREE:
 			{
 				for (byte area = 0; area < this._ram.Descrizioni.aree.Length; area += 1)
 				{
@@ -628,7 +630,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 1:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.TERMINALI:
 			{
 				for (int i = 0; i < general.MAX_NUM_TERMINALI_FISICI; i++)
 				{
@@ -645,7 +647,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 2:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.TERMINALI_RIFLESSO:
 			{
 				for (int j = 0; j < general.MAX_NUM_TERMINALI_FISICI; j++)
 				{
@@ -662,7 +664,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 3:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.USCITE:
 			{
 				for (int k = 0; k < general.MAX_NUM_USCITE_FISSE; k++)
 				{
@@ -678,7 +680,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 4:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.MODI_INS:
 			{
 				for (int m = 0; m < general.MAX_NUM_MODI_INS; m++)
 				{
@@ -687,7 +689,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 5:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.GENERALE:
 			{
 				mycombo.Items.Add(0, "-");
 				mycombo.Value = 0;
@@ -708,7 +710,7 @@ namespace Centrale5
 			mycombo.Items.Clear();
 			switch (Tipo)
 			{
-			case 0:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.AREE:
 			{
 				if (Oggetto != -1)
 				{
@@ -729,7 +731,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 1:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.TERMINALI:
 			{
 				if (Oggetto != -1)
 				{
@@ -747,7 +749,7 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 2:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.TERMINALI_RIFLESSO:
 			{
 				if (Oggetto != -1)
 				{
@@ -765,19 +767,19 @@ namespace Centrale5
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 3:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.USCITE:
 			{
 				mycombo.Items.Add((byte)0, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 150));
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 4:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.MODI_INS:
 			{
 				mycombo.Items.Add((byte)0, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 150));
 				mycombo.SelectedIndex = (int)selected;
 				return;
 			}
-			case 5:
+			case (int)DecodificaConfigurazioneLinearKnx.TipoEvento.GENERALE:
 			{
 				mycombo.Items.Add((byte)2, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 582));
 				mycombo.Items.Add((byte)3, myLib.StringheFunct.CercaStringa(30034, this._DatiGlobali.StringheGlobali, 583));
