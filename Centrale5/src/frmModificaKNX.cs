@@ -971,8 +971,8 @@ namespace Centrale5
 			case "7.011":
 			case "7.012":
 			case "7.013":
-				sValAtt = System.Convert.ToUInt16(iValueAttivazione).ToString();
-				sValRip = System.Convert.ToUInt16(iValueRipristino).ToString();
+				sValAtt = iValueAttivazione.ToString();
+				sValRip = iValueRipristino.ToString();
 				return;
 			case "7.003":
 				sValAtt = ((decimal)(iValueAttivazione / 100.0)).ToString();
@@ -983,8 +983,8 @@ namespace Centrale5
 				sValRip = ((decimal)(iValueRipristino / 10.0)).ToString();
 				return;
 			case "8.001":
-				sValAtt = ((short)System.Convert.ToUInt16(iValueAttivazione)).ToString();
-				sValRip = ((short)System.Convert.ToUInt16(iValueRipristino)).ToString();
+				sValAtt = ((short)iValueAttivazione).ToString();
+				sValRip = ((short)iValueRipristino).ToString();
 				return;
 			case "9.001":
 			case "9.002":

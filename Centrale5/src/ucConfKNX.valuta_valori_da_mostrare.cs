@@ -174,25 +174,25 @@ namespace Centrale5
 				case "7.011":
 				case "7.012":
 				case "7.013":
-					sValAtt = Convert.ToUInt16(iValueAttivazione).ToString();
-					sValRip = Convert.ToUInt16(iValueRipristino).ToString();
+					sValAtt = iValueAttivazione.ToString();
+					sValRip = iValueRipristino.ToString();
 					break;
 				case "7.003":
 					// Scaled by 1/100, so a stored 1234 shows as 12.34; going through decimal
 					// avoids binary float digits in the text.
-					sValAtt = ((decimal)Convert.ToDouble(iValueAttivazione / 100d)).ToString();
-					sValRip = ((decimal)Convert.ToDouble(iValueRipristino / 100d)).ToString();
+					sValAtt = ((decimal)(iValueAttivazione / 100d)).ToString();
+					sValRip = ((decimal)(iValueRipristino / 100d)).ToString();
 					break;
 				case "7.004":
 					// Scaled by 1/10, so a stored 1234 shows as 123.4.
-					sValAtt = ((decimal)Convert.ToDouble(iValueAttivazione / 10d)).ToString();
-					sValRip = ((decimal)Convert.ToDouble(iValueRipristino / 10d)).ToString();
+					sValAtt = ((decimal)(iValueAttivazione / 10d)).ToString();
+					sValRip = ((decimal)(iValueRipristino / 10d)).ToString();
 					break;
 				case "8.001":
 					// The 16-bit word is reinterpreted as signed, so 65535 shows as -1 and 32768
 					// as -32768.
-					sValAtt = ((Int16)Convert.ToUInt16(iValueAttivazione)).ToString();
-					sValRip = ((Int16)Convert.ToUInt16(iValueRipristino)).ToString();
+					sValAtt = ((Int16)iValueAttivazione).ToString();
+					sValRip = ((Int16)iValueRipristino).ToString();
 					break;
 				case "9.001":
 				case "9.002":
