@@ -26,10 +26,10 @@ namespace Centrale5
                 if (miodataset.Tables["LIVING_TASTIERA"].Rows.Count == 1)
                 {
                     DataRow myrow = miodataset.Tables["LIVING_TASTIERA"].Rows[0];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROTASTIERA"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROTASTIERA"]);
 
-                    _ram.tastiere[num].aree = myLib.general.ConvertiToUInt32(myrow["AREE"]);
-                    _ram.tastiere[num].flags = myLib.general.ConvertiToByte(myrow["FLAGS"]);
+                    _ram.tastiere[index].aree = myLib.general.ConvertiToUInt32(myrow["AREE"]);
+                    _ram.tastiere[index].flags = myLib.general.ConvertiToByte(myrow["FLAGS"]);
                 }
 
                 fb.Dispose();
@@ -90,12 +90,12 @@ namespace Centrale5
 
                 foreach (DataRow datarow in miodataset.Tables["LIVING_SIRENA_ATT_LED"].Rows)
                 {
-                    int num = myLib.general.ConvertiToInt32(datarow["NUMSIRENA"]);
+                    int index = myLib.general.ConvertiToInt32(datarow["NUMSIRENA"]);
                     int indice = myLib.general.ConvertiToInt32(datarow["PROGRESSIVO"]);
 
-                    _ram.sirenaled[num].led_rosso[indice].evento_polarita = myLib.general.ConvertiToUInt16(datarow["ROSSO"], 0);
-                    _ram.sirenaled[num].led_verde[indice].evento_polarita = myLib.general.ConvertiToUInt16(datarow["VERDE"], 0);
-                    _ram.sirenaled[num].sirena_off[indice].evento_polarita = myLib.general.ConvertiToUInt16(datarow["OFF"], 0);
+                    _ram.sirenaled[index].led_rosso[indice].evento_polarita = myLib.general.ConvertiToUInt16(datarow["ROSSO"], 0);
+                    _ram.sirenaled[index].led_verde[indice].evento_polarita = myLib.general.ConvertiToUInt16(datarow["VERDE"], 0);
+                    _ram.sirenaled[index].sirena_off[indice].evento_polarita = myLib.general.ConvertiToUInt16(datarow["OFF"], 0);
                 }
 
                 fb.Dispose();

@@ -104,28 +104,28 @@ namespace Centrale5
                     myrow = miodataset.Tables["LIVING_AREE"].Rows[k];
                     // NUMERODEV is used directly as the array index. A value outside the Aree
                     // bounds throws, and the remaining rows are skipped.
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMERODEV"]);
-                    _ram.Aree[num].tempo_uscita = myLib.general.ConvertiToByte(myrow["TEMPO_USCITA"]);
-                    _ram.Aree[num].tempo_ingresso = myLib.general.ConvertiToByte(myrow["TEMPO_INGRESSO"]);
-                    _ram.Aree[num].tempo_ingresso2 = myLib.general.ConvertiToByte(myrow["NEW_FIELD1"]);
-                    _ram.Aree[num].tempo_preavviso = myLib.general.ConvertiToByte(myrow["TEMPO_PREAVVISO"]);
-                    _ram.Aree[num].tempo_and = myLib.general.ConvertiToByte(myrow["TEMPO_AND"]);
-                    _ram.Aree[num].tempo_ronda = myLib.general.ConvertiToByte(myrow["TEMPO_RONDA"]);
-                    _ram.Aree[num].timer = myLib.general.ConvertiToByte(myrow["TIMER"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMERODEV"]);
+                    _ram.Aree[index].tempo_uscita = myLib.general.ConvertiToByte(myrow["TEMPO_USCITA"]);
+                    _ram.Aree[index].tempo_ingresso = myLib.general.ConvertiToByte(myrow["TEMPO_INGRESSO"]);
+                    _ram.Aree[index].tempo_ingresso2 = myLib.general.ConvertiToByte(myrow["NEW_FIELD1"]);
+                    _ram.Aree[index].tempo_preavviso = myLib.general.ConvertiToByte(myrow["TEMPO_PREAVVISO"]);
+                    _ram.Aree[index].tempo_and = myLib.general.ConvertiToByte(myrow["TEMPO_AND"]);
+                    _ram.Aree[index].tempo_ronda = myLib.general.ConvertiToByte(myrow["TEMPO_RONDA"]);
+                    _ram.Aree[index].timer = myLib.general.ConvertiToByte(myrow["TIMER"]);
 
                     // OPT_AREA is a bit field. CB5, CB6 and CB7 each set one 0/1 option flag, and
                     // every other bit is ignored.
                     if (myLib.general.IsBitSet(myLib.general.ConvertiToByte(myrow["OPT_AREA"]), (byte)globaldef.custombit.CB5))
-                        _ram.Aree[num].opzioni.autoreset = 1;
-                    else _ram.Aree[num].opzioni.autoreset = 0;
+                        _ram.Aree[index].opzioni.autoreset = 1;
+                    else _ram.Aree[index].opzioni.autoreset = 0;
 
                     if (myLib.general.IsBitSet(myLib.general.ConvertiToByte(myrow["OPT_AREA"]), (byte)globaldef.custombit.CB6))
-                        _ram.Aree[num].opzioni.self_arm = 1;
-                    else _ram.Aree[num].opzioni.self_arm = 0;
+                        _ram.Aree[index].opzioni.self_arm = 1;
+                    else _ram.Aree[index].opzioni.self_arm = 0;
 
                     if (myLib.general.IsBitSet(myLib.general.ConvertiToByte(myrow["OPT_AREA"]), (byte)globaldef.custombit.CB7))
-                        _ram.Aree[num].opzioni.reset_tel = 1;
-                    else _ram.Aree[num].opzioni.reset_tel = 0;
+                        _ram.Aree[index].opzioni.reset_tel = 1;
+                    else _ram.Aree[index].opzioni.reset_tel = 0;
                 }
 
                 fb.Dispose();
@@ -152,45 +152,45 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_MODI_INSERIMENTO"].Rows.Count; k++)
                 {
                     myrow = miodataset.Tables["LIVING_MODI_INSERIMENTO"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROMODO"]);
-                    _ram.ModoIns[num].icona = myLib.general.ConvertiToByte(myrow["ICONA"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROMODO"]);
+                    _ram.ModoIns[index].icona = myLib.general.ConvertiToByte(myrow["ICONA"]);
 
                     // The loop is bounded by the in-memory array length. The switch covers MODO0
                     // to MODO7, so any slots beyond 8 stay untouched.
-                    for (byte w = 0; w < _ram.ModoIns[num].modo.Length; w++)
+                    for (byte w = 0; w < _ram.ModoIns[index].modo.Length; w++)
                     {
                         switch (w)
                         {
                             case 0:
-                                _ram.ModoIns[num].modo[0] = myLib.general.ConvertiToByte(myrow["MODO0"]);
+                                _ram.ModoIns[index].modo[0] = myLib.general.ConvertiToByte(myrow["MODO0"]);
                                 break;
 
                             case 1:
-                                _ram.ModoIns[num].modo[1] = myLib.general.ConvertiToByte(myrow["MODO1"]);
+                                _ram.ModoIns[index].modo[1] = myLib.general.ConvertiToByte(myrow["MODO1"]);
                                 break;
 
                             case 2:
-                                _ram.ModoIns[num].modo[2] = myLib.general.ConvertiToByte(myrow["MODO2"]);
+                                _ram.ModoIns[index].modo[2] = myLib.general.ConvertiToByte(myrow["MODO2"]);
                                 break;
 
                             case 3:
-                                _ram.ModoIns[num].modo[3] = myLib.general.ConvertiToByte(myrow["MODO3"]);
+                                _ram.ModoIns[index].modo[3] = myLib.general.ConvertiToByte(myrow["MODO3"]);
                                 break;
 
                             case 4:
-                                _ram.ModoIns[num].modo[4] = myLib.general.ConvertiToByte(myrow["MODO4"]);
+                                _ram.ModoIns[index].modo[4] = myLib.general.ConvertiToByte(myrow["MODO4"]);
                                 break;
 
                             case 5:
-                                _ram.ModoIns[num].modo[5] = myLib.general.ConvertiToByte(myrow["MODO5"]);
+                                _ram.ModoIns[index].modo[5] = myLib.general.ConvertiToByte(myrow["MODO5"]);
                                 break;
 
                             case 6:
-                                _ram.ModoIns[num].modo[6] = myLib.general.ConvertiToByte(myrow["MODO6"]);
+                                _ram.ModoIns[index].modo[6] = myLib.general.ConvertiToByte(myrow["MODO6"]);
                                 break;
 
                             case 7:
-                                _ram.ModoIns[num].modo[7] = myLib.general.ConvertiToByte(myrow["MODO7"]);
+                                _ram.ModoIns[index].modo[7] = myLib.general.ConvertiToByte(myrow["MODO7"]);
                                 break;
                         }
                     }
@@ -220,20 +220,20 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_NUMTEL"].Rows.Count; k++)
                 {
                     myrow = miodataset.Tables["LIVING_NUMTEL"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROTELEFONO"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROTELEFONO"]);
 
-                    _ram.NumeriTel[num].data.codice_cliente = myLib.general.ConvertiToString(myrow["CODICE_CLIENTE"]);
-                    _ram.NumeriTel[num].data.listen_time = myLib.general.ConvertiToByte(myrow["LISTEN_TIME"]);
+                    _ram.NumeriTel[index].data.codice_cliente = myLib.general.ConvertiToString(myrow["CODICE_CLIENTE"]);
+                    _ram.NumeriTel[index].data.listen_time = myLib.general.ConvertiToByte(myrow["LISTEN_TIME"]);
                     // Bits CB0 and CB1 of NUMTELDATA become 0/1 option bytes. Example: NUMTELDATA
                     // = 3 sets both send_sms and nexus_polling to 1.
-                    _ram.NumeriTel[num].data.opzioni.send_sms = myLib.general.ConvertiToByte(myLib.general.IsBitSet
+                    _ram.NumeriTel[index].data.opzioni.send_sms = myLib.general.ConvertiToByte(myLib.general.IsBitSet
                         (myLib.general.ConvertiToByte(myrow["NUMTELDATA"]), (byte)globaldef.custombit.CB0));
-                    _ram.NumeriTel[num].data.opzioni.nexus_polling = myLib.general.ConvertiToByte(myLib.general.IsBitSet
+                    _ram.NumeriTel[index].data.opzioni.nexus_polling = myLib.general.ConvertiToByte(myLib.general.IsBitSet
                         (myLib.general.ConvertiToByte(myrow["NUMTELDATA"]), (byte)globaldef.custombit.CB1));
 
-                    _ram.NumeriTel[num].numero = myLib.general.ConvertiToString(myrow["NUMERO"]);
-                    _ram.NumeriTel[num].data.tipo = myLib.general.ConvertiToByte(myrow["TIPO"]);
-                    _ram.NumeriTel[num].aree = myLib.general.ConvertiToUInt32(myrow["NEW_FIELD1"]);
+                    _ram.NumeriTel[index].numero = myLib.general.ConvertiToString(myrow["NUMERO"]);
+                    _ram.NumeriTel[index].data.tipo = myLib.general.ConvertiToByte(myrow["TIPO"]);
+                    _ram.NumeriTel[index].aree = myLib.general.ConvertiToUInt32(myrow["NEW_FIELD1"]);
                 }
 
                 fb.Dispose();
@@ -260,9 +260,9 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_MACRO"].Rows.Count; k++)
                 {
                     myrow = miodataset.Tables["LIVING_MACRO"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROMACRO"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROMACRO"]);
 
-                    _ram.Macro[num].icona = myLib.general.ConvertiToByte(myrow["ICONA"]);
+                    _ram.Macro[index].icona = myLib.general.ConvertiToByte(myrow["ICONA"]);
                 }
 
                 fb.Dispose();
@@ -297,23 +297,23 @@ namespace Centrale5
                 for (int k = 0; k < upperlimit; k++)
                 {
                     myrow = miodataset.Tables["LIVING_CHIAVI"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROCHIAVE"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROCHIAVE"]);
 
-                    _ram.Chiavi[num].aree = myLib.general.ConvertiToUInt32(myrow["AREE"]);
-                    _ram.Chiavi[num].abilitato = myLib.general.ConvertiToBoolean(myrow["ABILITATO"]);
+                    _ram.Chiavi[index].aree = myLib.general.ConvertiToUInt32(myrow["AREE"]);
+                    _ram.Chiavi[index].abilitato = myLib.general.ConvertiToBoolean(myrow["ABILITATO"]);
 
-                    _ram.Chiavi[num].macro_chiave.tipo = myLib.general.ConvertiToByte(myrow["MACRO"]);
-                    _ram.Chiavi[num].opzioni.byte_opzioni = myLib.general.ConvertiToByte(myrow["OPZIONI"]);
-                    _ram.Chiavi[num].timer = myLib.general.ConvertiToByte(myrow["TIMER"]);
+                    _ram.Chiavi[index].macro_chiave.tipo = myLib.general.ConvertiToByte(myrow["MACRO"]);
+                    _ram.Chiavi[index].opzioni.byte_opzioni = myLib.general.ConvertiToByte(myrow["OPZIONI"]);
+                    _ram.Chiavi[index].timer = myLib.general.ConvertiToByte(myrow["TIMER"]);
 
-                    _ram.Chiavi[num].macro_chiave.parametro = myLib.general.ConvertiToByte(myrow["PARAMETRO"]);
-                    _ram.Chiavi[num].macro_chiave1.parametro = myLib.general.ConvertiToByte(myrow["PARAMETRO1"]);
-                    _ram.Chiavi[num].macro_chiave2.parametro = myLib.general.ConvertiToByte(myrow["PARAMETRO2"]);
-                    _ram.Chiavi[num].macro_chiave3.parametro = myLib.general.ConvertiToByte(myrow["PARAMETRO3"]);
+                    _ram.Chiavi[index].macro_chiave.parametro = myLib.general.ConvertiToByte(myrow["PARAMETRO"]);
+                    _ram.Chiavi[index].macro_chiave1.parametro = myLib.general.ConvertiToByte(myrow["PARAMETRO1"]);
+                    _ram.Chiavi[index].macro_chiave2.parametro = myLib.general.ConvertiToByte(myrow["PARAMETRO2"]);
+                    _ram.Chiavi[index].macro_chiave3.parametro = myLib.general.ConvertiToByte(myrow["PARAMETRO3"]);
 
-                    _ram.Chiavi[num].macro_chiave1.tipo = myLib.general.ConvertiToByte(myrow["TIPO1"]);
-                    _ram.Chiavi[num].macro_chiave2.tipo = myLib.general.ConvertiToByte(myrow["TIPO2"]);
-                    _ram.Chiavi[num].macro_chiave3.tipo = myLib.general.ConvertiToByte(myrow["TIPO3"]);
+                    _ram.Chiavi[index].macro_chiave1.tipo = myLib.general.ConvertiToByte(myrow["TIPO1"]);
+                    _ram.Chiavi[index].macro_chiave2.tipo = myLib.general.ConvertiToByte(myrow["TIPO2"]);
+                    _ram.Chiavi[index].macro_chiave3.tipo = myLib.general.ConvertiToByte(myrow["TIPO3"]);
                 }
 
                 fb.Dispose();
@@ -347,48 +347,48 @@ namespace Centrale5
                 for (int k = 0; k < upperlimit; k++)
                 {
                     myrow = miodataset.Tables["LIVING_CODICI"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROCODICE"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROCODICE"]);
 
-                    _ram.Codici[num].aree = myLib.general.ConvertiToUInt32(myrow["AREE"]);
+                    _ram.Codici[index].aree = myLib.general.ConvertiToUInt32(myrow["AREE"]);
                     // The second argument of ConvertiToUInt16 is the fallback used when the value
                     // cannot be converted.
-                    _ram.Codici[num].menu_abilitati = myLib.general.ConvertiToUInt16(myrow["MENU_ABILITATI"], 0x0000);
-                    _ram.Codici[num].opzioni.byte_opzioni = myLib.general.ConvertiToByte(myrow["OPZIONI"]);
-                    _ram.Codici[num].timer = myLib.general.ConvertiToByte(myrow["TIMER"]);
-                    _ram.Codici[num].tipo_cod_utente = myLib.general.ConvertiToByte(myrow["TIPO_COD_UTENTE"]);
+                    _ram.Codici[index].menu_abilitati = myLib.general.ConvertiToUInt16(myrow["MENU_ABILITATI"], 0x0000);
+                    _ram.Codici[index].opzioni.byte_opzioni = myLib.general.ConvertiToByte(myrow["OPZIONI"]);
+                    _ram.Codici[index].timer = myLib.general.ConvertiToByte(myrow["TIMER"]);
+                    _ram.Codici[index].tipo_cod_utente = myLib.general.ConvertiToByte(myrow["TIPO_COD_UTENTE"]);
 
                     // The switch maps array index w to column OUT_ENABLE(w+1), one-based in the
                     // database. Slots beyond 7 are left unchanged.
-                    for (int w = 0; w < _ram.Codici[num].out_enable.Length; w++)
+                    for (int w = 0; w < _ram.Codici[index].out_enable.Length; w++)
                     {
                         switch (w)
                         {
                             case 0:
-                                _ram.Codici[num].out_enable[0] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE1"]);
+                                _ram.Codici[index].out_enable[0] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE1"]);
                                 break;
 
                             case 1:
-                                _ram.Codici[num].out_enable[1] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE2"]);
+                                _ram.Codici[index].out_enable[1] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE2"]);
                                 break;
 
                             case 2:
-                                _ram.Codici[num].out_enable[2] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE3"]);
+                                _ram.Codici[index].out_enable[2] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE3"]);
                                 break;
 
                             case 3:
-                                _ram.Codici[num].out_enable[3] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE4"]);
+                                _ram.Codici[index].out_enable[3] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE4"]);
                                 break;
 
                             case 4:
-                                _ram.Codici[num].out_enable[4] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE5"]);
+                                _ram.Codici[index].out_enable[4] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE5"]);
                                 break;
 
                             case 5:
-                                _ram.Codici[num].out_enable[5] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE6"]);
+                                _ram.Codici[index].out_enable[5] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE6"]);
                                 break;
 
                             case 6:
-                                _ram.Codici[num].out_enable[6] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE7"]);
+                                _ram.Codici[index].out_enable[6] = myLib.general.ConvertiToByte(myrow["OUT_ENABLE7"]);
                                 break;
                         }
                     }
@@ -459,23 +459,23 @@ namespace Centrale5
                 for (int h = 0; h < miodataset.Tables["LIVING_EVENTO"].Rows.Count; h++)
                 {
                     DataRow myrow = miodataset.Tables["LIVING_EVENTO"].Rows[h];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROEVENTO"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROEVENTO"]);
 
-                    _ram.evento4[num].numtel_on.num = myLib.general.ConvertiToUInt16(myrow["NUMTELON"], 0x0000);
-                    _ram.evento4[num].numtel_off.num = myLib.general.ConvertiToUInt16(myrow["NUMTELOFF"], 0x0000);
-                    _ram.evento4[num].ev_opt.opzioni = myLib.general.ConvertiToUInt16(myrow["EV_OPT"], 0x0000);
-                    _ram.evento4[num].ev_data.data = myLib.general.ConvertiToByte(myrow["EV_DATA"]);
-                    _ram.evento4[num].mess_tipo = myLib.general.ConvertiToByte(myrow["MESS_TIPO"]);
-                    _ram.evento4[num].mess_a = myLib.general.ConvertiToByte(myrow["MESS_A"]);
-                    _ram.evento4[num].mess_b = myLib.general.ConvertiToByte(myrow["MESS_B"]);
-                    _ram.evento4[num].uscita_on = myLib.general.ConvertiToUInt16(myrow["USCITA_ON"], 0x0000);
-                    _ram.evento4[num].uscita_off = myLib.general.ConvertiToUInt16(myrow["USCITA_OFF"], 0x0000);
-                    _ram.evento4[num].event_code_att = myLib.general.ConvertiToByte(myrow["EVENT_CODE_ATT"]);
-                    _ram.evento4[num].event_code_rip = myLib.general.ConvertiToByte(myrow["EVENT_CODE_RIP"]);
-                    _ram.evento4[num].output_added_on = myLib.general.ConvertiToUInt16(myrow["OUTPUT_ADDED_ON"], 0x0000);
-                    _ram.evento4[num].output_added_off = myLib.general.ConvertiToByte(myrow["OUTPUT_ADDED_OFF"]);
-                    _ram.evento4[num].scelta_sia = myLib.general.ConvertiToByte(myrow["SCELTA_SIA"]);
-                    _ram.evento4[num].ev_sms.index = myLib.general.ConvertiToByte(myrow["EV_SMS"]);
+                    _ram.evento4[index].numtel_on.num = myLib.general.ConvertiToUInt16(myrow["NUMTELON"], 0x0000);
+                    _ram.evento4[index].numtel_off.num = myLib.general.ConvertiToUInt16(myrow["NUMTELOFF"], 0x0000);
+                    _ram.evento4[index].ev_opt.opzioni = myLib.general.ConvertiToUInt16(myrow["EV_OPT"], 0x0000);
+                    _ram.evento4[index].ev_data.data = myLib.general.ConvertiToByte(myrow["EV_DATA"]);
+                    _ram.evento4[index].mess_tipo = myLib.general.ConvertiToByte(myrow["MESS_TIPO"]);
+                    _ram.evento4[index].mess_a = myLib.general.ConvertiToByte(myrow["MESS_A"]);
+                    _ram.evento4[index].mess_b = myLib.general.ConvertiToByte(myrow["MESS_B"]);
+                    _ram.evento4[index].uscita_on = myLib.general.ConvertiToUInt16(myrow["USCITA_ON"], 0x0000);
+                    _ram.evento4[index].uscita_off = myLib.general.ConvertiToUInt16(myrow["USCITA_OFF"], 0x0000);
+                    _ram.evento4[index].event_code_att = myLib.general.ConvertiToByte(myrow["EVENT_CODE_ATT"]);
+                    _ram.evento4[index].event_code_rip = myLib.general.ConvertiToByte(myrow["EVENT_CODE_RIP"]);
+                    _ram.evento4[index].output_added_on = myLib.general.ConvertiToUInt16(myrow["OUTPUT_ADDED_ON"], 0x0000);
+                    _ram.evento4[index].output_added_off = myLib.general.ConvertiToByte(myrow["OUTPUT_ADDED_OFF"]);
+                    _ram.evento4[index].scelta_sia = myLib.general.ConvertiToByte(myrow["SCELTA_SIA"]);
+                    _ram.evento4[index].ev_sms.index = myLib.general.ConvertiToByte(myrow["EV_SMS"]);
                 }
 
                 fb.Dispose();
@@ -502,10 +502,10 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_TASTIERE"].Rows.Count; k++)
                 {
                     myrow = miodataset.Tables["LIVING_TASTIERE"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROTASTIERA"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROTASTIERA"]);
 
-                    _ram.tastiere[num].aree = myLib.general.ConvertiToUInt32(myrow["AREE"]);
-                    _ram.tastiere[num].flags = myLib.general.ConvertiToByte(myrow["FLAGS"]);
+                    _ram.tastiere[index].aree = myLib.general.ConvertiToUInt32(myrow["AREE"]);
+                    _ram.tastiere[index].flags = myLib.general.ConvertiToByte(myrow["FLAGS"]);
                 }
 
                 fb.Dispose();
@@ -569,56 +569,56 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_ICONA"].Rows.Count; k++)
                 {
                     myrow = miodataset.Tables["LIVING_ICONA"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROICONA"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROICONA"]);
 
                     // The icon is stored as 42 byte columns, B0 to B41, copied one to one into
                     // DatiIco.dati.
-                    _ram.Icona[num].DatiIco.dati[0] = myLib.general.ConvertiToByte(myrow["B0"]);
-                    _ram.Icona[num].DatiIco.dati[1] = myLib.general.ConvertiToByte(myrow["B1"]);
-                    _ram.Icona[num].DatiIco.dati[2] = myLib.general.ConvertiToByte(myrow["B2"]);
-                    _ram.Icona[num].DatiIco.dati[3] = myLib.general.ConvertiToByte(myrow["B3"]);
-                    _ram.Icona[num].DatiIco.dati[4] = myLib.general.ConvertiToByte(myrow["B4"]);
-                    _ram.Icona[num].DatiIco.dati[5] = myLib.general.ConvertiToByte(myrow["B5"]);
-                    _ram.Icona[num].DatiIco.dati[6] = myLib.general.ConvertiToByte(myrow["B6"]);
-                    _ram.Icona[num].DatiIco.dati[7] = myLib.general.ConvertiToByte(myrow["B7"]);
-                    _ram.Icona[num].DatiIco.dati[8] = myLib.general.ConvertiToByte(myrow["B8"]);
-                    _ram.Icona[num].DatiIco.dati[9] = myLib.general.ConvertiToByte(myrow["B9"]);
+                    _ram.Icona[index].DatiIco.dati[0] = myLib.general.ConvertiToByte(myrow["B0"]);
+                    _ram.Icona[index].DatiIco.dati[1] = myLib.general.ConvertiToByte(myrow["B1"]);
+                    _ram.Icona[index].DatiIco.dati[2] = myLib.general.ConvertiToByte(myrow["B2"]);
+                    _ram.Icona[index].DatiIco.dati[3] = myLib.general.ConvertiToByte(myrow["B3"]);
+                    _ram.Icona[index].DatiIco.dati[4] = myLib.general.ConvertiToByte(myrow["B4"]);
+                    _ram.Icona[index].DatiIco.dati[5] = myLib.general.ConvertiToByte(myrow["B5"]);
+                    _ram.Icona[index].DatiIco.dati[6] = myLib.general.ConvertiToByte(myrow["B6"]);
+                    _ram.Icona[index].DatiIco.dati[7] = myLib.general.ConvertiToByte(myrow["B7"]);
+                    _ram.Icona[index].DatiIco.dati[8] = myLib.general.ConvertiToByte(myrow["B8"]);
+                    _ram.Icona[index].DatiIco.dati[9] = myLib.general.ConvertiToByte(myrow["B9"]);
 
-                    _ram.Icona[num].DatiIco.dati[10] = myLib.general.ConvertiToByte(myrow["B10"]);
-                    _ram.Icona[num].DatiIco.dati[11] = myLib.general.ConvertiToByte(myrow["B11"]);
-                    _ram.Icona[num].DatiIco.dati[12] = myLib.general.ConvertiToByte(myrow["B12"]);
-                    _ram.Icona[num].DatiIco.dati[13] = myLib.general.ConvertiToByte(myrow["B13"]);
-                    _ram.Icona[num].DatiIco.dati[14] = myLib.general.ConvertiToByte(myrow["B14"]);
-                    _ram.Icona[num].DatiIco.dati[15] = myLib.general.ConvertiToByte(myrow["B15"]);
-                    _ram.Icona[num].DatiIco.dati[16] = myLib.general.ConvertiToByte(myrow["B16"]);
-                    _ram.Icona[num].DatiIco.dati[17] = myLib.general.ConvertiToByte(myrow["B17"]);
-                    _ram.Icona[num].DatiIco.dati[18] = myLib.general.ConvertiToByte(myrow["B18"]);
-                    _ram.Icona[num].DatiIco.dati[19] = myLib.general.ConvertiToByte(myrow["B19"]);
+                    _ram.Icona[index].DatiIco.dati[10] = myLib.general.ConvertiToByte(myrow["B10"]);
+                    _ram.Icona[index].DatiIco.dati[11] = myLib.general.ConvertiToByte(myrow["B11"]);
+                    _ram.Icona[index].DatiIco.dati[12] = myLib.general.ConvertiToByte(myrow["B12"]);
+                    _ram.Icona[index].DatiIco.dati[13] = myLib.general.ConvertiToByte(myrow["B13"]);
+                    _ram.Icona[index].DatiIco.dati[14] = myLib.general.ConvertiToByte(myrow["B14"]);
+                    _ram.Icona[index].DatiIco.dati[15] = myLib.general.ConvertiToByte(myrow["B15"]);
+                    _ram.Icona[index].DatiIco.dati[16] = myLib.general.ConvertiToByte(myrow["B16"]);
+                    _ram.Icona[index].DatiIco.dati[17] = myLib.general.ConvertiToByte(myrow["B17"]);
+                    _ram.Icona[index].DatiIco.dati[18] = myLib.general.ConvertiToByte(myrow["B18"]);
+                    _ram.Icona[index].DatiIco.dati[19] = myLib.general.ConvertiToByte(myrow["B19"]);
 
-                    _ram.Icona[num].DatiIco.dati[20] = myLib.general.ConvertiToByte(myrow["B20"]);
-                    _ram.Icona[num].DatiIco.dati[21] = myLib.general.ConvertiToByte(myrow["B21"]);
-                    _ram.Icona[num].DatiIco.dati[22] = myLib.general.ConvertiToByte(myrow["B22"]);
-                    _ram.Icona[num].DatiIco.dati[23] = myLib.general.ConvertiToByte(myrow["B23"]);
-                    _ram.Icona[num].DatiIco.dati[24] = myLib.general.ConvertiToByte(myrow["B24"]);
-                    _ram.Icona[num].DatiIco.dati[25] = myLib.general.ConvertiToByte(myrow["B25"]);
-                    _ram.Icona[num].DatiIco.dati[26] = myLib.general.ConvertiToByte(myrow["B26"]);
-                    _ram.Icona[num].DatiIco.dati[27] = myLib.general.ConvertiToByte(myrow["B27"]);
-                    _ram.Icona[num].DatiIco.dati[28] = myLib.general.ConvertiToByte(myrow["B28"]);
-                    _ram.Icona[num].DatiIco.dati[29] = myLib.general.ConvertiToByte(myrow["B29"]);
+                    _ram.Icona[index].DatiIco.dati[20] = myLib.general.ConvertiToByte(myrow["B20"]);
+                    _ram.Icona[index].DatiIco.dati[21] = myLib.general.ConvertiToByte(myrow["B21"]);
+                    _ram.Icona[index].DatiIco.dati[22] = myLib.general.ConvertiToByte(myrow["B22"]);
+                    _ram.Icona[index].DatiIco.dati[23] = myLib.general.ConvertiToByte(myrow["B23"]);
+                    _ram.Icona[index].DatiIco.dati[24] = myLib.general.ConvertiToByte(myrow["B24"]);
+                    _ram.Icona[index].DatiIco.dati[25] = myLib.general.ConvertiToByte(myrow["B25"]);
+                    _ram.Icona[index].DatiIco.dati[26] = myLib.general.ConvertiToByte(myrow["B26"]);
+                    _ram.Icona[index].DatiIco.dati[27] = myLib.general.ConvertiToByte(myrow["B27"]);
+                    _ram.Icona[index].DatiIco.dati[28] = myLib.general.ConvertiToByte(myrow["B28"]);
+                    _ram.Icona[index].DatiIco.dati[29] = myLib.general.ConvertiToByte(myrow["B29"]);
 
-                    _ram.Icona[num].DatiIco.dati[30] = myLib.general.ConvertiToByte(myrow["B30"]);
-                    _ram.Icona[num].DatiIco.dati[31] = myLib.general.ConvertiToByte(myrow["B31"]);
-                    _ram.Icona[num].DatiIco.dati[32] = myLib.general.ConvertiToByte(myrow["B32"]);
-                    _ram.Icona[num].DatiIco.dati[33] = myLib.general.ConvertiToByte(myrow["B33"]);
-                    _ram.Icona[num].DatiIco.dati[34] = myLib.general.ConvertiToByte(myrow["B34"]);
-                    _ram.Icona[num].DatiIco.dati[35] = myLib.general.ConvertiToByte(myrow["B35"]);
-                    _ram.Icona[num].DatiIco.dati[36] = myLib.general.ConvertiToByte(myrow["B36"]);
-                    _ram.Icona[num].DatiIco.dati[37] = myLib.general.ConvertiToByte(myrow["B37"]);
-                    _ram.Icona[num].DatiIco.dati[38] = myLib.general.ConvertiToByte(myrow["B38"]);
-                    _ram.Icona[num].DatiIco.dati[39] = myLib.general.ConvertiToByte(myrow["B39"]);
+                    _ram.Icona[index].DatiIco.dati[30] = myLib.general.ConvertiToByte(myrow["B30"]);
+                    _ram.Icona[index].DatiIco.dati[31] = myLib.general.ConvertiToByte(myrow["B31"]);
+                    _ram.Icona[index].DatiIco.dati[32] = myLib.general.ConvertiToByte(myrow["B32"]);
+                    _ram.Icona[index].DatiIco.dati[33] = myLib.general.ConvertiToByte(myrow["B33"]);
+                    _ram.Icona[index].DatiIco.dati[34] = myLib.general.ConvertiToByte(myrow["B34"]);
+                    _ram.Icona[index].DatiIco.dati[35] = myLib.general.ConvertiToByte(myrow["B35"]);
+                    _ram.Icona[index].DatiIco.dati[36] = myLib.general.ConvertiToByte(myrow["B36"]);
+                    _ram.Icona[index].DatiIco.dati[37] = myLib.general.ConvertiToByte(myrow["B37"]);
+                    _ram.Icona[index].DatiIco.dati[38] = myLib.general.ConvertiToByte(myrow["B38"]);
+                    _ram.Icona[index].DatiIco.dati[39] = myLib.general.ConvertiToByte(myrow["B39"]);
 
-                    _ram.Icona[num].DatiIco.dati[40] = myLib.general.ConvertiToByte(myrow["B40"]);
-                    _ram.Icona[num].DatiIco.dati[41] = myLib.general.ConvertiToByte(myrow["B41"]);
+                    _ram.Icona[index].DatiIco.dati[40] = myLib.general.ConvertiToByte(myrow["B40"]);
+                    _ram.Icona[index].DatiIco.dati[41] = myLib.general.ConvertiToByte(myrow["B41"]);
                 }
 
                 fb.Dispose();
@@ -645,21 +645,21 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_PROXI"].Rows.Count; k++)
                 {
                     miarow = miodataset.Tables["LIVING_PROXI"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(miarow["NUMEROPROXI"]);
+                    int index = myLib.general.ConvertiToInt32(miarow["NUMEROPROXI"]);
 
-                    _ram.proxi[num].aree = myLib.general.ConvertiToUInt32(miarow["AREE"]);
+                    _ram.proxi[index].aree = myLib.general.ConvertiToUInt32(miarow["AREE"]);
 
-                    _ram.proxi[num].mod_ins_rosso.tipo = myLib.general.ConvertiToByte(miarow["ROSSO_TIPO"]);
-                    _ram.proxi[num].mod_ins_rosso.parametro = myLib.general.ConvertiToByte(miarow["ROSSO_PARAMETRO"]);
+                    _ram.proxi[index].mod_ins_rosso.tipo = myLib.general.ConvertiToByte(miarow["ROSSO_TIPO"]);
+                    _ram.proxi[index].mod_ins_rosso.parametro = myLib.general.ConvertiToByte(miarow["ROSSO_PARAMETRO"]);
 
-                    _ram.proxi[num].mod_ins_giallo.tipo = myLib.general.ConvertiToByte(miarow["GIALLO_TIPO"]);
-                    _ram.proxi[num].mod_ins_giallo.parametro = myLib.general.ConvertiToByte(miarow["GIALLO_PARAMETRO"]);
+                    _ram.proxi[index].mod_ins_giallo.tipo = myLib.general.ConvertiToByte(miarow["GIALLO_TIPO"]);
+                    _ram.proxi[index].mod_ins_giallo.parametro = myLib.general.ConvertiToByte(miarow["GIALLO_PARAMETRO"]);
 
-                    _ram.proxi[num].mod_ins_verde.tipo = myLib.general.ConvertiToByte(miarow["VERDE_TIPO"]);
-                    _ram.proxi[num].mod_ins_verde.parametro = myLib.general.ConvertiToByte(miarow["VERDE_PARAMETRO"]);
+                    _ram.proxi[index].mod_ins_verde.tipo = myLib.general.ConvertiToByte(miarow["VERDE_TIPO"]);
+                    _ram.proxi[index].mod_ins_verde.parametro = myLib.general.ConvertiToByte(miarow["VERDE_PARAMETRO"]);
 
-                    _ram.proxi[num].mod_ins_blu.tipo = myLib.general.ConvertiToByte(miarow["BLU_TIPO"]);
-                    _ram.proxi[num].mod_ins_blu.parametro = myLib.general.ConvertiToByte(miarow["BLU_PARAMETRO"]);
+                    _ram.proxi[index].mod_ins_blu.tipo = myLib.general.ConvertiToByte(miarow["BLU_TIPO"]);
+                    _ram.proxi[index].mod_ins_blu.parametro = myLib.general.ConvertiToByte(miarow["BLU_PARAMETRO"]);
                 }
 
                 fb.Dispose();
@@ -1257,26 +1257,26 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_MACRO_NEXUS"].Rows.Count; k++)
                 {
                     datarow = miodataset.Tables["LIVING_MACRO_NEXUS"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(datarow["NUMEROMACRO"]);
+                    int index = myLib.general.ConvertiToInt32(datarow["NUMEROMACRO"]);
 
-                    _ram.MacroSmartLink[num].descrizione = datarow["DESCRIZIONE"].ToString();
+                    _ram.MacroSmartLink[index].descrizione = datarow["DESCRIZIONE"].ToString();
 
-                    _ram.MacroSmartLink[num].tipo_macro = myLib.general.ConvertiToByte(datarow["TIPO_MACRO"]);
-                    _ram.MacroSmartLink[num].parametro[0] = myLib.general.ConvertiToByte(datarow["PARAMETRO_0"]);
-                    _ram.MacroSmartLink[num].parametro[1] = myLib.general.ConvertiToByte(datarow["PARAMETRO_1"]);
-                    _ram.MacroSmartLink[num].parametro[2] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2"]);
-                    _ram.MacroSmartLink[num].parametro[3] = myLib.general.ConvertiToByte(datarow["PARAMETRO_3"]);
+                    _ram.MacroSmartLink[index].tipo_macro = myLib.general.ConvertiToByte(datarow["TIPO_MACRO"]);
+                    _ram.MacroSmartLink[index].parametro[0] = myLib.general.ConvertiToByte(datarow["PARAMETRO_0"]);
+                    _ram.MacroSmartLink[index].parametro[1] = myLib.general.ConvertiToByte(datarow["PARAMETRO_1"]);
+                    _ram.MacroSmartLink[index].parametro[2] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2"]);
+                    _ram.MacroSmartLink[index].parametro[3] = myLib.general.ConvertiToByte(datarow["PARAMETRO_3"]);
 
-                    _ram.MacroSmartLink[num].tipo_macro2 = myLib.general.ConvertiToByte(datarow["TIPO_MACRO2"]);
-                    _ram.MacroSmartLink[num].paramtro2[0] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2_0"]);
-                    _ram.MacroSmartLink[num].paramtro2[1] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2_1"]);
-                    _ram.MacroSmartLink[num].paramtro2[2] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2_2"]);
-                    _ram.MacroSmartLink[num].paramtro2[3] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2_3"]);
+                    _ram.MacroSmartLink[index].tipo_macro2 = myLib.general.ConvertiToByte(datarow["TIPO_MACRO2"]);
+                    _ram.MacroSmartLink[index].paramtro2[0] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2_0"]);
+                    _ram.MacroSmartLink[index].paramtro2[1] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2_1"]);
+                    _ram.MacroSmartLink[index].paramtro2[2] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2_2"]);
+                    _ram.MacroSmartLink[index].paramtro2[3] = myLib.general.ConvertiToByte(datarow["PARAMETRO_2_3"]);
 
-                    _ram.MacroSmartLink[num].evento = myLib.general.ConvertiToUInt16(datarow["EVENTO"], 0);
+                    _ram.MacroSmartLink[index].evento = myLib.general.ConvertiToUInt16(datarow["EVENTO"], 0);
 
-                    _ram.MacroSmartLink[num].conferma = myLib.general.ConvertiToByte(datarow["CONFERMA"]);
-                    _ram.MacroSmartLink[num].DescrizioneEvento = datarow["DESCRIZIONEVENTO"].ToString();
+                    _ram.MacroSmartLink[index].conferma = myLib.general.ConvertiToByte(datarow["CONFERMA"]);
+                    _ram.MacroSmartLink[index].DescrizioneEvento = datarow["DESCRIZIONEVENTO"].ToString();
                 }
 
                 fb.Dispose();
@@ -1303,15 +1303,15 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_NUMTEL_NEXUS"].Rows.Count; k++)
                 {
                     datarow = miodataset.Tables["LIVING_NUMTEL_NEXUS"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(datarow["NUMERO_NUMTEL"]);
+                    int index = myLib.general.ConvertiToInt32(datarow["NUMERO_NUMTEL"]);
 
-                    _ram.NumTelSmartlink[num].nome = datarow["NOME"].ToString();
+                    _ram.NumTelSmartlink[index].nome = datarow["NOME"].ToString();
                     // StrTobyte writes the text into a fixed-size byte buffer: 20 for the number
                     // here, and 40, 20 and 30 in the credit-check loader.
-                    myLib.general.StrTobyte( ref _ram.NumTelSmartlink[num].numero, 20, datarow["NUMERO"].ToString() );
-                    _ram.NumTelSmartlink[num].macro_index = myLib.general.ConvertiToByte(datarow["MACRO_INDEX"]);
-                    _ram.NumTelSmartlink[num].code_index = myLib.general.ConvertiToByte(datarow["CODE_INDEX"]);
-                    _ram.NumTelSmartlink[num].opzioni.rifiuta = myLib.general.ConvertiToByte(datarow["OPZIONI"]);
+                    myLib.general.StrTobyte( ref _ram.NumTelSmartlink[index].numero, 20, datarow["NUMERO"].ToString() );
+                    _ram.NumTelSmartlink[index].macro_index = myLib.general.ConvertiToByte(datarow["MACRO_INDEX"]);
+                    _ram.NumTelSmartlink[index].code_index = myLib.general.ConvertiToByte(datarow["CODE_INDEX"]);
+                    _ram.NumTelSmartlink[index].opzioni.rifiuta = myLib.general.ConvertiToByte(datarow["OPZIONI"]);
                 }
 
                 fb.Dispose();
@@ -1338,9 +1338,9 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_SMS_NEXUS"].Rows.Count; k++)
                 {
                     datarow = miodataset.Tables["LIVING_SMS_NEXUS"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(datarow["NUMEROSMS"]);
+                    int index = myLib.general.ConvertiToInt32(datarow["NUMEROSMS"]);
 
-                    _ram.smsSmartLink[num].sms = datarow["SMS"].ToString();
+                    _ram.smsSmartLink[index].sms = datarow["SMS"].ToString();
                 }
 
                 fb.Dispose();
@@ -1398,12 +1398,12 @@ namespace Centrale5
                 for (int k = 0; k < miodataset.Tables["LIVING_CREDITCHECK_NEXUS"].Rows.Count; k++)
                 {
                     datarow = miodataset.Tables["LIVING_CREDITCHECK_NEXUS"].Rows[k];
-                    int num = myLib.general.ConvertiToInt32(datarow["PROGRESSIVO"]);
+                    int index = myLib.general.ConvertiToInt32(datarow["PROGRESSIVO"]);
 
-                    _ram.controllocredito[num].credit_byte = myLib.general.ConvertiToByte(datarow["CREDITBYTE"]);
-                    myLib.general.StrTobyte(ref _ram.controllocredito[num].num_e_mess_richiesta, 40, datarow["NUMEMESSRICHIESTA"].ToString());
-                    myLib.general.StrTobyte(ref _ram.controllocredito[num].numero_risposta, 20, datarow["NUMERORISPOSTA"].ToString());
-                    myLib.general.StrTobyte(ref _ram.controllocredito[num].messaggio_risposta, 30, datarow["MESSRISPOSTA"].ToString());
+                    _ram.controllocredito[index].credit_byte = myLib.general.ConvertiToByte(datarow["CREDITBYTE"]);
+                    myLib.general.StrTobyte(ref _ram.controllocredito[index].num_e_mess_richiesta, 40, datarow["NUMEMESSRICHIESTA"].ToString());
+                    myLib.general.StrTobyte(ref _ram.controllocredito[index].numero_risposta, 20, datarow["NUMERORISPOSTA"].ToString());
+                    myLib.general.StrTobyte(ref _ram.controllocredito[index].messaggio_risposta, 30, datarow["MESSRISPOSTA"].ToString());
                 }
 
                 fb.Dispose();
@@ -1554,7 +1554,7 @@ namespace Centrale5
                 if (miodataset.Tables["LIVING_EVENTO"].Rows.Count > 0)
                 {
                     DataRow myrow = miodataset.Tables["LIVING_EVENTO"].Rows[0];
-                    int num = myLib.general.ConvertiToInt32(myrow["NUMEROEVENTO"]);
+                    int index = myLib.general.ConvertiToInt32(myrow["NUMEROEVENTO"]);
                     _myevento.numtel_on.num = myLib.general.ConvertiToUInt16(myrow["NUMTELON"], 0x0000);
                     _myevento.numtel_off.num = myLib.general.ConvertiToUInt16(myrow["NUMTELOFF"], 0x0000);
                     _myevento.ev_opt.opzioni = myLib.general.ConvertiToUInt16(myrow["EV_OPT"], 0x0000);
@@ -1694,18 +1694,18 @@ namespace Centrale5
                 for (int w = 0; w < miodataset.Tables["LIVING_EVENTO"].Rows.Count; w++)
                 {
                     DataRow datarow = miodataset.Tables["LIVING_EVENTO"].Rows[w];
-                    int num = myLib.general.ConvertiToInt32(datarow["NUMEROEVENTO"]);
+                    int index = myLib.general.ConvertiToInt32(datarow["NUMEROEVENTO"]);
 
                     // Only bit CB15 of the phone-number mask is copied from the database, through
                     // SetBit16 over the value already in memory. The other bits of numtel_on keep
                     // their current programming.
-                    _ram.evento4[num].numtel_on.num = myLib.general.SetBit16(_ram.evento4[num].numtel_on.num, 
+                    _ram.evento4[index].numtel_on.num = myLib.general.SetBit16(_ram.evento4[index].numtel_on.num, 
                                                                             (byte)globaldef.custombit.CB15, 
                                                                             myLib.general.IsBitSet16(Convert.ToUInt16(datarow["NUMTELON"]), 
                                                                                                     (byte)globaldef.custombit.CB15));
                     // This applies the same single-bit restore to numtel_off, so only CB15
                     // changes.
-                    _ram.evento4[num].numtel_off.num = myLib.general.SetBit16(_ram.evento4[num].numtel_off.num, 
+                    _ram.evento4[index].numtel_off.num = myLib.general.SetBit16(_ram.evento4[index].numtel_off.num, 
                                                                             (byte)globaldef.custombit.CB15, 
                                                                             myLib.general.IsBitSet16(Convert.ToUInt16(datarow["NUMTELOFF"]), 
                                                                             (byte)globaldef.custombit.CB15));
