@@ -4357,7 +4357,7 @@ namespace Centrale5
                 mioda.Fill(miods, "LIVING_USCITE_DIMMER");
 
                 DataRow myigp;
-                int num;
+                int index;
 
                 for (int i = 0; i < miods.Tables["LIVING_USCITE_DIMMER"].Rows.Count; i++)
                 {
@@ -4365,72 +4365,72 @@ namespace Centrale5
                     // NUMEROSCENARIO selects the scene slot, so row order does not matter and
                     // scenes with no row keep their current values. A number outside the array
                     // throws, the message is shown, and the scenes already read stay in _ram.
-                    num = myLib.general.ConvertiToInt32(myigp["NUMEROSCENARIO"]);
+                    index = myLib.general.ConvertiToInt32(myigp["NUMEROSCENARIO"]);
                     // An empty description leaves the existing text in place instead of blanking
                     // it.
-                    if (myLib.general.ConvertiToString(myigp["NEW_FIELD_S1"]) != "") _ram.uscite_dimmer_eventi[num].Descrizione = myLib.general.ConvertiToString(myigp["NEW_FIELD_S1"]);
+                    if (myLib.general.ConvertiToString(myigp["NEW_FIELD_S1"]) != "") _ram.uscite_dimmer_eventi[index].Descrizione = myLib.general.ConvertiToString(myigp["NEW_FIELD_S1"]);
                     // Columns USCITAn and VALOREn map to element n-1, for all 30 output and value
                     // pairs of a scene.
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[0].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA1"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[0].valore = myLib.general.ConvertiToByte(myigp["VALORE1"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[1].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA2"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[1].valore = myLib.general.ConvertiToByte(myigp["VALORE2"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[2].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA3"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[2].valore = myLib.general.ConvertiToByte(myigp["VALORE3"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[3].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA4"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[3].valore = myLib.general.ConvertiToByte(myigp["VALORE4"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[4].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA5"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[4].valore = myLib.general.ConvertiToByte(myigp["VALORE5"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[5].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA6"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[5].valore = myLib.general.ConvertiToByte(myigp["VALORE6"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[6].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA7"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[6].valore = myLib.general.ConvertiToByte(myigp["VALORE7"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[7].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA8"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[7].valore = myLib.general.ConvertiToByte(myigp["VALORE8"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[8].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA9"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[8].valore = myLib.general.ConvertiToByte(myigp["VALORE9"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[9].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA10"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[9].valore = myLib.general.ConvertiToByte(myigp["VALORE10"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[10].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA11"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[10].valore = myLib.general.ConvertiToByte(myigp["VALORE11"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[11].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA12"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[11].valore = myLib.general.ConvertiToByte(myigp["VALORE12"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[12].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA13"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[12].valore = myLib.general.ConvertiToByte(myigp["VALORE13"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[13].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA14"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[13].valore = myLib.general.ConvertiToByte(myigp["VALORE14"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[14].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA15"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[14].valore = myLib.general.ConvertiToByte(myigp["VALORE15"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[15].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA16"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[15].valore = myLib.general.ConvertiToByte(myigp["VALORE16"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[16].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA17"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[16].valore = myLib.general.ConvertiToByte(myigp["VALORE17"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[17].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA18"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[17].valore = myLib.general.ConvertiToByte(myigp["VALORE18"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[18].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA19"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[18].valore = myLib.general.ConvertiToByte(myigp["VALORE19"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[19].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA20"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[19].valore = myLib.general.ConvertiToByte(myigp["VALORE20"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[20].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA21"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[20].valore = myLib.general.ConvertiToByte(myigp["VALORE21"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[21].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA22"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[21].valore = myLib.general.ConvertiToByte(myigp["VALORE22"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[22].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA23"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[22].valore = myLib.general.ConvertiToByte(myigp["VALORE23"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[23].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA24"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[23].valore = myLib.general.ConvertiToByte(myigp["VALORE24"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[24].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA25"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[24].valore = myLib.general.ConvertiToByte(myigp["VALORE25"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[25].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA26"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[25].valore = myLib.general.ConvertiToByte(myigp["VALORE26"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[26].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA27"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[26].valore = myLib.general.ConvertiToByte(myigp["VALORE27"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[27].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA28"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[27].valore = myLib.general.ConvertiToByte(myigp["VALORE28"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[28].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA29"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[28].valore = myLib.general.ConvertiToByte(myigp["VALORE29"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[29].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA30"]);
-                    _ram.uscite_dimmer_eventi[num].out_dimm_evt[29].valore = myLib.general.ConvertiToByte(myigp["VALORE30"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[0].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA1"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[0].valore = myLib.general.ConvertiToByte(myigp["VALORE1"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[1].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA2"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[1].valore = myLib.general.ConvertiToByte(myigp["VALORE2"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[2].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA3"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[2].valore = myLib.general.ConvertiToByte(myigp["VALORE3"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[3].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA4"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[3].valore = myLib.general.ConvertiToByte(myigp["VALORE4"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[4].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA5"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[4].valore = myLib.general.ConvertiToByte(myigp["VALORE5"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[5].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA6"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[5].valore = myLib.general.ConvertiToByte(myigp["VALORE6"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[6].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA7"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[6].valore = myLib.general.ConvertiToByte(myigp["VALORE7"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[7].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA8"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[7].valore = myLib.general.ConvertiToByte(myigp["VALORE8"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[8].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA9"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[8].valore = myLib.general.ConvertiToByte(myigp["VALORE9"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[9].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA10"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[9].valore = myLib.general.ConvertiToByte(myigp["VALORE10"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[10].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA11"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[10].valore = myLib.general.ConvertiToByte(myigp["VALORE11"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[11].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA12"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[11].valore = myLib.general.ConvertiToByte(myigp["VALORE12"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[12].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA13"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[12].valore = myLib.general.ConvertiToByte(myigp["VALORE13"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[13].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA14"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[13].valore = myLib.general.ConvertiToByte(myigp["VALORE14"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[14].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA15"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[14].valore = myLib.general.ConvertiToByte(myigp["VALORE15"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[15].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA16"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[15].valore = myLib.general.ConvertiToByte(myigp["VALORE16"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[16].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA17"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[16].valore = myLib.general.ConvertiToByte(myigp["VALORE17"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[17].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA18"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[17].valore = myLib.general.ConvertiToByte(myigp["VALORE18"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[18].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA19"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[18].valore = myLib.general.ConvertiToByte(myigp["VALORE19"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[19].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA20"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[19].valore = myLib.general.ConvertiToByte(myigp["VALORE20"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[20].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA21"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[20].valore = myLib.general.ConvertiToByte(myigp["VALORE21"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[21].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA22"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[21].valore = myLib.general.ConvertiToByte(myigp["VALORE22"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[22].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA23"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[22].valore = myLib.general.ConvertiToByte(myigp["VALORE23"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[23].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA24"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[23].valore = myLib.general.ConvertiToByte(myigp["VALORE24"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[24].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA25"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[24].valore = myLib.general.ConvertiToByte(myigp["VALORE25"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[25].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA26"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[25].valore = myLib.general.ConvertiToByte(myigp["VALORE26"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[26].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA27"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[26].valore = myLib.general.ConvertiToByte(myigp["VALORE27"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[27].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA28"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[27].valore = myLib.general.ConvertiToByte(myigp["VALORE28"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[28].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA29"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[28].valore = myLib.general.ConvertiToByte(myigp["VALORE29"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[29].uscita = myLib.general.ConvertiToUInt16(myigp["USCITA30"]);
+                    _ram.uscite_dimmer_eventi[index].out_dimm_evt[29].valore = myLib.general.ConvertiToByte(myigp["VALORE30"]);
                 }
                 mioda.Dispose();
             }
@@ -4576,7 +4576,7 @@ namespace Centrale5
                 mioda.Fill(miods, "LIVING_TAPPARELLA");
 
                 DataRow myrtr;
-                int num;
+                int index;
 
                 // Each row's own number, not its position, selects the slot in _ram, so row order
                 // does not matter. Slots with no row keep their previous contents. A number
@@ -4585,29 +4585,29 @@ namespace Centrale5
                 {
                     myrtr = miods.Tables["LIVING_TAPPARELLA"].Rows[i];
 
-                    num = myLib.general.ConvertiToInt32(myrtr["NUMEROTAPPARELLA"]);
-                    _ram.tapparelle[num].tempo_salita = myLib.general.ConvertiToUInt32(myrtr["TEMPO_SALITA"]);
-                    _ram.tapparelle[num].tempo_discesa = myLib.general.ConvertiToUInt32(myrtr["TEMPO_DISCESA"]);
-                    _ram.tapparelle[num].tempo_aggiunto_up_dw = myLib.general.ConvertiToUInt32(myrtr["TEMPO_AGGIUNTO_UP_DW"]);
-                    _ram.tapparelle[num].tempo_impulso_veneziana = myLib.general.ConvertiToUInt32(myrtr["TEMPO_IMPULSO_VENEZIANA"]);
-                    _ram.tapparelle[num].num_impulsi_veneziana = myLib.general.ConvertiToByte(myrtr["NUM_IMPULSI_VENEZIANA"]);
+                    index = myLib.general.ConvertiToInt32(myrtr["NUMEROTAPPARELLA"]);
+                    _ram.tapparelle[index].tempo_salita = myLib.general.ConvertiToUInt32(myrtr["TEMPO_SALITA"]);
+                    _ram.tapparelle[index].tempo_discesa = myLib.general.ConvertiToUInt32(myrtr["TEMPO_DISCESA"]);
+                    _ram.tapparelle[index].tempo_aggiunto_up_dw = myLib.general.ConvertiToUInt32(myrtr["TEMPO_AGGIUNTO_UP_DW"]);
+                    _ram.tapparelle[index].tempo_impulso_veneziana = myLib.general.ConvertiToUInt32(myrtr["TEMPO_IMPULSO_VENEZIANA"]);
+                    _ram.tapparelle[index].num_impulsi_veneziana = myLib.general.ConvertiToByte(myrtr["NUM_IMPULSI_VENEZIANA"]);
                     // Bits are decoded with the same positions used by SaveTapparelle.
                     options = myLib.general.ConvertiToUInt32(myrtr["TAPP_OPTIONS"]);
-                    _ram.tapparelle[num].tapp_options.funz_autonomo = myLib.general.IsBitSet32(options, 0);
-                    _ram.tapparelle[num].tapp_options.funz_smart = myLib.general.IsBitSet32(options, 1);
-                    _ram.tapparelle[num].tapp_options.funz_singolo_pulsante = myLib.general.IsBitSet32(options, 2);
-                    _ram.tapparelle[num].tapp_options.funz_singolo_pulsante_long_press = myLib.general.IsBitSet32(options, 3);
-                    _ram.tapparelle[num].tapp_options.funz_senza_pulsanti = myLib.general.IsBitSet32(options, 4);
-                    _ram.tapparelle[num].tapp_options.funz_veneziana = myLib.general.IsBitSet32(options, 5);
-                    _ram.tapparelle[num].tapp_options.funz_1_interruttore_rele = myLib.general.IsBitSet32(options, 6);
-                    _ram.tapparelle[num].tapp_options.funz_2_interruttore_rele = myLib.general.IsBitSet32(options, 7);
-                    _ram.tapparelle[num].tapp_options.funz_1_pulsante_rele = myLib.general.IsBitSet32(options, 8);
-                    _ram.tapparelle[num].tapp_options.funz_2_pulsante_rele = myLib.general.IsBitSet32(options, 9);
+                    _ram.tapparelle[index].tapp_options.funz_autonomo = myLib.general.IsBitSet32(options, 0);
+                    _ram.tapparelle[index].tapp_options.funz_smart = myLib.general.IsBitSet32(options, 1);
+                    _ram.tapparelle[index].tapp_options.funz_singolo_pulsante = myLib.general.IsBitSet32(options, 2);
+                    _ram.tapparelle[index].tapp_options.funz_singolo_pulsante_long_press = myLib.general.IsBitSet32(options, 3);
+                    _ram.tapparelle[index].tapp_options.funz_senza_pulsanti = myLib.general.IsBitSet32(options, 4);
+                    _ram.tapparelle[index].tapp_options.funz_veneziana = myLib.general.IsBitSet32(options, 5);
+                    _ram.tapparelle[index].tapp_options.funz_1_interruttore_rele = myLib.general.IsBitSet32(options, 6);
+                    _ram.tapparelle[index].tapp_options.funz_2_interruttore_rele = myLib.general.IsBitSet32(options, 7);
+                    _ram.tapparelle[index].tapp_options.funz_1_pulsante_rele = myLib.general.IsBitSet32(options, 8);
+                    _ram.tapparelle[index].tapp_options.funz_2_pulsante_rele = myLib.general.IsBitSet32(options, 9);
 
-                    _ram.TapparelleViaRadio[num].lettore = myLib.general.ConvertiToByte(myrtr["LETTORE"]);
+                    _ram.TapparelleViaRadio[index].lettore = myLib.general.ConvertiToByte(myrtr["LETTORE"]);
                     // Any value other than 1, including 0, is read as not wireless.
-                    _ram.TapparelleViaRadio[num].is_wireless = myLib.general.ConvertiToByte(myrtr["IS_WIRELESS"]) == 1;
-                    _ram.TapparelleViaRadio[num].tipo = myLib.general.ConvertiToByte(myrtr["TIPO"]);
+                    _ram.TapparelleViaRadio[index].is_wireless = myLib.general.ConvertiToByte(myrtr["IS_WIRELESS"]) == 1;
+                    _ram.TapparelleViaRadio[index].tipo = myLib.general.ConvertiToByte(myrtr["TIPO"]);
                 }
 
                 mioda.Dispose();
@@ -4730,15 +4730,15 @@ namespace Centrale5
                 mioda.Fill(miods, "LIVING_SONDATERMICA");
 
                 DataRow myrs;
-                int num;
+                int index;
 
                 for (int i = 0; i < miods.Tables["LIVING_SONDATERMICA"].Rows.Count; i++)
                 {
                     myrs = miods.Tables["LIVING_SONDATERMICA"].Rows[i];
                     // NUMEROSONDATERMICA is used both directly and with the
                     // MAX_NUM_TASTIERE_EVENTI offset, matching the layout used when saving.
-                    num = myLib.general.ConvertiToInt32(myrs["NUMEROSONDATERMICA"]);
-                    _ram.VettoreIsteresi[general.MAX_NUM_TASTIERE_EVENTI + num] = myLib.general.ConvertiToByte(myrs["ISTERESI"]);
+                    index = myLib.general.ConvertiToInt32(myrs["NUMEROSONDATERMICA"]);
+                    _ram.VettoreIsteresi[general.MAX_NUM_TASTIERE_EVENTI + index] = myLib.general.ConvertiToByte(myrs["ISTERESI"]);
                     temp = myLib.general.ConvertiToString(myrs["USCITE_TERMOSTATO"]).Split('#');
                     // Only a string with exactly eight parts is used. Any other count, including
                     // an empty or NULL column, sets every output to 0xFFFF. A part that is not a
@@ -4746,52 +4746,52 @@ namespace Centrale5
                     // stops.
                     if (temp.Length == 8)
                     {
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].estate[0] = Convert.ToUInt16(temp[0]);
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].estate[1] = Convert.ToUInt16(temp[1]);
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].estate[2] = Convert.ToUInt16(temp[2]);
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].estate[3] = Convert.ToUInt16(temp[3]);
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].inverno[0] = Convert.ToUInt16(temp[4]);
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].inverno[1] = Convert.ToUInt16(temp[5]);
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].inverno[2] = Convert.ToUInt16(temp[6]);
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].inverno[3] = Convert.ToUInt16(temp[7]);
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].estate[0] = Convert.ToUInt16(temp[0]);
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].estate[1] = Convert.ToUInt16(temp[1]);
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].estate[2] = Convert.ToUInt16(temp[2]);
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].estate[3] = Convert.ToUInt16(temp[3]);
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].inverno[0] = Convert.ToUInt16(temp[4]);
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].inverno[1] = Convert.ToUInt16(temp[5]);
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].inverno[2] = Convert.ToUInt16(temp[6]);
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].inverno[3] = Convert.ToUInt16(temp[7]);
                     }
                     else
                     {
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].estate[0] = 0xFFFF;
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].estate[1] = 0xFFFF;
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].estate[2] = 0xFFFF;
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].estate[3] = 0xFFFF;
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].inverno[0] = 0xFFFF;
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].inverno[1] = 0xFFFF;
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].inverno[2] = 0xFFFF;
-                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + num].inverno[3] = 0xFFFF;
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].estate[0] = 0xFFFF;
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].estate[1] = 0xFFFF;
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].estate[2] = 0xFFFF;
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].estate[3] = 0xFFFF;
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].inverno[0] = 0xFFFF;
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].inverno[1] = 0xFFFF;
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].inverno[2] = 0xFFFF;
+                        _ram.out_termostato[general.MAX_NUM_TASTIERE_EVENTI + index].inverno[3] = 0xFFFF;
                     }
 
                     // A NULL NEW_FIELD_1 is read as a wired probe on reader 0.
                     if (DBNull.Value.Equals(myrs["NEW_FIELD_1"]))
                     {
-                        _ram.SensoreTemperaturaViaRadio[num].is_wireless = false;
-                        _ram.SensoreTemperaturaViaRadio[num].lettore = 0;
+                        _ram.SensoreTemperaturaViaRadio[index].is_wireless = false;
+                        _ram.SensoreTemperaturaViaRadio[index].lettore = 0;
                     }
                     else
                     {
                         // Masking with 0x7F drops the wireless bit so only the reader number
                         // remains. For example, 0x85 gives reader 5 and wireless true.
-                        _ram.SensoreTemperaturaViaRadio[num].lettore = Convert.ToByte(Convert.ToByte(myrs["NEW_FIELD_1"]) & 0x7F);
-                        _ram.SensoreTemperaturaViaRadio[num].is_wireless = myLib.general.IsBitSet(Convert.ToByte(myrs["NEW_FIELD_1"]), 7);
+                        _ram.SensoreTemperaturaViaRadio[index].lettore = Convert.ToByte(Convert.ToByte(myrs["NEW_FIELD_1"]) & 0x7F);
+                        _ram.SensoreTemperaturaViaRadio[index].is_wireless = myLib.general.IsBitSet(Convert.ToByte(myrs["NEW_FIELD_1"]), 7);
                     }
 
                     // TIPO is not stored for probes; it is rebuilt from the wireless flag, 1 for
                     // wireless and 0 otherwise.
-                    _ram.SensoreTemperaturaViaRadio[num].tipo = Convert.ToByte(_ram.SensoreTemperaturaViaRadio[num].is_wireless == true ? 1 : 0);
+                    _ram.SensoreTemperaturaViaRadio[index].tipo = Convert.ToByte(_ram.SensoreTemperaturaViaRadio[index].is_wireless == true ? 1 : 0);
 
                     // When NEW_FIELD_2 is NULL, the flags already in _ram are left as they were.
                     if (!DBNull.Value.Equals(myrs["NEW_FIELD_2"]))
                     {
-                        _ram.sondetemperatura[num].flags = Convert.ToByte(myrs["NEW_FIELD_2"]);
+                        _ram.sondetemperatura[index].flags = Convert.ToByte(myrs["NEW_FIELD_2"]);
                     }
 
-                    _ram.prg_ntc[general.MAX_NUM_TASTIERE_EVENTI + num] = myLib.general.ConvertiToUInt16(myrs["PRG_NTC"], 0xFFFF);
+                    _ram.prg_ntc[general.MAX_NUM_TASTIERE_EVENTI + index] = myLib.general.ConvertiToUInt16(myrs["PRG_NTC"], 0xFFFF);
                 }
 
                 mioda.Dispose();
