@@ -38,19 +38,19 @@ namespace Centrale6
                 pb1.Value = 1;
 
                 // The block is laid out as 4 leading bytes, then MAX_NUM_ZONE_NVR smart events of
-                // MAX_NUM_DATI_SMART_EVENTI bytes each, then the recorder records. POSizeOffset is
-                // where the first recorder record starts. The other PO values are offsets of
+                // MAX_NUM_DATI_SMART_EVENTI bytes each, then the recorder records. offsetNvr is
+                // where the first recorder record starts. The other offsets are those of
                 // fields inside that first record, and recorder i adds i * MAX_NUM_DATI_NVR.
                 // MAX_NUM_DATI_NVR must therefore equal the full record size, or every later
                 // recorder is decoded from the wrong bytes.
-                int POSizeOffset = (int)(Centrale6.general.MAX_NUM_ZONE_NVR * Centrale6.general.MAX_NUM_DATI_SMART_EVENTI + 4);
+                int offsetNvr = (int)(Centrale6.general.MAX_NUM_ZONE_NVR * Centrale6.general.MAX_NUM_DATI_SMART_EVENTI + 4);
                 // The serial number starts right after the 10 fixed bytes and the name:
                 // enabled(1), spare(1), ip(4), porta_inim(2), porta_http(2).
-                int POPortaInim = (int)(Centrale6.general.MAX_CARATTERI_NOME_NVR + 10 + POSizeOffset);
+                int offsetSeriale = (int)(Centrale6.general.MAX_CARATTERI_NOME_NVR + 10 + offsetNvr);
                 // This is the offset of the 2-byte keepalive, which follows the serial number.
-                int POSeriale = (int)(Centrale6.general.MAX_CARATTERI_SERIALE_NVR + POPortaInim);
+                int offsetKeepalive = (int)(Centrale6.general.MAX_CARATTERI_SERIALE_NVR + offsetSeriale);
                 // Cameras start after the keepalive (2 bytes) and the alarm event table.
-                int POAlrEv = (int)((Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR * Centrale6.general.MAX_NUM_DATI_ALARM_EVENT_NVR) + 2 + POSeriale);
+                int offsetTelecamere = (int)((Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR * Centrale6.general.MAX_NUM_DATI_ALARM_EVENT_NVR) + 2 + offsetKeepalive);
 
                 // The whole block is always read, even for a single recorder. The buffer and the
                 // requested length are both MAX_NUM_STRUCT_NVR, so the block must not be larger
@@ -80,36 +80,36 @@ namespace Centrale6
                     // the loop never ends.
                     for (byte i = 0; i < Centrale6.general.MAX_NUM_NVR; i++)
                     {
-                        _ram.nvr_prog.nvr[i].enabled = dati[i * general.MAX_NUM_DATI_NVR + POSizeOffset];
-                        _ram.nvr_prog.nvr[i].spare = dati[i * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
+                        _ram.nvr_prog.nvr[i].enabled = dati[i * general.MAX_NUM_DATI_NVR + offsetNvr];
+                        _ram.nvr_prog.nvr[i].spare = dati[i * general.MAX_NUM_DATI_NVR + 1 + offsetNvr];
                         // The four address bytes are packed little-endian. The first received byte
                         // ends up in the lowest 8 bits of ip.
-                        _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
-                        _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
+                        _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 2 + offsetNvr]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 3 + offsetNvr]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 4 + offsetNvr]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 5 + offsetNvr]) << 24));
+                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 6 + offsetNvr]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 7 + offsetNvr]) << 8));
+                        _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 8 + offsetNvr]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 9 + offsetNvr]) << 8));
                         // Strings are fixed-width fields of the given length, read through
                         // MyGetString.
-                        _ram.nvr_prog.nvr[i].nome = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
-                        _ram.nvr_prog.nvr[i].sn = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
+                        _ram.nvr_prog.nvr[i].nome = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + 10 + offsetNvr, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
+                        _ram.nvr_prog.nvr[i].sn = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + offsetSeriale, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
 
-                        _ram.nvr_prog.nvr[i].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
+                        _ram.nvr_prog.nvr[i].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + 1]) << 8));
 
-                        // Alarm events begin 2 bytes after POSeriale, past the keepalive, and each
+                        // Alarm events begin 2 bytes after offsetKeepalive, past the keepalive, and each
                         // takes MAX_NUM_DATI_ALARM_EVENT_NVR bytes.
                         for (int j = 0; j < Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR; j++)
                         {
-                            _ram.nvr_prog.nvr[i].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                            _ram.nvr_prog.nvr[i].alarms_events[j].valore_evento = dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                            _ram.nvr_prog.nvr[i].alarms_events[j].id_telecamera = dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                            _ram.nvr_prog.nvr[i].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                            _ram.nvr_prog.nvr[i].alarms_events[j].valore_evento = dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                            _ram.nvr_prog.nvr[i].alarms_events[j].id_telecamera = dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                         }
 
                         // Each camera takes MAX_NUM_DATI_TELECAMERA_NVR bytes: aree(4), flags(2),
                         // then the description at +6.
                         for (int j = 0; j < Centrale6.general.MAX_NUM_IPC_PER_NVR; j++)
                         {
-                            _ram.nvr_prog.nvr[i].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                            _ram.nvr_prog.nvr[i].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                            _ram.nvr_prog.nvr[i].telecamere[j].descrizione = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
+                            _ram.nvr_prog.nvr[i].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                            _ram.nvr_prog.nvr[i].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                            _ram.nvr_prog.nvr[i].telecamere[j].descrizione = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
                         }
                         // This advances the bar by one step per recorder, matching the Maximum set
                         // above.
@@ -136,10 +136,10 @@ namespace Centrale6
                 pb1.Minimum = 0;
                 pb1.Maximum = 2;
                 pb1.Value = 0;
-                int POSizeOffset = (int)(Centrale6.general.MAX_NUM_ZONE_NVR * Centrale6.general.MAX_NUM_DATI_SMART_EVENTI + 4);
-                int POPortaInim = (int)(Centrale6.general.MAX_CARATTERI_NOME_NVR + 10 + POSizeOffset);
-                int POSeriale = (int)(Centrale6.general.MAX_CARATTERI_SERIALE_NVR + POPortaInim);
-                int POAlrEv = (int)((Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR * Centrale6.general.MAX_NUM_DATI_ALARM_EVENT_NVR) + 2 + POSeriale);
+                int offsetNvr = (int)(Centrale6.general.MAX_NUM_ZONE_NVR * Centrale6.general.MAX_NUM_DATI_SMART_EVENTI + 4);
+                int offsetSeriale = (int)(Centrale6.general.MAX_CARATTERI_NOME_NVR + 10 + offsetNvr);
+                int offsetKeepalive = (int)(Centrale6.general.MAX_CARATTERI_SERIALE_NVR + offsetSeriale);
+                int offsetTelecamere = (int)((Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR * Centrale6.general.MAX_NUM_DATI_ALARM_EVENT_NVR) + 2 + offsetKeepalive);
 
                 retrm = read_d_d(dati, mappaRam.MAX_NUM_STRUCT_NVR, mappaRam.exf_nvr_config, mappaRam.MAX_NUM_STRUCT_NVR, 0xff, 0, PortaSeriale);
                 pb1.Value = 1;
@@ -164,28 +164,28 @@ namespace Centrale6
                     }
                     // quale is used directly as an index, so an out-of-range value throws here
                     // instead of returning false.
-                    _ram.nvr_prog.nvr[quale].enabled = dati[quale * general.MAX_NUM_DATI_NVR + POSizeOffset];
-                    _ram.nvr_prog.nvr[quale].spare = dati[quale * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
-                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
-                    _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
-                    _ram.nvr_prog.nvr[quale].nome = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
-                    _ram.nvr_prog.nvr[quale].sn = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
+                    _ram.nvr_prog.nvr[quale].enabled = dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr];
+                    _ram.nvr_prog.nvr[quale].spare = dati[quale * general.MAX_NUM_DATI_NVR + 1 + offsetNvr];
+                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 2 + offsetNvr]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 3 + offsetNvr]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 4 + offsetNvr]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 5 + offsetNvr]) << 24));
+                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 6 + offsetNvr]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 7 + offsetNvr]) << 8));
+                    _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 8 + offsetNvr]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 9 + offsetNvr]) << 8));
+                    _ram.nvr_prog.nvr[quale].nome = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + 10 + offsetNvr, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
+                    _ram.nvr_prog.nvr[quale].sn = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + offsetSeriale, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
 
-                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
+                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + 1]) << 8));
 
                     for (int j = 0; j < Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR; j++)
                     {
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].valore_evento = dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].id_telecamera = dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].valore_evento = dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].id_telecamera = dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                     }
 
                     for (int j = 0; j < Centrale6.general.MAX_NUM_IPC_PER_NVR; j++)
                     {
-                        _ram.nvr_prog.nvr[quale].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                        _ram.nvr_prog.nvr[quale].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                        _ram.nvr_prog.nvr[quale].telecamere[j].descrizione = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
+                        _ram.nvr_prog.nvr[quale].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                        _ram.nvr_prog.nvr[quale].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                        _ram.nvr_prog.nvr[quale].telecamere[j].descrizione = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
                     }
                     // The bar is hidden only on success here. The failure branch hides it
                     // separately before returning.
@@ -228,10 +228,10 @@ namespace Centrale6
 
                 // These offsets must stay identical to those in LeggiNVR, because both methods
                 // decode the same block layout.
-                int POSizeOffset = (int)(Centrale6.general.MAX_NUM_ZONE_NVR * Centrale6.general.MAX_NUM_DATI_SMART_EVENTI + 4);
-                int POPortaInim = (int)(Centrale6.general.MAX_CARATTERI_NOME_NVR + 10 + POSizeOffset);
-                int POSeriale = (int)(Centrale6.general.MAX_CARATTERI_SERIALE_NVR + POPortaInim);
-                int POAlrEv = (int)((Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR * Centrale6.general.MAX_NUM_DATI_ALARM_EVENT_NVR) + 2 + POSeriale);
+                int offsetNvr = (int)(Centrale6.general.MAX_NUM_ZONE_NVR * Centrale6.general.MAX_NUM_DATI_SMART_EVENTI + 4);
+                int offsetSeriale = (int)(Centrale6.general.MAX_CARATTERI_NOME_NVR + 10 + offsetNvr);
+                int offsetKeepalive = (int)(Centrale6.general.MAX_CARATTERI_SERIALE_NVR + offsetSeriale);
+                int offsetTelecamere = (int)((Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR * Centrale6.general.MAX_NUM_DATI_ALARM_EVENT_NVR) + 2 + offsetKeepalive);
 
                 // The full block is read even though the smart event section is skipped during
                 // decoding.
@@ -242,28 +242,28 @@ namespace Centrale6
                     // The byte loop variable limits MAX_NUM_NVR to 255 at most.
                     for (byte i = 0; i < Centrale6.general.MAX_NUM_NVR; i++)
                     {
-                        _ram.nvr_prog.nvr[i].enabled = dati[i * general.MAX_NUM_DATI_NVR + POSizeOffset];
-                        _ram.nvr_prog.nvr[i].spare = dati[i * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
-                        _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
-                        _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
-                        _ram.nvr_prog.nvr[i].nome = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
-                        _ram.nvr_prog.nvr[i].sn = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
+                        _ram.nvr_prog.nvr[i].enabled = dati[i * general.MAX_NUM_DATI_NVR + offsetNvr];
+                        _ram.nvr_prog.nvr[i].spare = dati[i * general.MAX_NUM_DATI_NVR + 1 + offsetNvr];
+                        _ram.nvr_prog.nvr[i].ip = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 2 + offsetNvr]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 3 + offsetNvr]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 4 + offsetNvr]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + 5 + offsetNvr]) << 24));
+                        _ram.nvr_prog.nvr[i].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 6 + offsetNvr]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 7 + offsetNvr]) << 8));
+                        _ram.nvr_prog.nvr[i].porta_http = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 8 + offsetNvr]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + 9 + offsetNvr]) << 8));
+                        _ram.nvr_prog.nvr[i].nome = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + 10 + offsetNvr, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
+                        _ram.nvr_prog.nvr[i].sn = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + offsetSeriale, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
 
-                        _ram.nvr_prog.nvr[i].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
+                        _ram.nvr_prog.nvr[i].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + 1]) << 8));
 
                         for (int j = 0; j < Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR; j++)
                         {
-                            _ram.nvr_prog.nvr[i].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                            _ram.nvr_prog.nvr[i].alarms_events[j].valore_evento = dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                            _ram.nvr_prog.nvr[i].alarms_events[j].id_telecamera = dati[i * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                            _ram.nvr_prog.nvr[i].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                            _ram.nvr_prog.nvr[i].alarms_events[j].valore_evento = dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                            _ram.nvr_prog.nvr[i].alarms_events[j].id_telecamera = dati[i * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                         }
 
                         for (int j = 0; j < Centrale6.general.MAX_NUM_IPC_PER_NVR; j++)
                         {
-                            _ram.nvr_prog.nvr[i].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                            _ram.nvr_prog.nvr[i].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                            _ram.nvr_prog.nvr[i].telecamere[j].descrizione = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
+                            _ram.nvr_prog.nvr[i].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                            _ram.nvr_prog.nvr[i].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                            _ram.nvr_prog.nvr[i].telecamere[j].descrizione = MyGetString(dati, i * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
                         }
                         pb1.Value++;
                     }
@@ -286,10 +286,10 @@ namespace Centrale6
                 pb1.Minimum = 0;
                 pb1.Maximum = 2;
                 pb1.Value = 0;
-                int POSizeOffset = (int)(Centrale6.general.MAX_NUM_ZONE_NVR * Centrale6.general.MAX_NUM_DATI_SMART_EVENTI + 4);
-                int POPortaInim = (int)(Centrale6.general.MAX_CARATTERI_NOME_NVR + 10 + POSizeOffset);
-                int POSeriale = (int)(Centrale6.general.MAX_CARATTERI_SERIALE_NVR + POPortaInim);
-                int POAlrEv = (int)((Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR * Centrale6.general.MAX_NUM_DATI_ALARM_EVENT_NVR) + 2 + POSeriale);
+                int offsetNvr = (int)(Centrale6.general.MAX_NUM_ZONE_NVR * Centrale6.general.MAX_NUM_DATI_SMART_EVENTI + 4);
+                int offsetSeriale = (int)(Centrale6.general.MAX_CARATTERI_NOME_NVR + 10 + offsetNvr);
+                int offsetKeepalive = (int)(Centrale6.general.MAX_CARATTERI_SERIALE_NVR + offsetSeriale);
+                int offsetTelecamere = (int)((Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR * Centrale6.general.MAX_NUM_DATI_ALARM_EVENT_NVR) + 2 + offsetKeepalive);
 
                 // The whole block is fetched for one recorder as well. Only the record at quale is
                 // decoded from it.
@@ -299,26 +299,26 @@ namespace Centrale6
                 if (retrm == 0)
                 {
                     // quale must be below MAX_NUM_NVR; no bounds check is done before indexing.
-                    _ram.nvr_prog.nvr[quale].enabled = dati[quale * general.MAX_NUM_DATI_NVR + POSizeOffset];
-                    _ram.nvr_prog.nvr[quale].spare = dati[quale * general.MAX_NUM_DATI_NVR + 1 + POSizeOffset];
-                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 2 + POSizeOffset]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 3 + POSizeOffset]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 4 + POSizeOffset]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 5 + POSizeOffset]) << 24));
-                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 6 + POSizeOffset]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 7 + POSizeOffset]) << 8));
-                    _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 8 + POSizeOffset]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 9 + POSizeOffset]) << 8));
-                    _ram.nvr_prog.nvr[quale].nome = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + 10 + POSizeOffset, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
-                    _ram.nvr_prog.nvr[quale].sn = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + POPortaInim, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
-                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + 1]) << 8));
+                    _ram.nvr_prog.nvr[quale].enabled = dati[quale * general.MAX_NUM_DATI_NVR + offsetNvr];
+                    _ram.nvr_prog.nvr[quale].spare = dati[quale * general.MAX_NUM_DATI_NVR + 1 + offsetNvr];
+                    _ram.nvr_prog.nvr[quale].ip = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 2 + offsetNvr]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 3 + offsetNvr]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 4 + offsetNvr]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + 5 + offsetNvr]) << 24));
+                    _ram.nvr_prog.nvr[quale].porta_talmenex = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 6 + offsetNvr]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 7 + offsetNvr]) << 8));
+                    _ram.nvr_prog.nvr[quale].porta_http = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 8 + offsetNvr]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + 9 + offsetNvr]) << 8));
+                    _ram.nvr_prog.nvr[quale].nome = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + 10 + offsetNvr, (int)Centrale6.general.MAX_CARATTERI_NOME_NVR);
+                    _ram.nvr_prog.nvr[quale].sn = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + offsetSeriale, (int)Centrale6.general.MAX_CARATTERI_SERIALE_NVR);
+                    _ram.nvr_prog.nvr[quale].secondi_keepalive = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + 1]) << 8));
                     for (int j = 0; j < Centrale6.general.MAX_NUM_ALARM_EVENT_PER_NVR; j++)
                     {
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].valore_evento = dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
-                        _ram.nvr_prog.nvr[quale].alarms_events[j].id_telecamera = dati[quale * general.MAX_NUM_DATI_NVR + POSeriale + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].tipo_evento = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 2]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 3]) << 8));
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].valore_evento = dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 4];
+                        _ram.nvr_prog.nvr[quale].alarms_events[j].id_telecamera = dati[quale * general.MAX_NUM_DATI_NVR + offsetKeepalive + j * general.MAX_NUM_DATI_ALARM_EVENT_NVR + 5];
                     }
 
                     for (int j = 0; j < Centrale6.general.MAX_NUM_IPC_PER_NVR; j++)
                     {
-                        _ram.nvr_prog.nvr[quale].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
-                        _ram.nvr_prog.nvr[quale].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
-                        _ram.nvr_prog.nvr[quale].telecamere[j].descrizione = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + POAlrEv + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
+                        _ram.nvr_prog.nvr[quale].telecamere[j].aree = Convert.ToUInt32(Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR]) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 1]) << 8) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 2]) << 16) + (Convert.ToUInt32(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 3]) << 24));
+                        _ram.nvr_prog.nvr[quale].telecamere[j].flags = (UInt16)(Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 4]) + (Convert.ToUInt16(dati[quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 5]) << 8));
+                        _ram.nvr_prog.nvr[quale].telecamere[j].descrizione = MyGetString(dati, quale * general.MAX_NUM_DATI_NVR + offsetTelecamere + j * general.MAX_NUM_DATI_TELECAMERA_NVR + 6, (int)Centrale6.general.MAX_CARATTERI_DESC_IPC);
                     }
                     // The bar stays at 1 during decoding and reaches 2 only after the record at
                     // quale is fully filled.
