@@ -49,6 +49,13 @@ namespace Tests
             Assert.NotNull(cliente.CopiaStruttura_RAM);
         }
 
+        // Each G skin's pictures come from its own folder, the first one's slot-8 GIF as well.
+        [Fact]
+        public void Ram_reads_the_first_G_skin_slot_8_gif_from_its_own_folder()
+        {
+            Assert.NotNull(NuovaRam("4.00", out _, out _).GraficaAlien.Skin1_8_G_GIF);
+        }
+
         // The programming image of firmware 4.00: MemoryCopy "W" into the eep/exf buffers, "R" back into a new RAM.
         [Fact]
         public void MemoryCopy_writes_areas_their_names_and_timers_into_the_image_and_reads_them_back()

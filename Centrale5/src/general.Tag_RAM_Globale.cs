@@ -579,9 +579,9 @@ namespace Centrale5
                     GraficaAlien.Skin1_7_G_JPG = ConvertiInByte(PathSkin + "\\1_b7.jpg");
                     GraficaAlien.Skin1_7_G_GIF = ConvertiInByte(PathSkin + "\\1_b7.gif");
                     GraficaAlien.Skin1_8_G_JPG = ConvertiInByte(PathSkin + "\\1_dk.jpg");
+                    GraficaAlien.Skin1_8_G_GIF = ConvertiInByte(PathSkin + "\\1_in.gif");
 
                     PathSkin = codice + "\\Skins\\Skin2_G";
-                    GraficaAlien.Skin1_8_G_GIF = ConvertiInByte(PathSkin + "\\1_in.gif");
                     GraficaAlien.Skin2_0_G_JPG = ConvertiInByte(PathSkin + "\\2_b0.jpg");
                     GraficaAlien.Skin2_0_G_GIF = ConvertiInByte(PathSkin + "\\2_b0.gif");
                     GraficaAlien.Skin2_1_G_JPG = ConvertiInByte(PathSkin + "\\2_b1.jpg");
