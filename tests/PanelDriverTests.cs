@@ -559,5 +559,27 @@ namespace Tests
             Assert.Equal((byte)0, opzioni("read_d_d", dati));
             Assert.Equal(0x89, dati[7]);
         }
+
+        // A power station's status register with only the battery-disconnected bit (13) set reads with its output not
+        // reduced by temperature (bit 14).
+        [Fact]
+        public void A_power_station_with_its_battery_disconnected_reads_its_output_not_reduced()
+        {
+            Pannello("6", "PX040");
+            var dg = Dati(6, 1, "4.05", "COM3", out var cliente);
+            var ram = Ram6(dg, ref cliente);
+            var comm = Comm6(ram, dg, ref cliente);
+            const BindingFlags privato = BindingFlags.NonPublic | BindingFlags.Instance;
+            var porta = (byte)typeof(Centrale6.Comm).GetField("PortaSeriale", privato).GetValue(comm);
+            var tipi = new[] { typeof(byte[]), typeof(int), typeof(int), typeof(int), typeof(byte), typeof(byte), typeof(byte) };
+            var trama = new byte[48];
+            trama[25] = 0x20;
+            Assert.Equal((byte)0, typeof(Centrale6.Comm).GetMethod("write_d_d", privato, null, tipi, null).Invoke(comm, new object[] { trama, 48, 1092, 48, (byte)16, (byte)0, porta }));
+            ram.DevPresenti.Stazioni = 1;
+            var stato = new Centrale6.general.T_PwrStatusComplete();
+            Assert.True(comm.LeggiTRStazioneAlimentazione(ref stato, 0));
+            Assert.Equal(2, stato.SupplierAnswer.StatusRegister.BATT_disconnect_rt);
+            Assert.Equal(1, stato.SupplierAnswer.StatusRegister.VOUT_Reduced_by_THT);
+        }
     }
 }

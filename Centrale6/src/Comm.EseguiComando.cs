@@ -188,7 +188,7 @@ namespace Centrale6
 
                 UInt16 _StatusReg;
 
-                // The status register is the word at offset 24. Only its high-byte bits 8..13 are
+                // The status register is the word at offset 24. Only its high-byte bits 8..14 are
                 // decoded.
                 _StatusReg = System.BitConverter.ToUInt16(_comandotrama,24);
               
@@ -198,7 +198,7 @@ namespace Centrale6
                 if (myLib.general.IsBitSet16(_StatusReg, 11)) StatoPower.SupplierAnswer.StatusRegister.BATT_oversink = 2;else StatoPower.SupplierAnswer.StatusRegister.BATT_oversink = 1;
                 if (myLib.general.IsBitSet16(_StatusReg, 12)) StatoPower.SupplierAnswer.StatusRegister.BATT_low_voltage_rt = 2;else StatoPower.SupplierAnswer.StatusRegister.BATT_low_voltage_rt = 1;
                 if (myLib.general.IsBitSet16(_StatusReg, 13)) StatoPower.SupplierAnswer.StatusRegister.BATT_disconnect_rt = 2;else StatoPower.SupplierAnswer.StatusRegister.BATT_disconnect_rt = 1;
-                if (myLib.general.IsBitSet16(_StatusReg, 13)) StatoPower.SupplierAnswer.StatusRegister.VOUT_Reduced_by_THT = 2;else StatoPower.SupplierAnswer.StatusRegister.VOUT_Reduced_by_THT = 1;
+                if (myLib.general.IsBitSet16(_StatusReg, 14)) StatoPower.SupplierAnswer.StatusRegister.VOUT_Reduced_by_THT = 2;else StatoPower.SupplierAnswer.StatusRegister.VOUT_Reduced_by_THT = 1;
                
             }
             else // azzera le segnalazioni

@@ -441,7 +441,7 @@ namespace Centrale6
                         {
                             StatoPower.SupplierAnswer.StatusRegister.BATT_disconnect_rt = 1;
                         }
-                        if (general.IsBitSet16(MyMask2, 13))
+                        if (general.IsBitSet16(MyMask2, 14))
                         {
                             StatoPower.SupplierAnswer.StatusRegister.VOUT_Reduced_by_THT = 2;
                         }
