@@ -117,7 +117,7 @@ namespace Centrale5
                     buffer = new byte[54];
                     if (read_status(buffer, 3) == 0)
                     {
-                        if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], mappaRam.ucSysFLAG_CEN_CB0))
+                        if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem - 1], mappaRam.ucSysFLAG_CEN_CB0))
                         {
                             MessageBox.Show(myLib.StringheFunct.CercaStringa(9397, _datiglob.StringheGlobali)); bOK = false;
                         }

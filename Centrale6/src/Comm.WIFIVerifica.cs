@@ -483,8 +483,8 @@ namespace Centrale6
                 if (_DatiSeriale.TipoComm == 4)
                 {
                     // Over the cloud the status frame length is built from mappaRam constants. The
-                    // cloud branch indexes buffer[ucByteSystem] while the serial branches
-                    // elsewhere use ucByteSystem - 1, so the two frames are offset by one byte.
+                    // cloud branch indexes buffer[ucByteSystem] while the serial branch
+                    // below uses ucByteSystem - 1, so the two frames are offset by one byte.
                     nLen = mappaRam.k_cb + ((mappaRam.N_CODCENTRIPRI - 1) * general.AUSMAX + 1) + general.N_CENTRALIVOCALI - 1;
                     buffer = new byte[nLen];
 
@@ -500,7 +500,7 @@ namespace Centrale6
                     buffer = new byte[54];
                     if (read_status(buffer, 3) == 0)
                     {
-                        if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem], mappaRam.ucSysFLAG_CEN_CB0))
+                        if (myLib.general.IsBitSet(buffer[mappaRam.ucByteSystem - 1], mappaRam.ucSysFLAG_CEN_CB0))
                         {
                             MessageBox.Show(StringheFunct.CercaStringa(9397, _datiglob.StringheGlobali)); bOK = false;
                         }
