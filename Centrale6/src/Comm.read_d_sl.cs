@@ -945,7 +945,8 @@ namespace Centrale6
         /// Asks the video device for a stored file in pktSize blocks (512 or any other value
         /// treated as 1024) and tracks how much is left to read. Multi-byte fields in the request
         /// are little-endian. Only records of at most 0xFFFF bytes are handled; BuffRet is
-        /// reallocated to the record size plus the header length.
+        /// reallocated to the record size plus the header length, and gets the header followed by
+        /// each block's data.
         /// </summary>
         public void Read_file_by_event(byte device_video, byte num_dev_video, ushort id_evento, ushort id_file, uint pktSize, byte[] info_testata_jpg, ref byte[] BuffRet)
         {
@@ -1049,9 +1050,11 @@ namespace Centrale6
                     {
                         // resize the buffer to receive the entire record
                         BuffRet = new byte[totDataToRead + info_testata_jpg.Length];
+                        info_testata_jpg.CopyTo(BuffRet, 0);
                         indirizzoapp += info_testata_jpg.Length;
 
-                        // import first chunk of data
+                        // import first chunk of data: the reply's data follow its first 7 bytes
+                        for (int i = 0; i < modulo && indirizzoapp + i < BuffRet.Length; i++) BuffRet[indirizzoapp + i] = buff[7 + i];
                         indirizzoapp += (int)pktSize;
 
                         // calc nyew residual bytes to read
@@ -1099,6 +1102,7 @@ namespace Centrale6
                                             TotRead -= modulo;
                                         }
 
+                                        for (int i = 0; i < modulo && indirizzoapp + i < BuffRet.Length; i++) BuffRet[indirizzoapp + i] = buff[7 + i];
                                         indirizzoapp += modulo;
                                     }
                                 }
