@@ -188,6 +188,52 @@ namespace Tests
             Assert.Equal("V1", riga["CODICE"]);
             Assert.Equal(new[] { "Cucina", "Piano terra" }, ZonaEArea(dg, Convert.ToInt64(riga["NUMEROSERIE"]), out _));
         }
+
+        // An import over the same customer that the database refuses (two fog generators under one number) leaves the
+        // customer as it was, with its zones and areas.
+        [Fact]
+        public void DbManager_import_refused_by_the_database_leaves_the_customer_as_it_was()
+        {
+            var dg = TestDatabase.DatiGlobali();
+            long seriale = SalvaSoluzione(dg, 6, "4.07", "Villa Rossi");
+            var cliente = new globaldatatype.DatiAnagrafici();
+            myLib.general.LoadCliente(ref cliente, RigaCliente(dg, seriale), dg.CommSettings, dg);
+            cliente.Codice = "V1";
+            var cn = new FirebirdSql.Data.FirebirdClient.FbConnection();
+            myLib.general.ApriChiudiConnessione(ref cn, "", "", dg.path_data + "inimdata.fdb", true);
+            myLib.general.SaveCliente(cliente, ref seriale, dg.path_data + "inimdata.fdb", ref cn);
+            cn.Close();
+            string cartella = TestDatabase.NuovaCartellaTemporanea();
+            Action<DbManager.AggiornaDB> tutti = finestra =>
+            {
+                var griglia = (UltraGrid)Campo(finestra, "ugClienti");
+                griglia.UpdateData();
+                foreach (UltraGridRow r in griglia.Rows) r.Cells["sel"].Value = true;
+            };
+            var box = Durante(() =>
+            {
+                using (var esporta = new DbManager.AggiornaDB(ref dg, 1))
+                {
+                    tutti(esporta);
+                    ((SaveFileDialog)Campo(esporta, "saveFileDialog1")).FileName = Path.Combine(cartella, "clientiexp");
+                    Chiama(esporta, "btnEsporta_Click", null, EventArgs.Empty);
+                }
+                string file = Directory.GetFiles(cartella, "clientiexp*.xml").Single();
+                File.WriteAllText(file, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(file),
+                    "(<LIVING_NEBBIOGENO>\\s*<NUMEROSERIE>\\d+</NUMEROSERIE>\\s*<INDICE>)1<", "${1}0<"));
+                using (var importa = new DbManager.AggiornaDB(ref dg, 2))
+                {
+                    ((OpenFileDialog)Campo(importa, "openFileDialog1")).FileName = file;
+                    Chiama(importa, "btnCarica_Click", null, EventArgs.Empty);
+                    tutti(importa);
+                    Chiama(importa, "btnImporta_Click", null, EventArgs.Empty);
+                }
+            }, f => f.AcceptButton.PerformClick());
+            Assert.NotEmpty(box);
+            string[] nomi = null;
+            Assert.Empty(MessageBoxes.Durante(() => nomi = ZonaEArea(dg, seriale, out _)));
+            Assert.Equal(new[] { "Cucina", "Piano terra" }, nomi);
+        }
     }
 
     public partial class PanelDriverTests

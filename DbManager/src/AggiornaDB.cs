@@ -962,28 +962,22 @@ namespace DbManager
         }
 
         /// <summary>
-        /// Deletes every row of one table for one serial in its own transaction. An error is shown
-        /// and rolled back, and eliminazioneFallita is set so the caller can stop.
+        /// Deletes every row of one table for one serial in the caller's transaction. An error is
+        /// shown and eliminazioneFallita is set so the caller can stop and roll back.
         /// </summary>
-        public void Eliminazione(Int64 seriale, string nometabella, ref FbConnection miaConn, string nomecamposeriale)
+        public void Eliminazione(Int64 seriale, string nometabella, ref FbConnection miaConn, string nomecamposeriale, FbTransaction myTrans)
         {
             FbCommand miaCommand = null;
-            FbTransaction myTrans = null;
            
             try
             {
-                myTrans = miaConn.BeginTransaction();
-
                 miaCommand = new FbCommand("DELETE FROM " + nometabella + " WHERE " + nomecamposeriale + " = @seriale", miaConn, myTrans);
                 // The parameter is typed Integer, so the 64-bit serial has to fit in 32 bits.
                 miaCommand.Parameters.Add("@seriale", FbDbType.Integer).Value = seriale;
                 miaCommand.ExecuteNonQuery();
-                 myTrans.Commit();
             }
             catch (Exception ex)
             {
-                if (myTrans != null)
-                    myTrans.Rollback();
                 MessageBox.Show(ex.Message);
                 eliminazioneFallita = true;
                 return;
@@ -993,15 +987,14 @@ namespace DbManager
         /// <summary>
         /// Inserts one CLIENTI row from the XML row and returns its serial as assigned by the
         /// database. When impcodice is not empty it replaces the file's CODICE. The customer is
-        /// committed before the function reads it back.
+        /// written in the caller's transaction and read back in it.
         /// </summary>
-        private Int64 ScriviTabCliente(FbConnection miaConn, DataRow xmlDr, string impcodice)
+        private Int64 ScriviTabCliente(FbConnection miaConn, FbTransaction FBTransaction, DataRow xmlDr, string impcodice)
         {
             FbCommand miaCommand = null;
             DataSet miaTabellaDataSet = new DataSet();
             FbDataAdapter miaTabellaDataAdapter = null;
             FbCommandBuilder miaTabellaCommandBuilder = null;
-            FbTransaction FBTransaction = miaConn.BeginTransaction();
             // The full CLIENTI select is only there so the command builder can derive the INSERT;
             // all existing rows are loaded to do it.
             miaCommand = new FbCommand("SELECT * FROM CLIENTI", miaConn, FBTransaction);
@@ -1045,7 +1038,6 @@ namespace DbManager
             
             miaTabellaDataSet.Tables["CLIENTI"].Rows.Add(miaDataRow);
             miaTabellaDataAdapter.Update(miaTabellaDataSet, "CLIENTI");
-            FBTransaction.Commit();
 
             // The new row is found again by code because its serial is given by the database; this
             // depends on the code being unique in CLIENTI.
@@ -1125,9 +1117,10 @@ namespace DbManager
 
                         string nomecampocod = "NUMEROSERIE";
                         // Overwrite deletes every row in every table that has a NUMEROSERIE or
-                        // SERIALE column for the local serial, each in its own committed
-                        // transaction, before the new customer is written; a later failure does
-                        // not bring these rows back.
+                        // SERIALE column for the local serial before the new customer is written,
+                        // in the one transaction that writes it, so a later failure brings these
+                        // rows back.
+                        myTrans = myConn.BeginTransaction();
                         if (tipoop == SOVRASCRITTURA)
                         {
                             eliminazioneFallita = false;
@@ -1143,11 +1136,12 @@ namespace DbManager
                                         nomecampocod = "SERIALE";
                                     }
                                     if (indiceCampo > -1)
-                                        Eliminazione(value, mystruct.tabelle[j].nometab, ref myConn, nomecampocod);
+                                        Eliminazione(value, mystruct.tabelle[j].nometab, ref myConn, nomecampocod, myTrans);
                                 }
                             }
                             if (eliminazioneFallita)
                             {
+                                myTrans.Rollback();
                                 myConn.Close();
                                 return;
                             }
@@ -1156,8 +1150,7 @@ namespace DbManager
                         //fine eliminazione precedenti valori relativi al codice da inserire
 
                         
-                        Int64 numeroserie = this.ScriviTabCliente(myConn, XmlDs.Tables["CLIENTI"].Select("NUMEROSERIE = " + valore.ToString())[0], myimpcodice);
-                        myTrans = myConn.BeginTransaction();
+                        Int64 numeroserie = this.ScriviTabCliente(myConn, myTrans, XmlDs.Tables["CLIENTI"].Select("NUMEROSERIE = " + valore.ToString())[0], myimpcodice);
                         //ciclo per tutte le tabelle
                         for (int t = 0; t < XmlDs.Tables.Count; t++)
                         {
@@ -1246,9 +1239,9 @@ namespace DbManager
                                     }
                                     catch (FbException ex)
                                     {
-                                        // On a database error, the linked-table inserts for this
-                                        // customer are rolled back and the whole import stops,
-                                        // leaving customers already committed in place.
+                                        // On a database error, this customer's deletes and inserts
+                                        // are rolled back and the whole import stops, leaving
+                                        // customers already committed in place.
                                         for (int k = 0; k < ex.Errors.Count; k++)
                                             MessageBox.Show(ex.Errors.ElementAt(k).Message);
                                         //fallito inserimento, si ripristinano le situazioni precedenti alla procedura di importazione
