@@ -107,5 +107,40 @@ namespace Tests
                 if (prima == "\0") reg.DeleteKey("port_gprs_conn"); else reg.Write("port_gprs_conn", prima);
             }
         }
+
+        // Impostazioni' password change with a wrong old password: the panel (stand-in, on the LAN) refuses it, and the
+        // dialog gives Impostazioni no new password.
+        [Fact]
+        public void The_password_dialog_gives_no_password_the_panel_refused()
+        {
+            foreach (var v in new[] { "PANEL_FIRMWARE_FILE", "PANEL_RECEIVERS", "PANEL_MASTER", "PANEL_PROBES", "PANEL_SHUTTERS", "PANEL_FOGGERS", "PANEL_LAN_BOARD" })
+                Environment.SetEnvironmentVariable(v, null);
+            Environment.SetEnvironmentVariable("PANEL_IMAGE", System.IO.Path.Combine(TestDatabase.NuovaCartellaTemporanea(), "panel.img"));
+            Environment.SetEnvironmentVariable("PANEL_FAMILY", "5");
+            Environment.SetEnvironmentVariable("PANEL_MODEL", "PR060");
+            Environment.SetEnvironmentVariable("PANEL_FIRMWARE", "4.05");
+            Environment.SetEnvironmentVariable("PANEL_PIN", "9999");
+            Environment.SetEnvironmentVariable("PANEL_PORT", "127.0.0.1:6004");
+            Environment.SetEnvironmentVariable("PANEL_PASSWORD", "vecchia");
+            var dg = new globaldef.globaldatatype();
+            dg.Inizializza_Global_Data(ref dg);
+            try
+            {
+                using (var f = new IxraVex.frmCambiaPWD(dg, "4.05", 0, "1", "127.0.0.1:6004", "vecchia", ""))
+                {
+                    f.Show();
+                    ((TextBox)Campo(f, "txtVecchiaPWD")).Text = "sbagliata";
+                    ((TextBox)Campo(f, "txtNuovaPWD")).Text = "nuova";
+                    ((TextBox)Campo(f, "txtConfermaPWD")).Text = "nuova";
+                    MessageBoxes.Durante(() => f.GetType().GetMethod("btnConferma_Click", Tutti).Invoke(f, new object[] { null, EventArgs.Empty }));
+                    Assert.NotEqual(DialogResult.OK, f.DialogResult);
+                    Assert.Equal("", f.NuovaPwd);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PANEL_PASSWORD", null);
+            }
+        }
     }
 }

@@ -844,11 +844,12 @@ namespace IxraVex
 
         /// <summary>
         /// Changes the panel password over the direct links only; the cloud path just shows a
-        /// message. Each password goes into its own 16-byte half of a 32-byte buffer.
+        /// message. Each password goes into its own 16-byte half of a 32-byte buffer. It returns
+        /// true only when the panel took the change.
         /// </summary>
         public bool CambioPassword(string seriale, string VecchiaPwd, string NuovaPwd)
         {
-            bool bret = true;
+            bool bret = false;
             byte[] pwdold = new byte[16];
             byte[] pwdnew = new byte[16];
             byte[] buffer = new byte[32];

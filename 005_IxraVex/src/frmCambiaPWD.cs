@@ -72,13 +72,14 @@ namespace IxraVex
           Comm_SmartLiving centrale = new Comm_SmartLiving(_DatiGlobali, _TipoComm, 0, _IPAddress, "",
             _PasswordTCP, _fwcentrale, "", false);
           // Programming mode is switched on before the change and off right after it; the change
-          // is sent only inside that window, and nothing here checks whether either call
-          // succeeded.
+          // is sent only inside that window. A change the panel did not take keeps the dialog
+          // open.
           centrale.Programmazione_ON_OFF("ON");
-          centrale.CambioPassword(_NumPorta, txtVecchiaPWD.Text, txtNuovaPWD.Text);
+          bool cambiata = centrale.CambioPassword(_NumPorta, txtVecchiaPWD.Text, txtNuovaPWD.Text);
           centrale.Programmazione_ON_OFF("OFF");
           centrale = null;
           System.GC.Collect();
+          if (!cambiata) return;
           // NuovaPwd is set only on the OK path; after Esci or Escape it keeps its empty initial
           // value, so callers should check DialogResult first.
           NuovaPwd = txtNuovaPWD.Text;

@@ -1715,11 +1715,12 @@ namespace IxraVex
         /// <summary>
         /// Changes the access password. The 32-byte buffer holds the old password at offset 0 and
         /// the new one at offset 16, so each must be at most 16 ASCII bytes or CopyTo throws. On
-        /// the cloud link no change is made and true is returned.
+        /// the cloud link, or when the panel cannot be reached, no change is made and false is
+        /// returned.
         /// </summary>
         public bool CambioPassword(string seriale, string VecchiaPwd, string NuovaPwd)
         {
-            bool ret = true;
+            bool ret = false;
             byte[] temp = new byte[16];
             byte[] temp1 = new byte[16];
             byte[] temp2 = new byte[32];

@@ -82,13 +82,15 @@ namespace IxraVex
                         // The panel is switched into programming mode before the password change
                         // and back out after it; the change is only sent between the two calls. No
                         // try/finally wraps them, so an exception from CambioPassword leaves the
-                        // panel in programming mode.
+                        // panel in programming mode. A change the panel did not take keeps the
+                        // dialog open.
                         c.Programmazione_ON_OFF("ON");
-                        c.CambioPassword(_NumPorta, txtVecchiaPWD.Text, txtNuovaPWD.Text);
+                        bool cambiata = c.CambioPassword(_NumPorta, txtVecchiaPWD.Text, txtNuovaPWD.Text);
                         c.Programmazione_ON_OFF("OFF");
 
                         c = null;
                         GC.Collect();
+                        if (!cambiata) return;
                         // NuovaPwd is set only on success, so callers should read it only when
                         // DialogResult is OK; otherwise it stays "".
                         NuovaPwd = txtNuovaPWD.Text;
