@@ -896,27 +896,22 @@ namespace IxraVex
         }
 
         /// <summary>
-        /// Deletes every row of one table whose serial column equals seriale, in its own
-        /// transaction. On failure it rolls back, shows the error and sets eliminazioneFallita, so
-        /// the caller can stop before writing the customer again.
+        /// Deletes every row of one table whose serial column equals seriale, in the caller's
+        /// transaction. On failure it shows the error and sets eliminazioneFallita, so the caller
+        /// can roll back and stop before writing the customer again.
         /// </summary>
-        public void Eliminazione(long seriale, string nometabella, ref FirebirdSql.Data.FirebirdClient.FbConnection miaConn, string nomecamposeriale)
+        public void Eliminazione(long seriale, string nometabella, ref FirebirdSql.Data.FirebirdClient.FbConnection miaConn, string nomecamposeriale, FirebirdSql.Data.FirebirdClient.FbTransaction myTran)
         {
-            FirebirdSql.Data.FirebirdClient.FbTransaction myTran = null;
             try
             {
-                myTran = miaConn.BeginTransaction();
                 // Table and column names cannot be bound as parameters, so they are concatenated.
                 // They come only from the loaded structure file.
                 FirebirdSql.Data.FirebirdClient.FbCommand delete1 = new FirebirdSql.Data.FirebirdClient.FbCommand("DELETE FROM " + nometabella + " WHERE " + nomecamposeriale + " = @seriale", miaConn, myTran);
                 delete1.Parameters.Add("@seriale", FirebirdSql.Data.FirebirdClient.FbDbType.Integer).Value = seriale;
                 delete1.ExecuteNonQuery();
-                myTran.Commit();
             }
             catch (Exception e)
             {
-                if (myTran != null)
-                    myTran.Rollback();
                 MessageBox.Show(e.Message);
                 eliminazioneFallita = true;
             }
@@ -924,15 +919,14 @@ namespace IxraVex
 
         
         /// <summary>
-        /// Appends one CLIENTI row built from the exported row, commits it, then reads it back by
-        /// code to return its NUMEROSERIE. The code used is impcodice when that is not empty,
-        /// otherwise the exported code.
+        /// Appends one CLIENTI row built from the exported row in the caller's transaction, then
+        /// reads it back by code to return its NUMEROSERIE. The code used is impcodice when that is
+        /// not empty, otherwise the exported code.
         /// </summary>
-        private long ScriviTabCliente(FirebirdSql.Data.FirebirdClient.FbConnection miaConn, System.Data.DataRow xmlDr, string impcodice)
+        private long ScriviTabCliente(FirebirdSql.Data.FirebirdClient.FbConnection miaConn, FirebirdSql.Data.FirebirdClient.FbTransaction myTran, System.Data.DataRow xmlDr, string impcodice)
         {
             System.Data.DataSet ds = new System.Data.DataSet();
             FirebirdSql.Data.FirebirdClient.FbDataAdapter miodataadapter = null;
-            FirebirdSql.Data.FirebirdClient.FbTransaction myTran = miaConn.BeginTransaction();
 
             miodataadapter = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT * FROM CLIENTI", miaConn, myTran));
             new FirebirdSql.Data.FirebirdClient.FbCommandBuilder(miodataadapter);
@@ -1002,10 +996,8 @@ namespace IxraVex
 
             miodataadapter.Update(ds, "CLIENTI");
 
-            myTran.Commit();
-
-            // The read-back runs after the commit, looking up the row by its code, so the returned
-            // serial is the one the database actually stored.
+            // The read-back runs in the same transaction, looking up the row by its code, so the
+            // returned serial is the one the database actually stored.
             miodataadapter = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT * FROM CLIENTI WHERE CODICE = @codice", miaConn, myTran));
             if (impcodice == "")
                 miodataadapter.SelectCommand.Parameters.Add("@codice", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar).Value = xmlDr["CODICE"];
@@ -1080,6 +1072,7 @@ namespace IxraVex
                                 }
 
                             //Eliminazione
+                            myTran = miaConn.BeginTransaction();
                             if (operazione == SOVRASCRITTURA)
                             {
                                 eliminazioneFallita = false;
@@ -1104,21 +1097,20 @@ namespace IxraVex
                                         }
                                         if (ind > -1)
                                         {
-                                            Eliminazione(serialenuovo, mystruct.tabelle[j].nometab, ref miaConn, nomecamposeriale);
+                                            Eliminazione(serialenuovo, mystruct.tabelle[j].nometab, ref miaConn, nomecamposeriale, myTran);
                                         }
                                     }
                                 }
                                 if (eliminazioneFallita)
                                 {
+                                    myTran.Rollback();
                                     miaConn.Close();
                                     return;
                                 }
                             }
                             // Writes the customer row and returns the serial the database
                             // assigned. That serial is then stamped on every dependent row.
-                            long newnumseriale = ScriviTabCliente(miaConn, XmlDs.Tables["CLIENTI"].Select("NUMEROSERIE = " + serialevecchio.ToString())[0], imp_codice_new);
-
-                            myTran = miaConn.BeginTransaction();
+                            long newnumseriale = ScriviTabCliente(miaConn, myTran, XmlDs.Tables["CLIENTI"].Select("NUMEROSERIE = " + serialevecchio.ToString())[0], imp_codice_new);
 
                             toolStripProgressBar2.Minimum = 0;
                             toolStripProgressBar2.Maximum = XmlDs.Tables.Count;
@@ -1246,8 +1238,8 @@ namespace IxraVex
                                 toolStripProgressBar2.Value += 1;
                             }
 
-                            // The customer row itself was already committed by ScriviTabCliente.
-                            // Only the dependent tables belong to this transaction.
+                            // The deletes, the customer row and the dependent tables all belong
+                            // to this transaction.
                             myTran.Commit();
 
                             ugClienti.Rows[i].Cells["sel"].Value = false;
