@@ -1048,50 +1048,39 @@ namespace IxraVex
 		}
 
 		/// <summary>
-		/// Deletes every row of one table whose serial column equals seriale, in its own
-		/// transaction. Errors are shown and rolled back, and they do not stop the caller.
+		/// Deletes every row of one table whose serial column equals seriale, in the caller's
+		/// transaction. Errors are shown, and they do not stop the caller.
 		/// </summary>
-		public void Eliminazione(Int64 seriale,string nometabella,ref FbConnection miaConn,string nomecamposeriale)
+		public void Eliminazione(Int64 seriale,string nometabella,ref FbConnection miaConn,string nomecamposeriale,FbTransaction myTransaction)
 		{
 			FbCommand miocomando = null;
 
-			FbTransaction myTransaction = null;
 			try 
 			{
-                myTransaction = miaConn.BeginTransaction();
-                
 
                 // Table and column names cannot be parameters, so they are concatenated. Here they
                 // come only from mystruct.
                 miocomando = new FbCommand("DELETE FROM " + nometabella + " WHERE " + nomecamposeriale + " = @seriale", miaConn, myTransaction);
                 miocomando.Parameters.Add("@seriale", FbDbType.Integer).Value = seriale;
                 miocomando.ExecuteNonQuery();
-
-
-				myTransaction.Commit();
 			} 
 			catch (Exception err2) 
 			{
-				if (myTransaction != null)
-					myTransaction.Rollback();
 				MessageBox.Show(err2.Message);
 			}
 
 		}
 
 		/// <summary>
-		/// Inserts one CLIENTI row copied from the XML row and commits it. It then reads the row
-		/// back by code to get the serial that was assigned.
+		/// Inserts one CLIENTI row copied from the XML row in the caller's transaction. It then
+		/// reads the row back by code to get the serial that was assigned.
 		/// </summary>
-		private Int64 ScriviTabCliente(FbConnection miaConn,DataRow xmlDr,string impcodice)
+		private Int64 ScriviTabCliente(FbConnection miaConn,FbTransaction myTransaction,DataRow xmlDr,string impcodice)
 		{
 			FbCommand miocomando = null;
 			DataSet miodataset = new DataSet();
 			FbDataAdapter miodataadapter = null;
 			FbCommandBuilder miocommandbuilder = null;
-			// The transaction covers only the CLIENTI insert and is committed before the method
-			// returns.
-			FbTransaction myTransaction = miaConn.BeginTransaction();
 
 			miocomando = new FbCommand("SELECT * FROM CLIENTI",miaConn,myTransaction);	
 			miodataadapter = new FbDataAdapter(miocomando);
@@ -1177,7 +1166,6 @@ namespace IxraVex
 
 			miodataset.Tables["CLIENTI"].Rows.Add(myrow);
 			miodataadapter.Update(miodataset,"CLIENTI");
-			myTransaction.Commit();
 
             
 
@@ -1289,8 +1277,9 @@ namespace IxraVex
 								Int64 supporto = 0;
 								// 0 is SOVRASCRITTURA. Before the new copy is written, every row
 								// of the old customer is deleted from each table that has a
-								// NUMEROSERIE or SERIALE field. Each table is deleted in its own
-								// transaction.
+								// NUMEROSERIE or SERIALE field, in the transaction that then writes
+								// the customer and its child rows.
+								myTransaction = miaConn.BeginTransaction();
 								if(tipooperazione == 0)
 								{
 									// tolgo il codice dalle tabelle quando c'e' sovrascrittura 
@@ -1309,19 +1298,17 @@ namespace IxraVex
 												refNumSeriale = "SERIALE";
 											}
 											if (num_campo_numeroserie > -1)
-												Eliminazione(impseriale,mystruct.tabelle[l].nometab,ref miaConn,refNumSeriale);
+												Eliminazione(impseriale,mystruct.tabelle[l].nometab,ref miaConn,refNumSeriale,myTransaction);
 
 										}
 									}
 
 								}
 
-								// The new CLIENTI row is committed here, before the child-table
-								// transaction starts. The value returned is its NUMEROSERIE, which
-								// is used as the new serial for all child rows.
-								supporto = ScriviTabCliente(miaConn,XmlDs.Tables["CLIENTI"].Select("NUMEROSERIE = " + chk.ToString())[0],codice);
-
-								myTransaction = miaConn.BeginTransaction();
+								// The new CLIENTI row is written in the same transaction as the
+								// child rows. The value returned is its NUMEROSERIE, which is used
+								// as the new serial for all child rows.
+								supporto = ScriviTabCliente(miaConn,myTransaction,XmlDs.Tables["CLIENTI"].Select("NUMEROSERIE = " + chk.ToString())[0],codice);
 
 								toolStripProgressBar2.Minimum = 0;
 								toolStripProgressBar2.Maximum = XmlDs.Tables.Count ;
@@ -1443,7 +1430,7 @@ namespace IxraVex
                                                 {
                                                     MessageBox.Show(err2.Errors[i2].Message);
                                                 }
-                                                // On the first failing table the whole child-table
+                                                // On the first failing table the customer's whole
                                                 // transaction is rolled back and the import stops.
                                                 // Customers later in the list are not processed.
                                                 myTransaction.Rollback();
