@@ -25,6 +25,7 @@ namespace Centrale5
             ToolStripProgressBar pb = _Mainform.toolStripProgressBar1;
             byte nBlocco = 1;
             byte esito;
+            bool programmazione_attiva = false;
 
             try
             {
@@ -44,6 +45,7 @@ namespace Centrale5
                 }
 
                 Programmazione_ON_OFF("ON");
+                programmazione_attiva = true;
 
                 // Not written, having no Scrivi* here: InfoTelefono, ParametriTelefono.
                 if ((esito = ScriviGruppo(_Mainform, ref nBlocco, 30053, 100,
@@ -171,11 +173,16 @@ namespace Centrale5
                 }
 
                 Programmazione_ON_OFF("OFF");
+                programmazione_attiva = false;
                 return FineScritturaGenerale(_Mainform, 0);
             }
             catch
             {
                 MessaggioErrore(1, 1);
+                if (programmazione_attiva)
+                {
+                    try { Programmazione_ON_OFF("OFF"); } catch { }
+                }
                 return FineScritturaGenerale(_Mainform, nBlocco);
             }
         }

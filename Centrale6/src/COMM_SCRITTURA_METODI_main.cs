@@ -19,6 +19,7 @@ namespace Centrale6
         public byte ScritturaGenerale_50(frmMain _Mainform)
         {
             personalSettings perSetting = new personalSettings();
+            bool programmazione_attiva = false;
 
             try
             {
@@ -55,8 +56,9 @@ namespace Centrale6
                 
                 // The panel is switched into programming mode only after the firmware and language
                 // checks pass. Every section write below runs while it is on, and it is switched
-                // off again just before a successful return.
+                // off again just before a successful return, or in the catch block.
                 Programmazione_ON_OFF("ON");
+                programmazione_attiva = true;
 
                 // Each group first shows its own status text from the global string table and
                 // refreshes the tool strip. The user then sees which section is being written
@@ -913,6 +915,7 @@ namespace Centrale6
 				// Normal end: programming mode off, status text cleared, connection closed, then
 				// 0.
 				Programmazione_ON_OFF("OFF");
+				programmazione_attiva = false;
 				_Mainform.lblInfoProgresso.Text = "";			
 				_Mainform.toolStrip1.Refresh();
 				ChiudiConnessione();
@@ -920,9 +923,14 @@ namespace Centrale6
 			}
 			catch
 			{
-				// Any exception in the sequence ends up here. Error message 1 is shown, the status
-				// text is cleared, the connection is closed and 1 is returned.
+				// Any exception in the sequence ends up here. Error message 1 is shown, programming
+				// mode is switched off if it was on, the status text is cleared, the connection is
+				// closed and 1 is returned.
 				MessaggioErrore(1, 0);				
+				if (programmazione_attiva)
+				{
+					try { Programmazione_ON_OFF("OFF"); } catch { }
+				}
 				_Mainform.lblInfoProgresso.Text = "";				
 				_Mainform.toolStrip1.Refresh();
 				ChiudiConnessione();				

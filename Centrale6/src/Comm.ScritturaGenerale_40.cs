@@ -56,6 +56,7 @@ namespace Centrale6
         public byte ScritturaGenerale_40(frmMain _Mainform)
         {
             Personal.personalSettings perSettings = new personalSettings();
+            bool programmazione_attiva = false;
 
             try
             {
@@ -93,9 +94,10 @@ namespace Centrale6
 
 
                 // Programming mode is switched on before the first write and switched off again
-                // only on the success path and on the HTTP commands failure. Every other failure,
-                // and the catch block, closes the connection without switching it off.
+                // on the success path, on the HTTP commands failure and in the catch block. Every
+                // other failure closes the connection without switching it off.
                 Programmazione_ON_OFF("ON");
+                programmazione_attiva = true;
                 _Mainform.lblInfoProgresso.Text = strlib.CercaStringa(30053, _datiglob.StringheGlobali, 100, true);
                 _Mainform.toolStrip1.Refresh();
 
@@ -962,6 +964,7 @@ namespace Centrale6
                 // Success path: leaves programming mode, clears the label and closes the
                 // connection, then returns 0.
                 Programmazione_ON_OFF("OFF");
+                programmazione_attiva = false;
                 _Mainform.lblInfoProgresso.Text = "";
                 _Mainform.toolStrip1.Refresh();
                 ChiudiConnessione();
@@ -970,9 +973,13 @@ namespace Centrale6
             catch
             {
                 // Any exception thrown in the sequence, including one from a progress bar value,
-                // ends up here. It shows the error message, closes the connection and returns 1,
-                // without switching programming mode off.
+                // ends up here. It shows the error message, switches programming mode off if it
+                // was on, closes the connection and returns 1.
                 MessaggioErrore(1, 0);
+                if (programmazione_attiva)
+                {
+                    try { Programmazione_ON_OFF("OFF"); } catch { }
+                }
                 _Mainform.lblInfoProgresso.Text = "";
                 _Mainform.toolStrip1.Refresh();
                 ChiudiConnessione();
