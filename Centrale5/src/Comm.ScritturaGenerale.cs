@@ -180,9 +180,7 @@ namespace Centrale5
             {
                 MessaggioErrore(1, 1);
                 if (programmazione_attiva)
-                {
-                    try { Programmazione_ON_OFF("OFF"); } catch { }
-                }
+                    Programmazione_ON_OFF("OFF");
                 return FineScritturaGenerale(_Mainform, nBlocco);
             }
         }

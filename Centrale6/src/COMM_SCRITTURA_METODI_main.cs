@@ -928,9 +928,7 @@ namespace Centrale6
 				// closed and 1 is returned.
 				MessaggioErrore(1, 0);				
 				if (programmazione_attiva)
-				{
-					try { Programmazione_ON_OFF("OFF"); } catch { }
-				}
+					Programmazione_ON_OFF("OFF");
 				_Mainform.lblInfoProgresso.Text = "";				
 				_Mainform.toolStrip1.Refresh();
 				ChiudiConnessione();				

@@ -860,9 +860,7 @@ namespace Centrale6
             {
                 MessaggioErrore(1, 1);
                 if (programmazione_attiva)
-                {
-                    try { Programmazione_ON_OFF("OFF"); } catch { }
-                }
+                    Programmazione_ON_OFF("OFF");
                 _Mainform.lblInfoProgresso.Text = "";
                 _Mainform.toolStrip1.Refresh();
                 ChiudiConnessione();

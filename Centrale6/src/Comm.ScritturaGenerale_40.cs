@@ -977,9 +977,7 @@ namespace Centrale6
                 // was on, closes the connection and returns 1.
                 MessaggioErrore(1, 0);
                 if (programmazione_attiva)
-                {
-                    try { Programmazione_ON_OFF("OFF"); } catch { }
-                }
+                    Programmazione_ON_OFF("OFF");
                 _Mainform.lblInfoProgresso.Text = "";
                 _Mainform.toolStrip1.Refresh();
                 ChiudiConnessione();
