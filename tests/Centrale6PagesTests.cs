@@ -272,5 +272,30 @@ namespace Tests
                 }
             }
         }
+
+        // Zone 1 is a double zone whose second half's alarm restores output 3 as an extra output: that link is listed on
+        // output 3, and removing it from the list clears it.
+        [Fact]
+        public void Removing_a_double_zones_extra_restore_output_from_an_outputs_list_clears_it()
+        {
+            using (var f = Finestra6(out var ram))
+            {
+                ram.Terminali[0].tipo_term = 3;
+                short primo = 0, ultimo = 0;
+                Centrale6.general.DeterminaLUBound_NoMSC(Centrale6.general.IDX_ALLARME_ZONA, ref primo, ref ultimo);
+                int evento = primo + Centrale6.general.MAX_NUM_ZONE;  // the alarm of zone 1's second half
+                ram.OutAddrOff[0] = 4;  // output 3, as the event records number it
+                ram.evento4[evento].output_added_off = 0x01;
+                using (var pagina = Mostra(new Centrale6.Living_Uscite(ref ram, f._DatiGlobali, 13, ref f.progressBar1, 65535, f._Cliente, f, ref f.chiavi, "")))
+                {
+                    pagina.GetType().GetMethod("ImpostaPannelloListaEventi", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { 0, 3 });
+                    var lista = (UltraGrid)pagina.Controls.Find("GridListaOggetti", true)[0];
+                    var riga = lista.Rows.Cast<UltraGridRow>().Single(r => System.Convert.ToInt32(r.Cells["_CONTA"].Value) == evento);
+                    pagina.GetType().GetMethod("GridListaOggetti_ClickCellButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina,
+                        new object[] { lista, new CellEventArgs(riga.Cells["_OPERAZIONE"]) });
+                    Assert.Equal(0, ram.evento4[evento].output_added_off);
+                }
+            }
+        }
     }
 }
