@@ -1018,8 +1018,7 @@ namespace Centrale6
             pb1.Minimum = 0;
             pb1.Maximum = 11; // num totale elementi
             pb1.Value = 0;
-                // The write is attempted even if the read failed. In that case the untouched bytes
-                // are zero, and the method still reports failure.
+                // If the read failed, nothing is written and the method reports failure.
                 pb1.Value = 0;
                 //LEGGO PER NON PERDERE DATI 4 BYTE DI CONFIG CLOUD
                 byte ret1 = read_d_d(DatiRicevuti, 80, mappaRam.exf_webapi_config, 80, 0xFF, 0, PortaSeriale); //sarebbe EXF_WEBAPI_CONFIG_SIZE
@@ -1044,7 +1043,8 @@ namespace Centrale6
                 pb1.Value++;
                 DatiRicevuti[45] = (byte)(Convert.ToInt32(_ram.Servizi.WebAPI.WebServerPort) >> 8);
                 pb1.Value++;
-                ret = write_d_d(DatiRicevuti, 80, mappaRam.exf_webapi_config, 80, 0xFF, 0, PortaSeriale);
+                if (ret1 == 0)
+                    ret = write_d_d(DatiRicevuti, 80, mappaRam.exf_webapi_config, 80, 0xFF, 0, PortaSeriale);
                 pb1.Value++;
 
             if (ret == 0 & ret1 == 0)

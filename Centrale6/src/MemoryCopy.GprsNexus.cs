@@ -245,8 +245,8 @@ namespace Centrale6
             byte[] bbyte = new byte[80];
 
             // The whole 80-byte block is read first so that bytes this method does not set are
-            // written back unchanged. If the read fails, the write still goes ahead with whatever
-            // the buffer holds, and the method returns false.
+            // written back unchanged. If the read fails, nothing is written and the method returns
+            // false.
             byte errRead = read_d_d(ref bbyte, 80, mappaRam.exf_webapi_config, 80, 0xFF);
             // This copies however many bytes MyGetBytes returns, starting at offset 0. A result
             // longer than 38 bytes would overwrite the flags, and one longer than 80 would throw.
@@ -262,7 +262,8 @@ namespace Centrale6
             // above 65535 lose their high bits.
             bbyte[44] = (byte)Convert.ToInt32(_ram.Servizi.WebAPI.WebServerPort);
             bbyte[45] = (byte)(Convert.ToInt32(_ram.Servizi.WebAPI.WebServerPort) >> 8);
-            err = write_d_d(bbyte, 80, mappaRam.exf_webapi_config, 80, 0xFF);
+            if (errRead == 0)
+                err = write_d_d(bbyte, 80, mappaRam.exf_webapi_config, 80, 0xFF);
             // The single & evaluates both sides, which makes no difference here because both are
             // already computed. Success needs both the read and the write to report 0.
             if (errRead == 0 & err == 0)
