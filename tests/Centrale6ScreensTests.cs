@@ -438,5 +438,22 @@ namespace Tests
                 Assert.Equal(0, ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Campo(f, "ucPar1")).SelectedIndex);
             }
         }
+
+        [Fact]
+        // A map object of type 8 keeps state 4's picture in File5 (File4 is the duplicate of state 3): deleting state 4
+        // clears File5 and leaves File4.
+        public void Map_object_dialog_deleting_state_four_of_a_scenario_clears_that_states_own_picture()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.MapObject[0].Type = "8";
+            ram.MapObject[0].Img = "";
+            ram.MapObject[0].File4 = new byte[] { 3 };
+            ram.MapObject[0].File5 = new byte[] { 4 };
+            var oggetto = ram.MapObject[0];
+            using (var f = new frmPropertyObject_SLAN(ref oggetto, ram, dg, 0, cliente, "", "", "", ""))
+                Chiama(f, "btnDelStato1_Click", Campo(f, "btnDelStato4"), EventArgs.Empty);
+            Assert.Null(ram.MapObject[0].File5);
+            Assert.Equal(new byte[] { 3 }, ram.MapObject[0].File4);
+        }
     }
 }

@@ -1835,8 +1835,8 @@ namespace Centrale6
         /// <summary>
         /// Shared handler for every btnDelStatoN. The state number is the last character of the
         /// button name, so this only works for single-digit suffixes (1-9). Clearing the text
-        /// leaves the segment as "*" on OK. The byte field cleared is File, File2 … File9 by plain
-        /// number, without the offset that button4_Click applies to types 1, 3, 8 and 9.
+        /// leaves the segment as "*" on OK. The byte field cleared is the one button4_Click
+        /// fills: File(n+1) for state n >= 4 of types 1, 3, 8 and 9, otherwise File n.
         /// </summary>
         private void btnDelStato1_Click(object sender, EventArgs e)
         {
@@ -1845,6 +1845,8 @@ namespace Centrale6
             TextBox t = (TextBox)this.Controls.Find("txtImgStato" + indexStato.ToString(), true)[0];
                         
             t.Text = "";
+            bool slittato = indexStato >= 4 && (_RamGlobale.MapObject[_index].Type == "1" || _RamGlobale.MapObject[_index].Type == "3" ||
+                                                _RamGlobale.MapObject[_index].Type == "8" || _RamGlobale.MapObject[_index].Type == "9");
 
             // The bytes are cleared on the shared object at once, just as loading stores them, so
             // Cancel does not restore them.
@@ -1863,23 +1865,38 @@ namespace Centrale6
                     pbStato3.Image = null;
                     break;
                 case 4:
-                    _RamGlobale.MapObject[_index].File4 = null;
+                    if (slittato)
+                        _RamGlobale.MapObject[_index].File5 = null;
+                    else
+                        _RamGlobale.MapObject[_index].File4 = null;
                     pbStato4.Image = null;
                     break;
                 case 5:
-                    _RamGlobale.MapObject[_index].File5 = null;
+                    if (slittato)
+                        _RamGlobale.MapObject[_index].File6 = null;
+                    else
+                        _RamGlobale.MapObject[_index].File5 = null;
                     pbStato5.Image = null;
                     break;
                 case 6:
-                    _RamGlobale.MapObject[_index].File6 = null;
+                    if (slittato)
+                        _RamGlobale.MapObject[_index].File7 = null;
+                    else
+                        _RamGlobale.MapObject[_index].File6 = null;
                     pbStato6.Image = null;
                     break;
                 case 7:
-                    _RamGlobale.MapObject[_index].File7 = null;
+                    if (slittato)
+                        _RamGlobale.MapObject[_index].File8 = null;
+                    else
+                        _RamGlobale.MapObject[_index].File7 = null;
                     pbStato7.Image = null;
                     break;
                 case 8:
-                    _RamGlobale.MapObject[_index].File8 = null;
+                    if (slittato)
+                        _RamGlobale.MapObject[_index].File9 = null;
+                    else
+                        _RamGlobale.MapObject[_index].File8 = null;
                     pbStato8.Image = null;
                     break;
                 case 9:
