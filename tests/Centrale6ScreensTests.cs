@@ -455,5 +455,21 @@ namespace Tests
             Assert.Null(ram.MapObject[0].File5);
             Assert.Equal(new byte[] { 3 }, ram.MapObject[0].File4);
         }
+
+        [Fact]
+        // A reader whose red LED macro switches the second fixed output on: the page opens on that output and stores it back.
+        public void Reader_page_keeps_an_output_macros_stored_output()
+        {
+            var ram = NuovaRam(out var dg, out var cliente);
+            ram.proxi[0].mod_ins_rosso.tipo = 5;
+            ram.proxi[0].mod_ins_rosso.parametro = (ushort)(general.MAX_NUM_ZONE + 1);
+            var pb = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            using (var f = Apri(new Living_Lettore(ref ram, ref dg, new byte[] { 0 }, 1, ref pb, ref cliente, null, "", "", "", "")))
+            {
+                ram.proxi[0].mod_ins_rosso.parametro = 0;
+                f.FormToStruct();
+            }
+            Assert.Equal(general.MAX_NUM_ZONE + 1, ram.proxi[0].mod_ins_rosso.parametro);
+        }
     }
 }

@@ -904,9 +904,9 @@ namespace Centrale6
                         }
                     }
 
-                    if (mycombo.IsItemInList(selected.ToString()))
+                    if (mycombo.ValueList.FindByDataValue((int)selected) != null)
                     {
-                        mycombo.Value = selected;
+                        mycombo.Value = (int)selected;
                     }
                     else
                     {
