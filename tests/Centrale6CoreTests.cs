@@ -84,6 +84,20 @@ namespace Tests
             Assert.Equal(0x0000010000000004UL, dst.tastiere[1].sonde_temperatura);
         }
 
+        [Theory]
+        [InlineData(Fw40)]
+        [InlineData("5.02")]
+        public void The_panel_clock_reads_back_from_its_seconds_in_the_image(string fw)
+        {
+            byte[] eep = new byte[0x20000], exf = new byte[0x1000000];
+            // 86400 seconds after 2000-01-01, little-endian, where the panel keeps its clock.
+            new byte[] { 0x80, 0x51, 0x01, 0x00 }.CopyTo(eep, new Map(fw, 0).eep_time_cnt);
+
+            var dst = NuovaRam(fw);
+            Assert.True(new MemoryCopy(dst, dg, fw, fw, "R", 0, 0, ref eep, ref exf).LeggiParametriCentrale(ref dst));
+            Assert.Equal(new System.DateTime(2000, 1, 2), dst.Centrale.DataOra);
+        }
+
         [Fact]
         public void A_firmware_family_without_a_map_gets_no_programming_image()
         {

@@ -231,6 +231,7 @@ namespace Centrale6
             byte err5 = 0xFF;
             byte err6 = 0xFF;
             byte err7 = 0xFF;
+            byte err8 = 0xFF;
             byte err9 = 0xFF;
             byte err10 = 0xFF;
             byte err11 = 0xFF;
@@ -264,6 +265,7 @@ namespace Centrale6
             err5 = read_d_d(ref mbuf6, 1, mappaRam.exf_supervisione_wls, 1, 0xFF);
             err6 = read_d_d(ref mbuf7, 1, mappaRam.exf_ritardo_batt_bassa, 1, 0xFF);
             err7 = read_d_d(ref mbuf3, 4, mappaRam.eep_guasti_non_pronto, 4, 0xFF);
+            err8 = read_d_d(ref mbuf9, 4, mappaRam.eep_time_cnt, 4, 0xFF);
             read_d_d(ref mbuf10, 50, mappaRam.exf_peppe_data, 50, 0xFF);
             err9 = read_d_d(ref mbuf11, 4, mappaRam.eep_opt_per_ev, 4, 0xFF);
             // The test-connection interval is the 2 bytes at offset 214 inside the WiFi record,
@@ -281,7 +283,7 @@ namespace Centrale6
             // returns 0. A single failed read leaves _ram exactly as it was and returns false. The
             // description read (exf_peppe_data) is not part of this check, so its result does not
             // stop the update.
-            if ((err | err1 | err2 | err3 | err4 | err5 | err6 | err7 | err9 | err10 | err11 | err12 | err13 | err14 | err15) == 0)
+            if ((err | err1 | err2 | err3 | err4 | err5 | err6 | err7 | err8 | err9 | err10 | err11 | err12 | err13 | err14 | err15) == 0)
             {
                 _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 7, myLib.general.IsBitSet(mbuf[0], 7));  //opt_q_chime
                 _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 13, myLib.general.IsBitSet(mbuf[1], 5));   //opt_verif_ricon_rete
@@ -325,9 +327,7 @@ namespace Centrale6
                 _ram.Centrale.ibus_baudrate = mbuf1[0];
                 _ram.Centrale.ritardo_rete_OFF = mbuf2[0];
 
-                // mbuf9 is never passed to read_d_d in this method, so it always holds the four
-                // zero bytes it was created with. mTG is therefore 0 and DataOra stays at exactly
-                // 1 Jan 2000 00:00:00.
+                // The panel clock saved in eep_time_cnt: little-endian seconds from 2000-01-01.
                 mTG = (UInt32)(mbuf9[3] << 24 | mbuf9[2] << 16 | mbuf9[1] << 8 | mbuf9[0]);
                 _ram.Centrale.DataOra = DateAndTime.DateSerial(2000, 1, 1);
                 _ram.Centrale.DataOra = _ram.Centrale.DataOra.AddSeconds((double)mTG);

@@ -16,7 +16,7 @@ namespace Centrale6
         {
             UInt32 sec;
             byte ret_ee_options = 0xFF;
-            byte ret_exf_bus_baudrate = 0xFF, ret_exf_delay_fault_ac = 0xFF, ret_eep_evt_periodico = 0xFF, ret_eep_periodicita = 0xFF, ret_exf_superv_radio = 0xFF, ret_exf_ritardo_batt = 0xFF, ret_eep_guasti_non_pronto = 0xFF, ret_eep_opt_per_ev = 0xFF, ret_xd0a = 0xFF, ret_ftp_pass = 0xFF, ret_exf_cod_modbus = 0xFF, ret_urlremote_sv = 0xFF, ret_wi_fi_pass = 0xFF, ret_exf_cod_modbus2 = 0xFF;
+            byte ret_exf_bus_baudrate = 0xFF, ret_exf_delay_fault_ac = 0xFF, ret_eep_evt_periodico = 0xFF, ret_eep_periodicita = 0xFF, ret_exf_superv_radio = 0xFF, ret_exf_ritardo_batt = 0xFF, ret_eep_guasti_non_pronto = 0xFF, ret_eep_opt_per_ev = 0xFF, ret_xd0a = 0xFF, ret_ftp_pass = 0xFF, ret_exf_cod_modbus = 0xFF, ret_urlremote_sv = 0xFF, ret_wi_fi_pass = 0xFF, ret_exf_cod_modbus2 = 0xFF, ret_eep_time_cnt = 0xFF;
 
             string serial_number = "";
             byte[] ee_options = new byte[8];
@@ -50,6 +50,7 @@ namespace Centrale6
             ret_exf_superv_radio = read_d_d(ref supervT, 1, mappaRam.exf_supervisione_wls, 1);
             ret_exf_ritardo_batt = read_d_d(ref ritardoBatt, 1, mappaRam.exf_ritardo_batt_bassa, 1);
             ret_eep_guasti_non_pronto = read_d_d(ref guasti_non_pront, 4, mappaRam.eep_guasti_non_pronto, 4);
+            ret_eep_time_cnt = read_d_d(ref numExp_IBUS, 4, mappaRam.eep_time_cnt, 4);
             read_d_d(ref descrizione, 50, mappaRam.exf_peppe_data, 50);
             ret_eep_opt_per_ev = read_d_d(ref ephhh, 4, mappaRam.eep_opt_per_ev, 4);
             // This reads 2 bytes at offset 214 inside the Wi-Fi block, which later become
@@ -66,7 +67,7 @@ namespace Centrale6
 
             // Every checked status must be exactly 0. Adding a new read here without adding it to
             // this condition would let a failed read fill _ram with zeros.
-            if (ret_ee_options == 0 && ret_exf_bus_baudrate == 0 && ret_exf_delay_fault_ac == 0 && ret_eep_evt_periodico == 0 && ret_eep_periodicita == 0 && ret_exf_superv_radio == 0 && ret_exf_ritardo_batt == 0 && ret_eep_guasti_non_pronto == 0 && ret_eep_opt_per_ev == 0 && ret_xd0a == 0 && ret_urlremote_sv == 0 && ret_wi_fi_pass == 0 && ret_ftp_pass == 0 && ret_exf_cod_modbus2 == 0 && ret_exf_cod_modbus == 0)
+            if (ret_ee_options == 0 && ret_exf_bus_baudrate == 0 && ret_exf_delay_fault_ac == 0 && ret_eep_evt_periodico == 0 && ret_eep_periodicita == 0 && ret_exf_superv_radio == 0 && ret_exf_ritardo_batt == 0 && ret_eep_guasti_non_pronto == 0 && ret_eep_opt_per_ev == 0 && ret_xd0a == 0 && ret_urlremote_sv == 0 && ret_wi_fi_pass == 0 && ret_ftp_pass == 0 && ret_exf_cod_modbus2 == 0 && ret_exf_cod_modbus == 0 && ret_eep_time_cnt == 0)
 
             {
                 //Parametri Centrale
