@@ -93,6 +93,19 @@ namespace Tests
             Assert.Equal(45.5, letta.AstroWatch.lat);
         }
 
+        // The panel clock of an image: 86400 seconds after 2000-01-01, little-endian, where the panel keeps it.
+        [Theory]
+        [InlineData("4.00")]
+        [InlineData("2.00")]
+        public void MemoryCopy_reads_the_panel_clock_from_its_seconds_in_the_image(string fw)
+        {
+            var ram = NuovaRam(fw, out var dg, out var cliente);
+            byte[] eep = new byte[131072], exf = new byte[16777216], nexus = new byte[16777216];
+            new byte[] { 0x80, 0x51, 0x01, 0x00 }.CopyTo(eep, new Map(fw, 0).eep_time_cnt);
+            Assert.True(new MemoryCopy(ram, dg, fw, fw, "R", 0, 0, ref eep, ref exf, ref nexus, cliente).LeggiParametriCentrale(ref ram));
+            Assert.Equal(new DateTime(2000, 1, 2), ram.Centrale.DataOra);
+        }
+
         // One area written alone lands in its own record of the image and nowhere else.
         [Fact]
         public void MemoryCopy_writes_a_single_area_at_its_own_record()

@@ -4366,6 +4366,7 @@ namespace Centrale5
             byte err5 = 0xFF;
             byte err6 = 0xFF;
             byte err7 = 0xFF;
+            byte err8 = 0xFF;
             byte err9 = 0xFF;
             byte err10 = 0xFF;
             byte err11 = 0xFF;
@@ -4399,6 +4400,7 @@ namespace Centrale5
             err5 = read_d_d(ref mbuf6, 1, mappaRam.exf_supervisione_wls, 1, 0xFF);
             err6 = read_d_d(ref mbuf7, 1, mappaRam.exf_ritardo_batt_bassa, 1, 0xFF);
             err7 = read_d_d(ref mbuf3, 4, mappaRam.eep_guasti_non_pronto, 4, 0xFF);
+            err8 = read_d_d(ref mbuf9, 4, mappaRam.eep_time_cnt, 4, 0xFF);
             read_d_d(ref mbuf10, 50, mappaRam.exf_peppe_data, 50, 0xFF);
             err9 = read_d_d(ref mbuf11, 4, mappaRam.eep_opt_per_ev, 4, 0xFF);
             // The test-connection interval is the 2 bytes at offset 214 inside the WiFi record,
@@ -4416,7 +4418,7 @@ namespace Centrale5
             // returns 0. A single failed read leaves _ram exactly as it was and returns false. The
             // description read (exf_peppe_data) is not part of this check, so its result does not
             // stop the update.
-            if ((err | err1 | err2 | err3 | err4 | err5 | err6 | err7 | err9 | err10 | err11 | err12 | err13 | err14 | err15) == 0)
+            if ((err | err1 | err2 | err3 | err4 | err5 | err6 | err7 | err8 | err9 | err10 | err11 | err12 | err13 | err14 | err15) == 0)
             {
                 _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 7, myLib.general.IsBitSet(mbuf[0], 7));  //opt_q_chime
                 _ram.Centrale.Opzioni = myLib.general.SetBit64(_ram.Centrale.Opzioni, 13, myLib.general.IsBitSet(mbuf[1], 5));   //opt_verif_ricon_rete
@@ -4460,9 +4462,7 @@ namespace Centrale5
                 _ram.Centrale.ibus_baudrate = mbuf1[0];
                 _ram.Centrale.ritardo_rete_OFF = mbuf2[0];
 
-                // mbuf9 is never passed to read_d_d in this method, so it always holds the four
-                // zero bytes it was created with. mTG is therefore 0 and DataOra stays at exactly
-                // 1 Jan 2000 00:00:00.
+                // The panel clock saved in eep_time_cnt: little-endian seconds from 2000-01-01.
                 mTG = (UInt32)(mbuf9[3] << 24 | mbuf9[2] << 16 | mbuf9[1] << 8 | mbuf9[0]);
                 _ram.Centrale.DataOra = DateAndTime.DateSerial((int)2000, 1, 1);
                 _ram.Centrale.DataOra = _ram.Centrale.DataOra.AddSeconds((double)mTG);
@@ -4596,7 +4596,7 @@ namespace Centrale5
         {
             UInt32 sec;
             byte ret_ee_options = 0xFF;
-            byte ret_exf_bus_baudrate = 0xFF, ret_exf_delay_fault_ac = 0xFF, ret_eep_evt_periodico = 0xFF, ret_eep_periodicita = 0xFF, ret_exf_superv_radio = 0xFF, ret_exf_ritardo_batt = 0xFF, ret_eep_guasti_non_pronto = 0xFF, ret_eep_opt_per_ev = 0xFF, ret_xd0a = 0xFF, ret_ftp_pass = 0xFF, ret_exf_cod_modbus = 0xFF, ret_urlremote_sv = 0xFF, ret_wi_fi_pass = 0xFF, ret_exf_cod_modbus2 = 0xFF;
+            byte ret_exf_bus_baudrate = 0xFF, ret_exf_delay_fault_ac = 0xFF, ret_eep_evt_periodico = 0xFF, ret_eep_periodicita = 0xFF, ret_exf_superv_radio = 0xFF, ret_exf_ritardo_batt = 0xFF, ret_eep_guasti_non_pronto = 0xFF, ret_eep_opt_per_ev = 0xFF, ret_xd0a = 0xFF, ret_ftp_pass = 0xFF, ret_exf_cod_modbus = 0xFF, ret_urlremote_sv = 0xFF, ret_wi_fi_pass = 0xFF, ret_exf_cod_modbus2 = 0xFF, ret_eep_time_cnt = 0xFF;
 
             string serial_number = "";
             byte[] ee_options = new byte[8];
@@ -4630,6 +4630,7 @@ namespace Centrale5
             ret_exf_superv_radio = read_d_d(ref supervT, 1, mappaRam.exf_supervisione_wls, 1);
             ret_exf_ritardo_batt = read_d_d(ref ritardoBatt, 1, mappaRam.exf_ritardo_batt_bassa, 1);
             ret_eep_guasti_non_pronto = read_d_d(ref guasti_non_pront, 4, mappaRam.eep_guasti_non_pronto, 4);
+            ret_eep_time_cnt = read_d_d(ref numExp_IBUS, 4, mappaRam.eep_time_cnt, 4);
             read_d_d(ref descrizione, 50, mappaRam.exf_peppe_data, 50);
             ret_eep_opt_per_ev = read_d_d(ref ephhh, 4, mappaRam.eep_opt_per_ev, 4);
             // This reads 2 bytes at offset 214 inside the Wi-Fi block, which later become
@@ -4646,7 +4647,7 @@ namespace Centrale5
 
             // Every checked status must be exactly 0. Adding a new read here without adding it to
             // this condition would let a failed read fill _ram with zeros.
-            if (ret_ee_options == 0 && ret_exf_bus_baudrate == 0 && ret_exf_delay_fault_ac == 0 && ret_eep_evt_periodico == 0 && ret_eep_periodicita == 0 && ret_exf_superv_radio == 0 && ret_exf_ritardo_batt == 0 && ret_eep_guasti_non_pronto == 0 && ret_eep_opt_per_ev == 0 && ret_xd0a == 0 && ret_urlremote_sv == 0 && ret_wi_fi_pass == 0 && ret_ftp_pass == 0 && ret_exf_cod_modbus2 == 0 && ret_exf_cod_modbus == 0)
+            if (ret_ee_options == 0 && ret_exf_bus_baudrate == 0 && ret_exf_delay_fault_ac == 0 && ret_eep_evt_periodico == 0 && ret_eep_periodicita == 0 && ret_exf_superv_radio == 0 && ret_exf_ritardo_batt == 0 && ret_eep_guasti_non_pronto == 0 && ret_eep_opt_per_ev == 0 && ret_xd0a == 0 && ret_urlremote_sv == 0 && ret_wi_fi_pass == 0 && ret_ftp_pass == 0 && ret_exf_cod_modbus2 == 0 && ret_exf_cod_modbus == 0 && ret_eep_time_cnt == 0)
 
             {
                 //Parametri Centrale
