@@ -882,9 +882,10 @@ namespace Centrale6
         /// <param name="e"></param>
         private void tabControl1_Deselected(object sender, TabControlEventArgs e)
         {
-            // Reads the tab control's SelectedIndex, not e.TabPageIndex. The ONVIF data is saved
-            // only when this index is 3, the ONVIF page was made visible, and it holds a control.
-            int index = ((TabControl)sender).SelectedIndex;
+            // The page left is e.TabPageIndex (SelectedIndex already holds the page entered). The
+            // ONVIF data is saved only when this index is 3, the ONVIF page was made visible, and
+            // it holds a control.
+            int index = e.TabPageIndex;
             switch (index)
             {
                 case 3:
