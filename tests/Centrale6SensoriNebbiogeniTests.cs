@@ -1,3 +1,6 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -114,6 +117,33 @@ namespace Tests
                 Lista6(f, "NEBBIOGENI", "dgNebbiogeni");
                 Assert.Equal(new byte[] { 1, 1 }, new[] { ram.nebbiogeno[0].fog.Options.DisableTamper, ram.nebbiogeno[1].fog.Options.DisableTamper });
                 Assert.Equal(new byte[] { 10, 11 }, new[] { ram.nebbiogeno[0].fog.ShootTime, ram.nebbiogeno[1].fog.ShootTime });
+            }
+        }
+
+        // Maintenance, fog generators: a generator only the receiver knows, its correction confirmed while the panel
+        // takes no write (the port the program holds as none, 255, is the panel's): programming mode is switched off.
+        [Fact]
+        public void A_fog_generator_correction_whose_write_fails_switches_programming_mode_off()
+        {
+            Pannello("6", "PX040", port: "COM255");
+            using (var f = Finestra6(out var ram))
+            using (var pagina = Mostra(new Centrale6.Living_Servizio(ref ram, f._DatiGlobali, f._Cliente, f)))
+            {
+                f._DatiGlobali.CommSettings[6].SerialeLocale.NumPorta = "COM255";
+                Campo6<Infragistics.Win.UltraWinDataSource.UltraDataSource>(pagina, "UDListaOggetti_Nebbiogeni").Rows.Add(
+                    new object[] { "NEB", "0", "", "", "", "", 0, 0, 1, "", "1", "" });
+                var griglia = Campo6<UltraGrid>(pagina, "GridListaOggetti_Nebbiogeni");
+                var si = new Timer { Interval = 100 };
+                si.Tick += (s, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.Modal).ToList()) m.DialogResult = DialogResult.Yes; };
+                si.Start();
+                try
+                {
+                    pagina.GetType().GetMethod("GridListaOggetti_Nebbiogeni_ClickCellButton", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(pagina, new object[] { griglia, new CellEventArgs(griglia.Rows[0].Cells["_SPUNTA"]) });
+                }
+                finally { si.Dispose(); }
+                // The stand-in's image header: its programming session flag (1 while open) at byte 51.
+                Assert.Equal(0, File.ReadAllBytes(Path.Combine(dir, "panel.img"))[51]);
             }
         }
     }

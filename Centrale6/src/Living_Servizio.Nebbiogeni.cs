@@ -302,8 +302,8 @@ namespace Centrale6
                         {
                             MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                             RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                            _Comm.Programmazione_ON_OFF("OFF");
                         }
+                        _Comm.Programmazione_ON_OFF("OFF");
                         _Comm.ChiudiConnessione();
                         _Comm = null;
                     }
@@ -325,8 +325,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                        _Comm.Programmazione_ON_OFF("OFF");
                     }
+                    _Comm.Programmazione_ON_OFF("OFF");
                     _Comm.ChiudiConnessione();
                     _Comm = null;
                 }
@@ -347,8 +347,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                        _Comm.Programmazione_ON_OFF("OFF");
                     }
+                    _Comm.Programmazione_ON_OFF("OFF");
                     _Comm.ChiudiConnessione();
                     _Comm = null;
                 }
@@ -370,8 +370,8 @@ namespace Centrale6
                         {
                             MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                             RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                            _Comm.Programmazione_ON_OFF("OFF");
                         }
+                        _Comm.Programmazione_ON_OFF("OFF");
                         _Comm.ChiudiConnessione();
                         _Comm = null;
 
@@ -407,8 +407,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                        _Comm.Programmazione_ON_OFF("OFF");
                     }
+                    _Comm.Programmazione_ON_OFF("OFF");
                     _Comm.ChiudiConnessione();
                     _Comm = null;
                 }
