@@ -297,5 +297,31 @@ namespace Tests
                 }
             }
         }
+
+        // A wireless siren's timed test (DS100, standard) started while its chart runs: the test command (the siren's
+        // index, 0, in the receiver's test request of 240 s) is the last one the receiver gets, not the chart's stop (255).
+        [Theory]
+        [InlineData(3, "btnStart_DS100VR", "btnStart1_DS100VR_Click")]
+        [InlineData(1, "btnStart", "btnStartStop1_Click")]
+        public void A_wireless_sirens_timed_test_started_while_its_chart_runs_keeps_the_test_command(byte tipo, string grafico, string prova)
+        {
+            Pannello("6", "PX040");
+            using (var f = Finestra6(out var ram))
+            {
+                ram.SireneViaRadio[0].tipo = tipo;
+                ram.SireneViaRadio[0].is_wireless = true;
+                ram.SireneViaRadio[0].lettore = 1;
+                using (var pagina = Mostra(new Centrale6.Living_Sirena(ref ram, ref f._DatiGlobali, new byte[] { 0 }, 1, ref f.progressBar1, ref f._Cliente, f, "", "")))
+                {
+                    Campo6<CheckBox>(pagina, grafico).Checked = true;
+                    pagina.GetType().GetMethod(prova, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, System.EventArgs.Empty });
+                    var richiesta = new byte[9];
+                    var comm = new Centrale6.Comm(ram, f._DatiGlobali, ref f._Cliente, 0, true, main);
+                    comm.GetType().GetMethod("read_d_d", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(comm, new object[] { richiesta, 9, 0x0506, 9, (byte)0, (byte)1, (byte)3 });
+                    Assert.Equal(new byte[] { 0, 240 }, new[] { richiesta[0], richiesta[3] });
+                }
+            }
+        }
     }
 }

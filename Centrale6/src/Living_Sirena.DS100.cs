@@ -359,16 +359,16 @@ namespace Centrale6
 					dtStartTest = DateTime.Now.AddSeconds(Convert.ToDouble(bSecondiTest));
 					timerDurataTest.Enabled = true;
 					timerDurataTest.Start();
-					rsp = TrovaWhoDaSirena(_SIR[0]);
-					comm.AbilitaModalitaTestSensore(_ram.SireneViaRadio[(int)_SIR[0]].lettore, bSecondiTest, rsp);
-					btnStart1_DS100VR.Visible = false;
-					btnStop1_DS100VR.Visible = true;
 					// Unchecking the chart toggle runs its handler, which stops timer4 and sends
-					// the stop command before the timed test polls with timer1.
+					// the stop command, so it goes before the timed test's command.
 					if (timer4.Enabled)
 					{
 						btnStart_DS100VR.Checked = false;
 					}
+					rsp = TrovaWhoDaSirena(_SIR[0]);
+					comm.AbilitaModalitaTestSensore(_ram.SireneViaRadio[(int)_SIR[0]].lettore, bSecondiTest, rsp);
+					btnStart1_DS100VR.Visible = false;
+					btnStop1_DS100VR.Visible = true;
 					timer1.Enabled = true;
 				}
 				else

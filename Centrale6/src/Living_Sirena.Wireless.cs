@@ -384,19 +384,19 @@ namespace Centrale6
                     timerDurataTest.Enabled = true;
                     timerDurataTest.Start();
 
+                    //se attivo gestione valori mappa disattivarlo
+                    if (timer2.Enabled == true)
+                    {
+                        // Unchecking the monitor toggle runs its CheckedChanged handler, which
+                        // stops timer2 and sends 255. This keeps the interference test and the
+                        // monitor chart from running together; it goes before the test's command.
+                        btnStart.Checked = false;
+                    }
                     who = TrovaWhoDaSirena(_SIR[0]);
                     MyCommMap.AbilitaModalitaTestSensore(_ram.SireneViaRadio[_SIR[0]].lettore, bSecondiTest, who);
                     
                     btnStart1.Visible = false;
                     btnStop1.Visible = true;
-                    //se attivo gestione valori mappa disattivarlo
-                    if (timer2.Enabled == true)
-                    {
-                        // Unchecking the monitor toggle runs its CheckedChanged handler, which
-                        // stops timer2. This keeps the interference test and the monitor chart
-                        // from running together.
-                        btnStart.Checked = false;
-                    }
                     timer1.Enabled = true;
 
                 }
