@@ -1264,10 +1264,8 @@ namespace Centrale5
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							// Programming mode is switched off only on success. If a write fails
-							// the connection is closed while programming mode is still on.
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -1289,8 +1287,8 @@ namespace Centrale5
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -1308,8 +1306,8 @@ namespace Centrale5
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -1329,8 +1327,8 @@ namespace Centrale5
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -1385,8 +1383,8 @@ namespace Centrale5
 					{
 						MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 						this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-						myComm.Programmazione_ON_OFF("OFF");
 					}
+					myComm.Programmazione_ON_OFF("OFF");
 					myComm.ChiudiConnessione();
 					myComm = null;
 					return;
@@ -1410,8 +1408,8 @@ namespace Centrale5
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -1431,8 +1429,8 @@ namespace Centrale5
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -1450,8 +1448,8 @@ namespace Centrale5
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -1471,8 +1469,8 @@ namespace Centrale5
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -1521,8 +1519,8 @@ namespace Centrale5
 					{
 						MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 						this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-						myComm.Programmazione_ON_OFF("OFF");
 					}
+					myComm.Programmazione_ON_OFF("OFF");
 					myComm.ChiudiConnessione();
 					myComm = null;
 				}
@@ -2143,9 +2141,9 @@ namespace Centrale5
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
 
                         RicaricaRiga_Dispositivi(Convert.ToInt32(_ID), e.Cell.Row);
-                        _objComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _objComm.Programmazione_ON_OFF("OFF");
                     _objComm.ChiudiConnessione();
                     _objComm = null;
                 }
@@ -2241,9 +2239,9 @@ namespace Centrale5
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
 
                         RicaricaRiga_Dispositivi(Convert.ToInt32(_ID), e.Cell.Row);
-                        _objComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _objComm.Programmazione_ON_OFF("OFF");
                     _objComm.ChiudiConnessione();
                     _objComm = null;
                 }
@@ -2269,9 +2267,9 @@ namespace Centrale5
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
 
                         RicaricaRiga_Dispositivi(Convert.ToInt32(_ID), e.Cell.Row);
-                        _objComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _objComm.Programmazione_ON_OFF("OFF");
                     _objComm.ChiudiConnessione();
                     _objComm = null;
                 }
@@ -3121,9 +3119,9 @@ namespace Centrale5
                         // The row is reread from the panel, not from _ram, so the grid shows what
                         // the panel actually accepted.
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3146,8 +3144,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3168,8 +3166,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3194,8 +3192,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3252,8 +3250,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3539,9 +3537,9 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3564,8 +3562,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3585,8 +3583,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3610,8 +3608,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3666,9 +3664,9 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -3996,8 +3994,8 @@ namespace Centrale5
                         {
                             MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                             RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                            _Comm.Programmazione_ON_OFF("OFF");
                         }
+                        _Comm.Programmazione_ON_OFF("OFF");
                         _Comm.ChiudiConnessione();
                         _Comm = null;
                     }
@@ -4019,8 +4017,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                        _Comm.Programmazione_ON_OFF("OFF");
                     }
+                    _Comm.Programmazione_ON_OFF("OFF");
                     _Comm.ChiudiConnessione();
                     _Comm = null;
                 }
@@ -4041,8 +4039,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                        _Comm.Programmazione_ON_OFF("OFF");
                     }
+                    _Comm.Programmazione_ON_OFF("OFF");
                     _Comm.ChiudiConnessione();
                     _Comm = null;
                 }
@@ -4064,8 +4062,8 @@ namespace Centrale5
                         {
                             MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                             RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                            _Comm.Programmazione_ON_OFF("OFF");
                         }
+                        _Comm.Programmazione_ON_OFF("OFF");
                         _Comm.ChiudiConnessione();
                         _Comm = null;
 
@@ -4101,8 +4099,8 @@ namespace Centrale5
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Nebbiogeno(IDNebbiogeno, e.Cell.Row);
-                        _Comm.Programmazione_ON_OFF("OFF");
                     }
+                    _Comm.Programmazione_ON_OFF("OFF");
                     _Comm.ChiudiConnessione();
                     _Comm = null;
                 }

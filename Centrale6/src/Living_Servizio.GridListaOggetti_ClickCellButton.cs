@@ -88,10 +88,8 @@ namespace Centrale6
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							// Programming mode is switched off only on success. If a write fails
-							// the connection is closed while programming mode is still on.
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -113,8 +111,8 @@ namespace Centrale6
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -132,8 +130,8 @@ namespace Centrale6
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -153,8 +151,8 @@ namespace Centrale6
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -210,8 +208,8 @@ namespace Centrale6
 					{
 						MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 						this.RicaricaRiga_Tastiera(ID, e.Cell.Row);
-						myComm.Programmazione_ON_OFF("OFF");
 					}
+					myComm.Programmazione_ON_OFF("OFF");
 					myComm.ChiudiConnessione();
 					myComm = null;
 					return;
@@ -235,8 +233,8 @@ namespace Centrale6
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -256,8 +254,8 @@ namespace Centrale6
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -275,8 +273,8 @@ namespace Centrale6
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -296,8 +294,8 @@ namespace Centrale6
 						{
 							MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 							this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-							myComm.Programmazione_ON_OFF("OFF");
 						}
+						myComm.Programmazione_ON_OFF("OFF");
 						myComm.ChiudiConnessione();
 						myComm = null;
 						return;
@@ -347,8 +345,8 @@ namespace Centrale6
 					{
 						MessageBox.Show(myLib.StringheFunct.CercaStringa(9848, this._DatiGlobali.StringheGlobali, 167, true));
 						this.RicaricaRiga_Sirena(ID, e.Cell.Row);
-						myComm.Programmazione_ON_OFF("OFF");
 					}
+					myComm.Programmazione_ON_OFF("OFF");
 					myComm.ChiudiConnessione();
 					myComm = null;
 				}

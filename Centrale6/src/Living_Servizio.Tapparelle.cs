@@ -78,9 +78,9 @@ namespace Centrale6
                         // The row is reread from the panel, not from _ram, so the grid shows what
                         // the panel actually accepted.
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -103,8 +103,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -125,8 +125,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -151,8 +151,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -209,8 +209,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_SondaTermica(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -498,9 +498,9 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -523,8 +523,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -544,8 +544,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -569,8 +569,8 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
@@ -625,9 +625,9 @@ namespace Centrale6
                     {
                         MessageBox.Show(myLib.StringheFunct.CercaStringa(_DatiGlobali.CurrentLanguage, _DatiGlobali.StringheGlobali, 167, true));
                         RicaricaRiga_Tapparella(cellValue_ID, e.Cell.Row);
-                        _myComm.Programmazione_ON_OFF("OFF");
                     }
 
+                    _myComm.Programmazione_ON_OFF("OFF");
                     _myComm.ChiudiConnessione();
                     _myComm = null;
                 }
